@@ -1,0 +1,40 @@
+using System;
+
+namespace DORMERIX.TOT.TSViewer.Form
+{
+    public class ListBoxItemCKS
+    {
+        public int ID { get; set; }
+        public string FileName { set; get; }        
+        public string FilePath { set; get; }
+        public string NewPath { set; get; }
+        public string ImageCKS { set; get; }
+        public string CKSCount { set; get; }
+        public string Password { set; get; }
+        public string Error { set; get; }
+        /// <summary>
+        /// Signature position coordinates.
+        /// </summary>
+        public float X { get; set; }
+        public float Y { get; set; }
+        public String Chon {
+            set;
+            get;
+        }
+        public ListBoxItemCKS()
+        {
+            // Status text starts as the unconfigured message until a signature setup is applied.
+            Chon = ConstantDisplayMsg.CHUA_CAU_HINH;
+        }
+
+        /// <summary>
+        /// This overload does not set Chon, so it stays null instead of the CHUA_CAU_HINH default
+        /// that the parameterless constructor assigns.
+        /// </summary>
+        public ListBoxItemCKS(string filename, string filepath)
+        {
+            FileName = filename;
+            FilePath = filepath;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+using DORMERIX.iData.IDAuthorities.REST;
+
+namespace DORMERIX.iData.IDAuthorities.REST
+{
+    /// <summary>
+    /// Activation request body; both fields are sent as JSON when the request is serialized.
+    /// </summary>
+    public class UserActive : JSonEntity
+    {
+        public string codeactive { get; set; }
+
+        public string uid { get; set; }
+    }
+}

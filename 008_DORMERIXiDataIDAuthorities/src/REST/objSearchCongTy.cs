@@ -1,0 +1,17 @@
+using Newtonsoft.Json;
+using DORMERIX.iData.IDAuthorities.REST;
+
+namespace DORMERIX.iData.IDAuthorities.REST
+{
+    /// <summary>
+    /// Company lookup request; all three fields are serialized as sent.
+    /// </summary>
+    public class objSearchCongTy : JSonEntity
+    {
+        public string masothue { get; set; }
+
+        public string tendangnhap { get; set; }
+
+        public string ungdung { get; set; }
+    }
+}

@@ -1,0 +1,121 @@
+namespace DORMERIX.iData.IDAuthorities.SOAP
+{
+    using System;
+    using System.Reflection;
+    using DORMERIX.iData.IDAuthorities.IDService;
+
+    public class AuthoritiesMan
+    {
+        DORMERIX.iData.IDAuthorities.IDService.TS24IDLDAPService _Service;
+        public AuthoritiesMan() {
+            _Service = new DORMERIX.iData.IDAuthorities.IDService.TS24IDLDAPService();
+        }
+        public LoginResponse Login(string user, string pwd)
+        {
+            try
+            {
+                var res = _Service.loginAuthentication(user, pwd);
+
+                var log = new LoginResponse()
+                {
+                    Data = res,
+                    Username = user,
+                    Password = pwd,
+                };
+                log.OnSave(true);
+
+                return log;
+            }
+            catch (Exception e) {
+                LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
+                var res = new LoginResponse()
+                {
+                    Username = user,
+                    Password = pwd,
+                    Data = new DORMERIX.iData.IDAuthorities.IDService.objResponse() 
+                    { 
+                        code = "CE0002",
+                        des = e.Message 
+                    }
+                };
+
+                var log = res.DeserializeFromFile<LoginResponse>(true);
+
+                if (log != null && log.Password != null && string.Equals(log.Password, pwd, StringComparison.Ordinal))
+                    return log;
+                else
+                    return res;
+            }
+        }
+        public DORMERIX.iData.IDAuthorities.IDService.objResponse CreateAccount(DORMERIX.iData.IDAuthorities.IDService.objUserProfile profile)
+        {
+            try
+            {
+                return _Service.createProfile(profile);
+            }catch(Exception e)
+            {
+                LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
+                return new DORMERIX.iData.IDAuthorities.IDService.objResponse(){ code = "CE0008", des = e.Message };
+            }
+        }
+        public DORMERIX.iData.IDAuthorities.IDService.objResponse UpdateProfile(DORMERIX.iData.IDAuthorities.IDService.objUserProfileUpdate profile, string token)
+        {
+            try
+            {
+                return _Service.updateProfile(profile, token);
+            }
+            catch (Exception e)
+            {
+                LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
+                return new DORMERIX.iData.IDAuthorities.IDService.objResponse() { code = "CE0008", des = e.Message };
+            }
+        }
+        public DORMERIX.iData.IDAuthorities.IDService.objResponse GetCodeReset(string user)
+        {
+            try
+            {
+                return _Service.getCodeReset(user);
+            }catch(Exception e)
+            {
+                LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
+                return new DORMERIX.iData.IDAuthorities.IDService.objResponse(){ code = "CE0008", des = e.Message };
+            }
+        }
+        public DORMERIX.iData.IDAuthorities.IDService.objResponse ForgetPass(string user, string code, string newpwd)
+        {
+            try
+            {
+                return _Service.forgetPass(user, code, newpwd);
+            }
+            catch (Exception e)
+            {
+                LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
+                return new DORMERIX.iData.IDAuthorities.IDService.objResponse(){ code = "CE0008", des = e.Message };
+            }
+        }
+        public DORMERIX.iData.IDAuthorities.IDService.objResponse ChangePass(string user, string oldpwd, string newpwd)
+        {
+            try
+            {
+                return _Service.changePass(user, oldpwd, newpwd);
+            }
+            catch (Exception e)
+            {
+                LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
+                return new DORMERIX.iData.IDAuthorities.IDService.objResponse() { code = "CE0008", des = e.Message };
+            }
+        }
+        public DORMERIX.iData.IDAuthorities.IDService.objResponse ActiveAccount(DORMERIX.iData.IDAuthorities.IDService.objUserActive user)
+        {
+            try
+            {
+                return _Service.activeAccount(user);
+            }
+            catch (Exception e)
+            {
+                LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
+                return new DORMERIX.iData.IDAuthorities.IDService.objResponse() { code = "CE0008", des = e.Message };
+            }
+        }
+    }
+}

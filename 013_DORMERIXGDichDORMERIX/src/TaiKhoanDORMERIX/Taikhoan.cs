@@ -1,0 +1,211 @@
+namespace DORMERIX.GDichDORMERIX.TaiKhoanDORMERIX {
+    using System.Diagnostics;
+    using System.Web.Services;
+    using System.ComponentModel;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="TaikhoanSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
+    public partial class Taikhoan : Microsoft.Web.Services3.WebServicesClientProtocol {
+        
+        private System.Threading.SendOrPostCallback checkDangNhapHQuanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TWSRemoveUserproductOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TWSAddUserproductOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAllThongTinTaiKhoanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAllAccountByTaxIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangePwdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAccountInfoByMSTOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback SenMailActiveAccountEmailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAllNewsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpDateAccountEmailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback checkDichVuJALREROOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback saveNguoiDungHQuanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback reportInfoAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getListAccountInfoByMSTOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DSUpdateAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetGoiByTDNOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getThongTinSanPhamHQuanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DSCreateAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback updateAccountInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ForgetPwdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DSEmailChangePassSignOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback changeMatKhauHQuanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DSResetPassDigiOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAllAccountRegComInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback kichHoatTaiKhoanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getDSDigiAccountByMSTOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback LoginToDSBySolbeVelAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DSSendEmailDigiSignCreatedOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback dangNhapTaiKhoanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback UpdateDigiAccountCodeProtectOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getThongTinNguoiDungKhacHQuanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAllHotNewsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DSResetPassSubDigiOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback kiemTraKichHoatTaiKhoanCaNhanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback updateSLuongVALRINOROperationCompleted;
+        
+        private System.Threading.SendOrPostCallback checkLoginGatewayOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ActiveAccountEmailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DateAliveOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAccoutnByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAccoutnByUserNameOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getListCompanyByListTaxCodeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback checkLoginOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TWSRemoveUserproductByIdOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DSEmailChangePassOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback kiemTraChuoiTaiKhoanHDDTOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DSResetPassOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CurentDateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback thayDoiThongTinTaiKhoanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback createSubAccountInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback InsertAccountGoogleOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getThongTinNguoiDungHQuanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getDayRemainingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback reportInfoAccountUpgradeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getThongTinSanPhamVALRINOROperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TWSInertAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback kichHoatTaiKhoanCNOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback InsertAccountEmailOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback reportInfoAccountProcedureOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback updateSLuongTKhaiHQuanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback CreateTenDangNhapMoiOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback kiemTraKichHoatTaiKhoanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TWSActiveUserroductOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DSGetAccountInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback InsertTrialAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback kiemTraThongTinTaiKhoanOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DSChangePassOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback TWSCheckActiveUserroductOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DSGetAccountDigiInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback GetAccountInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getListTS24ProgramOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback DSCheckExistDigiAccountOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback ChangeUsInfoOperationCompleted;
+        
+        private bool useDefaultCredentialsSetExplicitly;
+        
+        /// <remarks/>
+        public Taikhoan() {
+            this.Url = global::DORMERIX.GDichDORMERIX.Properties.Settings.Default.DORMERIX_GDichDORMERIX_TaiKhoanDORMERIX_Taikhoan;
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else {
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        /// <remarks/>
+        public new string Url {
+            get {
+                return base.Url;
+            }
+            set {
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
+            }
+        }
+        
+        /// <remarks/>
+        public new bool UseDefaultCredentials {
+            get {
+                return base.UseDefaultCredentials;
+            }
+            set {
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
+        }
+        
+        /// <remarks/>
+        public event checkDangNhapHQuanCompletedEventHandler checkDangNhapHQuanCompleted;
+        
+        /// <remarks/>
+        public event TWSRemoveUserproductCompletedEventHandler TWSRemoveUserproductCompleted;
+        
+        /// <remarks/>
+        public event TWSAddUserproductCompletedEventHandler TWSAddUserproductCompleted;
+    }
+}

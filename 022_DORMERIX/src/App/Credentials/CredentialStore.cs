@@ -1,0 +1,100 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Windows.Forms;
+using Services.iData.Server.Class;
+
+namespace App.Credentials
+{
+    [Serializable]
+    internal class CredentialStore
+    {
+        private ArrayList entries;
+        private string filePath;
+
+        public CredentialStore()
+        {
+            entries = null;
+            filePath = null;
+            filePath = string.Concat(Application.StartupPath, "<credentials file>");
+            Load();
+        }
+
+        public void Load()
+        {
+            lock (this)
+            {
+                try
+                {
+                    entries = (ArrayList)BinarySerialization.Deserialize(filePath);
+                }
+                catch (FileNotFoundException)
+                {
+                    entries = new ArrayList();
+                }
+                catch
+                {
+                    entries = new ArrayList();
+                    BinarySerialization.Serialize(filePath, entries);
+                }
+            }
+        }
+
+        public bool TryAdd(CredentialEntry entry)
+        {
+            if (!HasCredential(entry.GetUserName(), entry.GetPassword()))
+            {
+                entry.SetPassword(EncryptorDecryptor.Encrypt(entry.GetPassword()));
+                entries.Add(entry);
+                return true;
+            }
+
+            MessageBox.Show("<account already exists message>", "<account already exists title>", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
+        }
+
+        public bool HasCredential(string userName, string password)
+        {
+            foreach (CredentialEntry entry in entries)
+            {
+                if (entry.GetUserName() == userName && EncryptorDecryptor.Decrypt(entry.GetPassword()) == password)
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+        public bool Remove(string userName)
+        {
+            foreach (CredentialEntry entry in entries)
+            {
+                if (entry.GetUserName() == userName)
+                {
+                    entries.Remove(entry);
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+        public void Save()
+        {
+            BinarySerialization.Serialize(filePath, entries);
+            Load();
+        }
+
+        public ArrayList GetEntries()
+        {
+            if (entries != null)
+            {
+                return entries;
+            }
+
+            MessageBox.Show("<no entries loaded message>", "<no entries loaded title>");
+            return null;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DORMERIX.TO.ServerUtil.JALRERO.CT {
+	/// <summary>
+	/// Inherits BHXHWS.thongTinHoSoWs, not the THKEWS type, despite the shared name.
+	/// </summary>
+	public class HoSoJALRERO : global::DORMERIX.TO.ServerUtil.DORMERIX.BHXHWS.thongTinHoSoWs {
+	}
+}

@@ -1,0 +1,16 @@
+namespace DORMERIX.TO.ServerUtil.JALRERO.CT
+{
+    using System.Web.Services;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using global::DORMERIX.TO.Commons;
+    using global::DORMERIX.TO.ServerUtil.DORMERIX;
+    using global::DORMERIX.TO.ServerUtil.DORMERIX.BHXHWS;
+
+    /// <summary>
+    /// Social-insurance notice entry; it adds nothing to thongbao and only gives it a local name.
+    /// </summary>
+    public class KQuaNTBBHXH : thongbao
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix;
+
+namespace DORMERIX.TO.ServerUtil
+{
+    
+    
+    /// <remarks/>
+    public class TTFileDangKyOblatix : wThongtincongty {
+    }
+}

@@ -1,0 +1,27 @@
+namespace DORMERIX.TOT.BKupRestore
+{
+    /// <summary>
+    /// Year2019 is a static setting shared by the whole process.
+    /// </summary>
+    public class PgType
+    {
+        public static bool Year2019 { get; set; }
+
+        /// <summary>
+        /// Selects the program whose data AutoBackup and Backup work with.
+        /// </summary>
+        public enum typeProgram
+        {
+            Ts24Pro,
+            Tax,
+            Hq,
+            Bh,
+            OBLATIX,
+            iDATA,
+            Valrinor,
+            Solnevan,
+            Kt,
+            Hr24
+        };
+    }
+}

@@ -1,0 +1,7 @@
+namespace ViewerSettings
+{
+    internal class DeclarationState
+    {
+        public static string CurrentDeclarationCode = "";
+    }
+}

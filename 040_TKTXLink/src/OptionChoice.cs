@@ -1,0 +1,8 @@
+namespace TKTXLink
+{
+    public enum OptionChoice
+    {
+        XoaTrenLayDuoi,
+        TronDuLieu
+    }
+}

@@ -1,0 +1,9 @@
+namespace TKTXLink
+{
+    public enum OptionCondition
+    {
+        Thang,
+        TuNgayDenNgay,
+        None
+    }
+}

@@ -1,0 +1,20 @@
+namespace TKTXLink
+{
+    public enum ProductType
+    {
+        /// <summary>
+        /// Kế toán
+        /// </summary>
+        KETO, 
+        KYSO,
+        PA24,
+        THUE, 
+        XHDO,
+        HAIQ,
+        JALRERO,
+        VBPL,
+        THKE,
+        SOLNEVAN,
+        IHMR
+    }
+}

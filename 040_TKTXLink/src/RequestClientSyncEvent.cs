@@ -1,0 +1,4 @@
+namespace TKTXLink
+{
+    public delegate string RequestClientSyncEvent(string _Private, string _Request);
+}

@@ -1,0 +1,18 @@
+using System;
+
+
+namespace TKTXLink
+{
+    [Serializable]
+    public enum ResultType
+    {
+        Thanhcong,
+        Mahoa,
+        Saimst,
+        Huybo,
+        DotNetFW,
+        Loikhac,
+        Busy,
+        ChuaKKQuaMang
+    }
+}

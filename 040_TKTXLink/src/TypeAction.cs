@@ -1,0 +1,7 @@
+namespace TKTXLink
+{
+    public enum TypeAction
+    {
+        Insert,Update, Delete
+    }
+}

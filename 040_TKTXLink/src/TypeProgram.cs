@@ -1,0 +1,14 @@
+using System;
+
+
+namespace TKTXLink
+{
+    [Serializable]
+    public enum TypeProgram
+    {
+        VALRINOR,
+        JALRERO,
+        iHQ,
+        THUE
+    }
+}

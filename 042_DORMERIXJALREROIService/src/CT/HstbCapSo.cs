@@ -1,0 +1,9 @@
+namespace DORMERIX.JALRERO.IService.CT
+{
+	/// <summary>
+	/// Empty subclass of the book-issuance service object, giving it a name in this namespace.
+	/// </summary>
+	public class HstbCapSo : WSSOBH.objCapSoJALRERO
+	{
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Xml.Serialization;
+
+namespace DORMERIX.JALRERO.IService.WSBH
+{
+	[GeneratedCode("System.Xml", "4.7.3190.0")]
+	[Serializable]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "http://factory.ws.vn.com.SolbeVel/")]
+	public class getObjThongBaoBh2dvByFilterResponse
+	{
+		private thongbao returnField;
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public thongbao @return
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return returnField;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				returnField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,38 @@
+namespace DORMERIX.JALRERO.IService.WSBHV2
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Runtime.CompilerServices;
+    using System.Web.Services;
+    using System.Web.Services.Description;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using DORMERIX.JALRERO.IService;
+
+    [Serializable]
+    [GeneratedCode("System.Xml", "4.7.3190.0")]
+    [XmlType(Namespace = "http://soapservicebhxheisivan.archserviceseisivan.archservicesbhxheisivan.baohiemxahoi.gov.vn/")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class traCuuNghiViecHuongJALRERO_SeriMaso
+    {
+        private eisTraCuuNghiViecHuongJALREROSeriVaMasoINTYPE objTraCuuNghiViecHuongJALRERO_SeriVaMasoField;
+
+        [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public eisTraCuuNghiViecHuongJALREROSeriVaMasoINTYPE objTraCuuNghiViecHuongJALRERO_SeriVaMaso
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return this.objTraCuuNghiViecHuongJALRERO_SeriVaMasoField;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                this.objTraCuuNghiViecHuongJALRERO_SeriVaMasoField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace DORMERIX.JALRERO.IService.WSTHE
+{
+    [GeneratedCode("System.Xml", "4.7.3190.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://factory.ws.vn.com.SolbeVel/")]
+    public class getUserAccountByCSKCB
+    {
+        private string sMaBenhVienField;
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public string sMaBenhVien
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return sMaBenhVienField;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                sMaBenhVienField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.CodeDom.Compiler;
+
+namespace DORMERIX.JALRERO.IService.WSTHE
+{
+	using System.Diagnostics;
+	using System.Xml.Serialization;
+	using System.ComponentModel;
+
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public class insertLichSuKCBResponse
+	{
+		
+		private bool returnField;
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public bool @return
+		{
+			get
+			{
+				return this.returnField;
+			}
+			set
+			{
+				this.returnField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using System.CodeDom.Compiler;
+
+namespace DORMERIX.JALRERO.IService.WSTHE
+{
+	using System.Diagnostics;
+	using System.Xml.Serialization;
+	using System.ComponentModel;
+
+
+	/// <remarks/>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	public class objCommon
+	{
+		
+		private object[] arrListField;
+		
+		private string resultField;
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute("arrList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+		public object[] arrList
+		{
+			get
+			{
+				return this.arrListField;
+			}
+			set
+			{
+				this.arrListField = value;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string result
+		{
+			get
+			{
+				return resultField;
+			}
+			set
+			{
+				resultField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,81 @@
+#pragma warning disable 1591
+
+namespace CALDERIO.Services.TruyenNhanThongDiep {
+    using System.Xml.Serialization;
+    using System;
+    using System.Xml.Schema;
+    using Microsoft.Web.Services3;
+    using System.Web.Services;
+    
+    
+    public partial class HDWS : Microsoft.Web.Services3.WebServicesClientProtocol {
+        
+        /// <summary>
+        /// Explicit add/remove accessors store every handler of this event in one delegate field;
+        /// each completion event below follows the same pattern with its own field.
+        /// </summary>
+        public event layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEventHandler layDanhSachTraCuuKetQuaHoaDon_apitt78Completed {
+            add {
+                // Delegate.Combine returns a new delegate instead of changing the old one, so the
+                // result must be assigned back. A null field is treated as empty, so the first
+                // subscriber simply becomes the field's value.
+                this.jE9pFOIUZZm = (layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEventHandler)System.Delegate.Combine(this.jE9pFOIUZZm, value);
+            }
+            remove {
+                // Delegate.Remove takes off the last matching occurrence of the handler. Removing
+                // a handler that was never added leaves the field unchanged, and removing the only
+                // one sets the field back to null.
+                this.jE9pFOIUZZm = (layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEventHandler)System.Delegate.Remove(this.jE9pFOIUZZm, value);
+            }
+        }
+        
+        public event xuatChungtuDientuCompletedEventHandler xuatChungtuDientuCompleted {
+            add {
+                // The read, combine and write are separate steps with no lock, so two threads
+                // subscribing at the same moment can lose one of the handlers.
+                this.aBMpFr1xAYS = (xuatChungtuDientuCompletedEventHandler)System.Delegate.Combine(this.aBMpFr1xAYS, value);
+            }
+            remove {
+                this.aBMpFr1xAYS = (xuatChungtuDientuCompletedEventHandler)System.Delegate.Remove(this.aBMpFr1xAYS, value);
+            }
+        }
+        
+        public event isAddressValidCompletedEventHandler isAddressValidCompleted {
+            add {
+                this.CsGpFU5RrH7 = (isAddressValidCompletedEventHandler)System.Delegate.Combine(this.CsGpFU5RrH7, value);
+            }
+            remove {
+                this.CsGpFU5RrH7 = (isAddressValidCompletedEventHandler)System.Delegate.Remove(this.CsGpFU5RrH7, value);
+            }
+        }
+        
+        public event capNhatTinhTrangFileByIdCompletedEventHandler capNhatTinhTrangFileByIdCompleted {
+            add {
+                this.OgypFgxyLvl = (capNhatTinhTrangFileByIdCompletedEventHandler)System.Delegate.Combine(this.OgypFgxyLvl, value);
+            }
+            remove {
+                this.OgypFgxyLvl = (capNhatTinhTrangFileByIdCompletedEventHandler)System.Delegate.Remove(this.OgypFgxyLvl, value);
+            }
+        }
+        
+        public event viewInvoiceByCodeReceiveCompletedEventHandler viewInvoiceByCodeReceiveCompleted {
+            add {
+                this.WZ5pFsyOSi6 = (viewInvoiceByCodeReceiveCompletedEventHandler)System.Delegate.Combine(this.WZ5pFsyOSi6, value);
+            }
+            remove {
+                this.WZ5pFsyOSi6 = (viewInvoiceByCodeReceiveCompletedEventHandler)System.Delegate.Remove(this.WZ5pFsyOSi6, value);
+            }
+        }
+        
+        public event layDanhSachThongTinTraCuuNghiepVuCompletedEventHandler layDanhSachThongTinTraCuuNghiepVuCompleted {
+            add {
+                this.S7OpF2LJDIB = (layDanhSachThongTinTraCuuNghiepVuCompletedEventHandler)System.Delegate.Combine(this.S7OpF2LJDIB, value);
+            }
+            remove {
+                this.S7OpF2LJDIB = (layDanhSachThongTinTraCuuNghiepVuCompletedEventHandler)System.Delegate.Remove(this.S7OpF2LJDIB, value);
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,128 @@
+namespace CALDERIO.Services.TruyenNhanThongDiep
+{
+    public partial class HDWS : Microsoft.Web.Services3.WebServicesClientProtocol
+    {
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://factory.ws.vn.com.SolbeVel/", ResponseNamespace = "http://factory.ws.vn.com.SolbeVel/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public objResponse dangKyDanhSachXuatHoaDon_group_dralavo_auto([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] fileHoaDonModel objDangKyHoaDon, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string serviceID, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LicenseKey, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string tenDN, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string MatKhau, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string Program, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string MST, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass)
+        {
+            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10488), new object[] {
+                    objDangKyHoaDon,
+                    serviceID,
+                    LicenseKey,
+                    tenDN,
+                    MatKhau,
+                    Program,
+                    MST,
+                    LogUser,
+                    LogPass});
+            return ((objResponse)(results[0]));
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        public void dangKyDanhSachXuatHoaDon_group_dralavo_autoAsync(fileHoaDonModel objDangKyHoaDon, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass)
+        {
+            this.dangKyDanhSachXuatHoaDon_group_dralavo_autoAsync(objDangKyHoaDon, serviceID, LicenseKey, tenDN, MatKhau, Program, MST, LogUser, LogPass, null);
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        public void dangKyDanhSachXuatHoaDon_group_dralavo_autoAsync(fileHoaDonModel objDangKyHoaDon, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState)
+        {
+            if ((this.GUlpvVOEMTn == null))
+            {
+                this.GUlpvVOEMTn = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_autoOperationCompleted);
+            }
+            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10488), new object[] {
+                    objDangKyHoaDon,
+                    serviceID,
+                    LicenseKey,
+                    tenDN,
+                    MatKhau,
+                    Program,
+                    MST,
+                    LogUser,
+                    LogPass}, this.GUlpvVOEMTn, userState);
+        }
+
+        private void OndangKyDanhSachXuatHoaDon_group_dralavo_autoOperationCompleted(object arg) {
+            if ((this.DmcpKUh4iev != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.DmcpKUh4iev(this, new dangKyDanhSachXuatHoaDon_group_dralavo_autoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://factory.ws.vn.com.SolbeVel/", ResponseNamespace = "http://factory.ws.vn.com.SolbeVel/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public objResponse[] dangKyDanhSachXuatHoaDon_group_dralavo_list_auto([System.Xml.Serialization.XmlElementAttribute("listDangKyHoaDon", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] fileHoaDonModel[] listDangKyHoaDon, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string serviceID, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LicenseKey, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string tenDN, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MatKhau, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string Program, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MST, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
+            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10570), new object[] {
+                        listDangKyHoaDon,
+                        serviceID,
+                        LicenseKey,
+                        tenDN,
+                        MatKhau,
+                        Program,
+                        MST,
+                        LogUser,
+                        LogPass});
+            return ((objResponse[])(results[0]));
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        public void dangKyDanhSachXuatHoaDon_group_dralavo_list_autoAsync(fileHoaDonModel[] listDangKyHoaDon, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass) {
+            this.dangKyDanhSachXuatHoaDon_group_dralavo_list_autoAsync(listDangKyHoaDon, serviceID, LicenseKey, tenDN, MatKhau, Program, MST, LogUser, LogPass, null);
+        }
+
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        public void dangKyDanhSachXuatHoaDon_group_dralavo_list_autoAsync(fileHoaDonModel[] listDangKyHoaDon, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState)
+        {
+            if ((this.CFipv9u25s6 == null))
+            {
+                this.CFipv9u25s6 = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_list_autoOperationCompleted);
+            }
+            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10570), new object[] {
+                        listDangKyHoaDon,
+                        serviceID,
+                        LicenseKey,
+                        tenDN,
+                        MatKhau,
+                        Program,
+                        MST,
+                        LogUser,
+                        LogPass}, this.CFipv9u25s6, userState);
+        }
+
+        private void OndangKyDanhSachXuatHoaDon_group_dralavo_list_autoOperationCompleted(object arg) {
+            if ((this.JXEpKgVZxLp != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JXEpKgVZxLp(this, new dangKyDanhSachXuatHoaDon_group_dralavo_list_autoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://factory.ws.vn.com.SolbeVel/", ResponseNamespace = "http://factory.ws.vn.com.SolbeVel/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public objResponse dangKyTraCuuHoaDon([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] hoaDonDienTuTraCuuRequest objTraCuuHDDT, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass)
+        {
+            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3630), new object[] {
+                    objTraCuuHDDT,
+                    LogUser,
+                    LogPass});
+            return ((objResponse)(results[0]));
+        }
+
+        private void OndangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiOperationCompleted(object c) {
+            if ((this.VuqpKrYqh32 != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
+                this.VuqpKrYqh32(this, new dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+            }
+        }
+    }
+}

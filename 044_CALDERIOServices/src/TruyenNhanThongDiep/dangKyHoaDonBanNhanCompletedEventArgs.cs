@@ -1,0 +1,34 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Web.Services;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace CALDERIO.Services.TruyenNhanThongDiep
+{
+
+	[GeneratedCode("System.Web.Services", "4.8.4084.0"), DesignerCategory("code"), DebuggerStepThrough]
+	public class dangKyHoaDonBanNhanCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal dangKyHoaDonBanNhanCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+
+		public objKetQuaBanNhan Result
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				base.RaiseExceptionIfNecessary();
+				return (objKetQuaBanNhan)this.results[0];
+			}
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+
+namespace CALDERIO.Services.TruyenNhanThongDiep
+{
+	[GeneratedCode("System.Web.Services", "4.8.4084.0")]
+	[DesignerCategory("code")]
+	[DebuggerStepThrough]
+	public class dkThongBaoPhatHanhNewCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal dkThongBaoPhatHanhNewCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+
+		public reponseDKPhathanh Result
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				base.RaiseExceptionIfNecessary();
+				return (reponseDKPhathanh)this.results[0];
+			}
+		}
+	}
+}

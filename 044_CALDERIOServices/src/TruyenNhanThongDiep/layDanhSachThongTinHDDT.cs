@@ -1,0 +1,48 @@
+namespace CALDERIO.Services.TruyenNhanThongDiep {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
+    public class layDanhSachThongTinHDDT {
+        
+        private objHDSearch objSearchHDDTField;
+        
+        private string logUserField;
+        
+        private string logPassField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public objHDSearch objSearchHDDT {
+            get {
+                return this.objSearchHDDTField;
+            }
+            set {
+                this.objSearchHDDTField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LogUser {
+            get {
+                return this.logUserField;
+            }
+            set {
+                this.logUserField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LogPass {
+            get {
+                return this.logPassField;
+            }
+            set {
+                this.logPassField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,648 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace CALDERIO.Services.XacThuc
+{
+	[Serializable]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "http://factory.ws.vn.com.SolbeVel/")]
+	[XmlInclude(typeof(objHDSearch))]
+	[XmlInclude(typeof(fileHoaDonModel))]
+	[DebuggerStepThrough]
+	[GeneratedCode("System.Xml", "4.8.3752.0")]
+	public class hoaDonModel
+	{
+		private string diaChiNguoiBanField;
+
+		private string diaChiNguoiMuaField;
+
+		private string dienThoaiNguoiBanField;
+
+		private string dienThoaiNguoiMuaField;
+
+		private int doiTuongField;
+
+		private string emailNguoiBanField;
+
+		private string emailNguoiMuaField;
+
+		private string executeTimeField;
+
+		private string fileBBanField;
+
+		private string fileHDonField;
+
+		private string hoTenNguoiBanField;
+
+		private string hoTenNguoiMuaField;
+
+		private string idField;
+
+		private string idHoaDonField;
+
+		private string kyHieuHDonField;
+
+		private int loaiHDonField;
+
+		private string maCQTField;
+
+		private string maHDonXacThucField;
+
+		private string maKQXacThucField;
+
+		private string maSoThueField;
+
+		private string mauHDonField;
+
+		private string moTaKQXacThucField;
+
+		private string mstNguoiMuaField;
+
+		private string ngayCapNhatField;
+
+		private string ngayKyNguoiBanField;
+
+		private string ngayKyNguoiMuaField;
+
+		private string ngayTaoField;
+
+		private string ngayTinhTrangBBanField;
+
+		private string ngayTinhTrangHDonField;
+
+		private string ngayXHDonField;
+
+		private string soHDonXacThucField;
+
+		private string soHoaDonField;
+
+		private string soThuTuField;
+
+		private string soTienField;
+
+		private string taiKhoanNhanField;
+
+		private string tienHangField;
+
+		private string tienThueField;
+
+		private int tinhTrangHDonField;
+
+		private int tinhTrangKyBBanField;
+
+		private int tinhTrangKyNguoiBanField;
+
+		private int tinhTrangKyNguoiMuaField;
+
+		private int tinhTrangXacThucField;
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string diaChiNguoiBan
+		{
+			get
+			{
+				return this.diaChiNguoiBanField;
+			}
+			set
+			{
+				this.diaChiNguoiBanField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string diaChiNguoiMua
+		{
+			get
+			{
+				return this.diaChiNguoiMuaField;
+			}
+			set
+			{
+				this.diaChiNguoiMuaField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string dienThoaiNguoiBan
+		{
+			get
+			{
+				return this.dienThoaiNguoiBanField;
+			}
+			set
+			{
+				this.dienThoaiNguoiBanField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string dienThoaiNguoiMua
+		{
+			get
+			{
+				return this.dienThoaiNguoiMuaField;
+			}
+			set
+			{
+				this.dienThoaiNguoiMuaField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public int doiTuong
+		{
+			get
+			{
+				return this.doiTuongField;
+			}
+			set
+			{
+				this.doiTuongField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string emailNguoiBan
+		{
+			get
+			{
+				return this.emailNguoiBanField;
+			}
+			set
+			{
+				this.emailNguoiBanField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string emailNguoiMua
+		{
+			get
+			{
+				return this.emailNguoiMuaField;
+			}
+			set
+			{
+				this.emailNguoiMuaField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string executeTime
+		{
+			get
+			{
+				return this.executeTimeField;
+			}
+			set
+			{
+				this.executeTimeField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string fileBBan
+		{
+			get
+			{
+				return this.fileBBanField;
+			}
+			set
+			{
+				this.fileBBanField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string fileHDon
+		{
+			get
+			{
+				return this.fileHDonField;
+			}
+			set
+			{
+				this.fileHDonField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string hoTenNguoiBan
+		{
+			get
+			{
+				return this.hoTenNguoiBanField;
+			}
+			set
+			{
+				this.hoTenNguoiBanField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string hoTenNguoiMua
+		{
+			get
+			{
+				return this.hoTenNguoiMuaField;
+			}
+			set
+			{
+				this.hoTenNguoiMuaField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string id
+		{
+			get
+			{
+				return this.idField;
+			}
+			set
+			{
+				this.idField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string idHoaDon
+		{
+			get
+			{
+				return this.idHoaDonField;
+			}
+			set
+			{
+				this.idHoaDonField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string kyHieuHDon
+		{
+			get
+			{
+				return this.kyHieuHDonField;
+			}
+			set
+			{
+				this.kyHieuHDonField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public int loaiHDon
+		{
+			get
+			{
+				return this.loaiHDonField;
+			}
+			set
+			{
+				this.loaiHDonField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string maCQT
+		{
+			get
+			{
+				return this.maCQTField;
+			}
+			set
+			{
+				this.maCQTField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string maHDonXacThuc
+		{
+			get
+			{
+				return this.maHDonXacThucField;
+			}
+			set
+			{
+				this.maHDonXacThucField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string maKQXacThuc
+		{
+			get
+			{
+				return this.maKQXacThucField;
+			}
+			set
+			{
+				this.maKQXacThucField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string maSoThue
+		{
+			get
+			{
+				return this.maSoThueField;
+			}
+			set
+			{
+				this.maSoThueField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string mauHDon
+		{
+			get
+			{
+				return this.mauHDonField;
+			}
+			set
+			{
+				this.mauHDonField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string moTaKQXacThuc
+		{
+			get
+			{
+				return this.moTaKQXacThucField;
+			}
+			set
+			{
+				this.moTaKQXacThucField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string mstNguoiMua
+		{
+			get
+			{
+				return this.mstNguoiMuaField;
+			}
+			set
+			{
+				this.mstNguoiMuaField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string ngayCapNhat
+		{
+			get
+			{
+				return this.ngayCapNhatField;
+			}
+			set
+			{
+				this.ngayCapNhatField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string ngayKyNguoiBan
+		{
+			get
+			{
+				return this.ngayKyNguoiBanField;
+			}
+			set
+			{
+				this.ngayKyNguoiBanField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string ngayKyNguoiMua
+		{
+			get
+			{
+				return this.ngayKyNguoiMuaField;
+			}
+			set
+			{
+				this.ngayKyNguoiMuaField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string ngayTao
+		{
+			get
+			{
+				return this.ngayTaoField;
+			}
+			set
+			{
+				this.ngayTaoField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string ngayTinhTrangBBan
+		{
+			get
+			{
+				return this.ngayTinhTrangBBanField;
+			}
+			set
+			{
+				this.ngayTinhTrangBBanField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string ngayTinhTrangHDon
+		{
+			get
+			{
+				return this.ngayTinhTrangHDonField;
+			}
+			set
+			{
+				this.ngayTinhTrangHDonField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string ngayXHDon
+		{
+			get
+			{
+				return this.ngayXHDonField;
+			}
+			set
+			{
+				this.ngayXHDonField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string soHDonXacThuc
+		{
+			get
+			{
+				return this.soHDonXacThucField;
+			}
+			set
+			{
+				this.soHDonXacThucField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string soHoaDon
+		{
+			get
+			{
+				return this.soHoaDonField;
+			}
+			set
+			{
+				this.soHoaDonField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string soThuTu
+		{
+			get
+			{
+				return this.soThuTuField;
+			}
+			set
+			{
+				this.soThuTuField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string soTien
+		{
+			get
+			{
+				return this.soTienField;
+			}
+			set
+			{
+				this.soTienField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string taiKhoanNhan
+		{
+			get
+			{
+				return this.taiKhoanNhanField;
+			}
+			set
+			{
+				this.taiKhoanNhanField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string tienHang
+		{
+			get
+			{
+				return this.tienHangField;
+			}
+			set
+			{
+				this.tienHangField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string tienThue
+		{
+			get
+			{
+				return this.tienThueField;
+			}
+			set
+			{
+				this.tienThueField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public int tinhTrangHDon
+		{
+			get
+			{
+				return this.tinhTrangHDonField;
+			}
+			set
+			{
+				this.tinhTrangHDonField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public int tinhTrangKyBBan
+		{
+			get
+			{
+				return this.tinhTrangKyBBanField;
+			}
+			set
+			{
+				this.tinhTrangKyBBanField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public int tinhTrangKyNguoiBan
+		{
+			get
+			{
+				return this.tinhTrangKyNguoiBanField;
+			}
+			set
+			{
+				this.tinhTrangKyNguoiBanField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public int tinhTrangKyNguoiMua
+		{
+			get
+			{
+				return this.tinhTrangKyNguoiMuaField;
+			}
+			set
+			{
+				this.tinhTrangKyNguoiMuaField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public int tinhTrangXacThuc
+		{
+			get
+			{
+				return this.tinhTrangXacThucField;
+			}
+			set
+			{
+				this.tinhTrangXacThucField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+namespace CALDERIO.Services.Xuat
+{
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://factory.ws.vn.com.SolbeVel/")]
+    [Serializable]
+    public class updateFileHoadonByIdHoaDonResponse
+    {
+        private commonListResponse returnField;
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public commonListResponse @return
+        {
+            get { return returnField; }
+            set { returnField = value; }
+        }
+    }
+}

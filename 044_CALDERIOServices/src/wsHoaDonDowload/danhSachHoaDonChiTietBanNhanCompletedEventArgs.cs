@@ -1,0 +1,33 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Web.Services.Protocols;
+
+namespace CALDERIO.Services.wsHoaDonDowload;
+
+[DesignerCategory("code")]
+[GeneratedCode("System.Web.Services", "4.8.3752.0")]
+[DebuggerStepThrough]
+public class danhSachHoaDonChiTietBanNhanCompletedEventArgs : AsyncCompletedEventArgs
+{
+    private object[] results;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal danhSachHoaDonChiTietBanNhanCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+		: base(exception, cancelled, userState)
+	{
+        this.results = results;
+    }
+
+	public objReturnTraCuuChiTietHDDT Result
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		get
+		{
+			RaiseExceptionIfNecessary();
+			return (objReturnTraCuuChiTietHDDT)results[0];
+		}
+	}
+}

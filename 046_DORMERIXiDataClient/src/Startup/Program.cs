@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+using DORMERIX.iData.Client.Forms;
+
+namespace Startup
+{
+    static class Program
+    {
+		/// <summary>
+		/// The main entry point for the application.
+		/// </summary>
+		[STAThread]
+		static void Main()
+		{
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			Application.Run(new frmSetting());
+		}
+    }
+}

@@ -1,0 +1,136 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Xml.Serialization;
+
+namespace DORMERIX.ILicense.IKH
+{
+	[Serializable]
+	[GeneratedCode("System.Xml", "4.8.3752.0")]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "http://factory.ws.vn.com.SolbeVel/")]
+	[DebuggerStepThrough]
+	public class CheckLicenseKey_GroupCloud_MST
+	{
+		private string tenDangNhapField;
+
+		private string matKhauField;
+
+		private string maSoThueField;
+
+		private int idField;
+
+		private string maMicField;
+
+		private string logUserField;
+
+		private string logPassField;
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string TenDangNhap
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return tenDangNhapField;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				tenDangNhapField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string MatKhau
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return matKhauField;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				matKhauField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string MaSoThue
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return maSoThueField;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				maSoThueField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public int ID
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return idField;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				idField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string MaMic
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return maMicField;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				maMicField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string LogUser
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return logUserField;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				logUserField = value;
+			}
+		}
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string LogPass
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return logPassField;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				logPassField = value;
+			}
+		}
+	}
+}

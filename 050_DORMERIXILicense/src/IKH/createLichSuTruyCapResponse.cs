@@ -1,0 +1,23 @@
+namespace DORMERIX.ILicense.IKH {
+/// <remarks/>
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
+public class createLichSuTruyCapResponse {
+    
+    private responseAccessHistory returnField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public responseAccessHistory @return {
+        get {
+            return this.returnField;
+        }
+        set {
+            this.returnField = value;
+        }
+    }
+}
+}

@@ -1,0 +1,34 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Xml.Serialization;
+
+namespace DORMERIX.ILicense.IKH
+{
+	[Serializable]
+	[GeneratedCode("System.Xml", "4.8.3752.0")]
+	[DesignerCategory("code")]
+	[DebuggerStepThrough]
+	[XmlType(Namespace = "http://factory.ws.vn.com.SolbeVel/")]
+	public class getAllDanhSachLicensekeyTheoMST_GroupResponse
+	{
+		private responseDanhSachGroup returnField;
+
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public responseDanhSachGroup @return
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return returnField;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				returnField = value;
+			}
+		}
+	}
+}

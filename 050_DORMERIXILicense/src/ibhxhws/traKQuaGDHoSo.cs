@@ -1,0 +1,59 @@
+namespace DORMERIX.ILicense.ibhxhws
+{
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
+    public partial class traKQuaGDHoSo
+    {
+
+        private string maGiaoDichField;
+
+        private string logUserField;
+
+        private string logPassField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string maGiaoDich
+        {
+            get
+            {
+                return this.maGiaoDichField;
+            }
+            set
+            {
+                this.maGiaoDichField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LogUser
+        {
+            get
+            {
+                return this.logUserField;
+            }
+            set
+            {
+                this.logUserField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LogPass
+        {
+            get
+            {
+                return this.logPassField;
+            }
+            set
+            {
+                this.logPassField = value;
+            }
+        }
+    }
+}

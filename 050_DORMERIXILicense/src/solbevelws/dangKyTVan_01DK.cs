@@ -1,0 +1,63 @@
+namespace DORMERIX.ILicense.solbevelws
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute(
+        "System.Xml",
+        "4.8.3752.0"
+    )]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
+    public class dangKyTVan_01DK {
+        
+        private string maHSoField;
+        
+        private thongTinFileDangKyWs thongTinFileField;
+        
+        private string logUserField;
+        
+        private string logPassField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string maHSo {
+            get {
+                return this.maHSoField;
+            }
+            set {
+                this.maHSoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public thongTinFileDangKyWs thongTinFile {
+            get {
+                return this.thongTinFileField;
+            }
+            set {
+                this.thongTinFileField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LogUser {
+            get {
+                return this.logUserField;
+            }
+            set {
+                this.logUserField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string LogPass {
+            get {
+                return this.logPassField;
+            }
+            set {
+                this.logPassField = value;
+            }
+        }
+    }
+}

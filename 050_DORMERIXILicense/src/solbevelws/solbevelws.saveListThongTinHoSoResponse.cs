@@ -1,0 +1,26 @@
+namespace DORMERIX.ILicense.solbevelws
+{
+#pragma warning disable 1591
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
+	public class saveListThongTinHoSoResponse
+	{
+		
+		private int returnField;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public int @return {
+			get {
+				return this.returnField;
+			}
+			set {
+				this.returnField = value;
+			}
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,63 @@
+namespace DORMERIX.MySQLLib.Properties
+{
+
+	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "15.0.0.0")]
+	internal class Resources
+	{
+
+		private static global::System.Resources.ResourceManager resourceMan;
+
+		private static global::System.Globalization.CultureInfo resourceCulture;
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+		internal Resources()
+		{
+		}
+
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		internal static global::System.Resources.ResourceManager ResourceManager
+		{
+			get
+			{
+				if ((resourceMan == null))
+				{
+					global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("DORMERIX.MySQLLib.Properties.Resources", typeof(Resources).Assembly);
+					resourceMan = temp;
+				}
+				return resourceMan;
+			}
+		}
+
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		internal static global::System.Globalization.CultureInfo Culture
+		{
+			get
+			{
+				return resourceCulture;
+			}
+			set
+			{
+				resourceCulture = value;
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap ExpandLess_16
+		{
+			get
+			{
+				object obj = ResourceManager.GetObject("ExpandLess_16", resourceCulture);
+				return ((global::System.Drawing.Bitmap)(obj));
+			}
+		}
+
+		internal static global::System.Drawing.Bitmap ExpandMore_16
+		{
+			get
+			{
+				object obj = ResourceManager.GetObject("ExpandMore_16", resourceCulture);
+				return ((global::System.Drawing.Bitmap)(obj));
+			}
+		}
+	}
+}

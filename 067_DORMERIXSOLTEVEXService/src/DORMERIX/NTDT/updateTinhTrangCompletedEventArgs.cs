@@ -1,0 +1,34 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Web.Services;
+
+namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT
+{
+	[GeneratedCode("System.Web.Services", "4.7.3056.0")]
+	[DesignerCategory("code")]
+	[DebuggerStepThrough]
+	public class updateTinhTrangCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		private object[] results;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal updateTinhTrangCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+
+		public objResponse Result
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				RaiseExceptionIfNecessary();
+				return (objResponse)results[0];
+			}
+		}
+	}
+}

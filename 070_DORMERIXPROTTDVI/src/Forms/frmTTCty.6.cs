@@ -1,0 +1,295 @@
+using System;
+using System.Collections.Generic;
+using Log;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraTreeList.Columns;
+using DORMERIX.PRO.TTDVI.Viewer;
+using DORMERIX.PRO.TTDVI.Ctr;
+using System.Drawing.Printing;
+using System.IO;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors.Design;
+using DevExpress.XtraLayout.Utils;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Helpers;
+using DevExpress.XtraWizard;
+using DORMERIX.HDGiaoDichDORMERIX;
+using DORMERIX.PRO.TTDVI.Class.PT;
+using DORMERIX.PRO.TTDVI.Controller;
+using DORMERIX.TO.Commons.Forms;
+using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
+using Utilities;
+using Utilities.Customer;
+using MLibrary;
+using MObject = MLibrary.MObject;
+using MLib.ConvertLib;
+using DORMERIX.GDichDORMERIX;
+using DORMERIX.PRO.TTDVI.Class.TT;
+using DORMERIX.PRO.TTDVI.Viewer.JALRERO;
+using DORMERIX.PRO.TTDVI.Viewer.NhanVien;
+using DORMERIX.TO.Commons;
+using DORMERIX.TO.Security;
+using DORMERIX.TO.ServerUtil;
+using DORMERIX.TO.ServerUtil.JALRERO.BD.XML;
+using DORMERIX.TO.ServerUtil.JALRERO.BD.XML.DeleteTK_NNT;
+using DORMERIX.TO.ServerUtil.JALRERO.BD.XML.PGBac;
+using DORMERIX.TO.ServerUtil.JALRERO.CT;
+using DORMERIX.TO.ServerUtil.JALRERO.CT.ThamSo;
+using DORMERIX.TO.ServerUtil.TBao;
+
+namespace DORMERIX.PRO.TTDVI.Forms
+{
+    public partial class frmTTCty : FormBasicInfomation
+    {
+        #region Đăng ký sự kiện
+
+        private void RegisterEvents()
+        {
+            FjJXZLLhhR.Validated += fnvBrrS0Uw;
+            RegisterLookupEvents();
+            RegisterOptionEvents();
+            RegisterProvinceEvents();
+            RegisterCheckEvents();
+            RegisterComboEvents();
+            RegisterOptionCheckEvents();
+            RegisterButtonEvents();
+        }
+
+        private void RegisterTextValidatedEvent()
+        {
+            QJk7PcjgqP.Validated += FiyByksmEL;
+        }
+
+        private void RegisterTreeEvents()
+        {
+            SphYT9fQv4.FocusedNodeChanged += L48BWqa7u3;
+            SphYT9fQv4.DoubleClick += pRWBZx5CXx;
+        }
+
+        private void RegisterAddressEvents()
+        {
+            lTj7p4EHEo.Validated += YKEBAQCh57;
+            AEW71Do0QD.SelectedIndexChanged += kwfBxZpt7v;
+            RPL7sCeKie.SelectedIndexChanged += yObBQnxPfZ;
+        }
+
+        private void RegisterLookupEvents()
+        {
+            FuQ70Qjdfi.QueryPopUp += YGkBMND64c;
+            cTf7g1ZikZ.EditValueChanged += HgyBD9vmag;
+        }
+
+        private void RegisterOptionEvents()
+        {
+            MLD7vBpUx1.CheckedChanged += lcHBwwL36a;
+            gLq7EQGHn3.EditValueChanged += ubTBV1nUDj;
+            bOk7UnboUb.OpenLink += hj1BhY5miW;
+        }
+
+        private void RegisterProvinceEvents()
+        {
+            PFp79RtwtC.EditValueChanged += YQRBjwjlOB;
+            i4D7iNtPhr.SelectedIndexChanged += WiSB9jHyYt;
+            i4D7iNtPhr.EditValueChanged += D6kBfXruPx;
+        }
+
+        private void RegisterCheckEvents()
+        {
+            bSX7mqDFJf.CheckedChanged += Xn0BKKBGyK;
+            LB87e9KM0e.CheckedChanged += XZcBJPd5eM;
+            zqA7lsvFl5.OpenLink += f4tBOqIZJl;
+        }
+
+        private void RegisterComboEvents()
+        {
+            LnXXYNesq4.EditValueChanged += ItcBdpACre;
+            dcy7rCLasd.CheckedChanged += PaqBcvTK3V;
+        }
+
+        private void RegisterOptionCheckEvents()
+        {
+            Q9eXp0ZYpF.CheckedChanged += l4xBUh965g;
+            w2HXstCqef.CheckedChanged += XOwBvcKkHN;
+        }
+
+        private void RegisterButtonEvents()
+        {
+            // Any error while hooking the button click is ignored, so the rest of the window still
+            // loads.
+            try
+            {
+                OKG7O0IUCF.Properties.ButtonClick += OrVBEjV6H4;
+            }
+            catch
+            {
+            }
+        }
+
+        private void RegisterLinkEvents()
+        {
+            TqSyGoDioq.OpenLink += LoBB2a1hQa;
+        }
+
+        #endregion
+
+        #region Tìm control
+
+        private Control FindControlByBindingField(Control.ControlCollection controls, string fieldName)
+        {
+            try
+            {
+                if (controls.Count == 0) return null;
+                Control found = null;
+                foreach (Control control in controls)
+                {
+                    // Children are searched before the control itself, so a bound child wins over
+                    // its bound parent.
+                    found = FindControlByBindingField(control.Controls, fieldName);
+                    if (found != null)
+                    {
+                        break;
+                    }
+                    // Only the first binding of each control is compared; a field bound in a later
+                    // binding is not found.
+                    if (control.DataBindings.Count > 0)
+                    {
+                        string field = control.DataBindings[0].BindingMemberInfo.BindingField;
+                        if (field == fieldName)
+                        {
+                            found = control;
+                            break;
+                        }
+                    }
+                }
+                return found;
+            }
+            catch
+            {
+                return null;
+            }
+        }
+
+        #endregion
+
+        #region Nạp dữ liệu
+
+        private void InitJalreroCheck()
+        {
+            // Per-check state is kept in its own object so the Click, KeyPress and CheckedChanged
+            // handlers share one flag.
+            var state = new tJG10TgyWapRhx8m2Q();
+            state.RrVVN0mRpS = this;
+            // The check box is shown only for the JALRERO and SOLNEVAN program types.
+            if (ProgramType == AppType.JALRERO || ProgramType == AppType.SOLNEVAN) J5NXWnjUOR.Visible = true;
+            else J5NXWnjUOR.Visible = false;
+            // The shared flag starts false before any handler is attached.
+            state.zvbVSvQK0k = false;
+            J5NXWnjUOR.Click += state.eC0V18Fnvr;
+            J5NXWnjUOR.KeyPress += state.StZV4ixcRB;
+            J5NXWnjUOR.CheckedChanged += state.jjpVI6h0bZ;
+        }
+
+        private void LoadBanks()
+        {
+            try
+            {
+                List<dm_nhang> banks = dm_nhang.Init();
+                // The value member and the first column use the same field name, so the selected
+                // value matches the visible code column.
+                SO3XVuCTWL.Properties.ValueMember = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23530);
+                SO3XVuCTWL.Properties.DisplayMember = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23556);
+                // Existing columns are cleared first so reloading does not add duplicate columns.
+                SO3XVuCTWL.Properties.View.Columns.Clear();
+                SO3XVuCTWL.Properties.View.Columns.Add(new GridColumn
+                {
+                    FieldName = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23530),
+                    Caption = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23584),
+                    Visible = true
+                });
+                SO3XVuCTWL.Properties.View.Columns.Add(new GridColumn
+                {
+                    FieldName = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23556),
+                    Caption = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23598),
+                    Visible = true
+                });
+                // The data source is set after the columns so the view binds to the configured
+                // columns.
+                SO3XVuCTWL.Properties.DataSource = banks;
+            }
+            catch (Exception ex)
+            {
+                DORMERIX.TO.Commons.Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+            }
+        }
+
+        private void LoadContractInfo()
+        {
+            try
+            {
+                FTlXj8mIHs.MaSoThue = cty.MaSoThue;
+                OcIXKY4nZs.MaSoThue = cty.MaSoThue;
+                OcIXKY4nZs.MSTTS24 = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23614);
+                OcIXKY4nZs.DefaultPath = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23638);
+                // The default path is created up front so LoadData can rely on the folder being
+                // there.
+                if (!Directory.Exists(OcIXKY4nZs.DefaultPath)) Directory.CreateDirectory(OcIXKY4nZs.DefaultPath);
+                // An empty activation account leaves the viewer's current account value unchanged.
+                if (!string.IsNullOrEmpty(cty.TaiKhoanKichHoat)) OcIXKY4nZs.TaiKhoanDORMERIX = cty.TaiKhoanKichHoat;
+                // A null signer yields a null signer name instead of throwing.
+                OcIXKY4nZs.NguoiKy = cty.NguoiKy != null ? cty.NguoiKy.HoTen : null;
+                OcIXKY4nZs.EmailNguoiKy = cty.MaSoThue;
+                OcIXKY4nZs.TenCongTy = cty.TenCongTy;
+                OcIXKY4nZs.LoadData();
+            }
+            catch
+            {
+            }
+        }
+
+        private void InitExtra()
+        {
+        }
+
+        #endregion
+
+        #region Đóng form
+
+        protected override void Dispose(bool disposing)
+        {
+            // Clearing the static instance first makes the next GetInstance call build a new
+            // window instead of handing back a disposed one.
+            xmAY3KM04q = null;
+            if (disposing && MkeYFOdZ0y != null)
+            {
+                MkeYFOdZ0y.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #endregion
+
+        #region Khởi tạo
+
+        public static frmTTCty GetInstance()
+        {
+            // This overload does not check IsDisposed, so it can return a disposed window if the
+            // static field is set but the window was disposed.
+            if (xmAY3KM04q == null) xmAY3KM04q = new frmTTCty();
+            return xmAY3KM04q;
+        }
+
+        public static frmTTCty GetInstance(AppType app)
+        {
+            // A new window is built only when none exists or the stored one is disposed; otherwise
+            // the existing window is returned and app is ignored.
+            if (xmAY3KM04q == null || xmAY3KM04q.IsDisposed) xmAY3KM04q = new frmTTCty(app);
+            return xmAY3KM04q;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,9 @@
+namespace DORMERIX.TOT.Email.Class
+{
+    using Log;
+
+    
+    public class Command
+    {
+    }
+}

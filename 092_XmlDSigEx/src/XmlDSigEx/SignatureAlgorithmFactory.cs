@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using System.Xml;
+
+namespace XmlDSigEx
+{
+    public static class SignatureAlgorithmFactory
+    {
+        static SignatureAlgorithmFactory()
+        {
+            providers = new List<ISignatureProvider>();
+            AddProvider(new RsaProviders.RsaSignatureProvider());
+            AddProvider(new SignatureProviders.ECDsaSignatureProvider());
+        }
+
+        static List<ISignatureProvider> providers;
+
+        public static void AddProvider(ISignatureProvider Provider)
+        {
+            lock (typeof(SignatureAlgorithmFactory))
+                providers.Insert(0, Provider);
+        }
+
+        internal static ISignatureAlgorithm CreateSignatureAlgorithm(XmlElement signatureElement)
+        {
+            foreach (ISignatureProvider provider in providers)
+            {
+                if (provider.CanHandle(signatureElement))
+                    return provider.GetSignatureAlgorithm(signatureElement);
+            }
+
+            throw new UnknownAlgorithmException("Unable to find a provider");
+        }
+    }
+}
