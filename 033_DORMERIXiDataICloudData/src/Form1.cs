@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 
-namespace DORMERIX.iData.ICloudData
+namespace DORMERIX.ICloudData
 {
     /// <summary>
     /// Form object to perform this console

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using DORMERIX.iData.Log;
-using PriceIncreaseApp.Service;
 
-namespace DORMERIX.iData.ICloudData
+namespace DORMERIX.ICloudData
 {
     #region Cloudifo
     public class ICloudInfo : JSonEntity

@@ -1,15 +1,13 @@
 using System;
 using System.Runtime.CompilerServices;
-using Http;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Net;
 using System.Windows.Forms;
-using Log;
 using Newtonsoft.Json;
 
-namespace DORMERIX.iData.ICloudData
+namespace DORMERIX.ICloudData
 {
     /// <summary>
     /// Request body for the database endpoints; each property is sent as a JSON field under its own
@@ -201,7 +199,7 @@ namespace DORMERIX.iData.ICloudData
             try
             {
                 this.Method = HttpVerb.POST;
-                this.PostData = (object)data;
+                this.PostData = data;
                 this.Function = Resources.Strings.GetString(2528);
 
                 IResponse ret = RequestT<IResponse>();
@@ -216,7 +214,7 @@ namespace DORMERIX.iData.ICloudData
             try
             {
                 this.Method = HttpVerb.POST;
-                this.PostData = (object)data;
+                this.PostData = data;
                 this.Function = Resources.Strings.GetString(2570);
 
                 IResponse ret = this.RequestT<IResponse>();
@@ -235,7 +233,7 @@ namespace DORMERIX.iData.ICloudData
             try
             {
                 this.Method = HttpVerb.POST;
-                this.PostData = (object)data;
+                this.PostData = data;
                 this.Function = Resources.Strings.GetString(2606); 
 
                 IResponse ret = this.RequestT<IResponse>();
@@ -250,7 +248,7 @@ namespace DORMERIX.iData.ICloudData
             try
             {
                 this.Method = HttpVerb.POST;
-                this.PostData = (object)data;
+                this.PostData = data;
                 this.Function = Resources.Strings.GetString(2634); 
 
                 IResponse ret = this.RequestT<IResponse>();
@@ -268,7 +266,7 @@ namespace DORMERIX.iData.ICloudData
             try
             {
                 this.Method = HttpVerb.POST;
-                this.PostData = (object)data;
+                this.PostData = data;
                 this.Function = Resources.Strings.GetString(2680); 
 
                 IExtResponse ret = this.RequestT<IExtResponse>();
@@ -283,7 +281,7 @@ namespace DORMERIX.iData.ICloudData
             try
             {
                 this.Method = HttpVerb.POST;
-                this.PostData = (object)data;
+                this.PostData = data;
                 this.Function = Resources.Strings.GetString(2706); 
 
                 IExtResponse ret = this.RequestT<IExtResponse>();

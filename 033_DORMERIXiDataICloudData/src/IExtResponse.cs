@@ -1,7 +1,6 @@
-using Http;
 using System.Runtime.CompilerServices;
 
-namespace DORMERIX.iData.ICloudData
+namespace DORMERIX.ICloudData
 {
     /// <summary>
     /// objResponse holds the returned rows as JSON text, and it is null when the call fails.

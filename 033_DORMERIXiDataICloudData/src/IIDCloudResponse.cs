@@ -1,8 +1,7 @@
-using Http;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 
-namespace DORMERIX.iData.ICloudData
+namespace DORMERIX.ICloudData
 {
     /// <summary>
     /// Reply for the account and license calls; its two properties parse the raw JSON payloads on

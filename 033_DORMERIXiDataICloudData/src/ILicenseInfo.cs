@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 
-namespace DORMERIX.iData.ICloudData
+namespace DORMERIX.ICloudData
 {
     /// <summary>
     /// Licence record as sent by the cloud service; dates arrive as dd/MM/yyyy strings and the T

@@ -1,4 +1,4 @@
-namespace DORMERIX.iData.ICloudData
+namespace DORMERIX.ICloudData
 {
     /// <summary>
     /// Status envelope shared by service replies; compare code against these constants.

@@ -6,7 +6,7 @@ using System.Text;
 using System.Security.Cryptography;
 using System.Reflection;
 
-namespace DORMERIX.iData.ICloudData
+namespace DORMERIX.ICloudData
 {
     public class IService
     {

@@ -1,7 +1,6 @@
-using Http;
 using System.Runtime.CompilerServices;
 
-namespace DORMERIX.iData.ICloudData
+namespace DORMERIX.ICloudData
 {
     /// <summary>
     /// Has the same payload properties as IExtResponse: objResponse and listCommon.

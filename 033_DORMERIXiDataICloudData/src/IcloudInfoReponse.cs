@@ -1,4 +1,4 @@
-namespace DORMERIX.iData.ICloudData
+namespace DORMERIX.ICloudData
 {
     public class IcloudInfoReponse : IResponse
     {

@@ -5,7 +5,7 @@ using System.Reflection;
 using Newtonsoft.Json;
 using System.Runtime.Serialization.Formatters;
 
-namespace DORMERIX.iData.ICloudData
+namespace DORMERIX.ICloudData
 {
     public class JSonEntity
     {

@@ -1,4 +1,4 @@
-namespace DORMERIX.iData.ICloudData
+namespace DORMERIX.ICloudData
 {
     /// <summary>
     /// Service catalogue entry embedded in a licence as objService.

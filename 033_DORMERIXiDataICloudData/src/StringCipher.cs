@@ -4,7 +4,7 @@ using System.Security.Cryptography;
 using System.IO;
 using System.Text;
 
-namespace DORMERIX.iData.ICloudData
+namespace DORMERIX.ICloudData
 {
     /// <summary>
     /// encrypt and decrypt text

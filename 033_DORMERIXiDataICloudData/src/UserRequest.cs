@@ -1,10 +1,8 @@
 using System.Runtime.CompilerServices;
-using Http;
 using System.Windows.Forms;
-using Log;
 using Newtonsoft.Json;
 
-namespace DORMERIX.iData.ICloudData
+namespace DORMERIX.ICloudData
 {
     /// <summary>
     /// Login request body; each property is sent as a JSON field under its own name, so the

@@ -3,6 +3,7 @@ using System.IO;
 using System.Net;
 using System.Xml;
 using DORMERIX.TO.Commons;
+using TTFile = System.DayOfWeek;
 using DORMERIX.JALRERO.IService.WSBHV2;
 using DORMERIX.JALRERO.IService.WSBH;
 using DORMERIX.JALRERO.IService.CT;
@@ -1212,10 +1213,10 @@ namespace DORMERIX.JALRERO.IService
             {
                 if (param == null || param.Length == 0)
                     return null;
-                List<objCapSoJALRERO> lstobj = new List<objCapSoJALRERO>();
+                List<WSSOBH.objCapSoJALRERO> lstobj = new List<WSSOBH.objCapSoJALRERO>();
                 foreach (HstbCapSo item in param)
                 {
-                    objCapSoJALRERO clas = new objCapSoJALRERO();
+                    WSSOBH.objCapSoJALRERO clas = new WSSOBH.objCapSoJALRERO();
                     TranferProperies(item, clas);
                     lstobj.Add(clas);
                 }

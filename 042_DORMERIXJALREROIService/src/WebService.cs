@@ -8,7 +8,7 @@ using Microsoft.Web.Services3;
 
 namespace DORMERIX.JALRERO.IService
 {
-    public class JALREROProtocol : WebServicesClientProtocol
+    public partial class JALREROProtocol : WebServicesClientProtocol
     {
         public JALREROProtocol()
         {

@@ -7,6 +7,7 @@ namespace DORMERIX.ILicense {
         using System.ComponentModel;
         using System.Xml.Serialization;
         using Microsoft.Web.Services3;
+        using DORMERIX.ILicense.IKH;
         
         
         public partial class LICENSEIDWS : Microsoft.Web.Services3.WebServicesClientProtocol {

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Xml.Serialization;
-using DORMERIX.TO.Commons.Util;
 using DORMERIX.ILicense.IKH;
 namespace DORMERIX.ILicense
 {

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Security.Cryptography;
 using System.Resources;
 
-using DevExpress.LookAndFeel;
 using DevExpress.Utils;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using DORMERIX.PArgument;
 using DORMERIX.TO.Commons;
 using Devart.Data.MySql;
-using DORMERIX.ClientLib.ICloudData;
 
 namespace DORMERIX.MySQLLib
 {
@@ -90,7 +89,7 @@ namespace DORMERIX.MySQLLib
 
         Util.CreateIniFlushMemoryDatabase();
         this.MySqlUtil = new MySQLUtilities();
-        this.MySqlUtil.ConInfo = DORMERIX.ClientLib.ICloudData.Util.GetConnectInfo();
+        this.MySqlUtil.ConInfo = Util.GetConnectInfo();
         this.MySqlUtil.ConInfo.DBName = dbname;
         string realDbName = this.MySqlUtil.ConInfo.RealDBName;
         bool flag2 = true;

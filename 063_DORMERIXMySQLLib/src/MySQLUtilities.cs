@@ -9,13 +9,10 @@ using DORMERIX.VPNClient;
 using System.ComponentModel;
 using DORMERIX.ICloudData;
 using System.Reflection;
-using DORMERIX.TO.Commons.Services;
 using System.Data.SqlClient;
-using DORMERIX.FConnect.Methods;
 using System.Net;
 using Newtonsoft.Json;
 using System.Net.Sockets;
-using static SCMSLib.PKey;
 
 
 namespace DORMERIX.MySQLLib

@@ -35,6 +35,10 @@ namespace DORMERIX.SignDocument
         /// </summary>
 		None,
 		/// <summary>
+		/// Không xác định (chưa gán chương trình gọi ký)
+		/// </summary>
+		Undefined,
+		/// <summary>
 		/// Value 8, placed after None, so None is not the highest member.
 		/// </summary>
 		BHXHHN,

@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using SignXML;
+using static DORMERIX.SignDocument.SignXML;
 using DORMERIX.CauHinhKySo;
 using DORMERIX.TO.ServerUtil;
 using static DORMERIX.CauHinhKySo.CKSToKhai;

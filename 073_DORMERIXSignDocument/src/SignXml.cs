@@ -1,4 +1,3 @@
-using Log;
 using Newtonsoft.Json;
 using SBCustomCertStorage;
 using SBUtils;

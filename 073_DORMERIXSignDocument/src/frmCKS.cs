@@ -4,12 +4,6 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Commons.Constant;
-using DORMERIX.TO.Commons.Neptune;
-using DORMERIX.TO.Commons.Util;
-using DORMERIX.TO.Commons.Về_Encode;
-using DORMERIX.TKTX.Client;
-using NeptuneKyTrenFileXML;
 
 
 namespace DORMERIX.SignDocument

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using SBWinCertStorage;
 using SBX509;
 using DORMERIX.TO.Commons;
-using DORMERIX.XmlSigEx;
 
 namespace DORMERIX.SignDocument
 {

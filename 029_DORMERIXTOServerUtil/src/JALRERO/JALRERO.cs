@@ -10,7 +10,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using DORMERIX.TO.ServerUtil.DORMERIX.LaoDong;
 using DORMERIX.TO.ServerUtil.DORMERIX.QLChukso;
-using DORMERIX.TO.ServerUtil.LDTBXH.CT;
+using TTFile = DORMERIX.TO.ServerUtil.THKE.CT.TTFile;
 
 namespace DORMERIX.TO.ServerUtil.JALRERO
 {

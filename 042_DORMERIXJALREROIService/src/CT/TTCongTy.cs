@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using DORMERIX.DbContext.JALRERO.Model;
-using DORMERIX.JALRERO._20180115.Service;
 
 namespace DORMERIX.JALRERO.IService.CT
 {

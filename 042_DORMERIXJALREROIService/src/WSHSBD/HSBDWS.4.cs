@@ -98,12 +98,12 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         /// This runs through the SendOrPostCallback that InvokeAsync was given, so it executes on
         /// the synchronization context that was current when the call started, such as the UI
         /// thread. A failed or cancelled call is not thrown here; it arrives as Error or Cancelled
-        /// in the event args. If mSMCFnCm8g is null, the finished result is dropped.
+        /// in the event args. If layDanhSachThongTinHSBDByBiThuCompleted is null, the finished result is dropped.
         /// </summary>
         private void OnlayDanhSachThongTinHSBDByBiThuOperationCompleted(object arg) {
-            if ((this.mSMCFnCm8g != null)) {
+            if ((this.layDanhSachThongTinHSBDByBiThuCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mSMCFnCm8g(this, new layDanhSachThongTinHSBDByBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layDanhSachThongTinHSBDByBiThuCompleted(this, new layDanhSachThongTinHSBDByBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,11 +155,11 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OncapNhatTinhTrangOperationCompleted(object arg) {
-            // When X9UCJWVeXW is null, the status-update result is discarded. It is not raised
+            // When capNhatTinhTrangCompleted is null, the status-update result is discarded. It is not raised
             // anywhere else.
-            if ((this.X9UCJWVeXW != null)) {
+            if ((this.capNhatTinhTrangCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.X9UCJWVeXW(this, new capNhatTinhTrangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.capNhatTinhTrangCompleted(this, new capNhatTinhTrangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OntongBiThuTuiJALREROChuyenBDOperationCompleted(object arg) {
-            if ((this.kNgC5pe9U2 != null)) {
+            if ((this.tongBiThuTuiJALREROChuyenBDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kNgC5pe9U2(this, new tongBiThuTuiJALREROChuyenBDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tongBiThuTuiJALREROChuyenBDCompleted(this, new tongBiThuTuiJALREROChuyenBDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -247,9 +247,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnsearchSoBiThuOperationCompleted(object arg) {
-            if ((this.y26ChZpsaR != null)) {
+            if ((this.searchSoBiThuCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y26ChZpsaR(this, new searchSoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchSoBiThuCompleted(this, new searchSoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -293,9 +293,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OntongBiThuTuBDChuaNhanTuiJALREROOperationCompleted(object arg) {
-            if ((this.zkjCU54oAg != null)) {
+            if ((this.tongBiThuTuBDChuaNhanTuiJALREROCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zkjCU54oAg(this, new tongBiThuTuBDChuaNhanTuiJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tongBiThuTuBDChuaNhanTuiJALREROCompleted(this, new tongBiThuTuBDChuaNhanTuiJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -5,10 +5,6 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3190.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="HSBDWSSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
     public partial class HSBDWS : JALREROProtocol {
         public void getListBuuDienByTinh_1_2Async(string maTinh, string LogUser, string LogPass) {
             this.getListBuuDienByTinh_1_2Async(maTinh, LogUser, LogPass, null);
@@ -87,9 +83,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OndeleteKeySoBiThuOperationCompleted(object arg) {
-            if ((this.deleteKeySoBiThuCompleted != null)) {
+            if ((this.DiZCN8xNFl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteKeySoBiThuCompleted(this, new deleteKeySoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DiZCN8xNFl(this, new deleteKeySoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -116,9 +112,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OngetMySqlDateCurOperationCompleted(object arg) {
-            if ((this.getMySqlDateCurCompleted != null)) {
+            if ((this.tIyCXeqRXa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getMySqlDateCurCompleted(this, new getMySqlDateCurCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tIyCXeqRXa(this, new getMySqlDateCurCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,9 +149,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OncapNhatSoGiaoDichOperationCompleted(object arg) {
-            if ((this.capNhatSoGiaoDichCompleted != null)) {
+            if ((this.tdhCuvdduW != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.capNhatSoGiaoDichCompleted(this, new capNhatSoGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tdhCuvdduW(this, new capNhatSoGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -186,9 +182,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnlayTinhTrangXuLyOperationCompleted(object arg) {
-            if ((this.layTinhTrangXuLyCompleted != null)) {
+            if ((this.RGDCQooTAx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.layTinhTrangXuLyCompleted(this, new layTinhTrangXuLyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RGDCQooTAx(this, new layTinhTrangXuLyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,9 +213,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OngetThongTinBiThuByBiThuOperationCompleted(object arg) {
-            if ((this.getThongTinBiThuByBiThuCompleted != null)) {
+            if ((this.L6wCnRM0jc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getThongTinBiThuByBiThuCompleted(this, new getThongTinBiThuByBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.L6wCnRM0jc(this, new getThongTinBiThuByBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,9 +244,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OngetListDepCodeByTinhOperationCompleted(object arg) {
-            if ((this.getListDepCodeByTinhCompleted != null)) {
+            if ((this.bBTCf9RNLi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getListDepCodeByTinhCompleted(this, new getListDepCodeByTinhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bBTCf9RNLi(this, new getListDepCodeByTinhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,9 +275,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnupdateSoBiThuOperationCompleted(object arg) {
-            if ((this.updateSoBiThuCompleted != null)) {
+            if ((this.NEBCEDlGnP != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateSoBiThuCompleted(this, new updateSoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NEBCEDlGnP(this, new updateSoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -310,9 +306,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OndeleteHosoWebOperationCompleted(object arg) {
-            if ((this.deleteHosoWebCompleted != null)) {
+            if ((this.vnPCyh8VLy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteHosoWebCompleted(this, new deleteHosoWebCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vnPCyh8VLy(this, new deleteHosoWebCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +339,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnhuyBiThu_BHOperationCompleted(object arg) {
-            if ((this.huyBiThu_BHCompleted != null)) {
+            if ((this.Bf2CMkUYiI != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.huyBiThu_BHCompleted(this, new huyBiThu_BHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bf2CMkUYiI(this, new huyBiThu_BHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

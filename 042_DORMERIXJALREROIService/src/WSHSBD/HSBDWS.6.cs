@@ -49,11 +49,11 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         private void OngetCQBHByMCQOperationCompleted(object arg) {
             // With no subscriber the result is discarded, so an async call made before a handler
             // is attached loses both its result and its error.
-            if ((this.getCQBHByMCQCompleted != null)) {
+            if ((this.mSNCxIxREh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled pass through unchanged; callers must check them before
                 // reading the result, because reading it after a failure rethrows the error.
-                this.getCQBHByMCQCompleted(this, new getCQBHByMCQCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mSNCxIxREh(this, new getCQBHByMCQCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -85,9 +85,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OnlayDanhSachChiTietSoHoSoOperationCompleted(object arg) {
-            if ((this.layDanhSachChiTietSoHoSoCompleted != null)) {
+            if ((this.xcUCSMg2Lm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.layDanhSachChiTietSoHoSoCompleted(this, new layDanhSachChiTietSoHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xcUCSMg2Lm(this, new layDanhSachChiTietSoHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -122,9 +122,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OnstopKeySoBiThuOperationCompleted(object arg) {
-            if ((this.stopKeySoBiThuCompleted != null)) {
+            if ((this.CpRC4i8fqH != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.stopKeySoBiThuCompleted(this, new stopKeySoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CpRC4i8fqH(this, new stopKeySoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -174,9 +174,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OncapNhatMaBiThuOperationCompleted(object arg) {
-            if ((this.capNhatMaBiThuCompleted != null)) {
+            if ((this.gdICgeJNgh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.capNhatMaBiThuCompleted(this, new capNhatMaBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gdICgeJNgh(this, new capNhatMaBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -207,9 +207,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OngetListBuuDienByTinhOperationCompleted(object arg) {
-            if ((this.getListBuuDienByTinhCompleted != null)) {
+            if ((this.sYxCjmblOZ != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getListBuuDienByTinhCompleted(this, new getListBuuDienByTinhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sYxCjmblOZ(this, new getListBuuDienByTinhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -248,9 +248,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OntongBiThuTuBDDaNhanTuiJALREROOperationCompleted(object arg) {
-            if ((this.tongBiThuTuBDDaNhanTuiJALREROCompleted != null)) {
+            if ((this.zLXCqUsL6l != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tongBiThuTuBDDaNhanTuiJALREROCompleted(this, new tongBiThuTuBDDaNhanTuiJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zLXCqUsL6l(this, new tongBiThuTuBDDaNhanTuiJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -288,9 +288,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OngoiBuuDienBHOperationCompleted(object arg) {
-            if ((this.goiBuuDienBHCompleted != null)) {
+            if ((this.MmPCrY4DbV != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.goiBuuDienBHCompleted(this, new goiBuuDienBHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MmPCrY4DbV(this, new goiBuuDienBHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -323,9 +323,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OngetTTCtyByIdGoogleOperationCompleted(object arg) {
-            if ((this.getTTCtyByIdGoogleCompleted != null)) {
+            if ((this.GGvCGj7BTX != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTTCtyByIdGoogleCompleted(this, new getTTCtyByIdGoogleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GGvCGj7BTX(this, new getTTCtyByIdGoogleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -358,9 +358,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OncreateSoBiThuOperationCompleted(object arg) {
-            if ((this.createSoBiThuCompleted != null)) {
+            if ((this.XnVCRVRdlF != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.createSoBiThuCompleted(this, new createSoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.XnVCRVRdlF(this, new createSoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

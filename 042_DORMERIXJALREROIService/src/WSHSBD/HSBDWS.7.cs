@@ -6,10 +6,6 @@ using System.CodeDom.Compiler;
 
 namespace DORMERIX.JALRERO.IService.WSHSBD
 {
-    [WebServiceBinding(Name = "HSBDWSSoapBinding", Namespace = "http://service.ws.vn.com.SolbeVel/")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3190.0")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class HSBDWS : JALREROProtocol
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -17,12 +13,12 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         {
             // With no subscriber, the completed result is dropped here, including any Error it
             // carries, so failures of a fire-and-forget async call go unseen.
-            if ((this.layDanhSachThongTinHSBDWebCompleted != null))
+            if ((this.SPjCcUxfhK != null))
             {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, so this cast
                 // holds. Results is null when Error is set or the call was cancelled.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.layDanhSachThongTinHSBDWebCompleted(this, new layDanhSachThongTinHSBDWebCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.SPjCcUxfhK(this, new layDanhSachThongTinHSBDWebCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -69,10 +65,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         {
             // Handlers see only the event args built here. Reading Result on them rethrows a
             // stored Error, or throws if the call was cancelled.
-            if ((this.getListCountryPostCompleted != null))
+            if ((this.HvHC76vey7 != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.getListCountryPostCompleted(this, new getListCountryPostCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.HvHC76vey7(this, new getListCountryPostCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -112,10 +108,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnactiveKeySoBiThuOperationCompleted(object b)
         {
-            if ((this.activeKeySoBiThuCompleted != null))
+            if ((this.WbwCbubVGs != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.activeKeySoBiThuCompleted(this, new activeKeySoBiThuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.WbwCbubVGs(this, new activeKeySoBiThuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -151,10 +147,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngoiBuuDienOperationCompleted(object b)
         {
-            if ((this.goiBuuDienCompleted != null))
+            if ((this.PXTC1v08sv != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.goiBuuDienCompleted(this, new goiBuuDienCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.PXTC1v08sv(this, new goiBuuDienCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -191,10 +187,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OncapNhatThongTinXuLyOperationCompleted(object b)
         {
-            if ((this.capNhatThongTinXuLyCompleted != null))
+            if ((this.yICCDXHAyb != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.capNhatThongTinXuLyCompleted(this, new capNhatThongTinXuLyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.yICCDXHAyb(this, new capNhatThongTinXuLyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -233,10 +229,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngoiBuuDienListHSOperationCompleted(object b)
         {
-            if ((this.goiBuuDienListHSCompleted != null))
+            if ((this.DpLCWvajkr != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.goiBuuDienListHSCompleted(this, new goiBuuDienListHSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DpLCWvajkr(this, new goiBuuDienListHSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -270,10 +266,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnsaveTTCtyOperationCompleted(object b)
         {
-            if ((this.saveTTCtyCompleted != null))
+            if ((this.yGfC3XdLOl != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.saveTTCtyCompleted(this, new saveTTCtyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.yGfC3XdLOl(this, new saveTTCtyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -307,10 +303,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OntongBiThuDaNhanTuBDOperationCompleted(object b)
         {
-            if ((this.tongBiThuDaNhanTuBDCompleted != null))
+            if ((this.zftC9nNZnw != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.tongBiThuDaNhanTuBDCompleted(this, new tongBiThuDaNhanTuBDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.zftC9nNZnw(this, new tongBiThuDaNhanTuBDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -344,10 +340,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OncapNhatDiaChiOperationCompleted(object b)
         {
-            if ((this.capNhatDiaChiCompleted != null))
+            if ((this.wTbCVKLnHq != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.capNhatDiaChiCompleted(this, new capNhatDiaChiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.wTbCVKLnHq(this, new capNhatDiaChiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -381,10 +377,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnlayThongTinHoSoOperationCompleted(object b)
         {
-            if ((this.layThongTinHoSoCompleted != null))
+            if ((this.IcICLIhq0O != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.layThongTinHoSoCompleted(this, new layThongTinHoSoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.IcICLIhq0O(this, new layThongTinHoSoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -420,10 +416,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnlistDanhMucTheoMaQTOperationCompleted(object b)
         {
-            if ((this.listDanhMucTheoMaQTCompleted != null))
+            if ((this.T6VCsXETSX != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.listDanhMucTheoMaQTCompleted(this, new listDanhMucTheoMaQTCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.T6VCsXETSX(this, new listDanhMucTheoMaQTCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

@@ -5,10 +5,6 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3190.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="HSBDWSSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
     public partial class HSBDWS : JALREROProtocol {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -37,9 +33,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnhuyBiThuOperationCompleted(object arg) {
-            if ((this.huyBiThuCompleted != null)) {
+            if ((this.duBCeJ4H0A != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.huyBiThuCompleted(this, new huyBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.duBCeJ4H0A(this, new huyBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -72,9 +68,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OntongBiThuTuiJALREROChuaChuyenBDOperationCompleted(object arg) {
-            if ((this.tongBiThuTuiJALREROChuaChuyenBDCompleted != null)) {
+            if ((this.X6ACOmquN2 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tongBiThuTuiJALREROChuaChuyenBDCompleted(this, new tongBiThuTuiJALREROChuaChuyenBDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.X6ACOmquN2(this, new tongBiThuTuiJALREROChuaChuyenBDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,9 +105,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnkiemTraGoiBiThuOperationCompleted(object arg) {
-            if ((this.kiemTraGoiBiThuCompleted != null)) {
+            if ((this.LkoCIbc9j3 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kiemTraGoiBiThuCompleted(this, new kiemTraGoiBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LkoCIbc9j3(this, new kiemTraGoiBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,9 +136,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnlayThongTinHSByIdOperationCompleted(object arg) {
-            if ((this.layThongTinHSByIdCompleted != null)) {
+            if ((this.PSACoELmp0 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.layThongTinHSByIdCompleted(this, new layThongTinHSByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PSACoELmp0(this, new layThongTinHSByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +167,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OngetDanhMucBaoHiemOperationCompleted(object arg) {
-            if ((this.getDanhMucBaoHiemCompleted != null)) {
+            if ((this.jrBCZ2mJUH != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDanhMucBaoHiemCompleted(this, new getDanhMucBaoHiemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jrBCZ2mJUH(this, new getDanhMucBaoHiemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -202,9 +198,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OngetListCenterCodeBuuDienByTinhOperationCompleted(object arg) {
-            if ((this.getListCenterCodeBuuDienByTinhCompleted != null)) {
+            if ((this.eIKCYo0ppY != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getListCenterCodeBuuDienByTinhCompleted(this, new getListCenterCodeBuuDienByTinhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eIKCYo0ppY(this, new getListCenterCodeBuuDienByTinhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -235,9 +231,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnlayDanhSachLichSuGiaoDichHSOperationCompleted(object arg) {
-            if ((this.layDanhSachLichSuGiaoDichHSCompleted != null)) {
+            if ((this.QiXCvx7IXA != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.layDanhSachLichSuGiaoDichHSCompleted(this, new layDanhSachLichSuGiaoDichHSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QiXCvx7IXA(this, new layDanhSachLichSuGiaoDichHSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,9 +266,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnhuyHoSoOperationCompleted(object arg) {
-            if ((this.huyHoSoCompleted != null)) {
+            if ((this.J3oCzIebN1 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.huyHoSoCompleted(this, new huyHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.J3oCzIebN1(this, new huyHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -299,9 +295,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OngetListCoJALREROOperationCompleted(object arg) {
-            if ((this.getListCoJALREROCompleted != null)) {
+            if ((this.ECH0iSbeOc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getListCoJALREROCompleted(this, new getListCoJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ECH0iSbeOc(this, new getListCoJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,9 +332,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnlayReportThongTinBiThuOperationCompleted(object arg) {
-            if ((this.layReportThongTinBiThuCompleted != null)) {
+            if ((this.ent0dCo2eS != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.layReportThongTinBiThuCompleted(this, new layReportThongTinBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ent0dCo2eS(this, new layReportThongTinBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -18,7 +18,7 @@ namespace DORMERIX.ILicense.IKH
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace = "http://factory.ws.vn.com.SolbeVel/", ResponseNamespace = "http://factory.ws.vn.com.SolbeVel/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public DORMERIX.ILicense.IKH.objKeySoThueResponse ActiveLicenseKey_SoThue([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] DORMERIX.ILicense.IKH.objKeyUyQuyenTraCuuSoThueRequest objUyQuyen, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LicenseKey, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass)
+        public DORMERIX.ILicense.IKH.objKeySoThueResponse ActiveLicenseKey_SoThue([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] DORMERIX.ILicense.keyws.objKeyUyQuyenTraCuuSoThueRequest objUyQuyen, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LicenseKey, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass)
         {
             // Invoke serialises the array in the order of the method's parameters, so the array
             // order must match the parameter list; reordering either side without the other sends
@@ -39,7 +39,7 @@ namespace DORMERIX.ILicense.IKH
         /// completed handler.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void ActiveLicenseKey_SoThueAsync(DORMERIX.ILicense.IKH.objKeyUyQuyenTraCuuSoThueRequest objUyQuyen, string LicenseKey, string LogUser, string LogPass)
+        public void ActiveLicenseKey_SoThueAsync(DORMERIX.ILicense.keyws.objKeyUyQuyenTraCuuSoThueRequest objUyQuyen, string LicenseKey, string LogUser, string LogPass)
         {
             this.ActiveLicenseKey_SoThueAsync(objUyQuyen, LicenseKey, LogUser, LogPass, null);
         }
@@ -49,7 +49,7 @@ namespace DORMERIX.ILicense.IKH
         /// several overlapping calls on the same client; null is allowed.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void ActiveLicenseKey_SoThueAsync(DORMERIX.ILicense.IKH.objKeyUyQuyenTraCuuSoThueRequest objUyQuyen, string LicenseKey, string LogUser, string LogPass, object userState)
+        public void ActiveLicenseKey_SoThueAsync(DORMERIX.ILicense.keyws.objKeyUyQuyenTraCuuSoThueRequest objUyQuyen, string LicenseKey, string LogUser, string LogPass, object userState)
         {
             // The callback delegate is created once and reused for every later call, so repeated
             // asynchronous calls on one client share the same completion path.

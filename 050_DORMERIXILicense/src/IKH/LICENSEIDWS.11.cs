@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+using DORMERIX.ILicense.keyws;
 namespace DORMERIX.ILicense.IKH {
     using System.Web.Services;
     using System.Diagnostics;

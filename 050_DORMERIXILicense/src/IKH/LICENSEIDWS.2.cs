@@ -1,10 +1,8 @@
+using DORMERIX.ILicense.keyws;
 namespace DORMERIX.ILicense.IKH {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="LICENSEIDWSSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeleteUSerCloud))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(layDanhSachServiceTheoLoai_all))]

@@ -1,3 +1,4 @@
+using DORMERIX.ILicense.keyws;
 namespace DORMERIX.ILicense.IKH {
     using System.Web.Services;
     using System.ComponentModel;

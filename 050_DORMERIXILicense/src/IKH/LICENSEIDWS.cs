@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+using DORMERIX.ILicense.keyws;
 namespace DORMERIX.ILicense.IKH {
     using System.Web.Services;
     using System.Diagnostics;
@@ -7,9 +8,6 @@ namespace DORMERIX.ILicense.IKH {
     using System.Xml.Serialization;
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="LICENSEIDWSSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeleteUSerCloud))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(layDanhSachServiceTheoLoai_all))]
@@ -370,32 +368,14 @@ namespace DORMERIX.ILicense.IKH {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private UpdateTaiKhoanDungChung_apiCompletedEventHandler UpdateTaiKhoanDungChung_apiCompleted;
         
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private UpdateThongTinMaSoThueCompletedEventHandler UpdateThongTinMaSoThueCompleted;
         
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private UpdateMaSoThueCloudCompletedEventHandler UpdateMaSoThueCloudCompleted;
         
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private getThongTinLicenseKey_COMBCompletedEventHandler getThongTinLicenseKey_COMBCompleted;
         
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private getAllDanhSachLicensekey_Group_CloudCompletedEventHandler getAllDanhSachLicensekey_Group_CloudCompleted;
         
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private CheckLicenseKeyIndi_apiCompletedEventHandler CheckLicenseKeyIndi_apiCompleted;
         
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private getAccountGroupDangSuDung_apiCompletedEventHandler getAccountGroupDangSuDung_apiCompleted;
         
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private getListThongTinVALRINORCompletedEventHandler getListThongTinVALRINORCompleted;
         
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private testDonHangCompletedEventHandler testDonHangCompleted;
         
-        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private layDanhSachProgramCompletedEventHandler layDanhSachProgramCompleted;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private CheckLicenseKeyIndiCompletedEventHandler CheckLicenseKeyIndiCompleted;
@@ -488,28 +468,28 @@ namespace DORMERIX.ILicense.IKH {
         private ActiveLicenseKey_ServiceCompletedEventHandler ActiveLicenseKey_ServiceCompleted;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private CheckLicenseKey_GroupCloudCompletedEventHandler CheckLicenseKey_GroupCloudCompleted;
+        private CheckLicenseKey_GroupCloudCompletedEventHandler gi;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private DeleteTaiKhoanDungChungCompletedEventHandler DeleteTaiKhoanDungChungCompleted;
+        private DeleteTaiKhoanDungChungCompletedEventHandler gj;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private createLichSuTruyCapCompletedEventHandler createLichSuTruyCapCompleted;
+        private createLichSuTruyCapCompletedEventHandler gk;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private getAllDanhSachLicensekey_Store24CompletedEventHandler getAllDanhSachLicensekey_Store24Completed;
+        private getAllDanhSachLicensekey_Store24CompletedEventHandler gl;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private layDanhSachServiceTheoLoai_allCompletedEventHandler layDanhSachServiceTheoLoai_allCompleted;
+        private layDanhSachServiceTheoLoai_allCompletedEventHandler gm;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private DeleteUSerCloudCompletedEventHandler DeleteUSerCloudCompleted;
+        private DeleteUSerCloudCompletedEventHandler gn;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private getAccountGroupDangSuDungCompletedEventHandler getAccountGroupDangSuDungCompleted;
+        private getAccountGroupDangSuDungCompletedEventHandler go;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private getAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiCompletedEventHandler getAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiCompleted;
+        private getAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiCompletedEventHandler gp;
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private getThongTinLicenseKey_COMB_apiCompletedEventHandler getThongTinLicenseKey_COMB_apiCompleted;

@@ -1,3 +1,4 @@
+using DORMERIX.ILicense.keyws;
 namespace DORMERIX.ILicense.IKH {
     public partial class LICENSEIDWS : Microsoft.Web.Services3.WebServicesClientProtocol {
 

@@ -1,11 +1,9 @@
 using System.Xml.Serialization;
 
+using DORMERIX.ILicense.keyws;
 namespace DORMERIX.ILicense.IKH {
 
 /// <remarks/>
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeleteUSerCloud))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(layDanhSachServiceTheoLoai_all))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(createLichSuTruyCapResponse))]

@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 
+using DORMERIX.ILicense.keyws;
 namespace DORMERIX.ILicense.IKH
 {
 	[Serializable]

@@ -124,7 +124,6 @@ namespace DORMERIX.ILicense.alvitec {
             }
         }
         
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
         public new string Url {
@@ -141,7 +140,6 @@ namespace DORMERIX.ILicense.alvitec {
             }
         }
         
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
         public new bool UseDefaultCredentials {

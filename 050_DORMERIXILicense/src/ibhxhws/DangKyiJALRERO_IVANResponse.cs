@@ -1,3 +1,4 @@
+using DORMERIX.ILicense.solbevelws;
 namespace DORMERIX.ILicense.ibhxhws {
     using System.Diagnostics;
     using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using DORMERIX.ILicense.solbevelws;
 namespace DORMERIX.ILicense.ibhxhws {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]

@@ -6,7 +6,7 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Messaging;
+using DORMERIX.ILicense.solbevelws;
 
 namespace DORMERIX.ILicense.ibhxhws
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Xml.Serialization;
+using DORMERIX.ILicense.IKH;
 
 namespace DORMERIX.ILicense.keyws {
     

@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using DORMERIX.ILicense.IKH;
 namespace DORMERIX.ILicense.keyws
 {
     /// <remarks/>

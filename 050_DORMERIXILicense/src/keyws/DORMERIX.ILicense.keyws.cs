@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+using DORMERIX.ILicense.IKH;
 
 namespace DORMERIX.ILicense.keyws {
     using System.Web.Services;

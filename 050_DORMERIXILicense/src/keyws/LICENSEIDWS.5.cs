@@ -1,8 +1,6 @@
+using DORMERIX.ILicense.IKH;
 namespace DORMERIX.ILicense.keyws {
     using Microsoft.Web.Services3;
-    using Microsoft.Web.Services3.Design;
-    using Microsoft.Web.Services3.Messaging;
-    using Microsoft.Web.Services3.Addressing;
     using System.Xml.Serialization;
     
     

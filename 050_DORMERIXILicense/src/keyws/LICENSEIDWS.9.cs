@@ -4,6 +4,7 @@ using System.Web.Services.Description;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using Microsoft.Web.Services3;
+using DORMERIX.ILicense.IKH;
 
 namespace DORMERIX.ILicense.keyws
 {

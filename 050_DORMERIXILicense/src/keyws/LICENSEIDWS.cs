@@ -1,3 +1,4 @@
+using DORMERIX.ILicense.IKH;
 namespace DORMERIX.ILicense.keyws {
     public partial class LICENSEIDWS : Microsoft.Web.Services3.WebServicesClientProtocol {
         

@@ -8,7 +8,7 @@ using System.Web.Services.Protocols;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Design;
+using DORMERIX.ILicense.IKH;
 
 namespace DORMERIX.ILicense.keyws
 {

@@ -1,3 +1,4 @@
+using DORMERIX.ILicense.alvitec;
 namespace DORMERIX.ILicense.solbevelws {
     using System.Xml.Serialization;
     using System.Web.Services;

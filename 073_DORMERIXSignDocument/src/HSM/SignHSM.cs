@@ -14,7 +14,6 @@ using System.Web.Services.Protocols;
 using DORMERIX.TO.Commons;
 using DevExpress.XtraEditors;
 using Aspose.Words;
-using Aspose.Pdf.Facades;
 using Aspose.Pdf;
 using DORMERIX.CauHinhKySo.DB;
 using DORMERIX.CauHinhKySo;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using XmlDSigEx;
 using System.Runtime.CompilerServices;
 using Payload;
-using DigestProviders;
 using CanonicalisationRegistry;
 using CanonicalisationProviders;
 using DereferencerProviders;

@@ -49,8 +49,8 @@ namespace XmlDSigEx
                 if (certificate == null)
                     throw new InvalidOperationException("No Certificate Provided");
 
-                CertificateExport.CertificateXmlWriter keyInfo = new CertificateExport.CertificateXmlWriter(certificate);
-                keyInfo.Write(writer);
+                X509DataWriter keyInfo = new X509DataWriter(certificate);
+                keyInfo.WriteXml(writer);
             }
 
             base.WriteKeyInfo(writer);

@@ -10,7 +10,7 @@ namespace XmlDSigEx
         static TransformFactory()
         {
             Providers = new List<ITransformProvider>();
-            Providers.Add(new UOVNdpd475vVRER60I.XPathTransformProvider());
+            Providers.Add(new XPathTransformProviders.XPathTransformProvider());
             Providers.Add(new TransformProviders.CanonicalisationTransformProvider());
             Providers.Add(new XmlDSigEx.Providers.XPathFilter2TransformProvider());
         }

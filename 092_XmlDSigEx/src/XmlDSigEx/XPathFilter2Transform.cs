@@ -125,7 +125,7 @@ namespace XmlDSigEx
         {
             // The namespace context is bound to the XPath element itself, not to the document
             // being filtered.
-            var nsManager = new NamespaceScopes.XPathFilterContext(new NameTable(), xPathContext.UnderlyingObject as XmlElement);
+            var nsManager = new XPathContext(new NameTable(), xPathContext.UnderlyingObject as XmlElement);
             foreach (var n in expression.GetNamespaces())
             {
                 nsManager.AddNamespace(n.Key, n.Value);

@@ -493,7 +493,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO.CT
 
 namespace DORMERIX.TO.ServerUtil
 {
-    public class ThongtinhosoOblatix : wThongtinhoso
+    public class ThongtinhosoOblatix : DORMERIX.Server.Oblatix.wThongtinhoso
     {
 
     }

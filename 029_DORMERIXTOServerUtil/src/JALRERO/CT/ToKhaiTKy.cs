@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil.DORMERIX.BHXHWS;
+using TTFile = DORMERIX.TO.ServerUtil.THKE.CT.TTFile;
 
 namespace DORMERIX.TO.ServerUtil.JALRERO.CT
 {

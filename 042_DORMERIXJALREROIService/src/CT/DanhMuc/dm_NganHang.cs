@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DORMERIX.DbContext.JALRERO.Model;
-using DORMERIX.JALRERO._20180115.Service;
 using System.Xml.Serialization;
 using System.IO;
 using System.Reflection;

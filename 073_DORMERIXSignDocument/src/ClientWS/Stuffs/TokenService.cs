@@ -2,7 +2,7 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
-namespace ClientWS.Stuffs {
+namespace DORMERIX.SignDocument.ClientWS.Stuffs {
     using System.Xml.Serialization;
     
     

@@ -6,11 +6,7 @@ using System.Web.Services.Protocols;
 using System.Web.Services;
 using System.Xml.Schema;
 using Microsoft.Web.Services3;
-using DORMERIX.Utility;
 using System.Xml.Serialization;
-using DORMERIX.Utility;
-using DORMERIX.DL;
-using DORMERIX.BO.Common;
 
 namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
 {

@@ -567,7 +567,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             // The delegate is built once and reused for later calls.
             bool b = !(qOZIrT01TK == null);
             if (!b) {
-                qOZIrT01TK = new System.Threading.SendOrPostCallback(xy9dCnClC);
+                qOZIrT01TK = new System.Threading.SendOrPostCallback(oninvokegetThongTinAccountCompleted);
             }
             string t = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37824);
             // Three slots, in the order of the synchronous parameters.

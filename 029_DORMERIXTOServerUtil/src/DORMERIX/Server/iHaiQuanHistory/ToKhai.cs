@@ -84,18 +84,18 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
         public event deleteCompletedEventHandler deleteCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                deleteCompletedEventHandler current = this.deleteCompletedHandler;
+                deleteCompletedEventHandler current = this.deleteCompletedHandler, original;
                 do {
-                    deleteCompletedEventHandler original = current;
+                    original = current;
                     deleteCompletedEventHandler combined = ((deleteCompletedEventHandler)(System.Delegate.Combine(original, value)));
                     current = System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedHandler, combined, original);
                 } while ((object.ReferenceEquals(current, original) == false));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                deleteCompletedEventHandler current = this.deleteCompletedHandler;
+                deleteCompletedEventHandler current = this.deleteCompletedHandler, original;
                 do {
-                    deleteCompletedEventHandler original = current;
+                    original = current;
                     deleteCompletedEventHandler reduced = ((deleteCompletedEventHandler)(System.Delegate.Remove(original, value)));
                     current = System.Threading.Interlocked.CompareExchange(ref this.deleteCompletedHandler, reduced, original);
                 } while ((object.ReferenceEquals(current, original) == false));
@@ -105,18 +105,18 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
         public event getThongTinCompletedEventHandler getThongTinCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                getThongTinCompletedEventHandler current = this.getThongTinCompletedHandler;
+                getThongTinCompletedEventHandler current = this.getThongTinCompletedHandler, original;
                 do {
-                    getThongTinCompletedEventHandler original = current;
+                    original = current;
                     getThongTinCompletedEventHandler combined = ((getThongTinCompletedEventHandler)(System.Delegate.Combine(original, value)));
                     current = System.Threading.Interlocked.CompareExchange(ref this.getThongTinCompletedHandler, combined, original);
                 } while ((object.ReferenceEquals(current, original) == false));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                getThongTinCompletedEventHandler current = this.getThongTinCompletedHandler;
+                getThongTinCompletedEventHandler current = this.getThongTinCompletedHandler, original;
                 do {
-                    getThongTinCompletedEventHandler original = current;
+                    original = current;
                     getThongTinCompletedEventHandler reduced = ((getThongTinCompletedEventHandler)(System.Delegate.Remove(original, value)));
                     current = System.Threading.Interlocked.CompareExchange(ref this.getThongTinCompletedHandler, reduced, original);
                 } while ((object.ReferenceEquals(current, original) == false));
@@ -126,18 +126,18 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
         public event getAllToKhaiSearchCompletedEventHandler getAllToKhaiSearchCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                getAllToKhaiSearchCompletedEventHandler current = this.getAllToKhaiSearchCompletedHandler;
+                getAllToKhaiSearchCompletedEventHandler current = this.getAllToKhaiSearchCompletedHandler, original;
                 do {
-                    getAllToKhaiSearchCompletedEventHandler original = current;
+                    original = current;
                     getAllToKhaiSearchCompletedEventHandler combined = ((getAllToKhaiSearchCompletedEventHandler)(System.Delegate.Combine(original, value)));
                     current = System.Threading.Interlocked.CompareExchange(ref this.getAllToKhaiSearchCompletedHandler, combined, original);
                 } while ((object.ReferenceEquals(current, original) == false));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                getAllToKhaiSearchCompletedEventHandler current = this.getAllToKhaiSearchCompletedHandler;
+                getAllToKhaiSearchCompletedEventHandler current = this.getAllToKhaiSearchCompletedHandler, original;
                 do {
-                    getAllToKhaiSearchCompletedEventHandler original = current;
+                    original = current;
                     getAllToKhaiSearchCompletedEventHandler reduced = ((getAllToKhaiSearchCompletedEventHandler)(System.Delegate.Remove(original, value)));
                     current = System.Threading.Interlocked.CompareExchange(ref this.getAllToKhaiSearchCompletedHandler, reduced, original);
                 } while ((object.ReferenceEquals(current, original) == false));
@@ -147,18 +147,18 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
         public event saveCompletedEventHandler saveCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                saveCompletedEventHandler current = this.saveCompletedHandler;
+                saveCompletedEventHandler current = this.saveCompletedHandler, original;
                 do {
-                    saveCompletedEventHandler original = current;
+                    original = current;
                     saveCompletedEventHandler combined = ((saveCompletedEventHandler)(System.Delegate.Combine(original, value)));
                     current = System.Threading.Interlocked.CompareExchange(ref this.saveCompletedHandler, combined, original);
                 } while ((object.ReferenceEquals(current, original) == false));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                saveCompletedEventHandler current = this.saveCompletedHandler;
+                saveCompletedEventHandler current = this.saveCompletedHandler, original;
                 do {
-                    saveCompletedEventHandler original = current;
+                    original = current;
                     saveCompletedEventHandler reduced = ((saveCompletedEventHandler)(System.Delegate.Remove(original, value)));
                     current = System.Threading.Interlocked.CompareExchange(ref this.saveCompletedHandler, reduced, original);
                 } while ((object.ReferenceEquals(current, original) == false));
@@ -168,18 +168,18 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
         public event getThongTinTinhTrangCompletedEventHandler getThongTinTinhTrangCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                getThongTinTinhTrangCompletedEventHandler current = this.getThongTinTinhTrangCompletedHandler;
+                getThongTinTinhTrangCompletedEventHandler current = this.getThongTinTinhTrangCompletedHandler, original;
                 do {
-                    getThongTinTinhTrangCompletedEventHandler original = current;
+                    original = current;
                     getThongTinTinhTrangCompletedEventHandler combined = ((getThongTinTinhTrangCompletedEventHandler)(System.Delegate.Combine(original, value)));
                     current = System.Threading.Interlocked.CompareExchange(ref this.getThongTinTinhTrangCompletedHandler, combined, original);
                 } while ((object.ReferenceEquals(current, original) == false));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                getThongTinTinhTrangCompletedEventHandler current = this.getThongTinTinhTrangCompletedHandler;
+                getThongTinTinhTrangCompletedEventHandler current = this.getThongTinTinhTrangCompletedHandler, original;
                 do {
-                    getThongTinTinhTrangCompletedEventHandler original = current;
+                    original = current;
                     getThongTinTinhTrangCompletedEventHandler reduced = ((getThongTinTinhTrangCompletedEventHandler)(System.Delegate.Remove(original, value)));
                     current = System.Threading.Interlocked.CompareExchange(ref this.getThongTinTinhTrangCompletedHandler, reduced, original);
                 } while ((object.ReferenceEquals(current, original) == false));

@@ -28,7 +28,7 @@ namespace elraRia.XMLViewer.Component
             // ID is "ViewSign".
             InitializeComponent();
             webBrowser.Visible = false;
-            tpgViewSign.PageVisible = false;
+            tpgViewXMLFil.PageVisible = false;
         }
         #endregion
 
@@ -70,7 +70,7 @@ namespace elraRia.XMLViewer.Component
             // the worker starts.
             ViewSign = viewSign;
             webBrowser.Visible = false;
-            tpgViewSign.PageVisible = false;
+            tpgViewXMLFil.PageVisible = false;
             trlSignInfo.ClearNodes();
             // This loop runs backwards so that removing a page does not shift the index of pages
             // still to be checked. Only the page named like tpgViewXMLFil survives, and it also
@@ -349,7 +349,7 @@ namespace elraRia.XMLViewer.Component
                     // truong hop la view ky hoac chua bai thi hien thi browser
                     if (view.ID == "ViewSign")
                     {
-                        tpgViewSign.PageVisible = true;
+                        tpgViewXMLFil.PageVisible = true;
                         webBrowser.Visible = true;
                         webBrowser.DocumentText = view.Html;
                         webBrowser.Tag = view;
@@ -501,7 +501,7 @@ namespace elraRia.XMLViewer.Component
             this.xtabView = new DevExpress.XtraTab.XtraTabControl();
             this.tpgViewXMLFil = new DevExpress.XtraTab.XtraTabPage();
             this.pnlContent = new DevExpress.XtraEditors.PanelControl();
-            this.webBrowser = new elraRia.XMLViewer.Component.XmlBrowser();
+            this.webBrowser = new elraRia.XMLViewer.XmlBrowser();
             this.ptnSignature = new DevExpress.XtraEditors.PanelControl();
             this.trlSignInfo = new DevExpress.XtraTreeList.TreeList();
             this.treeListColumn1 = new DevExpress.XtraTreeList.Columns.TreeListColumn();

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DORMERIX.TO.Commons.Editor;
 using DevExpress.Utils;
 using global::System.Runtime.CompilerServices;
 

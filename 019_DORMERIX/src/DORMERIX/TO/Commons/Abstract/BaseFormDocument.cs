@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
-using DORMERIX.TO.Commons.Editor;
 using global::System.Runtime.CompilerServices;
 
 namespace DORMERIX.TO.Commons.Abstract

@@ -1,0 +1,9 @@
+namespace SevenzUltilities
+{
+    /// <summary>
+    /// Common base of ICompressionEncoder and ICompressionDecoder.
+    /// </summary>
+    public interface ICompressionMethod
+    {
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the hidden string table that ErrorLogger reads by number (its strings are not in the source):
+// each lookup returns the key's number as text.
+namespace Logging
+{
+    internal static class StringTable
+    {
+        public static string yVXNvB0bT(int key)
+        {
+            return key.ToString();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix;
+
+namespace DORMERIX.TO.ServerUtil
+{
+    /// <summary>
+    /// An Oblatix payment-order dossier under a local name. PATHPDF is the local path of the file
+    /// that Oblatix.Guihoso attaches; the rest are the service's fields.
+    /// </summary>
+    public class TTHoSoOblatix : wThongtinhoso
+    {
+        public string PATHPDF { get; set; }
+    }
+}

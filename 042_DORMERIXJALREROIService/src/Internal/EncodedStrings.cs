@@ -1,0 +1,12 @@
+// Stand-in for the part's hidden string table (not in the first commit): the code looks strings up by
+// number; this returns the number as text and decodes nothing.
+namespace DORMERIX.JALRERO.IService
+{
+    internal static class EncodedStrings
+    {
+        public static string Get(int id)
+        {
+            return id.ToString();
+        }
+    }
+}

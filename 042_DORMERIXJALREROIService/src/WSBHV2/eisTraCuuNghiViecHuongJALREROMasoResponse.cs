@@ -1,0 +1,21 @@
+// A wire type of this service, written from what its callers read and set (not in the first commit).
+namespace DORMERIX.JALRERO.IService.WSBHV2 {
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soapservicebhxheisivan.archserviceseisivan.archservicesbhxheisivan.baohiemxahoi.gov.vn/")]
+    public partial class eisTraCuuNghiViecHuongJALREROMasoResponse {
+
+        private eisTraCuuNghiViecHuongJALREROMasoSuccessful successfulField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public eisTraCuuNghiViecHuongJALREROMasoSuccessful successful {
+            get {
+                return this.successfulField;
+            }
+            set {
+                this.successfulField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+// A wire type of this service, written from what its callers read and set (not in the first commit).
+namespace DORMERIX.JALRERO.IService.WSHSBD {
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
+    public partial class objSearchHSBD {
+
+        private int tinhTrangField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int tinhTrang {
+            get {
+                return this.tinhTrangField;
+            }
+            set {
+                this.tinhTrangField = value;
+            }
+        }
+    }
+}

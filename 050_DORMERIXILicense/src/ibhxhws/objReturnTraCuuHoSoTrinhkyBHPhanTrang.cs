@@ -1,0 +1,19 @@
+// Written for the build: a data class of the social-insurance service that its proxy names; its members are the ones its callers read and set.
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace DORMERIX.ILicense.ibhxhws
+{
+	/// <remarks/>
+	[GeneratedCode("System.Xml", "4.8.3752.0")]
+	[Serializable]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[XmlType(Namespace = "http://factory.ws.vn.com.SolbeVel/")]
+	public class objReturnTraCuuHoSoTrinhkyBHPhanTrang
+	{
+	}
+}

@@ -1,0 +1,17 @@
+// Stand-in for the part's hidden string table (a lookup by number, not in the first commit): it
+// returns the key's number as text and decodes nothing.
+namespace StringTable
+{
+    internal static class LookupStrings
+    {
+        internal static string Get(int key)
+        {
+            return key.ToString();
+        }
+
+        internal static string GetString(int key)
+        {
+            return key.ToString();
+        }
+    }
+}

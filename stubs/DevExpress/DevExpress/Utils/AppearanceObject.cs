@@ -1,0 +1,40 @@
+// Stand-in for DevExpress.Utils.AppearanceObject: the look (font, colours) of an element.
+namespace DevExpress.Utils
+{
+    public class AppearanceObject
+    {
+        private readonly System.Windows.Forms.Control owner;
+        private System.Drawing.Font font;
+        private System.Drawing.Color foreColor = System.Drawing.Color.Empty;
+        private System.Drawing.Color backColor = System.Drawing.Color.Empty;
+
+        public AppearanceObject()
+        {
+        }
+
+        /// <summary>An appearance that applies its font and colours to the control that owns it.</summary>
+        public AppearanceObject(System.Windows.Forms.Control owner)
+        {
+            this.owner = owner;
+        }
+
+        public System.Drawing.Font Font
+        {
+            get { return font ?? (owner != null ? owner.Font : null); }
+            set { font = value; if (owner != null && value != null) owner.Font = value; }
+        }
+
+        public System.Drawing.Color ForeColor
+        {
+            get { return foreColor; }
+            set { foreColor = value; if (owner != null && !value.IsEmpty) owner.ForeColor = value; }
+        }
+
+        public System.Drawing.Color BackColor
+        {
+            get { return backColor; }
+            set { backColor = value; if (owner != null && !value.IsEmpty) owner.BackColor = value; }
+        }
+
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for DevExpress.XtraBars.BarItem: a command item of a ribbon or bar, shown by the
+// stand-in RibbonControl as a plain menu item.
+using System.ComponentModel;
+
+namespace DevExpress.XtraBars
+{
+    public class BarItem : Component
+    {
+        public string Caption { get; set; }
+
+        public int Id { get; set; }
+
+        public string Name { get; set; }
+
+        public int LargeImageIndex { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for DevExpress.XtraBars.Ribbon.RibbonPageGroup: a named group of item links on a page.
+using System.Collections.Generic;
+using System.ComponentModel;
+
+namespace DevExpress.XtraBars.Ribbon
+{
+    public class RibbonPageGroup : Component
+    {
+        private readonly List<BarItem> itemLinks = new List<BarItem>();
+
+        public string Name { get; set; }
+
+        public string Text { get; set; }
+
+        public List<BarItem> ItemLinks
+        {
+            get { return itemLinks; }
+        }
+    }
+}

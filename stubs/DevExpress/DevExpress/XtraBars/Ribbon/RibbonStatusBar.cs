@@ -1,0 +1,10 @@
+// Stand-in for DevExpress.XtraBars.Ribbon.RibbonStatusBar: a plain Windows Forms StatusStrip.
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars.Ribbon
+{
+    public class RibbonStatusBar : StatusStrip
+    {
+        public RibbonControl Ribbon { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for DevExpress.XtraEditors.Controls.ComboBoxItemCollection: the items of a ComboBoxEdit.
+namespace DevExpress.XtraEditors.Controls
+{
+    public class ComboBoxItemCollection : System.Collections.ObjectModel.Collection<object>
+    {
+        public void AddRange(object[] items)
+        {
+            foreach (object item in items) Add(item);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for DevExpress.XtraEditors.LabelControl: a plain Windows Forms Label that sizes to its text.
+namespace DevExpress.XtraEditors
+{
+    public class LabelControl : System.Windows.Forms.Label
+    {
+        private readonly DevExpress.Utils.AppearanceObject appearance;
+
+        public LabelControl()
+        {
+            AutoSize = true;
+            appearance = new DevExpress.Utils.AppearanceObject(this);
+        }
+
+        public DevExpress.Utils.AppearanceObject Appearance
+        {
+            get { return appearance; }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItem: an editor's settings ("Properties"),
+// kept beside a plain Windows Forms control that applies them.
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItem : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
+    {
+        /// <summary>The editor these settings belong to (null for a stand-alone repository item).</summary>
+        public System.Windows.Forms.Control OwnerEdit { get; internal set; }
+
+        public bool ReadOnly { get; set; }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
+}

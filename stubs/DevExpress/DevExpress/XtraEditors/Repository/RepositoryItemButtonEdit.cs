@@ -1,0 +1,15 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit: a button editor's settings.
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        private readonly Controls.EditorButtonCollection buttons = new Controls.EditorButtonCollection();
+
+        public Controls.EditorButtonCollection Buttons
+        {
+            get { return buttons; }
+        }
+
+        public Controls.TextEditStyles TextEditStyle { get; set; }
+    }
+}

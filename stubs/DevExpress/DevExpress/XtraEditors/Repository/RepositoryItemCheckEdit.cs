@@ -1,0 +1,25 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit: a check editor's settings.
+// Caption is the editor's text; Radio style with a RadioGroupIndex makes editors of the same index
+// under one parent exclusive.
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        private string caption;
+
+        public string Caption
+        {
+            get { return caption; }
+            set
+            {
+                caption = value;
+                if (OwnerEdit != null)
+                    OwnerEdit.Text = value;
+            }
+        }
+
+        public Controls.CheckStyles CheckStyle { get; set; }
+
+        public int RadioGroupIndex { get; set; } = -1;
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemComboBox: a combo editor's settings.
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    {
+        private readonly Controls.ComboBoxItemCollection items = new Controls.ComboBoxItemCollection();
+
+        public Controls.ComboBoxItemCollection Items
+        {
+            get { return items; }
+        }
+    }
+}
