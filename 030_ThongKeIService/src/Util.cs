@@ -10,14 +10,12 @@ using System.Xml.Serialization;
 using System.IO;
 using System.Security.Cryptography;
 using System.Runtime.InteropServices;
-using Microsoft.Web.Services3.Messaging;
 using System.Runtime.CompilerServices;
-using Microsoft.Web.Services3.Design;
 using DORMERIX.TO.Commons;
 
 namespace ThongKe.IService
 {
-    class Util
+    partial class Util
     {
         public struct SYSTEMTIME
         {

@@ -3,7 +3,7 @@ using System.IO;
 using System.Net;
 using System.Xml;
 using DORMERIX.TO.Commons;
-using TTFile = System.DayOfWeek;
+using TTFile = ThongKe.IService.CT.TTFile;
 using DORMERIX.JALRERO.IService.WSBHV2;
 using DORMERIX.JALRERO.IService.WSBH;
 using DORMERIX.JALRERO.IService.CT;

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Utils;
 using ThongKe.IService.iqltk;
 
 

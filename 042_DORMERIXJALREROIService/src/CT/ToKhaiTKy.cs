@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using DORMERIX.JALRERO.IService.WSBH;
 using DORMERIX.TO.Commons;
-using TTFile = System.DayOfWeek;
+using TTFile = ThongKe.IService.CT.TTFile;
 
 namespace DORMERIX.JALRERO.IService.CT
 {

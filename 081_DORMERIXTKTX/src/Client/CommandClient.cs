@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Remoting.Channels.Http;
 using System.Reflection;
-using DORMERIX.TKTX.Client.Class;
 
 namespace DORMERIX.TKTX.Client
 {
@@ -240,9 +239,9 @@ namespace DORMERIX.TKTX.Client
                 this.OnLogout(_User);
             }
         }
-        public int DanhSachBanRa(UserData _User, TTKyTinhThue _TTKyTinhThue, OptionCondition _OptionCondition, out BanRecord[] brArray)
+        public int DanhSachBanRa(UserData _User, TTKyTinhThue _TTKyTinhThue, OptionCondition _OptionCondition, out BanRa[] brArray)
         {
-            brArray = new BanRecord[0];
+            brArray = new BanRa[0];
             try
             {
                 if (!this.OnConnected(_User))
@@ -627,7 +626,7 @@ namespace DORMERIX.TKTX.Client
         /// <param name="_User"></param>
         /// <param name="_BanRa"></param>
         /// <returns></returns>
-        public int Command_BanRa(UserData _User, BanRecord[] br, TTKyTinhThue _TTKyTinhThue, OptionCondition _OptionCondition)
+        public int Command_BanRa(UserData _User, BanRa[] br, TTKyTinhThue _TTKyTinhThue, OptionCondition _OptionCondition)
         {
             try
             {

@@ -57,14 +57,14 @@ namespace DORMERIX.TKTX.Client
         }
         #region Create struct
 
-        public static List<BanRecord> fncGetBanRaArray(DataTable dt)
+        public static List<BanRa> fncGetBanRaArray(DataTable dt)
         {
-            List<BanRecord> lstBanRa = new List<BanRecord>();
+            List<BanRa> lstBanRa = new List<BanRa>();
             if (dt != null && dt.Rows.Count > 0)
             {
                 foreach (DataRow r in dt.Rows)
                 {
-                    BanRecord _BanRa = new BanRecord();
+                    BanRa _BanRa = new BanRa();
                     object boxedBanRa = _BanRa;
                     Type t = boxedBanRa.GetType();
                     FieldInfo[] objs = t.GetFields();
@@ -82,16 +82,16 @@ namespace DORMERIX.TKTX.Client
                             field.SetValue(boxedBanRa, "");
                         }
                     }
-                    _BanRa = (BanRecord)boxedBanRa;
+                    _BanRa = (BanRa)boxedBanRa;
                     lstBanRa.Add(_BanRa);
                 }
             }
             return lstBanRa;
         }
 
-        public static BanRecord fncGetClsBanRa(DataRow r)
+        public static BanRa fncGetClsBanRa(DataRow r)
         {
-            BanRecord _BanRa = new BanRecord();
+            BanRa _BanRa = new BanRa();
             if (r != null)
             {
                 object boxedBanRa = _BanRa;
@@ -111,7 +111,7 @@ namespace DORMERIX.TKTX.Client
                         field.SetValue(boxedBanRa, "");
                     }
                 }
-                _BanRa = (BanRecord)boxedBanRa;
+                _BanRa = (BanRa)boxedBanRa;
             }
             return _BanRa;
         }

@@ -3,5 +3,17 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemTextEdit : RepositoryItem
     {
+        /// <summary>The character shown for each typed one (applied to the owning TextBox).</summary>
+        public char PasswordChar
+        {
+            get { return OwnerEdit is System.Windows.Forms.TextBox box ? box.PasswordChar : '\0'; }
+            set { if (OwnerEdit is System.Windows.Forms.TextBox box) box.PasswordChar = value; }
+        }
+
+        public bool UseSystemPasswordChar
+        {
+            get { return OwnerEdit is System.Windows.Forms.TextBox box && box.UseSystemPasswordChar; }
+            set { if (OwnerEdit is System.Windows.Forms.TextBox box) box.UseSystemPasswordChar = value; }
+        }
     }
 }
