@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using Log;
 
 namespace DORMERIX.iData.Commons
 {

@@ -43,6 +43,64 @@ namespace DORMERIX.TO.ServerUtil
         public static int TimeOut { get { return 120 * 1000; } }
 
         /// <summary>
+        /// MD5 digest of the text as lowercase hex, two characters a byte: the form the services
+        /// take passwords in.
+        /// </summary>
+        public static string EncrypMD5(string TextEncyrt)
+        {
+            using (var md5 = System.Security.Cryptography.MD5.Create())
+            {
+                byte[] hash = md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(TextEncyrt));
+                var sb = new System.Text.StringBuilder();
+                foreach (byte b in hash) sb.Append(b.ToString("x2"));
+                return sb.ToString();
+            }
+        }
+
+        /// <summary>
+        /// The tax code in a certificate's subject: the value after the last "MST:" (else
+        /// "MSDN:"), up to the next ',' or '+'. When sMaSoThue is given and the subject holds it,
+        /// that code is returned. Null when the subject holds no code.
+        /// </summary>
+        public static string GetTaxCodeInSubName(string subName, string sMaSoThue = null)
+        {
+            if (string.IsNullOrEmpty(subName)) return null;
+            if (!string.IsNullOrEmpty(sMaSoThue) && subName.Contains(sMaSoThue)) return sMaSoThue;
+            foreach (string key in new[] { "MST:", "MSDN:" })
+            {
+                int index = subName.LastIndexOf(key, StringComparison.OrdinalIgnoreCase);
+                if (index < 0) continue;
+                string code = subName.Substring(index + key.Length);
+                int end = code.IndexOfAny(new[] { ',', '+', '"' });
+                if (end >= 0) code = code.Substring(0, end);
+                code = code.Trim();
+                if (code.Length > 0) return code;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// True when the .NET Framework installed is the given release or later: the Release
+        /// number under NDP\v4\Full, or, where the runtime writes none (Mono), the runtime's version
+        /// 4.0.30319.42000 that 4.6 and later report.
+        /// </summary>
+        public static bool CheckDotNetFramework(DotNetUtils.DotNetRelease release)
+        {
+            try
+            {
+                using (var key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full"))
+                {
+                    object value = key == null ? null : key.GetValue("Release");
+                    if (value != null) return Convert.ToInt32(value) >= (int)release;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return Environment.Version >= new Version(4, 0, 30319, 42000);
+        }
+
+        /// <summary>
         /// Copies each non-null source property into the destination property whose name matches
         /// ignoring case. An Int32 target gets Convert.ToInt32, an identical type is assigned as
         /// is, and anything else gets the value's ToString. Failures are logged per property, so

@@ -15,6 +15,8 @@ namespace TKTXLink
         VBPL,
         THKE,
         SOLNEVAN,
-        IHMR
+        IHMR,
+        TO,
+        TKTTP
     }
 }

@@ -50,22 +50,9 @@ namespace DORMERIX.MySQLLib
             return ContainsKey(key) ? hstb[key.Trim().ToLower()] : null;
         }
 
-        public bool Contains(string key)
-        {
-            return ContainsKey(key);
-        }
-
         public bool ContainsKey(string key)
         {
             return key != null && hstb.ContainsKey(key.Trim().ToLower());
-        }
-
-        public void remove(string key)
-        {
-            if (!ContainsKey(key)) return;
-            string k = key.Trim().ToLower();
-            hstb.Remove(k);
-            liStrName.RemoveAll(n => n.ToLower() == k);
         }
 
         /// <summary>
@@ -76,11 +63,6 @@ namespace DORMERIX.MySQLLib
         {
             if (includeAutoKey || !AutoNumber || string.IsNullOrEmpty(Key)) return liStrName.ToList();
             return liStrName.Where(n => !string.Equals(n, Key, StringComparison.OrdinalIgnoreCase)).ToList();
-        }
-
-        public List<string> GetAllKey()
-        {
-            return GetAllKey(true);
         }
     }
 }

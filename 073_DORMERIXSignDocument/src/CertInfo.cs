@@ -6,6 +6,7 @@ using System.Web;
 using System.Reflection;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
+using DORMERIX.TO.ServerUtil;
 namespace DORMERIX.SignDocument
 {
     public class CertInfo

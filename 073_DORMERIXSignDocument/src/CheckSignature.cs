@@ -27,6 +27,8 @@ using DORMERIX.MySQLLib;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.Commons;
 using IO = System.IO;
+using Util = DORMERIX.TO.ServerUtil.Util;
+using TimeZoneInformation = System.TimeZone;
 
 namespace DORMERIX.SignDocument
 {

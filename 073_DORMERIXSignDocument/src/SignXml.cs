@@ -78,7 +78,7 @@ namespace DORMERIX.SignDocument
                 }
                 else
                 {
-                    DateTime currentDate = utilities.CurrentDate(ref err);
+                    DateTime currentDate = utilities.CurrentDate(out err);
                     if (cer.NotAfter < currentDate || cer.NotBefore > currentDate)
                     {
                         Error = "Thời gian chứng thự số không hợp lệ";

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
+using DORMERIX.TO.ServerUtil;
 
 namespace DORMERIX.SignDocument 
 {

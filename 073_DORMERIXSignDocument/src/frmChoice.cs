@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using SBWinCertStorage;
 using SBX509;
 using DORMERIX.TO.Commons;
+using DORMERIX.TO.ServerUtil;
 
 namespace DORMERIX.SignDocument
 {

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Remoting.Channels.Http;
 using System.Reflection;
+using DORMERIX.TKTX.Client.Class;
 
 namespace DORMERIX.TKTX.Client
 {
@@ -898,7 +899,7 @@ namespace DORMERIX.TKTX.Client
                         uFile.ComputerName = System.Windows.Forms.SystemInformation.ComputerName;
                         uFile.Filename = Path.GetFileName(item.DINHKEM);
                         uFile.typeFile = Path.GetExtension(item.DINHKEM);
-                        uFile.typePHHD = sTypePHHD.PHHD;
+                        uFile.typePHHD = sTypePHHD.DinhKem;
                         uFile.DateTime_BK = DateTime.Now;
                         uFile.Size_BK = fileLen;
                         uFile.Username = user.Username;
@@ -920,7 +921,7 @@ namespace DORMERIX.TKTX.Client
                         uFile.ComputerName = System.Windows.Forms.SystemInformation.ComputerName;
                         uFile.Filename = Path.GetFileName(item.QUYETDINH);
                         uFile.typeFile = Path.GetExtension(item.QUYETDINH);
-                        uFile.typePHHD = sTypePHHD.QD_15;
+                        uFile.typePHHD = sTypePHHD.QuyetDinh;
                         uFile.DateTime_BK = DateTime.Now;
                         uFile.Size_BK = fileLen;
                         uFile.Username = user.Username;
@@ -1000,7 +1001,7 @@ namespace DORMERIX.TKTX.Client
 
             Guid xID = Guid.NewGuid();
             this.LsGUID2 = xID.ToString();
-            BaseParam.Connection.Client.DongBoDuLieu(this.LsGUID2, ProductType.TO, TableName.TKHQuan);
+            BaseParam.Connection.Client.DongBoDuLieu(this.LsGUID2, ProductType.TO, TableName.tokhaihaiquan);
             this.OnLogout(_User);
             return 1;
         }
@@ -1336,7 +1337,7 @@ namespace DORMERIX.TKTX.Client
                 if (profile == null)
                 {
                     oResult.Error = "Không tìm thấy thông tin người dùng";
-                    oResult.ResType = ResultType.R5;
+                    oResult.ResType = ResultType.Loikhac;
                     return "Không thể kết nối tới máy chủ.";
                 }
 
@@ -1350,14 +1351,14 @@ namespace DORMERIX.TKTX.Client
                     if (this.OnLogin(_User) != 1)
                     {
                         oResult.Error = "Tài khoản người dùng không đúng. Hãy kết nối lại.";
-                        oResult.ResType = ResultType.R5;
+                        oResult.ResType = ResultType.Loikhac;
                         return "Không thể kết nối tới máy chủ.";
                     }
                 }
                 else
                 {
                     oResult.Error = "Lỗi thông tin hoặc không thể kết nối tới máy chủ.";
-                    oResult.ResType = ResultType.R5;
+                    oResult.ResType = ResultType.Loikhac;
                     return "Không thể kết nối tới máy chủ.";
                 }
 
@@ -1368,7 +1369,7 @@ namespace DORMERIX.TKTX.Client
             catch (Exception)
             {
                 oResult.Error = "Lỗi thông tin hoặc không thể kết nối tới máy chủ.";
-                oResult.ResType = ResultType.R5;
+                oResult.ResType = ResultType.Loikhac;
                 this.OnLogout(_User);
                 return "Không thể kết nối tới máy chủ.";
             }

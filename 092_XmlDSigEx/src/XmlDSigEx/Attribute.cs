@@ -139,5 +139,6 @@ namespace XmlDSigEx
     {
         None = 0,
         X509Certificate = 1,
+        IssuerSerial = 2,
     }
 }

@@ -16,6 +16,17 @@ namespace XmlDSigEx
             set { certificate = value; }
         }
 
+        /// <summary>
+        /// Signs with, or checks against, the certificate's own key: its private key where it has
+        /// one, else its public key.
+        /// </summary>
+        public RSAX509Algorithm(X509Certificate2 certificate) : base(certificate.PublicKey.Key as RSACryptoServiceProvider)
+        {
+            this.certificate = certificate;
+            if (certificate.HasPrivateKey)
+                PrivateKey = certificate.PrivateKey as RSACryptoServiceProvider;
+        }
+
         internal RSAX509Algorithm(XmlElement signatureElement) : base(signatureElement)
         {
             XmlElement keyInfo = signatureElement.SelectSingleNode("X:KeyInfo") as XmlElement;
@@ -43,13 +54,13 @@ namespace XmlDSigEx
 
         public override void WriteKeyInfo(XmlWriter writer)
         {
-            if ((KeyInfo & X509Data.X509Certificate) == X509Data.X509Certificate)
+            if ((KeyInfo & (X509Data.X509Certificate | X509Data.IssuerSerial)) != X509Data.None)
             {
                 
                 if (certificate == null)
                     throw new InvalidOperationException("No Certificate Provided");
 
-                X509DataWriter keyInfo = new X509DataWriter(certificate);
+                X509DataWriter keyInfo = new X509DataWriter(certificate, (KeyInfo & X509Data.IssuerSerial) == X509Data.IssuerSerial);
                 keyInfo.WriteXml(writer);
             }
 

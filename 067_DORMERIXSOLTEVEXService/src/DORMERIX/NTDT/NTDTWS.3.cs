@@ -111,8 +111,8 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
             // The completion delegate is created once and reused for every later call on this
             // instance. Each call still passes its own userState, so overlapping calls stay
             // distinguishable in the handler.
-            if ((this.RqmaAfpop == null)) {
-                this.RqmaAfpop = new System.Threading.SendOrPostCallback(this.ktraTTinDangKyByMST_MaNH_TK_CoQuanQlyOperationCompleted);
+            if ((this.ktraTTinDangKyByMST_MaNH_TK_CoQuanQlyOperationCompleted == null)) {
+                this.ktraTTinDangKyByMST_MaNH_TK_CoQuanQlyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnktraTTinDangKyByMST_MaNH_TK_CoQuanQlyOperationCompleted);
             }
             // Returns at once. The result or error reaches the completion method through the
             // delegate, never as an exception thrown here.
@@ -122,22 +122,22 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
                         SoTaiKhoan,
                         CoQuanQly,
                         LogUser,
-                        LogPass}, this.RqmaAfpop, userState);
+                        LogPass}, this.ktraTTinDangKyByMST_MaNH_TK_CoQuanQlyOperationCompleted, userState);
         }
         
         /// <summary>
         /// Runs when an asynchronous check finishes. If nobody has subscribed, the result and any
         /// error are silently dropped.
         /// </summary>
-        private void ktraTTinDangKyByMST_MaNH_TK_CoQuanQlyOperationCompleted(object arg) {
+        private void OnktraTTinDangKyByMST_MaNH_TK_CoQuanQlyOperationCompleted(object arg) {
             // Without this null check, invoking a delegate with no subscribers would throw.
-            if ((this.Y64rJPLGXb != null)) {
+            if ((this.ktraTTinDangKyByMST_MaNH_TK_CoQuanQlyCompletedHandler != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by InvokeAsync, so
                 // this cast holds for calls started through the method above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are forwarded unchanged. Handlers should check them before
                 // reading the result, because the result is unusable when either is set.
-                this.Y64rJPLGXb(this, new ktraTTinDangKyByMST_MaNH_TK_CoQuanQlyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ktraTTinDangKyByMST_MaNH_TK_CoQuanQlyCompletedHandler(this, new ktraTTinDangKyByMST_MaNH_TK_CoQuanQlyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,23 +163,23 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         public void updateTinhTrangDaKyAsync(string maGD, string LogUser, string LogPass, object userState) {
             // Lazily creates one cached callback shared by all asynchronous signed-status updates
             // on this instance.
-            if ((this.sUg4OH0nR == null)) {
-                this.sUg4OH0nR = new System.Threading.SendOrPostCallback(this.updateTinhTrangDaKyOperationCompleted);
+            if ((this.updateTinhTrangDaKyOperationCompleted == null)) {
+                this.updateTinhTrangDaKyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangDaKyOperationCompleted);
             }
             this.InvokeAsync("updateTinhTrangDaKy", new object[] {
                         maGD,
                         LogUser,
-                        LogPass}, this.sUg4OH0nR, userState);
+                        LogPass}, this.updateTinhTrangDaKyOperationCompleted, userState);
         }
         
         /// <summary>
         /// Drops the outcome, including any error, when no handler is attached. A failed status
         /// update is then never reported.
         /// </summary>
-        private void updateTinhTrangDaKyOperationCompleted(object arg) {
-            if ((this.Jj4rNVFIbC != null)) {
+        private void OnupdateTinhTrangDaKyOperationCompleted(object arg) {
+            if ((this.updateTinhTrangDaKyCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Jj4rNVFIbC(this, new updateTinhTrangDaKyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTinhTrangDaKyCompletedHandler(this, new updateTinhTrangDaKyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,25 +205,25 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         public void trinhKyNTDT_TT84Async(ntdtGiaodich objGiaoDich, string LogUser, string LogPass, object userState) {
             // Same one-time delegate caching as the other asynchronous methods. Each operation
             // keeps its own cached field so completions route to the right handler.
-            if ((this.lUyiXO6SL == null)) {
-                this.lUyiXO6SL = new System.Threading.SendOrPostCallback(this.trinhKyNTDT_TT84OperationCompleted);
+            if ((this.trinhKyNTDT_TT84OperationCompleted == null)) {
+                this.trinhKyNTDT_TT84OperationCompleted = new System.Threading.SendOrPostCallback(this.OntrinhKyNTDT_TT84OperationCompleted);
             }
             // Submits the transaction for signing without waiting. The outcome arrives only
             // through the completion method.
             this.InvokeAsync("trinhKyNTDT_TT84", new object[] {
                         objGiaoDich,
                         LogUser,
-                        LogPass}, this.lUyiXO6SL, userState);
+                        LogPass}, this.trinhKyNTDT_TT84OperationCompleted, userState);
         }
         
         /// <summary>
         /// Raises the completion for a signing submission. Handlers must inspect Error before
         /// reading the response.
         /// </summary>
-        private void trinhKyNTDT_TT84OperationCompleted(object arg) {
-            if ((this.mV5rEZuKaE != null)) {
+        private void OntrinhKyNTDT_TT84OperationCompleted(object arg) {
+            if ((this.trinhKyNTDT_TT84CompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mV5rEZuKaE(this, new trinhKyNTDT_TT84CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.trinhKyNTDT_TT84CompletedHandler(this, new trinhKyNTDT_TT84CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

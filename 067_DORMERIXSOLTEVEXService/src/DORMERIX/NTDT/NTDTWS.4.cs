@@ -69,11 +69,11 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         private void OndangkyTTinNTDTOperationCompleted(object arg) {
             // This null check is what makes subscribing optional. Without it, a completion with no
             // handler would throw a NullReferenceException on the posting thread.
-            if ((this.dangkyTTinNTDTCompleted != null)) {
+            if ((this.dangkyTTinNTDTCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are forwarded unchanged. Results must not be
                 // relied on when Error is set or Cancelled is true.
-                this.dangkyTTinNTDTCompleted(this, new dangkyTTinNTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangkyTTinNTDTCompletedHandler(this, new dangkyTTinNTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,9 +129,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetThongTinTaiKhoanyByMST_MaNH_TuNganHangOperationCompleted(object arg) {
             // With no handler attached, nothing is raised.
-            if ((this.getThongTinTaiKhoanyByMST_MaNH_TuNganHangCompleted != null)) {
+            if ((this.getThongTinTaiKhoanyByMST_MaNH_TuNganHangCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getThongTinTaiKhoanyByMST_MaNH_TuNganHangCompleted(this, new getThongTinTaiKhoanyByMST_MaNH_TuNganHangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getThongTinTaiKhoanyByMST_MaNH_TuNganHangCompletedHandler(this, new getThongTinTaiKhoanyByMST_MaNH_TuNganHangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -180,9 +180,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnlistKetQuaGiaoDichOperationCompleted(object arg) {
-            if ((this.listKetQuaGiaoDichCompleted != null)) {
+            if ((this.listKetQuaGiaoDichCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.listKetQuaGiaoDichCompleted(this, new listKetQuaGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.listKetQuaGiaoDichCompletedHandler(this, new listKetQuaGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,9 +232,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnupdateAccountOperationCompleted(object arg) {
-            if ((this.updateAccountCompleted != null)) {
+            if ((this.updateAccountCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateAccountCompleted(this, new updateAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateAccountCompletedHandler(this, new updateAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -286,9 +286,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetMaxSoGiayNopTienOperationCompleted(object arg) {
-            if ((this.getMaxSoGiayNopTienCompleted != null)) {
+            if ((this.getMaxSoGiayNopTienCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getMaxSoGiayNopTienCompleted(this, new getMaxSoGiayNopTienCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMaxSoGiayNopTienCompletedHandler(this, new getMaxSoGiayNopTienCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -337,9 +337,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OntraKetQuaGiaoDichOperationCompleted(object arg) {
-            if ((this.traKetQuaGiaoDichCompleted != null)) {
+            if ((this.traKetQuaGiaoDichCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.traKetQuaGiaoDichCompleted(this, new traKetQuaGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.traKetQuaGiaoDichCompletedHandler(this, new traKetQuaGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,9 +390,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OntracuuGNTThanhCongOperationCompleted(object arg) {
-            if ((this.tracuuGNTThanhCongCompleted != null)) {
+            if ((this.PYLr5aQnhA != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tracuuGNTThanhCongCompleted(this, new tracuuGNTThanhCongCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.PYLr5aQnhA(this, new tracuuGNTThanhCongCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,9 +442,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetSoMaGiaoDichOperationCompleted(object arg) {
-            if ((this.getSoMaGiaoDichCompleted != null)) {
+            if ((this.h0HrUOVvf2 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSoMaGiaoDichCompleted(this, new getSoMaGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.h0HrUOVvf2(this, new getSoMaGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -499,9 +499,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnktraTTinDangKyByMST_MaNH_TKOperationCompleted(object arg) {
-            if ((this.ktraTTinDangKyByMST_MaNH_TKCompleted != null)) {
+            if ((this.mXbrwUSaQt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ktraTTinDangKyByMST_MaNH_TKCompleted(this, new ktraTTinDangKyByMST_MaNH_TKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mXbrwUSaQt(this, new ktraTTinDangKyByMST_MaNH_TKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -553,9 +553,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnngungSDungNTDTOperationCompleted(object arg) {
-            if ((this.ngungSDungNTDTCompleted != null)) {
+            if ((this.iemrhlQcP7 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ngungSDungNTDTCompleted(this, new ngungSDungNTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.iemrhlQcP7(this, new ngungSDungNTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

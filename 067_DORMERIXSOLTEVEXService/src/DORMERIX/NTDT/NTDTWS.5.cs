@@ -43,7 +43,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
             // If nobody subscribed to the completed event, the result, including any error or
             // cancellation, is dropped silently. Subscribe before calling the Async method so that
             // failures are not lost.
-            if ((this.trinhKyGiayXacNhanSoThueNopNSNNCompleted != null)) {
+            if ((this.DtAr1cZA9A != null)) {
                 // The argument is cast without a type check, so the callback must only ever be
                 // wired to an InvokeAsync call, which passes InvokeCompletedEventArgs; any other
                 // caller would throw InvalidCastException here.
@@ -51,7 +51,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
                 // Error and Cancelled are passed through unchanged. Reading the result property of
                 // the event args when Error is set or Cancelled is true is expected to throw
                 // rather than return a value, so handlers should check those first.
-                this.trinhKyGiayXacNhanSoThueNopNSNNCompleted(this, new trinhKyGiayXacNhanSoThueNopNSNNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DtAr1cZA9A(this, new trinhKyGiayXacNhanSoThueNopNSNNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,12 +91,12 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnupdateTinhTrangKyTatOperationCompleted(object arg) {
-            if ((this.updateTinhTrangKyTatCompleted != null)) {
+            if ((this.jLerc5GNiG != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler runs through SendOrPostCallback, so under a synchronization context
                 // it is posted back to the context that was captured when the call started, for
                 // example a UI thread.
-                this.updateTinhTrangKyTatCompleted(this, new updateTinhTrangKyTatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jLerc5GNiG(this, new updateTinhTrangKyTatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,9 +131,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OntrinhKyNTDTOperationCompleted(object arg) {
-            if ((this.trinhKyNTDTCompleted != null)) {
+            if ((this.Ib9rs9lKQv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.trinhKyNTDTCompleted(this, new trinhKyNTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Ib9rs9lKQv(this, new trinhKyNTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +171,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OntracuuThuTraSoatOperationCompleted(object arg) {
-            if ((this.tracuuThuTraSoatCompleted != null)) {
+            if ((this.xI6rl9l5Lv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tracuuThuTraSoatCompleted(this, new tracuuThuTraSoatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xI6rl9l5Lv(this, new tracuuThuTraSoatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -210,9 +210,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnupdateTinhTrangOperationCompleted(object arg) {
-            if ((this.updateTinhTrangCompleted != null)) {
+            if ((this.SYVr95Qb1R != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateTinhTrangCompleted(this, new updateTinhTrangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SYVr95Qb1R(this, new updateTinhTrangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -247,9 +247,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnnopThueDienTu_TT84OperationCompleted(object arg) {
-            if ((this.nopThueDienTu_TT84Completed != null)) {
+            if ((this.RYXrn0GsEf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nopThueDienTu_TT84Completed(this, new nopThueDienTu_TT84CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RYXrn0GsEf(this, new nopThueDienTu_TT84CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -285,9 +285,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OntraSoatNopThueDienTuOperationCompleted(object arg) {
-            if ((this.traSoatNopThueDienTuCompleted != null)) {
+            if ((this.VoQrFI5vLO != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.traSoatNopThueDienTuCompleted(this, new traSoatNopThueDienTuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VoQrFI5vLO(this, new traSoatNopThueDienTuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,9 +325,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         private void OnhuyGiaoDichOperationCompleted(object arg) {
             // A cancel request started asynchronously with no subscriber gives no feedback at all,
             // so it should not be fired and forgotten if the result matters.
-            if ((this.huyGiaoDichCompleted != null)) {
+            if ((this.imFrTo8GPJ != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.huyGiaoDichCompleted(this, new huyGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.imFrTo8GPJ(this, new huyGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -364,9 +364,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         private void OngetSoGiayNopTienOperationCompleted(object arg) {
             // With no subscriber, a fetched slip number is discarded and cannot be recovered
             // afterwards.
-            if ((this.getSoGiayNopTienCompleted != null)) {
+            if ((this.bDEruMpjqk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSoGiayNopTienCompleted(this, new getSoGiayNopTienCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bDEruMpjqk(this, new getSoGiayNopTienCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -410,9 +410,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         private void OnthayDoiTTinNTDTOperationCompleted(object arg) {
             // Without a subscriber, there is no way to learn whether the detail change succeeded
             // when it was started asynchronously.
-            if ((this.thayDoiTTinNTDTCompleted != null)) {
+            if ((this.kpqrGhIyeg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.thayDoiTTinNTDTCompleted(this, new thayDoiTTinNTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kpqrGhIyeg(this, new thayDoiTTinNTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -449,9 +449,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetDanhSachCongTyOperationCompleted(object arg) {
             // With no subscriber, the company list fetched asynchronously is discarded.
-            if ((this.getDanhSachCongTyCompleted != null)) {
+            if ((this.MdgrSnv8C7 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDanhSachCongTyCompleted(this, new getDanhSachCongTyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MdgrSnv8C7(this, new getDanhSachCongTyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -15,9 +15,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OnlayNgayGioHienTaiOperationCompleted(object arg) {
-            if ((this.layNgayGioHienTaiCompleted != null)) {
+            if ((this.MWkrKJkjWe != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.layNgayGioHienTaiCompleted(this, new layNgayGioHienTaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MWkrKJkjWe(this, new layNgayGioHienTaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -54,9 +54,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OncheckMaGDOperationCompleted(object arg) {
-            if ((this.checkMaGDCompleted != null)) {
+            if ((this.cD8rDtUiEO != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkMaGDCompleted(this, new checkMaGDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cD8rDtUiEO(this, new checkMaGDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -93,9 +93,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OngiayXacNhanSoThueNopNSNNOperationCompleted(object arg) {
-            if ((this.giayXacNhanSoThueNopNSNNCompleted != null)) {
+            if ((this.BEbreecjQy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.giayXacNhanSoThueNopNSNNCompleted(this, new giayXacNhanSoThueNopNSNNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BEbreecjQy(this, new giayXacNhanSoThueNopNSNNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,9 +132,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OngetFileKetQuaGiaoDichOperationCompleted(object arg) {
-            if ((this.getFileKetQuaGiaoDichCompleted != null)) {
+            if ((this.T6frZHSHqg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFileKetQuaGiaoDichCompleted(this, new getFileKetQuaGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.T6frZHSHqg(this, new getFileKetQuaGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +171,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OntracuuAllGiaoDichOperationCompleted(object arg) {
-            if ((this.tracuuAllGiaoDichCompleted != null)) {
+            if ((this.avuro2IxGn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tracuuAllGiaoDichCompleted(this, new tracuuAllGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.avuro2IxGn(this, new tracuuAllGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -210,9 +210,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OngetFileKetQuaTraSoatOperationCompleted(object arg) {
-            if ((this.getFileKetQuaTraSoatCompleted != null)) {
+            if ((this.tcOrW16nri != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFileKetQuaTraSoatCompleted(this, new getFileKetQuaTraSoatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tcOrW16nri(this, new getFileKetQuaTraSoatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,9 +249,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OnxuLyMsgSoThueOperationCompleted(object arg) {
-            if ((this.xuLyMsgSoThueCompleted != null)) {
+            if ((this.Rdard6Zc27 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xuLyMsgSoThueCompleted(this, new xuLyMsgSoThueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Rdard6Zc27(this, new xuLyMsgSoThueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,9 +288,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OntracuuLichSuGiaoDichPhanTrangOperationCompleted(object arg) {
-            if ((this.tracuuLichSuGiaoDichPhanTrangCompleted != null)) {
+            if ((this.sxErkfjlrH != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tracuuLichSuGiaoDichPhanTrangCompleted(this, new tracuuLichSuGiaoDichPhanTrangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sxErkfjlrH(this, new tracuuLichSuGiaoDichPhanTrangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -327,9 +327,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OnnopThueDienTuOperationCompleted(object arg) {
-            if ((this.nopThueDienTuCompleted != null)) {
+            if ((this.X7LrakHHr0 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nopThueDienTuCompleted(this, new nopThueDienTuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.X7LrakHHr0(this, new nopThueDienTuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OntrinhKyTraSoatNopThueDienTuOperationCompleted(object arg) {
-            if ((this.trinhKyTraSoatNopThueDienTuCompleted != null)) {
+            if ((this.NNTr4Q6ewu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.trinhKyTraSoatNopThueDienTuCompleted(this, new trinhKyTraSoatNopThueDienTuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NNTr4Q6ewu(this, new trinhKyTraSoatNopThueDienTuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -405,9 +405,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OntraKetQuaGiaoDichLanDauTienOperationCompleted(object arg) {
-            if ((this.traKetQuaGiaoDichLanDauTienCompleted != null)) {
+            if ((this.lX7riZfrgH != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.traKetQuaGiaoDichLanDauTienCompleted(this, new traKetQuaGiaoDichLanDauTienCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lX7riZfrgH(this, new traKetQuaGiaoDichLanDauTienCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -20,13 +20,13 @@ public partial class NTDTWS : TS24Protocol
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void tracuuLichSuGiaoDichAsync(objGiaoDichSearch objSearchGiaoDich, string LogUser, string LogPass, object userState) {
-        if ((this.aZkrRuI4JK == null)) {
-            this.aZkrRuI4JK = new System.Threading.SendOrPostCallback(this.OntracuuLichSuGiaoDichOperationCompleted);
+        if ((this.tracuuLichSuGiaoDichOperationCompleted == null)) {
+            this.tracuuLichSuGiaoDichOperationCompleted = new System.Threading.SendOrPostCallback(this.OntracuuLichSuGiaoDichOperationCompleted);
         }
         this.InvokeAsync("tracuuLichSuGiaoDich", new object[] {
                     objSearchGiaoDich,
                     LogUser,
-                    LogPass}, this.aZkrRuI4JK, userState);
+                    LogPass}, this.tracuuLichSuGiaoDichOperationCompleted, userState);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -55,13 +55,13 @@ public partial class NTDTWS : TS24Protocol
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void getFileKetQuaGiayXacNhanAsync(string soXN, string LogUser, string LogPass, object userState) {
-        if ((this.bWErMPkMUB == null)) {
-            this.bWErMPkMUB = new System.Threading.SendOrPostCallback(this.OngetFileKetQuaGiayXacNhanOperationCompleted);
+        if ((this.getFileKetQuaGiayXacNhanOperationCompleted == null)) {
+            this.getFileKetQuaGiayXacNhanOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetFileKetQuaGiayXacNhanOperationCompleted);
         }
         this.InvokeAsync("getFileKetQuaGiayXacNhan", new object[] {
                     soXN,
                     LogUser,
-                    LogPass}, this.bWErMPkMUB, userState);
+                    LogPass}, this.getFileKetQuaGiayXacNhanOperationCompleted, userState);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -92,15 +92,15 @@ public partial class NTDTWS : TS24Protocol
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void getCodeAsync(string maSoThue, string maNganHang, string soTaiKhoan, string LogUser, string LogPass, object userState) {
-        if ((this.pZwrtHsVuL == null)) {
-            this.pZwrtHsVuL = new System.Threading.SendOrPostCallback(this.OngetCodeOperationCompleted);
+        if ((this.getCodeOperationCompleted == null)) {
+            this.getCodeOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetCodeOperationCompleted);
         }
         this.InvokeAsync("getCode", new object[] {
                     maSoThue,
                     maNganHang,
                     soTaiKhoan,
                     LogUser,
-                    LogPass}, this.pZwrtHsVuL, userState);
+                    LogPass}, this.getCodeOperationCompleted, userState);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -129,13 +129,13 @@ public partial class NTDTWS : TS24Protocol
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void xuLyMsgNguoiNopThueAsync(string nguoiNopThue, string LogUser, string LogPass, object userState) {
-        if ((this.WqPrQphP58 == null)) {
-            this.WqPrQphP58 = new System.Threading.SendOrPostCallback(this.OnxuLyMsgNguoiNopThueOperationCompleted);
+        if ((this.xuLyMsgNguoiNopThueOperationCompleted == null)) {
+            this.xuLyMsgNguoiNopThueOperationCompleted = new System.Threading.SendOrPostCallback(this.OnxuLyMsgNguoiNopThueOperationCompleted);
         }
         this.InvokeAsync("xuLyMsgNguoiNopThue", new object[] {
                     nguoiNopThue,
                     LogUser,
-                    LogPass}, this.WqPrQphP58, userState);
+                    LogPass}, this.xuLyMsgNguoiNopThueOperationCompleted, userState);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -164,13 +164,13 @@ public partial class NTDTWS : TS24Protocol
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public void tracuuChiTietGiaoDichAsync(string maGD, string LogUser, string LogPass, object userState) {
-        if ((this.R79r7e1cUM == null)) {
-            this.R79r7e1cUM = new System.Threading.SendOrPostCallback(this.OntracuuChiTietGiaoDichOperationCompleted);
+        if ((this.tracuuChiTietGiaoDichOperationCompleted == null)) {
+            this.tracuuChiTietGiaoDichOperationCompleted = new System.Threading.SendOrPostCallback(this.OntracuuChiTietGiaoDichOperationCompleted);
         }
         this.InvokeAsync("tracuuChiTietGiaoDich", new object[] {
                     maGD,
                     LogUser,
-                    LogPass}, this.R79r7e1cUM, userState);
+                    LogPass}, this.tracuuChiTietGiaoDichOperationCompleted, userState);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

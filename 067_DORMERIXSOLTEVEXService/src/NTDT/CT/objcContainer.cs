@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using DORMERIX.TO.Commons;
 using DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT;
-using DORMERIX.SOLTEVEX.Service.DORMERIX.NTDTCTU1;
 
 namespace DORMERIX.SOLTEVEX.Service.NTDT.CT
 {
@@ -173,7 +172,7 @@ namespace DORMERIX.SOLTEVEX.Service.NTDT.CT
             {
                 // The exception is logged and swallowed, so callers see only -1 and must not
                 // expect it to propagate.
-                DORMERIX.TO.Commons.Log.WriteLog("KetQuaGD", System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+                global::DORMERIX.TO.Commons.Log.WriteLog("KetQuaGD", System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
                 return -1;
             }
         }
@@ -213,7 +212,7 @@ namespace DORMERIX.SOLTEVEX.Service.NTDT.CT
             {
                 // The log source is "KetQuaGD" here as well, so log entries from this class cannot
                 // be told apart by that field.
-                DORMERIX.TO.Commons.Log.WriteLog("KetQuaGD", System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+                global::DORMERIX.TO.Commons.Log.WriteLog("KetQuaGD", System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
                 return -1;
             }
         }
@@ -279,7 +278,7 @@ namespace DORMERIX.SOLTEVEX.Service.NTDT.CT
             }
             catch (Exception ex)
             {
-                DORMERIX.TO.Commons.Log.WriteLog("KetQuaGD", System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+                global::DORMERIX.TO.Commons.Log.WriteLog("KetQuaGD", System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
                 return -1;
             }
         }

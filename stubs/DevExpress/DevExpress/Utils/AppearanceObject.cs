@@ -30,6 +30,10 @@ namespace DevExpress.Utils
             set { foreColor = value; if (owner != null && !value.IsEmpty) owner.ForeColor = value; }
         }
 
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+
+        public TextOptions TextOptions { get; } = new TextOptions();
+
         public System.Drawing.Color BackColor
         {
             get { return backColor; }

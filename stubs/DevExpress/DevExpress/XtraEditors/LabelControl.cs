@@ -15,5 +15,12 @@ namespace DevExpress.XtraEditors
         {
             get { return appearance; }
         }
+
+        /// <summary>None keeps the designer's size; the other modes size the label to its text.</summary>
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get { return AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; }
+            set { AutoSize = value != LabelAutoSizeMode.None; }
+        }
     }
 }

@@ -5,5 +5,12 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : DataGridView
     {
+        /// <summary>The view whose columns lay out the grid (the GridView stand-in applies them).</summary>
+        public DevExpress.XtraGrid.Views.Base.BaseView MainView { get; set; }
+
+        public System.Collections.Generic.List<DevExpress.XtraGrid.Views.Base.BaseView> ViewCollection { get; } = new System.Collections.Generic.List<DevExpress.XtraGrid.Views.Base.BaseView>();
+
+        public System.Collections.Generic.List<DevExpress.XtraEditors.Repository.RepositoryItem> RepositoryItems { get; } = new System.Collections.Generic.List<DevExpress.XtraEditors.Repository.RepositoryItem>();
+
     }
 }

@@ -5,7 +5,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.IO;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DORMERIX.PRO.TraCuuHST.BMHS;
+using DORMERIX.TO.Security;
+using DORMERIX.TO.Commons;
 namespace DORMERIX.PRO.TraCuuHST
 {
     public class frmTracuu : Form
@@ -87,7 +88,7 @@ namespace DORMERIX.PRO.TraCuuHST
                 cauHinh.On = rdlLoai1.Checked ? "1" : "0";
                 cauHinh.NgayBD = txtNgay.Text;
                 if (!string.IsNullOrEmpty(lblID.Text)) cauHinh.ID = int.Parse(lblID.Text);
-                DORMERIX.TO.Commons.LogUtil toLog = new DORMERIX.TO.Commons.LogUtil()
+                LogUtil toLog = new LogUtil()
                 {
                     Folder = cauHinh.Duongdan
                 };

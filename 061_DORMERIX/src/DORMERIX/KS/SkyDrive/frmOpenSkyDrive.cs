@@ -92,6 +92,14 @@ namespace DORMERIX.KS.SkyDrive
 		/// Lay ve duong dan file
 		/// </summary>
 		public string PathFile { get; set; }
+		/// <summary>
+		/// Thu muc goc chua cac ban sao luu tren SkyDrive
+		/// </summary>
+		public static string RootSkyDrive = "KySo";
+		/// <summary>
+		/// Ma hieu phien ban hien tai, co trong ten thu muc sao luu
+		/// </summary>
+		public static string MaHieuPhienBanHienTai = "KS";
 
 
 		[DllImport("Gdi32.dll", EntryPoint = "CreateRoundRectRgn")]
@@ -210,7 +218,7 @@ namespace DORMERIX.KS.SkyDrive
 					{
 						ItemSky skyItem = (ItemSky)item.Value;
 						// account tai
-						DORMERIX.SkyDrive.SkyItems[] arrSkyItem = GetBackupItems(skyItem);
+						DORMERIX.KS.SkyDrive.SkyItems[] arrSkyItem = GetBackupItems(skyItem);
 						if (arrSkyItem != null)
 						{
 							arrItemAdd(skyItem.PublicName + " - " + skyItem.UserName + " ", arrSkyItem, ref dt, period);
@@ -238,19 +246,19 @@ namespace DORMERIX.KS.SkyDrive
 			}
 		}
 
-		private DORMERIX.SkyDrive.SkyItems[] GetBackupItems(ItemSky skyItem)
+		private DORMERIX.KS.SkyDrive.SkyItems[] GetBackupItems(ItemSky skyItem)
 		{
 			try
 			{
-				DORMERIX.SkyDrive.Drive sky = new DORMERIX.SkyDrive.Drive();
-				sky.EventDowloadChanged += new DORMERIX.SkyDrive.Drive.DowloadProgressChanged(this.OnDownloadChanged);
+				DORMERIX.KS.SkyDrive.Drive sky = new DORMERIX.KS.SkyDrive.Drive();
+				sky.EventDowloadChanged += new DORMERIX.KS.SkyDrive.Drive.DowloadProgressChanged(this.OnDownloadChanged);
 				if (sky.CheckLogin(skyItem.UserName, skyItem.Pwd) > 0)
 				{
 					// Keyed by user name, so the same user checked under two accounts throws here,
 					// and that account is then skipped as if it had no files.
 					driveByUser.Add(skyItem.UserName, sky);
 
-					DORMERIX.SkyDrive.SkyItems[] arrSkyItem = sky.GetAllBackupSky(DORMERIX.KS.SkyDrive.frmOpenSkyDrive.RootSkyDrive, skyItem.UserName, skyItem.Pwd);
+					DORMERIX.KS.SkyDrive.SkyItems[] arrSkyItem = sky.GetAllBackupSky(DORMERIX.KS.SkyDrive.frmOpenSkyDrive.RootSkyDrive, skyItem.UserName, skyItem.Pwd);
 
 					return arrSkyItem;
 				}
@@ -263,7 +271,7 @@ namespace DORMERIX.KS.SkyDrive
 			}
 		}
 
-		private bool arrItemAdd(string publicName, DORMERIX.SkyDrive.SkyItems[] arrSkyItem, ref System.Data.DataTable dt, string period)
+		private bool arrItemAdd(string publicName, DORMERIX.KS.SkyDrive.SkyItems[] arrSkyItem, ref System.Data.DataTable dt, string period)
 		{
 			try
 			{
@@ -281,7 +289,7 @@ namespace DORMERIX.KS.SkyDrive
 					dt.Columns.Add("Folder");
 				}
 
-				foreach (DORMERIX.SkyDrive.SkyItems itemSky in arrSkyItem)
+				foreach (DORMERIX.KS.SkyDrive.SkyItems itemSky in arrSkyItem)
 				{
 					// A folder is kept only when it holds the period, the current version code
 					// and, in its second '-' part, the company tax code.
@@ -429,11 +437,11 @@ namespace DORMERIX.KS.SkyDrive
 				string filePath = path + @"\" + fileName;
 				// A drive built here is not stored back, so each file for an unlisted user gets
 				// its own drive.
-				DORMERIX.SkyDrive.Drive sky = (DORMERIX.SkyDrive.Drive)driveByUser[skyItem.UserName];
+				DORMERIX.KS.SkyDrive.Drive sky = (DORMERIX.KS.SkyDrive.Drive)driveByUser[skyItem.UserName];
 				if (sky == null)
 				{
-					sky = new DORMERIX.SkyDrive.Drive();
-					sky.EventDowloadChanged += new DORMERIX.SkyDrive.Drive.DowloadProgressChanged(this.OnDownloadChanged);
+					sky = new DORMERIX.KS.SkyDrive.Drive();
+					sky.EventDowloadChanged += new DORMERIX.KS.SkyDrive.Drive.DowloadProgressChanged(this.OnDownloadChanged);
 				}
 				if (sky.GetFileBakupSky(DORMERIX.KS.SkyDrive.frmOpenSkyDrive.RootSkyDrive, skyItem.UserName, skyItem.Pwd, includeRootPath, fileName, filePath) > 0)
 					return filePath;
@@ -449,7 +457,7 @@ namespace DORMERIX.KS.SkyDrive
 
 		}
 
-		private void OnDownloadChanged(DORMERIX.SkyDrive.Drive.DownloadResult skyDownloadResult)
+		private void OnDownloadChanged(DORMERIX.KS.SkyDrive.Drive.DownloadResult skyDownloadResult)
 		{
 			// The drive raises this from the download running inside DoWork, so progress goes
 			// through ReportProgress to reach the UI thread instead of touching controls here.

@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using StringDecryptor;
-using DORMERIX.SkyDrive;
+using DORMERIX.KS.SkyDrive;
 using DORMERIX.TO.Commons;
 
 namespace DORMERIX.KS.SkyDrive
@@ -154,7 +154,7 @@ namespace DORMERIX.KS.SkyDrive
                 {
                     ((Control)marqueeProgressBar).Text = dO96peTXttipMugAta.XrytHalD72(3946) + Path.GetFileName(PathFile) + dO96peTXttipMugAta.XrytHalD72(1754) + (info.BytesSent / 1024).ToString() + dO96peTXttipMugAta.XrytHalD72(3978) + (info.TotalBytes / 1024).ToString() + dO96peTXttipMugAta.XrytHalD72(1762);
                     ((Control)progressBar).Visible = true;
-                    ((BaseEdit)progressBar).EditValue = info.Percent;
+                    progressBar.EditValue = info.Percent;
                     ((Control)progressBar).Update();
                 }
             }
@@ -308,10 +308,10 @@ namespace DORMERIX.KS.SkyDrive
             ((System.ComponentModel.ISupportInitialize)progressBar.Properties).BeginInit();
             ((System.ComponentModel.ISupportInitialize)pictureBox1).BeginInit();
             ((Control)this).SuspendLayout();
-            ((BaseEdit)marqueeProgressBar).EditValue = dO96peTXttipMugAta.XrytHalD72(5118);
+            marqueeProgressBar.EditValue = dO96peTXttipMugAta.XrytHalD72(5118);
             ((Control)marqueeProgressBar).Location = new Point(12, 39);
             ((Control)marqueeProgressBar).Name = dO96peTXttipMugAta.XrytHalD72(5232);
-            ((DevExpress.XtraEditors.Repository.RepositoryItemBaseProgressBar)marqueeProgressBar.Properties).ShowTitle = true;
+            marqueeProgressBar.Properties.ShowTitle = true;
             ((Control)marqueeProgressBar).Size = new Size(405, 18);
             ((Control)marqueeProgressBar).TabIndex = 0;
             ((Control)lblStatus).Location = new Point(12, 63);
@@ -321,7 +321,7 @@ namespace DORMERIX.KS.SkyDrive
             ((Control)lblStatus).Text = dO96peTXttipMugAta.XrytHalD72(5286);
             ((Control)progressBar).Location = new Point(161, 63);
             ((Control)progressBar).Name = dO96peTXttipMugAta.XrytHalD72(5318);
-            ((DevExpress.XtraEditors.Repository.RepositoryItemBaseProgressBar)progressBar.Properties).ShowTitle = true;
+            progressBar.Properties.ShowTitle = true;
             ((Control)progressBar).Size = new Size(256, 13);
             ((Control)progressBar).TabIndex = 2;
             ((Control)progressBar).Visible = false;
@@ -359,7 +359,7 @@ namespace DORMERIX.KS.SkyDrive
             ((Form)this).ShowInTaskbar = false;
             ((Form)this).StartPosition = FormStartPosition.CenterScreen;
             ((Form)this).FormClosing += frmSendSkyDrive_FormClosing;
-            ((Control)this).Load += frmSendSkyDrive_Load;
+            Load += frmSendSkyDrive_Load;
             ((System.ComponentModel.ISupportInitialize)marqueeProgressBar.Properties).EndInit();
             ((System.ComponentModel.ISupportInitialize)progressBar.Properties).EndInit();
             ((System.ComponentModel.ISupportInitialize)pictureBox1).EndInit();

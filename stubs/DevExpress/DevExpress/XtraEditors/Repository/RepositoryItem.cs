@@ -9,6 +9,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public bool ReadOnly { get; set; }
 
+        public string Name { get; set; }
+
         public void BeginInit() { }
 
         public void EndInit() { }

@@ -21,5 +21,12 @@ namespace DevExpress.XtraEditors.Repository
         public Controls.CheckStyles CheckStyle { get; set; }
 
         public int RadioGroupIndex { get; set; } = -1;
+
+        /// <summary>The values a grid cell holds when checked and unchecked.</summary>
+        public object ValueChecked { get; set; } = true;
+
+        public object ValueUnchecked { get; set; } = false;
+
+        public bool AutoHeight { get; set; } = true;
     }
 }

@@ -4,6 +4,8 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemMarqueeProgressBar : RepositoryItem
     {
+        public bool ShowTitle { get; set; }
+
         private DevExpress.Utils.AppearanceObject appearance;
 
         public DevExpress.Utils.AppearanceObject Appearance

@@ -26,8 +26,9 @@ namespace Devart.Data.MySql
         protected override void SetRowUpdatingHandler(DbDataAdapter adapter)
         {
             var mySqlAdapter = (MySqlDataAdapter)adapter;
-            if (adapter == DataAdapter) mySqlAdapter.RowUpdating += OnRowUpdating;
-            else mySqlAdapter.RowUpdating -= OnRowUpdating;
+            // Called with the old adapter when it is let go, and with the new one before it is set.
+            if (adapter == DataAdapter) mySqlAdapter.RowUpdating -= OnRowUpdating;
+            else mySqlAdapter.RowUpdating += OnRowUpdating;
         }
 
         private void OnRowUpdating(object sender, RowUpdatingEventArgs e)

@@ -1,0 +1,30 @@
+using System;
+using System.Globalization;
+
+namespace DORMERIX.TO.Commons
+{
+    public partial class Common
+    {
+        /// <summary>
+        /// Reads a date written in one of the suite's day-first patterns; the patterns are tried in
+        /// order and the first that converts wins. The current time when none does.
+        /// </summary>
+        public static DateTime ConvertDatetime(object strDate)
+        {
+            DateTimeFormatInfo dt = new DateTimeFormatInfo();
+            String[] sFrame = { "dd/MM/yyyy", "MM/dd/yyyy", "dd-MM-yy", "dd-MM-yyyy", "dd.MM.yyyy", "dd.MM.yy" };
+            foreach (var item in sFrame)
+            {
+                try
+                {
+                    dt.ShortDatePattern = item;
+                    return Convert.ToDateTime(strDate, dt);
+                }
+                catch
+                {
+                }
+            }
+            return DateTime.Now;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for the hidden string-table lookup that this part's code calls by number (not in the first
+// commit). It decodes nothing: it returns the key's number as text.
+namespace StringProtection
+{
+    internal static class StringTable
+    {
+        internal static string Get(int key)
+        {
+            return key.ToString();
+        }
+
+        internal static string Lookup(int key)
+        {
+            return key.ToString();
+        }
+    }
+}

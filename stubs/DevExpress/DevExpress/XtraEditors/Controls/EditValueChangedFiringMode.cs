@@ -1,0 +1,9 @@
+// Stand-in for DevExpress.XtraEditors.Controls.EditValueChangedFiringMode: when an editor reports a changed value.
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum EditValueChangedFiringMode
+    {
+        Default,
+        Buffered
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for DevExpress.XtraGrid.Columns.GridColumnSortInfo: a column and the order a view sorts it in.
+namespace DevExpress.XtraGrid.Columns
+{
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder)
+        {
+            Column = column;
+            SortOrder = sortOrder;
+        }
+
+        public GridColumn Column { get; }
+
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for DevExpress.XtraGrid.Columns.OptionsColumn: what a grid column lets the user do, kept as plain values.
+namespace DevExpress.XtraGrid.Columns
+{
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+
+        public bool ReadOnly { get; set; }
+
+        public DevExpress.Utils.DefaultBoolean AllowSort { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
+
+        public bool AllowMove { get; set; } = true;
+
+        public bool AllowSize { get; set; } = true;
+
+        public bool ShowInCustomizationForm { get; set; } = true;
+    }
+}

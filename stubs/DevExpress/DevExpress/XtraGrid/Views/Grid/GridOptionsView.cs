@@ -1,0 +1,12 @@
+// Stand-in for DevExpress.XtraGrid.Views.Grid.GridOptionsView: display options of a grid view, kept as plain values.
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridOptionsView
+    {
+        public bool ShowGroupPanel { get; set; } = true;
+
+        public bool ShowIndicator { get; set; } = true;
+
+        public bool ColumnAutoWidth { get; set; } = true;
+    }
+}
