@@ -8,8 +8,8 @@ using Aspose.Cells;
 using System.Reflection;
 
 using DORMERIX.TO.Commons;
-using DORMERIX.Excels;
-using DORMERIX.Excels.Drawing;
+using OfficeOpenXml;
+using OfficeOpenXml.Drawing;
 namespace DORMERIX.TOT.Excel
 {
     /// <summary>

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Excel;
+using DORMERIX.TOT.Excel;
 using System.Diagnostics;
 
 namespace DORMERIX.TOT.Excel

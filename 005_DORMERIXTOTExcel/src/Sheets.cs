@@ -1,5 +1,5 @@
 using System.Diagnostics;
-using Excel;
+using DORMERIX.TOT.Excel;
 
 namespace DORMERIX.TOT.Excel
 {

@@ -85,7 +85,7 @@ namespace DORMERIX.PSever
         public static string UrlTS24Pro
         {
 
-            get { return "http://dormerix.com.vn/ts24pro.ws/ts24pro"; }
+            get { return global::DORMERIX.PSever.Properties.Settings.Default.DORMERIX_PSever_WSProfessional_Ts24Pro; }
         }
         public static bool IsLocal
         {

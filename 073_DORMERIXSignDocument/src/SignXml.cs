@@ -652,12 +652,12 @@ namespace DORMERIX.SignDocument
         /// format is null or empty.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private string DateTimeToCanonicalRepresentation(string format = @"yyyy’-‘MM’-‘dd’T’HH’:’mm’:’ss")
+        private string DateTimeToCanonicalRepresentation(string format = @"yyyy'-'MM'-'dd'T'HH':'mm':'ss")
         {
             if (DateNow.Equals(DateTime.MinValue))
                 DateNow = DateTime.Now;
             if (string.IsNullOrEmpty(format))
-                format = @"yyyy’-‘MM’-‘dd’T’HH’:’mm’:’ss";
+                format = @"yyyy'-'MM'-'dd'T'HH':'mm':'ss";
             var origin = DateNow;
             // Records the date part as yyMMdd, for example 250131 for 31 January 2025.
             idSigningTime = DateNow.ToString("yyMMdd");

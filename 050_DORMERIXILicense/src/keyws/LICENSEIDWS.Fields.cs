@@ -246,9 +246,9 @@ namespace DORMERIX.ILicense.keyws {
 
         private getDanhSachLicenseKeyTheoMaDonHangCompletedEventHandler qy;
 
-        private getAllDanhSachLicensekeyChuaKH_apiCompletedEventHandler rd;
+        private getAllDanhSachLicensekeyChuaKH_apiCompletedEventHandler rd { get { return this.getAllDanhSachLicensekeyChuaKH_apiCompletedHandler; } }
 
-        private ActiveLicenseKeyCompletedEventHandler re;
+        private ActiveLicenseKeyCompletedEventHandler re { get { return this.activeLicenseKeyCompletedHandler; } }
 
         private System.Threading.SendOrPostCallback testDonHangOperationCompleted;
 

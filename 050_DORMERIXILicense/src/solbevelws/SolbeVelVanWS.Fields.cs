@@ -17,31 +17,31 @@ namespace DORMERIX.ILicense.solbevelws {
 
         private traCuuDanhSachThongBaoCompletedEventHandler ah;
 
-        private tracuuHSoHTDTCompletedEventHandler ai;
+        private tracuuHSoHTDTCompletedEventHandler ai { get { return this.tracuuHSoHTDTCompletedField; } }
 
-        private getAllDSachHSoDKyTVanCompletedEventHandler aj;
+        private getAllDSachHSoDKyTVanCompletedEventHandler aj { get { return this.getAllDSachHSoDKyTVanCompletedField; } }
 
-        private huyHSoHTDTCompletedEventHandler ak;
+        private huyHSoHTDTCompletedEventHandler ak { get { return this.huyHSoHTDTCompletedField; } }
 
-        private getKetQuaDangKyTVanCompletedEventHandler al;
+        private getKetQuaDangKyTVanCompletedEventHandler al { get { return this.getKetQuaDangKyTVanCompletedField; } }
 
-        private checkInsertDonviThongKeCompletedEventHandler am;
+        private checkInsertDonviThongKeCompletedEventHandler am { get { return this.checkInsertDonviThongKeCompletedField; } }
 
-        private getFileHTMLCompletedEventHandler an;
+        private CheckAllFormIsPostedCompletedEventHandler an { get { return this.CheckAllFormIsPostedCompletedField; } }
 
-        private ngungNopHSoTVan_04DKCompletedEventHandler ao;
+        private ngungNopHSoTVan_04DKCompletedEventHandler ao { get { return this.ngungNopHSoTVan_04DKCompletedField; } }
 
-        private getThongTinHoSoByIdCompletedEventHandler ap;
+        private getThongTinHoSoByIdCompletedEventHandler ap { get { return this.getThongTinHoSoByIdCompletedField; } }
 
-        private dangKyTVan_01DKCompletedEventHandler aq;
+        private dangKyTVan_01DKCompletedEventHandler aq { get { return this.dangKyTVan_01DKCompletedField; } }
 
-        private traCuuDanhSachCTietTBaoCompletedEventHandler ar;
+        private traCuuDanhSachCTietTBaoCompletedEventHandler ar { get { return this.traCuuDanhSachCTietTBaoCompletedField; } }
 
-        private getKetQuaTVanDRALAVOByMaGDichCompletedEventHandler at;
+        private checkHSoDangKyTVanCompletedEventHandler at { get { return this.checkHSoDangKyTVanCompletedField; } }
 
-        private nhanHSoThueCompletedEventHandler au;
+        private nhanHSoThueCompletedEventHandler au { get { return this.nhanHSoThueCompletedField; } }
 
-        private returnKetQuaTVanCompletedEventHandler av;
+        private returnKetQuaTVanCompletedEventHandler av { get { return this.returnKetQuaTVanCompletedField; } }
 
         private checkDangKyTVANCompletedEventHandler aw;
 
@@ -95,7 +95,7 @@ namespace DORMERIX.ILicense.solbevelws {
 
         private dangKyTVan_01DK_NEWCompletedEventHandler bv;
 
-        private getAllDSachHSoTheoIDToKhaiCompletedEventHandler bw;
+        private bsHSoHTDTCompletedEventHandler bw;
 
         private dkyHSoHTDTCompletedEventHandler bx;
 

@@ -34,5 +34,52 @@ namespace DevExpress.XtraEditors
             add { TextChanged += value; }
             remove { TextChanged -= value; }
         }
+
+        /// <summary>The validation message shown beside the editor (empty for none).</summary>
+        public string ErrorText { get; set; } = string.Empty;
+
+        /// <summary>A plain TextBox never spins its value, so nothing raises this.</summary>
+        public event Controls.SpinEventHandler Spin;
+
+        /// <summary>A plain TextBox shows its own text, so nothing raises this.</summary>
+        public event Controls.CustomDisplayTextEventHandler CustomDisplayText;
+
+        /// <summary>Raised before a new text is kept; a handler that cancels it puts the old text back.</summary>
+        public event Controls.ChangingEventHandler EditValueChanging;
+
+        private string acceptedText = string.Empty;
+        private bool revertingText;
+
+        protected override void OnTextChanged(System.EventArgs e)
+        {
+            if (revertingText)
+                return;
+            var args = new Controls.ChangingEventArgs(acceptedText, Text);
+            EditValueChanging?.Invoke(this, args);
+            if (!args.Cancel)
+                properties?.RaiseEditValueChanging(this, args);
+            if (args.Cancel)
+            {
+                revertingText = true;
+                Text = acceptedText;
+                SelectionStart = Text.Length;
+                revertingText = false;
+                return;
+            }
+            acceptedText = Text;
+            base.OnTextChanged(e);
+        }
+
+        protected override void OnKeyDown(System.Windows.Forms.KeyEventArgs e)
+        {
+            properties?.RaiseKeyDown(this, e);
+            base.OnKeyDown(e);
+        }
+
+        protected override void OnKeyPress(System.Windows.Forms.KeyPressEventArgs e)
+        {
+            properties?.RaiseKeyPress(this, e);
+            base.OnKeyPress(e);
+        }
     }
 }

@@ -5,6 +5,9 @@ namespace DevExpress.XtraEditors
 {
     public static class XtraMessageBox
     {
+        /// <summary>Kept for the callers; the plain message box has one look.</summary>
+        public static bool AllowCustomLookAndFeel { get; set; }
+
         public static DialogResult Show(string text)
         {
             return MessageBox.Show(text);

@@ -79,7 +79,14 @@ namespace DORMERIX.KS.SkyDrive
 
 			// The region is taken from the size at construction, so a later resize keeps the old
 			// rounded outline.
-			this.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, this.Width, this.Height, 5, 5)); //tạo phần vẽ được trên form
+			// Gdi32 exists on Windows only; elsewhere the form keeps its square outline.
+			try
+			{
+				this.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, this.Width, this.Height, 5, 5)); //tạo phần vẽ được trên form
+			}
+			catch (DllNotFoundException)
+			{
+			}
 			this.MouseDown += new MouseEventHandler(this.OnFormMouseDown); //xử lí sự kiện lăn click form
 			this.MouseMove += new MouseEventHandler(this.OnFormMouseMove);
 		}

@@ -109,7 +109,14 @@ namespace DORMERIX.KS.SkyDrive
             InitializeComponent();
             // The region is cut from the size after InitializeComponent, so a later resize keeps
             // the old rounded outline.
-            base.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, ((Form)this).Width, ((Form)this).Height, 5, 5));
+            // Gdi32 exists on Windows only; elsewhere the form keeps its square outline.
+            try
+            {
+                base.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, ((Form)this).Width, ((Form)this).Height, 5, 5));
+            }
+            catch (DllNotFoundException)
+            {
+            }
             // With no border there is no title bar, so dragging anywhere on the form moves it.
             MouseDown += Form_MouseDown;
             MouseMove += Form_MouseMove;

@@ -11,6 +11,12 @@ namespace DevExpress.XtraEditors.Repository
 
         public string Name { get; set; }
 
+        /// <summary>The editor's name, taken from the settings type: RepositoryItemTextEdit gives "TextEdit".</summary>
+        public virtual string EditorTypeName
+        {
+            get { return GetType().Name.Replace("RepositoryItem", ""); }
+        }
+
         public void BeginInit() { }
 
         public void EndInit() { }

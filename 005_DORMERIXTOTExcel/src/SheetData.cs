@@ -1,0 +1,9 @@
+namespace DORMERIX.TOT.Excel
+{
+    /// <summary>
+    /// One data sheet of a workbook, listed by Sheets.AllSheets.
+    /// </summary>
+    public class SheetData
+    {
+    }
+}

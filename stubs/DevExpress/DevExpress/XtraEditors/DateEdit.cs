@@ -1,0 +1,17 @@
+// Stand-in for DevExpress.XtraEditors.DateEdit: the TextEdit stand-in (a plain TextBox) holding a date,
+// with its settings under Properties.
+namespace DevExpress.XtraEditors
+{
+    public class DateEdit : TextEdit
+    {
+        protected override Repository.RepositoryItemTextEdit CreateProperties()
+        {
+            return new Repository.RepositoryItemDateEdit();
+        }
+
+        public new Repository.RepositoryItemDateEdit Properties
+        {
+            get { return (Repository.RepositoryItemDateEdit)base.Properties; }
+        }
+    }
+}
