@@ -12,8 +12,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraWizard;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Commons.Controls;
-using DORMERIX.TO.Commons.Excels;
 
 namespace DORMERIX.TOT.Excel
 {

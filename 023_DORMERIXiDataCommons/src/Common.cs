@@ -36,9 +36,9 @@ namespace DORMERIX.iData.Commons
         #region Declaration
 
         //Ket qua bang chu 
-        static string[] sTen = new string[] { "", "mộthai", "hai", "ba", "bốn", "năm", "sáu", "bảy", "tám", "chín" };
+        static string[] sTen = new string[] { "", " một", " hai", " ba", " bốn", " năm", " sáu", " bảy", " tám", " chín" };
         //Hàng đơn vị tiền
-        static string[] sUnit = new string[] { "", "nghìn", "triệu", "tỉ", "nghìn tỉ", "triệu tỉ" };
+        static string[] sUnit = new string[] { "", " nghìn", " triệu", " tỉ", " nghìn tỉ", " triệu tỉ" };
 
         [DllImport("wininet.dll")]
         private static extern Boolean InternetGetConnectedState(out int dwFlags, int dwReserved);
@@ -1318,7 +1318,7 @@ namespace DORMERIX.iData.Commons
                 case 0:
                     return "đồng";
                 case 1:
-                    return "trăm nghìn";
+                    return "nghìn";
                 case 2:
                     return "triệu";
                 case 3:

@@ -85,14 +85,14 @@ namespace DORMERIX.ILicense
         /// </summary>
         public LicenseResponse(objDonHangActiveResponse t)
         {
-            TO.ServerUtil.Util.TranferProperies(t, this);
+            Util.TranferProperies(t, this);
 
 
             this.SaveToLog();
         }
         public LicenseResponse(objDonHangCheckResponse t)
         {
-            TO.ServerUtil.Util.TranferProperies(t, this);
+            Util.TranferProperies(t, this);
 
 
             this.SaveToLog();
@@ -185,7 +185,7 @@ namespace DORMERIX.ILicense
                 if (File.Exists(pathLog))
                     File.Delete(pathLog);
 
-                return TO.Commons.Common.SaveSetting(pathLog, this);
+                return Util.SaveSetting(pathLog, this);
             }
             catch
             {
@@ -208,7 +208,7 @@ namespace DORMERIX.ILicense
 
                 string pathLog = Path.Combine(pathMaster, string.Format("License.{0}.setting", this.objThongTinHoaDonResPonse.tenDangNhap.ToLower()));
 
-                object setting = TO.Commons.Common.GetSetting(pathLog);
+                object setting = Util.GetSetting(pathLog);
                 // Null is checked on setting, not errorRes. A file holding another type makes the
                 // MatKhau access throw, and the method returns false.
                 LicenseResponse errorRes = setting as LicenseResponse;
@@ -216,7 +216,7 @@ namespace DORMERIX.ILicense
                 if (setting != null)
                 {
                     if (errorRes.MatKhau != this.MatKhau) return false;
-                    TO.ServerUtil.Util.TranferProperies(setting, this);
+                    Util.TranferProperies(setting, this);
                     this.IsOnline = Online.False;
                     return true;
                 }
@@ -414,7 +414,7 @@ namespace DORMERIX.ILicense
             TSLicense lic = new TSLicense();
             var res = lic.KichHoatLicense(hd, ud, typelogin);
             if (res != null)
-                TO.ServerUtil.Util.TranferProperies(res, this);
+                Util.TranferProperies(res, this);
             if (res != null && (res.code == "000" || res.code == "001"))
                 return true;
             return false;
@@ -430,7 +430,7 @@ namespace DORMERIX.ILicense
             TSLicense lic = new TSLicense();
             var res = lic.KichHoatLicenseCN(hd, ud);
             if (res != null)
-                TO.ServerUtil.Util.TranferProperies(res, this);
+                Util.TranferProperies(res, this);
             if (res != null && (res.code == "000" || res.code == "001"))
                 return true;
             return false;

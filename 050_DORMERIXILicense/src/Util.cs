@@ -78,6 +78,13 @@ namespace DORMERIX.ILicense
             }
         }
 
+        /// <summary>Addresses of the services the WS* wrappers call, from the library's settings.</summary>
+        public static string LICENSEKEY { get { return Properties.Settings.Default.LICENSEKEY; } }
+        public static string JALRERO { get { return Properties.Settings.Default.JALRERO; } }
+        public static string NTDT { get { return Properties.Settings.Default.NTDT; } }
+        public static string QLST { get { return Properties.Settings.Default.QLST; } }
+        public static string THUE { get { return Properties.Settings.Default.THUE; } }
+
         public static int TimeOut
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

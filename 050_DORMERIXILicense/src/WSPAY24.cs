@@ -50,7 +50,7 @@ namespace DORMERIX.ILicense
             try
             {
                 
-                int res = alvitec.UpdateEmailToUserID_OBLATIX(sEmail, sUserID, "admin", "<password>");
+                int res = alvitec.UpdateEmailToUserID_PAY24(sEmail, sUserID, "admin", "<password>");
                 return res;
                 
             }
@@ -76,7 +76,7 @@ namespace DORMERIX.ILicense
             {
 
                 
-                int res = alvitec.CheckUpdateUserID_OBLATIX(sEmail, "admin", "<password>");
+                int res = alvitec.CheckUpdateUserID_PAY24(sEmail, "admin", "<password>");
                
                 return res;
 

@@ -18,15 +18,38 @@ namespace Tests.P073_DORMERIXSignDocument
             if (File.Exists(file)) File.Delete(file);
         }
 
-        // A certificate made here, its subject holding a tax code as Vietnamese signing certificates do.
+        // A certificate made here by openssl (Mono has no CertificateRequest), its subject holding a
+        // tax code as Vietnamese signing certificates do.
         private static X509Certificate2 MakeCertificate()
         {
-            using (RSA rsa = RSA.Create(2048))
+            string dir = Path.Combine(Path.GetTempPath(), "cert073_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
             {
-                var request = new CertificateRequest("CN=Cong ty Thu, OID.0.9.2342.19200300.100.1.1=MST:0101234567-001", rsa,
-                    HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-                using (X509Certificate2 made = request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddYears(1)))
-                    return new X509Certificate2(made.Export(X509ContentType.Pfx, "t"), "t", X509KeyStorageFlags.Exportable);
+                Run(dir, "req -x509 -newkey rsa:2048 -nodes -days 365 -keyout key.pem -out cert.pem -subj \"/CN=Cong ty Thu/UID=MST:0101234567-001\"");
+                Run(dir, "pkcs12 -export -inkey key.pem -in cert.pem -out cert.pfx -passout pass:t -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1");
+                return new X509Certificate2(File.ReadAllBytes(Path.Combine(dir, "cert.pfx")), "t", X509KeyStorageFlags.Exportable);
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        private static void Run(string dir, string arguments)
+        {
+            var start = new System.Diagnostics.ProcessStartInfo("openssl", arguments)
+            {
+                WorkingDirectory = dir,
+                UseShellExecute = false,
+                RedirectStandardError = true,
+                RedirectStandardOutput = true
+            };
+            using (var process = System.Diagnostics.Process.Start(start))
+            {
+                process.StandardError.ReadToEnd();
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
             }
         }
 

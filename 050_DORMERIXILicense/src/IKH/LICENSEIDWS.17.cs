@@ -47,11 +47,11 @@ namespace DORMERIX.ILicense.IKH {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiOperationCompleted(object arg) {
-            if ((this.getAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiCompleted != null)) {
+            if ((this.gp != null)) {
                 // The cast holds because InvokeAsync always delivers an InvokeCompletedEventArgs
                 // to this callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiCompleted(this, new getAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gp(this, new getAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

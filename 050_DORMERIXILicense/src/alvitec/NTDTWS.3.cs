@@ -39,9 +39,9 @@ namespace DORMERIX.ILicense.alvitec {
         /// without notice.
         /// </summary>
         private void OngetFileKetQuaTraSoatOperationCompleted(object arg) {
-            if ((this.getFileKetQuaTraSoatCompleted != null)) {
+            if ((this.dn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFileKetQuaTraSoatCompleted(this, new getFileKetQuaTraSoatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dn(this, new getFileKetQuaTraSoatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -86,9 +86,9 @@ namespace DORMERIX.ILicense.alvitec {
         /// event args.
         /// </summary>
         private void OntraKetQuaGiaoDichLanDauTienOperationCompleted(object arg) {
-            if ((this.traKetQuaGiaoDichLanDauTienCompleted != null)) {
+            if ((this.dp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.traKetQuaGiaoDichLanDauTienCompleted(this, new traKetQuaGiaoDichLanDauTienCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dp(this, new traKetQuaGiaoDichLanDauTienCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,9 +131,9 @@ namespace DORMERIX.ILicense.alvitec {
         /// When the event has no handler, the result, including any fault, is dropped here.
         /// </summary>
         private void OnngungSDungNTDT_v3OperationCompleted(object arg) {
-            if ((this.ngungSDungNTDT_v3Completed != null)) {
+            if ((this.dq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ngungSDungNTDT_v3Completed(this, new ngungSDungNTDT_v3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dq(this, new ngungSDungNTDT_v3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace DORMERIX.ILicense.alvitec {
         /// call did not succeed.
         /// </summary>
         private void OntraKetQuaGiaoDichOperationCompleted(object arg) {
-            if ((this.traKetQuaGiaoDichCompleted != null)) {
+            if ((this.ds != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.traKetQuaGiaoDichCompleted(this, new traKetQuaGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ds(this, new traKetQuaGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -221,9 +221,9 @@ namespace DORMERIX.ILicense.alvitec {
         /// ktraTTinDangKyByMST_MaNH_TKCompleted.
         /// </summary>
         private void OnktraTTinDangKyByMST_MaNH_TKOperationCompleted(object arg) {
-            if ((this.ktraTTinDangKyByMST_MaNH_TKCompleted != null)) {
+            if ((this.dt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ktraTTinDangKyByMST_MaNH_TKCompleted(this, new ktraTTinDangKyByMST_MaNH_TKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dt(this, new ktraTTinDangKyByMST_MaNH_TKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace DORMERIX.ILicense.alvitec {
         /// The completion is raised only when a handler is attached.
         /// </summary>
         private void OngetThongTinTaiKhoanyByMST_MaNH_TuNganHangOperationCompleted(object arg) {
-            if ((this.getThongTinTaiKhoanyByMST_MaNH_TuNganHangCompleted != null)) {
+            if ((this.du != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getThongTinTaiKhoanyByMST_MaNH_TuNganHangCompleted(this, new getThongTinTaiKhoanyByMST_MaNH_TuNganHangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.du(this, new getThongTinTaiKhoanyByMST_MaNH_TuNganHangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -306,9 +306,9 @@ namespace DORMERIX.ILicense.alvitec {
         /// before reading the objResponse.
         /// </summary>
         private void OntrinhKyTraSoatNopThueDienTuOperationCompleted(object arg) {
-            if ((this.trinhKyTraSoatNopThueDienTuCompleted != null)) {
+            if ((this.dv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.trinhKyTraSoatNopThueDienTuCompleted(this, new trinhKyTraSoatNopThueDienTuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dv(this, new trinhKyTraSoatNopThueDienTuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -346,9 +346,9 @@ namespace DORMERIX.ILicense.alvitec {
         /// before reading the string.
         /// </summary>
         private void OnlayNgayGioHienTaiOperationCompleted(object arg) {
-            if ((this.layNgayGioHienTaiCompleted != null)) {
+            if ((this.dw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.layNgayGioHienTaiCompleted(this, new layNgayGioHienTaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dw(this, new layNgayGioHienTaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -393,9 +393,9 @@ namespace DORMERIX.ILicense.alvitec {
         /// before reading the objResponse.
         /// </summary>
         private void OnthayDoiTTinNTDT_v3OperationCompleted(object arg) {
-            if ((this.thayDoiTTinNTDT_v3Completed != null)) {
+            if ((this.dx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.thayDoiTTinNTDT_v3Completed(this, new thayDoiTTinNTDT_v3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dx(this, new thayDoiTTinNTDT_v3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -436,9 +436,9 @@ namespace DORMERIX.ILicense.alvitec {
         /// updateAccountCompleted only when that event has subscribers.
         /// </summary>
         private void OnupdateAccountOperationCompleted(object arg) {
-            if ((this.updateAccountCompleted != null)) {
+            if ((this.updateAccountCompletedField != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateAccountCompleted(this, new updateAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateAccountCompletedField(this, new updateAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -1,6 +1,7 @@
 // Written for the build: the result of an asynchronous call, which the service proxy in this folder names and the first
 // commit does not hold; made from the proxy's own method getAllDanhSachLicensekeyTheoMST_Group_store, in the form of the
 // generated classes beside it.
+using DORMERIX.ILicense.IKH;
 namespace DORMERIX.ILicense.keyws
 {
     /// <remarks/>

@@ -16,9 +16,9 @@ namespace DORMERIX.ILicense.solbevelws {
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnupdateAccountOperationCompleted(object arg) {
-            if ((this.updateAccountCompleted != null)) {
+            if ((this.bs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateAccountCompleted(this, new updateAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bs(this, new updateAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -70,9 +70,9 @@ namespace DORMERIX.ILicense.solbevelws {
         private void OndangKyTVan_NEWOperationCompleted(object arg) {
             // A handler check precedes the cast, so completing with no subscriber does no work and
             // raises nothing.
-            if ((this.dangKyTVan_NEWCompleted != null)) {
+            if ((this.bt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dangKyTVan_NEWCompleted(this, new dangKyTVan_NEWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bt(this, new dangKyTVan_NEWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -119,9 +119,9 @@ namespace DORMERIX.ILicense.solbevelws {
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OncheckDSHSoDangKyTVanOperationCompleted(object arg) {
-            if ((this.checkDSHSoDangKyTVanCompleted != null)) {
+            if ((this.bu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkDSHSoDangKyTVanCompleted(this, new checkDSHSoDangKyTVanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bu(this, new checkDSHSoDangKyTVanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -170,9 +170,9 @@ namespace DORMERIX.ILicense.solbevelws {
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OndangKyTVan_01DK_NEWOperationCompleted(object arg) {
-            if ((this.dangKyTVan_01DK_NEWCompleted != null)) {
+            if ((this.bv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dangKyTVan_01DK_NEWCompleted(this, new dangKyTVan_01DK_NEWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bv(this, new dangKyTVan_01DK_NEWCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,9 +218,9 @@ namespace DORMERIX.ILicense.solbevelws {
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnbsHSoHTDTOperationCompleted(object arg) {
-            if ((this.bsHSoHTDTCompleted != null)) {
+            if ((this.bw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bsHSoHTDTCompleted(this, new bsHSoHTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bw(this, new bsHSoHTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace DORMERIX.ILicense.solbevelws {
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OndkyHSoHTDTOperationCompleted(object arg) {
-            if ((this.dkyHSoHTDTCompleted != null)) {
+            if ((this.bx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dkyHSoHTDTCompleted(this, new dkyHSoHTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bx(this, new dkyHSoHTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -308,9 +308,9 @@ namespace DORMERIX.ILicense.solbevelws {
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OngetCompanyInfoOperationCompleted(object arg) {
-            if ((this.getCompanyInfoCompleted != null)) {
+            if ((this.bz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCompanyInfoCompleted(this, new getCompanyInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bz(this, new getCompanyInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -358,9 +358,9 @@ namespace DORMERIX.ILicense.solbevelws {
         /// </summary>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnreturnKetQuaTVanDRALAVOByMaGDichOperationCompleted(object arg) {
-            if ((this.returnKetQuaTVanDRALAVOByMaGDichCompleted != null)) {
+            if ((this.ca != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.returnKetQuaTVanDRALAVOByMaGDichCompleted(this, new returnKetQuaTVanDRALAVOByMaGDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ca(this, new returnKetQuaTVanDRALAVOByMaGDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

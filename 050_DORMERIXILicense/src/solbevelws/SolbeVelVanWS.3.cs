@@ -162,8 +162,9 @@ namespace DORMERIX.ILicense.solbevelws {
             add {
                 tracuuHSoHTDTCompletedEventHandler inHandler = this.tracuuHSoHTDTCompletedField;
                 tracuuHSoHTDTCompletedEventHandler newHandler;
+                tracuuHSoHTDTCompletedEventHandler outHandler;
                 do {
-                    tracuuHSoHTDTCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((tracuuHSoHTDTCompletedEventHandler)(global::System.Delegate.Combine(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.tracuuHSoHTDTCompletedField, newHandler, outHandler);
                 }
@@ -173,8 +174,9 @@ namespace DORMERIX.ILicense.solbevelws {
             remove {
                 tracuuHSoHTDTCompletedEventHandler inHandler = this.tracuuHSoHTDTCompletedField;
                 tracuuHSoHTDTCompletedEventHandler newHandler;
+                tracuuHSoHTDTCompletedEventHandler outHandler;
                 do {
-                    tracuuHSoHTDTCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((tracuuHSoHTDTCompletedEventHandler)(global::System.Delegate.Remove(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.tracuuHSoHTDTCompletedField, newHandler, outHandler);
                 }
@@ -188,8 +190,9 @@ namespace DORMERIX.ILicense.solbevelws {
             add {
                 getAllDSachHSoDKyTVanCompletedEventHandler inHandler = this.getAllDSachHSoDKyTVanCompletedField;
                 getAllDSachHSoDKyTVanCompletedEventHandler newHandler;
+                getAllDSachHSoDKyTVanCompletedEventHandler outHandler;
                 do {
-                    getAllDSachHSoDKyTVanCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((getAllDSachHSoDKyTVanCompletedEventHandler)(global::System.Delegate.Combine(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getAllDSachHSoDKyTVanCompletedField, newHandler, outHandler);
                 }
@@ -199,8 +202,9 @@ namespace DORMERIX.ILicense.solbevelws {
             remove {
                 getAllDSachHSoDKyTVanCompletedEventHandler inHandler = this.getAllDSachHSoDKyTVanCompletedField;
                 getAllDSachHSoDKyTVanCompletedEventHandler newHandler;
+                getAllDSachHSoDKyTVanCompletedEventHandler outHandler;
                 do {
-                    getAllDSachHSoDKyTVanCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((getAllDSachHSoDKyTVanCompletedEventHandler)(global::System.Delegate.Remove(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getAllDSachHSoDKyTVanCompletedField, newHandler, outHandler);
                 }
@@ -214,8 +218,9 @@ namespace DORMERIX.ILicense.solbevelws {
             add {
                 huyHSoHTDTCompletedEventHandler inHandler = this.huyHSoHTDTCompletedField;
                 huyHSoHTDTCompletedEventHandler newHandler;
+                huyHSoHTDTCompletedEventHandler outHandler;
                 do {
-                    huyHSoHTDTCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((huyHSoHTDTCompletedEventHandler)(global::System.Delegate.Combine(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.huyHSoHTDTCompletedField, newHandler, outHandler);
                 }
@@ -225,8 +230,9 @@ namespace DORMERIX.ILicense.solbevelws {
             remove {
                 huyHSoHTDTCompletedEventHandler inHandler = this.huyHSoHTDTCompletedField;
                 huyHSoHTDTCompletedEventHandler newHandler;
+                huyHSoHTDTCompletedEventHandler outHandler;
                 do {
-                    huyHSoHTDTCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((huyHSoHTDTCompletedEventHandler)(global::System.Delegate.Remove(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.huyHSoHTDTCompletedField, newHandler, outHandler);
                 }
@@ -240,8 +246,9 @@ namespace DORMERIX.ILicense.solbevelws {
             add {
                 getKetQuaDangKyTVanCompletedEventHandler inHandler = this.getKetQuaDangKyTVanCompletedField;
                 getKetQuaDangKyTVanCompletedEventHandler newHandler;
+                getKetQuaDangKyTVanCompletedEventHandler outHandler;
                 do {
-                    getKetQuaDangKyTVanCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((getKetQuaDangKyTVanCompletedEventHandler)(global::System.Delegate.Combine(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getKetQuaDangKyTVanCompletedField, newHandler, outHandler);
                 }
@@ -251,8 +258,9 @@ namespace DORMERIX.ILicense.solbevelws {
             remove {
                 getKetQuaDangKyTVanCompletedEventHandler inHandler = this.getKetQuaDangKyTVanCompletedField;
                 getKetQuaDangKyTVanCompletedEventHandler newHandler;
+                getKetQuaDangKyTVanCompletedEventHandler outHandler;
                 do {
-                    getKetQuaDangKyTVanCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((getKetQuaDangKyTVanCompletedEventHandler)(global::System.Delegate.Remove(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getKetQuaDangKyTVanCompletedField, newHandler, outHandler);
                 }
@@ -266,8 +274,9 @@ namespace DORMERIX.ILicense.solbevelws {
             add {
                 checkInsertDonviThongKeCompletedEventHandler inHandler = this.checkInsertDonviThongKeCompletedField;
                 checkInsertDonviThongKeCompletedEventHandler newHandler;
+                checkInsertDonviThongKeCompletedEventHandler outHandler;
                 do {
-                    checkInsertDonviThongKeCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((checkInsertDonviThongKeCompletedEventHandler)(global::System.Delegate.Combine(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.checkInsertDonviThongKeCompletedField, newHandler, outHandler);
                 }
@@ -277,8 +286,9 @@ namespace DORMERIX.ILicense.solbevelws {
             remove {
                 checkInsertDonviThongKeCompletedEventHandler inHandler = this.checkInsertDonviThongKeCompletedField;
                 checkInsertDonviThongKeCompletedEventHandler newHandler;
+                checkInsertDonviThongKeCompletedEventHandler outHandler;
                 do {
-                    checkInsertDonviThongKeCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((checkInsertDonviThongKeCompletedEventHandler)(global::System.Delegate.Remove(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.checkInsertDonviThongKeCompletedField, newHandler, outHandler);
                 }
@@ -292,8 +302,9 @@ namespace DORMERIX.ILicense.solbevelws {
             add {
                 CheckAllFormIsPostedCompletedEventHandler inHandler = this.CheckAllFormIsPostedCompletedField;
                 CheckAllFormIsPostedCompletedEventHandler newHandler;
+                CheckAllFormIsPostedCompletedEventHandler outHandler;
                 do {
-                    CheckAllFormIsPostedCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((CheckAllFormIsPostedCompletedEventHandler)(global::System.Delegate.Combine(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.CheckAllFormIsPostedCompletedField, newHandler, outHandler);
                 }
@@ -303,8 +314,9 @@ namespace DORMERIX.ILicense.solbevelws {
             remove {
                 CheckAllFormIsPostedCompletedEventHandler inHandler = this.CheckAllFormIsPostedCompletedField;
                 CheckAllFormIsPostedCompletedEventHandler newHandler;
+                CheckAllFormIsPostedCompletedEventHandler outHandler;
                 do {
-                    CheckAllFormIsPostedCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((CheckAllFormIsPostedCompletedEventHandler)(global::System.Delegate.Remove(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.CheckAllFormIsPostedCompletedField, newHandler, outHandler);
                 }
@@ -318,8 +330,9 @@ namespace DORMERIX.ILicense.solbevelws {
             add {
                 ngungNopHSoTVan_04DKCompletedEventHandler inHandler = this.ngungNopHSoTVan_04DKCompletedField;
                 ngungNopHSoTVan_04DKCompletedEventHandler newHandler;
+                ngungNopHSoTVan_04DKCompletedEventHandler outHandler;
                 do {
-                    ngungNopHSoTVan_04DKCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((ngungNopHSoTVan_04DKCompletedEventHandler)(global::System.Delegate.Combine(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.ngungNopHSoTVan_04DKCompletedField, newHandler, outHandler);
                 }
@@ -329,8 +342,9 @@ namespace DORMERIX.ILicense.solbevelws {
             remove {
                 ngungNopHSoTVan_04DKCompletedEventHandler inHandler = this.ngungNopHSoTVan_04DKCompletedField;
                 ngungNopHSoTVan_04DKCompletedEventHandler newHandler;
+                ngungNopHSoTVan_04DKCompletedEventHandler outHandler;
                 do {
-                    ngungNopHSoTVan_04DKCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((ngungNopHSoTVan_04DKCompletedEventHandler)(global::System.Delegate.Remove(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.ngungNopHSoTVan_04DKCompletedField, newHandler, outHandler);
                 }
@@ -344,8 +358,9 @@ namespace DORMERIX.ILicense.solbevelws {
             add {
                 getThongTinHoSoByIdCompletedEventHandler inHandler = this.getThongTinHoSoByIdCompletedField;
                 getThongTinHoSoByIdCompletedEventHandler newHandler;
+                getThongTinHoSoByIdCompletedEventHandler outHandler;
                 do {
-                    getThongTinHoSoByIdCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((getThongTinHoSoByIdCompletedEventHandler)(global::System.Delegate.Combine(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getThongTinHoSoByIdCompletedField, newHandler, outHandler);
                 }
@@ -355,8 +370,9 @@ namespace DORMERIX.ILicense.solbevelws {
             remove {
                 getThongTinHoSoByIdCompletedEventHandler inHandler = this.getThongTinHoSoByIdCompletedField;
                 getThongTinHoSoByIdCompletedEventHandler newHandler;
+                getThongTinHoSoByIdCompletedEventHandler outHandler;
                 do {
-                    getThongTinHoSoByIdCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((getThongTinHoSoByIdCompletedEventHandler)(global::System.Delegate.Remove(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.getThongTinHoSoByIdCompletedField, newHandler, outHandler);
                 }
@@ -370,8 +386,9 @@ namespace DORMERIX.ILicense.solbevelws {
             add {
                 dangKyTVan_01DKCompletedEventHandler inHandler = this.dangKyTVan_01DKCompletedField;
                 dangKyTVan_01DKCompletedEventHandler newHandler;
+                dangKyTVan_01DKCompletedEventHandler outHandler;
                 do {
-                    dangKyTVan_01DKCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((dangKyTVan_01DKCompletedEventHandler)(global::System.Delegate.Combine(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.dangKyTVan_01DKCompletedField, newHandler, outHandler);
                 }
@@ -381,8 +398,9 @@ namespace DORMERIX.ILicense.solbevelws {
             remove {
                 dangKyTVan_01DKCompletedEventHandler inHandler = this.dangKyTVan_01DKCompletedField;
                 dangKyTVan_01DKCompletedEventHandler newHandler;
+                dangKyTVan_01DKCompletedEventHandler outHandler;
                 do {
-                    dangKyTVan_01DKCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((dangKyTVan_01DKCompletedEventHandler)(global::System.Delegate.Remove(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.dangKyTVan_01DKCompletedField, newHandler, outHandler);
                 }
@@ -396,8 +414,9 @@ namespace DORMERIX.ILicense.solbevelws {
             add {
                 traCuuDanhSachCTietTBaoCompletedEventHandler inHandler = this.traCuuDanhSachCTietTBaoCompletedField;
                 traCuuDanhSachCTietTBaoCompletedEventHandler newHandler;
+                traCuuDanhSachCTietTBaoCompletedEventHandler outHandler;
                 do {
-                    traCuuDanhSachCTietTBaoCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((traCuuDanhSachCTietTBaoCompletedEventHandler)(global::System.Delegate.Combine(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.traCuuDanhSachCTietTBaoCompletedField, newHandler, outHandler);
                 }
@@ -407,8 +426,9 @@ namespace DORMERIX.ILicense.solbevelws {
             remove {
                 traCuuDanhSachCTietTBaoCompletedEventHandler inHandler = this.traCuuDanhSachCTietTBaoCompletedField;
                 traCuuDanhSachCTietTBaoCompletedEventHandler newHandler;
+                traCuuDanhSachCTietTBaoCompletedEventHandler outHandler;
                 do {
-                    traCuuDanhSachCTietTBaoCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((traCuuDanhSachCTietTBaoCompletedEventHandler)(global::System.Delegate.Remove(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.traCuuDanhSachCTietTBaoCompletedField, newHandler, outHandler);
                 }
@@ -422,8 +442,9 @@ namespace DORMERIX.ILicense.solbevelws {
             add {
                 checkHSoDangKyTVanCompletedEventHandler inHandler = this.checkHSoDangKyTVanCompletedField;
                 checkHSoDangKyTVanCompletedEventHandler newHandler;
+                checkHSoDangKyTVanCompletedEventHandler outHandler;
                 do {
-                    checkHSoDangKyTVanCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((checkHSoDangKyTVanCompletedEventHandler)(global::System.Delegate.Combine(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.checkHSoDangKyTVanCompletedField, newHandler, outHandler);
                 }
@@ -433,8 +454,9 @@ namespace DORMERIX.ILicense.solbevelws {
             remove {
                 checkHSoDangKyTVanCompletedEventHandler inHandler = this.checkHSoDangKyTVanCompletedField;
                 checkHSoDangKyTVanCompletedEventHandler newHandler;
+                checkHSoDangKyTVanCompletedEventHandler outHandler;
                 do {
-                    checkHSoDangKyTVanCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((checkHSoDangKyTVanCompletedEventHandler)(global::System.Delegate.Remove(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.checkHSoDangKyTVanCompletedField, newHandler, outHandler);
                 }
@@ -448,8 +470,9 @@ namespace DORMERIX.ILicense.solbevelws {
             add {
                 nhanHSoThueCompletedEventHandler inHandler = this.nhanHSoThueCompletedField;
                 nhanHSoThueCompletedEventHandler newHandler;
+                nhanHSoThueCompletedEventHandler outHandler;
                 do {
-                    nhanHSoThueCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((nhanHSoThueCompletedEventHandler)(global::System.Delegate.Combine(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.nhanHSoThueCompletedField, newHandler, outHandler);
                 }
@@ -459,8 +482,9 @@ namespace DORMERIX.ILicense.solbevelws {
             remove {
                 nhanHSoThueCompletedEventHandler inHandler = this.nhanHSoThueCompletedField;
                 nhanHSoThueCompletedEventHandler newHandler;
+                nhanHSoThueCompletedEventHandler outHandler;
                 do {
-                    nhanHSoThueCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((nhanHSoThueCompletedEventHandler)(global::System.Delegate.Remove(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.nhanHSoThueCompletedField, newHandler, outHandler);
                 }
@@ -474,8 +498,9 @@ namespace DORMERIX.ILicense.solbevelws {
             add {
                 returnKetQuaTVanCompletedEventHandler inHandler = this.returnKetQuaTVanCompletedField;
                 returnKetQuaTVanCompletedEventHandler newHandler;
+                returnKetQuaTVanCompletedEventHandler outHandler;
                 do {
-                    returnKetQuaTVanCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((returnKetQuaTVanCompletedEventHandler)(global::System.Delegate.Combine(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.returnKetQuaTVanCompletedField, newHandler, outHandler);
                 }
@@ -485,8 +510,9 @@ namespace DORMERIX.ILicense.solbevelws {
             remove {
                 returnKetQuaTVanCompletedEventHandler inHandler = this.returnKetQuaTVanCompletedField;
                 returnKetQuaTVanCompletedEventHandler newHandler;
+                returnKetQuaTVanCompletedEventHandler outHandler;
                 do {
-                    returnKetQuaTVanCompletedEventHandler outHandler = inHandler;
+                    outHandler = inHandler;
                     newHandler = ((returnKetQuaTVanCompletedEventHandler)(global::System.Delegate.Remove(outHandler, value)));
                     inHandler = global::System.Threading.Interlocked.CompareExchange(ref this.returnKetQuaTVanCompletedField, newHandler, outHandler);
                 }

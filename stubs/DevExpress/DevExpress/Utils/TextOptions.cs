@@ -6,5 +6,7 @@ namespace DevExpress.Utils
         public HorzAlignment HAlignment { get; set; }
 
         public VertAlignment VAlignment { get; set; }
+
+        public WordWrap WordWrap { get; set; }
     }
 }

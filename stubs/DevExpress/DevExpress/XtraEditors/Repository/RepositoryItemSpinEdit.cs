@@ -17,5 +17,7 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MinValue { get; set; }
 
         public decimal MaxValue { get; set; }
+
+        public int MaxLength { get; set; }
     }
 }

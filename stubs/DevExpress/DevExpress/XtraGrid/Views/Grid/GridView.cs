@@ -14,6 +14,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
 
+        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+
         public string Name { get; set; }
 
         public int GroupCount { get; set; }

@@ -1,0 +1,11 @@
+// Stand-in for DevExpress.XtraGrid.Views.Grid.GridOptionsSelection: selection options of a grid view, kept as
+// plain values.
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridOptionsSelection
+    {
+        public bool MultiSelect { get; set; }
+
+        public GridMultiSelectMode MultiSelectMode { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for Excel's automation class (Excel itself is not on this machine): no program is started;
+// its workbooks are opened and saved by EPPlus.
+namespace Microsoft.Office.Interop.Excel
+{
+    public class ApplicationClass : Application
+    {
+        private readonly Workbooks workbooks = new Workbooks();
+
+        public Workbooks Workbooks
+        {
+            get { return workbooks; }
+        }
+
+        public void Quit()
+        {
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System.Text.RegularExpressions;
+using DORMERIX.TO.ServerUtil;
+using DORMERIX.TO.ServerUtil.THKE;
+using Xunit;
+
+namespace Tests.P029_DORMERIXTOServerUtil
+{
+    [Collection("ServerUtil RootWeb")]
+    public class ServerUtilTests
+    {
+        [Fact]
+        public void DanhSachToKhaiAsksTheStatisticsServiceAndKeepsEachRecord()
+        {
+            // The responder answers with one record per month asked for, from the request itself.
+            using (var server = new SoapResponder(request =>
+            {
+                string month = Regex.Match(request, "<iThang[^>]*>(\\d+)</iThang>").Groups[1].Value;
+                return SoapResponder.Envelope(
+                    "<ns:GetListReportResponse xmlns:ns=\"http://factory.ws.vn.com.SolbeVel/\">"
+                    + "<return><id>" + month + "1</id><tinhTrang>THKHAIK</tinhTrang><fileDuongDan>tk" + month + ".xml</fileDuongDan></return>"
+                    + "<return><id>" + month + "2</id><tinhTrang>X</tinhTrang></return>"
+                    + "</ns:GetListReportResponse>");
+            }))
+            {
+                Util.RootWeb = server.Url;
+                var records = new Thke().DanhSachToKhai("0101234567", "acc", 7, 3, 2020);
+
+                Assert.Equal("/ThongKeWS", server.LastPath);
+                Assert.Matches("<sMaSoThue[^>]*>0101234567</sMaSoThue>", server.LastRequest);
+                Assert.Equal(2, records.Length);
+                Assert.Equal(71, records[0].id);
+                Assert.Equal("tk7.xml", records[0].fileDuongDan);
+                Assert.Equal("Kê khai", records[0].TinhTrangText);
+                Assert.Equal(72, records[1].id);
+            }
+        }
+
+        [Fact]
+        public void DanhSachToKhaiGivesNullWhenTheServiceFails()
+        {
+            using (var server = new SoapResponder(request => "not soap"))
+            {
+                Util.RootWeb = server.Url;
+                Assert.Null(new Thke().DanhSachToKhai("0101234567", "acc", 7, 3, 2020));
+            }
+        }
+
+        [Fact]
+        public void TaxCodeIsReadFromTheCertificateSubject()
+        {
+            Assert.Equal("0101234567-001", Util.GetTaxCodeInSubName("CN=Cong ty A, OID.0.9.2342.19200300.100.1.1=MST:0101234567-001, C=VN"));
+            Assert.Equal("0312345678", Util.GetTaxCodeInSubName("CN=B, UID=MST:0101234567 + UID=MST:0312345678", "0312345678"));
+            Assert.Null(Util.GetTaxCodeInSubName("CN=Nobody, C=VN"));
+        }
+    }
+}
