@@ -198,7 +198,7 @@ namespace DORMERIX.TOT.Excel
                         int Col = this.MaxColumn <= 0 ? sheet.Cells.MaxDataColumn : this.MaxColumn;
                         // Keeps the end column from falling before the start column.
                         if (Col < this.Column) Col = this.Column;
-                        result = sheet.Cells.ExportDataTableAsString(this.Row, this.Column, sheet.Cells.MaxDataRow, Col);
+                        result = sheet.Cells.ExportDataTableAsString(this.Row, this.Column, sheet.Cells.MaxDataRow - this.Row + 1, Col - this.Column + 1);
                         if (result != null)
                         {
                             try
@@ -219,7 +219,7 @@ namespace DORMERIX.TOT.Excel
                             result.Rows.RemoveAt(this.SCaption.Value.ToInt());
                         }
                         else
-                            for (int i = this.Column, j = 0; i < Col; i++, j++)
+                            for (int i = this.Column, j = 0; i <= Col; i++, j++)
                             {
                                 // i is a 0-based sheet column while the helper is 1-based; with
                                 // Column = 2 the first exported column is named "C".

@@ -1,4 +1,4 @@
-namespace DORMERIX.iData.IDAuthorities
+namespace DORMERIX.IDAuthorities
 {
     partial class Form2
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace DORMERIX.iData.IDAuthorities
+namespace DORMERIX.IDAuthorities
 {
     public partial class Form2 : Form
     {

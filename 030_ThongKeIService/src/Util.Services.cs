@@ -2,27 +2,20 @@ namespace ThongKe.IService
 {
     partial class Util
     {
-        private static string urlthke;
-        private static string urlqltk;
-
         /// <summary>
-        /// Address of the statistics service; it starts from the application setting and can be
-        /// pointed elsewhere before a Thke is made (not in the first commit).
+        /// Address of the statistics service, from the application setting (not in the first commit).
         /// </summary>
         public static string Urlthke
         {
-            get { return urlthke ?? global::ThongKe.IService.Properties.Settings.Default.ThongKe_IService_WSTHKE_ThongKeWS; }
-            set { urlthke = value; }
+            get { return global::ThongKe.IService.Properties.Settings.Default.ThongKe_IService_WSTHKE_ThongKeWS; }
         }
 
         /// <summary>
-        /// Address of the account service; it starts from the application setting and can be
-        /// pointed elsewhere before a Thke is made (not in the first commit).
+        /// Address of the account service, from the application setting (not in the first commit).
         /// </summary>
         public static string Urlqltk
         {
-            get { return urlqltk ?? global::ThongKe.IService.Properties.Settings.Default.ThongKe_IService_iqltk_TaiKhoanWS; }
-            set { urlqltk = value; }
+            get { return global::ThongKe.IService.Properties.Settings.Default.ThongKe_IService_iqltk_TaiKhoanWS; }
         }
 
         /// <summary>

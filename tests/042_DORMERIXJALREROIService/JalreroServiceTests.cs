@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Configuration;
 using DORMERIX.JALRERO.IService;
 using Xunit;
 
@@ -12,10 +11,8 @@ namespace Tests.P042_DORMERIXJALREROIService
         /// <summary>Points the card service setting (the proxy's Url) at a local server.</summary>
         private static void PointCardServiceAt(string url)
         {
-            var settings = (ApplicationSettingsBase)typeof(TheBhyt).Assembly
-                .GetType("DORMERIX.JALRERO.IService.Properties.Settings")
-                .GetProperty("Default").GetValue(null, null);
-            settings["DORMERIX_JALRERO_IService_WSTHE_TheBaoHiemXaHoiWS"] = url;
+            LocalSoapServer.SetSetting(typeof(TheBhyt).Assembly, "DORMERIX.JALRERO.IService.Properties.Settings",
+                "DORMERIX_JALRERO_IService_WSTHE_TheBaoHiemXaHoiWS", url);
         }
 
         [Fact]

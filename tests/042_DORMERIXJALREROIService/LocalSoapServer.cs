@@ -77,6 +77,14 @@ namespace Tests.P042_DORMERIXJALREROIService
                 + body + "</soap:Body></soap:Envelope>";
         }
 
+        /// <summary>Sets an application setting of a part (its Properties.Settings) for this run.</summary>
+        public static void SetSetting(System.Reflection.Assembly part, string settingsClass, string name, string value)
+        {
+            var settings = (System.Configuration.ApplicationSettingsBase)part.GetType(settingsClass)
+                .GetProperty("Default").GetValue(null, null);
+            settings[name] = value;
+        }
+
         public void Dispose()
         {
             listener.Stop();

@@ -12,7 +12,7 @@ namespace Tests.P074_XMLSigner
     public class XmlSignatureTests
     {
         // A self-signed test certificate with its RSA key (PKCS#12, password "test").
-        private const string TestPfx =
+        internal const string TestPfx =
             "MIIJWQIBAzCCCR8GCSqGSIb3DQEHAaCCCRAEggkMMIIJCDCCA78GCSqGSIb3DQEHBqCCA7AwggOsAgEAMIIDpQYJKoZIhvcNAQcB" +
             "MBwGCiqGSIb3DQEMAQMwDgQIUJoZgoguQTYCAggAgIIDeFval3sZ5bHbqM/AxbBv31bSf66hGY4tspSoX9ESxGYWh7Y/T/yqfiBN" +
             "YpVwWCIdc/PVXjtNyIPXka4r38sxW5NMJnVE0jKn+CvZ8Zx+OP4/URY/xsnHz4YNPDDfWzV+/3SIzxWRmoq/ENkQ4V+3ZbuYNRaK" +

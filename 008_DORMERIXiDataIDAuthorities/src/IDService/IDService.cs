@@ -1,4 +1,4 @@
-namespace DORMERIX.iData.IDAuthorities.IDService {
+namespace DORMERIX.IDAuthorities.IDService {
     using System;
     using System.Web.Services;
     using System.Diagnostics;

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace DORMERIX.iData.IDAuthorities.IDService
+namespace DORMERIX.IDAuthorities.IDService
 {
 	[XmlIncludeAttribute(typeof(commonListResponse))]
 	[GeneratedCode("System.Xml", "4.7.3190.0")]

@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using System.Web;
 
-namespace DORMERIX.iData.IDAuthorities.REST
+namespace DORMERIX.IDAuthorities.REST
 {
     /// <summary>
     /// Class authories chứa các API login

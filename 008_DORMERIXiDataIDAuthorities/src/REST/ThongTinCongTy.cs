@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 
-namespace DORMERIX.iData.IDAuthorities.REST
+namespace DORMERIX.IDAuthorities.REST
 {
     #region "Thong Tin Doanh Nghiep"
     public class ThongTinCongTy : JSonEntity

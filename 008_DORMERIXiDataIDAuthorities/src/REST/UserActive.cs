@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
-using DORMERIX.iData.IDAuthorities.REST;
+using DORMERIX.IDAuthorities.REST;
 
-namespace DORMERIX.iData.IDAuthorities.REST
+namespace DORMERIX.IDAuthorities.REST
 {
     /// <summary>
     /// Activation request body; both fields are sent as JSON when the request is serialized.

@@ -1,14 +1,14 @@
-namespace DORMERIX.iData.IDAuthorities.SOAP
+namespace DORMERIX.IDAuthorities.SOAP
 {
     using System;
     using System.Reflection;
-    using DORMERIX.iData.IDAuthorities.IDService;
+    using DORMERIX.IDAuthorities.IDService;
 
     public class AuthoritiesMan
     {
-        DORMERIX.iData.IDAuthorities.IDService.TS24IDLDAPService _Service;
+        DORMERIX.IDAuthorities.IDService.TS24IDLDAPService _Service;
         public AuthoritiesMan() {
-            _Service = new DORMERIX.iData.IDAuthorities.IDService.TS24IDLDAPService();
+            _Service = new DORMERIX.IDAuthorities.IDService.TS24IDLDAPService();
         }
         public LoginResponse Login(string user, string pwd)
         {
@@ -32,7 +32,7 @@ namespace DORMERIX.iData.IDAuthorities.SOAP
                 {
                     Username = user,
                     Password = pwd,
-                    Data = new DORMERIX.iData.IDAuthorities.IDService.objResponse() 
+                    Data = new DORMERIX.IDAuthorities.IDService.objResponse() 
                     { 
                         code = "CE0002",
                         des = e.Message 
@@ -47,7 +47,7 @@ namespace DORMERIX.iData.IDAuthorities.SOAP
                     return res;
             }
         }
-        public DORMERIX.iData.IDAuthorities.IDService.objResponse CreateAccount(DORMERIX.iData.IDAuthorities.IDService.objUserProfile profile)
+        public DORMERIX.IDAuthorities.IDService.objResponse CreateAccount(DORMERIX.IDAuthorities.IDService.objUserProfile profile)
         {
             try
             {
@@ -55,10 +55,10 @@ namespace DORMERIX.iData.IDAuthorities.SOAP
             }catch(Exception e)
             {
                 LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
-                return new DORMERIX.iData.IDAuthorities.IDService.objResponse(){ code = "CE0008", des = e.Message };
+                return new DORMERIX.IDAuthorities.IDService.objResponse(){ code = "CE0008", des = e.Message };
             }
         }
-        public DORMERIX.iData.IDAuthorities.IDService.objResponse UpdateProfile(DORMERIX.iData.IDAuthorities.IDService.objUserProfileUpdate profile, string token)
+        public DORMERIX.IDAuthorities.IDService.objResponse UpdateProfile(DORMERIX.IDAuthorities.IDService.objUserProfileUpdate profile, string token)
         {
             try
             {
@@ -67,10 +67,10 @@ namespace DORMERIX.iData.IDAuthorities.SOAP
             catch (Exception e)
             {
                 LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
-                return new DORMERIX.iData.IDAuthorities.IDService.objResponse() { code = "CE0008", des = e.Message };
+                return new DORMERIX.IDAuthorities.IDService.objResponse() { code = "CE0008", des = e.Message };
             }
         }
-        public DORMERIX.iData.IDAuthorities.IDService.objResponse GetCodeReset(string user)
+        public DORMERIX.IDAuthorities.IDService.objResponse GetCodeReset(string user)
         {
             try
             {
@@ -78,10 +78,10 @@ namespace DORMERIX.iData.IDAuthorities.SOAP
             }catch(Exception e)
             {
                 LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
-                return new DORMERIX.iData.IDAuthorities.IDService.objResponse(){ code = "CE0008", des = e.Message };
+                return new DORMERIX.IDAuthorities.IDService.objResponse(){ code = "CE0008", des = e.Message };
             }
         }
-        public DORMERIX.iData.IDAuthorities.IDService.objResponse ForgetPass(string user, string code, string newpwd)
+        public DORMERIX.IDAuthorities.IDService.objResponse ForgetPass(string user, string code, string newpwd)
         {
             try
             {
@@ -90,10 +90,10 @@ namespace DORMERIX.iData.IDAuthorities.SOAP
             catch (Exception e)
             {
                 LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
-                return new DORMERIX.iData.IDAuthorities.IDService.objResponse(){ code = "CE0008", des = e.Message };
+                return new DORMERIX.IDAuthorities.IDService.objResponse(){ code = "CE0008", des = e.Message };
             }
         }
-        public DORMERIX.iData.IDAuthorities.IDService.objResponse ChangePass(string user, string oldpwd, string newpwd)
+        public DORMERIX.IDAuthorities.IDService.objResponse ChangePass(string user, string oldpwd, string newpwd)
         {
             try
             {
@@ -102,10 +102,10 @@ namespace DORMERIX.iData.IDAuthorities.SOAP
             catch (Exception e)
             {
                 LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
-                return new DORMERIX.iData.IDAuthorities.IDService.objResponse() { code = "CE0008", des = e.Message };
+                return new DORMERIX.IDAuthorities.IDService.objResponse() { code = "CE0008", des = e.Message };
             }
         }
-        public DORMERIX.iData.IDAuthorities.IDService.objResponse ActiveAccount(DORMERIX.iData.IDAuthorities.IDService.objUserActive user)
+        public DORMERIX.IDAuthorities.IDService.objResponse ActiveAccount(DORMERIX.IDAuthorities.IDService.objUserActive user)
         {
             try
             {
@@ -114,7 +114,7 @@ namespace DORMERIX.iData.IDAuthorities.SOAP
             catch (Exception e)
             {
                 LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
-                return new DORMERIX.iData.IDAuthorities.IDService.objResponse() { code = "CE0008", des = e.Message };
+                return new DORMERIX.IDAuthorities.IDService.objResponse() { code = "CE0008", des = e.Message };
             }
         }
     }

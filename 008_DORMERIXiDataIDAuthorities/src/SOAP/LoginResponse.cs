@@ -1,7 +1,7 @@
-namespace DORMERIX.iData.IDAuthorities.SOAP
+namespace DORMERIX.IDAuthorities.SOAP
 {
     using System.Diagnostics;
-    using DORMERIX.iData.IDAuthorities.IDService;
+    using DORMERIX.IDAuthorities.IDService;
 
     public class LoginResponse : JSonEntity
     {

@@ -9,5 +9,7 @@ namespace DevExpress.XtraEditors.Repository
         {
             get { return items; }
         }
+
+        public string NullText { get; set; }
     }
 }

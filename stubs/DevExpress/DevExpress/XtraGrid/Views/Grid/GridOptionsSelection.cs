@@ -4,8 +4,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsSelection
     {
-        public bool MultiSelect { get; set; }
-
         public GridMultiSelectMode MultiSelectMode { get; set; }
     }
 }

@@ -1,0 +1,86 @@
+using System;
+using System.IO;
+using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography.Xml;
+using System.Xml;
+using XMLSigner;
+using Xunit;
+
+namespace Tests.P074_XMLSigner
+{
+    public class SignerConfigurationTests
+    {
+        [Fact]
+        public void SavedConfigurationReadsBackAndAMissingFileKeepsTheDefaults()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "XMLSigner.ini");
+            try
+            {
+                Settings defaults = new Settings(file);
+                defaults.ReadConfiguration();
+                Assert.Equal("SHA-1", defaults.HashAlgorithm);
+                Assert.True(defaults.UseCertificatesFromMicrosoftStore);
+
+                Settings saved = new Settings(file)
+                {
+                    SignFolder = true,
+                    SignSourceFolderPath = "/in",
+                    HashAlgorithm = "SHA-256",
+                    UseCertificatesFromMicrosoftStore = false,
+                    PFXFileDigitalCertificatePath = "/cert.pfx",
+                };
+                saved.SaveConfiguration();
+
+                Settings read = new Settings(file);
+                read.ReadConfiguration();
+                Assert.True(read.SignFolder);
+                Assert.Equal("/in", read.SignSourceFolderPath);
+                Assert.Equal("SHA-256", read.HashAlgorithm);
+                Assert.False(read.UseCertificatesFromMicrosoftStore);
+                Assert.Equal("/cert.pfx", read.PFXFileDigitalCertificatePath);
+            }
+            finally
+            {
+                Directory.Delete(Path.GetDirectoryName(file), true);
+            }
+        }
+
+        [Fact]
+        public void SignerBuiltFromTheConfigurationSignsWithTheConfiguredPfx()
+        {
+            string config = Txt.AppDataPath;
+            string backup = config + ".testbackup";
+            string pfx = Path.GetTempFileName();
+            string input = Path.GetTempFileName();
+            string output = input + ".signed.xml";
+            bool hadConfig = File.Exists(config);
+            if (hadConfig) File.Copy(config, backup, true);
+            try
+            {
+                File.WriteAllBytes(pfx, Convert.FromBase64String(XmlSignatureTests.TestPfx));
+                new Settings(config) { UseCertificatesFromMicrosoftStore = false, PFXFileDigitalCertificatePath = pfx, PFXDigitalCertificatePassword = "test" }
+                    .SaveConfiguration();
+                File.WriteAllText(input, "<HSoThue><TTinChung>01/GTGT</TTinChung></HSoThue>");
+
+                XmlSignature signer = Helper.BuildPDFSignatureObject();
+                signer.ApplyDigitalSignatureSha256(input, output);
+
+                X509Certificate2 certificate = new X509Certificate2(pfx, "test");
+                XmlDocument signed = new XmlDocument { PreserveWhitespace = true };
+                signed.Load(output);
+                SignedXml check = new SignedXml(signed);
+                check.LoadXml((XmlElement)signed.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl)[0]);
+                Assert.True(check.CheckSignature(certificate, true));
+                Assert.StartsWith("Holder: ", Helper.getCertificateInfo(certificate, true));
+            }
+            finally
+            {
+                if (hadConfig) File.Copy(backup, config, true); else File.Delete(config);
+                File.Delete(backup);
+                File.Delete(pfx);
+                File.Delete(input);
+                File.Delete(output);
+            }
+        }
+    }
+}
