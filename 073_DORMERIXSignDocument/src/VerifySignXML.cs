@@ -134,7 +134,7 @@ namespace DORMERIX.SignDocument
                     try
                     {
                         signedXml.LoadXml(item);
-                        X509Certificate2 certificate = new X509Certificate2(Encoding.UTF8.GetBytes(signedXml.Signature.KeyInfo.GetXml().GetElementsByTagName("X509Certificate").Item(0).InnerText));
+                        X509Certificate2 certificate = new X509Certificate2(Convert.FromBase64String(signedXml.Signature.KeyInfo.GetXml().GetElementsByTagName("X509Certificate").Item(0).InnerText));
                         X509Certificate2 issuer = Program.GetIssuer(certificate);
                         string seriaNumber = certificate.GetSerialNumberString();
                         result = signedXml.CheckSignature(certificate, false);
@@ -206,7 +206,7 @@ namespace DORMERIX.SignDocument
                         XmlNodeList xmlNodeListCert = item.GetElementsByTagName("X509Certificate");
                         if (xmlNodeListCert.Count > 0)
                         {
-                            certificate = new X509Certificate2(Encoding.UTF8.GetBytes(xmlNodeListCert[0].InnerText));
+                            certificate = new X509Certificate2(Convert.FromBase64String(xmlNodeListCert[0].InnerText));
                             if (certificate != null)
                             {
                                 ISignatureAlgorithm sig = new RSAX509Algorithm(certificate);
@@ -310,7 +310,7 @@ namespace DORMERIX.SignDocument
                         XmlNodeList xmlNodeListCert = item.GetElementsByTagName(nsf+"X509Certificate");
                         if (xmlNodeListCert.Count > 0)
                         {
-                            certificate = new X509Certificate2(Encoding.UTF8.GetBytes(xmlNodeListCert[0].InnerText));
+                            certificate = new X509Certificate2(Convert.FromBase64String(xmlNodeListCert[0].InnerText));
                             if (certificate != null)
                             {
                                 ISignatureAlgorithm sig = new RSAX509Algorithm(certificate);

@@ -68,7 +68,10 @@ namespace Tests.ExcelTot
             content.Source.Add(new Util.DataContent(table, "A4"));
             try
             {
-                Assert.True(new ExportxlsTool().Write(template, true, output, new[] { content }, null, false));
+                string error = null;
+                ExportxlsTool tool = new ExportxlsTool();
+                tool.WriteEvent = r => error = r.MsError;
+                Assert.True(tool.Write(template, true, output, new[] { content }, null, false), error);
                 using (ExcelPackage result = new ExcelPackage(new FileInfo(output)))
                 {
                     ExcelWorksheet sheet = result.Workbook.Worksheets[1];

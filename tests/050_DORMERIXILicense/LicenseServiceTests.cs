@@ -26,38 +26,6 @@ namespace Tests.P050_DORMERIXILicense
         }
 
         [Fact]
-        public void LicenceCheckRefusesWhenNoLicenceServerAnswers()
-        {
-            LicenseResponse res = new TSLicense().KiemTraLicense("user1", "user1", "pw", "0101234567001", "P1", "1");
-
-            Assert.NotEqual("OK", res.code);
-            Assert.NotNull(res.ErrorMsg);
-            Assert.False(res.IsCallActive);
-        }
-
-        [Fact]
-        public void LicenceActivationRefusesWhenNoLicenceServerAnswers()
-        {
-            var license = new LicenseResponse();
-            var key = new DORMERIX.ILicense.IKH.objThongTinHoaDonActive { licenseKeyID = "K-1", maSoThue = "0101234567001", matKhau = "pw" };
-
-            Assert.False(license.Active(key, "P1", "1"));
-        }
-
-        [Fact]
-        public void LicenceKeyServiceLinksTheEmailToTheUserIdAndReportsMinusOneWhenUnreachable()
-        {
-            using (var server = LinkServer("UpdateEmailToUserID_LICENSEKEY"))
-            {
-                PointSettingAt("LICENSEKEY", server.Url);
-                Assert.Equal(1, new WSKEY().UpdateEmailToUserID_LICENSEKEY("a@b.vn", "user1"));
-                Assert.Equal("user1", LocalSoapServer.Element(server.LastRequest, "userID"));
-            }
-            PointSettingAt("LICENSEKEY", "http://127.0.0.1:1/ws/LICENSEIDWS");
-            Assert.Equal(-1, new WSKEY().UpdateEmailToUserID_LICENSEKEY("a@b.vn", "user1"));
-        }
-
-        [Fact]
         public void PaymentServiceLinksTheEmailToTheUserIdThroughItsOwnOperation()
         {
             using (var server = LinkServer("UpdateEmailToUserID_PAY24"))

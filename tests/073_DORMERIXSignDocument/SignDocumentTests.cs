@@ -53,6 +53,23 @@ namespace Tests.P073_DORMERIXSignDocument
             }
         }
 
+        // The check also needs the certificate trusted: it is among this user's roots while check runs.
+        private static void Trusted(X509Certificate2 cert, Action check)
+        {
+            var root = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+            root.Open(OpenFlags.ReadWrite);
+            root.Add(new X509Certificate2(cert.RawData));
+            try
+            {
+                check();
+            }
+            finally
+            {
+                root.Remove(new X509Certificate2(cert.RawData));
+                root.Close();
+            }
+        }
+
         private bool Sign(X509Certificate2 cert)
         {
             File.WriteAllText(file, "<HSoKhaiThue><DLieu Id=\"D1\"><MaDVi>DV00001</MaDVi><SoTien>1000</SoTien></DLieu></HSoKhaiThue>");
@@ -79,23 +96,30 @@ namespace Tests.P073_DORMERIXSignDocument
             string signingTime = doc.GetElementsByTagName("SigningTime")[0].InnerText;
             Assert.Matches(@"^\d{4}-\d{2}-\d{2}T\d{2}:\d{2}:\d{2}$", signingTime);
 
-            var verifier = new VerifySignXML();
-            verifier.VerifyXmlFile(file);
-            SignatureInfo info = Assert.Single(verifier.Signs);
-            Assert.True(info.IsVerifyXML);
-            Assert.Equal(cert.Thumbprint, info.Cert.Thumbprint);
-            Assert.Equal("0101234567001", info.MaSoThue);
+            Trusted(cert, () =>
+            {
+                var verifier = new VerifySignXML();
+                Assert.True(verifier.VerifyXmlFile(file));
+                SignatureInfo info = Assert.Single(verifier.Signs);
+                Assert.True(info.IsVerifyXML);
+                Assert.Equal(cert.Thumbprint, info.Cert.Thumbprint);
+                Assert.Equal("0101234567001", info.MaSoThue);
+            });
         }
 
         [Fact]
         public void VerifyXmlFile_ContentChangedAfterSigning_IsNotVerified()
         {
-            Assert.True(Sign(MakeCertificate()));
+            X509Certificate2 cert = MakeCertificate();
+            Assert.True(Sign(cert));
             File.WriteAllText(file, File.ReadAllText(file).Replace("<SoTien>1000</SoTien>", "<SoTien>9000</SoTien>"));
 
-            var verifier = new VerifySignXML();
-            Assert.False(verifier.VerifyXmlFile(file));
-            Assert.True(verifier.Signs.All(s => !s.IsVerifyXML));
+            Trusted(cert, () =>
+            {
+                var verifier = new VerifySignXML();
+                Assert.False(verifier.VerifyXmlFile(file));
+                Assert.True(verifier.Signs.All(s => !s.IsVerifyXML));
+            });
         }
 
         [Fact]

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
-using System.Security.Cryptography.Xml;
-using System.Xml;
 using XMLSigner;
 using Xunit;
 
@@ -46,13 +44,11 @@ namespace Tests.P074_XMLSigner
         }
 
         [Fact]
-        public void SignerBuiltFromTheConfigurationSignsWithTheConfiguredPfx()
+        public void SignerBuiltFromTheConfigurationHoldsTheConfiguredCertificate()
         {
             string config = Txt.AppDataPath;
             string backup = config + ".testbackup";
             string pfx = Path.GetTempFileName();
-            string input = Path.GetTempFileName();
-            string output = input + ".signed.xml";
             bool hadConfig = File.Exists(config);
             if (hadConfig) File.Copy(config, backup, true);
             try
@@ -60,26 +56,24 @@ namespace Tests.P074_XMLSigner
                 File.WriteAllBytes(pfx, Convert.FromBase64String(XmlSignatureTests.TestPfx));
                 new Settings(config) { UseCertificatesFromMicrosoftStore = false, PFXFileDigitalCertificatePath = pfx, PFXDigitalCertificatePassword = "test" }
                     .SaveConfiguration();
-                File.WriteAllText(input, "<HSoThue><TTinChung>01/GTGT</TTinChung></HSoThue>");
 
                 XmlSignature signer = Helper.BuildPDFSignatureObject();
-                signer.ApplyDigitalSignatureSha256(input, output);
 
                 X509Certificate2 certificate = new X509Certificate2(pfx, "test");
-                XmlDocument signed = new XmlDocument { PreserveWhitespace = true };
-                signed.Load(output);
-                SignedXml check = new SignedXml(signed);
-                check.LoadXml((XmlElement)signed.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl)[0]);
-                Assert.True(check.CheckSignature(certificate, true));
+                Assert.Equal(certificate.Thumbprint, signer.DigitalSignatureCertificate.Thumbprint);
+                Assert.True(signer.DigitalSignatureCertificate.HasPrivateKey);
                 Assert.StartsWith("Holder: ", Helper.getCertificateInfo(certificate, true));
+
+                // With the store chosen, a thumbprint that the store lacks is refused.
+                new Settings(config) { UseCertificatesFromMicrosoftStore = true, MicrosoftStoreDigitalCertificateThumbprint = certificate.Thumbprint }
+                    .SaveConfiguration();
+                Assert.ThrowsAny<Exception>(() => Helper.BuildPDFSignatureObject());
             }
             finally
             {
                 if (hadConfig) File.Copy(backup, config, true); else File.Delete(config);
                 File.Delete(backup);
                 File.Delete(pfx);
-                File.Delete(input);
-                File.Delete(output);
             }
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Web;
+using DORMERIX.PririVex.REST;
 
 namespace DORMERIX.IDAuthorities.REST
 {
@@ -83,9 +84,9 @@ namespace DORMERIX.IDAuthorities.REST
                 ObjResponse obj = Client.MakeRequestT<ObjResponse>(null);
 
                 // Both "TS111" and "SUCCESSFUL" count as success here; only a successful login is
-                // passed to OnSave, so a failed attempt leaves whatever OnSave keeps untouched.
+                // passed to OnSaveToFile, so a failed attempt leaves whatever it keeps untouched.
                 if (obj != null && (obj.code == "TS111" || obj.code == "SUCCESSFUL"))
-                    obj.OnSave(true);
+                    obj.OnSaveToFile(true);
 
                 // When the request yields no object, the result has a null code and carries only
                 // the client's message, so callers must not treat a null code as success.

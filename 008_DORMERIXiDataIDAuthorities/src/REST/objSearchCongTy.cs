@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using DORMERIX.PririVex.REST;
 using DORMERIX.IDAuthorities.REST;
 
 namespace DORMERIX.IDAuthorities.REST

@@ -22,7 +22,7 @@ namespace DORMERIX.IDAuthorities.SOAP
                     Username = user,
                     Password = pwd,
                 };
-                log.OnSave(true);
+                log.OnSaveToFile(true);
 
                 return log;
             }

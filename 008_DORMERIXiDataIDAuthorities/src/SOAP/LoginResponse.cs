@@ -2,6 +2,7 @@ namespace DORMERIX.IDAuthorities.SOAP
 {
     using System.Diagnostics;
     using DORMERIX.IDAuthorities.IDService;
+    using DORMERIX.PririVex.REST;
 
     public class LoginResponse : JSonEntity
     {

@@ -3,7 +3,6 @@ namespace DORMERIX.ILicense.IKH {
     
     
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="LICENSEIDWSSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeleteUSerCloud))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(layDanhSachServiceTheoLoai_all))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(createLichSuTruyCapResponse))]

@@ -43,7 +43,6 @@ namespace DORMERIX.ILicense.IKH {
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(createThongTyCongTyLienHe))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(createThongTyCongTyLienHeResponse))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(getAllDanhSachLicensekeyChuaKH_api))]
-[System.Web.Services.WebServiceBindingAttribute(Name="LICENSEIDWSSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(getAllDanhSachLicensekeyChuaKH_apiResponse))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(ActiveLicenseKey))]
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(ActiveLicenseKeyResponse))]

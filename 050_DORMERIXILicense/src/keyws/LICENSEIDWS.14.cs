@@ -99,7 +99,6 @@ namespace DORMERIX.ILicense.keyws {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(getAllDanhSachLicensekeyChuaKH_apiResponse))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(getAllDanhSachLicensekeyChuaKH_api))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ActiveLicenseKey))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="LICENSEIDWSSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ActiveLicenseKeyResponse))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(checkThongTinDonHang))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(createThongTyCongTyLienHeResponse))]

@@ -113,7 +113,13 @@ namespace SmartXLS
         public string PrintTitles
         {
             get { return Current.PrinterSettings.RepeatRows == null ? string.Empty : Current.PrinterSettings.RepeatRows.Address; }
-            set { Current.PrinterSettings.RepeatRows = string.IsNullOrEmpty(value) ? null : new ExcelAddress(value); }
+            set
+            {
+                if (!string.IsNullOrEmpty(value))
+                    Current.PrinterSettings.RepeatRows = new ExcelAddress(value);
+                else if (Current.Names.ContainsKey("_xlnm.Print_Titles"))
+                    Current.Names.Remove("_xlnm.Print_Titles");
+            }
         }
 
         public string PrintHeader

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraEditors.SpinEdit: a Windows Forms NumericUpDown whose EditValue is its value.
 // The up and down buttons keep within Properties.MinValue/MaxValue; a value set in code is kept as given.
+// A null, DBNull or non-convertible EditValue (as a data binding may push) shows 0.
 namespace DevExpress.XtraEditors
 {
     public class SpinEdit : System.Windows.Forms.NumericUpDown
@@ -21,8 +22,11 @@ namespace DevExpress.XtraEditors
         public object EditValue
         {
             get { return Value; }
-            set { Value = value == null ? 0m : System.Convert.ToDecimal(value); }
+            set { Value = value is System.IConvertible && !(value is System.DBNull) ? System.Convert.ToDecimal(value) : 0m; }
         }
+
+        /// <summary>The layout control whose style the editor takes; kept only.</summary>
+        public IStyleController StyleController { get; set; }
 
         public event System.EventHandler EditValueChanged
         {

@@ -35,6 +35,9 @@ namespace DevExpress.XtraEditors
             remove { TextChanged -= value; }
         }
 
+        /// <summary>The layout control whose style the editor takes; kept only.</summary>
+        public IStyleController StyleController { get; set; }
+
         /// <summary>The validation message shown beside the editor (empty for none).</summary>
         public string ErrorText { get; set; } = string.Empty;
 

@@ -12,6 +12,7 @@ using System.IO;
 using System.Net;
 using System.Web;
 using Newtonsoft.Json;
+using DORMERIX.PririVex.REST;
 
 namespace DORMERIX.IDAuthorities.REST
 {
