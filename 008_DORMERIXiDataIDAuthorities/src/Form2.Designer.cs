@@ -196,7 +196,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // property1TextEdit
             // 
-            this.property1TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "Property1", true));
+            this.property1TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "answer", true));
             this.property1TextEdit.Location = new System.Drawing.Point(103, 12);
             this.property1TextEdit.Name = "Property1TextEdit";
             this.property1TextEdit.Size = new System.Drawing.Size(246, 20);
@@ -214,7 +214,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // property2SpinEdit
             // 
-            this.property2SpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "Property2", true));
+            this.property2SpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "countblocked", true));
             this.property2SpinEdit.EditValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.property2SpinEdit.Location = new System.Drawing.Point(103, 60);
             this.property2SpinEdit.Name = "Property2SpinEdit";
@@ -225,7 +225,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // property3SpinEdit
             // 
-            this.property3SpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "Property3", true));
+            this.property3SpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "countlogin", true));
             this.property3SpinEdit.EditValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.property3SpinEdit.Location = new System.Drawing.Point(103, 84);
             this.property3SpinEdit.Name = "Property3SpinEdit";
@@ -236,7 +236,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // property4TextEdit
             // 
-            this.property4TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "Property4", true));
+            this.property4TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "editeddate", true));
             this.property4TextEdit.Location = new System.Drawing.Point(103, 108);
             this.property4TextEdit.Name = "Property4TextEdit";
             this.property4TextEdit.Size = new System.Drawing.Size(246, 20);
@@ -245,7 +245,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // property5TextEdit
             // 
-            this.property5TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "Property5", true));
+            this.property5TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "fullname", true));
             this.property5TextEdit.Location = new System.Drawing.Point(103, 132);
             this.property5TextEdit.Name = "Property5TextEdit";
             this.property5TextEdit.Size = new System.Drawing.Size(246, 20);
@@ -254,7 +254,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // property6TextEdit
             // 
-            this.property6TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "Property6", true));
+            this.property6TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "mail", true));
             this.property6TextEdit.Location = new System.Drawing.Point(103, 156);
             this.property6TextEdit.Name = "Property6TextEdit";
             this.property6TextEdit.Size = new System.Drawing.Size(246, 20);
@@ -263,7 +263,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // property7SpinEdit
             // 
-            this.property7SpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "Property7", true));
+            this.property7SpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "permanentblocked", true));
             this.property7SpinEdit.EditValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.property7SpinEdit.Location = new System.Drawing.Point(103, 180);
             this.property7SpinEdit.Name = "Property7SpinEdit";
@@ -274,7 +274,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // property8TextEdit
             // 
-            this.property8TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "Property8", true));
+            this.property8TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "question", true));
             this.property8TextEdit.Location = new System.Drawing.Point(103, 204);
             this.property8TextEdit.Name = "Property8TextEdit";
             this.property8TextEdit.Size = new System.Drawing.Size(246, 20);
@@ -283,7 +283,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // property9TextEdit
             // 
-            this.property9TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "Property9", true));
+            this.property9TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "registeddate", true));
             this.property9TextEdit.Location = new System.Drawing.Point(103, 228);
             this.property9TextEdit.Name = "Property9TextEdit";
             this.property9TextEdit.Size = new System.Drawing.Size(246, 20);
@@ -292,7 +292,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // property10SpinEdit
             // 
-            this.property10SpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "Property10", true));
+            this.property10SpinEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "status", true));
             this.property10SpinEdit.EditValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.property10SpinEdit.Location = new System.Drawing.Point(103, 252);
             this.property10SpinEdit.Name = "Property10SpinEdit";
@@ -303,7 +303,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // property11TextEdit
             // 
-            this.property11TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "Property11", true));
+            this.property11TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "telephoneNumber", true));
             this.property11TextEdit.Location = new System.Drawing.Point(103, 276);
             this.property11TextEdit.Name = "Property11TextEdit";
             this.property11TextEdit.Size = new System.Drawing.Size(246, 20);
@@ -312,7 +312,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // property12TextEdit
             // 
-            this.property12TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "Property12", true));
+            this.property12TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "timecodeactive", true));
             this.property12TextEdit.Location = new System.Drawing.Point(103, 300);
             this.property12TextEdit.Name = "Property12TextEdit";
             this.property12TextEdit.Size = new System.Drawing.Size(246, 20);
@@ -321,7 +321,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // property13TextEdit
             // 
-            this.property13TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "Property13", true));
+            this.property13TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "timecodereset", true));
             this.property13TextEdit.Location = new System.Drawing.Point(103, 324);
             this.property13TextEdit.Name = "Property13TextEdit";
             this.property13TextEdit.Size = new System.Drawing.Size(246, 20);
@@ -330,7 +330,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // property14TextEdit
             // 
-            this.property14TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "Property14", true));
+            this.property14TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "timetampleblocked", true));
             this.property14TextEdit.Location = new System.Drawing.Point(103, 348);
             this.property14TextEdit.Name = "Property14TextEdit";
             this.property14TextEdit.Size = new System.Drawing.Size(246, 20);
@@ -348,7 +348,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // property15TextEdit
             // 
-            this.property15TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "Property15", true));
+            this.property15TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userProfileBindingSource, "userPassword", true));
             this.property15TextEdit.Location = new System.Drawing.Point(103, 396);
             this.property15TextEdit.Name = "Property15TextEdit";
             this.property15TextEdit.Size = new System.Drawing.Size(246, 20);
@@ -613,7 +613,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // loginProperty1TextEdit
             // 
-            this.loginProperty1TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userLoginBindingSource, "Property1", true));
+            this.loginProperty1TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userLoginBindingSource, "answer", true));
             this.loginProperty1TextEdit.Location = new System.Drawing.Point(103, 12);
             this.loginProperty1TextEdit.Name = "loginProperty1TextEdit";
             this.loginProperty1TextEdit.Size = new System.Drawing.Size(136, 20);
@@ -622,7 +622,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // loginProperty5TextEdit
             // 
-            this.loginProperty5TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userLoginBindingSource, "Property5", true));
+            this.loginProperty5TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userLoginBindingSource, "fullname", true));
             this.loginProperty5TextEdit.Location = new System.Drawing.Point(103, 36);
             this.loginProperty5TextEdit.Name = "loginProperty5TextEdit";
             this.loginProperty5TextEdit.Size = new System.Drawing.Size(136, 20);
@@ -631,7 +631,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // loginProperty8TextEdit
             // 
-            this.loginProperty8TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userLoginBindingSource, "Property8", true));
+            this.loginProperty8TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userLoginBindingSource, "question", true));
             this.loginProperty8TextEdit.Location = new System.Drawing.Point(103, 60);
             this.loginProperty8TextEdit.Name = "loginProperty8TextEdit";
             this.loginProperty8TextEdit.Size = new System.Drawing.Size(136, 20);
@@ -640,7 +640,7 @@ namespace DORMERIX.IDAuthorities
             // 
             // loginProperty11TextEdit
             // 
-            this.loginProperty11TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userLoginBindingSource, "Property11", true));
+            this.loginProperty11TextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.userLoginBindingSource, "telephoneNumber", true));
             this.loginProperty11TextEdit.Location = new System.Drawing.Point(103, 84);
             this.loginProperty11TextEdit.Name = "loginProperty11TextEdit";
             this.loginProperty11TextEdit.Size = new System.Drawing.Size(136, 20);

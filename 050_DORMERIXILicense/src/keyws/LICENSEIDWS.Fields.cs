@@ -1,6 +1,7 @@
 // Written for the build: the private callback and event fields (and the completion events) of this
 // split proxy class that its files use and no file of the first commit declares, each with the type
 // its uses give it.
+// Where a completion callback raises a name that its event stores under another field, that name reads the event's field.
 using DORMERIX.ILicense.IKH;
 namespace DORMERIX.ILicense.keyws {
     public partial class LICENSEIDWS {
