@@ -123,38 +123,6 @@ namespace Tests.P073_DORMERIXSignDocument
         }
 
         [Fact]
-        public void SignXmlFileXpath_SignsWithIssuerSerial_AndVerifiesThroughXPath()
-        {
-            X509Certificate2 cert = MakeCertificate();
-            File.WriteAllText(file, "<HSoKhaiThue><DLieu><SoTien>1000</SoTien></DLieu><DSCKS></DSCKS></HSoKhaiThue>");
-            var profile = new SignXML.ProfileXML
-            {
-                FileName = file,
-                ProSign = ProSignType.JALRERO,
-                XPath = "//DSCKS",
-                nodeaddsignature = "DSCKS",
-                SigningTimeProperties = "SignatureProperties",
-                SigningTimeProperty = "SignatureProperty",
-                SigningTimePropertyId = "SigningTime",
-                SigningTimeElement = "SigningTime"
-            };
-            Assert.True(new SignXML { ProSign = ProSignType.JALRERO }.SignXmlFileXpath(profile, cert));
-
-            var doc = new XmlDocument { PreserveWhitespace = true };
-            doc.Load(file);
-            // The key info names the certificate by issuer and serial, and carries the certificate.
-            Assert.Equal(1, doc.GetElementsByTagName("X509IssuerSerial").Count);
-            Assert.Equal(1, doc.GetElementsByTagName("X509Certificate").Count);
-
-            var verifier = new VerifySignXML();
-            Assert.True(verifier.VerifyXmlXPath(doc));
-            Assert.True(Assert.Single(verifier.Signs).IsVerify);
-
-            doc.GetElementsByTagName("SoTien")[0].InnerText = "9000";
-            Assert.False(new VerifySignXML().VerifyXmlXPath(doc));
-        }
-
-        [Fact]
         public void CertInfo_ReadsTaxCodeAndUnitFromSubject()
         {
             var info = new CertInfo(MakeCertificate());

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace DORMERIX.ELROLOR.TSViewer.Form
+namespace DORMERIX.TOT.TSViewer.Form
 {
     /// <summary>
     /// One file entry in a list box: display name, path, date text and GenFile, all stored as plain

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace DORMERIX.ELROLOR.TSViewer.Form
+namespace DORMERIX.TOT.TSViewer.Form
 {
     using System;
     using System.Collections.Generic;

@@ -14,7 +14,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DORMERIX.TO.Commons;
 using LanraLor.Component;
-using LanraLor.Form;
+using DORMERIX.TOT.TSViewer.Form;
 
 namespace DORMERIX.TOT.TSViewer.Form
 {

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using LanraLor.Component;
-using LanraLor.Form;
+using DORMERIX.TOT.TSViewer.Form;
 using DevExpress.LookAndFeel;
 using DevExpress.Pdf;
 using DevExpress.XtraPdfViewer;
