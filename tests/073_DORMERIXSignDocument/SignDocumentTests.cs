@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
@@ -120,6 +121,35 @@ namespace Tests.P073_DORMERIXSignDocument
                 Assert.False(verifier.VerifyXmlFile(file));
                 Assert.True(verifier.Signs.All(s => !s.IsVerifyXML));
             });
+        }
+
+        [Fact]
+        public void SignMultiStruct_SignsMatchingProfile_RefusesOtherTaxCode()
+        {
+            File.WriteAllText(file, "<HSoKhaiThue><DLieu Id=\"D1\"><SoTien>1000</SoTien></DLieu></HSoKhaiThue>");
+            string other = file + ".2.xml";
+            File.WriteAllText(other, File.ReadAllText(file));
+            try
+            {
+                var results = new List<Result>();
+                var signer = new SignDocuments { Cert = new SBX509.TElX509Certificate(MakeCertificate()) };
+                signer.Eventsign += results.Add;
+                signer.SignMultiStruct(new List<ProfileSignature>
+                {
+                    new ProfileSignature { PathFile = file, OverideOwnerFile = true, MaSoThue = "0101234567-001", KiemTraMST = true, ProgamCallSign = ProSignType.JALRERO },
+                    new ProfileSignature { PathFile = other, OverideOwnerFile = true, MaSoThue = "0309999999", KiemTraMST = true, ProgamCallSign = ProSignType.JALRERO }
+                });
+
+                Assert.Equal(2, results.Count);
+                Assert.Equal(ResultType.Thanhcong, results[0].ResType);
+                Assert.Contains("<Signature", File.ReadAllText(file));
+                Assert.Equal(ResultType.Saimst, results[1].ResType);
+                Assert.DoesNotContain("<Signature", File.ReadAllText(other));
+            }
+            finally
+            {
+                File.Delete(other);
+            }
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using DORMERIX.ILicense.IKH;
 namespace DORMERIX.ILicense.keyws {
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;

@@ -1,3 +1,4 @@
+using DORMERIX.ILicense.IKH;
 #pragma warning disable 1591
 
 namespace DORMERIX.ILicense.keyws {

@@ -1,3 +1,4 @@
+using DORMERIX.ILicense.IKH;
 using System;
 using System.Diagnostics;
 using System.Xml.Serialization;
