@@ -1,5 +1,4 @@
-using SecureBlackbox.PDF;
-using static DORMERIX.VALRINOR.XML.SignDocuments;
+using DORMERIX.SignDocument;
 
 namespace DORMERIX.VALRINOR.XML
 {

@@ -12,6 +12,7 @@ using System.Security.Cryptography.X509Certificates;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using DORMERIX.VALRINOR.XML.Component;
+using DORMERIX.SignDocument;
 
 namespace DORMERIX.VALRINOR.XML
 {

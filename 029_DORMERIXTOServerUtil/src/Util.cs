@@ -296,8 +296,5 @@ namespace DORMERIX.TO.ServerUtil
                 return null;
             }
         }
-        /// <summary>
-        /// Returns the MD5 of the file as 32 lower-case hex characters, two per byte, for example
-        /// 0x0A becomes "0a". Returns null for a null or empty name or on any I/O error.
     }
 }

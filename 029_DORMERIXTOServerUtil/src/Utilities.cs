@@ -15,7 +15,9 @@ namespace DORMERIX.TO.ServerUtil
         /// <summary>
         /// The server's date and time, read from the Date header that the web-service host
         /// (Util.RootWeb) answers with, so a changed local clock does not move it. result is 1 when
-        /// the server answered and 0 when it did not; the local time is returned then.
+        /// the server answered and 0 when it did not; DateTime.MaxValue is returned then, so a
+        /// caller that compares without looking at result treats every certificate as expired
+        /// rather than falling back to the local clock.
         /// </summary>
         public DateTime CurrentDate(out int result)
         {
@@ -39,7 +41,7 @@ namespace DORMERIX.TO.ServerUtil
                 using (response)
                 {
                     string date = response.Headers[HttpResponseHeader.Date];
-                    if (string.IsNullOrEmpty(date)) return DateTime.Now;
+                    if (string.IsNullOrEmpty(date)) return DateTime.MaxValue;
                     result = 1;
                     return DateTime.Parse(date, System.Globalization.CultureInfo.InvariantCulture,
                         System.Globalization.DateTimeStyles.AdjustToUniversal).ToLocalTime();
@@ -48,7 +50,7 @@ namespace DORMERIX.TO.ServerUtil
             catch (Exception ex)
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
-                return DateTime.Now;
+                return DateTime.MaxValue;
             }
         }
 

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
+using System.Security.Cryptography.Pkcs;
+using System.Text;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml;
 using DORMERIX.SignDocument;
@@ -149,6 +151,51 @@ namespace Tests.P073_DORMERIXSignDocument
             finally
             {
                 File.Delete(other);
+            }
+        }
+
+        // A one-page PDF signed as a PDF signer does: a /Sig dictionary whose /ByteRange covers the
+        // whole file but the /Contents gap, which holds a detached CMS signature of those bytes.
+        private static byte[] SignedPdf(X509Certificate2 cert)
+        {
+            const int gap = 8192;
+            string head = "%PDF-1.4\n1 0 obj << /Type /Catalog /Pages 2 0 R >> endobj\n"
+                + "2 0 obj << /Type /Pages /Kids [3 0 R] /Count 1 >> endobj\n"
+                + "3 0 obj << /Type /Page /Parent 2 0 R /MediaBox [0 0 200 200] >> endobj\n"
+                + "4 0 obj << /Type /Sig /Filter /Adobe.PPKLite /SubFilter /adbe.pkcs7.detached /M (D:20240102030405+07'00') "
+                + "/ByteRange [0000000000 0000000000 0000000000 0000000000] /Contents ";
+            string tail = " >> endobj\ntrailer << /Root 1 0 R >>\n%%EOF\n";
+            int a = 0, b = head.Length, c = b + gap + 2, d = tail.Length;
+            head = head.Replace("[0000000000 0000000000 0000000000 0000000000]",
+                string.Format("[{0:D10} {1:D10} {2:D10} {3:D10}]", a, b, c, d));
+            Encoding latin1 = Encoding.GetEncoding(28591);
+            byte[] signedBytes = latin1.GetBytes(head + tail);
+            var cms = new SignedCms(new ContentInfo(signedBytes), true);
+            cms.ComputeSignature(new CmsSigner(SubjectIdentifierType.IssuerAndSerialNumber, cert));
+            string hex = BitConverter.ToString(cms.Encode()).Replace("-", "").PadRight(gap, '0');
+            return latin1.GetBytes(head + "<" + hex + ">" + tail);
+        }
+
+        [Fact]
+        public void GetSignature_ReadsTheSignerOfAPdf_AndNoneFromAnUnsignedOne()
+        {
+            X509Certificate2 cert = MakeCertificate();
+            string pdf = Path.ChangeExtension(file, ".pdf");
+            try
+            {
+                File.WriteAllBytes(pdf, SignedPdf(cert));
+                SignatureInfo info = Assert.Single(new CheckSignature().GetSignature(pdf));
+                Assert.Equal(cert.Thumbprint, info.Cert.Thumbprint);
+                Assert.Equal("0101234567001", info.MaSoThue);
+
+                File.WriteAllText(pdf, "%PDF-1.4\n1 0 obj << /Type /Catalog >> endobj\ntrailer << /Root 1 0 R >>\n%%EOF\n");
+                var check = new CheckSignature();
+                Assert.Empty(check.GetSignature(pdf));
+                Assert.Equal("File không có chữ ký được chấp nhận !", check.StrError);
+            }
+            finally
+            {
+                File.Delete(pdf);
             }
         }
 

@@ -1,4 +1,3 @@
-using Browser.Core.Service;
 using DevExpress.XtraEditors;
 using Gecko;
 using NReco.PdfGenerator;

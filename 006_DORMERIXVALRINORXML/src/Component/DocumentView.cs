@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DORMERIX.SignDocument;
 namespace DORMERIX.VALRINOR.XML.Component
 {
     /// <summary>

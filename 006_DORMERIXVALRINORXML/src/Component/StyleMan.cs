@@ -17,5 +17,11 @@ namespace DORMERIX.VALRINOR.XML.Component
         public string MaDinhDanh { get; set; }
 
         public string StyleSheet { get; set; }
+
+        /// <summary>Form version (PBan) the stylesheet renders; "" for a document without PBan.</summary>
+        public string Version { get; set; }
+
+        /// <summary>Name of the embedded stylesheet resource (matched by substring).</summary>
+        public string FullStyleName { get; set; }
     }
 }

@@ -9,9 +9,12 @@ using DevExpress.XtraEditors;
 using System.ComponentModel;
 using DevExpress.XtraTab;
 using System.Linq;
-using CALDERIO.BaseMethod;
+// The DB-row (hoadon/phathanh) path needs 082_DORMERIXTOHDDB, which is not in the build yet: define TOHDDB when it is.
+#if TOHDDB
+using DORMERIX.JALRERO.BaseMethod;
 using CALDERIO.HDDienTu;
 using DORMERIX.TO.HDDB;
+#endif
 using System.Data.SqlClient;
 using DORMERIX.MySQLLib;
 
@@ -363,7 +366,9 @@ namespace DORMERIX.VALRINOR.XML.Component
             DataRow[] rows = e.Argument as DataRow[];
             if (rows != null && rows.Length > 0)
             {
+#if TOHDDB
                 e.Result = ViewXMLFiles_Body(rows);
+#endif
             }
             else
             {
@@ -395,6 +400,7 @@ namespace DORMERIX.VALRINOR.XML.Component
             }
         }
                 
+#if TOHDDB
         public bool PrintXMLFiles(DataRow[] src)
         {
             try
@@ -439,6 +445,7 @@ namespace DORMERIX.VALRINOR.XML.Component
                 return false;
             }
         }
+#endif
 
         public bool PrintInvoice(DataRow[] src)
         {
@@ -464,6 +471,7 @@ namespace DORMERIX.VALRINOR.XML.Component
             }
         }
 
+#if TOHDDB
         private List<DocumentView> ViewXMLFiles_Body(DataRow[] src)
         {
             try
@@ -484,5 +492,6 @@ namespace DORMERIX.VALRINOR.XML.Component
                 return null;
             }
         }
+#endif
     }
 }

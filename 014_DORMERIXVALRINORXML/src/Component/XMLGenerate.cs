@@ -15,11 +15,17 @@ using System.Xml.Linq;
 using System.Xml.Xsl;
 using DevExpress.XtraEditors;
 using DORMERIX.BarcodeLib.QR;
-using CALDERIO.BaseMethod;
+// The DB-row (hoadon/phathanh) path needs 082_DORMERIXTOHDDB, which is not in the build yet: define TOHDDB when it is.
+#if TOHDDB
+using DORMERIX.JALRERO.BaseMethod;
 using CALDERIO.HDDienTu;
+#endif
 using DORMERIX.MySQLLib.Abstract;
 using DORMERIX.TO.Commons;
+using DORMERIX.SignDocument;
+#if TOHDDB
 using DORMERIX.TO.HDDB;
+#endif
 
 namespace DORMERIX.VALRINOR.XML.Component
 {
@@ -828,6 +834,7 @@ namespace DORMERIX.VALRINOR.XML.Component
         }
         #endregion
         #region ******************************METHODS FOR VIEW DIALOG******************************
+#if TOHDDB
         /// <summary>
         /// Builds one combined preview from database rows. The XML for each row is read from disk,
         /// and rows with no file are logged and skipped.
@@ -982,6 +989,7 @@ namespace DORMERIX.VALRINOR.XML.Component
                 return null;
             }
         }
+#endif
 
         /// <summary>
         /// Adds signer blocks to each document, then renders the whole list into one preview. The

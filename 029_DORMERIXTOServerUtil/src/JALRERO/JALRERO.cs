@@ -11,6 +11,8 @@ using System.Runtime.CompilerServices;
 using DORMERIX.TO.ServerUtil.DORMERIX.LaoDong;
 using DORMERIX.TO.ServerUtil.DORMERIX.QLChukso;
 using TTFile = DORMERIX.TO.ServerUtil.THKE.CT.TTFile;
+using BHXHWS = DORMERIX.JALRERO.IService.WSBH;
+using WSSOBH = DORMERIX.JALRERO.IService.WSSOBH;
 
 namespace DORMERIX.TO.ServerUtil.JALRERO
 {
@@ -27,7 +29,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         /// Main insurance client. It is the only client whose proxy and credentials SetConfigJALRERO
         /// changes.
         /// </summary>
-        private DORMERIX.BHXHWS.BaoHiemXaHoiVanWS rb = null;
+        private BHXHWS.BaoHiemXaHoiVanWS rb = null;
         private DORMERIX.Tracuusobh.BaoHiemXaHoiVanWSWse traCuuSoClient = null;
         private DORMERIX.LaoDong.LaoDongTBXaHoiWS laoDongClient = null;
         private DORMERIX.QLChukso.QuanlyCKS chuKySoClient = null;
@@ -92,7 +94,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
                 traCuuSoClient.Timeout = Util.TimeOut;
                 traCuuSoClient.Url = Util.UrlTraCuuSOBHXH;
 
-                this.rb = new DORMERIX.BHXHWS.BaoHiemXaHoiVanWS();
+                this.rb = new BHXHWS.BaoHiemXaHoiVanWS();
                 rb.Url = Util.UrlJalrero;
                 rb.RequireMtom = true;
                 rb.Timeout = Util.TimeOut;
@@ -154,7 +156,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         {
             try
             {
-                DORMERIX.BHXHWS.digidanhsachtokhai[] ret = rb.GetListReport(_kysoacc, _solbevelacc, _t, _q, _n, Util.UserName, Util.Password);
+                BHXHWS.digidanhsachtokhai[] ret = rb.GetListReport(_kysoacc, _solbevelacc, _t, _q, _n, Util.UserName, Util.Password);
                 // Null and empty are treated alike, so callers cannot tell "no data" from a failed
                 // call. The catch also returns null.
                 if (ret == null || ret.Length == 0)
@@ -187,7 +189,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         {
             try
             {
-                DORMERIX.BHXHWS.digidanhsachtokhai[] ret = rb.ReportsSended(_ttky, _Masothue, _Taxacc, Util.UserName, Util.Password);
+                BHXHWS.digidanhsachtokhai[] ret = rb.ReportsSended(_ttky, _Masothue, _Taxacc, Util.UserName, Util.Password);
                 if (ret == null || ret.Length == 0)
                 {
                     return null;
@@ -217,7 +219,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         {
             try
             {
-                DORMERIX.BHXHWS.wThongtinhoso[] hso = rb.traCuuHistoryTvan(_txacc, _mst, _mcqt, _tn, _dn, Util.UserName, Util.Password);
+                BHXHWS.wThongtinhoso[] hso = rb.traCuuHistoryTvan(_txacc, _mst, _mcqt, _tn, _dn, Util.UserName, Util.Password);
                 if (hso == null || hso.Length == 0)
                 {
                     return null;
@@ -271,7 +273,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         {
             try
             {
-                DORMERIX.BHXHWS.wThongtinhoso[] hso = rb.getListToKhaiTheoId(idtkhais, Util.UserName, Util.Password);
+                BHXHWS.wThongtinhoso[] hso = rb.getListToKhaiTheoId(idtkhais, Util.UserName, Util.Password);
                 if (hso == null || hso.Length == 0)
                 {
                     return null;
@@ -369,7 +371,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
                 // The clients are rebuilt again here, after the dossier is built and before the
                 // Timeout is set on the new rb.
                 this.SetConfigJALRERO(2);
-                var outer = new DORMERIX.BHXHWS.thongTinHoSoWs();
+                var outer = new BHXHWS.thongTinHoSoWs();
                 Util.TranferProperies(_hs, outer);
                 // Util.TimeOut is a floor. Small files, or no file (0 KB), use the configured
                 // timeout.
@@ -401,13 +403,13 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
                 {
                     return 0;
                 }
-                List<DORMERIX.BHXHWS.wCompanyinfo> ot = new List<DORMERIX.BHXHWS.wCompanyinfo>();
+                List<BHXHWS.wCompanyinfo> ot = new List<BHXHWS.wCompanyinfo>();
                 foreach (TTCongTy m in ttctys)
                 {
                     // This changes the caller's objects: servertoclient is left at 0 on each input
                     // item.
                     m.servertoclient = 0;
-                    var outer = new DORMERIX.BHXHWS.wCompanyinfo();
+                    var outer = new BHXHWS.wCompanyinfo();
                     Util.TranferProperies(m, outer);
                     ot.Add(outer);
                 }
@@ -448,10 +450,10 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         {
             try
             {
-                List<DORMERIX.BHXHWS.digidanhsachtokhai> _dstk = new List<DORMERIX.BHXHWS.digidanhsachtokhai>();
+                List<BHXHWS.digidanhsachtokhai> _dstk = new List<BHXHWS.digidanhsachtokhai>();
                 foreach (ToKhaiTKy _tk in _items)
                 {
-                    DORMERIX.BHXHWS.digidanhsachtokhai tkhai = new DORMERIX.BHXHWS.digidanhsachtokhai();
+                    BHXHWS.digidanhsachtokhai tkhai = new BHXHWS.digidanhsachtokhai();
                     Util.TranferProperies(_tk, tkhai);
                     _dstk.Add(tkhai);
                 }
@@ -633,8 +635,8 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
             try
             {
                 int timeout = 0;
-                DORMERIX.BHXHWS.thongTinHoSoWs ths = new DORMERIX.BHXHWS.thongTinHoSoWs();
-                DORMERIX.BHXHWS.wCompanyinfo dky = new DORMERIX.BHXHWS.wCompanyinfo();
+                BHXHWS.thongTinHoSoWs ths = new BHXHWS.thongTinHoSoWs();
+                BHXHWS.wCompanyinfo dky = new BHXHWS.wCompanyinfo();
                 if (this.SetPropertyDKy(_tk, cty, out dky, out ths, out timeout))
                 {
                     // servertoclient is set on the copied payloads after SetPropertyDKy, so it
@@ -662,10 +664,10 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         /// reading the file or copying fails.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool SetPropertyDKy(ToKhaiTKy _tk, TTCongTy cty, out DORMERIX.BHXHWS.wCompanyinfo w, out DORMERIX.BHXHWS.thongTinHoSoWs tths, out int timeout)
+        public bool SetPropertyDKy(ToKhaiTKy _tk, TTCongTy cty, out BHXHWS.wCompanyinfo w, out BHXHWS.thongTinHoSoWs tths, out int timeout)
         {
-            w = new DORMERIX.BHXHWS.wCompanyinfo();
-            tths = new DORMERIX.BHXHWS.thongTinHoSoWs();
+            w = new BHXHWS.wCompanyinfo();
+            tths = new BHXHWS.thongTinHoSoWs();
             timeout = 0;
             try
             {
@@ -740,8 +742,8 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
             try
             {
                 int timeout = 0;
-                DORMERIX.BHXHWS.thongTinHoSoWs ths = new DORMERIX.BHXHWS.thongTinHoSoWs();
-                DORMERIX.BHXHWS.wCompanyinfo dky = new DORMERIX.BHXHWS.wCompanyinfo();
+                BHXHWS.thongTinHoSoWs ths = new BHXHWS.thongTinHoSoWs();
+                BHXHWS.wCompanyinfo dky = new BHXHWS.wCompanyinfo();
                 if (this.SetPropertyDKy(_tk, cty, out dky, out ths, out timeout))
                 {
 
@@ -904,10 +906,10 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
                 {
                     return null;
                 }
-                List<DORMERIX.Tracuusobh.objCapSoJALRERO> _par = new List<DORMERIX.Tracuusobh.objCapSoJALRERO>();
+                List<WSSOBH.objCapSoJALRERO> _par = new List<WSSOBH.objCapSoJALRERO>();
                 foreach (var par in param)
                 {
-                    DORMERIX.Tracuusobh.objCapSoJALRERO a = new DORMERIX.Tracuusobh.objCapSoJALRERO();
+                    WSSOBH.objCapSoJALRERO a = new WSSOBH.objCapSoJALRERO();
                     Util.TranferProperies(par, a);
                     _par.Add(a);
                 }
@@ -942,7 +944,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
             try
             {
                 this.SetConfigJALRERO(2);
-                DORMERIX.BHXHWS.wCompanyinfo c = rb.getCompanyInfo(Masothue, _madvi, _macqbh, Util.UserName, Util.Password);
+                BHXHWS.wCompanyinfo c = rb.getCompanyInfo(Masothue, _madvi, _macqbh, Util.UserName, Util.Password);
                 if (c == null)
                 {
                     return null;
@@ -1068,7 +1070,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         {
             try
             {
-                DORMERIX.BHXHWS.capsobhxh _d = rb.getOjbSoJALRERO(cmnd, Util.UserName, Util.Password);
+                BHXHWS.capsobhxh _d = rb.getOjbSoJALRERO(cmnd, Util.UserName, Util.Password);
                 if (_d == null)
                 {
                     return null;
@@ -1094,7 +1096,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         {
             try
             {
-                DORMERIX.BHXHWS.dkNhanthongbao __dy = new DORMERIX.BHXHWS.dkNhanthongbao();
+                BHXHWS.dkNhanthongbao __dy = new BHXHWS.dkNhanthongbao();
                 Util.TranferProperies(dky, __dy);
                 __dy.filedangky = Path.GetFileName(_filedk);
                 __dy.fileContent = Util.ReadByteArrayFromFile(_filedk);
@@ -1116,11 +1118,11 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         {
             try
             {
-                DORMERIX.BHXHWS.dkNhanthongbao dkyNtb = new DORMERIX.BHXHWS.dkNhanthongbao();
+                BHXHWS.dkNhanthongbao dkyNtb = new BHXHWS.dkNhanthongbao();
                 Util.TranferProperies(dky, dkyNtb);
                 dkyNtb.filedangky = Path.GetFileName(_filedk);
                 dkyNtb.fileContent = Util.ReadByteArrayFromFile(_filedk);
-                DORMERIX.BHXHWS.taikhoanntb tk = rb.DKNhanthongbao01(dkyNtb, Util.UserName, Util.Password);
+                BHXHWS.taikhoanntb tk = rb.DKNhanthongbao01(dkyNtb, Util.UserName, Util.Password);
                 if (tk == null)
                 {
                     return null;
@@ -1145,7 +1147,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         {
             try
             {
-                DORMERIX.BHXHWS.dkNhanthongbao __dy = new DORMERIX.BHXHWS.dkNhanthongbao();
+                BHXHWS.dkNhanthongbao __dy = new BHXHWS.dkNhanthongbao();
                 Util.TranferProperies(dky, __dy);
                 int ret = rb.ThaydoiDKNhanthongbao(__dy, Util.UserName, Util.Password);
                 return ret;
@@ -1186,7 +1188,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
             IsConnect = -1;
             try
             {
-                DORMERIX.BHXHWS.objDangnhapNtb _dntb = rb.DangnhapNtb(_TenDN, _MatKhau, _MaDVi, Util.UserName, Util.Password);
+                BHXHWS.objDangnhapNtb _dntb = rb.DangnhapNtb(_TenDN, _MatKhau, _MaDVi, Util.UserName, Util.Password);
                 if (_dntb.tinhtrang == 1 && _dntb.dknhanthongbao != null)
                 {
                     DangKyNTB ntb = new DangKyNTB();
@@ -1234,7 +1236,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         {
             try
             {
-                DORMERIX.BHXHWS.thongbao th = rb.NhanKqthongbao(_TenDN, _MaDV, thang, quy, nam, Util.UserName, Util.Password);
+                BHXHWS.thongbao th = rb.NhanKqthongbao(_TenDN, _MaDV, thang, quy, nam, Util.UserName, Util.Password);
                 if (th == null)
                 {
                     return null;
@@ -1265,7 +1267,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
                 var ths = rb.getThongbaoInfo(macqbh, _MaDV, thang, namt, quy, namq, Util.UserName, Util.Password);
                 if (ths != null)
                 {
-                    foreach (DORMERIX.BHXHWS.thongbao th in ths)
+                    foreach (BHXHWS.thongbao th in ths)
                     {
                         KQuaNTBBHXH tb = new KQuaNTBBHXH();
                         Util.TranferProperies(th, tb);
@@ -1584,10 +1586,10 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
             try
             {
                 int _ret = 0;
-                List<DORMERIX.BHXHWS.wThongtinhoso> _dstk = new List<DORMERIX.BHXHWS.wThongtinhoso>();
+                List<BHXHWS.wThongtinhoso> _dstk = new List<BHXHWS.wThongtinhoso>();
                 foreach (ToKhaiTKy _tk in _tks)
                 {
-                    DORMERIX.BHXHWS.wThongtinhoso tkhai = new DORMERIX.BHXHWS.wThongtinhoso();
+                    BHXHWS.wThongtinhoso tkhai = new BHXHWS.wThongtinhoso();
                     tkhai.coquanquanly = _tk.coQuanThueQLy;
                     tkhai.idTK = _tk.id;
                     tkhai.kykekhai = _tk.thang + "/" + _tk.nam;
@@ -1640,7 +1642,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         {
             try
             {
-                DORMERIX.BHXHWS.wCompanyinfo m = new DORMERIX.BHXHWS.wCompanyinfo();
+                BHXHWS.wCompanyinfo m = new BHXHWS.wCompanyinfo();
                 Util.TranferProperies(ttctys, m);
                 int ret = rb.SaveComapnyInf(m, Util.UserName, Util.Password);
                 return ret;
@@ -1719,7 +1721,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
                 if (_d != null && _d.Length > 0)
                 {
                     List<HoSoCN> _dts = new List<HoSoCN>();
-                    foreach (DORMERIX.BHXHWS.hoSoCaNhan p in _d)
+                    foreach (BHXHWS.hoSoCaNhan p in _d)
                     {
                         HoSoCN outItem = new HoSoCN();
                         Util.TranferProperies(p, outItem);
@@ -1744,10 +1746,10 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         {
             try
             {
-                List<DORMERIX.BHXHWS.thongTinFileHoSoEmailWs> arrhsemail = new List<DORMERIX.BHXHWS.thongTinFileHoSoEmailWs>();
+                List<BHXHWS.thongTinFileHoSoEmailWs> arrhsemail = new List<BHXHWS.thongTinFileHoSoEmailWs>();
                 foreach (FileHoSoEmail mHs in hsemails)
                 {
-                    var itemHs = new DORMERIX.BHXHWS.thongTinFileHoSoEmailWs();
+                    var itemHs = new BHXHWS.thongTinFileHoSoEmailWs();
                     Util.TranferProperies(mHs, itemHs);
                     arrhsemail.Add(itemHs);
                 }

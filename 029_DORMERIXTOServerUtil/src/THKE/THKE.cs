@@ -7,6 +7,8 @@ using DORMERIX.TO.Commons;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using DORMERIX.TO.ServerUtil.DORMERIX.THKEWS;
+using wCompanyinfo = ThongKe.IService.WSTHKE.wCompanyinfo;
+using thongkedanhsachtokhai = ThongKe.IService.WSTHKE.thongkedanhsachtokhai;
 using DORMERIX.TO.ServerUtil.DORMERIX.Tracuusobh;
 using System.Net;
 using System.Data;

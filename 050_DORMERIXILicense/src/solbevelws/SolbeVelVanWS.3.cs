@@ -13,7 +13,6 @@ namespace DORMERIX.ILicense.solbevelws {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name = "SolbeVelVanWSSoapBinding", Namespace = "http://service.ws.vn.com.SolbeVel/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(traCuuDanhSachCTietTBao))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(dangKyTVan_01DKResponse))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(dangKyTVan_01DK))]

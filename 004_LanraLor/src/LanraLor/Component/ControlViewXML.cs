@@ -1,4 +1,3 @@
-using Browser.Core;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPdfViewer;
@@ -19,7 +18,6 @@ using System.Windows.Forms;
 using System.Xml;
 using DORMERIX.SignDocument;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Commons.Subclass;
 using DORMERIX.TOT.TSViewer.Form;
 
 namespace LanraLor.Component
@@ -31,7 +29,7 @@ namespace LanraLor.Component
         XMLGenerateOnline XMLGenerateOnline;
         XMLGenerate_iJALRERO XMLGenerate_iJALRERO;
         private List<StyleMan> AllStyles = new List<StyleMan>();
-        private List<DORMERIX.JALRERO.XML.Component.StyleMan> AllStyle = new List<DORMERIX.JALRERO.XML.Component.StyleMan>();
+        private List<StyleMan> AllStyle = new List<StyleMan>();
         string AppPath;
 
         private const string HTML_EDITOR_FORMS = "HTML_EDITOR_FORMS";
@@ -852,7 +850,7 @@ namespace LanraLor.Component
                             }
                             else
                             {
-                                DORMERIX.JALRERO.XML.Component.XMLGenerate xmls = new DORMERIX.JALRERO.XML.Component.XMLGenerate();
+                                XMLGenerate xmls = new XMLGenerate();
                                 xmls.EventViewProcess += EventViewProcess;
                                 var view = xmls.GenerateView(XML1);
                                 _Document = returnViewJALRERO(view);
@@ -985,7 +983,7 @@ namespace LanraLor.Component
                     string XML1 = File.ReadAllText(PathXML, Encoding.UTF8);
                     if (!string.IsNullOrEmpty(XML1))
                     {
-                        DORMERIX.SOLTEVEX.XML.Component.XMLGenerate XMLGenerate = new DORMERIX.SOLTEVEX.XML.Component.XMLGenerate();
+                        XMLGenerate XMLGenerate = new XMLGenerate();
                         XMLGenerate.EventViewProcess += EventViewProcess;
                         var _View = XMLGenerate.GenerateView(XML1, true);
                         // For type 4, only a first view with HTML gets signatures attached and is
@@ -1139,7 +1137,7 @@ namespace LanraLor.Component
             }
         }
 
-        List<DocumentView> returnViewV3(List<DORMERIX.VALRINOR.XML_mHIS.Component.DocumentView> doc, List<DORMERIX.SignDocument.SignatureInfo> sign)
+        List<DocumentView> returnViewV3(List<DocumentView> doc, List<DORMERIX.SignDocument.SignatureInfo> sign)
         {
             List<DocumentView> lstData = new List<DocumentView>();
             if (doc != null && doc.Count > 0)
@@ -1158,7 +1156,7 @@ namespace LanraLor.Component
             }
             return lstData;
         }
-        List<DocumentView> returnViewJALRERO(List<DORMERIX.JALRERO.XML.Component.DocumentView> doc)
+        List<DocumentView> returnViewJALRERO(List<DocumentView> doc)
         {
             List<DocumentView> lstData = new List<DocumentView>();
             if (doc != null && doc.Count > 0)
@@ -1177,7 +1175,7 @@ namespace LanraLor.Component
             }
             return lstData;
         }
-        List<DocumentView> returnViewConvert(List<DORMERIX.SOLTEVEX.XML.Component.DocumentView> doc)
+        List<DocumentView> returnViewConvert(List<DocumentView> doc)
         {
             List<DocumentView> lstData = new List<DocumentView>();
             if (doc != null && doc.Count > 0)
@@ -1215,7 +1213,7 @@ namespace LanraLor.Component
             }
             return lstData;
         }
-        List<DocumentView> returnViewV3_(List<DORMERIX.TOT.XMLViewer.Component.DocumentView> doc)
+        List<DocumentView> returnViewV3_(List<DocumentView> doc)
         {
             List<DocumentView> lstData = new List<DocumentView>();
             if (doc != null && doc.Count > 0)
@@ -1234,7 +1232,7 @@ namespace LanraLor.Component
             }
             return lstData;
         }
-        List<DocumentView> returnViewVALRINOR(List<DORMERIX.VALRINOR.XML.Component.DocumentView> doc, List<DORMERIX.SignDocument.SignatureInfo> sign)
+        List<DocumentView> returnViewVALRINOR(List<DocumentView> doc, List<DORMERIX.SignDocument.SignatureInfo> sign)
         {
             List<DocumentView> lstData = new List<DocumentView>();
             if (doc != null && doc.Count > 0)
@@ -1261,7 +1259,7 @@ namespace LanraLor.Component
             if (Type == 1)
             {
                 #region Tài liệu XML PO
-                DORMERIX.TOT.XMLViewer.Component.DocumentView doc = (DORMERIX.TOT.XMLViewer.Component.DocumentView)d;
+                DocumentView doc = (DocumentView)d;
                 if (doc != null)
                 {
                     v.ID = doc.ID;
@@ -1293,7 +1291,7 @@ namespace LanraLor.Component
                     // contains the type name "InvalidCastException"; otherwise v stays empty.
                     if (ex.Message.Contains("InvalidCastException"))
                     {
-                        DORMERIX.JALRERO.XML.Component.DocumentView doc2 = ((DORMERIX.JALRERO.XML.Component.DocumentView)d);
+                        DocumentView doc2 = ((DocumentView)d);
                         v.ID = doc2.ID;
                         v.Html = doc2.Html;
                         v.Name = doc2.Name;
@@ -1309,7 +1307,7 @@ namespace LanraLor.Component
                 #region Tài liệu XML HD mHIS
                 try
                 {
-                    DORMERIX.VALRINOR.XML.Component.DocumentView doc = ((DORMERIX.VALRINOR.XML.Component.DocumentView)d);
+                    DocumentView doc = ((DocumentView)d);
                     if (doc != null)
                     {
                         v.ID = doc.ID;
@@ -1323,9 +1321,9 @@ namespace LanraLor.Component
                 {
                     // For invoices, a failed cast is tried next as the mHIS view, and then as the
                     // local view type. Signatures are not copied in this kind.
-                    if (d is DORMERIX.VALRINOR.XML_mHIS.Component.DocumentView)
+                    if (d is DocumentView)
                     {
-                        DORMERIX.VALRINOR.XML_mHIS.Component.DocumentView doc = ((DORMERIX.VALRINOR.XML_mHIS.Component.DocumentView)d);
+                        DocumentView doc = ((DocumentView)d);
                         if (doc != null)
                         {
                             v.ID = doc.ID;
@@ -1357,7 +1355,7 @@ namespace LanraLor.Component
                 {
                     if (ex.Message.Contains("InvalidCastException"))
                     {
-                        DORMERIX.SOLTEVEX.XML.Component.DocumentView doc2 = ((DORMERIX.SOLTEVEX.XML.Component.DocumentView)d);
+                        DocumentView doc2 = ((DocumentView)d);
                         v.ID = doc2.ID;
                         v.Html = doc2.Html;
                         v.Name = doc2.Name;

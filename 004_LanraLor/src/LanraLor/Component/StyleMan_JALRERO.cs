@@ -1,14 +1,10 @@
 using DevExpress.XtraEditors;
-using LanraLor.XmlJALRERO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
-using LanraLor.Template;
-using LanraLor.DAL;
-using LanraLor.Commons;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraBars.Ribbon;
 
 namespace LanraLor.Component
@@ -17,7 +13,7 @@ namespace LanraLor.Component
     /// Plain settings holder for one declaration form with no validation or defaults, so every
     /// property stays null until set and callers must handle missing values themselves.
     /// </summary>
-    public class StyleMan_JALRERO
+    public class StyleMan
     {
         public string MaToKhai { get; set; }
         public string PhienBanXML { get; set; }
@@ -27,5 +23,16 @@ namespace LanraLor.Component
         public string MaDinhDanh { get; set; }
         public string StyleSheet { get; set; }
         public string XSD { get; set; }
+        public string LoaiToKhai { get; set; }
+
+        /// <summary>
+        /// True when pbanxml is this entry's version or one of its comma-separated versions.
+        /// </summary>
+        public bool ContainPBanXML(string pbanxml)
+        {
+            if (pbanxml == PhienBanXML) return true;
+            if (string.IsNullOrEmpty(pbanxml) || string.IsNullOrEmpty(PhienBanXML)) return false;
+            return PhienBanXML.Split(',').Contains(pbanxml);
+        }
     }
 }

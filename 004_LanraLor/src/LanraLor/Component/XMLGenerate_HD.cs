@@ -14,8 +14,7 @@ using System.Xml.Xsl;
 using DORMERIX.BarcodeLib.QR;
 using DORMERIX.SignDocument;
 using DORMERIX.TO.Commons;
-using DORMERIX.VALRINOR.XML.Component;
-using SignatureInfo = DORMERIX.VALRINOR.XML.Component.SignatureInfo;
+using SignatureInfo = DORMERIX.SignDocument.SignatureInfo;
 
 namespace LanraLor.Component
 {

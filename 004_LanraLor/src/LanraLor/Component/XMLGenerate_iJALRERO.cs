@@ -36,7 +36,7 @@ namespace LanraLor.Component
         /// <summary>
         /// Danh sách tất cả Style sheet
         /// </summary>
-        public List<DORMERIX.JALRERO.XML.Component.StyleMan> AllStyle { get; set; }
+        public List<StyleMan> AllStyle { get; set; }
 
         /// <summary>
         /// Percent is the share of pages done so far, Total is the page count expected for the
@@ -67,13 +67,13 @@ namespace LanraLor.Component
         /// The list is loaded once and cached. Later calls return the same instance even if the
         /// source changes. Null is returned on failure, and AllStyle may then hold an empty list.
         /// </summary>
-        public List<DORMERIX.JALRERO.XML.Component.StyleMan> GetAllStyleMan()
+        public List<StyleMan> GetAllStyleMan()
         {
             try
             {
                 if (AllStyle != null) return AllStyle;
-                AllStyle = new List<DORMERIX.JALRERO.XML.Component.StyleMan>();
-                DORMERIX.JALRERO.XML.Component.XMLGenerate o = new DORMERIX.JALRERO.XML.Component.XMLGenerate();
+                AllStyle = new List<StyleMan>();
+                XMLGenerate o = new XMLGenerate();
                 AllStyle = o.GetAllStyleMan();
                 return AllStyle;
             }
@@ -116,7 +116,7 @@ namespace LanraLor.Component
         /// Generate HTML từ nội dung xml
         /// </summary>
         /// <param name="ma_mau_xml3">mã mẫu xml3 theo mẫu trồg của ban IT JALRERO</param>
-        public List<DocumentView> GenerateView(bool mau_xml3, bool is_pgn, string mtk, string ma_mau_xml3, List<String> elements, List<DORMERIX.JALRERO.XML.Component.StyleMan> stylee, string _StringXML, bool viewSign)
+        public List<DocumentView> GenerateView(bool mau_xml3, bool is_pgn, string mtk, string ma_mau_xml3, List<String> elements, List<StyleMan> stylee, string _StringXML, bool viewSign)
         {
             try
             {
@@ -200,7 +200,7 @@ namespace LanraLor.Component
                 {
                     // First() throws when an element has no matching style. The catch below then
                     // returns null, so every appendix is lost, including ones already rendered.
-                    DORMERIX.JALRERO.XML.Component.StyleMan sman = AllStyle.Where(o => o.MaToKhai == mtk && o.ElementName == element).First();
+                    StyleMan sman = AllStyle.Where(o => o.MaToKhai == mtk && o.ElementName == element).First();
                     if (sman != null)
                     {
                         DocumentView added = new DocumentView();
@@ -496,7 +496,7 @@ namespace LanraLor.Component
                 if (String.IsNullOrEmpty(pb_xml)) pb_xml = "";
                 // A document without a version is matched against styles whose version is the
                 // empty string. If no style matches, First() throws and the method returns null.
-                DORMERIX.JALRERO.XML.Component.StyleMan sman = AllStyle.Where(o => o.MaToKhai == mtk && o.PhienBanXML == pb_xml && o.ElementName == "XML_MAIN").First();
+                StyleMan sman = AllStyle.Where(o => o.MaToKhai == mtk && o.PhienBanXML == pb_xml && o.ElementName == "XML_MAIN").First();
                 DocumentView view = new DocumentView();
                 // "A" is the fallback tab name when the style has no identifier.
                 view.Name = String.IsNullOrEmpty(sman.MaDinhDanh) ? "A" : sman.MaDinhDanh;
@@ -520,7 +520,7 @@ namespace LanraLor.Component
             try
             {
                 String maToKhai = GetMaToKhai(d);
-                DORMERIX.JALRERO.XML.Component.StyleMan sman = AllStyle.Where(o => o.MaToKhai == maToKhai && o.ElementName == "PACKAGE").First();
+                StyleMan sman = AllStyle.Where(o => o.MaToKhai == maToKhai && o.ElementName == "PACKAGE").First();
 
                 String xslDir = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
                 var preGenFileDirectory = PathTempXSL;
@@ -636,7 +636,7 @@ namespace LanraLor.Component
                 if (String.IsNullOrEmpty(pb_xml)) pb_xml = "";
                 // The style is first looked up by receipt code alone. When none is found, the
                 // lookup is retried with the trimmed process name appended to the code.
-                DORMERIX.JALRERO.XML.Component.StyleMan sman = AllStyle.Where(o => o.MaToKhai == maPGN && o.PhienBanXML == pb_xml && o.ElementName == "PACKAGE").FirstOrDefault();
+                StyleMan sman = AllStyle.Where(o => o.MaToKhai == maPGN && o.PhienBanXML == pb_xml && o.ElementName == "PACKAGE").FirstOrDefault();
                 String tenQTrinh = GetTenQtrinh(d);
                 if (!String.IsNullOrEmpty(tenQTrinh)) maPGN = maPGN + tenQTrinh.Trim();
                 // If the retry also finds nothing, First() throws and the outer catch returns
@@ -723,7 +723,7 @@ namespace LanraLor.Component
                 if (String.IsNullOrEmpty(pb_xml)) pb_xml = "";
                 // The element name is not filtered here, so the first style for this code with an
                 // empty version is used.
-                DORMERIX.JALRERO.XML.Component.StyleMan sman = AllStyle.Where(o => o.MaToKhai == maToKhai && o.PhienBanXML == pb_xml).First();
+                StyleMan sman = AllStyle.Where(o => o.MaToKhai == maToKhai && o.PhienBanXML == pb_xml).First();
                 view.Name = String.IsNullOrEmpty(sman.MaDinhDanh) ? "A" : sman.MaDinhDanh;
                 //Cau hinh XSL online
                 String xslDir = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);

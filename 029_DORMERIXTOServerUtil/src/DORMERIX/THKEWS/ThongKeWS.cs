@@ -5,6 +5,8 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.THKEWS {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
+    using wCompanyinfo = global::ThongKe.IService.WSTHKE.wCompanyinfo;
+    using thongkedanhsachtokhai = global::ThongKe.IService.WSTHKE.thongkedanhsachtokhai;
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]

@@ -3,6 +3,8 @@
 namespace DORMERIX.TO.ServerUtil.DORMERIX.THKEWS {
     using System;
     using System.ComponentModel;
+    using wCompanyinfo = global::ThongKe.IService.WSTHKE.wCompanyinfo;
+    using thongkedanhsachtokhai = global::ThongKe.IService.WSTHKE.thongkedanhsachtokhai;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
     public delegate void DangKyiJALREROCompletedEventHandler(object sender, DangKyiJALREROCompletedEventArgs e);

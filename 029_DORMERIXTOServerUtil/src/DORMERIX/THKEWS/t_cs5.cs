@@ -9,7 +9,7 @@ using System.Data;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix;
 using System.Reflection;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.iHaiQuanHistory;
-using DORMERIX.TO.ServerUtil.DORMERIX.BHXHWS;
+using DORMERIX.JALRERO.IService.WSBH;
 using DORMERIX.TO.Commons;
 namespace DORMERIX.TO.ServerUtil.DORMERIX.THKEWS
 {

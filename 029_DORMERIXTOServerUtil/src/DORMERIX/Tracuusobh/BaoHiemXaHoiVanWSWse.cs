@@ -3,6 +3,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Tracuusobh {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
+    using capsobhxhObj = global::DORMERIX.JALRERO.IService.WSSOBH.capsobhxhObj;
+    using danhMucBV = global::DORMERIX.JALRERO.IService.WSSOBH.danhMucBV;
+    using danhMucDVI = global::DORMERIX.JALRERO.IService.WSSOBH.danhMucDVI;
+    using objCapSoJALRERO = global::DORMERIX.JALRERO.IService.WSSOBH.objCapSoJALRERO;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

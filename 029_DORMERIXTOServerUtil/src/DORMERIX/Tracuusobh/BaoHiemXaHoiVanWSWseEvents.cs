@@ -3,6 +3,9 @@
 namespace DORMERIX.TO.ServerUtil.DORMERIX.Tracuusobh {
     using System;
     using System.ComponentModel;
+    using capsobhxhObj = global::DORMERIX.JALRERO.IService.WSSOBH.capsobhxhObj;
+    using danhMucBV = global::DORMERIX.JALRERO.IService.WSSOBH.danhMucBV;
+    using danhMucDVI = global::DORMERIX.JALRERO.IService.WSSOBH.danhMucDVI;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.2046.0")]
     public delegate void getAllDanhMucBVCompletedEventHandler(object sender, getAllDanhMucBVCompletedEventArgs e);

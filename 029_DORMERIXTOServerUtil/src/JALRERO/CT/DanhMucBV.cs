@@ -2,6 +2,7 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using Microsoft.Web.Services3;
 using DORMERIX.TO.ServerUtil.DORMERIX.Tracuusobh;
+using danhMucBV = DORMERIX.JALRERO.IService.WSSOBH.danhMucBV;
 
 namespace DORMERIX.TO.ServerUtil.JALRERO.CT
 {

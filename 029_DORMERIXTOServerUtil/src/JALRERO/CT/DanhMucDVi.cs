@@ -7,6 +7,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO.CT
     using global::DORMERIX.TO.ServerUtil;
     using global::DORMERIX.TO.ServerUtil.DORMERIX;
     using global::DORMERIX.TO.ServerUtil.DORMERIX.Tracuusobh;
+    using danhMucDVI = global::DORMERIX.JALRERO.IService.WSSOBH.danhMucDVI;
 
     /// <summary>
     /// Unit catalogue entry; it adds nothing to danhMucDVI and exposes it under this namespace.

@@ -5,7 +5,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO.CT
     using System.Xml.Serialization;
     using global::DORMERIX.TO.Commons;
     using global::DORMERIX.TO.ServerUtil.DORMERIX;
-    using global::DORMERIX.TO.ServerUtil.DORMERIX.BHXHWS;
+    using global::DORMERIX.JALRERO.IService.WSBH;
 
     /// <summary>
     /// Personal social-insurance record with one extra matinh value kept alongside the hoSoCaNhan

@@ -2,6 +2,6 @@ namespace DORMERIX.TO.ServerUtil.JALRERO.CT {
 	/// <summary>
 	/// Inherits BHXHWS.thongTinHoSoWs, not the THKEWS type, despite the shared name.
 	/// </summary>
-	public class HoSoJALRERO : global::DORMERIX.TO.ServerUtil.DORMERIX.BHXHWS.thongTinHoSoWs {
+	public class HoSoJALRERO : global::DORMERIX.JALRERO.IService.WSBH.thongTinHoSoWs {
 	}
 }

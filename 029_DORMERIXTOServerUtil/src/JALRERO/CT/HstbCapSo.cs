@@ -1,4 +1,5 @@
 using DORMERIX.TO.ServerUtil.DORMERIX.Tracuusobh;
+using objCapSoJALRERO = DORMERIX.JALRERO.IService.WSSOBH.objCapSoJALRERO;
 
 namespace DORMERIX.TO.ServerUtil.JALRERO.CT
 {

@@ -1,4 +1,4 @@
-using DORMERIX.TO.ServerUtil.DORMERIX.BHXHWS;
+using DORMERIX.JALRERO.IService.WSBH;
 
 namespace DORMERIX.TO.ServerUtil.JALRERO.CT
 {

@@ -4,7 +4,7 @@ using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.ServerUtil.DORMERIX.BHXHWS;
+using DORMERIX.JALRERO.IService.WSBH;
 using TTFile = DORMERIX.TO.ServerUtil.THKE.CT.TTFile;
 
 namespace DORMERIX.TO.ServerUtil.JALRERO.CT

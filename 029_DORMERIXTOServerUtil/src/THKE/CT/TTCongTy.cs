@@ -1,4 +1,5 @@
 using DORMERIX.TO.ServerUtil.DORMERIX.THKEWS;
+using wCompanyinfo = ThongKe.IService.WSTHKE.wCompanyinfo;
 
 namespace DORMERIX.TO.ServerUtil.THKE.CT
 {

@@ -8,6 +8,15 @@ namespace DevExpress.XtraBars
             Item = item;
         }
 
+        /// <summary>A link that starts a new group (a separator before it) when beginGroup is true.</summary>
+        public LinkPersistInfo(BarItem item, bool beginGroup)
+        {
+            Item = item;
+            BeginGroup = beginGroup;
+        }
+
+        public bool BeginGroup { get; private set; }
+
         public BarItem Item { get; private set; }
     }
 }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace DORMERIX.TOT.TSViewer.Form
+namespace DORMERIX.ELROLOR.TSViewer.Form
 {
     using System;
     using System.Collections.Generic;

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using DORMERIX.TOT.TSViewer.Form;
+using LanraLor.Form;
 using LanraLor.Commons;
 using DORMERIX.TO.Commons;
 using LanraLor.Classes;
@@ -19,7 +19,7 @@ using DORMERIX.TO.Classes;
 using static LanraLor.Classes.SignUserRole;
 using Browser.Core.Model.Info;
 
-namespace DORMERIX.TOT.TSViewer.Form
+namespace DORMERIX.ELROLOR.TSViewer.Form
 {
 public partial class ribMain : RibbonForm
 {

@@ -1,4 +1,3 @@
-using Browser.Core;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;

@@ -1,9 +1,0 @@
-namespace DORMERIX.TO.ServerUtil.DORMERIX.Tracuusobh {
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
-    public partial class danhMucBV {
-    }
-}

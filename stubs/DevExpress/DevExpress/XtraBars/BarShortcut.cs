@@ -1,0 +1,13 @@
+// Stand-in for DevExpress.XtraBars.BarShortcut: the key combination of a bar item.
+namespace DevExpress.XtraBars
+{
+    public class BarShortcut
+    {
+        public BarShortcut(System.Windows.Forms.Keys key)
+        {
+            Key = key;
+        }
+
+        public System.Windows.Forms.Keys Key { get; private set; }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for DevExpress.XtraEditors.PagerOrientation.
+namespace DevExpress.XtraEditors
+{
+    public enum PagerOrientation
+    {
+        Horizontal,
+        Vertical
+    }
+}

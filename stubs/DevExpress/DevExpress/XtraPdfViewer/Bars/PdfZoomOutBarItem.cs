@@ -1,0 +1,8 @@
+// Stand-in for DevExpress.XtraPdfViewer.Bars.PdfZoomOutBarItem: a command item of the PDF viewer's bar, kept as a
+// plain BarButtonItem (the PDF viewer is a renderer that is not rebuilt).
+namespace DevExpress.XtraPdfViewer.Bars
+{
+    public class PdfZoomOutBarItem : DevExpress.XtraBars.BarButtonItem
+    {
+    }
+}
