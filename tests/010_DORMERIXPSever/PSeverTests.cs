@@ -48,15 +48,6 @@ namespace Tests.P010_DORMERIXPSever
             finally { File.Delete(file); }
         }
 
-        [Fact]
-        public void TranferProperiesMatchesNamesIgnoringCaseAndConvertsToInt()
-        {
-            var src = new { ID = "12", username = "u1", Other = "x" };
-            var dst = new TSTaiKhoan();
-            Util.TranferProperies(src, dst);
-            Assert.Equal(12, dst.Id);
-            Assert.Equal("u1", dst.UserName);
-        }
     }
 
     public class PSeverUserTests

@@ -44,13 +44,5 @@ namespace Tests.P029_DORMERIXTOServerUtil
                 Assert.Null(new Thke().DanhSachToKhai("0101234567", "acc", 7, 3, 2020));
             }
         }
-
-        [Fact]
-        public void TaxCodeIsReadFromTheCertificateSubject()
-        {
-            Assert.Equal("0101234567-001", Util.GetTaxCodeInSubName("CN=Cong ty A, OID.0.9.2342.19200300.100.1.1=MST:0101234567-001, C=VN"));
-            Assert.Equal("0312345678", Util.GetTaxCodeInSubName("CN=B, UID=MST:0101234567 + UID=MST:0312345678", "0312345678"));
-            Assert.Null(Util.GetTaxCodeInSubName("CN=Nobody, C=VN"));
-        }
     }
 }

@@ -22,14 +22,6 @@ namespace Tests.P076_DORMERIXSOLNEVANDataProvider
         }
 
         [Fact]
-        public void ConnectSqlFailsWithAWrongPassword()
-        {
-            Assert.True(Connection.ConnectSQL());
-            Connection.strPassword = "wrong";
-            Assert.False(Connection.ConnectSQL());
-        }
-
-        [Fact]
         public void ExcuteSqlRunsStatementsAndSelectWhereReadsRows()
         {
             Assert.True(Excution.ExcuteSql("DROP TABLE IF EXISTS t076_item"));

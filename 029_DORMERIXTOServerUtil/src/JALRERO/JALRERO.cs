@@ -29,7 +29,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         /// Main insurance client. It is the only client whose proxy and credentials SetConfigJALRERO
         /// changes.
         /// </summary>
-        private BHXHWS.BaoHiemXaHoiVanWS rb = null;
+        private DORMERIX.BHXHWS.BaoHiemXaHoiVanWS rb = null;
         private DORMERIX.Tracuusobh.BaoHiemXaHoiVanWSWse traCuuSoClient = null;
         private DORMERIX.LaoDong.LaoDongTBXaHoiWS laoDongClient = null;
         private DORMERIX.QLChukso.QuanlyCKS chuKySoClient = null;
@@ -94,7 +94,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
                 traCuuSoClient.Timeout = Util.TimeOut;
                 traCuuSoClient.Url = Util.UrlTraCuuSOBHXH;
 
-                this.rb = new BHXHWS.BaoHiemXaHoiVanWS();
+                this.rb = new DORMERIX.BHXHWS.BaoHiemXaHoiVanWS();
                 rb.Url = Util.UrlJalrero;
                 rb.RequireMtom = true;
                 rb.Timeout = Util.TimeOut;
