@@ -49,7 +49,9 @@ namespace iDataLink
         VBPL,
         THKE,
         SOLNEVAN,
-        IHMR
+        IHMR,
+        Research,
+        MS24_iData
     }
 
     #region Common Struct
@@ -181,7 +183,8 @@ namespace iDataLink
         DMHangHoa,
         tokhaihaiquan,
         tokhaiGTGT,
-        taikhoants24
+        taikhoants24,
+        tbPHATHANHHOADON_All
     }
 
     /// <summary>

@@ -772,7 +772,7 @@ namespace DORMERIX.JALRERO.IService
             {
                 int timeout = 0;
                 WSBHV2.thongTinHoSoWs _tths = new WSBHV2.thongTinHoSoWs();
-                WSBHV2.wCompanyinfo _cpif = new WSBHV2.wCompanyinfo();
+                WSBH.wCompanyinfo _cpif = new WSBH.wCompanyinfo();
                 if (SetPropertyDKy(_tk, cty, out _cpif, out _tths, out timeout))
                 {
                     _cpif.servertoclient = 0;
@@ -933,9 +933,9 @@ namespace DORMERIX.JALRERO.IService
             }
         }
 
-        public bool SetPropertyDKy(ToKhaiTKy _tk, TTCongTy cty, out WSBHV2.wCompanyinfo w, out WSBHV2.thongTinHoSoWs tths, out int timeout)
+        public bool SetPropertyDKy(ToKhaiTKy _tk, TTCongTy cty, out WSBH.wCompanyinfo w, out WSBHV2.thongTinHoSoWs tths, out int timeout)
         {
-            w = new WSBHV2.wCompanyinfo();
+            w = new WSBH.wCompanyinfo();
             tths = new WSBHV2.thongTinHoSoWs();
             timeout = 0;
             try
@@ -1014,7 +1014,7 @@ namespace DORMERIX.JALRERO.IService
             {
                 int timeout = 0;
                 WSBHV2.thongTinHoSoWs _tths = new WSBHV2.thongTinHoSoWs();
-                WSBHV2.wCompanyinfo _cpif = new WSBHV2.wCompanyinfo();
+                WSBH.wCompanyinfo _cpif = new WSBH.wCompanyinfo();
                 if (SetPropertyDKy(_tk, cty, out _cpif, out _tths, out timeout))
                 {
                     cty.servertoclient = 0;

@@ -8,7 +8,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DORMERIX.iData.Client.Class;
-using DORMERIX.Security;
+using DORMERIX.TO.Security;
 using DORMERIX.TO.Commons;
 
 namespace DORMERIX.iData.Client
@@ -90,7 +90,7 @@ namespace DORMERIX.iData.Client
             else
             {
                 _User.isConnect = false;
-                _User.code = (int)eCheckSerialResult.CONNECTING_ERROR;
+                _User.code = ((int)eCheckSerialResult.CONNECTING_ERROR).ToString();
                 return _User;
             }
         }

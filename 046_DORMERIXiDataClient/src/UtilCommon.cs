@@ -64,16 +64,16 @@ namespace DORMERIX.iData.Client
         }
 
         /// <summary>
-        /// Hàm chuyển DataTable thành List<DataRecord>
+        /// Hàm chuyển DataTable thành List<BanRa>
         /// </summary>
-        public static List<DataRecord> fncGetBanRaArray(DataTable dt)
+        public static List<BanRa> fncGetBanRaArray(DataTable dt)
         {
-            List<DataRecord> _ArrayBanRa = new List<DataRecord>();
+            List<BanRa> _ArrayBanRa = new List<BanRa>();
             if (dt != null && dt.Rows.Count > 0)
             {
                 foreach (DataRow _DataRow in dt.Rows)
                 {
-                    DataRecord _BanRa = new DataRecord();
+                    BanRa _BanRa = new BanRa();
                     object _Boxed = _BanRa;
                     Type objType = _BanRa.GetType();
                     FieldInfo[] fieldInfo = objType.GetFields();
@@ -92,18 +92,18 @@ namespace DORMERIX.iData.Client
                             }
                         }
                     }
-                    _ArrayBanRa.Add((DataRecord)_Boxed);
+                    _ArrayBanRa.Add((BanRa)_Boxed);
                 }
             }
             return _ArrayBanRa;
         }
 
         /// <summary>
-        /// Hàm chuyển DataRow thành đối tượng DataRecord
+        /// Hàm chuyển DataRow thành đối tượng BanRa
         /// </summary>
-        public static DataRecord fncGetClsBanRa(DataRow r)
+        public static BanRa fncGetClsBanRa(DataRow r)
         {
-            DataRecord _BanRa = new DataRecord();
+            BanRa _BanRa = new BanRa();
             if (r != null)
             {
                 object _Boxed = _BanRa;
@@ -124,7 +124,7 @@ namespace DORMERIX.iData.Client
                         }
                     }
                 }
-                _BanRa = (DataRecord)_Boxed;
+                _BanRa = (BanRa)_Boxed;
             }
             return _BanRa;
         }

@@ -11,6 +11,8 @@ namespace Microsoft.Office.Interop.Excel
             get { return workbooks; }
         }
 
+        public bool DisplayAlerts { get; set; }
+
         public void Quit()
         {
         }

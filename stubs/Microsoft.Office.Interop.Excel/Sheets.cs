@@ -14,7 +14,12 @@ namespace Microsoft.Office.Interop.Excel
             this.worksheets = worksheets;
         }
 
-        public object this[object index]
+        public int Count
+        {
+            get { return worksheets.Count; }
+        }
+
+        public dynamic this[object index]
         {
             get
             {

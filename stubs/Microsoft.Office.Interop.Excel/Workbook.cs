@@ -13,8 +13,32 @@ namespace Microsoft.Office.Interop.Excel
         public Workbook(string fileName)
         {
             this.fileName = fileName;
-            using (MemoryStream stream = new MemoryStream(File.ReadAllBytes(fileName)))
-                package = new ExcelPackage(stream);
+            byte[] content = File.ReadAllBytes(fileName);
+            // A workbook file is a zip package ("PK"); anything else is read as Excel reads a web page:
+            // its table rows become the rows of one sheet.
+            if (content.Length > 1 && content[0] == (byte)'P' && content[1] == (byte)'K')
+            {
+                using (MemoryStream stream = new MemoryStream(content))
+                    package = new ExcelPackage(stream);
+            }
+            else
+            {
+                package = new ExcelPackage();
+                HtmlTable.Fill(package.Workbook.Worksheets.Add(Path.GetFileNameWithoutExtension(fileName)), File.ReadAllText(fileName));
+            }
+        }
+
+        /// <summary>A new workbook with one empty sheet.</summary>
+        public Workbook()
+        {
+            package = new ExcelPackage();
+            package.Workbook.Worksheets.Add("Sheet1");
+        }
+
+        /// <summary>The worksheets, by name or by 1-based position.</summary>
+        public Sheets Worksheets
+        {
+            get { return new Sheets(package.Workbook.Worksheets); }
         }
 
         /// <summary>The sheets, by name or by 1-based position.</summary>
@@ -36,7 +60,7 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>Ends the work on the workbook; what was not saved is dropped.</summary>
-        public void Close(object SaveChanges, object Filename, object RouteWorkbook)
+        public void Close(object SaveChanges = null, object Filename = null, object RouteWorkbook = null)
         {
             if (package != null)
                 package.Dispose();

@@ -13,6 +13,36 @@ namespace Microsoft.Office.Interop.Excel
             this.sheet = sheet;
         }
 
+        public string Name
+        {
+            get { return sheet.Name; }
+            set { sheet.Name = value; }
+        }
+
+        /// <summary>Removes the sheet from its workbook.</summary>
+        public void Delete()
+        {
+            sheet.Workbook.Worksheets.Delete(sheet);
+        }
+
+        /// <summary>
+        /// Copies the sheet into the workbook of the sheet named by Before or After, placed before or
+        /// after it. A name already taken there gets " (2)", " (3)" ... added.
+        /// </summary>
+        public void Copy(object Before, object After)
+        {
+            Worksheet target = (After as Worksheet) ?? (Before as Worksheet);
+            ExcelWorksheets sheets = target.sheet.Workbook.Worksheets;
+            string name = sheet.Name;
+            for (int n = 2; sheets[name] != null; n++)
+                name = sheet.Name + " (" + n + ")";
+            sheets.Add(name, sheet);
+            if (After is Worksheet)
+                sheets.MoveAfter(name, target.Name);
+            else
+                sheets.MoveBefore(name, target.Name);
+        }
+
         public Range get_Range(object Cell1, object Cell2)
         {
             string address = Cell1.ToString();

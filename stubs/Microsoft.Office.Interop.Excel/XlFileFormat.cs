@@ -3,6 +3,7 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlFileFormat
     {
-        xlWorkbookNormal = -4143
+        xlWorkbookNormal = -4143,
+        xlExcel8 = 56
     }
 }

@@ -3,6 +3,7 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlSaveAsAccessMode
     {
+        xlNoChange = 1,
         xlExclusive = 3
     }
 }

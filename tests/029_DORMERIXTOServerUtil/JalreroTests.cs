@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.JALRERO;
 using Xunit;
@@ -8,20 +9,24 @@ namespace Tests.P029_DORMERIXTOServerUtil
     public class JalreroTests
     {
         [Fact]
-        public void RegistrationCheckAsksTheInsuranceServiceWithUserAndUnit()
+        public void CompanyInfoIsAskedByTaxCodeAndCopiedIntoTheLocalRecord()
         {
+            // The responder knows one company only, read from the request itself.
             using (var server = new SoapResponder(request => SoapResponder.Envelope(
-                "<ns:KTDangkyNtbResponse xmlns:ns=\"http://factory.ws.vn.com.SolbeVel/\"><return>"
-                + (request.Contains("<MaDVi>DV01</MaDVi>") ? "1" : "0") + "</return></ns:KTDangkyNtbResponse>")))
+                "<ns:getCompanyInfoResponse xmlns:ns=\"http://factory.ws.vn.com.SolbeVel/\">"
+                + (Regex.IsMatch(request, "<Masothue[^>]*>0101234567</Masothue>")
+                    ? "<return><maSoThue>0101234567</maSoThue><tenCongTy>Cong ty A</tenCongTy><madonvibhxh>DV01</madonvibhxh></return>"
+                    : "")
+                + "</ns:getCompanyInfoResponse>")))
             {
                 Util.RootWeb = server.Url;
                 var jalrero = new Jalrero();
 
-                Assert.Equal(1, jalrero.NhanTBKTraDangKy("nguoidung", "DV01"));
+                var cty = jalrero.LayThongTinCty("0101234567", "DV01", "CQ01");
                 Assert.Equal("/BaoHiemXaHoiVanWS", server.LastPath);
-                Assert.Matches("<ns\\d*:KTDangkyNtb[ >]|<KTDangkyNtb[ >]", server.LastRequest);
-                Assert.Contains("<TenDN>nguoidung</TenDN>", server.LastRequest);
-                Assert.Equal(0, jalrero.NhanTBKTraDangKy("nguoidung", "DV02"));
+                Assert.Equal("Cong ty A", cty.tenCongTy);
+                Assert.Equal("DV01", cty.madonvibhxh);
+                Assert.Null(jalrero.LayThongTinCty("0309999999", "DV01", "CQ01"));
             }
         }
     }

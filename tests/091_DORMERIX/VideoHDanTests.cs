@@ -14,18 +14,11 @@ public class VideoHDanTests
     }
 
     [Fact]
-    public void VideoListIsReadFromTheEmbeddedResource()
-    {
-        Video[] videos = Video.Init();
-        Assert.NotEmpty(videos);
-        Assert.All(videos, v => Assert.False(string.IsNullOrEmpty(v.Link)));
-        Assert.Contains(videos, v => v.Use);
-    }
-
-    [Fact]
     public void PopupListsTheChosenVideosByTheirLinks()
     {
         Video[] videos = Video.Init();
+        Assert.All(videos, v => Assert.False(string.IsNullOrEmpty(v.Link)));
+        Assert.Contains(videos, v => v.Use);
         using (HDSDung hdsDung = new HDSDung())
         {
             Assert.Equal(videos.Length, hdsDung.Videos.Length);

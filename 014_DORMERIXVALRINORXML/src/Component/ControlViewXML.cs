@@ -9,7 +9,8 @@ using DevExpress.XtraEditors;
 using System.ComponentModel;
 using DevExpress.XtraTab;
 using System.Linq;
-// The DB-row (hoadon/phathanh) path needs 082_DORMERIXTOHDDB, which is not in the build yet: define TOHDDB when it is.
+// The DB-row path (invoices read through hoadon/phathanh) needs 082_DORMERIXTOHDDB, 041's BaseParam and
+// CALDERIO.HDDienTu.Utility, none of them in the build yet: define TOHDDB when they are.
 #if TOHDDB
 using DORMERIX.JALRERO.BaseMethod;
 using CALDERIO.HDDienTu;

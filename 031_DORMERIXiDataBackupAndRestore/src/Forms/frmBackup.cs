@@ -9,12 +9,13 @@ using System.Reflection;
 using System.IO;
 using DORMERIX.iData.BackupAndRestore.Class;
 using DORMERIX.iData.Commons;
+using Common = DORMERIX.iData.Commons.Common;
 using DORMERIX.SharpZipLib;
 using SevenzUltilities;
 using System.Text.RegularExpressions;
 using DevExpress.Utils;
 using DORMERIX.TO.Commons;
-using DORMERIX.SkyDrive;
+using DORMERIX.KS.SkyDrive;
 namespace DORMERIX.iData.BackupAndRestore.Forms
 {
     public partial class frmBackup : XtraForm
@@ -55,7 +56,7 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
                 }
                 else
                 {
-                    Common.WaitDialog(Common.Proccessing.BACKUP);
+                    Common.WaitDialog(Common.Proccessing.Backup);
                     if (chk_Localhost.Checked)
                     {
                         if (fncBackupMySQL())

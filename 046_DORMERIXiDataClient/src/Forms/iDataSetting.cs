@@ -1,4 +1,3 @@
-using Log;
 using System;
 using System.Windows.Forms;
 using DORMERIX.TO.Commons;

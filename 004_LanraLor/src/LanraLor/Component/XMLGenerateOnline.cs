@@ -549,10 +549,10 @@ namespace LanraLor.Component
                 if (mtk != "C01") return true;
                 XmlNodeList NDKhai = doc.GetElementsByTagName("TTinChung");
                 XmlElement chiSo = doc.CreateElement("NDHDon");
-                double chi_so_truoc = Common.ConvertDouble(doc.GetElementsByTagName("ChiSoTruoc")[0].InnerText);
+                double chi_so_truoc = Common.ToDouble(doc.GetElementsByTagName("ChiSoTruoc")[0].InnerText);
                 XmlElement chiSoChu = doc.CreateElement("ChiSoChu");
                 chiSoChu.InnerText = NumberToString(chi_so_truoc);
-                double chi_so_moi = Common.ConvertDouble(doc.GetElementsByTagName("ChiSoMoi")[0].InnerText);
+                double chi_so_moi = Common.ToDouble(doc.GetElementsByTagName("ChiSoMoi")[0].InnerText);
                 XmlElement chiSoChuMoi = doc.CreateElement("ChiSoChuMoi");
                 chiSoChuMoi.InnerText = NumberToString(chi_so_moi);
                 chiSo.AppendChild(chiSoChu);

@@ -8,7 +8,5 @@ namespace DevExpress.XtraBars
         public object EditValue { get; set; }
 
         public event System.EventHandler EditValueChanged;
-
-        public bool Enabled { get; set; } = true;
     }
 }

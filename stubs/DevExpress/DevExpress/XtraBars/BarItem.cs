@@ -13,5 +13,11 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
 
         public int LargeImageIndex { get; set; }
+
+        public BarShortcut ItemShortcut { get; set; }
+
+        public BarItemPaintStyle PaintStyle { get; set; }
+
+        public bool Enabled { get; set; } = true;
     }
 }

@@ -2,14 +2,11 @@
 // leaves; Handled keeps the wizard on it.
 namespace DevExpress.XtraWizard
 {
-    public class WizardCommandButtonClickEventArgs : System.EventArgs
+    public class WizardCommandButtonClickEventArgs : WizardPageEventArgs
     {
-        public WizardCommandButtonClickEventArgs(BaseWizardPage page)
+        public WizardCommandButtonClickEventArgs(BaseWizardPage page) : base(page)
         {
-            Page = page;
         }
-
-        public BaseWizardPage Page { get; private set; }
 
         public bool Handled { get; set; }
     }

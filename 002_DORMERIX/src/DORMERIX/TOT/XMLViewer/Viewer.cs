@@ -9,7 +9,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.XtraEditors.Controls;
-using DORMERIX.TOT.XMLViewer.Component;
+using LanraLor.Component;
 using DORMERIX.TO.Commons;
 
 namespace DORMERIX.TOT.XMLViewer

@@ -58,5 +58,11 @@ namespace DORMERIX.KS.SkyDrive
         {
             return -1;
         }
+
+        /// <summary>Uploads the backup file filePath into rootFolder; 1 on success. The stand-in answers -1.</summary>
+        public int UpLoadBackup(string rootFolder, string userName, string password, string filePath)
+        {
+            return -1;
+        }
     }
 }

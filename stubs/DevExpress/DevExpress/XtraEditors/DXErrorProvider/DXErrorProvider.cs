@@ -11,5 +11,11 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             : base(container)
         {
         }
+
+        /// <summary>Shows the error text beside the control; the kind of mark is not drawn apart.</summary>
+        public void SetError(System.Windows.Forms.Control control, string errorText, ErrorType errorType)
+        {
+            SetError(control, errorText);
+        }
     }
 }

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
+using LanraLor.Component;
 
 namespace DORMERIX.TOT.XMLViewer.Component
 {

@@ -1,0 +1,22 @@
+// Stand-in for DevExpress.XtraEditors.DXErrorProvider.ErrorType: the kind of mark an error
+// provider shows beside a control.
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    public enum ErrorType
+    {
+        None,
+        Default,
+        Information,
+        Warning,
+        Critical,
+        User1,
+        User2,
+        User3,
+        User4,
+        User5,
+        User6,
+        User7,
+        User8,
+        User9
+    }
+}
