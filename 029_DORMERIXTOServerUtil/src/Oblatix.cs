@@ -11,6 +11,7 @@ using System.Web.Services.Protocols;
 
 namespace DORMERIX.TO.ServerUtil
 {
+    using thongTinHoSoWs = global::DORMERIX.TO.ServerUtil.DORMERIX.THKEWS.thongTinHoSoWs;
     public class Oblatix
     {
         private bool AllowSelfSigned;
@@ -300,11 +301,11 @@ namespace DORMERIX.TO.ServerUtil
             try
             {
                 List<TTHoSoOblatix> pay = new List<TTHoSoOblatix>();
-                global::DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix.wThongtinhoso[] wThongtin = _alviTec.getAllDSachOblatix(MaNganHang, Sotaikhoan, Loaihoso, Tinhtrang, tungay, denngay, IDSolbeVel,
+                global::DORMERIX.TO.ServerUtil.DORMERIX.THKEWS.wThongtinhoso[] wThongtin = _alviTec.getAllDSachOblatix(MaNganHang, Sotaikhoan, Loaihoso, Tinhtrang, tungay, denngay, IDSolbeVel,
                     masothue, TO.ServerUtil.Util.UserName, TO.ServerUtil.Util.Password);
                 if (wThongtin != null && wThongtin.Length > 0)
                 {
-                    foreach (global::DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix.wThongtinhoso tt in wThongtin)
+                    foreach (global::DORMERIX.TO.ServerUtil.DORMERIX.THKEWS.wThongtinhoso tt in wThongtin)
                     {
                         TTHoSoOblatix ttpay = new TTHoSoOblatix();
                         TO.ServerUtil.Util.TranferProperies(tt, ttpay);
@@ -1060,7 +1061,7 @@ namespace DORMERIX.TO.ServerUtil
         {
             try
             {
-                global::DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix.wThongtinhoso whoSohoso = _alviTec.getHoSoPay24ByMstSotk(sMaSoThue, sSoTaiKhoan, sMaNH, TO.ServerUtil.Util.UserName, TO.ServerUtil.Util.Password);
+                global::DORMERIX.TO.ServerUtil.DORMERIX.THKEWS.wThongtinhoso whoSohoso = _alviTec.getHoSoPay24ByMstSotk(sMaSoThue, sSoTaiKhoan, sMaNH, TO.ServerUtil.Util.UserName, TO.ServerUtil.Util.Password);
                 if (whoSohoso != null)
                 {
                     ThongtinhosoOblatix hoso = new ThongtinhosoOblatix();

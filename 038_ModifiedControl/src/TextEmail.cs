@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Mask;
 using DORMERIX.TO.Commons;
+using Common = DORMERIX.iData.Commons.Common;
 
 namespace ModifiedControl
 {

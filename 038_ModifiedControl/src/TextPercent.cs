@@ -79,7 +79,7 @@ namespace ModifiedControl
 			{
 				if (e.NewValue.ToString() != "")
 				{
-					if (DORMERIX.TO.Commons.Common.Numberic(e.NewValue))
+					if (DORMERIX.iData.Commons.Common.Numberic(e.NewValue))
 					{
 						// Values above 100 are refused and the edit keeps its old value.
 						if (Convert.ToDouble(e.NewValue) > 100)

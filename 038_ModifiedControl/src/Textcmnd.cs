@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
 using DORMERIX.TO.Commons;
+using Common = DORMERIX.iData.Commons.Common;
 
 namespace ModifiedControl
 {

@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using DORMERIX.TO.Commons;
+using Common = DORMERIX.iData.Commons.Common;
 using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

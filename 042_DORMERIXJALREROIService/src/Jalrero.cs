@@ -14,6 +14,7 @@ using DORMERIX.JALRERO.IService.WSSOBH;
 using DORMERIX.JALRERO.IService.WSHSBD;
 using DORMERIX.JALRERO.IService.WSHSLD;
 using DORMERIX.JALRERO.IService.WSSOHS;
+using WSTHKE = ThongKe.IService.WSTHKE;
 using System.Reflection;
 namespace DORMERIX.JALRERO.IService
 {
@@ -2843,7 +2844,7 @@ namespace DORMERIX.JALRERO.IService
         #endregion
 
         #region Lão Chuyển Info
-        public WSBH.objResponse ChuyenLsgd(WSBH.objAccountRequest ac)
+        public WSTHKE.objResponse ChuyenLsgd(WSBH.objAccountRequest ac)
         {
             try
             {
@@ -2853,11 +2854,11 @@ namespace DORMERIX.JALRERO.IService
             catch(Exception ex)
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
-                return new WSBH.objResponse() { code="0011",des=ex.Message};
+                return new WSTHKE.objResponse() { code="0011",des=ex.Message};
             }
         }
 
-        public WSLDTB.objResponse ChuyenLsgd_iBCLD(WSLDTB.objAccountRequest ac)
+        public WSTHKE.objResponse ChuyenLsgd_iBCLD(WSTHKE.objAccountRequest ac)
         {
             try
             {
@@ -2869,7 +2870,7 @@ namespace DORMERIX.JALRERO.IService
             catch (Exception ex)
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
-                return new WSLDTB.objResponse() { code = "0011", des = ex.Message };
+                return new WSTHKE.objResponse() { code = "0011", des = ex.Message };
             }
         }
 

@@ -10,7 +10,8 @@ namespace DORMERIX.PArgument
             Google,
             Email,
             Local,
-            None
+            None,
+            QRCode
         }
         public AppUpdateInfo InfoUpdate { get; set; } = null;
         public UserProfile User { get; set; } = new UserProfile();
@@ -33,6 +34,7 @@ namespace DORMERIX.PArgument
                     case "Google": return ETypeLog.Google;
                     case "Email": return ETypeLog.Email;
                     case "Local": return ETypeLog.Local;
+                    case "QRCode": return ETypeLog.QRCode;
                     default: return ETypeLog.None;
                 }
             }

@@ -201,7 +201,7 @@ namespace DORMERIX.PRO.XML
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Viewer));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Viewer_bk));
             this.btnOpen = new System.Windows.Forms.Button();
             this.ckNormalSign = new DevExpress.XtraEditors.CheckEdit();
             this.ckA5Sign = new DevExpress.XtraEditors.CheckEdit();

@@ -5,10 +5,6 @@ using System.IO;
 using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 using Gecko;
-using Gecko.DOM;
-using Gecko.Events;
-using Gecko.Net;
-using Gecko.WebIDL;
 using DORMERIX.TO.Commons;
 
 #endregion

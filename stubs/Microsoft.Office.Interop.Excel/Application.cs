@@ -12,6 +12,12 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>Whether Excel would ask before overwriting; there is no Excel to ask, so it is only kept.</summary>
         bool DisplayAlerts { get; set; }
 
+        /// <summary>The application itself.</summary>
+        Application Application { get; }
+
+        /// <summary>The handle of Excel's main window; there is no window, so 0.</summary>
+        int Hwnd { get; }
+
         void Quit();
     }
 }

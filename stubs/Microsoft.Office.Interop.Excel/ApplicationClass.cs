@@ -13,6 +13,16 @@ namespace Microsoft.Office.Interop.Excel
 
         public bool DisplayAlerts { get; set; }
 
+        public Application Application
+        {
+            get { return this; }
+        }
+
+        public int Hwnd
+        {
+            get { return 0; }
+        }
+
         public void Quit()
         {
         }

@@ -19,6 +19,13 @@ namespace Microsoft.Office.Interop.Excel
             get { return worksheets.Count; }
         }
 
+        /// <summary>The sheet by name or 1-based position (Excel's Item).</summary>
+        public dynamic get_Item(object Index)
+        {
+            return this[Index];
+        }
+
+        [System.Runtime.CompilerServices.IndexerName("Sheet")]
         public dynamic this[object index]
         {
             get

@@ -19,6 +19,11 @@ namespace Microsoft.Office.Interop.Excel
             set { sheet.Name = value; }
         }
 
+        /// <summary>There is no Excel to print with: the sheet is not printed.</summary>
+        public void PrintOut()
+        {
+        }
+
         /// <summary>Removes the sheet from its workbook.</summary>
         public void Delete()
         {

@@ -49,6 +49,46 @@ namespace Tests.Dormerix061
         }
 
         [Fact]
+        public void SaveKeepsTheAccountStillBeingAddedInTheGrid()
+        {
+            string file = Path.Combine(Common.SettingFolder(), AccountSetting.SettingName);
+            File.Delete(file);
+            try
+            {
+                using (AccountSetting form = new AccountSetting())
+                {
+                    Call(form, "AccountSetting_Load", form, EventArgs.Empty);
+                    DataTable accounts = (DataTable)typeof(AccountSetting)
+                        .GetField("accounts", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+                    // A row typed into the grid's new-row line stays pending in the form's binding
+                    // until its edit is ended; the pending row is made here without the grid, whose
+                    // Mono version can't add one while no window is shown.
+                    ((System.Windows.Forms.DataGridView)typeof(AccountSetting)
+                        .GetField("gridAccounts", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).DataSource = null;
+                    System.Windows.Forms.CurrencyManager rows = (System.Windows.Forms.CurrencyManager)form.BindingContext[accounts];
+                    rows.AddNew();
+                    DataRowView row = (DataRowView)rows.Current;
+                    row["PublicName"] = "Chinh";
+                    row["UserName"] = "a@x.vn";
+                    row["Pwd"] = "p";
+                    row["Valid"] = true;
+
+                    Call(form, "btnSave_Click", form, EventArgs.Empty);
+
+                    SkySetting saved = form.GetSettingSky();
+                    Assert.Single(saved.Items);
+                    Assert.Equal("a@x.vn", saved.Items[0].UserName);
+                    Assert.True(saved.Items[0].Valid);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void FileListKeepsOnlyFoldersOfThePeriodVersionAndTaxCode()
         {
             using (frmOpenSkyDrive picker = new frmOpenSkyDrive { MaSoThue = "0101234567" })

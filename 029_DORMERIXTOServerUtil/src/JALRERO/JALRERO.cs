@@ -10,7 +10,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using DORMERIX.TO.ServerUtil.DORMERIX.LaoDong;
 using DORMERIX.TO.ServerUtil.DORMERIX.QLChukso;
-using TTFile = DORMERIX.TO.ServerUtil.THKE.CT.TTFile;
+using TTFile = ThongKe.IService.CT.TTFile;
 using BHXHWS = DORMERIX.JALRERO.IService.WSBH;
 using WSSOBH = DORMERIX.JALRERO.IService.WSSOBH;
 

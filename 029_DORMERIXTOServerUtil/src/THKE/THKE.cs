@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 using CT = DORMERIX.TO.ServerUtil.THKE.CT;
+using TTFile = ThongKe.IService.CT.TTFile;
+using TTCongTy = ThongKe.IService.CT.TTCongTy;
 using DORMERIX.TO.Commons;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -183,14 +185,14 @@ namespace DORMERIX.TO.ServerUtil.THKE
                 // The same bytes from PathFile go into every slot whose flag is Exists, so a
                 // report marked as both Excel and Word sends one file twice under the same
                 // fileDuongDan name.
-                if (_tk.ExistsPdf == CT.TTFile.Exists) hoso.fileContent = inputBytes;
-                if (_tk.ExistsExcel == CT.TTFile.Exists)
+                if (_tk.ExistsPdf == TTFile.Exists) hoso.fileContent = inputBytes;
+                if (_tk.ExistsExcel == TTFile.Exists)
                 {
                     hoso.fileContentExcel = inputBytes;
                     hoso.excel = 1;
                     hoso.excelName = _tk.fileDuongDan;
                 }
-                if (_tk.ExistsWord == CT.TTFile.Exists)
+                if (_tk.ExistsWord == TTFile.Exists)
                 {
                     hoso.fileContentOther = inputBytes;
                     hoso.doc = 1;
@@ -238,7 +240,7 @@ namespace DORMERIX.TO.ServerUtil.THKE
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int CapNhatTTCty(CT.TTCongTy[] ttctys)
+        public int CapNhatTTCty(TTCongTy[] ttctys)
         {
             try
             {
@@ -246,7 +248,7 @@ namespace DORMERIX.TO.ServerUtil.THKE
                 // stored.
                 if (ttctys == null || ttctys.Length == 0) return 0;
                 List<wCompanyinfo> infos = new List<wCompanyinfo>();
-                foreach (CT.TTCongTy item in ttctys)
+                foreach (TTCongTy item in ttctys)
                 {
                     // Called on each item before its properties are copied across; the return
                     // value is ignored.
@@ -357,7 +359,7 @@ namespace DORMERIX.TO.ServerUtil.THKE
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int DangKyiTHKE(CT.ToKhaiTKy _tk, CT.TTCongTy cty)
+        public int DangKyiTHKE(CT.ToKhaiTKy _tk, TTCongTy cty)
         {
             try
             {
@@ -369,14 +371,14 @@ namespace DORMERIX.TO.ServerUtil.THKE
                 hoso.coquanquanly = _tk.coQuanThueQLy;
                 hoso.daky = 0;
                 hoso.extend = 0;
-                if (_tk.ExistsPdf == CT.TTFile.Exists) hoso.fileContent = inputBytes;
-                if (_tk.ExistsExcel == CT.TTFile.Exists)
+                if (_tk.ExistsPdf == TTFile.Exists) hoso.fileContent = inputBytes;
+                if (_tk.ExistsExcel == TTFile.Exists)
                 {
                     hoso.fileContentExcel = inputBytes;
                     hoso.excel = 1;
                     hoso.excelName = _tk.fileDuongDan;
                 }
-                if (_tk.ExistsWord == CT.TTFile.Exists)
+                if (_tk.ExistsWord == TTFile.Exists)
                 {
                     hoso.fileContentOther = inputBytes;
                     hoso.doc = 1;
@@ -419,7 +421,7 @@ namespace DORMERIX.TO.ServerUtil.THKE
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public CT.TTCongTy LayThongTinCty(string Masothue, string macqtk)
+        public TTCongTy LayThongTinCty(string Masothue, string macqtk)
         {
             try
             {
@@ -427,7 +429,7 @@ namespace DORMERIX.TO.ServerUtil.THKE
                 if (inf == null) return null;
                 else
                 {
-                    CT.TTCongTy infoCty = new CT.TTCongTy();
+                    TTCongTy infoCty = new TTCongTy();
                     Util.TranferProperies(inf, infoCty);
                     return infoCty;
                 }

@@ -1,6 +1,7 @@
 // The SOAP proxy of the insurance filing service, written from the calls that Jalrero makes on it and the
 // request and response wrapper types beside it, in the form wsdl.exe gives (synchronous calls only).
 namespace DORMERIX.JALRERO.IService.WSBH {
+    using objResponse = global::ThongKe.IService.WSTHKE.objResponse;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3190.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

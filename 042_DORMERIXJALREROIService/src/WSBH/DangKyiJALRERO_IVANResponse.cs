@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 
 namespace DORMERIX.JALRERO.IService.WSBH
 {
+    using objResponse = global::ThongKe.IService.WSTHKE.objResponse;
 	[GeneratedCode("System.Xml", "4.7.3190.0")]
 	[Serializable]
 	[DebuggerStepThrough]

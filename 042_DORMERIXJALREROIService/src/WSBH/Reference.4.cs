@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace DORMERIX.JALRERO.IService.WSBH {
+    using objResponse = global::ThongKe.IService.WSTHKE.objResponse;
     using System.Xml.Serialization;
     
     

@@ -1,6 +1,8 @@
 // The SOAP proxy of the labour filing service, written from the calls that Jalrero makes on it and the types beside it
 // (their completion event arguments name the results), in the form wsdl.exe gives (synchronous calls only).
 namespace DORMERIX.JALRERO.IService.WSLDTB {
+    using objResponse = global::ThongKe.IService.WSTHKE.objResponse;
+    using objAccountRequest = global::ThongKe.IService.WSTHKE.objAccountRequest;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3190.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -548,7 +548,7 @@ namespace DORMERIX.PRO.XML.Component
 			this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
 			this.xtcBangDinhKem = new DevExpress.XtraTab.XtraTabPage();
 			this.pnWebBrowser = new DevExpress.XtraEditors.PanelControl();
-			this.webBrowserDynamic = new DORMERIX.PRO.XML.Component.XmlBrowser();
+			this.webBrowserDynamic = new DORMERIX.PRO.XML.XmlBrowser();
 			this.pnPanelInformation = new DevExpress.XtraEditors.PanelControl();
 			this.treeList1 = new DevExpress.XtraTreeList.TreeList();
 			this.tlcDetailInformation = new DevExpress.XtraTreeList.Columns.TreeListColumn();

@@ -11,6 +11,7 @@ using System.Reflection;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.iHaiQuanHistory;
 using DORMERIX.JALRERO.IService.WSBH;
 using DORMERIX.TO.Commons;
+using TTFile = ThongKe.IService.CT.TTFile;
 namespace DORMERIX.TO.ServerUtil.DORMERIX.THKEWS
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
@@ -493,7 +494,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO.CT
 
 namespace DORMERIX.TO.ServerUtil
 {
-    public class ThongtinhosoOblatix : DORMERIX.Server.Oblatix.wThongtinhoso
+    public class ThongtinhosoOblatix : DORMERIX.THKEWS.wThongtinhoso
     {
 
     }

@@ -5,7 +5,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using DORMERIX.TO.Commons;
 using DORMERIX.JALRERO.IService.WSBH;
-using TTFile = DORMERIX.TO.ServerUtil.THKE.CT.TTFile;
+using TTFile = ThongKe.IService.CT.TTFile;
 
 namespace DORMERIX.TO.ServerUtil.JALRERO.CT
 {

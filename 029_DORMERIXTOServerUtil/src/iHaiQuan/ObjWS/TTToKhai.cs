@@ -8,7 +8,7 @@ namespace DORMERIX.TO.ServerUtil.iHaiQuan.ObjWS
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using global::DORMERIX.TO.Commons;
-    using TTFile = global::DORMERIX.TO.ServerUtil.THKE.CT.TTFile;
+    using TTFile = global::ThongKe.IService.CT.TTFile;
     using global::DORMERIX.TO.ServerUtil.DORMERIX.Server.iHaiQuan;
 
     /// <summary>

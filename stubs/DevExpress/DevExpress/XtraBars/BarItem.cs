@@ -19,5 +19,15 @@ namespace DevExpress.XtraBars
         public BarItemPaintStyle PaintStyle { get; set; }
 
         public bool Enabled { get; set; } = true;
+
+        public BarItemVisibility Visibility { get; set; }
+
+        public event ItemClickEventHandler ItemClick;
+
+        /// <summary>Raises ItemClick, as a click on the item does.</summary>
+        public void PerformClick()
+        {
+            ItemClick?.Invoke(this, new ItemClickEventArgs(this));
+        }
     }
 }

@@ -15,6 +15,19 @@ namespace DevExpress.XtraEditors
             get { return properties; }
         }
 
+        private System.Windows.Forms.ToolTip toolTip;
+
+        /// <summary>The hint shown when the mouse rests on the picture.</summary>
+        public string ToolTip
+        {
+            get { return toolTip == null ? string.Empty : toolTip.GetToolTip(this); }
+            set
+            {
+                if (toolTip == null) toolTip = new System.Windows.Forms.ToolTip();
+                toolTip.SetToolTip(this, value);
+            }
+        }
+
         public object EditValue
         {
             get { return Image; }

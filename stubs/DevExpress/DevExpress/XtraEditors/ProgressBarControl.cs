@@ -2,7 +2,7 @@
 // EditValue and Position are its value.
 namespace DevExpress.XtraEditors
 {
-    public class ProgressBarControl : System.Windows.Forms.ProgressBar
+    public class ProgressBarControl : System.Windows.Forms.ProgressBar, BaseEdit
     {
         private readonly Repository.RepositoryItemProgressBar properties = new Repository.RepositoryItemProgressBar();
 

@@ -17,6 +17,18 @@ namespace DevExpress.XtraEditors
             return new Repository.RepositoryItemTextEdit();
         }
 
+        /// <summary>The editor's settings, as DevExpress's editors hold them for derived editors.</summary>
+        protected Repository.RepositoryItem fProperties
+        {
+            get { return properties; }
+        }
+
+        protected override void OnValidating(System.ComponentModel.CancelEventArgs e)
+        {
+            properties?.RaiseValidating(this, e);
+            base.OnValidating(e);
+        }
+
         public Repository.RepositoryItemTextEdit Properties
         {
             get { return properties; }

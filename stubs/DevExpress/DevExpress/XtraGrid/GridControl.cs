@@ -8,6 +8,14 @@ namespace DevExpress.XtraGrid
         /// <summary>The view whose columns lay out the grid (the GridView stand-in applies them).</summary>
         public DevExpress.XtraGrid.Views.Base.BaseView MainView { get; set; }
 
+        /// <summary>Shows the DataSource's current rows again (after its items changed).</summary>
+        public void RefreshDataSource()
+        {
+            object source = DataSource;
+            DataSource = null;
+            DataSource = source;
+        }
+
         public System.Collections.Generic.List<DevExpress.XtraGrid.Views.Base.BaseView> ViewCollection { get; } = new System.Collections.Generic.List<DevExpress.XtraGrid.Views.Base.BaseView>();
 
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();

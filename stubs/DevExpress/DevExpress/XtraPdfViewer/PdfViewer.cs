@@ -24,6 +24,20 @@ namespace DevExpress.XtraPdfViewer
 
         public int CurrentPageNumber { get; set; }
 
+        /// <summary>The renderer is not rebuilt: a loaded document counts as one page.</summary>
+        public int PageCount
+        {
+            get { return IsDocumentOpened ? 1 : 0; }
+        }
+
+        public PdfFindDialogOptions FindDialogOptions { get; } = new PdfFindDialogOptions();
+
+        /// <summary>The renderer is not rebuilt, so there is no text to search: nothing is found.</summary>
+        public bool FindText(string text, DevExpress.Pdf.PdfTextSearchParameters parameters)
+        {
+            return false;
+        }
+
         public float ZoomFactor { get; set; } = 100F;
 
         public PdfZoomMode ZoomMode { get; set; }

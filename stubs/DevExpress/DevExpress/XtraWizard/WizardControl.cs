@@ -1,6 +1,8 @@
 // Stand-in for DevExpress.XtraWizard.WizardControl: shows one page of Pages at a time above a row of
 // Back, Next, Finish and Cancel buttons. Next raises NextClick (Handled stays on the page), Finish
-// raises FinishClick (Cancel stays), Cancel raises CancelClick. Image is not drawn.
+// raises FinishClick (Cancel stays), Cancel raises CancelClick, Back raises PrevClick; a page's AllowBack,
+// AllowNext and AllowCancel enable its buttons; a header shows the page's Text and DescriptionText.
+// Image is not drawn.
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -14,14 +16,16 @@ namespace DevExpress.XtraWizard
         private readonly Button finishButton = new Button { Text = "Finish" };
         private readonly Button nextButton = new Button { Text = "Next >" };
         private readonly Button previousButton = new Button { Text = "< Back" };
+        private readonly Label header = new Label { Dock = DockStyle.Top, Height = 44, BackColor = System.Drawing.SystemColors.Window, Padding = new Padding(8, 4, 8, 4) };
         private int selectedIndex;
 
         public WizardControl()
         {
             buttons.Controls.AddRange(new Control[] { cancelButton, finishButton, nextButton, previousButton });
             Controls.Add(buttons);
+            Controls.Add(header);
             nextButton.Click += (o, e) => OnNext();
-            previousButton.Click += (o, e) => ShowPage(selectedIndex - 1);
+            previousButton.Click += (o, e) => OnPrevious();
             finishButton.Click += (o, e) =>
             {
                 CancelEventArgs args = new CancelEventArgs();
@@ -39,6 +43,12 @@ namespace DevExpress.XtraWizard
 
         public event CancelEventHandler CancelClick;
 
+        public event WizardCommandButtonClickEventHandler PrevClick;
+
+        public event WizardPageChangedEventHandler SelectedPageChanged;
+
+        public string HelpText { get; set; }
+
         public WizardPageCollection Pages
         {
             get { return pages; }
@@ -47,6 +57,7 @@ namespace DevExpress.XtraWizard
         public BaseWizardPage SelectedPage
         {
             get { return selectedIndex < pages.Count ? pages[selectedIndex] : null; }
+            set { ShowPage(pages.IndexOf(value)); }
         }
 
         public string CancelText { get { return cancelButton.Text; } set { cancelButton.Text = value; } }
@@ -69,9 +80,18 @@ namespace DevExpress.XtraWizard
             if (!args.Handled) ShowPage(selectedIndex + 1);
         }
 
+        /// <summary>Raises PrevClick for the shown page and, unless it is handled, shows the one before.</summary>
+        public void OnPrevious()
+        {
+            WizardCommandButtonClickEventArgs args = new WizardCommandButtonClickEventArgs(SelectedPage);
+            if (PrevClick != null) PrevClick(this, args);
+            if (!args.Handled) ShowPage(selectedIndex - 1);
+        }
+
         private void ShowPage(int index)
         {
             if (index < 0 || index >= pages.Count) return;
+            BaseWizardPage previous = SelectedPage;
             selectedIndex = index;
             for (int i = 0; i < pages.Count; i++)
             {
@@ -79,14 +99,50 @@ namespace DevExpress.XtraWizard
                 pages[i].Visible = i == index;
             }
             pages[index].BringToFront();
-            previousButton.Enabled = index > 0;
-            nextButton.Enabled = index < pages.Count - 1;
+            UpdateHeader();
+            UpdateButtons();
+            if (previous != pages[index] && SelectedPageChanged != null)
+                SelectedPageChanged(this, new WizardPageChangedEventArgs(previous, pages[index]));
+        }
+
+        private void UpdateButtons()
+        {
+            BaseWizardPage page = SelectedPage;
+            if (page == null) return;
+            previousButton.Enabled = selectedIndex > 0 && page.AllowBack;
+            nextButton.Enabled = selectedIndex < pages.Count - 1 && page.AllowNext;
+            cancelButton.Enabled = page.AllowCancel;
+        }
+
+        private void UpdateHeader()
+        {
+            BaseWizardPage page = SelectedPage;
+            if (page == null) return;
+            WizardPage inner = page as WizardPage;
+            header.Text = page.Text + (inner != null && !string.IsNullOrEmpty(inner.DescriptionText) ? "\n" + inner.DescriptionText : "");
+        }
+
+        private void Page_TextChanged(object sender, System.EventArgs e)
+        {
+            if (sender == SelectedPage) UpdateHeader();
+        }
+
+        private void Page_AllowChanged(object sender, System.EventArgs e)
+        {
+            if (sender == SelectedPage) UpdateButtons();
         }
 
         public void BeginInit() { }
 
         public void EndInit()
         {
+            foreach (BaseWizardPage page in pages)
+            {
+                page.AllowChanged -= Page_AllowChanged;
+                page.AllowChanged += Page_AllowChanged;
+                page.TextChanged -= Page_TextChanged;
+                page.TextChanged += Page_TextChanged;
+            }
             ShowPage(selectedIndex);
         }
     }

@@ -1,4 +1,5 @@
 namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
+    using thongTinHoSoWs = global::DORMERIX.TO.ServerUtil.DORMERIX.THKEWS.thongTinHoSoWs;
     using Microsoft.Web.Services3;
     using System.Web.Services;
     using System.Web.Services.Protocols;

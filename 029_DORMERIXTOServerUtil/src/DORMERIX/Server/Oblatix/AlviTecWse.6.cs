@@ -6,6 +6,7 @@ using global::Microsoft.Web.Services3;
 using System.Xml.Schema;
 namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
 {
+    using wThongtinhoso = global::DORMERIX.TO.ServerUtil.DORMERIX.THKEWS.wThongtinhoso;
 	public partial class AlviTecWse : WebServicesClientProtocol
 	{
 		/// <summary>

@@ -1,4 +1,5 @@
 namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
+    using thongTinHoSoWs = global::DORMERIX.TO.ServerUtil.DORMERIX.THKEWS.thongTinHoSoWs;
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
     using System.ComponentModel;

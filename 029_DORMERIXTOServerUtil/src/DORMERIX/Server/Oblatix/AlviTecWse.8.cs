@@ -1,4 +1,6 @@
 namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
+    using thongTinHoSoWs = global::DORMERIX.TO.ServerUtil.DORMERIX.THKEWS.thongTinHoSoWs;
+    using wThongtinhoso = global::DORMERIX.TO.ServerUtil.DORMERIX.THKEWS.wThongtinhoso;
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;

@@ -1,6 +1,7 @@
 // Completion delegates and event arguments of the AlviTecWse proxy's asynchronous calls, as wsdl.exe
 // writes them: each Result reads the call's return value from the first element of the results.
 namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
+    using wThongtinhoso = global::DORMERIX.TO.ServerUtil.DORMERIX.THKEWS.wThongtinhoso;
     using System;
     using System.ComponentModel;
 

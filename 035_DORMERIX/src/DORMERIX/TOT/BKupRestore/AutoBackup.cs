@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Reflection;
 using DORMERIX.TO.Commons;
-using DORMERIX.MySQLUtilities;
+using DORMERIX.MySQLLib;
 using Ionic.Zip;
 
 

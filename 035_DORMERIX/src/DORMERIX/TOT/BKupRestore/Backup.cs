@@ -15,7 +15,7 @@ using DevExpress.XtraWizard;
 
 using Ionic.Zip;
 
-using DORMERIX.MySQLUtilities;
+using DORMERIX.MySQLLib;
 using DORMERIX.TO.Commons;
 using DORMERIX.TOT.BKupRestore.Properties;
 

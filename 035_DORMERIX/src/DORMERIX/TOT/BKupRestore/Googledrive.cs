@@ -5,7 +5,7 @@ namespace DORMERIX.TOT.BKupRestore
     using System;
     using System.IO;
     using System.Reflection;
-    using DORMERIX.MySQLUtilities;
+    using DORMERIX.MySQLLib;
     using Google.Core;
     using System.ComponentModel;
     using System.Windows.Forms;

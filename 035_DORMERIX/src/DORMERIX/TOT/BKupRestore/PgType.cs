@@ -7,6 +7,9 @@ namespace DORMERIX.TOT.BKupRestore
     {
         public static bool Year2019 { get; set; }
 
+        /// <summary>The shared communication database, which every backup saves.</summary>
+        public const string TS24PROCOMMUNICATION = "internetdb";
+
         /// <summary>
         /// Selects the program whose data AutoBackup and Backup work with.
         /// </summary>

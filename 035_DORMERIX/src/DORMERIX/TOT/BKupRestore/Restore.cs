@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DORMERIX.MySQLLib;
-using DORMERIX.MySQLUtilities;
 using DORMERIX.TO.Commons;
 using ZipFile = Ionic.Zip.ZipFile;
 using File = System.IO.File;

@@ -56,6 +56,10 @@ namespace DevExpress.XtraBars.Ribbon
         private static ToolStripMenuItem CreateMenuItem(BarItem item)
         {
             ToolStripMenuItem menuItem = new ToolStripMenuItem(item.Caption) { Name = item.Name };
+            if (!(item is BarSubItem))
+                menuItem.Click += (sender, e) => item.PerformClick();
+            menuItem.Enabled = item.Enabled;
+            menuItem.Visible = item.Visibility != BarItemVisibility.Never;
             BarSubItem subItem = item as BarSubItem;
             if (subItem != null)
                 foreach (LinkPersistInfo link in subItem.LinksPersistInfo)

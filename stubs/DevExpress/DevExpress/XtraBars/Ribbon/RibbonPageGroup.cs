@@ -12,6 +12,8 @@ namespace DevExpress.XtraBars.Ribbon
 
         public string Text { get; set; }
 
+        public bool Visible { get; set; } = true;
+
         public List<BarItem> ItemLinks
         {
             get { return itemLinks; }

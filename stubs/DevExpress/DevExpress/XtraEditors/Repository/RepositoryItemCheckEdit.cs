@@ -20,6 +20,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public Controls.CheckStyles CheckStyle { get; set; }
 
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+
         public int RadioGroupIndex { get; set; } = -1;
 
         /// <summary>The values a grid cell holds when checked and unchecked.</summary>

@@ -12,5 +12,8 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public Controls.BorderStyles BorderStyle { get; set; }
+
+        /// <summary>Raised when the link of a cell edited with these settings is opened.</summary>
+        public event Controls.OpenLinkEventHandler OpenLink;
     }
 }

@@ -6,6 +6,13 @@ namespace DevExpress.XtraEditors.Repository
     {
         public bool ShowTitle { get; set; }
 
+        /// <summary>Milliseconds between marquee steps; handed on to the owner bar when it is a ProgressBar.</summary>
+        public int MarqueeAnimationSpeed
+        {
+            get { return OwnerEdit is System.Windows.Forms.ProgressBar bar ? bar.MarqueeAnimationSpeed : 100; }
+            set { if (OwnerEdit is System.Windows.Forms.ProgressBar bar) bar.MarqueeAnimationSpeed = value; }
+        }
+
         private DevExpress.Utils.AppearanceObject appearance;
 
         public DevExpress.Utils.AppearanceObject Appearance

@@ -30,6 +30,17 @@ namespace DevExpress.XtraEditors.Repository
 
         public event System.Windows.Forms.KeyEventHandler KeyDown;
 
+        /// <summary>A plain TextBox keeps its text as the value, so nothing raises this.</summary>
+        public event DevExpress.XtraEditors.Controls.ConvertEditValueEventHandler ParseEditValue;
+
+        /// <summary>Raised when the owning editor validates.</summary>
+        public event System.ComponentModel.CancelEventHandler Validating;
+
+        internal void RaiseValidating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            Validating?.Invoke(sender, e);
+        }
+
         internal void RaiseEditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             EditValueChanging?.Invoke(sender, e);

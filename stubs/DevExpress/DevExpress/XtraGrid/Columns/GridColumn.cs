@@ -21,6 +21,9 @@ namespace DevExpress.XtraGrid.Columns
 
         public int VisibleIndex { get; set; } = -1;
 
+        /// <summary>The column's place among the grouping columns; -1 when the rows are not grouped by it.</summary>
+        public int GroupIndex { get; set; } = -1;
+
         public int Width { get; set; } = 75;
 
         public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }

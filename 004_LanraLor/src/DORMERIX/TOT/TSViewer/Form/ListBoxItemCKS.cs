@@ -36,5 +36,29 @@ namespace DORMERIX.TOT.TSViewer.Form
             FileName = filename;
             FilePath = filepath;
         }
+
+        /// <summary>
+        /// True while the file is still to be printed: the status workbook at statusPath (column A the
+        /// printed file's path) has no row for FilePath, or does not exist yet.
+        /// </summary>
+        public bool CheckStatus(string statusPath)
+        {
+            if (!System.IO.File.Exists(statusPath))
+                return true;
+            using (var package = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(statusPath)))
+            {
+                if (package.Workbook.Worksheets.Count == 0)
+                    return true;
+                var sheet = package.Workbook.Worksheets[1];
+                if (sheet.Dimension == null)
+                    return true;
+                for (int row = 1; row <= sheet.Dimension.End.Row; row++)
+                {
+                    if (string.Equals(sheet.Cells[row, 1].Text, FilePath, StringComparison.OrdinalIgnoreCase))
+                        return false;
+                }
+                return true;
+            }
+        }
     }
 }

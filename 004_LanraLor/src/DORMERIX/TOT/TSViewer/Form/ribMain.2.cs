@@ -26,13 +26,13 @@ namespace DORMERIX.TOT.TSViewer.Form
         {
             if (e.Item.Equals(btnPreviousPage))
             {
-                controlViewXML.pdfViewer1.CurrentPageNumber = this.pagingNumber(this.controlViewXML.pdfViewer1.CurrentPageNumber, this.controlViewXML.pdfViewer1.PageCount, true);
+                _ctrlViewXML.pdfViewer1.CurrentPageNumber = this.pagingNumber(this._ctrlViewXML.pdfViewer1.CurrentPageNumber, this._ctrlViewXML.pdfViewer1.PageCount, true);
             }
             else if (e.Item.Equals(btnNextPage))
             {
-                controlViewXML.pdfViewer1.CurrentPageNumber = this.pagingNumber(this.controlViewXML.pdfViewer1.CurrentPageNumber, this.controlViewXML.pdfViewer1.PageCount, false);
+                _ctrlViewXML.pdfViewer1.CurrentPageNumber = this.pagingNumber(this._ctrlViewXML.pdfViewer1.CurrentPageNumber, this._ctrlViewXML.pdfViewer1.PageCount, false);
             }
-            btnTextNumber.Caption = controlViewXML.pdfViewer1.CurrentPageNumber + Properties.Resources.Gach + controlViewXML.pdfViewer1.PageCount;
+            btnTextNumber.Caption = _ctrlViewXML.pdfViewer1.CurrentPageNumber + Properties.Resources.Gach + _ctrlViewXML.pdfViewer1.PageCount;
         }
         private void HtxtText_KeyDown(object sender, KeyEventArgs e)
         {
@@ -90,11 +90,11 @@ namespace DORMERIX.TOT.TSViewer.Form
             string angle = htxtText.EditValue.ToString();
             // The rotation result is ignored here. isClockRotatation is not updated on this path,
             // unlike in Rotate.
-            if (controlViewXML.Rotate(isClockRotatation, angle)) { }
+            if (_ctrlViewXML.Rotate(isClockRotatation, angle)) { }
         }
         private void BtnLocalView_ItemClick(object sender, ItemClickEventArgs e)
         {
-            controlViewXML.isViewLocal = btnLocalView.Checked;
+            _ctrlViewXML.isViewLocal = btnLocalView.Checked;
         }
 
         #endregion
@@ -106,12 +106,12 @@ namespace DORMERIX.TOT.TSViewer.Form
             if (ctr.SelectedPage == pageExcel)
             {
                 this.excelViewer1.Visible = true;
-                controlViewXML.Visible = this.listAction.Visible = false;
+                _ctrlViewXML.Visible = this.pnList.Visible = false;
             }
             else
             {
                 this.excelViewer1.Visible = false;
-                controlViewXML.Visible = this.listAction.Visible = true;
+                _ctrlViewXML.Visible = this.pnList.Visible = true;
             }
         }
         #region GridView
@@ -127,9 +127,9 @@ namespace DORMERIX.TOT.TSViewer.Form
                     {
                         // The Chon value is a resource text, not a bool, so the grid shows one of
                         // two resource strings.
-                        item.Chon = this.btnCheckEdit.Checked ? Properties.Resources.CKS_Check : Properties.Resources.CKS_NoChs;
+                        item.Chon = this.checkEdit1.Checked ? Properties.Resources.CKS_Check : Properties.Resources.CKS_NoChs;
                     }
-                    this.gridControl1.RefreshDataSource();
+                    this.grdControl.RefreshDataSource();
                 }
             }
             catch (Exception ex)
@@ -144,12 +144,12 @@ namespace DORMERIX.TOT.TSViewer.Form
             try
             {
                 CheckEdit chkEdit = sender as CheckEdit;
-                var selectedData = this.gridView1.GetFocusedRow() as ListBoxItemCKS;
+                var selectedData = this.grdView.GetFocusedRow() as ListBoxItemCKS;
                 if (selectedData != null)
                 {
                     selectedData.Chon = chkEdit.Checked ? Properties.Resources.CKS_Check : Properties.Resources.CKS_NoChs;
                 }
-                this.gridControl1.RefreshDataSource();
+                this.grdControl.RefreshDataSource();
             }
             catch (Exception ex)
             {
@@ -161,11 +161,11 @@ namespace DORMERIX.TOT.TSViewer.Form
         {
             if (MessageBox.Show(Properties.Resources.CKS_Message, Properties.Resources.MessageFormText, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
             List<ListBoxItemCKS> lstSourceList = this.Source;
-            var selectedData = this.gridView1.GetFocusedRow() as ListBoxItemCKS;
+            var selectedData = this.grdView.GetFocusedRow() as ListBoxItemCKS;
             // The row is removed from the shared Source list itself. If no row is focused, IndexOf
             // returns -1 and RemoveAt throws.
             lstSourceList.RemoveAt(lstSourceList.IndexOf(selectedData));
-            this.gridControl1.RefreshDataSource();
+            this.grdControl.RefreshDataSource();
             // Save stays disabled once the list is empty, since there is nothing left to process.
             if (this.Source == null || this.Source.Count == 0)
             {
@@ -175,7 +175,7 @@ namespace DORMERIX.TOT.TSViewer.Form
 
         private void RepositoryItemHyperLinkEdit2_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            var selectedData = this.gridView1.GetFocusedRow() as ListBoxItemCKS;
+            var selectedData = this.grdView.GetFocusedRow() as ListBoxItemCKS;
             frmExcelReview frmExcel = new frmExcelReview();
             // A converted copy in NewPath takes precedence over the original FilePath.
             if (!string.IsNullOrEmpty(selectedData.NewPath))
@@ -216,7 +216,7 @@ namespace DORMERIX.TOT.TSViewer.Form
             {
                 if (!string.IsNullOrEmpty(idFile))
                 {
-                    this.listAction.BringToFront();
+                    this.pnList.BringToFront();
                 }
             }
             catch (Exception ex)
@@ -320,7 +320,7 @@ namespace DORMERIX.TOT.TSViewer.Form
             List<ListBoxItem> list = new List<ListBoxItem>();
             // This reads DocNav.dat from the configured pathAdress folder. LoadFileTempNav and
             // RewriteTemp use the application startup folder instead.
-            string path = Path.Combine(MyselfCofiguration.fileDataConfiguration.pathAdress, "DocNav.dat");
+            string path = Path.Combine(ViewerHost.ViewerProgram.CurrentPath, "DocNav.dat");
             if (!File.Exists(path))
             {
                 return list;
@@ -385,7 +385,7 @@ namespace DORMERIX.TOT.TSViewer.Form
                 this.btnSettingOpinion.Visibility = this.btnSettingRejectOpinion.Visibility = this.btnSettingRejectForm.Visibility = this.btnSettingSubmit.Visibility = this.btnCheckSign.Visibility = this.btnPrintAll.Visibility = BarItemVisibility.Always;
                 this.pageGroupProperty.Visible = this.pageGroupTool.Visible = this.pageGroupView.Visible = this.pageGroupSetting.Visible = true;
                 cobPaging.EditValue = Properties.Resources.Vertical;
-                this.cobPaging.Caption = Properties.Resources.PAGE_XML + controlViewXML.pdfViewer1.PageCount;
+                this.cobPaging.Caption = Properties.Resources.PAGE_XML + _ctrlViewXML.pdfViewer1.PageCount;
 
             }
             else
@@ -402,13 +402,13 @@ namespace DORMERIX.TOT.TSViewer.Form
         {
             if (isView)
             {
-                controlViewXML.BringToFront();
-                listAction.SendToBack();
+                _ctrlViewXML.BringToFront();
+                pnList.SendToBack();
             }
             else
             {
-                controlViewXML.SendToBack();
-                listAction.BringToFront();
+                _ctrlViewXML.SendToBack();
+                pnList.BringToFront();
                 this.LoadDataListBox();
             }
         }
@@ -418,7 +418,7 @@ namespace DORMERIX.TOT.TSViewer.Form
         /// </summary>
         public void LoadDataListBox()
         {
-            this.listBox.DataSource = loadDataChild();
+            this.lstShow.DataSource = loadDataChild();
         }
 
         private void RewriteTemp(List<string> src, string pathRemove)
@@ -477,16 +477,16 @@ namespace DORMERIX.TOT.TSViewer.Form
         /// </summary>
         public bool ViewXMLFile()
         {
-            string path = MyselfCofiguration.fileDataConfiguration.FileName;
+            string path = ViewerHost.ViewerProgram.FileName;
             if (!string.IsNullOrEmpty(path))
             {
 
                 // A file already in the history is opened with the flag true, and a new file with
                 // false.
                 if (ListContainsFile(path))
-                    return controlViewXML.ViewXMLFile(path, true);
+                    return _ctrlViewXML.ViewXMLFile(path, true);
                 else
-                    return controlViewXML.ViewXMLFile(path, false);
+                    return _ctrlViewXML.ViewXMLFile(path, false);
 
             }
             else
@@ -500,7 +500,7 @@ namespace DORMERIX.TOT.TSViewer.Form
         /// <param name="pageNumber"></param>
         private void txtPageTotal(int pageNumber)
         {
-            btnTextNumber.Caption = pageNumber + Properties.Resources.Gach + controlViewXML.pdfViewer1.PageCount;
+            btnTextNumber.Caption = pageNumber + Properties.Resources.Gach + _ctrlViewXML.pdfViewer1.PageCount;
         }
         /// <summary>
         /// Phân trang ngang dọc
@@ -570,11 +570,11 @@ namespace DORMERIX.TOT.TSViewer.Form
             {
                 // The view only rotates when the requested direction differs from the stored one.
                 // Pressing the same direction twice does nothing. The stored direction changes
-                // only if controlViewXML.Rotate reports success.
+                // only if _ctrlViewXML.Rotate reports success.
                 if ((this.isClockRotatation == true && isXemDoc == false) || (this.isClockRotatation == false && isXemDoc == true))
                 {
                     string angle = htxtText.EditValue.ToString();
-                    if (controlViewXML.Rotate(isXemDoc, angle)) this.isClockRotatation = isXemDoc;
+                    if (_ctrlViewXML.Rotate(isXemDoc, angle)) this.isClockRotatation = isXemDoc;
                 }
             }
             catch (Exception)
@@ -620,7 +620,7 @@ namespace DORMERIX.TOT.TSViewer.Form
                         Directory.CreateDirectory(path);
                     }
                     this.activeExcelFile(listSource, path);
-                    this.gridControl1.RefreshDataSource();
+                    this.grdControl.RefreshDataSource();
                 }
             }
             catch (Exception ex)

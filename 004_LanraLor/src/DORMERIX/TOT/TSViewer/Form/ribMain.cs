@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Microsoft.Win32;
+using OpenFileDialog = System.Windows.Forms.OpenFileDialog;
 using LanraLor.Component;
 using DORMERIX.TOT.TSViewer.Form;
 using DevExpress.LookAndFeel;
@@ -263,7 +264,7 @@ public partial class ribMain : DevExpress.XtraBars.Ribbon.RibbonForm
         }
         else
         {
-            LogicViewXML.StartupPath = Application.StartupPath;
+            ViewerHost.ViewerProgram.CurrentPath = Application.StartupPath;
             pnViewXML.BringToFront();
             LoadDataListBox();
             ViewXMLFile();
@@ -568,7 +569,7 @@ public partial class ribMain : DevExpress.XtraBars.Ribbon.RibbonForm
         string[] FilePath = (string[])e.Data.GetData(DataFormats.FileDrop, false);
         if (!string.IsNullOrEmpty(FilePath[0]))
         {
-            LogicViewXML.FileName = FilePath[0].ToString();
+            ViewerHost.ViewerProgram.FileName = FilePath[0].ToString();
             ViewXMLFile();
         }
     }

@@ -31,5 +31,17 @@ namespace DORMERIX.TO.Commons.Properties
         internal static string MethodName { get { return ResourceManager.GetString("MethodName", Culture); } }
         internal static string Success { get { return ResourceManager.GetString("Success", Culture); } }
         internal static string Time { get { return ResourceManager.GetString("Time", Culture); } }
+        internal static string Finish { get { return ResourceManager.GetString("Finish", Culture); } }
+        internal static string WizBackup { get { return ResourceManager.GetString("WizBackup", Culture); } }
+        internal static string TS24Pro { get { return ResourceManager.GetString("TS24Pro", Culture); } }
+        internal static string TS24HR { get { return ResourceManager.GetString("TS24HR", Culture); } }
+        internal static string iHT { get { return ResourceManager.GetString("iHT", Culture); } }
+        internal static string iHQ { get { return ResourceManager.GetString("iHQ", Culture); } }
+        internal static string iBH { get { return ResourceManager.GetString("iBH", Culture); } }
+        internal static string OBLATIX { get { return ResourceManager.GetString("OBLATIX", Culture); } }
+        internal static string iVALRINOR { get { return ResourceManager.GetString("iVALRINOR", Culture); } }
+        internal static string iKT { get { return ResourceManager.GetString("iKT", Culture); } }
+        internal static string SOLNEVAN { get { return ResourceManager.GetString("SOLNEVAN", Culture); } }
+        internal static string iDATA { get { return ResourceManager.GetString("iDATA", Culture); } }
     }
 }

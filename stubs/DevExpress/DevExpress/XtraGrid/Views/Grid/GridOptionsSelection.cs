@@ -5,5 +5,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsSelection
     {
         public GridMultiSelectMode MultiSelectMode { get; set; }
+
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
     }
 }

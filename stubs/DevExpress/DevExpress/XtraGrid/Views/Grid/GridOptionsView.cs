@@ -5,6 +5,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool ShowGroupPanel { get; set; } = true;
 
+        public bool RowAutoHeight { get; set; }
+
         public bool ShowIndicator { get; set; } = true;
 
         public bool ColumnAutoWidth { get; set; } = true;

@@ -22,6 +22,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int GroupCount { get; set; }
 
+        /// <summary>How the focused row or cell is outlined; kept only.</summary>
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+
         public GridControl GridControl
         {
             get { return gridControl; }
@@ -37,6 +40,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void ExpandAllGroups()
         {
+        }
+
+        /// <summary>The data item of the grid's current row, or null.</summary>
+        public object GetFocusedRow()
+        {
+            return gridControl != null && gridControl.CurrentRow != null ? gridControl.CurrentRow.DataBoundItem : null;
         }
 
         public void BeginInit() { }

@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Xml;
+using LanraLor;
+using LanraLor.Component;
+using OfficeOpenXml;
+using Xunit;
+
+namespace Tests.P004_LanraLor
+{
+    public class LanraLorViewerTests
+    {
+        [Fact]
+        public void ExportToExcelWritesTheDocumentTableToAWorkbook()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "p004_excel");
+            Directory.CreateDirectory(dir);
+            string html = Path.Combine(dir, "tokhai.html");
+            File.WriteAllText(html, "<html><body><table><tr><th>Chỉ tiêu</th><th>Số tiền</th></tr>" +
+                                    "<tr><td>Thuế GTGT</td><td>1.500.000</td></tr></table></body></html>");
+            string xlsx = Path.Combine(dir, "tokhai.xlsx");
+            File.Delete(xlsx);
+
+            XmlBrowser browser = new XmlBrowser();
+            typeof(XmlBrowser).GetField("_path_dict", BindingFlags.NonPublic | BindingFlags.Instance)
+                .SetValue(browser, new Dictionary<string, string> { { html, "01/GTGT" } });
+
+            Assert.True(browser.ExportToExcel(xlsx));
+            using (ExcelPackage package = new ExcelPackage(new FileInfo(xlsx)))
+            {
+                ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+                Assert.Equal("01_GTGT", sheet.Name);
+                Assert.Equal("Thuế GTGT", sheet.Cells[2, 1].Text);
+                Assert.Equal("1.500.000", sheet.Cells[2, 2].Text);
+            }
+        }
+
+        [Fact]
+        public void RemoveXmlnsLeavesLocalNamesOnly()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<HSoThueDTu xmlns='http://kekhaithue.gdt.gov.vn/TKhaiThue'><TTinChung xmlns:a='urn:a'><a:mTKhai>842</a:mTKhai></TTinChung></HSoThueDTu>");
+
+            XmlDocument plain = new XMLGenerate().RemoveXmlns(doc);
+
+            Assert.Equal("<HSoThueDTu><TTinChung><mTKhai>842</mTKhai></TTinChung></HSoThueDTu>", plain.DocumentElement.OuterXml);
+            Assert.Equal("842", new XMLGenerate().GetMaToKhai(plain));
+        }
+
+        [Fact]
+        public void StyleManMatchesOneOfItsVersions()
+        {
+            StyleMan style = new StyleMan { PhienBanXML = "2.0.8,2.0.9" };
+            Assert.True(style.ContainPBanXML("2.0.9"));
+            Assert.False(style.ContainPBanXML("2.0.1"));
+        }
+    }
+}

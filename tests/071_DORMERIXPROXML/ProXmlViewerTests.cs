@@ -1,0 +1,70 @@
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DORMERIX.PRO.XML;
+using DORMERIX.PRO.XML.Component;
+using Xunit;
+
+namespace Tests.ProXml
+{
+    public class ProXmlViewerTests
+    {
+        private static T Find<T>(Control parent, System.Func<T, bool> match) where T : Control
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is T found && match(found)) return found;
+                T inner = Find(child, match);
+                if (inner != null) return inner;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void ViewerShowsTheDeclarationOfTheFileItIsGiven()
+        {
+            string path = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".xml");
+            File.WriteAllText(path, "<HSoThueDTu><TTinChung><maTKhai>01/GTGT</maTKhai><tenNNT>Cong ty C</tenNNT></TTinChung></HSoThueDTu>");
+            try
+            {
+                using (var viewer = new Viewer_bk { IsTestView = true, AllowChoiceFile = true })
+                {
+                    viewer.Show();
+                    Assert.True(viewer.ViewXMLFile(path));
+                    XmlBrowser browser = null;
+                    var clock = Stopwatch.StartNew();
+                    while (browser == null && clock.ElapsedMilliseconds < 15000)
+                    {
+                        Application.DoEvents();
+                        browser = Find<XmlBrowser>(viewer, b => b.DocumentText != null && b.DocumentText.Contains("Cong ty C"));
+                    }
+
+                    Assert.NotNull(browser);
+                    Assert.Contains("<td>tenNNT</td>", browser.DocumentText);
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void SettlementWithVatPartIsShownAsTwoDeclarations()
+        {
+            string xml = "<HSoThueDTu><maThongDiep>2</maThongDiep><BoHoSoKhaiQuyetToanThue2><TNCN>Thu nhap</TNCN>" +
+                         "<phanVATUNC><VAT>Gia tri gia tang</VAT></phanVATUNC></BoHoSoKhaiQuyetToanThue2></HSoThueDTu>";
+
+            var views = new XMLGenerate().GenerateView(xml, false);
+
+            Assert.Equal(2, views.Count);
+            string settlement = File.ReadAllText(views[0].HtmlContent);
+            string vat = File.ReadAllText(views[1].HtmlContent);
+            Assert.Contains("Thu nhap", settlement);
+            Assert.DoesNotContain("Gia tri gia tang", settlement);
+            Assert.Contains("Gia tri gia tang", vat);
+            Assert.DoesNotContain("Thu nhap", vat);
+        }
+    }
+}
