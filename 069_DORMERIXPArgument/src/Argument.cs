@@ -11,7 +11,8 @@ namespace DORMERIX.PArgument
             Email,
             Local,
             None,
-            QRCode
+            QRCode,
+            TaiKhoan
         }
         public AppUpdateInfo InfoUpdate { get; set; } = null;
         public UserProfile User { get; set; } = new UserProfile();
@@ -35,6 +36,7 @@ namespace DORMERIX.PArgument
                     case "Email": return ETypeLog.Email;
                     case "Local": return ETypeLog.Local;
                     case "QRCode": return ETypeLog.QRCode;
+                    case "TaiKhoan": return ETypeLog.TaiKhoan;
                     default: return ETypeLog.None;
                 }
             }

@@ -139,14 +139,14 @@ namespace DORMERIX.TOT.TTCN
                         {
                             email = Email,
                             matKhau = pass,
-                            diaChi = DiaChiLH,
+                            diaChi = ContactAddress,
                             dienThoai = DienThoai,
                             maSoThue = MaSoThueDN,
                             maSoThueCN = MaSoThue,
                             maXNK = null,
-                            tenCongTy = TenNguoiKhai,
+                            tenCongTy = DeclarantName,
                             tenDangNhap = MemoryRunArgument.TenDangNhap,
-                            tenLienHe = TenNguoiKhai,
+                            tenLienHe = DeclarantName,
                             licenseKeyID = MaKichHoat
                         }, UngDung.ToString());
 
@@ -190,7 +190,7 @@ namespace DORMERIX.TOT.TTCN
 
             int iValid = 0;
             string tab = "THÔNG TIN NGƯỜI ĐẠI DIỆN";
-            if (string.IsNullOrEmpty(TenNguoiKhai))
+            if (string.IsNullOrEmpty(DeclarantName))
             {
                 SetError("txtTenNguoiKhai", tab);
                 iValid++;
@@ -211,7 +211,7 @@ namespace DORMERIX.TOT.TTCN
                 iValid++;
             }
 
-            if (string.IsNullOrEmpty(SoCMND))
+            if (string.IsNullOrEmpty(IdCardNumber))
             {
                 SetError("txtSoCMND", tab);
                 iValid++;
@@ -227,7 +227,7 @@ namespace DORMERIX.TOT.TTCN
                 iValid++;
             }
 
-            if (string.IsNullOrEmpty(DiaChiTT))
+            if (string.IsNullOrEmpty(PermanentAddress))
             {
                 SetError("txtDiaChiTT", tab);
                 iValid++;
@@ -253,7 +253,7 @@ namespace DORMERIX.TOT.TTCN
                 iValid++;
             }
 
-            if (string.IsNullOrEmpty(DiaChiLH))
+            if (string.IsNullOrEmpty(ContactAddress))
             {
                 SetError("txtDiaChiLH", tab);
                 iValid++;
@@ -273,7 +273,7 @@ namespace DORMERIX.TOT.TTCN
                 SetError("cbxThanhPhoLH", tab);
                 iValid++;
             }
-            if (string.IsNullOrEmpty(QuocGiaLH))
+            if (string.IsNullOrEmpty(ContactCountry))
             {
                 SetError("cbxQuocGiaLH", tab);
                 iValid++;
@@ -284,7 +284,7 @@ namespace DORMERIX.TOT.TTCN
                 SetError("cbxCucThue", tab);
                 iValid++;
             }
-            if (string.IsNullOrEmpty(MaChiCuc))
+            if (string.IsNullOrEmpty(TaxDeptCode))
             {
                 SetError("cbxChiCucThue", tab);
                 iValid++;

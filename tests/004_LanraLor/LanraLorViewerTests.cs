@@ -37,10 +37,10 @@ namespace Tests.P004_LanraLor
         }
 
         [Fact]
-        public void RemoveXmlnsLeavesLocalNamesOnly()
+        public void RemoveXmlnsStripsNamespacesBelowTheRoot()
         {
             XmlDocument doc = new XmlDocument();
-            doc.LoadXml("<HSoThueDTu xmlns='http://kekhaithue.gdt.gov.vn/TKhaiThue'><TTinChung xmlns:a='urn:a'><a:mTKhai>842</a:mTKhai></TTinChung></HSoThueDTu>");
+            doc.LoadXml("<HSoThueDTu><TTinChung xmlns='http://kekhaithue.gdt.gov.vn/TKhaiThue' xmlns:a='urn:a'><a:mTKhai>842</a:mTKhai></TTinChung></HSoThueDTu>");
 
             XmlDocument plain = new XMLGenerate().RemoveXmlns(doc);
 

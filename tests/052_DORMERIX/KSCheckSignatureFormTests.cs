@@ -86,7 +86,7 @@ namespace Tests.KSCheckSignature
             string file = Path.Combine(dir, "plain.xml");
             File.WriteAllText(file, "<HSoKhaiThue><DLieu><MaDVi>DV00001</MaDVi></DLieu></HSoKhaiThue>");
 
-            Assert.Equal("Chữ ký không hợp lệ!", Check(file));
+            Assert.Equal("File không có chữ ký được chấp nhận !", Check(file));
         }
     }
 }

@@ -2,6 +2,7 @@ using System.IO;
 using DORMERIX.SOLTEVEX.Service;
 using DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT;
 using DORMERIX.SOLTEVEX.Service.NTDT.CT;
+using ntdtKetquaDralavo = DORMERIX.ILicense.alvitec.ntdtKetquaDralavo;
 using Xunit;
 
 namespace Tests.P067_DORMERIXSOLTEVEXService

@@ -22,7 +22,7 @@ namespace Tests.ProXml
                 File.WriteAllText(bad, "<TKhai><SoTien>ten</SoTien></TKhai>");
 
                 var verify = new VerifyXML();
-                Assert.True(verify.IsValidXml(good, xsd));
+                Assert.True(verify.IsValidXml(good, xsd), verify.ErrorMsg);
                 Assert.Null(verify.ErrorMsg);
                 Assert.False(verify.IsValidXml(bad, xsd));
                 Assert.Contains("Validation error", verify.ErrorMsg);

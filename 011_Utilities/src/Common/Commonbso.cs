@@ -254,7 +254,7 @@ namespace Utilities.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string EncrytStr(string strValue)
         {
-            string strEncrypt = DORMERIX.TO.Security.Security.EncryptString(strValue, false, EncryptType.Hash);
+            string strEncrypt = DORMERIX.TO.Security.Security.EncryptString(strValue, false, EncryptType.TripleDES);
             return strEncrypt;
         }
 
@@ -262,7 +262,7 @@ namespace Utilities.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string EncrytStr(string strValue, FileType ftype)
         {
-            string strEncrypt = DORMERIX.TO.Security.Security.EncryptString(strValue, false, EncryptType.Hash, ftype);
+            string strEncrypt = DORMERIX.TO.Security.Security.EncryptString(strValue, false, EncryptType.TripleDES, ftype);
             return strEncrypt;
 
         }
@@ -270,7 +270,7 @@ namespace Utilities.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string DecryptStr(string strEncrypt)
         {
-            string strTemp = DORMERIX.TO.Security.Security.DecryptString(strEncrypt, false, EncryptType.Hash);
+            string strTemp = DORMERIX.TO.Security.Security.DecryptString(strEncrypt, false, EncryptType.TripleDES);
             if (strTemp != null)
             {
                 // Line breaks are removed from the decrypted text, so values that contain real
@@ -284,7 +284,7 @@ namespace Utilities.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string DecryptStr(string strEncrypt, FileType ftype)
         {
-            string strTemp = DORMERIX.TO.Security.Security.DecryptString(strEncrypt, false, EncryptType.Hash, ftype);
+            string strTemp = DORMERIX.TO.Security.Security.DecryptString(strEncrypt, false, EncryptType.TripleDES, ftype);
             if (strTemp != null)
             {
                 strTemp = strTemp.Replace(Environment.NewLine, "");
@@ -829,7 +829,7 @@ namespace Utilities.Common
                 string sTemp = SR.ReadToEnd();
 
                 //Giai ma file cheo ky
-                sTemp = DORMERIX.TO.Security.Security.DecryptString(sTemp, false, EncryptType.Normal, FileType.Normal);
+                sTemp = DORMERIX.TO.Security.Security.DecryptString(sTemp, false, EncryptType.DES, FileType.txt);
 
                 if (sTemp == null || sTemp == "")
                 {

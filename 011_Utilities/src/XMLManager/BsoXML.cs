@@ -1817,7 +1817,7 @@ namespace Utilities.XMLManager
                     }
                 }
             }
-            return null;
+            return default(DatasetLink);
         }
 
         /// <summary>

@@ -1049,7 +1049,7 @@ namespace Utilities.XMLManager
                 return null;
             // The decrypted text is passed through ReplaceExten before parsing. ConvertExten is
             // applied to values on the way back out.
-            str = Security.DecryptString(str, false, EncryptType.Type1);
+            str = Security.DecryptString(str, false, EncryptType.TripleDES);
             if (str == null)
                 return null;
             str = Commonbso.ReplaceExten(str);
@@ -1085,7 +1085,7 @@ namespace Utilities.XMLManager
                 if (str == null)
                     return null;
 
-                str = Security.DecryptString(str, false, EncryptType.Type1);
+                str = Security.DecryptString(str, false, EncryptType.TripleDES);
                 if (str == null)
                     return null;
 
@@ -1533,7 +1533,7 @@ namespace Utilities.XMLManager
 
 
                 //Bắt dầu mã hóa file
-                string Value = Security.EncryptString(sbStrXML.ToString(), false, EncryptType.Type1);
+                string Value = Security.EncryptString(sbStrXML.ToString(), false, EncryptType.TripleDES);
                 // Success is reported before the file is written. A failed CreateFile returns
                 // false with no further event.
                 res = new ValueRes(NumberSuccess, null, Result.Success, TypeReturn.Save, null);
@@ -1688,7 +1688,7 @@ namespace Utilities.XMLManager
 
 
                 //Bắt dầu mã hóa file
-                string Value = Security.EncryptString(sbStrXML.ToString(), false, EncryptType.Type1);
+                string Value = Security.EncryptString(sbStrXML.ToString(), false, EncryptType.TripleDES);
                 res = new ValueRes(NumberSuccess, null, Result.Success, TypeReturn.Save, null);
                 if (EventReportProcess != null)
                     EventReportProcess(res);
@@ -1866,7 +1866,7 @@ namespace Utilities.XMLManager
 
                 // The merged text is encrypted whole. No ConvertExten or ReplaceExten step runs on
                 // this path.
-                dt = Security.EncryptString(dt, false, EncryptType.Type1);
+                dt = Security.EncryptString(dt, false, EncryptType.TripleDES);
                 if (Commonbso.CreateFile(PathFile, dt))
                 {
                     Commonbso.SaveBakup(false, PathFile, Commonbso.Extension.bak);

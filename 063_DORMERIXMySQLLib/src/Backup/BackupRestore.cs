@@ -173,7 +173,7 @@ namespace DORMERIX.MySQLLib
                 }
 
                 db = new MySQLUtilities(Connection);
-                if (!db.TransactionStart()) throw new Exception("Cannot connect to database " + database);
+                if (!db.OnConnected() || !db.TransactionStart()) throw new Exception("Cannot connect to database " + database);
                 db.ExecuteNonQuery("SET FOREIGN_KEY_CHECKS = 0", CommandType.Text, db.Transaction);
                 HashSet<string> emptied = new HashSet<string>();
                 int percent = -1;

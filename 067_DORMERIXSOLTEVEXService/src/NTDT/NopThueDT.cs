@@ -5,6 +5,11 @@ using DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT;
 using GIPWS = DORMERIX.SOLTEVEX.Service.DORMERIX.DMGIP.GIPWS;
 
 namespace DORMERIX.SOLTEVEX.Service.NTDT {
+    using objKetQuaGDResponse = global::DORMERIX.ILicense.alvitec.objKetQuaGDResponse;
+    using objKetQuaTraSoatResponse = global::DORMERIX.ILicense.alvitec.objKetQuaTraSoatResponse;
+    using objResponse = global::DORMERIX.ILicense.alvitec.objResponse;
+    using objViewKetQuaGiaoDichNTDT = global::DORMERIX.ILicense.alvitec.objViewKetQuaGiaoDichNTDT;
+    using objAccountRequest = global::DORMERIX.ILicense.alvitec.objAccountRequest;
     /// <summary>
     /// Client for the tax payment service and the taxpayer lookup service. Every call sends the
     /// same username and password, and most methods log any exception and return null, so callers

@@ -1,4 +1,5 @@
 namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
+    using objResponse = global::DORMERIX.ILicense.alvitec.objResponse;
     public partial class NTDTWS : TS24Protocol {
         
         /// <remarks/>

@@ -1,4 +1,9 @@
 namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
+    using objKetQuaGDResponse = global::DORMERIX.ILicense.alvitec.objKetQuaGDResponse;
+    using objResponse = global::DORMERIX.ILicense.alvitec.objResponse;
+    using objSearchGNT = global::DORMERIX.ILicense.alvitec.objSearchGNT;
+    using objViewKetQuaGiaoDichNTDT = global::DORMERIX.ILicense.alvitec.objViewKetQuaGiaoDichNTDT;
+    using objAccountRequest = global::DORMERIX.ILicense.alvitec.objAccountRequest;
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;

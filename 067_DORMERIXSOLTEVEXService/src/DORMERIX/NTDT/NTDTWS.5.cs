@@ -1,4 +1,5 @@
 namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
+    using objResponse = global::DORMERIX.ILicense.alvitec.objResponse;
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;

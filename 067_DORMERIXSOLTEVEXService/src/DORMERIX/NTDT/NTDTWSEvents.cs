@@ -1,5 +1,7 @@
 // Generated from the proxy DORMERIX/NTDT/NTDTWS.2.cs,DORMERIX/NTDT/NTDTWS.3.cs,DORMERIX/NTDT/NTDTWS.4.cs,DORMERIX/NTDT/NTDTWS.5.cs,DORMERIX/NTDT/NTDTWS.cs,DORMERIX/NTDT/NTDTWSService.cs,DORMERIX/NTDT/TS24WS_NTDT.cs as wsdl.exe writes them: completion delegates and event arguments of its asynchronous calls.
 namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
+    using objKetQuaTraSoatResponse = global::DORMERIX.ILicense.alvitec.objKetQuaTraSoatResponse;
+    using objResponse = global::DORMERIX.ILicense.alvitec.objResponse;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3190.0")]

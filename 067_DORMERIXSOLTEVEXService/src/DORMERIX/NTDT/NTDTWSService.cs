@@ -1,4 +1,7 @@
 namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
+    using objKetQuaGDResponse = global::DORMERIX.ILicense.alvitec.objKetQuaGDResponse;
+    using objKetQuaTraSoatResponse = global::DORMERIX.ILicense.alvitec.objKetQuaTraSoatResponse;
+    using objResponse = global::DORMERIX.ILicense.alvitec.objResponse;
     public partial class NTDTWS : TS24Protocol {
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]

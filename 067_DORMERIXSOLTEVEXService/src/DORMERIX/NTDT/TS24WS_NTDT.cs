@@ -1,4 +1,6 @@
 namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
+    using objKetQuaTraSoatResponse = global::DORMERIX.ILicense.alvitec.objKetQuaTraSoatResponse;
+    using objResponse = global::DORMERIX.ILicense.alvitec.objResponse;
 
 public partial class NTDTWS : TS24Protocol
 {

@@ -7,6 +7,7 @@ using System.Web.Services;
 
 namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT
 {
+    using objResponse = global::DORMERIX.ILicense.alvitec.objResponse;
 	[GeneratedCode("System.Web.Services", "4.7.3056.0")]
 	[DesignerCategory("code")]
 	[DebuggerStepThrough]

@@ -6,6 +6,8 @@ using DMGIP = DORMERIX.SOLTEVEX.Service.DORMERIX.DMGIP;
 
 namespace DORMERIX.SOLTEVEX.Service.NTDT.CT
 {
+    using alvitec = global::DORMERIX.ILicense.alvitec;
+    using objSearchGNT = global::DORMERIX.ILicense.alvitec.objSearchGNT;
     //
     // Summary:
     //     Thông tin khi nộp thuế chi tiết của Giao dịch nop thuế
@@ -271,13 +273,13 @@ namespace DORMERIX.SOLTEVEX.Service.NTDT.CT
     }
 
     // Respone giao dịch
-    public class TTinResponse : DORMERIX.NTDT.objResponse
+    public class TTinResponse : alvitec.objResponse
     {
         public TTinResponse()
         {
         }
 
-        public TTinResponse(DORMERIX.NTDT.objResponse t)
+        public TTinResponse(alvitec.objResponse t)
         {
             Util.TranferProperies(t, this);
         }
@@ -291,9 +293,9 @@ namespace DORMERIX.SOLTEVEX.Service.NTDT.CT
             Util.TranferProperies(t, this);
         }
 
-        public DORMERIX.NTDT.objResponse ToBase()
+        public alvitec.objResponse ToBase()
         {
-            DORMERIX.NTDT.objResponse objResponse = new DORMERIX.NTDT.objResponse();
+            alvitec.objResponse objResponse = new alvitec.objResponse();
             Util.TranferProperies(this, objResponse);
             return objResponse;
         }

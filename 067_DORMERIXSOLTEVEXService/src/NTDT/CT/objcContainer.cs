@@ -9,6 +9,9 @@ using DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT;
 
 namespace DORMERIX.SOLTEVEX.Service.NTDT.CT
 {
+    using objKetQuaGDResponse = global::DORMERIX.ILicense.alvitec.objKetQuaGDResponse;
+    using objViewKetQuaGiaoDichNTDT = global::DORMERIX.ILicense.alvitec.objViewKetQuaGiaoDichNTDT;
+    using ntdtKetquaDralavo = global::DORMERIX.ILicense.alvitec.ntdtKetquaDralavo;
     #region Định nghĩa đối tượng XML
     [Serializable]
     public class DIACHI

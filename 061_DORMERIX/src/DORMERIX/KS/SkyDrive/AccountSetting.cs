@@ -78,6 +78,7 @@ namespace DORMERIX.KS.SkyDrive
             try
             {
                 gridAccounts.EndEdit();
+                BindingContext[accounts].EndCurrentEdit();
                 SkySetting setting = new SkySetting();
                 setting.UseSkyDrive = chkUseSkyDrive.Checked;
                 System.Collections.Generic.List<ItemSky> items = new System.Collections.Generic.List<ItemSky>();

@@ -1,0 +1,15 @@
+// Stand-in for the start-up hook that the WSHD data classes call from their constructors (the
+// protection layer that set up the hidden strings, missing from the first commit). The hidden strings
+// are not decoded (see sSpqkh1ts6MbWZC5GXd), so there is nothing to set up: the call does nothing.
+namespace LanraLor.WSHD
+{
+    internal static class zglMRa1T5WFrO89pQOX
+    {
+        internal static class bnKUmx1cByTQlRPvaFD
+        {
+            internal static void GavXjvhzUso7V()
+            {
+            }
+        }
+    }
+}
