@@ -11,6 +11,11 @@ using Xunit;
 
 namespace Tests.P031_DORMERIXiDataBackupAndRestore
 {
+    /// <summary>The local backup works in the process's working folder, so no other test runs beside it.</summary>
+    [CollectionDefinition("P031 working folder", DisableParallelization = true)]
+    public class BackupRestore031WorkingFolder { }
+
+    [Collection("P031 working folder")]
     public class BackupRestore031Tests
     {
         private static string NewTempDir()
@@ -51,8 +56,9 @@ namespace Tests.P031_DORMERIXiDataBackupAndRestore
             {
                 BaseParam.SettingsFilePath = Path.Combine(dir, "Setting.bin");
                 BinarySerialization.Serialize(BaseParam.SettingsFilePath, new Setting { SavePath = Path.Combine(dir, "Save") });
-                Directory.CreateDirectory(Path.Combine(dir, "System"));
-                File.WriteAllText(Path.Combine(dir, "System", "data.txt"), "iData");
+                // The backup zips the folder "System\\" of the working folder (the name the code gives it).
+                Directory.CreateDirectory(Path.Combine(dir, "System\\"));
+                File.WriteAllText(Path.Combine(dir, "System\\", "data.txt"), "iData");
                 Environment.CurrentDirectory = dir;
                 string bak = Path.Combine(dir, "out.bak");
 

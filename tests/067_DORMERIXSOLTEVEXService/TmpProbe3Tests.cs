@@ -7,14 +7,14 @@ namespace Tests.P067_DORMERIXSOLTEVEXService
         public void Probe()
         {
             var asm = typeof(System.Web.Services.Protocols.SoapHttpClientProtocol).Assembly;
-            var tsm = asm.GetType("System.Web.Services.Protocols.TypeStubManager"); if (tsm == null) { var sb = new System.Text.StringBuilder(); foreach (var x in asm.GetTypes()) if (x.Name.Contains("Stub") || x.Name.Contains("ClientType")) sb.Append(x.FullName + ";"); Assert.Fail(sb.ToString()); }
-            var m = tsm.GetMethod("GetTypeStub", System.Reflection.BindingFlags.Static|System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public, null, new[]{typeof(System.Type), typeof(string)}, null);
-            Assert.NotNull(m);
-            foreach (var t in new[]{typeof(DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT.NTDTWS), typeof(DORMERIX.JALRERO.IService.WSBH.BaoHiemXaHoiVanWS), typeof(DORMERIX.TO.ServerUtil.DORMERIX.BHXHWS.BaoHiemXaHoiVanWS), typeof(DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix.AlviTecWse), typeof(DORMERIX.TO.ServerUtil.DORMERIX.THKEWS.ThongKeWS), typeof(DORMERIX.TO.ServerUtil.DORMERIX.Tracuusobh.BaoHiemXaHoiVanWSWse), typeof(DORMERIX.JALRERO.IService.WSBHV2.IVANIGWSoap), typeof(DORMERIX.JALRERO.IService.WSLDTB.LaoDongTBXaHoiWS)})
+            var sct = asm.GetType("System.Web.Services.Protocols.SoapClientType");
+            var sb = new System.Text.StringBuilder();
+            foreach (var t in new[]{typeof(DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT.NTDTWS), typeof(DORMERIX.JALRERO.IService.WSBH.BaoHiemXaHoiVanWS), typeof(DORMERIX.TO.ServerUtil.DORMERIX.BHXHWS.BaoHiemXaHoiVanWS), typeof(DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix.AlviTecWse), typeof(DORMERIX.TO.ServerUtil.DORMERIX.THKEWS.ThongKeWS), typeof(DORMERIX.TO.ServerUtil.DORMERIX.Tracuusobh.BaoHiemXaHoiVanWSWse), typeof(DORMERIX.JALRERO.IService.WSBHV2.IVANIGWSoap), typeof(DORMERIX.JALRERO.IService.WSLDTB.LaoDongTBXaHoiWS), typeof(ThongKe.IService.WSTHKE.ThongKeWS)})
             {
-                try { m.Invoke(null, new object[]{t, "Soap"}); }
-                catch (System.Reflection.TargetInvocationException ex) { Assert.True(false, t.Name + ": " + ex.InnerException.Message + " / " + ex.InnerException.InnerException?.Message); }
+                try { System.Activator.CreateInstance(sct, System.Reflection.BindingFlags.Instance|System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Public, null, new object[]{t}, null); sb.Append(t.FullName + " OK\n"); }
+                catch (System.Exception ex) { var e = ex; while (e.InnerException != null) e = e.InnerException; sb.Append(t.FullName + " FAIL " + e.Message + "\n"); }
             }
+            System.IO.File.WriteAllText("/tmp/dw/probe3.txt", sb.ToString());
         }
     }
 }

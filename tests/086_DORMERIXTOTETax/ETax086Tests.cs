@@ -44,7 +44,8 @@ namespace Tests.P086_DORMERIXTOTETax
         public void OnSaveETax_StoresTheSentDeclaration()
         {
             var db = new MySQLUtilities();
-            Assert.True(db.ExecuteNonQuery(Schema().Replace("`3160`", "t086_tokhaietax")) >= 0, db.ErrorQuery);
+            db.ExecuteNonQuery("DROP TABLE IF EXISTS t086_tokhaietax");
+            Assert.Equal(0, db.ExecuteNonQuery(Schema().Replace("`3160`", "t086_tokhaietax")));
             var etax = new ETaxUtils();
             object bus = typeof(ETaxUtils).GetField("toKhaiETaxBus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(etax);
             typeof(IDDataClass).GetField("TableName", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(bus, "t086_tokhaietax");

@@ -1,5 +1,5 @@
 -- Table of the declarations sent through e-tax (DB/ToKhaiETax.cs). Its name is the one that
--- ToKhaiETax's TableName gives (a hidden string; its stand-in gives `3160`).
+-- the TableName of ToKhaiETax gives (a hidden string; its stand-in gives `3160`).
 CREATE TABLE IF NOT EXISTS `3160` (
   ID varchar(50) NOT NULL PRIMARY KEY,
   coquanquanly varchar(20),

@@ -16,6 +16,13 @@ namespace DevExpress.XtraEditors
             get { return appearance; }
         }
 
+        /// <summary>Draws a line across the label (the designer's separator lines): a sunken border.</summary>
+        public bool LineVisible
+        {
+            get { return BorderStyle == System.Windows.Forms.BorderStyle.Fixed3D; }
+            set { BorderStyle = value ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.None; }
+        }
+
         /// <summary>None keeps the designer's size; the other modes size the label to its text.</summary>
         public LabelAutoSizeMode AutoSizeMode
         {
