@@ -5,7 +5,6 @@ using Common = DORMERIX.TO.Commons.Common;
 using System.Reflection;
 using System.Data;
 using DORMERIX.MySQLLib;
-using DORMERIX.IDAuthorities.DataResponse;
 using DORMERIX.IDAuthorities.REST;
 
 namespace DORMERIX.iData.Business

@@ -8,7 +8,6 @@ using DORMERIX.IDAuthorities.REST;
 using DORMERIX.MySQLLib;
 using DORMERIX.MySQLLib.Abstract;
 using System.Web;
-using Resources;
 
 namespace DORMERIX.iData.Business
 {

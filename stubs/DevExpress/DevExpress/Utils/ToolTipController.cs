@@ -10,5 +10,10 @@ namespace DevExpress.Utils
         public ToolTipController(System.ComponentModel.IContainer container) : base(container)
         {
         }
+
+        public ToolTipType ToolTipType { get; set; }
+
+        /// <summary>Asks, for the point of a control under the mouse, which tooltip to show.</summary>
+        public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
     }
 }

@@ -8,6 +8,14 @@ namespace DevExpress.XtraGrid
         /// <summary>The view whose columns lay out the grid (the GridView stand-in applies them).</summary>
         public DevExpress.XtraGrid.Views.Base.BaseView MainView { get; set; }
 
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+
+        /// <summary>The view shown at a point of the grid: its main view.</summary>
+        public DevExpress.XtraGrid.Views.Base.BaseView GetViewAt(System.Drawing.Point point)
+        {
+            return MainView;
+        }
+
         /// <summary>Shows the DataSource's current rows again (after its items changed).</summary>
         public void RefreshDataSource()
         {

@@ -12,6 +12,8 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public Controls.BorderStyles BorderStyle { get; set; }
+        public System.Drawing.Image Image { get; set; }
+        public DevExpress.Utils.HorzAlignment ImageAlignment { get; set; }
 
         /// <summary>Raised when the link of a cell edited with these settings is opened.</summary>
         public event Controls.OpenLinkEventHandler OpenLink;

@@ -8,6 +8,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool RowAutoHeight { get; set; }
 
         public bool ShowIndicator { get; set; } = true;
+        public bool ShowColumnHeaders { get; set; } = true;
 
         public bool ColumnAutoWidth { get; set; } = true;
     }

@@ -42,6 +42,65 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
         }
 
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+
+        /// <summary>Raised for a cell that is about to be edited; Cancel keeps it closed.</summary>
+        public event System.ComponentModel.CancelEventHandler ShowingEditor;
+
+        /// <summary>Asks which editor settings a cell uses.</summary>
+        public event CustomRowCellEditEventHandler CustomRowCellEdit;
+
+        /// <summary>The index of the grid's current row, or -1.</summary>
+        public int FocusedRowHandle
+        {
+            get { return gridControl != null && gridControl.CurrentRow != null ? gridControl.CurrentRow.Index : -1; }
+        }
+
+        /// <summary>The column of the grid's current cell, or null.</summary>
+        public DevExpress.XtraGrid.Columns.GridColumn FocusedColumn
+        {
+            get
+            {
+                if (gridControl == null || gridControl.CurrentCell == null)
+                    return null;
+                return Columns.ColumnByFieldName(gridControl.Columns[gridControl.CurrentCell.ColumnIndex].DataPropertyName);
+            }
+        }
+
+        /// <summary>The data item of a row, or null.</summary>
+        public object GetRow(int rowHandle)
+        {
+            return gridControl != null && rowHandle >= 0 && rowHandle < gridControl.Rows.Count ? gridControl.Rows[rowHandle].DataBoundItem : null;
+        }
+
+        /// <summary>The DataRow behind a row of a DataTable source, or null.</summary>
+        public System.Data.DataRow GetDataRow(int rowHandle)
+        {
+            System.Data.DataRowView view = GetRow(rowHandle) as System.Data.DataRowView;
+            return view != null ? view.Row : null;
+        }
+
+        public System.Data.DataRow GetFocusedDataRow()
+        {
+            return GetDataRow(FocusedRowHandle);
+        }
+
+        /// <summary>The row and column under a point of the grid.</summary>
+        public ViewInfo.GridHitInfo CalcHitInfo(System.Drawing.Point point)
+        {
+            ViewInfo.GridHitInfo info = new ViewInfo.GridHitInfo();
+            if (gridControl == null)
+                return info;
+            System.Windows.Forms.DataGridView.HitTestInfo hit = gridControl.HitTest(point.X, point.Y);
+            if (hit.Type == System.Windows.Forms.DataGridViewHitTestType.Cell)
+            {
+                info.HitTest = ViewInfo.GridHitTest.RowCell;
+                info.RowHandle = hit.RowIndex;
+                info.Column = Columns.ColumnByFieldName(gridControl.Columns[hit.ColumnIndex].DataPropertyName);
+            }
+            return info;
+        }
+
         /// <summary>The data item of the grid's current row, or null.</summary>
         public object GetFocusedRow()
         {

@@ -1,0 +1,38 @@
+// Stand-in for DevExpress.XtraGrid.Views.BandedGrid.GridBand: a header over a group of columns. The DataGridView
+// stand-in shows no band row; a band that is hidden hides its columns (and those of its child bands).
+namespace DevExpress.XtraGrid.Views.BandedGrid
+{
+    public class GridBand : System.ComponentModel.Component
+    {
+        private bool visible = true;
+
+        public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
+
+        public string Caption { get; set; } = string.Empty;
+
+        public string Name { get; set; } = string.Empty;
+
+        public int Width { get; set; } = 75;
+
+        public int VisibleIndex { get; set; }
+
+        public GridBandColumnCollection Columns { get; } = new GridBandColumnCollection();
+
+        public GridBandCollection Children { get; } = new GridBandCollection();
+
+        public OptionsBand OptionsBand { get; } = new OptionsBand();
+
+        public bool Visible
+        {
+            get { return visible; }
+            set
+            {
+                visible = value;
+                foreach (BandedGridColumn column in Columns)
+                    column.Visible = value;
+                foreach (GridBand child in Children)
+                    child.Visible = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for DevExpress.XtraGrid.Views.Grid.GridOptionsCustomization: what a user may rearrange in a grid
+// view, kept as values.
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridOptionsCustomization
+    {
+        public bool AllowColumnMoving { get; set; } = true;
+        public bool AllowFilter { get; set; } = true;
+        public bool AllowGroup { get; set; } = true;
+        public bool AllowSort { get; set; } = true;
+    }
+}
