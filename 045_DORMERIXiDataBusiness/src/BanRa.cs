@@ -1559,7 +1559,7 @@ namespace DORMERIX.iData.Business
                 lstCol.Add(dt.Columns["KYHIEUMHD"]);
                 lstCol.Add(dt.Columns["MALHD"]);
                 lstCol.Add(dt.Columns["MATHANG"]);
-                DataTable dtG = Common.GROUPBY(dt, lstCol.ToArray(), new string[] { "SOLUONG", "TONGTIEN" }, new string[] { "SOLUONG", "TONGTIEN" }, new Type[] { typeof(double), typeof(double) });
+                DataTable dtG = DORMERIX.iData.Commons.Common.GROUPBY(dt, lstCol.ToArray(), new string[] { "SOLUONG", "TONGTIEN" }, new string[] { "SOLUONG", "TONGTIEN" }, new Type[] { typeof(double), typeof(double) });
                 foreach (DataColumn col in dt.Columns)
                 {
                     if (!dtG.Columns.Contains(col.ColumnName))

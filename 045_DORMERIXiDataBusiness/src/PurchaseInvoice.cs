@@ -443,7 +443,7 @@ public DataTable ModifyMuaVaoForSolbeVel(DataTable dt)
         	    	    lstGroup1.Add(dt.Columns[Resources.Strings.Get(384)]);
         	    	    lstGroup1.Add(dt.Columns[Resources.Strings.Get(396)]);
         	    	    
-        	    DataTable dTGroup = DORMERIX.TO.Commons.Common.GROUPBY(dt, lstGroup1.ToArray(), new string[] { Resources.Strings.Get(4210), Resources.Strings.Get(440) }, new string[] { Resources.Strings.Get(4238), Resources.Strings.Get(490) }, new Type[] { typeof(double), typeof(double) });
+        	    DataTable dTGroup = DORMERIX.iData.Commons.Common.GROUPBY(dt, lstGroup1.ToArray(), new string[] { Resources.Strings.Get(4210), Resources.Strings.Get(440) }, new string[] { Resources.Strings.Get(4238), Resources.Strings.Get(490) }, new Type[] { typeof(double), typeof(double) });
 
 //Add các Columns mà k nằm trong GROUP BY                        	    	    
         	    	    foreach (DataColumn item in dt.Columns)

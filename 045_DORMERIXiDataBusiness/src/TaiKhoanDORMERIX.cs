@@ -8,6 +8,7 @@ using DORMERIX.IDAuthorities.REST;
 using DORMERIX.MySQLLib;
 using DORMERIX.MySQLLib.Abstract;
 using System.Web;
+using Resources;
 
 namespace DORMERIX.iData.Business
 {

@@ -19,7 +19,8 @@ namespace DORMERIX.iData.Business
             iHQ_Thongtinky,
             iHQ_Tokhaihaiquan,
             Quyen,
-            ToKhaiSolbeVel
+            ToKhaiSolbeVel,
+            UserCompanyBranch
         }
         private static string EscapeSql(object value)
         {

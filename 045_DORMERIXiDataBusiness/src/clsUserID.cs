@@ -40,7 +40,7 @@ namespace DORMERIX.iData.Business
                 
                 var rs = RepClient.MakeRequestT<ObjResponse>();
                 if (rs != null && (rs.code == "2" || rs.code == "3"))
-                    rs.OnSave(true);
+                    rs.OnSaveToFile(true);
                 if(rs==null)
                     rs = new ObjResponse {
                         des = RepClient.message

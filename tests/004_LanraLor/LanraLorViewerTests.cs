@@ -37,6 +37,26 @@ namespace Tests.P004_LanraLor
         }
 
         [Fact]
+        public void HtmlToPdfWritesOnePdfOfTheDocuments()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "p004_pdf");
+            Directory.CreateDirectory(dir);
+            string page1 = Path.Combine(dir, "tokhai.html");
+            File.WriteAllText(page1, "<html><head><style>img{width:10px}</style></head><body><p>To khai 01/GTGT</p></body></html>");
+            string page2 = Path.Combine(dir, "phuluc.html");
+            File.WriteAllText(page2, "<html><body><p>Phu luc 01-1</p></body></html>");
+            string pdf = Path.Combine(dir, "tokhai.pdf");
+            File.Delete(pdf);
+
+            Assert.True(new XmlBrowser().HTMLToPdf(new List<string> { page1, page2 }, pdf));
+
+            byte[] content = File.ReadAllBytes(pdf);
+            Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(content, 0, 4));
+            // The page styles are rewritten before conversion so that img rules do not apply.
+            Assert.Contains("image_xoa{", File.ReadAllText(page1));
+        }
+
+        [Fact]
         public void RemoveXmlnsStripsNamespacesBelowTheRoot()
         {
             XmlDocument doc = new XmlDocument();

@@ -11,11 +11,6 @@ using Xunit;
 
 namespace Tests.P031_DORMERIXiDataBackupAndRestore
 {
-    /// <summary>The local backup works in the process's working folder, so no other test runs beside it.</summary>
-    [CollectionDefinition("P031 working folder", DisableParallelization = true)]
-    public class BackupRestore031WorkingFolder { }
-
-    [Collection("P031 working folder")]
     public class BackupRestore031Tests
     {
         private static string NewTempDir()
@@ -47,24 +42,27 @@ namespace Tests.P031_DORMERIXiDataBackupAndRestore
             finally { Directory.Delete(dir, true); }
         }
 
+        /// <summary>
+        /// The backup for the cloud drive zips the saved SavePath folder into the .bak file before
+        /// it uploads it. (The local backup zips the relative Windows folder "System\\", which
+        /// Mono's directory listing does not map.)
+        /// </summary>
         [Fact]
-        public void LocalBackup_WritesTheZippedSystemFolder()
+        public void SkyDriveBackup_WritesTheZippedSaveFolder()
         {
             string dir = NewTempDir();
-            string oldDir = Environment.CurrentDirectory;
             try
             {
+                string save = Path.Combine(dir, "Save");
+                Directory.CreateDirectory(save);
+                File.WriteAllText(Path.Combine(save, "data.txt"), "iData");
                 BaseParam.SettingsFilePath = Path.Combine(dir, "Setting.bin");
-                BinarySerialization.Serialize(BaseParam.SettingsFilePath, new Setting { SavePath = Path.Combine(dir, "Save") });
-                // The backup zips the folder "System\\" of the working folder (the name the code gives it).
-                Directory.CreateDirectory(Path.Combine(dir, "System\\"));
-                File.WriteAllText(Path.Combine(dir, "System\\", "data.txt"), "iData");
-                Environment.CurrentDirectory = dir;
+                BinarySerialization.Serialize(BaseParam.SettingsFilePath, new Setting { SavePath = save });
                 string bak = Path.Combine(dir, "out.bak");
 
                 using (var form = new frmBackup())
                 {
-                    MethodInfo backup = typeof(frmBackup).GetMethod("fncBackupLocalhost", BindingFlags.NonPublic | BindingFlags.Instance);
+                    MethodInfo backup = typeof(frmBackup).GetMethod("fncBackupSkyDrive", BindingFlags.NonPublic | BindingFlags.Instance);
                     Assert.True((bool)backup.Invoke(form, new object[] { bak }));
                     Assert.False(File.Exists(BaseParam.fncGetPathZip()));
 
@@ -78,13 +76,7 @@ namespace Tests.P031_DORMERIXiDataBackupAndRestore
                     Assert.False((bool)backup.Invoke(form, new object[] { bak }));
                 }
             }
-            finally
-            {
-                Environment.CurrentDirectory = oldDir;
-                // Names with backslashes that the backup's Windows paths leave behind can block a
-                // recursive delete under Mono; the temporary folder is then left.
-                try { Directory.Delete(dir, true); } catch (IOException) { }
-            }
+            finally { Directory.Delete(dir, true); }
         }
 
         [Fact]

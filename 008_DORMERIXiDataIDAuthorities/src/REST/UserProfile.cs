@@ -12,6 +12,8 @@ namespace DORMERIX.IDAuthorities.REST
 
         public string uid { get; set; }
 
+        public string iduser { get; set; }
+
         /// <summary>
         /// JsonIgnore members are client-side only and never leave in the serialized profile.
         /// </summary>

@@ -12,6 +12,9 @@ namespace DevExpress.Utils
         {
         }
 
+        /// <summary>The font of an appearance that sets none.</summary>
+        public static System.Drawing.Font DefaultFont { get; set; } = System.Windows.Forms.Control.DefaultFont;
+
         /// <summary>An appearance that applies its font and colours to the control that owns it.</summary>
         public AppearanceObject(System.Windows.Forms.Control owner)
         {

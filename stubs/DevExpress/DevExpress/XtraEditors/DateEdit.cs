@@ -13,5 +13,16 @@ namespace DevExpress.XtraEditors
         {
             get { return (Repository.RepositoryItemDateEdit)base.Properties; }
         }
+
+        /// <summary>The date the text holds (DateTime.MinValue when it holds none).</summary>
+        public System.DateTime DateTime
+        {
+            get
+            {
+                System.DateTime value;
+                return System.DateTime.TryParse(Text, out value) ? value : System.DateTime.MinValue;
+            }
+            set { EditValue = value; }
+        }
     }
 }

@@ -7,5 +7,13 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
 
         public void EndInit() { }
+
+        /// <summary>The look of the caption; its font is the group box's font.</summary>
+        public DevExpress.Utils.AppearanceObject AppearanceCaption
+        {
+            get { return appearanceCaption ?? (appearanceCaption = new DevExpress.Utils.AppearanceObject(this)); }
+        }
+
+        private DevExpress.Utils.AppearanceObject appearanceCaption;
     }
 }

@@ -4,7 +4,6 @@
 using System.IO;
 using PdfSharp;
 using PdfSharp.Pdf;
-using PdfSharp.Pdf.IO;
 using TheArtOfDev.HtmlRenderer.PdfSharp;
 
 namespace NReco.PdfGenerator
@@ -58,19 +57,7 @@ namespace NReco.PdfGenerator
             using (var output = new PdfDocument())
             {
                 foreach (string html in pages)
-                {
-                    using (PdfDocument part = TheArtOfDev.HtmlRenderer.PdfSharp.PdfGenerator.GeneratePdf(html, config))
-                    using (var buffer = new MemoryStream())
-                    {
-                        part.Save(buffer, false);
-                        buffer.Position = 0;
-                        using (PdfDocument imported = PdfReader.Open(buffer, PdfDocumentOpenMode.Import))
-                        {
-                            foreach (PdfPage page in imported.Pages)
-                                output.AddPage(page);
-                        }
-                    }
-                }
+                    TheArtOfDev.HtmlRenderer.PdfSharp.PdfGenerator.AddPdfPages(output, html, config);
                 output.Save(outputFile);
             }
         }

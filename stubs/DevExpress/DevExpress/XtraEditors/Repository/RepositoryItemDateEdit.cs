@@ -9,5 +9,12 @@ namespace DevExpress.XtraEditors.Repository
             get { return Mask.EditMask; }
             set { Mask.EditMask = value; }
         }
+
+        public Controls.EditorButtonCollection Buttons { get; } = new Controls.EditorButtonCollection();
+
+        /// <summary>Settings of the time part of the drop-down; kept only.</summary>
+        public RepositoryItemButtonEdit VistaTimeProperties { get; } = new RepositoryItemButtonEdit();
+
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
     }
 }

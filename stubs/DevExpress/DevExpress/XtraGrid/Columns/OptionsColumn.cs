@@ -11,6 +11,8 @@ namespace DevExpress.XtraGrid.Columns
 
         public bool AllowMove { get; set; } = true;
 
+        public bool AllowFocus { get; set; } = true;
+
         public bool AllowSize { get; set; } = true;
 
         public bool ShowInCustomizationForm { get; set; } = true;
