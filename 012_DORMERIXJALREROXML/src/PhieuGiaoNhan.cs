@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
-using BarcodeLib;
-using DORMERIX.SignDocument.Util;
+using DORMERIX.BarcodeLib;
+using DORMERIX.SignDocument;
 using DORMERIX.JALRERO.IService;
 
 

@@ -11,7 +11,8 @@ namespace DORMERIX.TO.ServerUtil
     /// <summary>
     /// Client of the T-VAN reports service (Util.RootWeb + "ReportWS"): the kinds of filing list,
     /// and the filings a signer has sent, each as a table whose columns are the upper-cased field
-    /// names (Util.GetStructObject; null when the service returns none).
+    /// names (Util.GetStructObject). The table methods catch and log a failed call and return null,
+    /// as they do when the service returns none.
     /// </summary>
     [WebServiceBinding(Name = "ReportWSPortBinding", Namespace = Ns)]
     public class ReportTvan : SoapHttpClientProtocol
@@ -48,12 +49,28 @@ namespace DORMERIX.TO.ServerUtil
 
         public DataTable GetAllLoaiBangKesDT()
         {
-            return Util.GetStructObject(getAllLoaiBangKes());
+            try
+            {
+                return Util.GetStructObject(getAllLoaiBangKes());
+            }
+            catch (System.Exception E)
+            {
+                TO.Commons.Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, E.Message);
+                return null;
+            }
         }
 
         public DataTable FindTaxDocumentSendedDT01(string userName, string maChiCuc, string loaiHoSo, string tuNgay, string denNgay, string timKiem, string soHoSo, int trangThai)
         {
-            return Util.GetStructObject(findTaxDocumentSended(userName, maChiCuc, loaiHoSo, tuNgay, denNgay, timKiem, soHoSo, trangThai));
+            try
+            {
+                return Util.GetStructObject(findTaxDocumentSended(userName, maChiCuc, loaiHoSo, tuNgay, denNgay, timKiem, soHoSo, trangThai));
+            }
+            catch (System.Exception E)
+            {
+                TO.Commons.Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, E.Message);
+                return null;
+            }
         }
     }
 }

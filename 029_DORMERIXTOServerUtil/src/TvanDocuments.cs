@@ -32,11 +32,21 @@ namespace DORMERIX.TO.ServerUtil
 
         /// <summary>
         /// Writes the reply file of record hsId to path, whose extension becomes that of the
-        /// service's file name. Nothing is written when the service has no file for it.
+        /// service's file name. Nothing is written when the service has no file for it; a failed
+        /// call is logged.
         /// </summary>
         public void GetTvanResult(string hsId, ref string path)
         {
-            ketQuaTvan result = getTvanResult(hsId);
+            ketQuaTvan result;
+            try
+            {
+                result = getTvanResult(hsId);
+            }
+            catch (System.Exception E)
+            {
+                TO.Commons.Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, E.Message);
+                return;
+            }
             if (result == null || result.noiDung == null || result.noiDung.Length == 0)
                 return;
             if (!string.IsNullOrEmpty(result.tenFile) && Path.HasExtension(result.tenFile))

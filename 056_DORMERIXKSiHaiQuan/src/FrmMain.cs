@@ -17,7 +17,7 @@ using DevExpress.XtraEditors.Repository;
 using DORMERIX.KS.Basic;
 using DORMERIX.KS.EmailClass;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.ServerUtil.HAIQ;
+using DORMERIX.TO.ServerUtil.iHaiQuan;
 using DORMERIX.KS.iHaiQuan.Properties;
 using DORMERIX.KS.iHaiQuan.usControl;
 using DORMERIX.SignDocument;

@@ -10,6 +10,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
 using DORMERIX.TO.Commons;
+using LanraLor.Component;
 
 namespace DORMERIX.JALRERO.XML.Component
 {

@@ -7,6 +7,7 @@ using System.IO;
 using System.Xml.Schema;
 using System.Security.Cryptography.X509Certificates;
 using System.Runtime.CompilerServices;
+using LanraLor.Component;
 
 namespace DORMERIX.JALRERO.XML.Component
 {

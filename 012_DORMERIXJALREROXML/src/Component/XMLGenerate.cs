@@ -13,6 +13,7 @@ using System.Drawing;
 using DORMERIX.SignDocument;
 using DORMERIX.TO.Commons;
 using System.Xml.Linq;
+using LanraLor.Component;
 
 namespace DORMERIX.JALRERO.XML.Component
 {

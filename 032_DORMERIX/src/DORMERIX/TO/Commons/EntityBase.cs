@@ -1,0 +1,10 @@
+namespace DORMERIX.TO.Commons
+{
+    /// <summary>
+    /// Base of the suite's serializable entities (class X : EntityBase&lt;X&gt;). The parts in the
+    /// build derive from it and call none of its members yet.
+    /// </summary>
+    public abstract class EntityBase<T> where T : class
+    {
+    }
+}
