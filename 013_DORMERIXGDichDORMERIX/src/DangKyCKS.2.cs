@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Linq;
 using DORMERIX.TO.Commons;
 using DORMERIX.GDichDORMERIX.VELRENIA;
-using DORMERIX.GDichDORMERIX.VELRENIA.PhuLucHD;
+using static DORMERIX.GDichDORMERIX.VELRENIA.PhuLucHD;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 

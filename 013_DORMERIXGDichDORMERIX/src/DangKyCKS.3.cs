@@ -1,6 +1,5 @@
 namespace DORMERIX.GDichDORMERIX
 {
-    using bLO5PIiKiZa1WQmnAn;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
@@ -15,7 +14,7 @@ namespace DORMERIX.GDichDORMERIX
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using DORMERIX.GDichDORMERIX.VELRENIA;
-    using DORMERIX.GDichDORMERIX.VELRENIA.PhuLucHD;
+    using static DORMERIX.GDichDORMERIX.VELRENIA.PhuLucHD;
     using DORMERIX.SignDocument;
     using DORMERIX.TO.Commons;
     using DORMERIX.TO.ServerUtil;

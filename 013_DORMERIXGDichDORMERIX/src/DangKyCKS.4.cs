@@ -1,10 +1,8 @@
 using DevExpress.XtraEditors;
-using DORMERIX.GDichDORMERIX.MyClass;
 using System.Windows.Forms;
 using DORMERIX.TO.ServerUtil.GDTS24;
 using Microsoft.Web.Services3;
-using DORMERIX.GDichDORMERIX.DTS;
-using DORMERIX.GDichDORMERIX.VELRENIA.PhuLucHD;
+using static DORMERIX.GDichDORMERIX.VELRENIA.PhuLucHD;
 using DORMERIX.TO.Commons;
 
 namespace DORMERIX.GDichDORMERIX

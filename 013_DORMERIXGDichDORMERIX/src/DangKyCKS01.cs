@@ -5,16 +5,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DORMERIX.GDichDORMERIX.VELRENIA.PhuLucHD;
-using DORMERIX.GDichDORMERIX.PKG;
-using DORMERIX.GDichDORMERIX.Plugin;
-using DORMERIX.MySql.Action;
-using DORMERIX.MySql.AMySql;
+using static DORMERIX.GDichDORMERIX.VELRENIA.PhuLucHD;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Commons.IMControl;
-using DORMERIX.TO.Dtbase;
-using DORMERIX.TO.PKG;
-using DORMERIX.TO.Value;
 
 namespace DORMERIX.GDichDORMERIX
 {

@@ -604,7 +604,7 @@ namespace DORMERIX.KS.iHaiQuan
 			{
 				switch (o.ResType)
 				{
-				case ResultType.Cancel:
+				case ResultType.Huybo:
 					// IsLoaded is set true in FrmMain_Load, so once the form has loaded the cancel
 					// message is not shown.
 					if (!this.IsLoaded)
@@ -612,7 +612,7 @@ namespace DORMERIX.KS.iHaiQuan
 						Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Asterisk, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5732));
 					}
 					break;
-				case ResultType.Success:
+				case ResultType.Thanhcong:
 					Common.CallMsgBox(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5786));
 					break;
 				default:

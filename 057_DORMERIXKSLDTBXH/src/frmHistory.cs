@@ -10,13 +10,13 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using DORMERIX.KS.Basic;
-using DORMERIX.KS.JALRERO;
+//using DORMERIX.KS.JALRERO;
 
 using DORMERIX.JALRERO.IService.CT;
 using DORMERIX.TO.Commons;
 using DORMERIX.KS.LDTBXH.US;
 using System.Globalization;
-using DORMERIX.KS.ExportTDS;
+//using DORMERIX.KS.ExportTDS;
 using System.Diagnostics;
 using System.Reflection;
 using DORMERIX.TO.ServerUtil;

@@ -35,6 +35,12 @@ namespace Gecko
 
         public GeckoWindow Window { get; private set; }
 
+        /// <summary>The DOM of the page last loaded (see GeckoDomDocument), or null when none is loaded.</summary>
+        public GeckoDomDocument Document
+        {
+            get { return DocumentText == null ? null : new GeckoDomDocument(DocumentText); }
+        }
+
         public void LoadHtml(string html)
         {
             Url = null;

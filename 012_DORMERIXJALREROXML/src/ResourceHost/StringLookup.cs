@@ -1,11 +1,16 @@
-// Stand-in for the hidden string table that this part reads by number (ResourceHost.StringLookup.Get
-// and ResourceHost.StringLookup.BGosPFL7bB). The table itself is not in the first commit and is not
+// Stand-in for the hidden string table that this part reads by number (ResourceHost.StringLookup.Get,
+// GetString and BGosPFL7bB). The table itself is not in the first commit and is not
 // decoded here: each lookup returns the key's number as text.
 namespace ResourceHost
 {
     internal static class StringLookup
     {
         public static string Get(int id)
+        {
+            return id.ToString();
+        }
+
+        public static string GetString(int id)
         {
             return id.ToString();
         }

@@ -11,8 +11,6 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA {
     using System.Windows.Forms;
     using DORMERIX.MySQLLib;
     using DORMERIX.MySQLLib.Abstract;
-    using DORMERIX.MySQLLib.Controls;
-    using DORMERIX.MySQLLib.InterfaceLib;
     using DORMERIX.TO.Commons;
     using DORMERIX.TO.ServerUtil.GDTS24;
     using DangKyDichVu = DORMERIX.TO.ServerUtil.DORMERIX.GDTS24.dangKyDichVu;

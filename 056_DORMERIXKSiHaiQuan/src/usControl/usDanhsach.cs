@@ -13,9 +13,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DORMERIX.TO.Commons;
 using DORMERIX.SignDocument;
-using DORMERIX.KS.Basic.ObjBasic;
+//using DORMERIX.KS.Basic.ObjBasic;
 using DORMERIX.TO.ServerUtil;
-using DORMERIX.KS.Basic.PublicFunction;
+//using DORMERIX.KS.Basic.PublicFunction;
 using System.Reflection;
 using DORMERIX.KS.EmailClass;
 

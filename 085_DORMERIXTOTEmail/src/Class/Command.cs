@@ -1,6 +1,5 @@
 namespace DORMERIX.TOT.Email.Class
 {
-    using Log;
 
     
     public class Command

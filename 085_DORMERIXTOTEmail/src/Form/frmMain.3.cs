@@ -16,7 +16,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using System.Runtime.CompilerServices;
 using GridReports;
-using Log;
 
 namespace DORMERIX.TOT.Email.Form
 {

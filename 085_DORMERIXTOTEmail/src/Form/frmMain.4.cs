@@ -11,19 +11,13 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors.Repository;
 using DORMERIX.TO.Commons;
 using DORMERIX.GDTS24.DataProvider;
-using DORMERIX.GDTS24.Bussiness;
-using DORMERIX.SignDocument.BUS;
 using DevExpress.XtraTreeList;
 using DORMERIX.TO.Commons.Enumarations;
-using Log;
-using Higuchi.Mail;
 using DevExpress.Utils;
-using DevExpress.XtraTreeList.Menu;
 
 namespace DORMERIX.TOT.Email.Form
 {

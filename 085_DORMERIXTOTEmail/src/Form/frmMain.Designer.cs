@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.ViewInfo;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraReports.UserDesigner;
@@ -18,7 +17,6 @@ namespace DORMERIX.TOT.Email.Form
 {
     public partial class frmMain : DevExpress.XtraEditors.XtraForm
     {
-        private System.ComponentModel.IContainer components;
 
         [System.Diagnostics.DebuggerStepThrough]
         private void InitializeComponent()

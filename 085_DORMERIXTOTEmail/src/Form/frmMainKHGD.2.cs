@@ -15,12 +15,6 @@ namespace DORMERIX.TOT.Email.Form
 {
     public partial class frmMainKHGD : XtraForm
     {
-        private enum sTypeAction
-        { 
-            KiemTraMail,
-            TrinhKy
-        }
-
         private static string EscapeSqlText(string value)
         {
             return value == null ? null : value.Replace("'", "''");

@@ -13,7 +13,6 @@ using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList;
 using System.Net.Mail;
 using DevExpress.XtraTab;
-using Higuchi.Mail;
 using DORMERIX.GDTS24.Business;
 using System.Collections.Generic;
 using DORMERIX.SignDocument;

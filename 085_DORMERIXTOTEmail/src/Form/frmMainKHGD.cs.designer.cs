@@ -13,9 +13,7 @@ using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Utils;
 using System.Drawing.Imaging;
 using System.Runtime.CompilerServices;
@@ -27,7 +25,6 @@ namespace DORMERIX.TOT.Email.Form
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private IContainer components = null;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void InitializeComponent()
@@ -815,57 +812,8 @@ namespace DORMERIX.TOT.Email.Form
         }
 
         private LabelControl lblTitle;
-        private PanelControl topPanel;
         private PanelControl panelControl2;
-        private SimpleButton cancelButton;
-        private SimpleButton closeButton;
-        private RepositoryItemTextEdit subjectRepository;
-        private ImageCollection largeImages;
-        private RepositoryItemTextEdit addressRepository;
-        private RepositoryItemMemoEdit bodyRepository;
-        private RepositoryItemMemoEdit noteRepository;
-        private RepositoryItemTextEdit recipientRepository;
-        private ProgressBarControl progressBar;
-        private RepositoryItemMemoEdit signatureRepository;
-        private LabelControl websiteLabel;
         private PanelControl pnServer;
-        private LabelControl progressLabel;
-        private System.ComponentModel.BackgroundWorker worker;
-        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider errorProvider;
-        private XRDesignDockManager reportDesignManager;
-        private DockPanel dockPanel;
-        private ControlContainer dockContainer;
-        private TreeList treeList;
-        private TreeListColumn folderColumn;
-        private PanelControl BottomPanel;
-        private LabelControl linkLabel;
-        private SimpleButton clearButton;
-        private TextEdit searchBox;
-        private LabelControl searchLabel;
-        private SimpleButton refreshButton;
-        private GridControl grid;
-        private GridView gridView;
-        private GridColumn subjectColumn;
-        private GridColumn dateColumn;
-        private GridColumn senderColumn;
-        private GridColumn mainColumn;
-        private GridColumn attachmentColumn;
-        private GridColumn importanceColumn;
         private GridColumn contentColumn;
-        private GridColumn flagColumn;
-        private GridColumn categoryColumn;
-        private RepositoryItemMemoExEdit memoExEditor;
-        private RepositoryItemHyperLinkEdit linkRepository;
-        private RepositoryItemHyperLinkEdit secondaryLinkEditor;
-        private RepositoryItemHyperLinkEdit attachmentLinkEditor;
-        private RepositoryItemCheckEdit checkEditor;
-        private RepositoryItemHyperLinkEdit attachLinkRepository;
-        private GridView detailGridView;
-        private LabelControl hintLabel;
-        private ImageCollection smallImages;
-        private ToolTipController toolTipController;
-        private RepositoryItemMemoEdit commentRepository;
-        private RepositoryItemMemoEdit descriptionRepository;
-        private HyperLinkEdit HelpLink;
     }
 }

@@ -362,7 +362,7 @@ namespace elraRia.XMLViewer
                 // Every ".xml" in the path is replaced, so C:\a\inv.xml is saved as C:\a\inv.dxml
                 // next to the source.
                 string PathSave = op.FileName.Replace(".xml", ".dxml");
-                elraRia.XMLViewer.Component.SignXML.SignXmlFile(op.FileName, PathSave, cert);
+                DORMERIX.JALRERO.XML.Component.SignXML.SignXmlFile(op.FileName, PathSave, cert);
             }
         }
         private void btnVerifyXml_Click(object sender, System.EventArgs e)

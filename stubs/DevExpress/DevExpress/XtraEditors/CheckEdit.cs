@@ -41,6 +41,7 @@ namespace DevExpress.XtraEditors
                 }
             }
             base.OnCheckedChanged(e);
+            properties.RaiseCheckedChanged(this, e);
         }
     }
 }

@@ -15,5 +15,13 @@ namespace DevExpress.XtraEditors
         }
 
         private DevExpress.Utils.AppearanceObject appearanceCaption;
+
+        /// <summary>The look of the group; its font and colours are the group box's.</summary>
+        public DevExpress.Utils.AppearanceObject Appearance
+        {
+            get { return appearance ?? (appearance = new DevExpress.Utils.AppearanceObject(this)); }
+        }
+
+        private DevExpress.Utils.AppearanceObject appearance;
     }
 }

@@ -34,6 +34,9 @@ namespace DevExpress.XtraEditors
             get { return properties; }
         }
 
+        /// <summary>Whether Enter moves the focus to the next control; kept only.</summary>
+        public bool EnterMoveNextControl { get; set; }
+
         /// <summary>The edited value: the text, or null when it is empty.</summary>
         public virtual object EditValue
         {

@@ -5,6 +5,14 @@ namespace DevExpress.XtraEditors
     {
         private bool firstLoadDone;
 
+        private DevExpress.Utils.AppearanceObject appearance;
+
+        /// <summary>The look of the control; its font and colours are the control's.</summary>
+        public DevExpress.Utils.AppearanceObject Appearance
+        {
+            get { return appearance ?? (appearance = new DevExpress.Utils.AppearanceObject(this)); }
+        }
+
         /// <summary>Runs once, when the control first loads (before the Load handlers).</summary>
         protected virtual void OnFirstLoad()
         {

@@ -35,6 +35,14 @@ namespace DORMERIX.TO.Commons
         }
 
         /// <summary>
+        /// Writes the object as an XML file at path with no default namespace.
+        /// </summary>
+        public static bool XMLFileFromClass(object myClass, string path)
+        {
+            return XMLFileFromClass(myClass, null, path);
+        }
+
+        /// <summary>
         /// The object as XML text, in the default namespace defaultns; null when it can't be serialized.
         /// </summary>
         public static string XMLStringFromClass(object clas, string defaultns = null)

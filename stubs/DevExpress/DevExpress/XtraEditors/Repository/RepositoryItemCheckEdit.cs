@@ -30,5 +30,16 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueUnchecked { get; set; } = false;
 
         public bool AutoHeight { get; set; } = true;
+
+        /// <summary>Where the check box sits beside the caption; kept only.</summary>
+        public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
+
+        /// <summary>Raised when the owning editor's check state changes.</summary>
+        public event System.EventHandler CheckedChanged;
+
+        internal void RaiseCheckedChanged(object sender, System.EventArgs e)
+        {
+            CheckedChanged?.Invoke(sender, e);
+        }
     }
 }

@@ -11,6 +11,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
 
+        public bool AutoHeight { get; set; } = true;
+
         /// <summary>The longest text the editor takes (applied to the owning TextBox).</summary>
         public int MaxLength
         {

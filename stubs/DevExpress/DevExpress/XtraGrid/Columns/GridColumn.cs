@@ -27,5 +27,12 @@ namespace DevExpress.XtraGrid.Columns
         public int Width { get; set; } = 75;
 
         public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
+
+        public DevExpress.Utils.FormatInfo DisplayFormat { get; } = new DevExpress.Utils.FormatInfo();
+
+        /// <summary>How rows grouped by this column are put together; the stand-in does not group.</summary>
+        public DevExpress.XtraGrid.ColumnGroupInterval GroupInterval { get; set; }
+
+        public GridColumnImageOptions ImageOptions { get; } = new GridColumnImageOptions();
     }
 }

@@ -16,5 +16,9 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowSize { get; set; } = true;
 
         public bool ShowInCustomizationForm { get; set; } = true;
+
+        public bool FixedWidth { get; set; }
+
+        public bool AllowIncrementalSearch { get; set; } = true;
     }
 }

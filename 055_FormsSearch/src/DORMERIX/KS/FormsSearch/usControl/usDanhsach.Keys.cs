@@ -19,7 +19,7 @@ namespace DORMERIX.KS.FormsSearch.usControl
         private const string colDuongDanVanBanXML = "XML_PATH";
         private const string colThamchieu = "FIND_CODE";
         private const string colMaGiaoDich = "TRANS_ID";
-        private const string colDathunop = "PAID";
+        private const string colDathunop = "DOWNLOAD_COUNT";
         private const string colNhanTep = "FILE_RECEIVED";
         private const string colViTri = "FILE_PLACE";
         private const string colLoaiLoi = "ERROR_TYPE";
@@ -38,7 +38,7 @@ namespace DORMERIX.KS.FormsSearch.usControl
         private const string colDuongdantep2 = "DOC_PATH2";
         private const string colDuongdantep3 = "DOC_PATH3";
         private const string colLanGui = "SEND_ROUND";
-        private const string colSolanDaTai = "DOWNLOAD_COUNT";
+        private const string colSolanDaTai = colDathunop;
         private const string colTaiTep = "DOWNLOAD";
         private const string colKetQua = "RESULT";
         private const string colDuongDanZip = colDuongdantepezip;

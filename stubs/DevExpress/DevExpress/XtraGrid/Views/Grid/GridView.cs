@@ -18,6 +18,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
 
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+
+        /// <summary>Raised when the grid is double-clicked.</summary>
+        public event System.EventHandler DoubleClick;
+
         public string Name { get; set; }
 
         public int GroupCount { get; set; }
@@ -32,9 +37,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (gridControl != null)
                     gridControl.DataBindingComplete -= OnDataBindingComplete;
+                if (gridControl != null)
+                    gridControl.DoubleClick -= OnGridDoubleClick;
                 gridControl = value;
                 if (gridControl != null)
                     gridControl.DataBindingComplete += OnDataBindingComplete;
+                if (gridControl != null)
+                    gridControl.DoubleClick += OnGridDoubleClick;
             }
         }
 
@@ -111,6 +120,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void EndInit() { }
 
+        private void OnGridDoubleClick(object sender, System.EventArgs e)
+        {
+            DoubleClick?.Invoke(this, e);
+        }
+
         private void OnDataBindingComplete(object sender, System.Windows.Forms.DataGridViewBindingCompleteEventArgs e)
         {
             if (Columns.Count == 0)
@@ -123,7 +137,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     continue;
                 gridColumn.HeaderText = column.Caption;
                 gridColumn.Width = column.Width;
-                gridColumn.ReadOnly = column.OptionsColumn.ReadOnly || !column.OptionsColumn.AllowEdit;
+                gridColumn.ReadOnly = column.OptionsColumn.ReadOnly || !column.OptionsColumn.AllowEdit || !OptionsBehavior.Editable;
                 if (column.VisibleIndex >= 0 && column.VisibleIndex < gridControl.Columns.Count)
                     gridColumn.DisplayIndex = column.VisibleIndex;
             }

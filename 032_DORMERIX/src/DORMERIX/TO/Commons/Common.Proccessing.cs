@@ -1,0 +1,14 @@
+namespace DORMERIX.TO.Commons
+{
+    public partial class Common
+    {
+        /// <summary>
+        /// Texts shown by WaitDialog while a job runs.
+        /// </summary>
+        public static class Proccessing
+        {
+            public const string Default = "Hệ thống đang xử lý...";
+            public const string TruyenDuLieu = "Đang truyền dữ liệu...";
+        }
+    }
+}

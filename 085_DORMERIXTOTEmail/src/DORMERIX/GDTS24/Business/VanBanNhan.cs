@@ -1,0 +1,6 @@
+namespace DORMERIX.GDTS24.Business
+{
+    public class VanBanNhan
+    {
+    }
+}

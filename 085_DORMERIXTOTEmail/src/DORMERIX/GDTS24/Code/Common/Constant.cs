@@ -1,0 +1,6 @@
+namespace DORMERIX.GDTS24.Code.Common
+{
+    public class Constant
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DORMERIX.Global
+{
+    public class Helper
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DORMERIX.Properties
+{
+    public class Resources
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GridReports
+{
+    public class ReportHelper
+    {
+    }
+}

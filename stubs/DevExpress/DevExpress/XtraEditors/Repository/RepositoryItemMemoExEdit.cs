@@ -1,0 +1,8 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit: the settings of a text
+// editor whose button opens the whole text in a larger box.
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemMemoExEdit : RepositoryItemButtonEdit
+    {
+    }
+}
