@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using static DORMERIX.TO.Commons.FormUtil;
 using System.Diagnostics;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil.GDTS24;

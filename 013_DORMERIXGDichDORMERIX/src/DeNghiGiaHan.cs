@@ -421,7 +421,7 @@ namespace DORMERIX.GDichDORMERIX
         {
             // Only a successful signature leads to the confirmation dialog and the upload. Any
             // other result shows the password message.
-            if (_result.ResType == ResultType.Success)
+            if (_result.ResType == ResultType.Thanhcong)
             {
                 Common.CloseWaitDialog();
                 frmOptions _frmofpt = new frmOptions();

@@ -95,8 +95,8 @@ namespace DORMERIX.GDichDORMERIX
         {
             // When the lookup returns an object, its value sets the folder link on load. Otherwise
             // the link stays empty and downloads ask for a folder.
-            m18H6n7IZF2ajF0GDa.eMXSJxcLJMdoIqNJB5 config = m18H6n7IZF2ajF0GDa.eMXSJxcLJMdoIqNJB5.e61Q7WBOIG();
-            if (config != null) hyperLinkEdit2.Text = config.PLxQiyEdKW();
+            PersistentSettings.PersistentSetting config = PersistentSettings.PersistentSetting.Load();
+            if (config != null) hyperLinkEdit2.Text = config.Content;
 
             LSGDichDORMERIX control = this;
 
@@ -180,7 +180,7 @@ namespace DORMERIX.GDichDORMERIX
                                             // upload (a result above zero).
                                             sigDocs.Completed += res =>
                                             {
-                                                if (res.ResType == ResultType.Success)
+                                                if (res.ResType == ResultType.Thanhcong)
                                                 {
                                                     var fileSave = File.ReadAllBytes(row.FileName);
                                                     row.HDon.fileContent = fileSave;
@@ -302,13 +302,13 @@ namespace DORMERIX.GDichDORMERIX
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
 
-                    m18H6n7IZF2ajF0GDa.eMXSJxcLJMdoIqNJB5 config = m18H6n7IZF2ajF0GDa.eMXSJxcLJMdoIqNJB5.e61Q7WBOIG();
+                    PersistentSettings.PersistentSetting config = PersistentSettings.PersistentSetting.Load();
                     // When nothing is stored yet, a new object is created so the first folder
                     // choice can still be saved.
-                    if (config == null) config = new m18H6n7IZF2ajF0GDa.eMXSJxcLJMdoIqNJB5();
+                    if (config == null) config = new PersistentSettings.PersistentSetting();
 
-                    config.SKrQX67WSC(dialog.SelectedPath);
-                    config.gZpQQapVcj();
+                    config.Content = dialog.SelectedPath;
+                    config.Save();
 
                     // The link text is updated only after saving, and it is what the download
                     // handler reads as the target folder.

@@ -186,6 +186,12 @@ namespace DORMERIX.GDichDORMERIX
         }
 
 
+        /// <summary>Copies the properties of source into destination, as the untyped form does.</summary>
+        public static void TranferProperies<TSource, TDestination>(TSource source, TDestination destination)
+        {
+            TranferProperies((object)source, (object)destination);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void TranferProperies(object source, object destination)
         {

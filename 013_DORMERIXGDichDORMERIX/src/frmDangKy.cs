@@ -16,7 +16,7 @@ using DORMERIX.SignDocument;
 using System.Xml.Serialization;
 
 namespace DORMERIX.GDichDORMERIX {
-  public class frmDangKy : DORMERIX.TO.Commons.Forms.FormInformation {
+  public class frmDangKy : DORMERIX.TO.Commons.Forms.FormBasicInfomation {
     SignDocuments sDoc;
     /// <summary>
     /// Complete is a public hook that callers may assign.

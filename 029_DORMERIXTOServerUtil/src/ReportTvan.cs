@@ -47,6 +47,29 @@ namespace DORMERIX.TO.ServerUtil
             return (hoSoDaGui[])Invoke("findTaxDocumentSended", new object[] { userName, maChiCuc, loaiHoSo, tuNgay, denNgay, timKiem, soHoSo, trangThai })[0];
         }
 
+        [SoapDocumentMethod("", RequestNamespace = Ns, ResponseNamespace = Ns, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [return: XmlElement("return", Form = XmlSchemaForm.Unqualified)]
+        public System.DateTime getCurrentDate()
+        {
+            return (System.DateTime)Invoke("getCurrentDate", new object[0])[0];
+        }
+
+        /// <summary>
+        /// The server's date and time; the local clock when the service can't be reached.
+        /// </summary>
+        public System.DateTime GetCurrentDate()
+        {
+            try
+            {
+                return getCurrentDate();
+            }
+            catch (System.Exception E)
+            {
+                TO.Commons.Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, E.Message);
+                return System.DateTime.Now;
+            }
+        }
+
         public DataTable GetAllLoaiBangKesDT()
         {
             try

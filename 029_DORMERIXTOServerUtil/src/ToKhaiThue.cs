@@ -13,5 +13,8 @@ namespace DORMERIX.TO.ServerUtil
         public string KYTINHTHUE { get; set; }
 
         public string TNgayTrinhKy { get; set; }
+
+        /// <summary>The folder the declaration's file (fileDuongDan) lies in.</summary>
+        public string FullPath { get; set; }
     }
 }

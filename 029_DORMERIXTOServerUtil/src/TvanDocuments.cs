@@ -30,6 +30,29 @@ namespace DORMERIX.TO.ServerUtil
             return (ketQuaTvan)Invoke("getTvanResult", new object[] { hsId })[0];
         }
 
+        [SoapDocumentMethod("", RequestNamespace = Ns, ResponseNamespace = Ns, Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+        [return: XmlElement("return", Form = XmlSchemaForm.Unqualified)]
+        public ACoQuanThue[] getAllCoQuanThue([XmlElement(Form = XmlSchemaForm.Unqualified)] string loai)
+        {
+            return (ACoQuanThue[])Invoke("getAllCoQuanThue", new object[] { loai })[0];
+        }
+
+        /// <summary>
+        /// The tax offices the service lists for loai; null when the call fails (logged).
+        /// </summary>
+        public ACoQuanThue[] GetAllCoQuanThue(string loai)
+        {
+            try
+            {
+                return getAllCoQuanThue(loai);
+            }
+            catch (System.Exception ex)
+            {
+                TO.Commons.Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+                return null;
+            }
+        }
+
         /// <summary>
         /// Writes the reply file of record hsId to path, whose extension becomes that of the
         /// service's file name. Nothing is written when the service has no file for it; a failed

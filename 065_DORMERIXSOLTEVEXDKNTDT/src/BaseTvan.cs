@@ -19,6 +19,12 @@ namespace DORMERIX.SOLTEVEX.DKNTDT
         /// Signing stays allowed unless every check below runs and rejects. A null certificate or
         /// empty MaDichVu returns early with Allow still true.
         /// </summary>
+        public void Signdoc_EventCheckAllowSign(CertInfo cer, out bool Allow, out string sVALRINORError)
+        {
+            Signdoc_EventCheckAllowSign(cer, out Allow);
+            sVALRINORError = null;
+        }
+
         public void Signdoc_EventCheckAllowSign(CertInfo cer, out bool Allow)
         {
             Allow = true;

@@ -17,5 +17,9 @@ namespace DORMERIX.SignDocument
 		/// Bên phải
 		/// </summary>
 		Right,
+        /// <summary>
+        /// Góc dưới bên trái
+        /// </summary>
+        BotLeft,
     }
 }

@@ -38,5 +38,9 @@ namespace DORMERIX.SignDocument
         /// that stored or compared numbers for earlier results stay the same.
         /// </summary>
         ChuaKKQuaMang,
+        /// <summary>
+        /// Hết thời gian dùng
+        /// </summary>
+        UseTimeOut,
     }
 }

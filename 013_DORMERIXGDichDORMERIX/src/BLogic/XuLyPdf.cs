@@ -1,13 +1,13 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Linq;
-using TO = DORMERIX.TO.Commons;
 using DORMERIX.GDichDORMERIX.VELRENIA;
 using iTextSharp.text.pdf;
 using System.IO;
 using System.Reflection;
 namespace DORMERIX.GDichDORMERIX.BLogic
 {
+    using TO = DORMERIX.TO.Commons;
     internal class XuLyPdf
     {
         #region Tao file pdf khai báo online chi cục sau khi nhân viên đã kí số

@@ -6,7 +6,6 @@ using DORMERIX.TO.ServerUtil.GDTS24;
 using DORMERIX.SignDocument;
 using DORMERIX.TO.ServerUtil.HDON;
 using DORMERIX.TO.ServerUtil.DORMERIX.GDTS24;
-using DORMERIX.TO.ServerUtil.DORMERIX.Server.DLySign;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.Reports;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.SendTvan;
 using DORMERIX.TO.Commons;
@@ -134,7 +133,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
             {
                 switch (c.ResType)
                 {
-                    case ResultType.Success:
+                    case ResultType.Thanhcong:
                         frmOptions frmOptions = new frmOptions();
                         frmOptions.FilePath = this.FullPath;
                         // Cancelling the options dialog ends the flow with nothing sent and

@@ -14,6 +14,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA {
     using DORMERIX.TO.Commons;
     using DORMERIX.TO.ServerUtil.GDTS24;
     using DangKyDichVu = DORMERIX.TO.ServerUtil.DORMERIX.GDTS24.dangKyDichVu;
+    using Util = DORMERIX.GDichDORMERIX.Util;
 
     public class TTinDangKyCKS : BaseDataClass {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -161,7 +161,7 @@ namespace DORMERIX.GDichDORMERIX.View
                 // saved file inside the target folder.
                 fname = Path.Combine(Path.GetDirectoryName(fname), Path.GetFileName(z.fileNameHDon));
 
-                if (DORMERIX.GDichDORMERIX.View.Util.ByteArrayToFile(fname, z.contentHDon))
+                if (DORMERIX.GDichDORMERIX.Util.ByteArrayToFile(fname, z.contentHDon))
                 {
                     // FileHDon changes only after the bytes are written, so a failed download
                     // keeps the previous path.
@@ -199,7 +199,7 @@ namespace DORMERIX.GDichDORMERIX.View
                     return false;
                 fname = Path.Combine(Path.GetDirectoryName(fname), Path.GetFileName(z.fileNameBBan));
 
-                if (DORMERIX.GDichDORMERIX.View.Util.ByteArrayToFile(fname, z.contentBBan))
+                if (DORMERIX.GDichDORMERIX.Util.ByteArrayToFile(fname, z.contentBBan))
                 {
                     // FileBBan changes only after a successful write.
                     this.FileBBan = fname;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DORMERIX.JALRERO.IService.CT;
+using TTFile = ThongKe.IService.CT.TTFile;
 using DORMERIX.TO.Commons;
 using System.Diagnostics;
 using System.Data;
@@ -272,13 +273,13 @@ namespace DORMERIX.KS.LDTBXH.US
                         case "MOTA":
                             switch (frm.ExistsPdf)
                             {
-                                case TTFile.NotExists:
+                                case TTFile.NonExist:
                                     e.RepositoryItem = btnViewPdfReport;
                                     break;
                                 case TTFile.Exists:
                                     e.RepositoryItem = disableIcon;
                                     break;
-                                case TTFile.FaultSever:
+                                case TTFile.Error:
                                     e.RepositoryItem = new DevExpress.XtraEditors.Repository.RepositoryItem();
                                     break;
                             }
@@ -286,13 +287,13 @@ namespace DORMERIX.KS.LDTBXH.US
                         case "KYTEXT":
                             switch (frm.ExistsExcel)
                             {
-                                case TTFile.NotExists:
+                                case TTFile.NonExist:
                                     e.RepositoryItem = btnViewExcelReport;
                                     break;
                                 case TTFile.Exists:
                                     e.RepositoryItem = disableIcon;
                                     break;
-                                case TTFile.FaultSever:
+                                case TTFile.Error:
                                     e.RepositoryItem = new DevExpress.XtraEditors.Repository.RepositoryItem();
                                     break;
                             }
@@ -300,13 +301,13 @@ namespace DORMERIX.KS.LDTBXH.US
                         case "CHONTEXT":
                             switch (frm.ExistsWord)
                             {
-                                case TTFile.NotExists:
+                                case TTFile.NonExist:
                                     e.RepositoryItem = btnViewWordReport;
                                     break;
                                 case TTFile.Exists:
                                     e.RepositoryItem = disableIcon;
                                     break;
-                                case TTFile.FaultSever:
+                                case TTFile.Error:
                                     e.RepositoryItem = new DevExpress.XtraEditors.Repository.RepositoryItem();
                                     break;
                             }
@@ -316,7 +317,7 @@ namespace DORMERIX.KS.LDTBXH.US
                             // Signing is offered only while at least one of the three report files
                             // is in the NotExists state. Status "0" or "1" gives a tick box, and
                             // any other status gives the btnView link.
-                            if (frm.ExistsPdf == TTFile.NotExists || frm.ExistsExcel == TTFile.NotExists || frm.ExistsWord == TTFile.NotExists)
+                            if (frm.ExistsPdf == TTFile.NonExist || frm.ExistsExcel == TTFile.NonExist || frm.ExistsWord == TTFile.NonExist)
                             {
                                 string tinhTrang = dr["tinhTrang"].ToString();
                                 if (tinhTrang == "0" || tinhTrang == "1")
@@ -333,7 +334,7 @@ namespace DORMERIX.KS.LDTBXH.US
                             // handler.
                             if (KyTat == true)
                             {
-                                if (frm.ExistsPdf == TTFile.NotExists || frm.ExistsExcel == TTFile.NotExists || frm.ExistsWord == TTFile.NotExists)
+                                if (frm.ExistsPdf == TTFile.NonExist || frm.ExistsExcel == TTFile.NonExist || frm.ExistsWord == TTFile.NonExist)
                                 {
                                     if (Convert.ToInt16(dr["tinhTrang"].ToString()) == 0)
                                         e.RepositoryItem = chkEdit;
@@ -350,14 +351,14 @@ namespace DORMERIX.KS.LDTBXH.US
                             break;
                         //chon
                         case "CHON":
-                            if (frm.ExistsPdf == TTFile.NotExists || frm.ExistsExcel == TTFile.NotExists || frm.ExistsWord == TTFile.NotExists)
+                            if (frm.ExistsPdf == TTFile.NonExist || frm.ExistsExcel == TTFile.NonExist || frm.ExistsWord == TTFile.NonExist)
                                 e.RepositoryItem = chkCheckEdit;
                             else
                                 e.RepositoryItem = new DevExpress.XtraEditors.Repository.RepositoryItem();
                             break;
                         //nop
                         case "NOP":
-                            if (frm.ExistsPdf == TTFile.NotExists || frm.ExistsExcel == TTFile.NotExists || frm.ExistsWord == TTFile.NotExists)
+                            if (frm.ExistsPdf == TTFile.NonExist || frm.ExistsExcel == TTFile.NonExist || frm.ExistsWord == TTFile.NonExist)
                             {
                                 // Status CHKY shows the lnkCheck link instead of a tick box. Every
                                 // other status, listed or not, gets the tick box.
@@ -422,7 +423,7 @@ namespace DORMERIX.KS.LDTBXH.US
                     case "MOTA":
                         try
                         {
-                            if (frm.ExistsPdf == TTFile.NotExists)
+                            if (frm.ExistsPdf == TTFile.NonExist)
                                 System.Diagnostics.Process.Start(frm.PathFile);
                         }
                         catch (Exception ex)
@@ -433,7 +434,7 @@ namespace DORMERIX.KS.LDTBXH.US
                     case "KYTEXT":
                         try
                         {
-                            if (frm.ExistsExcel == TTFile.NotExists)
+                            if (frm.ExistsExcel == TTFile.NonExist)
                                 System.Diagnostics.Process.Start(frm.PathFile);
                         }
                         catch (Exception ex)
@@ -444,7 +445,7 @@ namespace DORMERIX.KS.LDTBXH.US
                     case "CHONTEXT":
                         try
                         {
-                            if (frm.ExistsWord == TTFile.NotExists)
+                            if (frm.ExistsWord == TTFile.NonExist)
                                 System.Diagnostics.Process.Start(frm.PathFile);
                         }
                         catch (Exception ex)
@@ -480,7 +481,7 @@ namespace DORMERIX.KS.LDTBXH.US
                         {
                             int id = Convert.ToInt32(row["id"]);
                             ToKhaiTKy frm = Program.ListJALRERO[id] as ToKhaiTKy;
-                            if (frm.ExistsPdf == TTFile.NotExists || frm.ExistsExcel == TTFile.NotExists || frm.ExistsWord == TTFile.NotExists)
+                            if (frm.ExistsPdf == TTFile.NonExist || frm.ExistsExcel == TTFile.NonExist || frm.ExistsWord == TTFile.NonExist)
                             {
                                 if (frm.tinhTrang == "0" || frm.tinhTrang == "1")
                                 {
@@ -503,7 +504,7 @@ namespace DORMERIX.KS.LDTBXH.US
                         {
                             int id = Convert.ToInt32(row["id"]);
                             ToKhaiTKy frm = Program.ListJALRERO[id] as ToKhaiTKy;
-                            if (frm.ExistsPdf == TTFile.NotExists || frm.ExistsExcel == TTFile.NotExists || frm.ExistsWord == TTFile.NotExists)
+                            if (frm.ExistsPdf == TTFile.NonExist || frm.ExistsExcel == TTFile.NonExist || frm.ExistsWord == TTFile.NonExist)
                             {
                                 if (frm.tinhTrang == "0")
                                 {
@@ -524,7 +525,7 @@ namespace DORMERIX.KS.LDTBXH.US
                         {
                             int id = Convert.ToInt32(row["id"]);
                             ToKhaiTKy frm = Program.ListJALRERO[id] as ToKhaiTKy;
-                            if (frm.ExistsPdf == TTFile.NotExists || frm.ExistsExcel == TTFile.NotExists || frm.ExistsWord == TTFile.NotExists)
+                            if (frm.ExistsPdf == TTFile.NonExist || frm.ExistsExcel == TTFile.NonExist || frm.ExistsWord == TTFile.NonExist)
                             {
                                 row["Chon"] = ce.Checked == true ? 1 : 0;
                                 row["Ky"] = 0;
@@ -542,7 +543,7 @@ namespace DORMERIX.KS.LDTBXH.US
                         {
                             int id = Convert.ToInt32(row["id"]);
                             ToKhaiTKy frm = Program.ListJALRERO[id] as ToKhaiTKy;
-                            if (frm.ExistsPdf == TTFile.NotExists || frm.ExistsExcel == TTFile.NotExists || frm.ExistsWord == TTFile.NotExists)
+                            if (frm.ExistsPdf == TTFile.NonExist || frm.ExistsExcel == TTFile.NonExist || frm.ExistsWord == TTFile.NonExist)
                             {
                                 if (frm.tinhTrang == "TKY")
                                 {
@@ -708,19 +709,19 @@ namespace DORMERIX.KS.LDTBXH.US
                     switch (pic)
                     {
                         case "MOTA":
-                            if (tk.ExistsPdf != TTFile.NotExists)
+                            if (tk.ExistsPdf != TTFile.NonExist)
                                 s = Common.GetErrMessage("Đã tải định dạng PDF của tờ khai về máy tính.");
                             else
                                 s = Common.GetErrMessage("Tải định dạng PDF của tờ khai.");
                             break;
                         case "KYTEXT":
-                            if (tk.ExistsPdf != TTFile.NotExists)
+                            if (tk.ExistsPdf != TTFile.NonExist)
                                 s = Common.GetErrMessage("Đã tải định dạng PDF của tờ khai về máy tính.");
                             else
                                 s = Common.GetErrMessage("Tải định dạng PDF của tờ khai.");
                             break;
                         case "TENCHONBIEUMAU":
-                            if (tk.ExistsWord != TTFile.NotExists)
+                            if (tk.ExistsWord != TTFile.NonExist)
                                 s = Common.GetErrMessage("Đã tải định dạng PDF của tờ khai về máy tính.");
                             else
                                 s = Common.GetErrMessage("Tải định dạng PDF của tờ khai.");

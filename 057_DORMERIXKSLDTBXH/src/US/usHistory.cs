@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Data;
-//using DORMERIX.KS.LDTBXH.BO;
+using DORMERIX.KS.LDTBXH.BO;
 using System.Diagnostics;
 using System.IO;
 //using DORMERIX.JALRERO.SendDocument;

@@ -11,11 +11,8 @@ using System.Xml;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
 using DORMERIX.SignDocument;
-using DORMERIX.TO.Commons.IBLib;
 using DORMERIX.SOLTEVEX.Service.NTDT;
-using DORMERIX.SOLTEVEX.Service.DORMERIX.Server;
-using DORMERIX.SOLTEVEX.Service.Common;
-using DORMERIX.SOLTEVEX.XML;
+using DORMERIX.VALRINOR.XML;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -244,7 +241,7 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
                     PathFile = FilePath,
                     MaSoThue = MaSoThue,
                     MaDonVi = null,
-                    ProgamCallSign = ProSignType.SAFE_CAKey,
+                    ProgamCallSign = ProSignType.NTDT,
                     MaToKhai = null,
                     KiemTraMST = true,
                     IdXml = Guid.NewGuid().ToString(),
@@ -277,7 +274,7 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
         {
             switch (source.ResType)
             {
-                case ResultType.Success:
+                case ResultType.Thanhcong:
 
                     Common.WaitDialog("Hệ thống đang kiểm tra chữ ký số ....", "Xin vui lòng chờ trong giây lát!");
                     CheckSignature signatureInformation = new CheckSignature();
@@ -318,7 +315,7 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
                             Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, "MST trên chữ ký số: [" + lstCksoDN[0] + "] \n không giống MST Đơn vị CT: [" + maDVCTChuKy + "]");
                     }
                     break;
-                case ResultType.Error:
+                case ResultType.Loikhac:
                     Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, "Lỗi ký: Quá trình ký phát sinh lỗi !");
                     break;
                 default:

@@ -14,7 +14,7 @@ using DORMERIX.TO.Commons.Forms;
 using System.Globalization;
 using DORMERIX.SOLTEVEX.Service.NTDT;
 using DORMERIX.SOLTEVEX.Service.NTDT.CT;
-using DORMERIX.SOLTEVEX.XML;
+using DORMERIX.VALRINOR.XML;
 using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
 using static DORMERIX.SOLTEVEX.DKNTDT.XML_TBN;
 
@@ -189,7 +189,7 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
                     PathFile = _FilePath,
                     MaSoThue = MaSoThue,
                     MaDonVi = null,
-                    ProgamCallSign = ProSignType.NSDTNT_CTy,
+                    ProgamCallSign = ProSignType.NTDT,
                     MaToKhai = null,
                     KiemTraMST = true,
                     IdXml = Guid.NewGuid().ToString(),
@@ -219,7 +219,7 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
         {
             switch (rs.ResType)
             {
-                case DORMERIX.SignDocument.ResultType.Success:
+                case DORMERIX.SignDocument.ResultType.Thanhcong:
                     Common.WaitDialog("", "Đang kiểm tra chữ ký số...");
 
                     CheckSignature cksign = new CheckSignature();
@@ -237,9 +237,9 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
                         SendFile();
                     break;
 
-                // Fail is shown with the cancel-signing message. Any other result shows the
+                // Huybo (cancelled) is shown with the cancel-signing message. Any other result shows the
                 // signer's error text, or a generic signing error when that text is empty.
-                case ResultType.Fail:
+                case ResultType.Huybo:
                     Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, Message.returnhuyky);
                     break;
                 default:

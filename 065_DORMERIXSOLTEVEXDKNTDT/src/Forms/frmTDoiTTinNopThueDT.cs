@@ -19,7 +19,7 @@ using DevExpress.XtraEditors;
 using DORMERIX.SOLTEVEX.Service.NTDT;
 using DORMERIX.SOLTEVEX.Service.NTDT.CT;
 using DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT;
-using DORMERIX.SOLTEVEX.XML;
+using DORMERIX.VALRINOR.XML;
 using DORMERIX.SignDocument;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.Forms;
@@ -505,7 +505,7 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
                     PathFile = this.FilePath,
                     MaSoThue = this.MaSoThue,
                     MaDonVi = (string) null,
-                    ProgamCallSign = ProSignType.P20_0400,
+                    ProgamCallSign = ProSignType.NTDT,
                     MaToKhai = (string) null,
                     KiemTraMST = true,
                     IdXml = Guid.NewGuid().ToString(),
@@ -538,7 +538,7 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
         {
             switch (e.ResType)
             {
-                case ResultType.OK:
+                case ResultType.Thanhcong:
                     Common.WaitDialog("Đang kiểm tra chữ ký điện tử", "Sẽ mất vài giây, xin quý khách kiên nhẫn chờ trong giây lát...");
                     CheckSignature checkSignature = new CheckSignature();
                     bool flag = true;
@@ -581,7 +581,7 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
                     // empty.
                     Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Hand, $"Dữ liệu tờ khai không đáp ứng điều kiện. Nhờ kiểm tra lại \n Đăng nhập chứng thư số {seriaName[0]} không trùng chứng thư {valueFromTagXml} đăng ký thông tin!");
                     break;
-                case ResultType.Cancel:
+                case ResultType.Huybo:
                     Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Hand, "Quý khách đã hủy thao tác ký vui lòng thực hiện lại");
                     break;
                 default:

@@ -58,7 +58,7 @@ namespace DORMERIX.TOT.Email.Form
                     count = CountRows(strID.Split('_')[0], strID.Split('_')[1]);
                     // A zero count shows empty brackets, as in "Caption ()", rather than "(0)".
                     if (count > 0)
-                        strCount = Common.FormatVNRpt(count);
+                        strCount = DORMERIX.iData.Commons.Common.FormatVNRpt(count);
                     else
                         strCount = "";
                     nodeChil.SetValue(COLUMNTREEITEM.TextInfo, drReview[ASSEMBLYCOLS.ASSEMBLY_CAPTION].ToString() + " (" + strCount + ")");
@@ -74,7 +74,7 @@ namespace DORMERIX.TOT.Email.Form
                             count = CountRows(strID.Split('_')[0], strID.Split('_')[1]);
 
                             if (count > 0)
-                                strCount = Common.FormatVNRpt(count);
+                                strCount = DORMERIX.iData.Commons.Common.FormatVNRpt(count);
                             else
                                 strCount = "";
                             nodeChilChil.SetValue(COLUMNTREEITEM.TextInfo, drReview[ASSEMBLYCOLS.ASSEMBLY_CAPTION].ToString() + " (" + strCount + ")");
@@ -108,7 +108,7 @@ namespace DORMERIX.TOT.Email.Form
                 count = CountRows(strID.Split('_')[0], strID.Split('_')[1]);
 
                 if (count > 0)
-                    strCount = Common.FormatVNRpt(count);
+                    strCount = DORMERIX.iData.Commons.Common.FormatVNRpt(count);
                 else
                     strCount = "";
                 nodeParent.SetValue(COLUMNTREEITEM.TextInfo, dr[ASSEMBLYCOLS.ASSEMBLY_CAPTION].ToString() + " (" + strCount +")");
@@ -126,7 +126,7 @@ namespace DORMERIX.TOT.Email.Form
                     count = CountRows(strID.Split('_')[0], strID.Split('_')[1]);
 
                     if (count > 0)
-                        strCount = Common.FormatVNRpt(count);
+                        strCount = DORMERIX.iData.Commons.Common.FormatVNRpt(count);
                     else
                         strCount = "";
                     // Child captions get a leading space to set them apart from root captions.
@@ -245,11 +245,11 @@ namespace DORMERIX.TOT.Email.Form
                     // Folders of type RPT_TO always show icon 2. Other folders show their own node
                     // icon.
                     if (FolderTag.Split('_')[1].ToString() == TYPECODECOLS.RPT_TO)
-                        this.sTwosXxu6m.Appearance.ImageIndex = 2;
+                        this.lblTitle.Appearance.ImageIndex = 2;
                     else
-                        this.sTwosXxu6m.Appearance.ImageIndex = e.Node.ImageIndex;
+                        this.lblTitle.Appearance.ImageIndex = e.Node.ImageIndex;
 
-                    this.sTwosXxu6m.Text = MapStatusLabel(e.Node.Tag.ToString());
+                    this.lblTitle.Text = MapStatusLabel(e.Node.Tag.ToString());
                     OnloadData(FolderTag);
                     Common.CloseWaitDialog();
 
@@ -283,7 +283,7 @@ namespace DORMERIX.TOT.Email.Form
             else if (sb.Equals(cancelButton))
             {
                 // The send stops before any server setup when SetDirection refuses the action.
-                if(!SetDirection(sTypeAction.TrinhKy)) return;
+                if(!ValidateAction(sTypeAction.TrinhKy)) return;
                 ConfigureServer(SenderAddress);
                 DataRow[] drs = mailTable.Select("CHECKED = true");
 
@@ -297,7 +297,7 @@ namespace DORMERIX.TOT.Email.Form
                 {
                     // isBusy is set before the worker starts, so edits and closing are guarded
                     // from this point on.
-                    D6FKhBTaif.Visible = isBusy = true;
+                    pnServer.Visible = isBusy = true;
                     SetPanelsEnabled(isBusy);
                     progressLabel.Text = "Đang xử lý dữ liệu gửi mail...";
                     progressBar.EditValue = 0;
@@ -487,7 +487,7 @@ namespace DORMERIX.TOT.Email.Form
                     if (XtraMessageBox.Show("Bạn có muốn trình ký file?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.Yes)
                     {
                         gridView.FocusedColumn = categoryColumn;
-                        gridViewTo_MouseUp(gridView, null);
+                        OnGridViewClick(gridView, null);
                     }
                 }
             }

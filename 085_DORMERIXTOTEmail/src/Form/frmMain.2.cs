@@ -131,12 +131,12 @@ namespace DORMERIX.TOT.Email.Form
                                         
                                         if (j == num - 1)
                                         {
-                                            temp.VBDINHKEM += string.Concat(basePath, "\\", dLhMFMinbS, "\\", Pop3Content.FileName);
+                                            temp.VBDINHKEM += string.Concat(basePath, "\\", inboxFolder, "\\", Pop3Content.FileName);
                                             temp.SIZEDINHKEM += GridReports.ReportHelper.FormatFileSize(GridReports.ReportHelper.GetAsciiBytes(Pop3Content.Data).LongLength);
                                         }
                                         else
                                         {
-                                            temp.VBDINHKEM += string.Concat(basePath, "\\", dLhMFMinbS, "\\", Pop3Content.FileName, DORMERIX.Global.Helper.FileSeperator);
+                                            temp.VBDINHKEM += string.Concat(basePath, "\\", inboxFolder, "\\", Pop3Content.FileName, DORMERIX.Global.Helper.FileSeperator);
                                             temp.SIZEDINHKEM += GridReports.ReportHelper.FormatFileSize(GridReports.ReportHelper.GetAsciiBytes(Pop3Content.Data).LongLength) + DORMERIX.Global.Helper.FileSeperator;
                                         }
 
@@ -317,7 +317,7 @@ namespace DORMERIX.TOT.Email.Form
 
                                             //Check xem có phải văn bản ký số không
                                             bool IsOfficeFile = false;
-                                            DORMERIX.SignDocument.StructSign pSignObject = new DORMERIX.SignDocument.StructSign();
+                                            DORMERIX.VALRINOR.XML.StructSign pSignObject = new DORMERIX.VALRINOR.XML.StructSign();
                                             switch (Path.GetExtension(attachmentFile.FileName).ToUpper())
                                             {
                                                 case ".DOC":

@@ -117,7 +117,7 @@ namespace DORMERIX.TOT.Email.Form
                     {
                         // A positive count is shown through FormatVNRpt. Zero or a negative count
                         // is shown as the literal "0".
-                        s = Common.FormatVNRpt(sl);
+                        s = DORMERIX.iData.Commons.Common.FormatVNRpt(sl);
                     } else
                     {
                         s = "0";
@@ -140,7 +140,7 @@ namespace DORMERIX.TOT.Email.Form
                             sl = CountRows(v.Split('_')[0], v.Split('_')[1]);
                             if (sl > 0)
                             {
-                                s = Common.FormatVNRpt(sl);
+                                s = DORMERIX.iData.Commons.Common.FormatVNRpt(sl);
                             } else
                             {
                                 s = "0";
@@ -180,7 +180,7 @@ namespace DORMERIX.TOT.Email.Form
                 string s = "";
                 if (sl > 0)
                 {
-                    s = Common.FormatVNRpt(sl);
+                    s = DORMERIX.iData.Commons.Common.FormatVNRpt(sl);
                 } else
                 {
                     s = "0";
@@ -205,7 +205,7 @@ namespace DORMERIX.TOT.Email.Form
                     sl = CountRows(v.Split('_')[0], v.Split('_')[1]);
                     if (sl > 0)
                     {
-                        s = Common.FormatVNRpt(sl);
+                        s = DORMERIX.iData.Commons.Common.FormatVNRpt(sl);
                     } else
                     {
                         s = "0";

@@ -8,6 +8,8 @@ using System.Windows.Forms;
 using GridReports;
 using DORMERIX.GDTS24.Business;
 using DORMERIX.SignDocument;
+using DORMERIX.VALRINOR.XML;
+using SignDocuments = DORMERIX.VALRINOR.XML_mHIS.SignDocuments;
 using DORMERIX.TO.Commons;
 
 namespace DORMERIX.TOT.Email.Form
@@ -114,11 +116,11 @@ namespace DORMERIX.TOT.Email.Form
                              frmAttach.SSLConnection = sslEnabled;
                              frmAttach.SubjectCheck = BuildAccountKey();
                              // Messages in INVOICES folders download automatically into the
-                             // dLhMFMinbS folder.
+                             // inboxFolder folder.
                              if (currentItemId.StartsWith(StringResources.INVOICES))
                              {
                                  frmAttach.isAutoDownload = true;
-                                 frmAttach.SavePath = basePath + StringResources.DOC + documentSubFolder + StringResources.DOC + dLhMFMinbS;
+                                 frmAttach.SavePath = basePath + StringResources.DOC + documentSubFolder + StringResources.DOC + inboxFolder;
                              }
                              else if (currentItemId.StartsWith(StringResources.INVOICES))
                              {

@@ -380,7 +380,7 @@ namespace DORMERIX.TOT.Email.Form
             folderTree.Size = new System.Drawing.Size(192, 539);
             folderTree.TabIndex = 0;
             folderTree.TreeLineStyle = DevExpress.XtraTreeList.LineStyle.Solid;
-            folderTree.CustomDrawNodeCell += new DevExpress.XtraTreeList.CustomDrawNodeCellEventHandler(this.OnCustomDrawNodeCell);
+            folderTree.CustomDrawNodeCell += new DevExpress.XtraTreeList.CustomDrawNodeCellEventHandler(this.CustomDrawNodeCellEventHandle);
             folderTree.FocusedNodeChanged += new DevExpress.XtraTreeList.FocusedNodeChangedEventHandler(this.OnFocusedNodeChanged);
             // 
             // treeListColumn4

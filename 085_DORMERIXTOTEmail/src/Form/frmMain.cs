@@ -14,6 +14,7 @@ using DORMERIX.TOT.Email.Class;
 using DevExpress.XtraTreeList.Nodes;
 using DORMERIX.GDTS24.Business;
 using DORMERIX.SignDocument;
+using DORMERIX.VALRINOR.XML;
 using GridReports;
 namespace DORMERIX.TOT.Email.Form
 {
@@ -67,7 +68,7 @@ namespace DORMERIX.TOT.Email.Form
         private DevExpress.XtraEditors.PanelControl bottomPanel;
         private DevExpress.XtraEditors.LabelControl headerLabel;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit textEditEmail;
-        private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit repositoryItemMemoEdit1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit memoEditNear;
         private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit memoEditNote;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit textEditCode;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit textEditName;
@@ -76,7 +77,7 @@ namespace DORMERIX.TOT.Email.Form
         private DevExpress.XtraEditors.LabelControl progressLabel;
         private DevExpress.XtraEditors.ProgressBarControl progressBar;
         private System.ComponentModel.BackgroundWorker worker;
-        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider;
+        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider errorProvider;
         private DevExpress.XtraBars.Docking.DockPanel dockPanel;
         private DevExpress.XtraBars.Docking.ControlContainer controlContainer;
         private DevExpress.XtraReports.UserDesigner.XRDesignDockManager designDockManager;
@@ -97,7 +98,7 @@ namespace DORMERIX.TOT.Email.Form
         private DevExpress.XtraGrid.Columns.GridColumn dateColumn;
         private DevExpress.XtraGrid.Columns.GridColumn captionColumn;
         private DevExpress.XtraGrid.Columns.GridColumn senderColumn;
-        private DevExpress.XtraGrid.Columns.GridColumn statusColumn;
+        private DevExpress.XtraGrid.Columns.GridColumn hasAttachmentsColumn;
         private DevExpress.XtraGrid.Columns.GridColumn attachmentColumn;
         private DevExpress.XtraGrid.Columns.GridColumn recipientColumn;
         private DevExpress.XtraGrid.Columns.GridColumn ccColumn;

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DORMERIX.SignDocument;
+using DORMERIX.VALRINOR.XML;
 using System.IO;
 using DevExpress.XtraTreeList.Nodes;
 using DORMERIX.GDTS24.Business;
@@ -131,8 +132,8 @@ namespace DORMERIX.TOT.Email.Form
                                         }
                                         else
                                         {
-                                            record.VBDINHKEM += RootSavePath + @"\" + AttachmentFileName + @"\" + content.FileName + clsGDBackend.DocSplit;
-                                            record.SIZEDINHKEM += ReportHelper.FormatFileSize(ReportHelper.GetAsciiBytes(content.Data).LongLength) + clsGDBackend.DocSplit;
+                                            record.VBDINHKEM += RootSavePath + @"\" + AttachmentFileName + @"\" + content.FileName + DORMERIX.Global.Helper.FileSeperator;
+                                            record.SIZEDINHKEM += ReportHelper.FormatFileSize(ReportHelper.GetAsciiBytes(content.Data).LongLength) + DORMERIX.Global.Helper.FileSeperator;
                                         }
                                     }
                                 }
@@ -324,8 +325,8 @@ namespace DORMERIX.TOT.Email.Form
                                         }
                                         else
                                         {
-                                            signedRecord.VBKY += signedFiles[i][fileIndex] + clsGDBackend.DocSplit;
-                                            signedRecord.SIZEKY += ReportHelper.FormatFileSize(ReportHelper.GetFileLength(signedFile)) + clsGDBackend.DocSplit;
+                                            signedRecord.VBKY += signedFiles[i][fileIndex] + DORMERIX.Global.Helper.FileSeperator;
+                                            signedRecord.SIZEKY += ReportHelper.FormatFileSize(ReportHelper.GetFileLength(signedFile)) + DORMERIX.Global.Helper.FileSeperator;
                                         }
                                     }
                                     // update table
@@ -389,10 +390,10 @@ namespace DORMERIX.TOT.Email.Form
             switch (currentAction)
             { 
                 case sTypeAction.KiemTraMail:
-                    e.Result = CheckMailbox(ktD12Mspha, PortNumber, SenderAddress, SenderPassword, useSsl);
+                    e.Result = CheckMailbox(mailServer, PortNumber, SenderAddress, SenderPassword, useSsl);
                     break;
                 case sTypeAction.TrinhKy:
-                    e.Result = SignAttachments(ktD12Mspha, PortNumber, SenderAddress, SenderPassword, useSsl);
+                    e.Result = SignAttachments(mailServer, PortNumber, SenderAddress, SenderPassword, useSsl);
                     break;
             }
         }
@@ -424,7 +425,7 @@ namespace DORMERIX.TOT.Email.Form
                                 progressLabel.Text = "Hoàn thành.";
                                 XtraMessageBox.Show("Đã nhận được " + progressValue.ToString() + " thư listen từ Backend.\r\nChúc mừng bạn đã lắng nghe thành công Backend !^^", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 fncRefreshNodes();
-                                OnloadEmail(FolderTag);
+                                OnloadData(FolderTag);
                                 OnloadData(FolderTag);
                                 break;
                             case 2:
@@ -475,7 +476,7 @@ namespace DORMERIX.TOT.Email.Form
                     }
                     break;
             }
-            D6FKhBTaif.Visible = isBusy = false;
+            pnServer.Visible = isBusy = false;
             progressLabel.Text = "Chờ xử lý...";
             SetPanelsEnabled(isBusy);
         }

@@ -16,6 +16,8 @@ using DevExpress.XtraTab;
 using DORMERIX.GDTS24.Business;
 using System.Collections.Generic;
 using DORMERIX.SignDocument;
+using DORMERIX.VALRINOR.XML;
+using SignDocuments = DORMERIX.VALRINOR.XML_mHIS.SignDocuments;
 using GridReports;
 using Helpers2;
 using Log = DORMERIX.TO.Commons.Log;
@@ -111,7 +113,7 @@ namespace DORMERIX.TOT.Email.Form
                     // The viewer reports signing through this delegate so this form can update the
                     // signed state of its mails.
                     attachments.delUpdateChuKySo = new frmDinhKem.UpdateChuKySo(MarkEmailStatus);
-                    attachments.Server = ktD12Mspha;
+                    attachments.Server = mailServer;
                     attachments.Port = PortNumber;
                     attachments.MailUsername = SenderAddress;
                     attachments.MailPassword = SenderPassword;
@@ -156,7 +158,7 @@ namespace DORMERIX.TOT.Email.Form
         private void SetPanelsEnabled(bool visiable)
         {
             // The two panels are disabled while the flag is true and enabled while it is false.
-            iaco0l9700.Enabled = BottomPanel.Enabled = !visiable;
+            panelControl2.Enabled = BottomPanel.Enabled = !visiable;
         }
 
         private void OnHelpLinkOpen(object sender, OpenLinkEventArgs e)

@@ -57,7 +57,7 @@ namespace DORMERIX.TOT.Email.Form
         private DevExpress.XtraEditors.HyperLinkEdit HelpLink;
         private DevExpress.XtraEditors.LabelControl websiteLabel;
         private frmMainKHGD.sTypeAction currentAction;
-        private System.Collections.Generic.List<DORMERIX.SignDocument.StructSign> signDocuments;
+        private System.Collections.Generic.List<DORMERIX.VALRINOR.XML.StructSign> signDocuments;
         private System.Collections.Generic.List<string> EmailIds;
         private System.Collections.Hashtable RecipientMap;
         private int processedCount;

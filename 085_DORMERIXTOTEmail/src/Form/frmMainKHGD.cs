@@ -8,6 +8,7 @@ using DORMERIX.TOT.Email.Class;
 using DORMERIX.GDTS24.Business;
 using DORMERIX.GDTS24.DataProvider;
 using DORMERIX.SignDocument;
+using DORMERIX.VALRINOR.XML;
 using System.Data.OleDb;
 using DevExpress.Utils;
 
@@ -124,8 +125,8 @@ namespace DORMERIX.TOT.Email.Form
 
         public string TenDangNhap
         {
-            get { return loginName; }
-            set { loginName = value; }
+            get { return accountName; }
+            set { accountName = value; }
         }
 
         public string IDAccount
@@ -157,7 +158,7 @@ namespace DORMERIX.TOT.Email.Form
                     progressValue = 0;
                     // isBusy is set before SetPanelsEnabled reads it. The panel and the busy flag
                     // change together.
-                    progressPanel.Visible = isBusy = true;
+                    pnServer.Visible = isBusy = true;
                     SetPanelsEnabled(isBusy);
                     progressLabel.Text = Helpers2.StringLookup.jsa1zUnCCo(2722);
                     progressBar.EditValue = 0;
@@ -235,13 +236,13 @@ namespace DORMERIX.TOT.Email.Form
                 {
                     mainColumn.FieldName = Helpers2.StringLookup.jsa1zUnCCo(3344);
                     mainColumn.Caption = Helpers2.StringLookup.jsa1zUnCCo(3364);
-                    detailColumn.Visible = categoryColumn.Visible = flagColumn.Visible = true;
+                    contentColumn.Visible = categoryColumn.Visible = flagColumn.Visible = true;
                 }
                 else if (sGUINHAN == Helpers2.StringLookup.jsa1zUnCCo(3338))
                 {
                     mainColumn.FieldName = Helpers2.StringLookup.jsa1zUnCCo(3386);
                     mainColumn.Caption = Helpers2.StringLookup.jsa1zUnCCo(3404);
-                    detailColumn.Visible = categoryColumn.Visible = flagColumn.Visible = false;
+                    contentColumn.Visible = categoryColumn.Visible = flagColumn.Visible = false;
                 }
 
                 tableNames.Add(Helpers2.StringLookup.jsa1zUnCCo(3332), Helpers2.StringLookup.jsa1zUnCCo(3424));

@@ -307,7 +307,7 @@ namespace DORMERIX.TOT.Email.Form
             this.worker.WorkerSupportsCancellation = true;
             this.worker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.HandleWorkerDoWork);
             this.worker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.HandleWorkerCompleted);
-            this.worker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker1_ProgressChanged);
+            this.worker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.HandleWorkerProgressChanged);
             // 
             // errorProvider
             // 
@@ -515,7 +515,7 @@ namespace DORMERIX.TOT.Email.Form
             this.gridView.OptionsView.RowAutoHeight = true;
             this.gridView.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
             new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.mainColumn, DevExpress.Data.ColumnSortOrder.Descending)});
-            this.gridView.DoubleClick += new System.EventHandler(this.gridView1_DoubleClick);
+            this.gridView.DoubleClick += new System.EventHandler(this.OnGridViewClick);
             this.gridView.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.DrawRowIndicator);
             this.gridView.CustomRowCellEdit += new DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler(this.SetCellRepositoryItem);
             this.gridView.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.HandleCellCustomDraw);

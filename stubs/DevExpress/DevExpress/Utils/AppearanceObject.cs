@@ -3,6 +3,19 @@ namespace DevExpress.Utils
 {
     public class AppearanceObject
     {
+        public System.Drawing.Color BackColor2 { get; set; }
+
+        public System.Drawing.Color BorderColor { get; set; }
+
+        public System.Drawing.Image Image { get; set; }
+
+        public System.Drawing.ContentAlignment ImageAlign { get; set; }
+
+        public int ImageIndex { get; set; } = -1;
+
+        /// <summary>The images ImageIndex picks from (an ImageCollection or an ImageList).</summary>
+        public object ImageList { get; set; }
+
         private readonly System.Windows.Forms.Control owner;
         private System.Drawing.Font font;
         private System.Drawing.Color foreColor = System.Drawing.Color.Empty;

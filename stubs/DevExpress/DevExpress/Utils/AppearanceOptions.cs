@@ -3,6 +3,10 @@ namespace DevExpress.Utils
 {
     public class AppearanceOptions
     {
+        public bool UseBorderColor { get; set; }
+
+        public bool UseImage { get; set; }
+
         public bool UseFont { get; set; }
 
         public bool UseForeColor { get; set; }

@@ -3,6 +3,9 @@ namespace DevExpress.Utils
 {
     public class ToolTipController : System.Windows.Forms.ToolTip
     {
+        /// <summary>Where the tip shows beside the cursor; kept as a value.</summary>
+        public ToolTipLocation ToolTipLocation { get; set; }
+
         public ToolTipController()
         {
         }

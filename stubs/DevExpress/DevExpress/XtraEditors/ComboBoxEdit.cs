@@ -40,6 +40,20 @@ namespace DevExpress.XtraEditors
 
         public event System.EventHandler SelectedIndexChanged;
 
+        /// <summary>The selected item itself (not only its text), as the editor holds it; else the text.</summary>
+        public override object EditValue
+        {
+            get { return SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : base.EditValue; }
+            set
+            {
+                int index = value == null ? -1 : Properties.Items.IndexOf(value);
+                if (index >= 0)
+                    SelectedIndex = index;
+                else
+                    base.EditValue = value;
+            }
+        }
+
         private void ShowItems()
         {
             var menu = new System.Windows.Forms.ContextMenuStrip();

@@ -3,6 +3,12 @@ namespace DevExpress.XtraEditors
 {
     public class LabelControl : System.Windows.Forms.Label
     {
+        /// <summary>Where the appearance's image sits beside the text; kept as a value.</summary>
+        public ImageAlignToText ImageAlignToText { get; set; }
+
+        /// <summary>The controller whose tips this label shows; kept as a value.</summary>
+        public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
+
         private readonly DevExpress.Utils.AppearanceObject appearance;
 
         public LabelControl()

@@ -25,6 +25,13 @@ namespace DevExpress.XtraEditors
 
         public event System.ComponentModel.CancelEventHandler QueryPopUp;
 
+        /// <summary>The same event as Properties.ParseEditValue.</summary>
+        public event DevExpress.XtraEditors.Controls.ConvertEditValueEventHandler ParseEditValue
+        {
+            add { Properties.ParseEditValue += value; }
+            remove { Properties.ParseEditValue -= value; }
+        }
+
         /// <summary>The picked value; setting it shows the matching row's text.</summary>
         public override object EditValue
         {

@@ -12,6 +12,53 @@ namespace DevExpress.XtraTreeList
             get { return columns; }
         }
 
+        public TreeList()
+        {
+            AfterSelect += OnAfterSelect;
+            BeforeSelect += OnBeforeSelect;
+        }
+
+        private Nodes.TreeListNode previousFocusedNode;
+
+        /// <summary>The top-level nodes.</summary>
+        public new Nodes.TreeListNodes Nodes
+        {
+            get { return new Nodes.TreeListNodes(base.Nodes); }
+        }
+
+        /// <summary>Raised when another node gets the focus.</summary>
+        public event FocusedNodeChangedEventHandler FocusedNodeChanged;
+
+        /// <summary>Raised for a node cell about to be drawn.</summary>
+        public event CustomDrawNodeCellEventHandler CustomDrawNodeCell;
+
+        /// <summary>The lines between nodes: None hides them, any other style shows them.</summary>
+        public LineStyle TreeLineStyle
+        {
+            get { return ShowLines ? LineStyle.Solid : LineStyle.None; }
+            set { ShowLines = value != LineStyle.None; }
+        }
+
+        /// <summary>Moves a node to a position among its siblings.</summary>
+        public void SetNodeIndex(Nodes.TreeListNode node, int index)
+        {
+            System.Windows.Forms.TreeNodeCollection siblings = node.Parent != null ? node.Parent.Nodes : base.Nodes;
+            if (siblings.IndexOf(node) == index)
+                return;
+            siblings.Remove(node);
+            siblings.Insert(System.Math.Min(index, siblings.Count), node);
+        }
+
+        private void OnBeforeSelect(object sender, System.Windows.Forms.TreeViewCancelEventArgs e)
+        {
+            previousFocusedNode = SelectedNode as Nodes.TreeListNode;
+        }
+
+        private void OnAfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
+        {
+            FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(previousFocusedNode, e.Node as Nodes.TreeListNode));
+        }
+
         public TreeListOptions OptionsBehavior { get { return options; } }
         public TreeListOptions OptionsFind { get { return options; } }
         public TreeListOptions OptionsMenu { get { return options; } }

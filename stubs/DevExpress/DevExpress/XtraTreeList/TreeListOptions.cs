@@ -4,6 +4,8 @@ namespace DevExpress.XtraTreeList
 {
     public class TreeListOptions
     {
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
+
         public bool AutoChangeParent { get; set; } = true;
         public bool Editable { get; set; } = true;
         public bool ShowClearButton { get; set; } = true;

@@ -13,6 +13,12 @@ namespace DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc
 
         public string TEN_NGANHANG { get; set; }
 
+        /// <summary>"1" for a bank that is in use.</summary>
+        public string TRANGTHAI { get; set; }
+
+        /// <summary>The tax collection account held at the bank.</summary>
+        public string SOTKHOAN { get; set; }
+
         [XmlIgnore]
         public string MaDM { get { return MA_NGANHANG; } }
 

@@ -26,5 +26,19 @@ namespace DORMERIX.TO.Commons
             }
             return DateTime.Now;
         }
+
+        /// <summary>
+        /// Reads a date written in the given pattern (for example "dd/MM/yyyy"); DateTime.MinValue
+        /// when it is empty or does not match.
+        /// </summary>
+        public static DateTime ConvertDatetime(object strDate, string format)
+        {
+            DateTime value;
+            if (strDate == null) return DateTime.MinValue;
+            if (strDate is DateTime) return (DateTime)strDate;
+            string text = strDate.ToString().Trim();
+            if (text.Length > format.Length) text = text.Substring(0, format.Length);
+            return DateTime.TryParseExact(text, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out value) ? value : DateTime.MinValue;
+        }
     }
 }

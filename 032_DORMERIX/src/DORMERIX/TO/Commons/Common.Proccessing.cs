@@ -9,6 +9,8 @@ namespace DORMERIX.TO.Commons
         {
             public const string Default = "Hệ thống đang xử lý...";
             public const string TruyenDuLieu = "Đang truyền dữ liệu...";
+            public const string WAIT = "Vui lòng chờ...";
+            public const string LoecLoading = "Đang tải dữ liệu...";
         }
     }
 }

@@ -31,6 +31,11 @@ namespace DORMERIX.TO.Commons
             WaitDialog(sTitle, "Xin chờ một lát! ");
         }
 
+        public static void WaitDialog()
+        {
+            WaitDialog("Xin chờ một lát! ");
+        }
+
         public static void CloseWaitDialog()
         {
             if (_waitDialog != null)

@@ -1,11 +1,12 @@
 namespace DORMERIX.GDTS24.Business
 {
     /// <summary>
-    /// The names this part's forms use for StringResources (column, field and key names); each value is its own name.
+    /// The codes this part's forms use for StringResources (document-type codes, folder-tag prefixes and the path separator); each code is its own name.
     /// </summary>
     public static class StringResources
     {
-        public const string DOC = "DOC";
+        /// <summary>The separator of the folders in a save path.</summary>
+        public const string DOC = @"\";
         public const string HOPDONG = "HOPDONG";
         public const string HUYHOPDONG = "HUYHOPDONG";
         public const string INVOICES = "INVOICES";

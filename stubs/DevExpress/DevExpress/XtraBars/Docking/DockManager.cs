@@ -4,6 +4,9 @@ namespace DevExpress.XtraBars.Docking
 {
     public class DockManager : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
     {
+        /// <summary>The images of the docking panels' captions (left out of the resources, so none).</summary>
+        public object ImageStream { get; set; }
+
         public DockManager()
         {
         }

@@ -4,6 +4,14 @@ namespace DevExpress.XtraBars.Docking
 {
     public class DockPanel : System.Windows.Forms.Panel
     {
+        private DevExpress.Utils.AppearanceObject appearance;
+
+        /// <summary>The panel's look: its font and colours apply to the panel.</summary>
+        public DevExpress.Utils.AppearanceObject Appearance
+        {
+            get { return appearance ?? (appearance = new DevExpress.Utils.AppearanceObject(this)); }
+        }
+
         private DockingStyle dock = DockingStyle.Float;
 
         public new DockingStyle Dock

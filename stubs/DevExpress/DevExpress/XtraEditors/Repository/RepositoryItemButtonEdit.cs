@@ -3,6 +3,9 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
+        /// <summary>Raised when one of the editor's buttons is pressed.</summary>
+        public event Controls.ButtonPressedEventHandler ButtonClick;
+
         private readonly Controls.EditorButtonCollection buttons = new Controls.EditorButtonCollection();
 
         public Controls.EditorButtonCollection Buttons

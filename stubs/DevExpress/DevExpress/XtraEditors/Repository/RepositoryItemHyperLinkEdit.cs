@@ -4,6 +4,11 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemHyperLinkEdit : RepositoryItem
     {
+        public bool AutoHeight { get; set; } = true;
+
+        /// <summary>Whether one click (not a double click) opens the link; kept as a value.</summary>
+        public bool SingleClick { get; set; }
+
         private DevExpress.Utils.AppearanceObject appearance;
 
         public DevExpress.Utils.AppearanceObject Appearance
@@ -17,5 +22,8 @@ namespace DevExpress.XtraEditors.Repository
 
         /// <summary>Raised when the link of a cell edited with these settings is opened.</summary>
         public event Controls.OpenLinkEventHandler OpenLink;
+
+        /// <summary>Raised when a cell edited with these settings is double-clicked.</summary>
+        public event System.EventHandler DoubleClick;
     }
 }

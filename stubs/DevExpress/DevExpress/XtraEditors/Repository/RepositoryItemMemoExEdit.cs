@@ -4,5 +4,7 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemMemoExEdit : RepositoryItemButtonEdit
     {
+        public System.Windows.Forms.ScrollBars ScrollBars { get; set; }
+
     }
 }

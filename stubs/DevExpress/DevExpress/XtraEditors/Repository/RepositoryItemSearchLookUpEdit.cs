@@ -15,6 +15,13 @@ namespace DevExpress.XtraEditors.Repository
             set { view = value ?? new DevExpress.XtraGrid.Views.Grid.GridView(); }
         }
 
+        /// <summary>The same grid view as View.</summary>
+        public DevExpress.XtraGrid.Views.Grid.GridView PopupView
+        {
+            get { return View; }
+            set { View = value; }
+        }
+
         public string NullText { get; set; } = string.Empty;
 
         public string DisplayMember { get; set; } = string.Empty;

@@ -11,6 +11,12 @@ namespace DevExpress.XtraGrid.Columns
                 Add(column);
         }
 
+        /// <summary>The column bound to a field, or null.</summary>
+        public GridColumn this[string fieldName]
+        {
+            get { return ColumnByFieldName(fieldName); }
+        }
+
         public GridColumn ColumnByFieldName(string fieldName)
         {
             foreach (GridColumn column in this)

@@ -3,6 +3,8 @@ namespace DevExpress.XtraGrid.Columns
 {
     public class OptionsColumn
     {
+        public DevExpress.Utils.DefaultBoolean AllowGroup { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
+        public DevExpress.Utils.DefaultBoolean AllowMerge { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public bool AllowEdit { get; set; } = true;
 
         public bool ReadOnly { get; set; }

@@ -3,6 +3,7 @@ namespace DevExpress.XtraTreeList.Columns
 {
     public class TreeListOptionsColumn
     {
+        public bool FixedWidth { get; set; }
         public bool AllowEdit { get; set; } = true;
         public bool AllowMove { get; set; } = true;
         public bool AllowMoveToCustomizationForm { get; set; } = true;

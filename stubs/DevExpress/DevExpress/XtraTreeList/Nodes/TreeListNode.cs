@@ -10,6 +10,21 @@ namespace DevExpress.XtraTreeList.Nodes
 
         internal TreeList Owner { get; set; }
 
+        public new TreeListNodes Nodes
+        {
+            get { return new TreeListNodes(base.Nodes); }
+        }
+
+        public new TreeListNode NextNode
+        {
+            get { return base.NextNode as TreeListNode; }
+        }
+
+        public new TreeListNode PrevNode
+        {
+            get { return base.PrevNode as TreeListNode; }
+        }
+
         public int SelectImageIndex
         {
             get { return SelectedImageIndex; }

@@ -12,5 +12,8 @@ namespace Microsoft.Web.Services3
         /// it sends the SOAP envelope as plain XML either way.
         /// </summary>
         public bool RequireMtom { get; set; }
+
+        /// <summary>The context of the request message.</summary>
+        public SoapContext RequestSoapContext { get; } = new SoapContext();
     }
 }

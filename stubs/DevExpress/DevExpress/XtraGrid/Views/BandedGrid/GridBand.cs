@@ -14,6 +14,9 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
         public int Width { get; set; } = 75;
 
+        /// <summary>The header's height in rows; kept only (the stand-in shows no band row).</summary>
+        public int RowCount { get; set; } = 1;
+
         public int VisibleIndex { get; set; }
 
         public GridBandColumnCollection Columns { get; } = new GridBandColumnCollection();

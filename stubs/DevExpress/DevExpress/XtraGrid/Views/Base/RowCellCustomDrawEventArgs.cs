@@ -23,5 +23,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
 
         public bool Handled { get; set; }
+
+        /// <summary>The cell's rectangle on the grid.</summary>
+        public System.Drawing.Rectangle Bounds { get; set; }
+
+        /// <summary>The surface the cell is drawn on.</summary>
+        public System.Drawing.Graphics Graphics { get; set; }
     }
 }

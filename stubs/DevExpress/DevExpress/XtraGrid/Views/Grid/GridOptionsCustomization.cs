@@ -4,6 +4,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsCustomization
     {
+        public bool AllowColumnResizing { get; set; } = true;
+
         public bool AllowColumnMoving { get; set; } = true;
         public bool AllowFilter { get; set; } = true;
         public bool AllowGroup { get; set; } = true;

@@ -4,6 +4,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptionsSelection
     {
+        public bool EnableAppearanceHideSelection { get; set; } = true;
+
         public GridMultiSelectMode MultiSelectMode { get; set; }
 
         public bool EnableAppearanceFocusedCell { get; set; } = true;

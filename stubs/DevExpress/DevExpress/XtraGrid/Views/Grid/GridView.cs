@@ -53,6 +53,78 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
 
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+
+        /// <summary>Raised for a cell about to be drawn.</summary>
+        public event DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler CustomDrawCell;
+
+        /// <summary>Raised for a row's indicator cell about to be drawn.</summary>
+        public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
+
+        private int indicatorWidth = -1;
+
+        /// <summary>The width of the row header column (the grid's row headers).</summary>
+        public int IndicatorWidth
+        {
+            get { return indicatorWidth; }
+            set
+            {
+                indicatorWidth = value;
+                if (gridControl != null && value > 0)
+                    gridControl.RowHeadersWidth = value;
+            }
+        }
+
+        /// <summary>The height of the column header row.</summary>
+        public int ColumnPanelRowHeight
+        {
+            get { return gridControl != null ? gridControl.ColumnHeadersHeight : -1; }
+            set
+            {
+                if (gridControl != null && value > 0)
+                {
+                    gridControl.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                    gridControl.ColumnHeadersHeight = value;
+                }
+            }
+        }
+
+        /// <summary>Whether the grid has the input focus.</summary>
+        public bool IsFocusedView
+        {
+            get { return gridControl != null && gridControl.ContainsFocus; }
+        }
+
+        public bool Focus()
+        {
+            return gridControl != null && gridControl.Focus();
+        }
+
+        /// <summary>Removes a row's data item (a DataRow is deleted from its table).</summary>
+        public void DeleteRow(int rowHandle)
+        {
+            System.Data.DataRow row = GetDataRow(rowHandle);
+            if (row != null)
+                row.Delete();
+            else if (gridControl != null && rowHandle >= 0 && rowHandle < gridControl.Rows.Count && !gridControl.Rows[rowHandle].IsNewRow)
+                gridControl.Rows.RemoveAt(rowHandle);
+        }
+
+        /// <summary>Ends the edit of the current row and saves it to its data item.</summary>
+        public bool UpdateCurrentRow()
+        {
+            if (gridControl == null)
+                return false;
+            bool ended = gridControl.EndEdit();
+            System.Windows.Forms.BindingSource source = gridControl.DataSource as System.Windows.Forms.BindingSource;
+            if (source != null)
+                source.EndEdit();
+            System.Data.DataRowView view = gridControl.CurrentRow != null ? gridControl.CurrentRow.DataBoundItem as System.Data.DataRowView : null;
+            if (view != null)
+                view.EndEdit();
+            return ended;
+        }
+
         /// <summary>Raised for a cell that is about to be edited; Cancel keeps it closed.</summary>
         public event System.ComponentModel.CancelEventHandler ShowingEditor;
 
@@ -63,6 +135,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int FocusedRowHandle
         {
             get { return gridControl != null && gridControl.CurrentRow != null ? gridControl.CurrentRow.Index : -1; }
+            set
+            {
+                if (gridControl != null && value >= 0 && value < gridControl.Rows.Count)
+                    gridControl.CurrentCell = gridControl.Rows[value].Cells[gridControl.CurrentCell != null ? gridControl.CurrentCell.ColumnIndex : 0];
+            }
         }
 
         /// <summary>The column of the grid's current cell, or null.</summary>
@@ -73,6 +150,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (gridControl == null || gridControl.CurrentCell == null)
                     return null;
                 return Columns.ColumnByFieldName(gridControl.Columns[gridControl.CurrentCell.ColumnIndex].DataPropertyName);
+            }
+            set
+            {
+                if (gridControl == null || gridControl.CurrentRow == null || value == null)
+                    return;
+                foreach (System.Windows.Forms.DataGridViewColumn gridColumn in gridControl.Columns)
+                {
+                    if (gridColumn.DataPropertyName == value.FieldName && gridColumn.Visible)
+                        gridControl.CurrentCell = gridControl.CurrentRow.Cells[gridColumn.Index];
+                }
             }
         }
 

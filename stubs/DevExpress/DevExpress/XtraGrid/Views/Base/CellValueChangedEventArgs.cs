@@ -1,0 +1,20 @@
+// Stand-in for DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs: the row, column and new value of a
+// grid cell whose value has changed.
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class CellValueChangedEventArgs : System.EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column, object value)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+            Value = value;
+        }
+
+        public int RowHandle { get; }
+
+        public DevExpress.XtraGrid.Columns.GridColumn Column { get; }
+
+        public object Value { get; }
+    }
+}
