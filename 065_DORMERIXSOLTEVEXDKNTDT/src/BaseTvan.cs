@@ -16,8 +16,7 @@ namespace DORMERIX.SOLTEVEX.DKNTDT
         public DateTime DateNow { get; set; }
         public string MaSoThue { get; set; }
         /// <summary>
-        /// Signing stays allowed unless every check below runs and rejects. A null certificate or
-        /// empty MaDichVu returns early with Allow still true.
+        /// The same check in the form SignDocuments.CheckAllowSign calls; no error text is given.
         /// </summary>
         public void Signdoc_EventCheckAllowSign(CertInfo cer, out bool Allow, out string sVALRINORError)
         {
@@ -25,6 +24,10 @@ namespace DORMERIX.SOLTEVEX.DKNTDT
             sVALRINORError = null;
         }
 
+        /// <summary>
+        /// Signing stays allowed unless every check below runs and rejects. A null certificate or
+        /// empty MaDichVu returns early with Allow still true.
+        /// </summary>
         public void Signdoc_EventCheckAllowSign(CertInfo cer, out bool Allow)
         {
             Allow = true;

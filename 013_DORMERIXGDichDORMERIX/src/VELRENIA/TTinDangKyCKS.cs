@@ -14,7 +14,6 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA {
     using DORMERIX.TO.Commons;
     using DORMERIX.TO.ServerUtil.GDTS24;
     using DangKyDichVu = DORMERIX.TO.ServerUtil.DORMERIX.GDTS24.dangKyDichVu;
-    using Util = DORMERIX.GDichDORMERIX.Util;
 
     public class TTinDangKyCKS : BaseDataClass {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -138,7 +137,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA {
                 // The company name is upper-cased for the form. Null or empty is passed through
                 // unchanged, since calling ToUpper on null would throw.
                 dictionary1.Add("[TenCongTy]", string.IsNullOrEmpty(tenCongTy) ? tenCongTy : tenCongTy.ToUpper());
-                dictionary1.Add("[MaSoThue]", Util.FormatMaSoThue(MaSoThue));
+                dictionary1.Add("[MaSoThue]", GDichDORMERIX.Util.FormatMaSoThue(MaSoThue));
                 dictionary1.Add("[GPKDSo]", GPKDSo);
                 dictionary1.Add("[GPKDNgay]", GPKDNgay);
                 dictionary1.Add("[GPKDNoiCap]", GPKDNoiCap);
@@ -253,7 +252,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA {
                     },
                     { 
                         "[MaSoThue]",
-                        Util.FormatMaSoThue(this.MaSoThue)
+                        GDichDORMERIX.Util.FormatMaSoThue(this.MaSoThue)
                     },
                     { 
                         "[Email]",
@@ -346,7 +345,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA {
                 dictionary1.Add("[Fax]", this.Fax);
                 dictionary1.Add("[NLHHoTen]", this.NLHHoTen);
                 dictionary1.Add("[NLHDiDong]", this.NLHDiDong);
-                dictionary1.Add("[MaSoThue]", Util.FormatMaSoThue(this.MaSoThue));
+                dictionary1.Add("[MaSoThue]", GDichDORMERIX.Util.FormatMaSoThue(this.MaSoThue));
                 dictionary1.Add("[Email]", this.Email);
                 dictionary1.Add("[GPKDSo]", this.GPKDSo);
                 // Same licence-date parts as the contract map, but the day-part key here is
@@ -453,7 +452,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA {
                 // The amount in words is only added for a non-zero total. A template with a zero
                 // contract amount keeps its [ContractamountInWords] placeholder unfilled.
                 if (this.PROPhuLucHD.TongPhiTTSauThue != 0.0) {
-                    dictionary1.Add("[ContractamountInWords]", Common.ReadMoneyString(this.PROPhuLucHD.TongPhiTTSauThue, null));
+                    dictionary1.Add("[ContractamountInWords]", DORMERIX.iData.Commons.Common.ReadMoneyString(this.PROPhuLucHD.TongPhiTTSauThue, null));
                 }
                 return dictionary1;
             }

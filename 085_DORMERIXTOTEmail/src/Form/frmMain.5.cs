@@ -9,7 +9,6 @@ using GridReports;
 using DORMERIX.GDTS24.Business;
 using DORMERIX.SignDocument;
 using DORMERIX.VALRINOR.XML;
-using SignDocuments = DORMERIX.VALRINOR.XML_mHIS.SignDocuments;
 using DORMERIX.TO.Commons;
 
 namespace DORMERIX.TOT.Email.Form
@@ -244,24 +243,19 @@ namespace DORMERIX.TOT.Email.Form
         }
 
         /// <summary>
-        /// Signs every entry in signDocumentList in one batch, with the tax check on and the
-        /// current time as the signing date. The per-document, progress and completion callbacks
-        /// are wired before SignMultiStruct starts.
+        /// Signs every entry in signDocumentList in one batch, with the tax check on. The progress
+        /// and completion callbacks are wired before SignMultiStruct starts.
         /// </summary>
         void StartMultiSign()
         {
             //Start sign doc
             SignDocuments Doc = new SignDocuments();
-            Doc.StructSigned = new SignDocuments.EventSigningStruct(OnDocumentSigned);
-            Doc.Eventsign = new SignDocuments.EventSigning(OnSigningProgress);
-            Doc.Completed = new SignDocuments.EventComplete(OnSigningCompleted);
-            Doc.SignList = signDocumentList.ToArray();
-            Doc.Email = "";
-            Doc.UserName = "";
-            Doc.TaxID = "";
-            Doc.DateSign = DateTime.Now;
-            Doc.IsCheckedTax = true;
-            Doc.SignMultiStruct();
+            Doc.Eventsign += new SignDocuments.EventSigningHandle(OnSigningProgress);
+            Doc.Completed += new SignDocuments.EventComplete(OnSigningCompleted);
+            List<ProfileSignature> profiles = new List<ProfileSignature>();
+            foreach (StructSign ST in signDocumentList)
+                profiles.Add(new ProfileSignature { ID = ST.ID, NameOfList = ST.NameOfList, MaToKhai = ST.MaToKhai, PathFile = ST.PDF ?? ST.Doc ?? ST.Excel, KiemTraMST = true, MaSoThue = "" });
+            Doc.SignMultiStruct(profiles);
         }
 
         void OnDocumentSigned(StructSign KQ)
@@ -275,7 +269,7 @@ namespace DORMERIX.TOT.Email.Form
             }
         }
 
-        void OnSigningProgress(SignDocuments.Result o)
+        void OnSigningProgress(DORMERIX.SignDocument.Result o)
         {
             try
             {
@@ -289,7 +283,7 @@ namespace DORMERIX.TOT.Email.Form
             }
         }
 
-        void OnSigningCompleted(SignDocuments.Result o)
+        void OnSigningCompleted(DORMERIX.SignDocument.Result o)
         {
             try
             {

@@ -17,7 +17,6 @@ using DORMERIX.GDTS24.Business;
 using System.Collections.Generic;
 using DORMERIX.SignDocument;
 using DORMERIX.VALRINOR.XML;
-using SignDocuments = DORMERIX.VALRINOR.XML_mHIS.SignDocuments;
 using GridReports;
 using Helpers2;
 using Log = DORMERIX.TO.Commons.Log;
@@ -207,18 +206,13 @@ namespace DORMERIX.TOT.Email.Form
         private void StartMultiSign()
         {
             SignDocuments ms = new SignDocuments();
-            ms.StructSigned = OnDocumentSigned;
-            ms.Eventsign = OnSigning;
-            ms.Completed = OnSigningCompleted;
-            // Signs the items in signDocuments in their list order. Email, user name and tax ID
-            // are passed empty and the signing time is the moment of the call.
-            ms.SignList = signDocuments.ToArray();
-            ms.Email = "";
-            ms.UserName = "";
-            ms.TaxID = "";
-            ms.DateSign = DateTime.Now;
-            ms.IsCheckedTax = true;
-            ms.SignMultiStruct();
+            ms.Eventsign += OnSigning;
+            ms.Completed += OnSigningCompleted;
+            // Signs the items in signDocuments in their list order, with the tax check on.
+            List<ProfileSignature> profiles = new List<ProfileSignature>();
+            foreach (StructSign item in signDocuments)
+                profiles.Add(new ProfileSignature { ID = item.ID, NameOfList = item.NameOfList, MaToKhai = item.MaToKhai, PathFile = item.PDF ?? item.Doc ?? item.Excel, KiemTraMST = true, MaSoThue = "" });
+            ms.SignMultiStruct(profiles);
         }
 
         private void OnDocumentSigned(StructSign s)
@@ -232,7 +226,7 @@ namespace DORMERIX.TOT.Email.Form
             }
         }
 
-        private void OnSigning(SignDocuments.Result serial)
+        private void OnSigning(DORMERIX.SignDocument.Result serial)
         {
             try
             {
@@ -243,7 +237,7 @@ namespace DORMERIX.TOT.Email.Form
             }
         }
 
-        private void OnSigningCompleted(SignDocuments.Result serial)
+        private void OnSigningCompleted(DORMERIX.SignDocument.Result serial)
         {
             try
             {

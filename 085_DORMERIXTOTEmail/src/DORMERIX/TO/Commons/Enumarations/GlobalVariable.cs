@@ -1,7 +1,8 @@
 namespace DORMERIX.TO.Commons.Enumarations
 {
     /// <summary>
-    /// The names this part's forms use for GlobalVariable (column, field and key names); each value is its own name.
+    /// The names this part's forms use for GlobalVariable: column, field and key names are their own name;
+    /// event types are digits, extensions are the file suffixes, and the tool tips are texts.
     /// </summary>
     public static class GlobalVariable
     {
@@ -19,16 +20,16 @@ namespace DORMERIX.TO.Commons.Enumarations
         public const string CustomerIDLayer = "CustomerIDLayer";
         public const string CustomerIDLayerName = "CustomerIDLayerName";
         public const string CustomerIDLayerTitle = "CustomerIDLayerTitle";
-        public const string EventType_000 = "EventType_000";
-        public const string EventType_001 = "EventType_001";
-        public const string EventType_002 = "EventType_002";
-        public const string EventType_003 = "EventType_003";
-        public const string EventType_004 = "EventType_004";
-        public const string ExtensionCSV = "ExtensionCSV";
-        public const string ExtensionPDF = "ExtensionPDF";
-        public const string ExtensionXML = "ExtensionXML";
-        public const string ExtensionZIP = "ExtensionZIP";
-        public const string FromZipToZip = "FromZipToZip";
+        public const string EventType_000 = "0";
+        public const string EventType_001 = "1";
+        public const string EventType_002 = "2";
+        public const string EventType_003 = "3";
+        public const string EventType_004 = "4";
+        public const string ExtensionCSV = ".csv";
+        public const string ExtensionPDF = ".pdf";
+        public const string ExtensionXML = ".xml";
+        public const string ExtensionZIP = ".zip";
+        public const string FromZipToZip = " -> ";
         public const string IDLayer1 = "IDLayer1";
         public const string IDLayer1Name = "IDLayer1Name";
         public const string IDLayer2 = "IDLayer2";
@@ -56,11 +57,11 @@ namespace DORMERIX.TO.Commons.Enumarations
         public const string RootID = "RootID";
         public const string RootIDName = "RootIDName";
         public const string RootNode = "RootNode";
-        public const string ToolTipLabelLabelMail = "ToolTipLabelLabelMail";
-        public const string ToolTipLabelSetting = "ToolTipLabelSetting";
-        public const string TooltipCopyAttachments = "TooltipCopyAttachments";
-        public const string TooltipDeleteAttachments = "TooltipDeleteAttachments";
-        public const string TooltipSendEmailClick = "TooltipSendEmailClick";
-        public const string ZipStyle = "ZipStyle";
+        public const string ToolTipLabelLabelMail = "Hộp thư";
+        public const string ToolTipLabelSetting = "Cấu hình";
+        public const string TooltipCopyAttachments = "Nhấn để sao chép tệp đính kèm";
+        public const string TooltipDeleteAttachments = "Nhấn để xóa tệp đính kèm";
+        public const string TooltipSendEmailClick = "Nhấn để gửi thư";
+        public const string ZipStyle = " (zip)";
     }
 }

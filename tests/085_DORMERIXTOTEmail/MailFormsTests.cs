@@ -1,0 +1,78 @@
+using System;
+using System.Data;
+using System.Reflection;
+using DORMERIX.MySQLLib;
+using DORMERIX.TOT.Email.Form;
+using GridReports;
+using Tests.P001_CertificatePolicy;
+using Xunit;
+
+namespace Tests.P085_DORMERIXTOTEmail
+{
+    /// <summary>
+    /// The mail forms' jobs: sending a reply through SMTP and reading the mailbox into the
+    /// database. The database is the test server, reached through the saved connection settings.
+    /// </summary>
+    [Collection("Loopback SMTP")]
+    public class MailFormsTests
+    {
+        public MailFormsTests()
+        {
+            var con = new ConnectionInfo { Host = "127.0.0.1", Port = "3306", UserID = "suite", Pwd = "suite", DBName = "suite_test" };
+            Assert.True(con.OnSave());
+            Assert.True(ReportHelper.SyncDatabaseSchema());
+        }
+
+        private static object CallPrivate(object form, string method, params object[] args)
+        {
+            return form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+        }
+
+        [Fact]
+        public void SendMail_SendsTheReplyAndRecordsItAsSent()
+        {
+            string code = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (LoopbackSmtpServer server = new LoopbackSmtpServer())
+            using (frmSendMail form = new frmSendMail())
+            {
+                form.Server = "127.0.0.1";
+                form.Port = 25;
+                form.From = "dn@example.com";
+                form.To = "cqt@example.com";
+                form.MALVB = code;
+                form.txt_TieuDe.Text = "Bao cao thang";
+                form.txt_NoiDung.Text = "Noi dung tra loi";
+
+                Assert.Equal(1, CallPrivate(form, "SendMail"));
+                Assert.Contains("Noi dung tra loi", server.Message);
+            }
+            DataTable sent = ReportHelper.ExecuteQueryTable("select NGUOINHAN, TENVB from VanBanGui where MALVB = '" + code + "'");
+            Assert.Equal("cqt@example.com", sent.Rows[0]["NGUOINHAN"]);
+            Assert.EndsWith("Bao cao thang", sent.Rows[0]["TENVB"].ToString());
+        }
+
+        [Fact]
+        public void CheckMail_StoresTheAccountsMessagesOnce()
+        {
+            string id = Guid.NewGuid().ToString("N") + "@x";
+            string message = "From: cqt@example.com\r\nTo: dn@example.com\r\nSubject: T1@5@M@#a#b#HD01\r\nMessage-ID: <" + id + ">\r\n"
+                + "Date: Mon, 01 Jan 2024 10:00:00 +0700\r\nContent-Type: text/plain\r\n\r\nThong bao\r\n";
+            string other = message.Replace("T1@5@M@", "T2@5@M@").Replace(id, "other" + id);
+            using (frmMain form = new frmMain())
+            {
+                form.TaxOfficeCode = "T1";
+                form.IDAccount = "5";
+                form.MaSoThue = "M";
+                using (LoopbackPop3Server server = new LoopbackPop3Server(other, message))
+                    Assert.Equal(1, CallPrivate(form, "CheckMail", "127.0.0.1", server.Port, "user", "pass", false));
+                // A message already stored is not stored again.
+                using (LoopbackPop3Server server = new LoopbackPop3Server(message))
+                    Assert.Equal(2, CallPrivate(form, "CheckMail", "127.0.0.1", server.Port, "user", "pass", false));
+            }
+            DataTable stored = ReportHelper.ExecuteQueryTable("select MALVB, NOIDUNG from VanBanNhan where IDEMAIL = '" + id + "'");
+            Assert.Equal(1, stored.Rows.Count);
+            Assert.Equal("HD01", stored.Rows[0]["MALVB"]);
+            Assert.Equal(0, ReportHelper.ExecuteQueryTable("select * from VanBanNhan where IDEMAIL = 'other" + id + "'").Rows.Count);
+        }
+    }
+}
