@@ -44,6 +44,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                     gridControl.DataBindingComplete += OnDataBindingComplete;
                 if (gridControl != null)
                     gridControl.DoubleClick += OnGridDoubleClick;
+                if (gridControl != null)
+                    gridControl.RowPostPaint -= OnRowPostPaint;
+                if (gridControl != null)
+                    gridControl.RowPostPaint += OnRowPostPaint;
             }
         }
 
@@ -55,10 +59,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
 
-        /// <summary>Raised for a cell about to be drawn.</summary>
+        /// <summary>Raised for a cell about to be drawn; kept only: the grid draws its cells itself.</summary>
         public event DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler CustomDrawCell;
 
-        /// <summary>Raised for a row's indicator cell about to be drawn.</summary>
+        /// <summary>Raised for each row's indicator cell (the row header) when the row is drawn; its Info.DisplayText is written there.</summary>
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
 
         private int indicatorWidth = -1;
@@ -206,6 +210,20 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void BeginInit() { }
 
         public void EndInit() { }
+
+        /// <summary>Asks CustomDrawRowIndicator for each row's indicator text and writes it in the row header.</summary>
+        private void OnRowPostPaint(object sender, System.Windows.Forms.DataGridViewRowPostPaintEventArgs e)
+        {
+            if (CustomDrawRowIndicator == null || !gridControl.RowHeadersVisible)
+                return;
+            RowIndicatorCustomDrawEventArgs args = new RowIndicatorCustomDrawEventArgs(e.RowIndex);
+            CustomDrawRowIndicator(this, args);
+            if (string.IsNullOrEmpty(args.Info.DisplayText))
+                return;
+            System.Drawing.Rectangle header = new System.Drawing.Rectangle(e.RowBounds.Left, e.RowBounds.Top, gridControl.RowHeadersWidth, e.RowBounds.Height);
+            System.Windows.Forms.TextRenderer.DrawText(e.Graphics, args.Info.DisplayText, gridControl.RowHeadersDefaultCellStyle.Font ?? gridControl.Font, header,
+                gridControl.RowHeadersDefaultCellStyle.ForeColor, System.Windows.Forms.TextFormatFlags.VerticalCenter | System.Windows.Forms.TextFormatFlags.Right);
+        }
 
         private void OnGridDoubleClick(object sender, System.EventArgs e)
         {
