@@ -39,13 +39,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                     gridControl.DataBindingComplete -= OnDataBindingComplete;
                 if (gridControl != null)
                     gridControl.DoubleClick -= OnGridDoubleClick;
+                if (gridControl != null)
+                    gridControl.RowPostPaint -= OnRowPostPaint;
                 gridControl = value;
                 if (gridControl != null)
                     gridControl.DataBindingComplete += OnDataBindingComplete;
                 if (gridControl != null)
                     gridControl.DoubleClick += OnGridDoubleClick;
-                if (gridControl != null)
-                    gridControl.RowPostPaint -= OnRowPostPaint;
                 if (gridControl != null)
                     gridControl.RowPostPaint += OnRowPostPaint;
             }
