@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraGrid.Views.BandedGrid.GridBand: a header over a group of columns. The DataGridView
-// stand-in shows no band row; a band that is hidden hides its columns (and those of its child bands).
+// stand-in shows no band row; hiding a band hides its columns (and those of its child bands).
 namespace DevExpress.XtraGrid.Views.BandedGrid
 {
     public class GridBand : System.ComponentModel.Component
@@ -31,10 +31,12 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             set
             {
                 visible = value;
+                if (value)
+                    return;
                 foreach (BandedGridColumn column in Columns)
-                    column.Visible = value;
+                    column.Visible = false;
                 foreach (GridBand child in Children)
-                    child.Visible = value;
+                    child.Visible = false;
             }
         }
     }

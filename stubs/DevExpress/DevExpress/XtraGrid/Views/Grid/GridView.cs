@@ -48,6 +48,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                     gridControl.DoubleClick += OnGridDoubleClick;
                 if (gridControl != null)
                     gridControl.RowPostPaint += OnRowPostPaint;
+                if (gridControl != null && indicatorWidth > 0)
+                    gridControl.RowHeadersWidth = indicatorWidth;
             }
         }
 
