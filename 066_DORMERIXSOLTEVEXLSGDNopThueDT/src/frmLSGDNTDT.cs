@@ -23,7 +23,7 @@ using DORMERIX.SOLTEVEX.LSGDNopThueDT.Class.DanhMuc;
 using DORMERIX.SOLTEVEX.LSGDNopThueDT.Viewer;
 using DORMERIX.SOLTEVEX.Service.NTDT;
 using DORMERIX.SOLTEVEX.Service.NTDT.CT;
-
+using DORMERIX.SOLTEVEX.XML;
 using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.Forms;
@@ -88,7 +88,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
                 if (!extfile.ToLower().Contains(".xml")) Process.Start(o);
                 else
                 {
-                    using (elraRia.XMLViewer.Viewer os = new elraRia.XMLViewer.Viewer())
+                    using (DORMERIX.SOLTEVEX.XML.Viewer os = new DORMERIX.SOLTEVEX.XML.Viewer())
                     {
                         bool loadcheck = os.ViewXMLFile(o);
                         if (loadcheck)
@@ -1332,7 +1332,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
                 else
                 {
                     string tmp = dt.PathKQ;
-                    KetQuaGD ketqua = service.KetQuaGiaoDich(dt.maGdich);
+                    TransactionResult ketqua = service.KetQuaGiaoDich(dt.maGdich);
                     if (ketqua.noidung == null) ketqua = service.traKetQuaGiaoDichLanDauTien(dt.maGdich);
                     if (ketqua.GetResult(ketqua.noidung, ref tmp) == 1)
                     {
