@@ -4,6 +4,7 @@ namespace DevExpress.XtraEditors
     public enum ImageLocation
     {
         Default,
-        MiddleLeft
+        MiddleLeft,
+        MiddleCenter
     }
 }

@@ -3,6 +3,9 @@ namespace DevExpress.XtraEditors
 {
     public class LabelControl : System.Windows.Forms.Label
     {
+        /// <summary>Where a line drawn beside the text sits; kept as a value.</summary>
+        public LineLocation LineLocation { get; set; }
+
         /// <summary>Where the appearance's image sits beside the text; kept as a value.</summary>
         public ImageAlignToText ImageAlignToText { get; set; }
 

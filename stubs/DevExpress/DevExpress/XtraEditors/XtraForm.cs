@@ -3,5 +3,12 @@ namespace DevExpress.XtraEditors
 {
     public class XtraForm : System.Windows.Forms.Form
     {
+        private readonly DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel = new DevExpress.LookAndFeel.UserLookAndFeel();
+
+        /// <summary>The form's skin; kept as a value (the plain Windows look is drawn).</summary>
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel
+        {
+            get { return lookAndFeel; }
+        }
     }
 }

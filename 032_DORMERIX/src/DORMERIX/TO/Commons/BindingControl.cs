@@ -8,6 +8,10 @@ namespace DORMERIX.TO.Commons
     /// </summary>
     public class BindingControl
     {
+        public BindingControl()
+        {
+        }
+
         public BindingControl(Control control, string propertyName, string dataMember)
         {
             Control = control;
@@ -20,5 +24,26 @@ namespace DORMERIX.TO.Commons
         public string PropertyName { get; set; }
 
         public string DataMember { get; set; }
+
+        /// <summary>The same as Control, under the name the contract form's bindings use.</summary>
+        public Control ControlToBinding
+        {
+            get { return Control; }
+            set { Control = value; }
+        }
+
+        /// <summary>The same as PropertyName.</summary>
+        public string Property
+        {
+            get { return PropertyName; }
+            set { PropertyName = value; }
+        }
+
+        /// <summary>The same as DataMember.</summary>
+        public string PropertyDataBinding
+        {
+            get { return DataMember; }
+            set { DataMember = value; }
+        }
     }
 }

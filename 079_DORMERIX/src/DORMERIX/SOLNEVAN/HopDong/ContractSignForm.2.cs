@@ -1,4 +1,3 @@
-using DevExpress.Data.Filtering;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
@@ -29,7 +28,7 @@ namespace DORMERIX.SOLNEVAN.HopDong
         private void ShowSignResult(Result result)
         {
             // The grid is refreshed only after success; a failure leaves it as it was.
-            if (result.ResType == ResultType.Success)
+            if (result.ResType == ResultType.Thanhcong)
             {
                 Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Information, "Thanh cong");
                 RefreshGrid();
@@ -49,7 +48,7 @@ namespace DORMERIX.SOLNEVAN.HopDong
             var filter = new Ism24_hopdong() { NGUOITHUCHIEN = NGUOITHUCHIEN };
             var contracts = filter.GetAllInfoProperties<Ism24_hopdong>(new string[] { "NGUOITHUCHIEN" }, null);
 
-            MainGrid.DataSource = contracts.ToList();
+            MainGrid.DataSource = contracts == null ? new List<Ism24_hopdong>() : contracts.ToList();
             BindCustomerLookup();
             // Both date editors start at today.
             fromDateEdit.DateTime = startDateEdit.DateTime = DateTime.Now;
@@ -439,7 +438,7 @@ namespace DORMERIX.SOLNEVAN.HopDong
         }
         private void RegisterEventHandlers()
         {
-            vIswUApond.ButtonClick += OnEditButtonPressed;
+            certificatePathEdit.ButtonClick += OnEditButtonPressed;
             downloadLink.DoubleClick += DeleteFocusedContract;
             fileLinkRepository.DoubleClick += OpenContractFile;
             contractGridView.FocusedRowChanged += OnFocusedRowChanged;

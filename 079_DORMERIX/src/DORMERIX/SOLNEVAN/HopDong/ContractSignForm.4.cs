@@ -12,25 +12,11 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Plugins;
 using DORMERIX.KS.EmailClass;
 using DORMERIX.KS.TSCloud;
-using DORMERIX.KS.TSCloud.CloudSign;
-using DORMERIX.KS.TSCloud.CloudSign.KyHopDong;
-using DORMERIX.KS.TSCloud.CloudSign.KyTaiLieu;
 using DORMERIX.MySQLLib;
-using DORMERIX.SignDocument.SmartCA;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Commons.Api.TSService;
-using DORMERIX.TO.Commons.NewTypes;
 using DORMERIX.TO.ServerUtil;
-using DORMERIX.TO.Commons.MForm;
-using DORMERIX.TO.Commons.TOCommon;
-using DORMERIX.TO.Commons.TOWinForm;
-using DORMERIX.TO.Commons.TSWinForm;
-using DORMERIX.TS24CORE.ConnectDatabaseTS;
-using DevExpress.XtraGrid.Views.Grid.Handler;
-using DORMERIX.KS.TSCloud.GuiEmail;
 
 namespace DORMERIX.SOLNEVAN.HopDong
 {
@@ -73,7 +59,7 @@ namespace DORMERIX.SOLNEVAN.HopDong
             this.newButton = new DevExpress.XtraEditors.SimpleButton();
             this.startDateLabel = new DevExpress.XtraEditors.LabelControl();
             this.contractNumberEdit = new DevExpress.XtraEditors.TextEdit();
-            this.folderEdit = new DevExpress.XtraEditors.ButtonEdit();
+            this.certificatePathEdit = new DevExpress.XtraEditors.ButtonEdit();
             this.customerLookUp = new DevExpress.XtraEditors.SearchLookUpEdit();
             this.customerGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.fileLink = new DevExpress.XtraEditors.HyperLinkEdit();
@@ -167,7 +153,7 @@ namespace DORMERIX.SOLNEVAN.HopDong
             ((System.ComponentModel.ISupportInitialize)(this.endDateEdit.Properties.VistaTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.endDateEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.contractNumberEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.folderEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.certificatePathEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerLookUp.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fileLink.Properties)).BeginInit();
@@ -374,7 +360,7 @@ namespace DORMERIX.SOLNEVAN.HopDong
             this.signPanel.Controls.Add(this.startDateLabel);
             this.signPanel.Controls.Add(this.contractNumberEdit);
             this.signPanel.Controls.Add(this.contractNameEdit2);
-            this.signPanel.Controls.Add(this.folderEdit);
+            this.signPanel.Controls.Add(this.certificatePathEdit);
             this.signPanel.Controls.Add(this.customerLookUp);
             this.signPanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.signPanel.Location = new System.Drawing.Point(305, 40);
@@ -471,14 +457,14 @@ namespace DORMERIX.SOLNEVAN.HopDong
             this.contractNumberEdit.Size = new System.Drawing.Size(260, 20);
             this.contractNumberEdit.TabIndex = 0;
             // 
-            // folderEdit
+            // certificatePathEdit
             // 
-            this.folderEdit.Location = new System.Drawing.Point(119, 78);
-            this.folderEdit.Name = ResourceStrings.ResourceLookup.GetString(2660);
-            this.folderEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.certificatePathEdit.Location = new System.Drawing.Point(119, 78);
+            this.certificatePathEdit.Name = ResourceStrings.ResourceLookup.GetString(2660);
+            this.certificatePathEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
-            this.folderEdit.Size = new System.Drawing.Size(577, 20);
-            this.folderEdit.TabIndex = 4;
+            this.certificatePathEdit.Size = new System.Drawing.Size(577, 20);
+            this.certificatePathEdit.TabIndex = 4;
             // 
             // customerLookUp
             // 
@@ -587,7 +573,7 @@ namespace DORMERIX.SOLNEVAN.HopDong
             // 
             this.dockPanel.Controls.Add(this.dockContainer);
             this.dockPanel.Dock = DevExpress.XtraBars.Docking.DockingStyle.Left;
-            this.dockPanel.ID = new System.Guid(ResourceStrings.ResourceLookup.GetString(8310));
+            this.dockPanel.ID = new System.Guid(ResourceStrings.ResourceLookup.GetString(8310).PadLeft(32, '0'));
             this.dockPanel.Location = new System.Drawing.Point(0, 0);
             this.dockPanel.Name = ResourceStrings.ResourceLookup.GetString(8386);
             this.dockPanel.OriginalSize = new System.Drawing.Size(305, 200);
@@ -1437,7 +1423,7 @@ namespace DORMERIX.SOLNEVAN.HopDong
             ((System.ComponentModel.ISupportInitialize)(this.endDateEdit.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.endDateEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.contractNumberEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.folderEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.certificatePathEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerLookUp.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fileLink.Properties)).EndInit();

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.MySQLLib;
+using DORMERIX.MySQLLib;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.SignDocument;
 using DORMERIX.KS.EmailClass;
@@ -286,17 +286,17 @@ namespace DORMERIX.SOLNEVAN.HopDong
                     signChoice = TypeSign.NONE;
                     // TOP_RIGHT is the fallback: any combo text that matches none of the cases
                     // keeps this position.
-                    PositionSign posSeal = PositionSign.TOP_RIGHT;
+                    PositionSign posSeal = PositionSign.Right;
                     switch (positionCombo.Text)
                     {
                         case "Trên cùng bên phải":
-                            posSeal = PositionSign.TOP_RIGHT;
+                            posSeal = PositionSign.Right;
                             break;
                         case "Trên cùng bên trái":
-                            posSeal = PositionSign.TOP_LEFT;
+                            posSeal = PositionSign.Left;
                             break;
                         case "Giữa":
-                            posSeal = PositionSign.CENTER;
+                            posSeal = PositionSign.Middle;
                             break;
                         default:
                             break;
@@ -313,7 +313,7 @@ namespace DORMERIX.SOLNEVAN.HopDong
                             PathFile = hd.TENFILEHOPDONG,
                             PathImage = filePathEdit.Text,
                             Position = posSeal,
-                            ProgamCallSign = ProSignType.NORMAL,
+                            ProgamCallSign = ProSignType.None,
                         });
                     s.Eventsign += OnSignEvent;
                     s.Completed += ShowSignResult;
@@ -353,7 +353,7 @@ namespace DORMERIX.SOLNEVAN.HopDong
         /// </summary>
         private void OnSignEvent(Result kq)
         {
-            if (kq.ResType == ResultType.Success)
+            if (kq.ResType == ResultType.Thanhcong)
             {
                 // The record comes back through ObjectSign; a result carrying some other object is
                 // ignored.
@@ -478,5 +478,8 @@ namespace DORMERIX.SOLNEVAN.HopDong
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand remarkBand;
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand footerBand;
         public DevExpress.XtraEditors.PanelControl pnelTTin;
+        private DevExpress.XtraEditors.LabelControl certificateLabel;
+        private DevExpress.XtraEditors.LabelControl autoSignLabel;
+        private DevExpress.XtraGrid.Views.BandedGrid.GridBand actionBand2;
     }
 }

@@ -5,6 +5,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         Combo,
         Ellipsis,
-        Glyph
+        Glyph,
+        Delete
     }
 }

@@ -11,5 +11,8 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public string NullText { get; set; }
+
+        /// <summary>The drop-down list can be resized by the user; kept as a value.</summary>
+        public bool PopupSizeable { get; set; }
     }
 }

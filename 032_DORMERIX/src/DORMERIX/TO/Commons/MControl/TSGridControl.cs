@@ -37,5 +37,19 @@ namespace DORMERIX.TO.Commons.MControl
         {
             get { return tsProperties; }
         }
+
+        /// <summary>
+        /// Numbers the rows in the row header (1, 2, ...) and centres the column captions; the
+        /// numbers are renewed each time the data is bound.
+        /// </summary>
+        public void SetCaptColumnIndexAndCenterCaptBand()
+        {
+            ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            DataBindingComplete += (o, e) =>
+            {
+                foreach (DataGridViewRow row in Rows)
+                    row.HeaderCell.Value = (row.Index + 1).ToString();
+            };
+        }
     }
 }

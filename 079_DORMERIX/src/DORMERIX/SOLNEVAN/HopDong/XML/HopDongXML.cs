@@ -37,7 +37,7 @@ namespace DORMERIX.SOLNEVAN.HopDong.XML
                 Common.WaitDialog("Đang lưu file ....");
                 string xml = XMLStringFromClass(this);
 
-                string stest = Security.EncryptString(xml);
+                string stest = Security.EncryptString(xml, false, EncryptType.TripleDES);
                 try
                 {
                     // A write failure here is swallowed without logging, unlike serialization or
@@ -71,7 +71,7 @@ namespace DORMERIX.SOLNEVAN.HopDong.XML
             {
                 string stest = File.ReadAllText(fname);
 
-                string xml = Security.DecryptString(stest);
+                string xml = Security.DecryptString(stest, false, EncryptType.TripleDES);
                 // Strips characters outside the ranges XML allows, so stray decrypted bytes do not
                 // make the serializer reject the text.
                 string xurl = Regex.Replace(xml, @"[^\u0009\u000A\u000D\u0020-\uD7FF\uE000-\uFFFD\u10000-\u10FFFF]+", "");
@@ -152,7 +152,7 @@ namespace DORMERIX.SOLNEVAN.HopDong.XML
                         xsSubmit.Serialize(writer, clas);
                         writer.Flush();
                         ms.Seek(0, SeekOrigin.Begin);
-                        using (var sr = new StreamReader(ms, System.Text.Encoding.UTF8))
+                        using (var sr = new StreamReader(ms, System.Text.Encoding.UTF8, true, 1024, true))
                         {
                             return sr.ReadToEnd();
                         }

@@ -20,6 +20,20 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
 
+        /// <summary>Raised when the grid's current row changes.</summary>
+        public event DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler FocusedRowChanged;
+
+        private int lastFocusedRowHandle = -1;
+
+        private void OnCurrentCellChanged(object sender, System.EventArgs e)
+        {
+            int handle = FocusedRowHandle;
+            if (handle == lastFocusedRowHandle) return;
+            int previous = lastFocusedRowHandle;
+            lastFocusedRowHandle = handle;
+            FocusedRowChanged?.Invoke(this, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(previous, handle));
+        }
+
         /// <summary>Raised when the grid is double-clicked.</summary>
         public event System.EventHandler DoubleClick;
 
@@ -41,6 +55,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                     gridControl.DoubleClick -= OnGridDoubleClick;
                 if (gridControl != null)
                     gridControl.RowPostPaint -= OnRowPostPaint;
+                if (gridControl != null)
+                    gridControl.CurrentCellChanged -= OnCurrentCellChanged;
                 gridControl = value;
                 if (gridControl != null)
                     gridControl.DataBindingComplete += OnDataBindingComplete;
@@ -48,6 +64,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                     gridControl.DoubleClick += OnGridDoubleClick;
                 if (gridControl != null)
                     gridControl.RowPostPaint += OnRowPostPaint;
+                if (gridControl != null)
+                    gridControl.CurrentCellChanged += OnCurrentCellChanged;
                 if (gridControl != null && indicatorWidth > 0)
                     gridControl.RowHeadersWidth = indicatorWidth;
             }
