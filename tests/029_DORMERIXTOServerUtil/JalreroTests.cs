@@ -1,6 +1,7 @@
 using System.Text.RegularExpressions;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.JALRERO;
+using Tests.P042_DORMERIXJALREROIService;
 using Xunit;
 
 namespace Tests.P029_DORMERIXTOServerUtil
@@ -12,7 +13,7 @@ namespace Tests.P029_DORMERIXTOServerUtil
         public void CompanyInfoIsAskedByTaxCodeAndCopiedIntoTheLocalRecord()
         {
             // The responder knows one company only, read from the request itself.
-            using (var server = new SoapResponder(request => SoapResponder.Envelope(
+            using (var server = new LocalSoapServer(request => LocalSoapServer.Envelope(
                 "<ns:getCompanyInfoResponse xmlns:ns=\"http://factory.ws.vn.com.SolbeVel/\">"
                 + (Regex.IsMatch(request, "<Masothue[^>]*>0101234567</Masothue>")
                     ? "<return><maSoThue>0101234567</maSoThue><tenCongTy>Cong ty A</tenCongTy><madonvibhxh>DV01</madonvibhxh></return>"

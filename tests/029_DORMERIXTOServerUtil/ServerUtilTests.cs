@@ -1,6 +1,7 @@
 using System.Text.RegularExpressions;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.THKE;
+using Tests.P042_DORMERIXJALREROIService;
 using Xunit;
 
 namespace Tests.P029_DORMERIXTOServerUtil
@@ -12,10 +13,10 @@ namespace Tests.P029_DORMERIXTOServerUtil
         public void DanhSachToKhaiAsksTheStatisticsServiceAndKeepsEachRecord()
         {
             // The responder answers with one record per month asked for, from the request itself.
-            using (var server = new SoapResponder(request =>
+            using (var server = new LocalSoapServer(request =>
             {
                 string month = Regex.Match(request, "<iThang[^>]*>(\\d+)</iThang>").Groups[1].Value;
-                return SoapResponder.Envelope(
+                return LocalSoapServer.Envelope(
                     "<ns:GetListReportResponse xmlns:ns=\"http://factory.ws.vn.com.SolbeVel/\">"
                     + "<return><id>" + month + "1</id><tinhTrang>THKHAIK</tinhTrang><fileDuongDan>tk" + month + ".xml</fileDuongDan></return>"
                     + "<return><id>" + month + "2</id><tinhTrang>X</tinhTrang></return>"
@@ -38,7 +39,7 @@ namespace Tests.P029_DORMERIXTOServerUtil
         [Fact]
         public void DanhSachToKhaiGivesNullWhenTheServiceFails()
         {
-            using (var server = new SoapResponder(request => "not soap"))
+            using (var server = new LocalSoapServer(request => "not soap"))
             {
                 Util.RootWeb = server.Url;
                 Assert.Null(new Thke().DanhSachToKhai("0101234567", "acc", 7, 3, 2020));

@@ -3,7 +3,7 @@ using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using DORMERIX.SignDocument;
 using DORMERIX.TO.ServerUtil;
-using Tests.P029_DORMERIXTOServerUtil;
+using Tests.P042_DORMERIXJALREROIService;
 using Xunit;
 
 namespace Tests.P073_DORMERIXSignDocument
@@ -40,7 +40,7 @@ namespace Tests.P073_DORMERIXSignDocument
             try
             {
                 var info = new CertInfo(Certificate(30)) { loaichuky = "Relationship" };
-                using (var server = new SoapResponder(request => ""))
+                using (var server = new LocalSoapServer(request => ""))
                 {
                     Util.RootWeb = server.Url;
                     Assert.False(info.IsExpired());
