@@ -2,16 +2,11 @@ using System.Collections.Generic;
 using DevExpress.XtraReports.UI;
 using System;
 using System.Data;
-using System.ComponentModel;
 using System.Drawing.Printing;
 using DORMERIX.iHQ.HinhThucKy.ReportHQ.Interface;
-using Framework.iDataLink;
+using iDataLink;
 using DORMERIX.iHQ.HinhThucKy.ReportHQ.DataSource;
 using DORMERIX.iHQ.HinhThucKy.ReportHQ;
-using DORMERIX.iHQ.HinhThucKy.Process.Common;
-using DORMERIX.iHQ.HinhThucKy.Process.Retrieve;
-using DORMERIX.iHQ.HinhThucKy.Process.ProcessMsg;
-using DORMERIX.iHQ.HinhThucKy.Process.Business;
 
 namespace DORMERIX.iHQ.HinhThucKy.ReportHQ
 {

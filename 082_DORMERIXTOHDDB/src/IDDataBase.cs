@@ -4,9 +4,8 @@ using System.Data.SqlClient;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Forms;
 using DORMERIX.TO.Commons;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.MySQLLib.Abstract;
-using DORMERIX.MySQLLib.Attributes;
 using DORMERIX.MySQLLib;
 
 namespace DORMERIX.TO.HDDB
@@ -18,6 +17,9 @@ namespace DORMERIX.TO.HDDB
     /// </summary>
     public class IDDataBase : IDDataClass
     {
+        /// <summary>The DataAnnotations check that Check runs; its messages are shown when a save is refused.</summary>
+        public DataModelState ModelState { get; } = new DataModelState();
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override int SaveInsert()
         {

@@ -2,7 +2,7 @@ using System.Collections.Specialized;
 using System.Windows.Forms;
 using DORMERIX.MySQLLib;
 using DORMERIX.TO.Commons;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Net.Mail;
 using System.Data.SqlClient;
 using System.Security.Cryptography;

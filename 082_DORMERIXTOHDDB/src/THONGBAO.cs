@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.MySQLLib;
 
 namespace DORMERIX.TO.HDDB

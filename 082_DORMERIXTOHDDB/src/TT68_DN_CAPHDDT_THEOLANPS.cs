@@ -1,11 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using DORMERIX.TO.Commons.Constants;
-using DORMERIX.TO.Commons.Global;
-using DORMERIX.TO.Commons.Base;
-using DORMERIX.TO.Commons.Extensions;
-using static CALDERIO.BaseMethod.Common;
+using static DORMERIX.TO.Commons.Common;
 
 namespace DORMERIX.TO.HDDB
 {

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.ComponentModel.DataAnnotations;
 using DORMERIX.MySQLLib;
-using CALDERIO.Commons;
-using sytaRo.TO.Service.Database.Base;
 
 namespace DORMERIX.TO.HDDB
 {

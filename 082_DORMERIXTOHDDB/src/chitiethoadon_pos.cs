@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using DORMERIX.MySQLLib;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Data.SqlClient;
-using Log;
-using CALDERIO.BaseMethod.IBaseMethod;
 using System.ComponentModel.DataAnnotations;
 
 

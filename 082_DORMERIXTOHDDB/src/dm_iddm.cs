@@ -1,8 +1,7 @@
-using MySql.Data.MySqlClient;
 using System;
 using System.Data;
 using System.Linq;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.MySQLLib;
 
 namespace DORMERIX.TO.HDDB

@@ -1,7 +1,7 @@
 using DORMERIX.MySQLLib;
 using System.Runtime.CompilerServices;
 using DORMERIX.TO.Commons;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.TO.HDDB
 {

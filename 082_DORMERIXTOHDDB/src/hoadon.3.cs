@@ -4,7 +4,7 @@ using System.Text;
 
 namespace DORMERIX.TO.HDDB
 {
-    public class hoadon : IDDataBase
+    public partial class hoadon : IDDataBase
     {
         public string THANHTIENTRUOCTHUE { get; set; }
         public string CHIPHIKHACVND { get; set; }
@@ -47,7 +47,7 @@ namespace DORMERIX.TO.HDDB
                 // The ORDER BY and LIMIT are carried inside the condition string, so this relies
                 // on OnLoadDataTable appending it after a WHERE. The first column of the returned
                 // row is taken as the highest SOMCCQTMTT.
-                string condition = "HINHTHUCHD = '" + SqlText(sHinhThucHD) + "' AND ID_CD = " + CALDERIO.BaseMethod.BaseParam.ActiveID + " ORDER BY SOMCCQTMTT DESC LIMIT 1";
+                string condition = "HINHTHUCHD = '" + SqlText(sHinhThucHD) + "' AND ID_CD = " + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + " ORDER BY SOMCCQTMTT DESC LIMIT 1";
                 DataTable dt = Command.OnLoadDataTable(condition);
                 // The result is the highest existing sequence plus one, or 1 when the type has no
                 // rows in the active company; for example, a highest value of 41 gives 42. Two
@@ -95,14 +95,14 @@ namespace DORMERIX.TO.HDDB
                 {
                     Condition = Condition + " AND MACAIDAT = '" + SqlText(sMaCaiDat) + "'";
                 }
-                Condition = Condition + " AND ID_CD = '" + CALDERIO.BaseMethod.BaseParam.ActiveID + "'";
+                Condition = Condition + " AND ID_CD = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'";
                 if (Condition.Length > 0)
                 {
-                    // Each clause is appended with a leading " AND", so dropping the first three
+                    // Each clause is appended with a leading " AND", so dropping the first four
                     // characters leaves a condition that starts with a space and has no leading
                     // operator. The ActiveID clause on the line above is always appended, so this
                     // branch always runs.
-                    Condition = Condition.Substring(3);
+                    Condition = Condition.Substring(4);
                 }
                 DataTable dt = Command.getDataAnd(TableName, Condition);
                 if (dt.Rows.Count > 0)
@@ -145,9 +145,9 @@ namespace DORMERIX.TO.HDDB
                 // Non-admin users without the view-all right see only their own unissued invoices.
                 // This dereferences sHinhThucHD before any null check, so a null value throws and
                 // the method returns null.
-                if(CALDERIO.BaseMethod.BaseParam.taiKhoanAdmin ==false && CALDERIO.BaseMethod.BaseParam.XemTatCa == false && sHinhThucHD.Equals("ChuaPhatHanh"))
+                if(DORMERIX.TO.BaseMethod.BaseParam.taiKhoanAdmin ==false && DORMERIX.TO.BaseMethod.BaseParam.XemTatCa == false && sHinhThucHD.Equals("ChuaPhatHanh"))
                 {
-                    Condition = Condition + " AND UserName = '" + SqlText(CALDERIO.BaseMethod.BaseParam.UserName) + "'";
+                    Condition = Condition + " AND UserName = '" + SqlText(DORMERIX.TO.BaseMethod.BaseParam.UserName) + "'";
                 }    
                 // An open-ended range uses one bound only, and both bounds are inclusive. Dates
                 // are compared as strings, so the caller's format must sort the same way as the
@@ -203,11 +203,8 @@ namespace DORMERIX.TO.HDDB
                 }    
                 if (Condition.Length > 0)
                 {
-                    // Strips the leading " AN" left from the first clause, so the condition starts
-                    // with "D ...". This only reads as intended if the getDataAnd helper accepts
-                    // that prefix; the same cut is used in every method here, so change it
-                    // everywhere or nowhere.
-                    Condition = Condition.Substring(3);
+                    // Drops the leading " AND" of the first clause.
+                    Condition = Condition.Substring(4);
                 }
                 string Where = "";
                 if (sKey != null && !sKey.Equals(""))
@@ -357,11 +354,9 @@ namespace DORMERIX.TO.HDDB
                 }    
                 if (Condition.Length > 0)
                 {
-                    // The condition is cut here, before the ActiveID clause is appended below. If
-                    // no other filter was added, this leaves an empty string, and the ActiveID
-                    // clause then starts with " AND". The same happens when this cut removes part
-                    // of the first real clause.
-                    Condition = Condition.Substring(3);
+                    // The leading " AND" of the first clause is dropped here, before the ActiveID
+                    // clause is appended below.
+                    Condition = Condition.Substring(4);
                 }    
                 string Where = "";
                 if (sKey != null && !sKey.Equals(""))
@@ -388,7 +383,7 @@ namespace DORMERIX.TO.HDDB
                 }
                 // The active-company clause is always added, so no search can return rows from
                 // another company.
-                Condition = Condition + " AND ID_CD = '" + CALDERIO.BaseMethod.BaseParam.ActiveID + "'";
+                Condition = Condition + " AND ID_CD = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'";
              
                 DataTable dt = Command.getDataAnd(TableName, Condition);
                 if (dt.Rows.Count > 0)

@@ -1,7 +1,7 @@
 #region Các thư viện liên bản
 using System;
 using System.Data;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 #endregion
 namespace DORMERIX.TO.HDDB
 {
@@ -142,7 +142,7 @@ namespace DORMERIX.TO.HDDB
 
                 if (StrAnd.Length > 0)
                 {
-                    StrAnd = StrAnd.Substring(3);
+                    StrAnd = StrAnd.Substring(4);
                 }
 
                 string _Condition = "";
@@ -160,7 +160,7 @@ namespace DORMERIX.TO.HDDB
                                     + "%' OR " + " CaiDatNguoiBanID LIKE N'%" + sKey + "%' OR " + " Description LIKE N'%" + sKey + "%'";
                 }
 
-                StrAnd += " AND " + "CaiDatNguoiBanID = " + "'" + CALDERIO.BaseMethod.BaseParam.ActiveID + "'";
+                StrAnd += " AND " + "CaiDatNguoiBanID = " + "'" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'";
                 DataTable dt = Command.getDataAnd(TableName, StrAnd);
                 if (dt.Rows.Count > 0)
                 {
@@ -287,7 +287,7 @@ namespace DORMERIX.TO.HDDB
 
                 if (StrAnd.Length > 0)
                 {
-                    StrAnd = StrAnd.Substring(3);
+                    StrAnd = StrAnd.Substring(4);
                 }
 
 

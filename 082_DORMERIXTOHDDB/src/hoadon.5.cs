@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Data;
 using System.Globalization;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.Commons;
 using System.Reflection;
 using System.Runtime.CompilerServices;

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.MySQLLib;
 using DORMERIX.TO.Commons;
 using System.Runtime.CompilerServices;
@@ -391,13 +391,6 @@ namespace DORMERIX.TO.HDDB
             {
                 return null;
             }
-        }
-
-        private static string EscapeSqlValue(string value)
-        {
-            if (string.IsNullOrEmpty(value))
-                return value;
-            return value.Replace("\\", "\\\\").Replace("'", "''");
         }
 
         private static string DateTerm(string value)

@@ -5,7 +5,7 @@ using System.Globalization;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.MySQLLib;
 using DORMERIX.TO.Commons;
 
@@ -13,15 +13,6 @@ namespace DORMERIX.TO.HDDB
 {
 	public partial class hoadon : IDDataBase
 	{
-		private static string EscapeSqlValue(string value)
-		{
-			if (value == null)
-			{
-				return null;
-			}
-			return value.Replace("\\", "\\\\").Replace("'", "''");
-		}
-
 		private static string ToSqlLiterals(string value)
 		{
 			string[] items = value.Split(',');
@@ -140,7 +131,7 @@ namespace DORMERIX.TO.HDDB
 				}
 				if (text.Length > 0)
 				{
-					text = text.Substring(3);
+					text = text.Substring(4);
 				}
 				string text2 = "";
 				if (sKey != null && !sKey.Equals(""))

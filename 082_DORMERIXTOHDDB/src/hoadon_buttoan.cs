@@ -1,7 +1,6 @@
-using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.MySQLLib;
 
 namespace DORMERIX.TO.HDDB

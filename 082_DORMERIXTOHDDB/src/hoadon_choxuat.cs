@@ -7,7 +7,7 @@ namespace DORMERIX.TO.HDDB
     using System.Diagnostics;
     using System.Reflection;
     using System.Runtime.CompilerServices;
-    using CALDERIO.BaseMethod;
+    using DORMERIX.TO.BaseMethod;
     using DORMERIX.MySQLLib;
     using DORMERIX.TO.Commons;
     using V5PIE9C2PnUXIcannQ;

@@ -1,6 +1,5 @@
-using MySql.Data.MySqlClient;
 using System;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.MySQLLib;
 
 namespace DORMERIX.TO.HDDB

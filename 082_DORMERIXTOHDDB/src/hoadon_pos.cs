@@ -1739,7 +1739,7 @@ namespace DORMERIX.TO.HDDB
                 {
                     where,
                     PPUEHOe01A0kplIm30.ObsGoDItdS(2946),
-                    CALDERIO.BaseMethod.BaseParam.ActiveID,
+                    DORMERIX.TO.BaseMethod.BaseParam.ActiveID,
                     PPUEHOe01A0kplIm30.ObsGoDItdS(934)
                 });
                 DataTable dataAnd = this.Command.getDataAnd(TableName, where);

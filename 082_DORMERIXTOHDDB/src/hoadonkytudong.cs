@@ -1,7 +1,7 @@
 using System;
 using DORMERIX.MySQLLib;
 using System.Windows.Forms;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.Commons;
 
 namespace DORMERIX.TO.HDDB

@@ -3,7 +3,7 @@ using System.Data;
 using DORMERIX.MySQLLib;
 using System.Runtime.CompilerServices;
 using DORMERIX.TO.Commons;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.TO.HDDB
 {

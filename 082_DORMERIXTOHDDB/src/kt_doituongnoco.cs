@@ -1,5 +1,4 @@
-using MySql.Data.MySqlClient;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.MySQLLib;
 
 namespace DORMERIX.TO.HDDB

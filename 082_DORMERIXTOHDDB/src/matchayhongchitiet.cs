@@ -1,5 +1,3 @@
-using DORMERIX.Commons;
-using DORMERIX.Commons.Common;
 using DORMERIX.MySQLLib;
 
 namespace DORMERIX.TO.HDDB

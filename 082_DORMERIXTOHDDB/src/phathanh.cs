@@ -3,7 +3,7 @@ using System.Data;
 using System.ComponentModel.DataAnnotations;
 using DORMERIX.MySQLLib;
 using DORMERIX.TO.Commons;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Reflection;
 using System.Globalization;
 

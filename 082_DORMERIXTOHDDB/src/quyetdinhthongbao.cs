@@ -1,5 +1,4 @@
 using DORMERIX.MySQLLib;
-using Log;
 
 namespace DORMERIX.TO.HDDB
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using DORMERIX.MySQLLib;
 using System.Runtime.CompilerServices;
 using DORMERIX.TO.Commons;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.TO.HDDB
 {

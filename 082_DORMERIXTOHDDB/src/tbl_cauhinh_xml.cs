@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using DORMERIX.TO.Commons;
 using System.ComponentModel.DataAnnotations;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Windows.Forms;
 using DORMERIX.MySQLLib;
 

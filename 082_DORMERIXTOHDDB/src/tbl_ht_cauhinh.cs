@@ -1,6 +1,6 @@
 using System.Data;
 using DORMERIX.MySQLLib;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System;
 using DORMERIX.TO.Commons;
 

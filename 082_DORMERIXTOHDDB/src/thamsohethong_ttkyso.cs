@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using DORMERIX.MySQLLib;
 using DORMERIX.TO.Commons;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Net.Mail;
 
 namespace DORMERIX.TO.HDDB

@@ -2,7 +2,7 @@ using System;
 using DORMERIX.MySQLLib;
 using System.Data;
 using System.Windows.Forms;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.Commons;
 
 namespace DORMERIX.TO.HDDB

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.ComponentModel.DataAnnotations;
 using DORMERIX.MySQLLib;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.TO.HDDB
 {

@@ -1,7 +1,7 @@
 // Stand-in for Gecko's nsIPrintSettings (the renderer's page setup for printing): keeps the values set.
 namespace Gecko
 {
-    public class nsIPrintSettings
+    public partial class nsIPrintSettings
     {
         public string FooterStrLeft { get; private set; }
         public string FooterStrCenter { get; private set; }

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DORMERIX.VALRINOR.XML_mHIS;
+using DORMERIX.VALRINOR.XML;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Repository;
 using System.Runtime.CompilerServices;

@@ -9,13 +9,9 @@ using DevExpress.XtraEditors;
 using System.ComponentModel;
 using DevExpress.XtraTab;
 using System.Linq;
-// The DB-row path (invoices read through hoadon/phathanh) needs 082_DORMERIXTOHDDB, 041's BaseParam and
-// CALDERIO.HDDienTu.Utility, none of them in the build yet: define TOHDDB when they are.
-#if TOHDDB
-using DORMERIX.JALRERO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using CALDERIO.HDDienTu;
 using DORMERIX.TO.HDDB;
-#endif
 using System.Data.SqlClient;
 using DORMERIX.MySQLLib;
 
@@ -367,9 +363,7 @@ namespace DORMERIX.VALRINOR.XML.Component
             DataRow[] rows = e.Argument as DataRow[];
             if (rows != null && rows.Length > 0)
             {
-#if TOHDDB
                 e.Result = ViewXMLFiles_Body(rows);
-#endif
             }
             else
             {
@@ -401,7 +395,6 @@ namespace DORMERIX.VALRINOR.XML.Component
             }
         }
                 
-#if TOHDDB
         public bool PrintXMLFiles(DataRow[] src)
         {
             try
@@ -446,7 +439,6 @@ namespace DORMERIX.VALRINOR.XML.Component
                 return false;
             }
         }
-#endif
 
         public bool PrintInvoice(DataRow[] src)
         {
@@ -472,7 +464,6 @@ namespace DORMERIX.VALRINOR.XML.Component
             }
         }
 
-#if TOHDDB
         private List<DocumentView> ViewXMLFiles_Body(DataRow[] src)
         {
             try
@@ -493,6 +484,5 @@ namespace DORMERIX.VALRINOR.XML.Component
                 return null;
             }
         }
-#endif
     }
 }

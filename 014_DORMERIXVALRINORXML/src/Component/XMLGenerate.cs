@@ -15,18 +15,12 @@ using System.Xml.Linq;
 using System.Xml.Xsl;
 using DevExpress.XtraEditors;
 using DORMERIX.BarcodeLib.QR;
-// The DB-row path (invoices read through hoadon/phathanh) needs 082_DORMERIXTOHDDB, 041's BaseParam and
-// CALDERIO.HDDienTu.Utility, none of them in the build yet: define TOHDDB when they are.
-#if TOHDDB
-using DORMERIX.JALRERO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using CALDERIO.HDDienTu;
-#endif
 using DORMERIX.MySQLLib.Abstract;
 using DORMERIX.TO.Commons;
 using DORMERIX.SignDocument;
-#if TOHDDB
 using DORMERIX.TO.HDDB;
-#endif
 
 namespace DORMERIX.VALRINOR.XML.Component
 {
@@ -835,7 +829,6 @@ namespace DORMERIX.VALRINOR.XML.Component
         }
         #endregion
         #region ******************************METHODS FOR VIEW DIALOG******************************
-#if TOHDDB
         /// <summary>
         /// Builds one combined preview from database rows. The XML for each row is read from disk,
         /// and rows with no file are logged and skipped.
@@ -990,7 +983,6 @@ namespace DORMERIX.VALRINOR.XML.Component
                 return null;
             }
         }
-#endif
 
         /// <summary>
         /// Adds signer blocks to each document, then renders the whole list into one preview. The

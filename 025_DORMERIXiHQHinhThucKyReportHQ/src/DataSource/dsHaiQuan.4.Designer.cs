@@ -4,12 +4,6 @@ namespace DORMERIX.iHQ.HinhThucKy.ReportHQ.DataSource {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsHaiQuan")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsHaiQuan : global::System.Data.DataSet {
         
         /// <summary>
@@ -18,23 +12,18 @@ namespace DORMERIX.iHQ.HinhThucKy.ReportHQ.DataSource {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class kd_tokhaihoadonDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
             public event kd_tokhaihoadonRowChangeEventHandler kd_tokhaihoadonRowChanging;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
             public event kd_tokhaihoadonRowChangeEventHandler kd_tokhaihoadonRowChanged;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
             public event kd_tokhaihoadonRowChangeEventHandler kd_tokhaihoadonRowDeleting;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
             public event kd_tokhaihoadonRowChangeEventHandler kd_tokhaihoadonRowDeleted;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
             public void Addkd_tokhaihoadonRow(kd_tokhaihoadonRow row) {
                 this.Rows.Add(row);

@@ -1,8 +1,4 @@
-using DORMERIX.iData.Data.Business;
 using System.Data.SqlClient;
-using DORMERIX.iData.Business.SQLData;
-using DORMERIX.iData.Business.DataSource;
-using DORMERIX.iData.Business.TemplateData;
 
 namespace DORMERIX.iHQ.HinhThucKy.ReportHQ.Interface
 {

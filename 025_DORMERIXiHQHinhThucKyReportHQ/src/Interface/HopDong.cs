@@ -1,4 +1,3 @@
-using DORMERIX.iData.Business.DataSource;
 
 namespace DORMERIX.iHQ.HinhThucKy.ReportHQ.Interface
 {

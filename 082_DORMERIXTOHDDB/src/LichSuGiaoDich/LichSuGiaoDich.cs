@@ -397,7 +397,7 @@ namespace DORMERIX.TO.HDDB.LichSuGiaoDich
 
                 if (!string.IsNullOrEmpty(ngaybatdau))
                 {
-                    query = string.Format(query, QuoteLiteral(ngaybatdau), QuoteLiteral(ngayketthuc), CALDERIO.BaseMethod.BaseParam.ActiveID);
+                    query = string.Format(query, QuoteLiteral(ngaybatdau), QuoteLiteral(ngayketthuc), DORMERIX.TO.BaseMethod.BaseParam.ActiveID);
                 }
                 else if(i_thang==-1 && i_quy==-1)
                 {
@@ -406,7 +406,7 @@ namespace DORMERIX.TO.HDDB.LichSuGiaoDich
                         query,
                         new DateTime(i_nam, 1, 1).ToString(Strings.XOR(99748)),
                         new DateTime(i_nam, 12, days).ToString(Strings.XOR(99748)),
-                        CALDERIO.BaseMethod.BaseParam.ActiveID);
+                        DORMERIX.TO.BaseMethod.BaseParam.ActiveID);
                 }
                 else if (i_thang > 0)
                 {
@@ -415,7 +415,7 @@ namespace DORMERIX.TO.HDDB.LichSuGiaoDich
                         query,
                         new DateTime(i_nam, i_thang, 1).ToString(Strings.XOR(99748)),
                         new DateTime(i_nam, i_thang, days).ToString(Strings.XOR(99748)),
-                        CALDERIO.BaseMethod.BaseParam.ActiveID);
+                        DORMERIX.TO.BaseMethod.BaseParam.ActiveID);
                 }
                 else if (i_quy > 0)
                 {
@@ -439,7 +439,7 @@ namespace DORMERIX.TO.HDDB.LichSuGiaoDich
                         query,
                         new DateTime(i_nam, i_thang-2, 1).ToString(Strings.XOR(97170)),
                         new DateTime(i_nam, i_thang, days).ToString(Strings.XOR(97170)),
-                        CALDERIO.BaseMethod.BaseParam.ActiveID);
+                        DORMERIX.TO.BaseMethod.BaseParam.ActiveID);
                 }
 
                 List<SqlParameter> sqlParameters = new List<SqlParameter>();

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using SecureBlackbox;
-using SecureBlackbox.XML;
-using DORMERIX.Business;
+using DORMERIX.iData.Business;
 using DORMERIX.MySQLLib;
 using DevExpress.XtraEditors;
 

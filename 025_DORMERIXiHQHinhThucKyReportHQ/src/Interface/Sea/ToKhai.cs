@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.Data.Filtering;
 using DORMERIX.TO.Commons;
-using iDataLib;
 namespace DORMERIX.iHQ.HinhThucKy.ReportHQ.Interface.Sea
 {
     /// <summary>

@@ -1,9 +1,6 @@
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Commons.KyDonThoi;
-using DORMERIX.TO.Commons.ViewQuyTrinhPheDuyetXuLy;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using Log;
 
 namespace DORMERIX.iHQ.HinhThucKy.ReportHQ.Interface.Sea
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.TO.HDDB.XmlClass.BangKe
 {
@@ -76,7 +76,7 @@ namespace DORMERIX.TO.HDDB.XmlClass.BangKe
         {
             try
             {
-                DORMERIX.TO.HDDB.XmlClass.hoadon tktoandau = new TO.HDDB.XmlClass.hoadon();
+                DORMERIX.TO.HDDB.hoadon tktoandau = new TO.HDDB.hoadon();
                 string Sql = @"SELECT * FROM vm_INVOICE_noPrint where ID=@ID ";
                 
                 int i_thang = Convert.ToInt32(thang);
@@ -113,7 +113,7 @@ namespace DORMERIX.TO.HDDB.XmlClass.BangKe
                 // @ID filter applies.
                 Sql = string.Format(Sql, new DateTime(i_nam, i_quy > 0 ? (i_thang - 2) : i_thang, 1).ToString("yyyyMMdd"), new DateTime(i_nam, i_thang, endDay).ToString("yyyyMMdd"));
                 List<SqlParameter> lspaPa = new List<SqlParameter>();
-                lspaPa.Add(new SqlParameter("@ID", (object)CALDERIO.BaseMethod.BaseParam.ActiveID ?? DBNull.Value));
+                lspaPa.Add(new SqlParameter("@ID", (object)DORMERIX.TO.BaseMethod.BaseParam.ActiveID ?? DBNull.Value));
                 List<ViewHoaDon> dsview= tktoandau.GetDataQuerySQL<ViewHoaDon>(Sql, lspaPa.ToArray());
                 return dsview;
             }

@@ -17,6 +17,7 @@ using System.Security.Cryptography.Xml;
 using SBX509;
 using SBHTTPTSPClient;
 using SBHTTPSClient;
+using DORMERIX.VALRINOR.XML;
 
 namespace DORMERIX.VALRINOR.XML_mHIS
 {

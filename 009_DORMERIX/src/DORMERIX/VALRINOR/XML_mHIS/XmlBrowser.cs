@@ -70,7 +70,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
             // printer paper size apply, and that value is then kept for later calls.
             if (string.IsNullOrEmpty(PaperSizeName))
             {
-                PaperSizeName = CALDERIO.BaseMethod.BaseParam.KhoGiayMayIn;
+                PaperSizeName = DORMERIX.TO.BaseMethod.BaseParam.KhoGiayMayIn;
             }
             // Any name containing "A5" selects a 210 x 148 sheet with shrink-to-fit and only small
             // side margins; every other name, including empty, falls back to a 297 x 210 landscape
@@ -102,7 +102,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
 
             // Any active tax setup whose name contains "hintax" prints two copies; the rest keep
             // the engine's default count.
-            if (CALDERIO.BaseMethod.BaseParam.ActiveTax.Contains("hintax"))
+            if (DORMERIX.TO.BaseMethod.BaseParam.ActiveTax.Contains("hintax"))
             {
                 printSettings.SetNumCopiesAttribute(2);
             }

@@ -14,7 +14,9 @@ using DORMERIX.BarcodeLib.QR;
 using DORMERIX.MySQLLib.Abstract;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.HDDB;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
+using DORMERIX.VALRINOR.XML.Component;
+using DORMERIX.SignDocument;
 using CALDERIO.HDDienTu;
 
 namespace DORMERIX.VALRINOR.XML_mHIS.Component

@@ -1,0 +1,12 @@
+// Stand-in for the hidden string table that some record classes read by number (its strings are not in the source):
+// each lookup returns the key's number as text.
+namespace DORMERIX.TO.HDDB
+{
+    internal static class StringTable
+    {
+        public static string Get(int key)
+        {
+            return key.ToString();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for DevExpress.Utils.PointFloat: a report control's place on its band, in report units.
+namespace DevExpress.Utils
+{
+    public struct PointFloat
+    {
+        public PointFloat(float x, float y)
+        {
+            X = x;
+            Y = y;
+        }
+
+        public float X { get; set; }
+
+        public float Y { get; set; }
+    }
+}
