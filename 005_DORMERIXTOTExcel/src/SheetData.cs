@@ -3,7 +3,7 @@ namespace DORMERIX.TOT.Excel
     /// <summary>
     /// One data sheet of a workbook, listed by Sheets.AllSheets.
     /// </summary>
-    public class SheetData
+    public partial class SheetData
     {
     }
 }

@@ -11,7 +11,7 @@ namespace DORMERIX.TO.ServerUtil
     /// signing key of a tax code is locked to one certificate provider.
     /// </summary>
     [WebServiceBinding(Name = "SolbeVelWSPortBinding", Namespace = Ns)]
-    public class SolbeVel : SoapHttpClientProtocol
+    public partial class SolbeVel : SoapHttpClientProtocol
     {
         private const string Ns = "http://factory.ws.vn.com.SolbeVel/";
 

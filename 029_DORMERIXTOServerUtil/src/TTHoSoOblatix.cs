@@ -7,7 +7,7 @@ namespace DORMERIX.TO.ServerUtil
     /// An Oblatix payment-order dossier under a local name. PATHPDF is the local path of the file
     /// that Oblatix.Guihoso attaches; the rest are the service's fields.
     /// </summary>
-    public class TTHoSoOblatix : wThongtinhoso
+    public partial class TTHoSoOblatix : wThongtinhoso
     {
         public string PATHPDF { get; set; }
     }

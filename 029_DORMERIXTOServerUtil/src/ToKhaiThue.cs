@@ -6,7 +6,7 @@ namespace DORMERIX.TO.ServerUtil
     /// A declaration to sign and send, under a local name: the reports service's declaration with
     /// the sender's login name, the tax period and the date it was put up for signing.
     /// </summary>
-    public class ToKhaiThue : digidanhsachtokhai
+    public partial class ToKhaiThue : digidanhsachtokhai
     {
         public string TenDangNhap { get; set; }
 

@@ -51,7 +51,19 @@ namespace iDataLink
         SOLNEVAN,
         IHMR,
         Research,
-        MS24_iData
+        MS24_iData,
+        iDataAdmin,
+        iData,
+        iMobile,
+        iDoctor,
+        iDesign,
+        BCKD,
+        CRM,
+        QuanLyBanHangs,
+        QuanLyDiemDanh,
+        QLHC,
+        ECustom,
+        VAT_MTT_MT_HT
     }
 
     #region Common Struct

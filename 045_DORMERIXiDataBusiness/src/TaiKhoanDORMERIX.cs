@@ -59,7 +59,7 @@ namespace DORMERIX.iData.Business
             set { tenDangNhap = value; }
         }
 
-        public virtual string Password
+        public virtual string MatKhau
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return password; }
@@ -108,7 +108,7 @@ namespace DORMERIX.iData.Business
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { email = value; }
         }
-        public string Address
+        public string DiaChi
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return address; }
@@ -122,7 +122,7 @@ namespace DORMERIX.iData.Business
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { dienThoai = value; }
         }
-        public string ImportExportCode
+        public string MaSoXNK
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return importExportCode; }
@@ -160,14 +160,14 @@ namespace DORMERIX.iData.Business
                 maKichHoat = value;
             }
         }
-        public string PackageCode
+        public string MaGoiSp
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return packageCode; }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { packageCode = value; }
         }
-        public string PackageName
+        public string TenGoiSp
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return packageName; }

@@ -12,7 +12,12 @@ namespace DORMERIX.PArgument
             Local,
             None,
             QRCode,
-            TaiKhoan
+            TaiKhoan,
+            EUser,
+            Idata,
+            LicenseKey,
+            EconAccount,
+            TaxDeclara
         }
         public AppUpdateInfo InfoUpdate { get; set; } = null;
         public UserProfile User { get; set; } = new UserProfile();

@@ -19,7 +19,7 @@ namespace Tests.P082_DORMERIXTOHDDB
                 "DROP TABLE IF EXISTS tt68_nghiepvu",
                 "CREATE TABLE tt68_nghiepvu (ID varchar(50) primary key, GUID_CONGTY varchar(50), NAM varchar(4), SOTOKHAI varchar(20))",
                 "DROP TABLE IF EXISTS hoadon",
-                "CREATE TABLE hoadon (ID varchar(50) primary key, MaCaiDat varchar(50), DuongDanFile varchar(500), TINHTRANGDIEUCHINH varchar(50), NguoiChuyenHoaDon varchar(100), NgayThangNamChuyenHoaDon varchar(50))",
+                "CREATE TABLE hoadon (ID varchar(50) primary key, MaCaiDat varchar(50), DuongDanFile varchar(500), TINHTRANGDIEUCHINH varchar(50), NguoiChuyenHoaDon varchar(100), NgayThangNamChuyenHoaDon varchar(50), MAUSO varchar(20), KYHIEUHDON varchar(20), SOBANGKE varchar(10), ID_CD varchar(50))",
                 "DROP TABLE IF EXISTS PHATHANH",
                 "CREATE TABLE PHATHANH (ID varchar(50) primary key, MaMau varchar(20), MauIn varchar(20), XSLBASE64 text)",
             })

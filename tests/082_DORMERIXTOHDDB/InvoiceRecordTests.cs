@@ -21,6 +21,18 @@ namespace Tests.P082_DORMERIXTOHDDB
         }
 
         [Fact]
+        public void NextListNumberFollowsTheHighestOfTheTemplateAndSerialInTheActiveCompany()
+        {
+            InvoiceDatabase.Prepare();
+            var db = new MySQLUtilities();
+            db.ExecuteNonQuery("INSERT INTO hoadon (ID, MAUSO, KYHIEUHDON, SOBANGKE, ID_CD) VALUES ('1','01GTKT','AA/24E','3','CTY-A'),('2','01GTKT','AA/24E','9','CTY-B'),('3','01GTKT','BB/24E','7','CTY-A')");
+            BaseParam.ActiveID = "CTY-A";
+
+            Assert.Equal(4, new hoadon().GetSoBangKeHoaDon("01GTKT", "AA/24E", "", "", ""));
+            Assert.Equal(1, new hoadon().GetSoBangKeHoaDon("02GTTT", "", "", "", ""));
+        }
+
+        [Fact]
         public void InvoiceCheckRefusesOverlongFieldsWithTheirMessage()
         {
             var invoice = new hoadon { EmailKhachHang = "khach@congty.vn" };

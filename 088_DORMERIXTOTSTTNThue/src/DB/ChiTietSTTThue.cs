@@ -1,8 +1,6 @@
 using System.Text;
-using DORMERIX.TO.DB;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.MySQLLib;
-using DORMERIX.TO.Globals;
 using System.Data;
 
 namespace DORMERIX.TOT.STTNThue.DB

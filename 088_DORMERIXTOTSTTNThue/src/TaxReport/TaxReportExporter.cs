@@ -10,7 +10,7 @@ using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
 
 using DORMERIX.TO.Commons;
 using DORMERIX.TOT.Excel;
-using DORMERIX.TOT.Excel.Util;
+using static DORMERIX.TOT.Excel.Util;
 using DORMERIX.TOT.STTNThue.Viewer;
 
 // Tên không gian source

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using DORMERIX.TOT.STTNThue;
 using DORMERIX.TO.Commons;
-using DORMERIX.TOT.KTThue;
 
 namespace DORMERIX.TOT.STTNThue.Viewer
 {

@@ -6,8 +6,6 @@ namespace DORMERIX.TOT.STTNThue.Viewer
 
     using DORMERIX.MySQLLib;
     using DORMERIX.TO.Commons;
-    using DORMERIX.TO.Commons.DB;
-    using DORMERIX.TO.Commons.Log;
     using DORMERIX.TO.Commons.MControl;
     using DORMERIX.TO.Commons.Properties;
     using DORMERIX.TOT.STTNThue.DB;

@@ -13,7 +13,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.THKEWS
     [DebuggerStepThrough]
     [DesignerCategory("code")]
     [XmlType(Namespace="http://factory.ws.vn.com.SolbeVel/")]
-    public class wThongtinhoso
+    public partial class wThongtinhoso
     {
         private string coquanquanlyField;
 

@@ -5,7 +5,7 @@ using OfficeOpenXml;
 
 namespace Aspose.Cells
 {
-    public class Cells
+    public partial class Cells
     {
         private readonly ExcelWorksheet sheet;
 

@@ -5,7 +5,7 @@ using DocumentFormat.OpenXml.Packaging;
 
 namespace Aspose.Cells
 {
-    public class Workbook
+    public partial class Workbook
     {
         private readonly byte[] _data;
 

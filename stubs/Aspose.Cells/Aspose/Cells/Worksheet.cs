@@ -4,7 +4,7 @@ using OfficeOpenXml;
 
 namespace Aspose.Cells
 {
-    public class Worksheet
+    public partial class Worksheet
     {
         public Worksheet(ExcelWorksheet sheet)
         {

@@ -6,7 +6,7 @@ using OfficeOpenXml;
 
 namespace Aspose.Cells
 {
-    public class WorksheetCollection : IEnumerable<Worksheet>
+    public partial class WorksheetCollection : IEnumerable<Worksheet>
     {
         private readonly ExcelWorkbook workbook;
 

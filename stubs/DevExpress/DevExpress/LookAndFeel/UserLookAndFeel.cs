@@ -2,7 +2,7 @@
 // The renderer is not rebuilt: the chosen skin name is kept and the controls keep the plain Windows look.
 namespace DevExpress.LookAndFeel
 {
-    public class UserLookAndFeel
+    public partial class UserLookAndFeel
     {
         private static readonly UserLookAndFeel defaultLookAndFeel = new UserLookAndFeel();
 

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.Utils.SuperToolTip: a rich tooltip.
 namespace DevExpress.Utils
 {
-    public class SuperToolTip
+    public partial class SuperToolTip
     {
     }
 }

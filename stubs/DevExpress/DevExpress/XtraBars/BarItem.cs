@@ -4,7 +4,7 @@ using System.ComponentModel;
 
 namespace DevExpress.XtraBars
 {
-    public class BarItem : Component
+    public partial class BarItem : Component
     {
         public string Caption { get; set; }
 

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraBars.BarManager: the owner of a form's bars; kept only as a reference.
 namespace DevExpress.XtraBars
 {
-    public class BarManager : System.ComponentModel.Component
+    public partial class BarManager : System.ComponentModel.Component
     {
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraBars.BarStaticItem: a text shown in a bar.
 namespace DevExpress.XtraBars
 {
-    public class BarStaticItem : BarItem
+    public partial class BarStaticItem : BarItem
     {
     }
 }

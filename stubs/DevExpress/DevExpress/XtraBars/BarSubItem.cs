@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace DevExpress.XtraBars
 {
-    public class BarSubItem : BarItem
+    public partial class BarSubItem : BarItem
     {
         private readonly List<LinkPersistInfo> linksPersistInfo = new List<LinkPersistInfo>();
 

@@ -2,14 +2,14 @@
 // pressing it raises ButtonClick with the editor's first button.
 namespace DevExpress.XtraEditors
 {
-    public class ButtonEdit : TextEdit
+    public partial class ButtonEdit : TextEdit
     {
         private readonly System.Windows.Forms.Button button;
 
         public ButtonEdit()
         {
             button = new System.Windows.Forms.Button { Text = "...", Dock = System.Windows.Forms.DockStyle.Right, Width = 22, Cursor = System.Windows.Forms.Cursors.Default };
-            button.Click += (sender, e) => PerformClick(Properties.Buttons.Count > 0 ? Properties.Buttons[0] : new DevExpress.XtraEditors.Controls.EditorButton());
+            button.Click += (sender, e) => OnClickButton(new DevExpress.XtraEditors.Drawing.EditorButtonObjectInfoArgs(Properties.Buttons.Count > 0 ? Properties.Buttons[0] : new DevExpress.XtraEditors.Controls.EditorButton()));
             Controls.Add(button);
         }
 

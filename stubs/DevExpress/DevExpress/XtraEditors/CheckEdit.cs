@@ -3,7 +3,7 @@
 // radio group.
 namespace DevExpress.XtraEditors
 {
-    public class CheckEdit : System.Windows.Forms.CheckBox
+    public partial class CheckEdit : System.Windows.Forms.CheckBox
     {
         private readonly Repository.RepositoryItemCheckEdit properties = new Repository.RepositoryItemCheckEdit();
 

@@ -2,7 +2,7 @@
 // of Properties.Items; picking one sets SelectedIndex and the text.
 namespace DevExpress.XtraEditors
 {
-    public class ComboBoxEdit : ButtonEdit
+    public partial class ComboBoxEdit : ButtonEdit
     {
         private int selectedIndex = -1;
 

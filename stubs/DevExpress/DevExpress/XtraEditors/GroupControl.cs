@@ -2,7 +2,7 @@
 // panel) that takes the designer's BeginInit/EndInit calls.
 namespace DevExpress.XtraEditors
 {
-    public class GroupControl : System.Windows.Forms.GroupBox, System.ComponentModel.ISupportInitialize
+    public partial class GroupControl : System.Windows.Forms.GroupBox, System.ComponentModel.ISupportInitialize
     {
         public void BeginInit() { }
 

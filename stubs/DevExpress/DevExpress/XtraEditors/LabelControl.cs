@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.LabelControl: a plain Windows Forms Label that sizes to its text.
 namespace DevExpress.XtraEditors
 {
-    public class LabelControl : System.Windows.Forms.Label
+    public partial class LabelControl : System.Windows.Forms.Label
     {
         /// <summary>Where a line drawn beside the text sits; kept as a value.</summary>
         public LineLocation LineLocation { get; set; }

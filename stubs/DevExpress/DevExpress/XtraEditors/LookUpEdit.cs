@@ -2,7 +2,7 @@
 // (a text box whose drop-down button lists the rows of Properties.DataSource), with LookUpEdit's settings.
 namespace DevExpress.XtraEditors
 {
-    public class LookUpEdit : SearchLookUpEdit
+    public partial class LookUpEdit : SearchLookUpEdit
     {
         protected override Repository.RepositoryItemTextEdit CreateProperties()
         {

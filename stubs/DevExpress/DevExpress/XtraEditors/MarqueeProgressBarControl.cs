@@ -2,7 +2,7 @@
 // marquee style.
 namespace DevExpress.XtraEditors
 {
-    public class MarqueeProgressBarControl : System.Windows.Forms.ProgressBar
+    public partial class MarqueeProgressBarControl : System.Windows.Forms.ProgressBar
     {
         private readonly Repository.RepositoryItemMarqueeProgressBar properties = new Repository.RepositoryItemMarqueeProgressBar();
 

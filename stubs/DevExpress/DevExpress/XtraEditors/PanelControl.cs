@@ -2,7 +2,7 @@
 // border styles mapped onto the panel's own.
 namespace DevExpress.XtraEditors
 {
-    public class PanelControl : System.Windows.Forms.Panel, System.ComponentModel.ISupportInitialize
+    public partial class PanelControl : System.Windows.Forms.Panel, System.ComponentModel.ISupportInitialize
     {
         private DevExpress.XtraEditors.Controls.BorderStyles borderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
 

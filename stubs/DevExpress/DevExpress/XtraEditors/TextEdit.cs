@@ -2,7 +2,7 @@
 // its settings under Properties.
 namespace DevExpress.XtraEditors
 {
-    public class TextEdit : System.Windows.Forms.TextBox
+    public partial class TextEdit : System.Windows.Forms.TextBox
     {
         private readonly Repository.RepositoryItemTextEdit properties;
 

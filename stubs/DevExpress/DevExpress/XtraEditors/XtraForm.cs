@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.XtraForm: a plain Windows Forms Form.
 namespace DevExpress.XtraEditors
 {
-    public class XtraForm : System.Windows.Forms.Form
+    public partial class XtraForm : System.Windows.Forms.Form
     {
         private readonly DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel = new DevExpress.LookAndFeel.UserLookAndFeel();
 

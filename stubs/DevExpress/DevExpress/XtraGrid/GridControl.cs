@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : DataGridView
+    public partial class GridControl : DataGridView
     {
         /// <summary>The view whose columns lay out the grid (the GridView stand-in applies them).</summary>
         public DevExpress.XtraGrid.Views.Base.BaseView MainView { get; set; }

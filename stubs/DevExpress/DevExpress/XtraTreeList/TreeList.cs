@@ -2,7 +2,7 @@
 // value of the first column.
 namespace DevExpress.XtraTreeList
 {
-    public class TreeList : System.Windows.Forms.TreeView, System.ComponentModel.ISupportInitialize
+    public partial class TreeList : System.Windows.Forms.TreeView, System.ComponentModel.ISupportInitialize
     {
         private readonly Columns.TreeListColumnCollection columns = new Columns.TreeListColumnCollection();
         private readonly TreeListOptions options = new TreeListOptions();

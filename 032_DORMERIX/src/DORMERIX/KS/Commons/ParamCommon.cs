@@ -3,7 +3,7 @@ namespace DORMERIX.KS.Commons
     /// <summary>
     /// Values the host program sets once for the signing-and-sending windows it opens.
     /// </summary>
-    public static class ParamCommon
+    public static partial class ParamCommon
     {
         /// <summary>The tax code of the company signed in; empty until the host sets it.</summary>
         public static string MaSoThue = string.Empty;

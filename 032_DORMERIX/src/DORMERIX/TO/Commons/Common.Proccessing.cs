@@ -5,7 +5,7 @@ namespace DORMERIX.TO.Commons
         /// <summary>
         /// Texts shown by WaitDialog while a job runs.
         /// </summary>
-        public static class Proccessing
+        public static partial class Proccessing
         {
             public const string Default = "Hệ thống đang xử lý...";
             public const string TruyenDuLieu = "Đang truyền dữ liệu...";

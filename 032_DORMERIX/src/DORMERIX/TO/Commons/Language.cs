@@ -4,7 +4,7 @@ namespace DORMERIX.TO.Commons
     /// Stand-in for the suite's language table (the screen texts looked up by key), which is not
     /// among the project's files: each lookup returns its key.
     /// </summary>
-    public static class Language
+    public static partial class Language
     {
         public static string GetValue(string key)
         {

@@ -24,7 +24,16 @@ namespace DORMERIX.TOT.BKupRestore
             Valrinor,
             Solnevan,
             Kt,
-            Hr24
+            Hr24,
+            TRUYEN_LICH,
+            KE_KHAI_TD,
+            KE_KHAI_KTT,
+            BAY,
+            BAY_DND,
+            HD_AGGRE,
+            C320,
+            E_INVOICE,
+            HD_PHAN_MEM
         };
     }
 }

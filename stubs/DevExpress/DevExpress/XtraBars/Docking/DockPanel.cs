@@ -2,7 +2,7 @@
 // form (DockingStyle mapped onto DockStyle; Float leaves it undocked).
 namespace DevExpress.XtraBars.Docking
 {
-    public class DockPanel : System.Windows.Forms.Panel
+    public partial class DockPanel : System.Windows.Forms.Panel
     {
         private DevExpress.Utils.AppearanceObject appearance;
 

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonControl : MenuStrip, ISupportInitialize
+    public partial class RibbonControl : MenuStrip, ISupportInitialize
     {
         private readonly List<BarItem> items = new List<BarItem>();
         private readonly List<RibbonPage> pages = new List<RibbonPage>();

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonForm : Form
+    public partial class RibbonForm : Form
     {
         public RibbonControl Ribbon { get; set; }
 

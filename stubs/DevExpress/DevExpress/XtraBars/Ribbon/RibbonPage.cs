@@ -5,7 +5,7 @@ using System.ComponentModel;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonPage : Component
+    public partial class RibbonPage : Component
     {
         private readonly List<RibbonPageGroup> groups = new List<RibbonPageGroup>();
 

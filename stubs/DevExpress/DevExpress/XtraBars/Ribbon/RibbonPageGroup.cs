@@ -4,7 +4,7 @@ using System.ComponentModel;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonPageGroup : Component
+    public partial class RibbonPageGroup : Component
     {
         private readonly List<BarItem> itemLinks = new List<BarItem>();
 

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonStatusBar : StatusStrip
+    public partial class RibbonStatusBar : StatusStrip
     {
         public RibbonControl Ribbon { get; set; }
     }

@@ -6,6 +6,7 @@ namespace DevExpress.XtraEditors.Controls
         Combo,
         Ellipsis,
         Glyph,
-        Delete
+        Delete,
+        Up
     }
 }

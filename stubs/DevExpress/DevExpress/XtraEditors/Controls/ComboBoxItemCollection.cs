@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.Controls.ComboBoxItemCollection: the items of a ComboBoxEdit.
 namespace DevExpress.XtraEditors.Controls
 {
-    public class ComboBoxItemCollection : System.Collections.ObjectModel.Collection<object>
+    public partial class ComboBoxItemCollection : System.Collections.ObjectModel.Collection<object>
     {
         public void AddRange(object[] items)
         {

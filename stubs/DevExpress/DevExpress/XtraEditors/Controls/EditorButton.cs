@@ -5,7 +5,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public class EditorButton
+    public partial class EditorButton
     {
         public EditorButton()
             : this(ButtonPredefines.Ellipsis)

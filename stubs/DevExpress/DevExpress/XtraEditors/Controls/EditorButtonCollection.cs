@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public class EditorButtonCollection : Collection<EditorButton>
+    public partial class EditorButtonCollection : Collection<EditorButton>
     {
         public void AddRange(EditorButton[] buttons)
         {

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.Controls.LookUpColumnInfo: a column of a lookup editor's popup list.
 namespace DevExpress.XtraEditors.Controls
 {
-    public class LookUpColumnInfo
+    public partial class LookUpColumnInfo
     {
         public LookUpColumnInfo(string fieldName, string caption)
         {

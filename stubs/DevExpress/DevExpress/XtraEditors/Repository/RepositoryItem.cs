@@ -2,7 +2,7 @@
 // kept beside a plain Windows Forms control that applies them.
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
+    public partial class RepositoryItem : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
     {
         /// <summary>The editor these settings belong to (null for a stand-alone repository item).</summary>
         public System.Windows.Forms.Control OwnerEdit { get; internal set; }

@@ -3,7 +3,7 @@
 // under one parent exclusive.
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemCheckEdit : RepositoryItem
+    public partial class RepositoryItemCheckEdit : RepositoryItem
     {
         private string caption;
 

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemComboBox: a combo editor's settings.
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    public partial class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
         private readonly Controls.ComboBoxItemCollection items = new Controls.ComboBoxItemCollection();
 

@@ -2,7 +2,7 @@
 // Appearance colours the link, BorderStyle is kept as a value.
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemHyperLinkEdit : RepositoryItem
+    public partial class RepositoryItemHyperLinkEdit : RepositoryItem
     {
         public bool AutoHeight { get; set; } = true;
 

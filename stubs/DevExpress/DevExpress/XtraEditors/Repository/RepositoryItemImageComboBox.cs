@@ -5,7 +5,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemImageComboBox
+    public partial class RepositoryItemImageComboBox
     {
         private readonly ImageComboBoxItemCollection items = new ImageComboBoxItemCollection();
         private readonly EditorButtonCollection buttons = new EditorButtonCollection();

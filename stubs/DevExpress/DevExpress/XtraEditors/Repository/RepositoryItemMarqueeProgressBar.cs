@@ -2,7 +2,7 @@
 // settings; Appearance colours the bar.
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemMarqueeProgressBar : RepositoryItem
+    public partial class RepositoryItemMarqueeProgressBar : RepositoryItem
     {
         public bool ShowTitle { get; set; }
 

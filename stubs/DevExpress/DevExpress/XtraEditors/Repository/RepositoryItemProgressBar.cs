@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemProgressBar: a progress bar's settings.
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemProgressBar : RepositoryItem
+    public partial class RepositoryItemProgressBar : RepositoryItem
     {
         public bool ShowTitle { get; set; }
 

@@ -4,7 +4,7 @@
 // columns describe the popup list.
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemSearchLookUpEdit : RepositoryItemButtonEdit
+    public partial class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEditBase
     {
         private object dataSource;
         private DevExpress.XtraGrid.Views.Grid.GridView view = new DevExpress.XtraGrid.Views.Grid.GridView();

@@ -3,7 +3,7 @@
 // bound to FieldName.
 namespace DevExpress.XtraGrid.Columns
 {
-    public class GridColumn : System.ComponentModel.Component
+    public partial class GridColumn : System.ComponentModel.Component
     {
         public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
 

@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public class GridColumnCollection : Collection<GridColumn>
+    public partial class GridColumnCollection : Collection<GridColumn>
     {
         public void AddRange(GridColumn[] columns)
         {

@@ -8,7 +8,7 @@ namespace DORMERIX.TO.Commons.Forms
     /// Base of the information forms: a title panel on top (icon and title label) and a button panel
     /// at the bottom, which the forms built on it fill in their designers.
     /// </summary>
-    public class FormBasicInfomation : XtraForm
+    public partial class FormBasicInfomation : XtraForm
     {
         protected PanelControl pnlTitle;
         protected PanelControl pnlButton;

@@ -8,7 +8,7 @@ namespace DORMERIX.TO.Commons.MControl
     /// The suite's grid: a GridControl with the suite's options. The columns named in
     /// FieldNameInVisible stay hidden whatever data the grid shows.
     /// </summary>
-    public class TSGridControl : GridControl
+    public partial class TSGridControl : GridControl
     {
         private readonly TSGridProperties tsProperties = new TSGridProperties();
 

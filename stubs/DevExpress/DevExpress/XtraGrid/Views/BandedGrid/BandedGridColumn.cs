@@ -2,7 +2,7 @@
 // laid out like any GridColumn.
 namespace DevExpress.XtraGrid.Views.BandedGrid
 {
-    public class BandedGridColumn : DevExpress.XtraGrid.Columns.GridColumn
+    public partial class BandedGridColumn : DevExpress.XtraGrid.Columns.GridColumn
     {
     }
 }

@@ -2,7 +2,7 @@
 // stand-in shows no band row; hiding a band hides its columns (and those of its child bands).
 namespace DevExpress.XtraGrid.Views.BandedGrid
 {
-    public class GridBand : System.ComponentModel.Component
+    public partial class GridBand : System.ComponentModel.Component
     {
         private bool visible = true;
 

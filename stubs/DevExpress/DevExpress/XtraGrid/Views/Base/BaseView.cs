@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class BaseView : Component
+    public partial class BaseView : Component
     {
     }
 }

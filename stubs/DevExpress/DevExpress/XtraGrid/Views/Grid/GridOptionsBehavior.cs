@@ -2,7 +2,7 @@
 // Editable false makes the owning grid read-only.
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridOptionsBehavior
+    public partial class GridOptionsBehavior
     {
         public bool Editable { get; set; } = true;
     }

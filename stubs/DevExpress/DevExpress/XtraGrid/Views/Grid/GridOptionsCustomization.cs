@@ -2,7 +2,7 @@
 // view, kept as values.
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridOptionsCustomization
+    public partial class GridOptionsCustomization
     {
         public bool AllowColumnResizing { get; set; } = true;
 

@@ -2,7 +2,7 @@
 // plain values.
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridOptionsSelection
+    public partial class GridOptionsSelection
     {
         public bool EnableAppearanceHideSelection { get; set; } = true;
 

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridOptionsView: display options of a grid view, kept as plain values.
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridOptionsView
+    public partial class GridOptionsView
     {
         public bool ShowVertLines { get; set; } = true;
 

@@ -4,7 +4,7 @@
 // GroupCount and ExpandAllGroups change nothing.
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridView : DevExpress.XtraGrid.Views.Base.BaseView, System.ComponentModel.ISupportInitialize
+    public partial class GridView : DevExpress.XtraGrid.Views.Base.ColumnView, System.ComponentModel.ISupportInitialize
     {
         private GridControl gridControl;
 

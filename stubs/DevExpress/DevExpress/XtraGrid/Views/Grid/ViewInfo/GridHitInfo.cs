@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo: the row and column a point of a grid is over.
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public class GridHitInfo
+    public partial class GridHitInfo
     {
         public GridHitTest HitTest { get; set; }
 

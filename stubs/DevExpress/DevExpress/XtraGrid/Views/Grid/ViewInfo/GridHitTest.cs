@@ -5,6 +5,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         None,
         RowCell,
+        Cell = RowCell,
         Column,
         RowIndicator
     }

@@ -1,0 +1,12 @@
+// Stand-in for the part's hidden string table (a lookup by number, not in the first commit): it
+// returns the key's number as text and decodes nothing.
+namespace StringLookup
+{
+    internal static class StringLookup
+    {
+        internal static string GetString(int key)
+        {
+            return key.ToString();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace DORMERIX.TOT.STTNThue.WSTraCuu
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Schema;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// The answer to a ledger search: the ledger rows, or none with the service's message.
+    /// Written from its callers (the service proxy's generated types were not in the first commit).
+    /// </summary>
+    [DebuggerStepThrough, DesignerCategory("code"), Serializable, XmlType(Namespace = "http://factory.ws.vn.com.SolbeVel/")]
+    public class listSoThueResponse
+    {
+        [XmlElement("listSoThue", Form = XmlSchemaForm.Unqualified)]
+        public sothue[] listSoThue { get; set; }
+
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public string mota { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for DevExpress.XtraEditors.LabelLineOrientation.
+namespace DevExpress.XtraEditors
+{
+    public enum LabelLineOrientation
+    {
+        Default,
+        Horizontal,
+        Vertical
+    }
+}
