@@ -32,7 +32,7 @@ namespace DORMERIX.DataTransfer
                 tokenId = "";
 
                 AuthoritiesRest RestAuthori = new AuthoritiesRest();
-                ObjResponse ObjResult = RestAuthori.Login(uid, Common.EncrypMD5(Pwd));
+                ObjResponse ObjResult = RestAuthori.Login(uid, DORMERIX.MySQLLib.Util.EncrypMD5(Pwd));
 
                 if (ObjResult != null)
                     Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ObjResult.ToJsonString());
@@ -110,8 +110,8 @@ namespace DORMERIX.DataTransfer
 
                             //Check Kiểm tra lại license có hạn sử dụng hay không.
                             TSLicense TSL = new TSLicense();
-                            responseDanhSachGroup responseDanhSanhPM = TSL.getAllDanhSachLicensekeyTheoMST_Group_cha_COMB(email,
-                                                                                                                    Common.EncrypMD5(pass),
+                            responseDanhSachGroup responseDanhSanhPM = TSL.getAllDanhSachLicensekeyTheoMST_Group_cha_COMB(email, email,
+                                                                                                                    DORMERIX.MySQLLib.Util.EncrypMD5(pass),
                                                                                                                     txtMST2.Text.Trim(),
                                                                                                                     cboLoaiPM.EditValue.ToString());
                             if (responseDanhSanhPM != null && responseDanhSanhPM.maKetQua == "0")

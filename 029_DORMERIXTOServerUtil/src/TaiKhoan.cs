@@ -58,6 +58,8 @@ namespace DORMERIX.TO.ServerUtil
 
         public string hoTenXuatHoaDon { get; set; }
 
+        public string moTa { get; set; }
+
         /// <summary>The service's answer code for the last call on this account.</summary>
         public string maCode { get; set; }
 

@@ -11,7 +11,7 @@ namespace DORMERIX.TO.ServerUtil
     /// which comes from the application's settings), and the copying of a service record's
     /// properties into its local type.
     /// </summary>
-    public class Util
+    public partial class Util
     {
         private static string _RootWeb = null;
 

@@ -12,7 +12,6 @@ using System.Web;
 
 
 
-using DORMERIX.TO.ServerUtil.SW;
 
 
 namespace DORMERIX.LicenseMST
@@ -25,7 +24,7 @@ namespace DORMERIX.LicenseMST
         /// </summary>
         public void CountSoTaiKhoan(string username, string idUser, ref string count)
         {
-            DORMERIX.TO.ServerUtil.SW.wsWEB web = new DORMERIX.TO.ServerUtil.SW.wsWEB();
+            wsWEB web = new wsWEB();
             DataTable dt = null;
             try
             {

@@ -5,7 +5,6 @@ namespace DORMERIX.LicenseMST
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
-    using DORMERIX.TO.ServerUtil.wsJALNETIXRef;
     using DevExpress.XtraEditors;
     using System.Runtime.CompilerServices;
 

@@ -51,7 +51,7 @@ namespace DORMERIX.LicenseMST
             try
             {
                 MySQLUtilities L3 = new MySQLUtilities();
-                L3.ConInfo = Util.GetConnectInfo();
+                L3.ConInfo = DORMERIX.MySQLLib.Util.GetConnectInfo();
                 L3.ConInfo.DBName = "lice_db";
                 // Backslashes are doubled before quotes are doubled, so a backslash typed in front
                 // of a quote cannot turn the closing quote into a literal.
@@ -154,7 +154,7 @@ namespace DORMERIX.LicenseMST
                 for (int i = 0; i < loaiKyKe.Length; i++)
                 {
                     MySQLUtilities L3 = new MySQLUtilities();
-                    L3.ConInfo = Util.GetConnectInfo();
+                    L3.ConInfo = DORMERIX.MySQLLib.Util.GetConnectInfo();
                     L3.ConInfo.DBName = "lice_db";
                     // Newest rows come first, so panels are added in descending id order.
                     string qry1 = "SELECT * FROM `tb_signature_info_" + loaiKyKe[i] + "` ORDER BY id DESC;";

@@ -91,7 +91,7 @@ namespace DORMERIX.LicenseMST
 			try
 			{
 				MySQLUtilities mySQLUtilities = new MySQLUtilities();
-				mySQLUtilities.ConInfo = Util.GetConnectInfo();
+				mySQLUtilities.ConInfo = DORMERIX.MySQLLib.Util.GetConnectInfo();
 				mySQLUtilities.ConInfo.DBName = "proconnect";
 				string query = "SELECT * FROM xml_user_setting WHERE CoQuanThueDTu  = '" + EscapeSql(dr["ID"].ToString()) + "' LIMIT 1";
 				DataTable dataTable = mySQLUtilities.OnLoadDataTable(query);
@@ -309,7 +309,7 @@ namespace DORMERIX.LicenseMST
 						}
 					}
 				}
-				xmlData += "<\\Data>";
+				xmlData += "</Data>";
 				// Each "US Males" substring is removed from the whole document, including any
 				// inside field values.
 				xmlData = xmlData.Replace("US Males", "");

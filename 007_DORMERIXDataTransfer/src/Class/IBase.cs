@@ -48,6 +48,6 @@ namespace DORMERIX.DataTransfer.Class
         /// <summary>
         /// Calls GetMine with "ID" and then clears the modified flag.
         /// </summary>
-        public virtual void CancelEdit() { GetMine("ID"); Modify = false; }
+        public virtual void CancelEdit() { GetMine(new string[] { "ID" }); Modify = false; }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Data.Common;
-using DORMERIX.TO.Commons.DLs;
 using Devart.Data.MySql;
 
 namespace DORMERIX.DataTransfer.Class

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DORMERIX.MySQLLib;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using Devart;
 using Devart.Data.MySql;

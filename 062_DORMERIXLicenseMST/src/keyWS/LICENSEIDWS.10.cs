@@ -20,8 +20,8 @@ namespace DORMERIX.LicenseMST.keyWS {
             // The event is read twice, so a handler removed on another thread between the check
             // and the call could leave it null. This is acceptable only while subscription changes
             // stay on the UI thread.
-            if ((this.UpdateTenDangNhapMoiLicenseKeyCompleted != null)) {
-                this.UpdateTenDangNhapMoiLicenseKeyCompleted(this, new UpdateTenDangNhapMoiLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this.UpdateTenDangNhapMoiLicenseKeyCompletedHandler != null)) {
+                this.UpdateTenDangNhapMoiLicenseKeyCompletedHandler(this, new UpdateTenDangNhapMoiLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -56,7 +56,7 @@ namespace DORMERIX.LicenseMST.keyWS {
                 this.getDanhSachLSTruyCapTheoTenDangNhapOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetDanhSachLSTruyCapTheoTenDangNhapOperationCompleted);
             }
             // Returns at once. The result arrives only through
-            // getDanhSachLSTruyCapTheoTenDangNhapCompleted, and exceptions come back in the event
+            // getDanhSachLSTruyCapTheoTenDangNhapCompletedHandler, and exceptions come back in the event
             // args' Error instead of being thrown here.
             this.InvokeAsync("getDanhSachLSTruyCapTheoTenDangNhap", new object[] {
                         tenDangNhap,
@@ -72,8 +72,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// </summary>
         private void OngetDanhSachLSTruyCapTheoTenDangNhapOperationCompleted(object e) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(e));
-            if ((this.getDanhSachLSTruyCapTheoTenDangNhapCompleted != null)) {
-                this.getDanhSachLSTruyCapTheoTenDangNhapCompleted(this, new getDanhSachLSTruyCapTheoTenDangNhapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this.getDanhSachLSTruyCapTheoTenDangNhapCompletedHandler != null)) {
+                this.getDanhSachLSTruyCapTheoTenDangNhapCompletedHandler(this, new getDanhSachLSTruyCapTheoTenDangNhapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,8 +129,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// </summary>
         private void OnUpdateTaiKhoanDungChung_apiOperationCompleted(object e) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(e));
-            if ((this.UpdateTaiKhoanDungChung_apiCompleted != null)) {
-                this.UpdateTaiKhoanDungChung_apiCompleted(this, new UpdateTaiKhoanDungChung_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this.UpdateTaiKhoanDungChung_apiCompletedHandler != null)) {
+                this.UpdateTaiKhoanDungChung_apiCompletedHandler(this, new UpdateTaiKhoanDungChung_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,7 +154,7 @@ namespace DORMERIX.LicenseMST.keyWS {
         
         /// <summary>
         /// Returns before the service replies. The boolean outcome is available only in
-        /// UpdateThongTinMaSoThueCompleted.
+        /// UpdateThongTinMaSoThueCompletedHandler.
         /// </summary>
         public void UpdateThongTinMaSoThueAsync(objThongTinUpDateKey objUpDate, string LogUser, string LogPass, object userState) {
             if ((this.UpdateThongTinMaSoThueOperationCompleted == null)) {
@@ -168,8 +168,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         
         private void OnUpdateThongTinMaSoThueOperationCompleted(object e) {
             InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(e));
-            if ((this.UpdateThongTinMaSoThueCompleted != null)) {
-                this.UpdateThongTinMaSoThueCompleted(this, new UpdateThongTinMaSoThueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            if ((this.UpdateThongTinMaSoThueCompletedHandler != null)) {
+                this.UpdateThongTinMaSoThueCompletedHandler(this, new UpdateThongTinMaSoThueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

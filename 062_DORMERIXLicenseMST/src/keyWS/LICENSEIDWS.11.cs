@@ -10,12 +10,12 @@ namespace DORMERIX.LicenseMST.keyWS {
         private void OnUpdateMaSoThueCloudOperationCompleted(object arg) {
             // If nothing is subscribed, the completed result, including any error, is dropped with
             // no exception, so unobserved async failures go unnoticed.
-            if ((this.n7EFdcy0mg != null)) {
+            if ((this.UpdateMaSoThueCloudCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed through as they are. Reading the result
                 // property of the event args when Error is set or the call was cancelled throws
                 // rather than returning null.
-                this.n7EFdcy0mg(this, new UpdateMaSoThueCloudCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateMaSoThueCloudCompletedHandler(this, new UpdateMaSoThueCloudCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -49,8 +49,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void getThongTinLicenseKey_COMBAsync(string Key, string TenDangNhap, string ProgramID, string MaSoThue, string LogUser, string LogPass, object userState) {
             // The callback delegate is created once and reused for every later call, so repeated
             // async calls do not allocate a new delegate each time.
-            if ((this.B6W1YxGDTG == null)) {
-                this.B6W1YxGDTG = new System.Threading.SendOrPostCallback(this.OngetThongTinLicenseKey_COMBOperationCompleted);
+            if ((this.getThongTinLicenseKey_COMBOperationCompleted == null)) {
+                this.getThongTinLicenseKey_COMBOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetThongTinLicenseKey_COMBOperationCompleted);
             }
             // A non-null userState must be unique among calls still pending on this client
             // instance, otherwise InvokeAsync throws an ArgumentException.
@@ -60,7 +60,7 @@ namespace DORMERIX.LicenseMST.keyWS {
                         ProgramID,
                         MaSoThue,
                         LogUser,
-                        LogPass}, this.B6W1YxGDTG, userState);
+                        LogPass}, this.getThongTinLicenseKey_COMBOperationCompleted, userState);
         }
         
         /// <summary>
@@ -68,11 +68,11 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// caller's context, and when no handler is attached the outcome is discarded.
         /// </summary>
         private void OngetThongTinLicenseKey_COMBOperationCompleted(object arg) {
-            if ((this.E5rFwFPx0A != null)) {
+            if ((this.getThongTinLicenseKey_COMBCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Errors and cancellation arrive here instead of being thrown, so handlers must
                 // check Error and Cancelled before reading the result.
-                this.E5rFwFPx0A(this, new getThongTinLicenseKey_COMBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getThongTinLicenseKey_COMBCompletedHandler(this, new getThongTinLicenseKey_COMBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -103,22 +103,22 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// <remarks/>
         public void getAllDanhSachLicensekey_Group_CloudAsync(string TaiKhoanKichHoat, string MatKhau, string MaMic, string LogUser, string LogPass, object userState) {
             // The delegate is built lazily and reused, as in the other operations.
-            if ((this.Frx1qeJkEn == null)) {
-                this.Frx1qeJkEn = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekey_Group_CloudOperationCompleted);
+            if ((this.getAllDanhSachLicensekey_Group_CloudOperationCompleted == null)) {
+                this.getAllDanhSachLicensekey_Group_CloudOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekey_Group_CloudOperationCompleted);
             }
             this.InvokeAsync("getAllDanhSachLicensekey_Group_Cloud", new object[] {
                         TaiKhoanKichHoat,
                         MatKhau,
                         MaMic,
                         LogUser,
-                        LogPass}, this.Frx1qeJkEn, userState);
+                        LogPass}, this.getAllDanhSachLicensekey_Group_CloudOperationCompleted, userState);
         }
         
         private void OngetAllDanhSachLicensekey_Group_CloudOperationCompleted(object arg) {
             // An unsubscribed event means the group list returned by the service is silently lost.
-            if ((this.LwkFKJjksA != null)) {
+            if ((this.getAllDanhSachLicensekey_Group_CloudCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LwkFKJjksA(this, new getAllDanhSachLicensekey_Group_CloudCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDanhSachLicensekey_Group_CloudCompletedHandler(this, new getAllDanhSachLicensekey_Group_CloudCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,8 +153,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void CheckLicenseKeyIndi_apiAsync(string userID, string TenDangNhap, string MaSoThueDN, string MaSoThueCN, string ProgramID, string MatKhau, string LicenseKey, string LogUser, string LogPass, object userState) {
             // The delegate is shared across calls, and per-call identity comes only from
             // userState.
-            if ((this.jP213hOQDH == null)) {
-                this.jP213hOQDH = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKeyIndi_apiOperationCompleted);
+            if ((this.CheckLicenseKeyIndi_apiOperationCompleted == null)) {
+                this.CheckLicenseKeyIndi_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKeyIndi_apiOperationCompleted);
             }
             // Keep the order identical to the blocking CheckLicenseKeyIndi_api call, because both
             // build the request from the same positional layout.
@@ -167,14 +167,14 @@ namespace DORMERIX.LicenseMST.keyWS {
                         MatKhau,
                         LicenseKey,
                         LogUser,
-                        LogPass}, this.jP213hOQDH, userState);
+                        LogPass}, this.CheckLicenseKeyIndi_apiOperationCompleted, userState);
         }
         
         private void OnCheckLicenseKeyIndi_apiOperationCompleted(object arg) {
             // When there is no subscriber, the check outcome and any error are dropped.
-            if ((this.kr0FEYSA6f != null)) {
+            if ((this.CheckLicenseKeyIndi_apiCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kr0FEYSA6f(this, new CheckLicenseKeyIndi_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckLicenseKeyIndi_apiCompletedHandler(this, new CheckLicenseKeyIndi_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,8 +208,8 @@ namespace DORMERIX.LicenseMST.keyWS {
             // The callback is created on first use and reused afterwards. Its completion target,
             // OngetAccountGroupDangSuDung_apiOperationCompleted, is declared elsewhere in this
             // partial class.
-            if ((this.hNr1ippHqJ == null)) {
-                this.hNr1ippHqJ = new System.Threading.SendOrPostCallback(this.OngetAccountGroupDangSuDung_apiOperationCompleted);
+            if ((this.getAccountGroupDangSuDung_apiOperationCompleted == null)) {
+                this.getAccountGroupDangSuDung_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAccountGroupDangSuDung_apiOperationCompleted);
             }
             this.InvokeAsync("getAccountGroupDangSuDung_api", new object[] {
                         TaiKhoanKichHoat,
@@ -217,7 +217,7 @@ namespace DORMERIX.LicenseMST.keyWS {
                         ProgramID,
                         MaSoThue,
                         LogUser,
-                        LogPass}, this.hNr1ippHqJ, userState);
+                        LogPass}, this.getAccountGroupDangSuDung_apiOperationCompleted, userState);
         }
     }
 }

@@ -4,7 +4,7 @@ namespace DORMERIX.LicenseMST.keyWS {
         private void OngetAccountGroupDangSuDung_apiOperationCompleted(object arg) {
             // Raising the event is skipped when nobody is subscribed, so a result or error from an
             // async call with no handler attached is silently dropped.
-            if ((this.TX2FvN1iCb != null)) {
+            if ((this.getAccountGroupDangSuDung_apiCompletedHandler != null)) {
                 // The argument here is always the InvokeCompletedEventArgs that InvokeAsync passes
                 // to its callback, so the cast is sound only while this method is used solely as
                 // that callback.
@@ -12,7 +12,7 @@ namespace DORMERIX.LicenseMST.keyWS {
                 // Error and Cancelled are passed through unchanged. Reading the result properties
                 // of the event args rethrows the stored Error, so handlers should check Error
                 // first.
-                this.TX2FvN1iCb(this, new getAccountGroupDangSuDung_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAccountGroupDangSuDung_apiCompletedHandler(this, new getAccountGroupDangSuDung_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -45,8 +45,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void getListThongTinVALRINORAsync(string MaSoThue, string LogUser, string LogPass, object userState) {
             // The completion delegate is created once and reused for later async calls to this
             // operation, so repeated calls do not allocate a new delegate each time.
-            if ((this.c8011bPBkJ == null)) {
-                this.c8011bPBkJ = new System.Threading.SendOrPostCallback(this.OngetListThongTinVALRINOROperationCompleted);
+            if ((this.getListThongTinVALRINOROperationCompleted == null)) {
+                this.getListThongTinVALRINOROperationCompleted = new System.Threading.SendOrPostCallback(this.OngetListThongTinVALRINOROperationCompleted);
             }
             // The cached callback runs when the call finishes. Because it is shared by every
             // getListThongTinVALRINOR async call on this instance, callers tell concurrent calls apart
@@ -54,15 +54,15 @@ namespace DORMERIX.LicenseMST.keyWS {
             this.InvokeAsync("getListThongTinVALRINOR", new object[] {
                         MaSoThue,
                         LogUser,
-                        LogPass}, this.c8011bPBkJ, userState);
+                        LogPass}, this.getListThongTinVALRINOROperationCompleted, userState);
         }
         
         private void OngetListThongTinVALRINOROperationCompleted(object arg) {
             // As with the other completion handlers, nothing is raised when there is no
             // subscriber.
-            if ((this.rZvFpdhRdg != null)) {
+            if ((this.getListThongTinVALRINORCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rZvFpdhRdg(this, new getListThongTinVALRINORCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getListThongTinVALRINORCompletedHandler(this, new getListThongTinVALRINORCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -87,17 +87,17 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void testDonHangAsync(string maDonHang, object userState) {
             // The callback is cached the same way as for the other operations and shared across
             // all testDonHang async calls.
-            if ((this.MvB1FkAZjY == null)) {
-                this.MvB1FkAZjY = new System.Threading.SendOrPostCallback(this.OntestDonHangOperationCompleted);
+            if ((this.testDonHangOperationCompleted == null)) {
+                this.testDonHangOperationCompleted = new System.Threading.SendOrPostCallback(this.OntestDonHangOperationCompleted);
             }
             this.InvokeAsync("testDonHang", new object[] {
-                        maDonHang}, this.MvB1FkAZjY, userState);
+                        maDonHang}, this.testDonHangOperationCompleted, userState);
         }
         
         private void OntestDonHangOperationCompleted(object arg) {
-            if ((this.pIVFLtjk9A != null)) {
+            if ((this.testDonHangCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pIVFLtjk9A(this, new testDonHangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testDonHangCompletedHandler(this, new testDonHangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,18 +121,18 @@ namespace DORMERIX.LicenseMST.keyWS {
         
         /// <remarks/>
         public void layDanhSachProgramAsync(string LogUser, string LogPass, object userState) {
-            if ((this.VSQ1BOjAgs == null)) {
-                this.VSQ1BOjAgs = new System.Threading.SendOrPostCallback(this.OnlayDanhSachProgramOperationCompleted);
+            if ((this.layDanhSachProgramOperationCompleted == null)) {
+                this.layDanhSachProgramOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachProgramOperationCompleted);
             }
             this.InvokeAsync("layDanhSachProgram", new object[] {
                         LogUser,
-                        LogPass}, this.VSQ1BOjAgs, userState);
+                        LogPass}, this.layDanhSachProgramOperationCompleted, userState);
         }
         
         private void OnlayDanhSachProgramOperationCompleted(object arg) {
-            if ((this.bwJFfdZxp9 != null)) {
+            if ((this.layDanhSachProgramCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bwJFfdZxp9(this, new layDanhSachProgramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layDanhSachProgramCompletedHandler(this, new layDanhSachProgramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -168,8 +168,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void CheckLicenseKeyIndiAsync(string TenDangNhap, string MaSoThueDN, string MaSoThueCN, string ProgramID, string MatKhau, string LicenseKey, string LogUser, string LogPass, object userState) {
             // The callback is created lazily and reused for every CheckLicenseKeyIndi async call
             // on this instance.
-            if ((this.Ald1MAimLH == null)) {
-                this.Ald1MAimLH = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKeyIndiOperationCompleted);
+            if ((this.CheckLicenseKeyIndiOperationCompleted == null)) {
+                this.CheckLicenseKeyIndiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKeyIndiOperationCompleted);
             }
             this.InvokeAsync("CheckLicenseKeyIndi", new object[] {
                         TenDangNhap,
@@ -179,13 +179,13 @@ namespace DORMERIX.LicenseMST.keyWS {
                         MatKhau,
                         LicenseKey,
                         LogUser,
-                        LogPass}, this.Ald1MAimLH, userState);
+                        LogPass}, this.CheckLicenseKeyIndiOperationCompleted, userState);
         }
         
         private void OnCheckLicenseKeyIndiOperationCompleted(object arg) {
-            if ((this.VXqFtvUTnW != null)) {
+            if ((this.CheckLicenseKeyIndiCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VXqFtvUTnW(this, new CheckLicenseKeyIndiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckLicenseKeyIndiCompletedHandler(this, new CheckLicenseKeyIndiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -37,11 +37,11 @@ namespace DORMERIX.LicenseMST.keyWS {
         private void OngetAllDanhSachLicensekeytheoMSTOperationCompleted(object arg) {
             // With no subscriber, the result and any error from the call are dropped without
             // notice, so callers must attach the Completed handler before starting the call.
-            if ((this.getAllDanhSachLicensekeytheoMSTCompleted != null)) {
+            if ((this.getAllDanhSachLicensekeytheoMSTCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are forwarded unchanged; reading the result from the event
                 // args when Error is set throws, so handlers should check Error first.
-                this.getAllDanhSachLicensekeytheoMSTCompleted(this, new getAllDanhSachLicensekeytheoMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDanhSachLicensekeytheoMSTCompletedHandler(this, new getAllDanhSachLicensekeytheoMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -88,9 +88,9 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// attached.
         /// </summary>
         private void OngetAllDanhSachLicensekeyTheoMST_Group_storeOperationCompleted(object arg) {
-            if ((this.getAllDanhSachLicensekeyTheoMST_Group_storeCompleted != null)) {
+            if ((this.getAllDanhSachLicensekeyTheoMST_Group_storeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAllDanhSachLicensekeyTheoMST_Group_storeCompleted(this, new getAllDanhSachLicensekeyTheoMST_Group_storeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDanhSachLicensekeyTheoMST_Group_storeCompletedHandler(this, new getAllDanhSachLicensekeyTheoMST_Group_storeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -153,9 +153,9 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// Called through the captured context once the background request has finished or failed.
         /// </summary>
         private void OngetDanhSachThongTinLicensekey_DongBoOperationCompleted(object arg) {
-            if ((this.getDanhSachThongTinLicensekey_DongBoCompleted != null)) {
+            if ((this.getDanhSachThongTinLicensekey_DongBoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDanhSachThongTinLicensekey_DongBoCompleted(this, new getDanhSachThongTinLicensekey_DongBoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDanhSachThongTinLicensekey_DongBoCompletedHandler(this, new getDanhSachThongTinLicensekey_DongBoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -207,9 +207,9 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// Wraps the protocol's completion data in the typed event args for this operation.
         /// </summary>
         private void OngetAllDanhSachLicensekeyOperationCompleted(object arg) {
-            if ((this.getAllDanhSachLicensekeyCompleted != null)) {
+            if ((this.getAllDanhSachLicensekeyCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAllDanhSachLicensekeyCompleted(this, new getAllDanhSachLicensekeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDanhSachLicensekeyCompletedHandler(this, new getAllDanhSachLicensekeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -49,8 +49,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void getAllDanhSachLicensekeytheoMST_apiAsync(string userID, string TenDangNhap, string MatKhau, string ProgramID, string MaSoThue, string MaMic, string LogUser, string LogPass, object userState) {
             // The callback delegate is created once and reused, so every async call of this
             // operation shares one completion handler.
-            if ((this.dJD1kpmSdY == null)) {
-                this.dJD1kpmSdY = new SendOrPostCallback(this.OngetAllDanhSachLicensekeytheoMST_apiOperationCompleted);
+            if ((this.getAllDanhSachLicensekeytheoMST_apiOperationCompleted == null)) {
+                this.getAllDanhSachLicensekeytheoMST_apiOperationCompleted = new SendOrPostCallback(this.OngetAllDanhSachLicensekeytheoMST_apiOperationCompleted);
             }
             // The completion callback is posted through the context captured when the call starts,
             // so handlers on a UI thread run back on that thread.
@@ -62,17 +62,17 @@ namespace DORMERIX.LicenseMST.keyWS {
                         MaSoThue,
                         MaMic,
                         LogUser,
-                        LogPass}, this.dJD1kpmSdY, userState);
+                        LogPass}, this.getAllDanhSachLicensekeytheoMST_apiOperationCompleted, userState);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OngetAllDanhSachLicensekeytheoMST_apiOperationCompleted(object arg) {
             // With no subscriber the result, including any error, is dropped silently.
-            if ((this.o3YFjAHrth != null)) {
+            if ((this.getAllDanhSachLicensekeytheoMST_apiCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are carried into the event args; reading Result when Error
                 // is set throws, so handlers must check Error first.
-                this.o3YFjAHrth(this, new getAllDanhSachLicensekeytheoMST_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDanhSachLicensekeytheoMST_apiCompletedHandler(this, new getAllDanhSachLicensekeytheoMST_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -104,22 +104,22 @@ namespace DORMERIX.LicenseMST.keyWS {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ActiveLicenseKey_SoThueAsync(objKeyUyQuyenTraCuuSoThueRequest objUyQuyen, string LicenseKey, string LogUser, string LogPass, object userState) {
             // Created lazily and reused so all background activations share one completion path.
-            if ((this.uXq1RvPrwr == null)) {
-                this.uXq1RvPrwr = new SendOrPostCallback(this.OnActiveLicenseKey_SoThueOperationCompleted);
+            if ((this.ActiveLicenseKey_SoThueOperationCompleted == null)) {
+                this.ActiveLicenseKey_SoThueOperationCompleted = new SendOrPostCallback(this.OnActiveLicenseKey_SoThueOperationCompleted);
             }
             this.InvokeAsync("ActiveLicenseKey_SoThue", new object[] {
                         objUyQuyen,
                         LicenseKey,
                         LogUser,
-                        LogPass}, this.uXq1RvPrwr, userState);
+                        LogPass}, this.ActiveLicenseKey_SoThueOperationCompleted, userState);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnActiveLicenseKey_SoThueOperationCompleted(object arg) {
             // Results are discarded when no handler is attached.
-            if ((this.KF1Flxxin5 != null)) {
+            if ((this.ActiveLicenseKey_SoThueCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.KF1Flxxin5(this, new ActiveLicenseKey_SoThueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ActiveLicenseKey_SoThueCompletedHandler(this, new ActiveLicenseKey_SoThueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -160,8 +160,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void getDanhSachThongTinLicensekeyAsync(string Key, string TenDangNhap, string MaDonHang, string MaSanPham, string TuNgay, string DenNgay, string loaiSP, string tenDichVu, int KichHoat, string LogUser, string LogPass, object userState) {
             // Lazily built once; later calls reuse the same delegate.
-            if ((this.vQ71ddjaEV == null)) {
-                this.vQ71ddjaEV = new SendOrPostCallback(this.OngetDanhSachThongTinLicensekeyOperationCompleted);
+            if ((this.getDanhSachThongTinLicensekeyOperationCompleted == null)) {
+                this.getDanhSachThongTinLicensekeyOperationCompleted = new SendOrPostCallback(this.OngetDanhSachThongTinLicensekeyOperationCompleted);
             }
             this.InvokeAsync("getDanhSachThongTinLicensekey", new object[] {
                         Key,
@@ -174,14 +174,14 @@ namespace DORMERIX.LicenseMST.keyWS {
                         tenDichVu,
                         KichHoat,
                         LogUser,
-                        LogPass}, this.vQ71ddjaEV, userState);
+                        LogPass}, this.getDanhSachThongTinLicensekeyOperationCompleted, userState);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OngetDanhSachThongTinLicensekeyOperationCompleted(object arg) {
-            if ((this.opCFCPULJ2 != null)) {
+            if ((this.getDanhSachThongTinLicensekeyCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.opCFCPULJ2(this, new getDanhSachThongTinLicensekeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDanhSachThongTinLicensekeyCompletedHandler(this, new getDanhSachThongTinLicensekeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -210,21 +210,21 @@ namespace DORMERIX.LicenseMST.keyWS {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void updateThongTinCongTyLienHeAsync(companyInfo objCom, string logUser, string logPass, object userState) {
             // Reused delegate shared by every background update.
-            if ((this.pcr1w9m7gU == null)) {
-                this.pcr1w9m7gU = new SendOrPostCallback(this.OnupdateThongTinCongTyLienHeOperationCompleted);
+            if ((this.updateThongTinCongTyLienHeOperationCompleted == null)) {
+                this.updateThongTinCongTyLienHeOperationCompleted = new SendOrPostCallback(this.OnupdateThongTinCongTyLienHeOperationCompleted);
             }
             this.InvokeAsync("updateThongTinCongTyLienHe", new object[] {
                         objCom,
                         logUser,
-                        logPass}, this.pcr1w9m7gU, userState);
+                        logPass}, this.updateThongTinCongTyLienHeOperationCompleted, userState);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnupdateThongTinCongTyLienHeOperationCompleted(object arg) {
             // Without a subscriber, a failed update goes unnoticed.
-            if ((this.PrdF71i2rG != null)) {
+            if ((this.updateThongTinCongTyLienHeCompletedHandler != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.PrdF71i2rG(this, new updateThongTinCongTyLienHeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateThongTinCongTyLienHeCompletedHandler(this, new updateThongTinCongTyLienHeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

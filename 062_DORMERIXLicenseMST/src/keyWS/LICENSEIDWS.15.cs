@@ -54,11 +54,11 @@ namespace DORMERIX.LicenseMST.keyWS {
         private void OnCreateLicenseKeyOperationCompleted(object arg) {
             // With no handler attached, the outcome is dropped silently, including any error or
             // cancellation.
-            if ((this.CreateLicenseKeyCompleted != null)) {
+            if ((this.CreateLicenseKeyCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Errors are not thrown here. They travel in the event arguments, so handlers must
                 // check Error and Cancelled before reading the result.
-                this.CreateLicenseKeyCompleted(this, new CreateLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateLicenseKeyCompletedHandler(this, new CreateLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,9 +104,9 @@ namespace DORMERIX.LicenseMST.keyWS {
         
         private void OnUpdateTenDangNhapMoiLicenseKey_apiOperationCompleted(object arg) {
             // Without a subscriber, the server's answer and any fault are discarded.
-            if ((this.UpdateTenDangNhapMoiLicenseKey_apiCompleted != null)) {
+            if ((this.UpdateTenDangNhapMoiLicenseKey_apiCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateTenDangNhapMoiLicenseKey_apiCompleted(this, new UpdateTenDangNhapMoiLicenseKey_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateTenDangNhapMoiLicenseKey_apiCompletedHandler(this, new UpdateTenDangNhapMoiLicenseKey_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -158,11 +158,11 @@ namespace DORMERIX.LicenseMST.keyWS {
         
         private void OnUpdateSoLuongToKhaiLicenseKey_Group_hoadonOperationCompleted(object arg) {
             // Nothing is raised when no handler is attached, so a failed update goes unnoticed.
-            if ((this.UpdateSoLuongToKhaiLicenseKey_Group_hoadonCompleted != null)) {
+            if ((this.UpdateSoLuongToKhaiLicenseKey_Group_hoadonCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The bool result reaches handlers only through the event arguments, and should be
                 // read only after checking Error.
-                this.UpdateSoLuongToKhaiLicenseKey_Group_hoadonCompleted(this, new UpdateSoLuongToKhaiLicenseKey_Group_hoadonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSoLuongToKhaiLicenseKey_Group_hoadonCompletedHandler(this, new UpdateSoLuongToKhaiLicenseKey_Group_hoadonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,11 +218,11 @@ namespace DORMERIX.LicenseMST.keyWS {
         
         private void OnUpdateTaiKhoanDungChungOperationCompleted(object arg) {
             // Without a subscriber, the response and any fault are silently dropped.
-            if ((this.UpdateTaiKhoanDungChungCompleted != null)) {
+            if ((this.UpdateTaiKhoanDungChungCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Handlers receive the raw error and cancellation flags, and must check them
                 // before using the result.
-                this.UpdateTaiKhoanDungChungCompleted(this, new UpdateTaiKhoanDungChungCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateTaiKhoanDungChungCompletedHandler(this, new UpdateTaiKhoanDungChungCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

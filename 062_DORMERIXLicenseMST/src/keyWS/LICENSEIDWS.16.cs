@@ -47,9 +47,9 @@ namespace DORMERIX.LicenseMST.keyWS
         {
             // The callback is created on first use and reused for every later background call of
             // this operation.
-            if ((this.vP71LJIPHN == null))
+            if ((this.UpdateThongTinLienHeLicenseKeyOperationCompleted == null))
             {
-                this.vP71LJIPHN = new System.Threading.SendOrPostCallback(this.OnUpdateThongTinLienHeLicenseKeyOperationCompleted);
+                this.UpdateThongTinLienHeLicenseKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateThongTinLienHeLicenseKeyOperationCompleted);
             }
             // The same operation name and parameter order as the blocking form are required here.
             // The result arrives through the cached callback, not as a return value.
@@ -58,7 +58,7 @@ namespace DORMERIX.LicenseMST.keyWS
                     TenDangNhap,
                     MatKhau,
                     LogUser,
-                    LogPass}, this.vP71LJIPHN, userState);
+                    LogPass}, this.UpdateThongTinLienHeLicenseKeyOperationCompleted, userState);
         }
 
         /// <summary>
@@ -69,13 +69,13 @@ namespace DORMERIX.LicenseMST.keyWS
         private void OnUpdateThongTinLienHeLicenseKeyOperationCompleted(object e)
         {
             // If no handler is attached, the result or error is dropped without notice.
-            if ((this.nPuFAtUlNK != null))
+            if ((this.UpdateThongTinLienHeLicenseKeyCompletedHandler != null))
             {
                 // The protocol always hands this callback an InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs t = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
                 // Results, Error, Cancelled and UserState are forwarded unchanged. Handlers must
                 // check Error and Cancelled before reading the result.
-                this.nPuFAtUlNK(this, new UpdateThongTinLienHeLicenseKeyCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
+                this.UpdateThongTinLienHeLicenseKeyCompletedHandler(this, new UpdateThongTinLienHeLicenseKeyCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
             }
         }
 
@@ -116,9 +116,9 @@ namespace DORMERIX.LicenseMST.keyWS
         public void CheckLicenseKey_Group_apiAsync(string TenDangNhap, string userID, string MaSoThue, string ProgramID, string MatKhau, string ServiceID, string MaMic, string LogUser, string LogPass, object userState)
         {
             // The callback is created once and reused.
-            if ((this.TUp1f1XogQ == null))
+            if ((this.CheckLicenseKey_Group_apiOperationCompleted == null))
             {
-                this.TUp1f1XogQ = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKey_Group_apiOperationCompleted);
+                this.CheckLicenseKey_Group_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKey_Group_apiOperationCompleted);
             }
             // The name and order here must match the blocking form.
             this.InvokeAsync(JsiiRti4HJkGWYZgQu.wadZdK3kmWmf60IQ4V.vKWflFWHsQ(19768), new object[] {
@@ -130,7 +130,7 @@ namespace DORMERIX.LicenseMST.keyWS
                     ServiceID,
                     MaMic,
                     LogUser,
-                    LogPass}, this.TUp1f1XogQ, userState);
+                    LogPass}, this.CheckLicenseKey_Group_apiOperationCompleted, userState);
         }
 
         /// <summary>
@@ -140,11 +140,11 @@ namespace DORMERIX.LicenseMST.keyWS
         private void OnCheckLicenseKey_Group_apiOperationCompleted(object e)
         {
             // If no handler is attached, the result is dropped.
-            if ((this.x17FSIRPTh != null))
+            if ((this.CheckLicenseKey_Group_apiCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs t = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
                 // The fields of the completed call are passed through unchanged.
-                this.x17FSIRPTh(this, new CheckLicenseKey_Group_apiCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
+                this.CheckLicenseKey_Group_apiCompletedHandler(this, new CheckLicenseKey_Group_apiCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
             }
         }
 
@@ -182,9 +182,9 @@ namespace DORMERIX.LicenseMST.keyWS
         public void KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_tcgpAsync(string tkKichHoat, string userID, string maSoThue, string programID, string serviceID, string logUser, string logPass, object userState)
         {
             // The callback is created once and reused.
-            if ((this.XGR1tWFSir == null))
+            if ((this.KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_tcgpOperationCompleted == null))
             {
-                this.XGR1tWFSir = new System.Threading.SendOrPostCallback(this.OnKiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_tcgpOperationCompleted);
+                this.KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_tcgpOperationCompleted = new System.Threading.SendOrPostCallback(this.OnKiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_tcgpOperationCompleted);
             }
             // The name and order here must match the blocking form.
             this.InvokeAsync(JsiiRti4HJkGWYZgQu.wadZdK3kmWmf60IQ4V.vKWflFWHsQ(19822), new object[] {
@@ -194,7 +194,7 @@ namespace DORMERIX.LicenseMST.keyWS
                     programID,
                     serviceID,
                     logUser,
-                    logPass}, this.XGR1tWFSir, userState);
+                    logPass}, this.KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_tcgpOperationCompleted, userState);
         }
 
         /// <summary>
@@ -204,11 +204,11 @@ namespace DORMERIX.LicenseMST.keyWS
         private void OnKiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_tcgpOperationCompleted(object e)
         {
             // If no handler is attached, the result is dropped.
-            if ((this.Gs7FuNUHsq != null))
+            if ((this.KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_tcgpCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs t = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
                 // The fields of the completed call are passed through unchanged.
-                this.Gs7FuNUHsq(this, new KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_tcgpCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
+                this.KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_tcgpCompletedHandler(this, new KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_tcgpCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
             }
         }
 

@@ -13,8 +13,8 @@ namespace DORMERIX.LicenseMST.keyWS {
             // The completion delegate is created on first use and cached in this field, so every
             // later async call of this operation reuses one SendOrPostCallback instead of
             // allocating a new one.
-            if ((this.zWx1XkUJ3V == null)) {
-                this.zWx1XkUJ3V = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKey_Group_chaOperationCompleted);
+            if ((this.CheckLicenseKey_Group_chaOperationCompleted == null)) {
+                this.CheckLicenseKey_Group_chaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKey_Group_chaOperationCompleted);
             }
             // The array order must match the service's wrapped request element order: login name,
             // tax code, program, password, service, MaMic, parent account, then the two log
@@ -29,7 +29,7 @@ namespace DORMERIX.LicenseMST.keyWS {
                         MaMic,
                         taiKhoanCha,
                         LogUser,
-                        LogPass}, this.zWx1XkUJ3V, userState);
+                        LogPass}, this.CheckLicenseKey_Group_chaOperationCompleted, userState);
         }
         
         /// <summary>
@@ -38,11 +38,11 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// is attached, the result and any error are dropped silently.
         /// </summary>
         private void OnCheckLicenseKey_Group_chaOperationCompleted(object arg) {
-            if ((this.q8YF8vX93C != null)) {
+            if ((this.CheckLicenseKey_Group_chaCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged, so a handler must check them
                 // before reading the result, since a failed call has no usable result.
-                this.q8YF8vX93C(this, new CheckLicenseKey_Group_chaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckLicenseKey_Group_chaCompletedHandler(this, new CheckLicenseKey_Group_chaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -77,8 +77,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void getAllDanhSachLicensekeytheoMST_COMBAsync(string TenDangNhap, string MatKhau, string ProgramID, string MaSoThue, string MaMic, string LogUser, string LogPass, object userState) {
             // Same lazy caching of the completion callback as the other async operations, kept in
             // a field used only by this operation.
-            if ((this.TGm1JNdFAq == null)) {
-                this.TGm1JNdFAq = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeytheoMST_COMBOperationCompleted);
+            if ((this.getAllDanhSachLicensekeytheoMST_COMBOperationCompleted == null)) {
+                this.getAllDanhSachLicensekeytheoMST_COMBOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeytheoMST_COMBOperationCompleted);
             }
             // The parameter order here must stay identical to the synchronous overload, which puts
             // the password second and the tax code fourth. This differs from the order used by
@@ -90,15 +90,15 @@ namespace DORMERIX.LicenseMST.keyWS {
                         MaSoThue,
                         MaMic,
                         LogUser,
-                        LogPass}, this.TGm1JNdFAq, userState);
+                        LogPass}, this.getAllDanhSachLicensekeytheoMST_COMBOperationCompleted, userState);
         }
         
         private void OngetAllDanhSachLicensekeytheoMST_COMBOperationCompleted(object arg) {
             // Only raises the completed event when a subscriber is attached. Subscribers must be
             // attached before the async call starts, or the result is lost.
-            if ((this.PBnFocfRyB != null)) {
+            if ((this.getAllDanhSachLicensekeytheoMST_COMBCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PBnFocfRyB(this, new getAllDanhSachLicensekeytheoMST_COMBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDanhSachLicensekeytheoMST_COMBCompletedHandler(this, new getAllDanhSachLicensekeytheoMST_COMBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,8 +129,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         
         /// <remarks/>
         public void getAllDanhSachLicensekeyChuaKH_COMBAsync(string TenDangNhap, string MatKhau, string ProgramID, string MaMic, string LogUser, string LogPass, object userState) {
-            if ((this.kkk14IWQBK == null)) {
-                this.kkk14IWQBK = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyChuaKH_COMBOperationCompleted);
+            if ((this.getAllDanhSachLicensekeyChuaKH_COMBOperationCompleted == null)) {
+                this.getAllDanhSachLicensekeyChuaKH_COMBOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyChuaKH_COMBOperationCompleted);
             }
             this.InvokeAsync("getAllDanhSachLicensekeyChuaKH_COMB", new object[] {
                         TenDangNhap,
@@ -138,15 +138,15 @@ namespace DORMERIX.LicenseMST.keyWS {
                         ProgramID,
                         MaMic,
                         LogUser,
-                        LogPass}, this.kkk14IWQBK, userState);
+                        LogPass}, this.getAllDanhSachLicensekeyChuaKH_COMBOperationCompleted, userState);
         }
         
         private void OngetAllDanhSachLicensekeyChuaKH_COMBOperationCompleted(object arg) {
             // If no handler is attached, the completion is dropped and any error from the call
             // goes unreported.
-            if ((this.DSjFg7g2v0 != null)) {
+            if ((this.getAllDanhSachLicensekeyChuaKH_COMBCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DSjFg7g2v0(this, new getAllDanhSachLicensekeyChuaKH_COMBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDanhSachLicensekeyChuaKH_COMBCompletedHandler(this, new getAllDanhSachLicensekeyChuaKH_COMBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,8 +179,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void getAllDanhSachLicensekeytheoMST_COMB_apiAsync(string userID, string TenDangNhap, string MatKhau, string ProgramID, string MaSoThue, string MaMic, string LogUser, string LogPass, object userState) {
             // Caches this operation's own completion delegate. Sharing a field with another
             // operation would raise the wrong completed event.
-            if ((this.o1Z1nxDYeA == null)) {
-                this.o1Z1nxDYeA = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeytheoMST_COMB_apiOperationCompleted);
+            if ((this.getAllDanhSachLicensekeytheoMST_COMB_apiOperationCompleted == null)) {
+                this.getAllDanhSachLicensekeytheoMST_COMB_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeytheoMST_COMB_apiOperationCompleted);
             }
             this.InvokeAsync("getAllDanhSachLicensekeytheoMST_COMB_api", new object[] {
                         userID,
@@ -190,15 +190,15 @@ namespace DORMERIX.LicenseMST.keyWS {
                         MaSoThue,
                         MaMic,
                         LogUser,
-                        LogPass}, this.o1Z1nxDYeA, userState);
+                        LogPass}, this.getAllDanhSachLicensekeytheoMST_COMB_apiOperationCompleted, userState);
         }
         
         private void OngetAllDanhSachLicensekeytheoMST_COMB_apiOperationCompleted(object arg) {
             // Raises the completed event through the field checked here. With no subscriber, the
             // result is discarded.
-            if ((this.JVYFOUf9qG != null)) {
+            if ((this.getAllDanhSachLicensekeytheoMST_COMB_apiCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JVYFOUf9qG(this, new getAllDanhSachLicensekeytheoMST_COMB_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDanhSachLicensekeytheoMST_COMB_apiCompletedHandler(this, new getAllDanhSachLicensekeytheoMST_COMB_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -27,8 +27,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
         public void getAllDanhSachLicensekeyTheoMST_GroupAsync(string TaiKhoanKichHoat, string MatKhau, string ProgramID, string ServiceID, string MaSoThue, string MaMic, string LogUser, string LogPass, object userState) {
-            if ((this.eHH1jkYdSr == null)) {
-                this.eHH1jkYdSr = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyTheoMST_GroupOperationCompleted);
+            if ((this.getAllDanhSachLicensekeyTheoMST_GroupOperationCompleted == null)) {
+                this.getAllDanhSachLicensekeyTheoMST_GroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyTheoMST_GroupOperationCompleted);
             }
             this.InvokeAsync("getAllDanhSachLicensekeyTheoMST_Group", new object[] {
                         TaiKhoanKichHoat,
@@ -38,15 +38,15 @@ namespace DORMERIX.LicenseMST.keyWS {
                         MaSoThue,
                         MaMic,
                         LogUser,
-                        LogPass}, this.eHH1jkYdSr, userState);
+                        LogPass}, this.getAllDanhSachLicensekeyTheoMST_GroupOperationCompleted, userState);
         }
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
         private void OngetAllDanhSachLicensekeyTheoMST_GroupOperationCompleted(object arg) {
-            if ((this.si8FxL6T33 != null)) {
+            if ((this.getAllDanhSachLicensekeyTheoMST_GroupCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.si8FxL6T33(this, new getAllDanhSachLicensekeyTheoMST_GroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDanhSachLicensekeyTheoMST_GroupCompletedHandler(this, new getAllDanhSachLicensekeyTheoMST_GroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,8 +75,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
         public void CheckLicenseKey_GroupCloud_MSTAsync(string TenDangNhap, string MatKhau, string MaSoThue, int ID, string MaMic, string LogUser, string LogPass, object userState) {
-            if ((this.WM61lbGETP == null)) {
-                this.WM61lbGETP = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKey_GroupCloud_MSTOperationCompleted);
+            if ((this.CheckLicenseKey_GroupCloud_MSTOperationCompleted == null)) {
+                this.CheckLicenseKey_GroupCloud_MSTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKey_GroupCloud_MSTOperationCompleted);
             }
             this.InvokeAsync("CheckLicenseKey_GroupCloud_MST", new object[] {
                         TenDangNhap,
@@ -85,15 +85,15 @@ namespace DORMERIX.LicenseMST.keyWS {
                         ID,
                         MaMic,
                         LogUser,
-                        LogPass}, this.WM61lbGETP, userState);
+                        LogPass}, this.CheckLicenseKey_GroupCloud_MSTOperationCompleted, userState);
         }
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
         private void OnCheckLicenseKey_GroupCloud_MSTOperationCompleted(object arg) {
-            if ((this.eAXFUE3gQT != null)) {
+            if ((this.CheckLicenseKey_GroupCloud_MSTCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eAXFUE3gQT(this, new CheckLicenseKey_GroupCloud_MSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckLicenseKey_GroupCloud_MSTCompletedHandler(this, new CheckLicenseKey_GroupCloud_MSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,21 +118,21 @@ namespace DORMERIX.LicenseMST.keyWS {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
         public void UpdateThongTinCongTyLicenseKeyAsync(objThongTinCongTyKey ObjThongTinCongTyKey, string LogUser, string LogPass, object userState) {
-            if ((this.vDJ1CO9XFj == null)) {
-                this.vDJ1CO9XFj = new System.Threading.SendOrPostCallback(this.OnUpdateThongTinCongTyLicenseKeyOperationCompleted);
+            if ((this.UpdateThongTinCongTyLicenseKeyOperationCompleted == null)) {
+                this.UpdateThongTinCongTyLicenseKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateThongTinCongTyLicenseKeyOperationCompleted);
             }
             this.InvokeAsync("UpdateThongTinCongTyLicenseKey", new object[] {
                         ObjThongTinCongTyKey,
                         LogUser,
-                        LogPass}, this.vDJ1CO9XFj, userState);
+                        LogPass}, this.UpdateThongTinCongTyLicenseKeyOperationCompleted, userState);
         }
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
         private void OnUpdateThongTinCongTyLicenseKeyOperationCompleted(object arg) {
-            if ((this.z8DFaWMQcL != null)) {
+            if ((this.UpdateThongTinCongTyLicenseKeyCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z8DFaWMQcL(this, new UpdateThongTinCongTyLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateThongTinCongTyLicenseKeyCompletedHandler(this, new UpdateThongTinCongTyLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -3,8 +3,8 @@ public partial class LICENSEIDWS: Microsoft.Web.Services3.WebServicesClientProto
     public void getDanhSachThongTinLicensekey_DongBo_apiAsync(string userID, string Key, string TenDangNhap, string MaDonHang, string MaSanPham, string TuNgay, string DenNgay, string loaiSP, string tenDichVu, int KichHoat, string MaSoThue, string LogUser, string LogPass, object userState) {
         // The completion delegate is created once and cached in a field, so repeated async calls
         // reuse the same callback instead of allocating a new one each time.
-        if ((this.iA317ViLPL == null)) {
-            this.iA317ViLPL = new System.Threading.SendOrPostCallback(this.OngetDanhSachThongTinLicensekey_DongBo_apiOperationCompleted);
+        if ((this.getDanhSachThongTinLicensekey_DongBo_apiOperationCompleted == null)) {
+            this.getDanhSachThongTinLicensekey_DongBo_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetDanhSachThongTinLicensekey_DongBo_apiOperationCompleted);
         }
         // The argument array order must match the service operation's parameter order exactly,
         // because SOAP serialization maps values by position to the method's parameters;
@@ -22,18 +22,18 @@ public partial class LICENSEIDWS: Microsoft.Web.Services3.WebServicesClientProto
                     KichHoat,
                     MaSoThue,
                     LogUser,
-                    LogPass}, this.iA317ViLPL, userState);
+                    LogPass}, this.getDanhSachThongTinLicensekey_DongBo_apiOperationCompleted, userState);
     }
     
     private void OngetDanhSachThongTinLicensekey_DongBo_apiOperationCompleted(object e) {
         // When no handler is attached the completion is dropped silently, so a failed background
         // call raises nothing unless a subscriber exists.
-        if ((this.B95F9TFUyJ != null)) {
+        if ((this.getDanhSachThongTinLicensekey_DongBo_apiCompletedHandler != null)) {
             // The base protocol always posts an InvokeCompletedEventArgs here, so this cast holds;
             // Results, Error, Cancelled and UserState are copied into the operation-specific args
             // type so handlers get a typed result.
             System.Web.Services.Protocols.InvokeCompletedEventArgs t = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-            this.B95F9TFUyJ(this, new getDanhSachThongTinLicensekey_DongBo_apiCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
+            this.getDanhSachThongTinLicensekey_DongBo_apiCompletedHandler(this, new getDanhSachThongTinLicensekey_DongBo_apiCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
         }
     }
     
@@ -57,19 +57,19 @@ public partial class LICENSEIDWS: Microsoft.Web.Services3.WebServicesClientProto
     }
     
     public void getThongTinKhachHangAsync(string TenDangNhap, string LogUser, string LogPass, object userState) {
-        if ((this.Pe110nhJPX == null)) {
-            this.Pe110nhJPX = new System.Threading.SendOrPostCallback(this.OngetThongTinKhachHangOperationCompleted);
+        if ((this.getThongTinKhachHangOperationCompleted == null)) {
+            this.getThongTinKhachHangOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetThongTinKhachHangOperationCompleted);
         }
         this.InvokeAsync("getThongTinKhachHang", new object[] {
                     TenDangNhap,
                     LogUser,
-                    LogPass}, this.Pe110nhJPX, userState);
+                    LogPass}, this.getThongTinKhachHangOperationCompleted, userState);
     }
     
     private void OngetThongTinKhachHangOperationCompleted(object e) {
-        if ((this.yXRFcwtUsB != null)) {
+        if ((this.getThongTinKhachHangCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs t = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-            this.yXRFcwtUsB(this, new getThongTinKhachHangCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
+            this.getThongTinKhachHangCompletedHandler(this, new getThongTinKhachHangCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
         }
     }
     
@@ -94,8 +94,8 @@ public partial class LICENSEIDWS: Microsoft.Web.Services3.WebServicesClientProto
     }
     
     public void getThongTinLicenseKey_apiAsync(string userID, string Key, string TenDangNhap, string ProgramID, string MaSoThue, string LogUser, string LogPass, object userState) {
-        if ((this.DcG1hh6up2 == null)) {
-            this.DcG1hh6up2 = new System.Threading.SendOrPostCallback(this.OngetThongTinLicenseKey_apiOperationCompleted);
+        if ((this.getThongTinLicenseKey_apiOperationCompleted == null)) {
+            this.getThongTinLicenseKey_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetThongTinLicenseKey_apiOperationCompleted);
         }
         this.InvokeAsync("getThongTinLicenseKey_api", new object[] {
                     userID,
@@ -104,13 +104,13 @@ public partial class LICENSEIDWS: Microsoft.Web.Services3.WebServicesClientProto
                     ProgramID,
                     MaSoThue,
                     LogUser,
-                    LogPass}, this.DcG1hh6up2, userState);
+                    LogPass}, this.getThongTinLicenseKey_apiOperationCompleted, userState);
     }
     
     private void OngetThongTinLicenseKey_apiOperationCompleted(object e) {
-        if ((this.xI3Fb8kFGh != null)) {
+        if ((this.getThongTinLicenseKey_apiCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs t = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-            this.xI3Fb8kFGh(this, new getThongTinLicenseKey_apiCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
+            this.getThongTinLicenseKey_apiCompletedHandler(this, new getThongTinLicenseKey_apiCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
         }
     }
     
@@ -138,8 +138,8 @@ public partial class LICENSEIDWS: Microsoft.Web.Services3.WebServicesClientProto
     }
     
     public void UpdateSoLuongToKhaiLicenseKeyAsync(string TenDangNhap, string ProgramID, string MaSoThue, string LicenseKey, string LogUser, string LogPass, object userState) {
-        if ((this.Tnx1DIg28o == null)) {
-            this.Tnx1DIg28o = new System.Threading.SendOrPostCallback(this.OnUpdateSoLuongToKhaiLicenseKeyOperationCompleted);
+        if ((this.UpdateSoLuongToKhaiLicenseKeyOperationCompleted == null)) {
+            this.UpdateSoLuongToKhaiLicenseKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateSoLuongToKhaiLicenseKeyOperationCompleted);
         }
         this.InvokeAsync("UpdateSoLuongToKhaiLicenseKey", new object[] {
                     TenDangNhap,
@@ -147,13 +147,13 @@ public partial class LICENSEIDWS: Microsoft.Web.Services3.WebServicesClientProto
                     MaSoThue,
                     LicenseKey,
                     LogUser,
-                    LogPass}, this.Tnx1DIg28o, userState);
+                    LogPass}, this.UpdateSoLuongToKhaiLicenseKeyOperationCompleted, userState);
     }
     
     private void OnUpdateSoLuongToKhaiLicenseKeyOperationCompleted(object e) {
-        if ((this.hBdF5HuUSW != null)) {
+        if ((this.UpdateSoLuongToKhaiLicenseKeyCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs t = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-            this.hBdF5HuUSW(this, new UpdateSoLuongToKhaiLicenseKeyCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
+            this.UpdateSoLuongToKhaiLicenseKeyCompletedHandler(this, new UpdateSoLuongToKhaiLicenseKeyCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
         }
     }
     

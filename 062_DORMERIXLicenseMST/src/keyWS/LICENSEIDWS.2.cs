@@ -16,10 +16,10 @@ namespace DORMERIX.LicenseMST.keyWS {
             this.Url = global::DORMERIX.LicenseMST.Properties.Settings.Default.sms_WebServiceSMS_smsWS_SMSWS;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
-                this.jTHFIBYI4o = false;
+                this.useDefaultCredentialsSetExplicitly = false;
             }
             else {
-                this.jTHFIBYI4o = true;
+                this.useDefaultCredentialsSetExplicitly = true;
             }
         }
 
@@ -32,7 +32,7 @@ namespace DORMERIX.LicenseMST.keyWS {
                 // address to a non-local one while the flag is still false. A caller who set
                 // UseDefaultCredentials keeps that choice across later address changes.
                 if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
-                            && (this.jTHFIBYI4o == false)) 
+                            && (this.useDefaultCredentialsSetExplicitly == false)) 
                             && (this.IsLocalFileSystemWebService(value) == false))) {
                     // This runs before base.Url changes, because the test reads the old address.
                     base.UseDefaultCredentials = false;
@@ -51,7 +51,7 @@ namespace DORMERIX.LicenseMST.keyWS {
             }
             set {
                 base.UseDefaultCredentials = value;
-                this.jTHFIBYI4o = true;
+                this.useDefaultCredentialsSetExplicitly = true;
             }
         }
 
@@ -60,64 +60,64 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// </summary>
         public event CheckLicenseKey_GroupCompletedEventHandler CheckLicenseKey_GroupCompleted {
             add {
-                this.hOxFsPpDCs += value;
+                this.CheckLicenseKey_GroupCompletedHandler += value;
             }
             remove {
-                this.hOxFsPpDCs -= value;
+                this.CheckLicenseKey_GroupCompletedHandler -= value;
             }
         }
 
         public event ActiveLicenseKeyIndiCompletedEventHandler ActiveLicenseKeyIndiCompleted {
             add {
-                this.GeAFQUsfZL += value;
+                this.ActiveLicenseKeyIndiCompletedHandler += value;
             }
             remove {
-                this.GeAFQUsfZL -= value;
+                this.ActiveLicenseKeyIndiCompletedHandler -= value;
             }
         }
 
         public event UpdateSuDungLicenseKeyCompletedEventHandler UpdateSuDungLicenseKeyCompleted {
             add {
-                this.QNVFYFrqc7 += value;
+                this.UpdateSuDungLicenseKeyCompletedHandler += value;
             }
             remove {
-                this.QNVFYFrqc7 -= value;
+                this.UpdateSuDungLicenseKeyCompletedHandler -= value;
             }
         }
 
         public event CheckLicenseKeyCompletedEventHandler CheckLicenseKeyCompleted {
             add {
-                this.TdeFqfRFiu += value;
+                this.CheckLicenseKeyCompletedHandler += value;
             }
             remove {
-                this.TdeFqfRFiu -= value;
+                this.CheckLicenseKeyCompletedHandler -= value;
             }
         }
 
         public event createThongTinVALRINORCompletedEventHandler createThongTinVALRINORCompleted {
             add {
-                this.wjpF39xOrg += value;
+                this.createThongTinVALRINORCompletedHandler += value;
             }
             remove {
-                this.wjpF39xOrg -= value;
+                this.createThongTinVALRINORCompletedHandler -= value;
             }
         }
 
         public event getThongTinCompanyInfoCompletedEventHandler getThongTinCompanyInfoCompleted {
             add {
-                this.giZFiplxNU += value;
+                this.getThongTinCompanyInfoCompletedHandler += value;
             }
             remove {
-                this.giZFiplxNU -= value;
+                this.getThongTinCompanyInfoCompletedHandler -= value;
             }
         }
 
         public event getThongTinLicenseKeyCompletedEventHandler getThongTinLicenseKeyCompleted {
             add {
-                this.Q2JF1dmrxL += value;
+                this.getThongTinLicenseKeyCompletedHandler += value;
             }
             remove {
-                this.Q2JF1dmrxL -= value;
+                this.getThongTinLicenseKeyCompletedHandler -= value;
             }
         }
     }

@@ -18,15 +18,15 @@ namespace DORMERIX.LicenseMST.keyWS {
             // The callback delegate is made on the first call only and then reused. It stays on
             // this instance, so every later call of this operation completes through the same
             // handler.
-            if ((this.jcX18kCcFt == null)) {
-                this.jcX18kCcFt = new System.Threading.SendOrPostCallback(this.OncreateLichSuTruyCapOperationCompleted);
+            if ((this.createLichSuTruyCapOperationCompleted == null)) {
+                this.createLichSuTruyCapOperationCompleted = new System.Threading.SendOrPostCallback(this.OncreateLichSuTruyCapOperationCompleted);
             }
             // The array order has to match the order the operation expects its parameters in. This
             // call returns at once, and the reply comes back through the callback.
             this.InvokeAsync("createLichSuTruyCap", new object[] {
                         ObjThongTinAccessHistory,
                         LogUser,
-                        LogPass}, this.jcX18kCcFt, userState);
+                        LogPass}, this.createLichSuTruyCapOperationCompleted, userState);
         }
         
         /// <summary>
@@ -34,11 +34,11 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// handler attached, the result or error from the call is dropped and nothing is raised.
         /// </summary>
         private void OncreateLichSuTruyCapOperationCompleted(object arg) {
-            if ((this.BkxFmX85wq != null)) {
+            if ((this.createLichSuTruyCapCompleted != null)) {
                 // arg always comes from InvokeAsync, so this cast holds. Results, Error, Cancelled
                 // and UserState are passed on unchanged.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BkxFmX85wq(this, new createLichSuTruyCapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createLichSuTruyCapCompleted(this, new createLichSuTruyCapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -80,8 +80,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public void getAllDanhSachLicensekey_Store24Async(string TenDangNhap, string MatKhau, string ProgramID, int KichHoat, string MaMic, string LogUser, string LogPass, object userState) {
             // The same lazy, one-time callback setup is used for this operation.
-            if ((this.oAw1olmCo9 == null)) {
-                this.oAw1olmCo9 = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekey_Store24OperationCompleted);
+            if ((this.getAllDanhSachLicensekey_Store24OperationCompleted == null)) {
+                this.getAllDanhSachLicensekey_Store24OperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekey_Store24OperationCompleted);
             }
             // KichHoat is an int and is serialized as an XML integer, not as a string. The other
             // arguments follow the same positional order as the synchronous call.
@@ -92,7 +92,7 @@ namespace DORMERIX.LicenseMST.keyWS {
                         KichHoat,
                         MaMic,
                         LogUser,
-                        LogPass}, this.oAw1olmCo9, userState);
+                        LogPass}, this.getAllDanhSachLicensekey_Store24OperationCompleted, userState);
         }
         
         /// <summary>
@@ -100,9 +100,9 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// results, and these are read later by the typed args class.
         /// </summary>
         private void OngetAllDanhSachLicensekey_Store24OperationCompleted(object arg) {
-            if ((this.nuHFPRINn4 != null)) {
+            if ((this.getAllDanhSachLicensekey_Store24Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nuHFPRINn4(this, new getAllDanhSachLicensekey_Store24CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDanhSachLicensekey_Store24Completed(this, new getAllDanhSachLicensekey_Store24CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,8 +140,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void DeleteUSerCloudAsync(string TaiKhoanKichHoat, string MatKhau, string serviceID, string MaMic, string logUser, string logPass, object userState) {
             // The callback is created once and cached, in the same way as the other async
             // operations.
-            if ((this.ESL1gINB8f == null)) {
-                this.ESL1gINB8f = new System.Threading.SendOrPostCallback(this.OnDeleteUSerCloudOperationCompleted);
+            if ((this.DeleteUSerCloudOperationCompleted == null)) {
+                this.DeleteUSerCloudOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteUSerCloudOperationCompleted);
             }
             // The argument order must match the synchronous DeleteUSerCloud call.
             this.InvokeAsync("DeleteUSerCloud", new object[] {
@@ -150,16 +150,16 @@ namespace DORMERIX.LicenseMST.keyWS {
                         serviceID,
                         MaMic,
                         logUser,
-                        logPass}, this.ESL1gINB8f, userState);
+                        logPass}, this.DeleteUSerCloudOperationCompleted, userState);
         }
         
         /// <summary>
         /// This raises the completed event only when a subscriber is attached.
         /// </summary>
         private void OnDeleteUSerCloudOperationCompleted(object arg) {
-            if ((this.xQTFzqpV3t != null)) {
+            if ((this.DeleteUSerCloudCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xQTFzqpV3t(this, new DeleteUSerCloudCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteUSerCloudCompleted(this, new DeleteUSerCloudCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -195,24 +195,24 @@ namespace DORMERIX.LicenseMST.keyWS {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public void getAccountGroupDangSuDungAsync(string TaiKhoanKichHoat, string ProgramID, string MaSoThue, string LogUser, string LogPass, object userState) {
             // The callback delegate is created lazily on first use and reused after that.
-            if ((this.aKJ1O6JmEM == null)) {
-                this.aKJ1O6JmEM = new System.Threading.SendOrPostCallback(this.OngetAccountGroupDangSuDungOperationCompleted);
+            if ((this.getAccountGroupDangSuDungOperationCompleted == null)) {
+                this.getAccountGroupDangSuDungOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAccountGroupDangSuDungOperationCompleted);
             }
             this.InvokeAsync("getAccountGroupDangSuDung", new object[] {
                         TaiKhoanKichHoat,
                         ProgramID,
                         MaSoThue,
                         LogUser,
-                        LogPass}, this.aKJ1O6JmEM, userState);
+                        LogPass}, this.getAccountGroupDangSuDungOperationCompleted, userState);
         }
         
         /// <summary>
         /// The completion result is forwarded only when a handler is subscribed.
         /// </summary>
         private void OngetAccountGroupDangSuDungOperationCompleted(object arg) {
-            if ((this.KCsBr9Atwa != null)) {
+            if ((this.getAccountGroupDangSuDungCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KCsBr9Atwa(this, new getAccountGroupDangSuDungCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAccountGroupDangSuDungCompleted(this, new getAccountGroupDangSuDungCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -5,7 +5,7 @@ namespace DORMERIX.LicenseMST.keyWS {
         private void OnlayDanhSachServiceTheoLoaiOperationCompleted(object arg) {
             // The completion event is raised only when a handler is attached; with no subscriber
             // the result and any error of the background call are dropped without a trace.
-            if ((this.dklBQDGMPZ != null)) {
+            if ((this.layDanhSachServiceTheoLoaiCompletedHandler != null)) {
                 // The SOAP runtime always passes an InvokeCompletedEventArgs here, so the cast
                 // holds; it carries the raw result array, the error, the cancel flag and the
                 // caller's userState.
@@ -13,7 +13,7 @@ namespace DORMERIX.LicenseMST.keyWS {
                 // The typed event args wrap invokeArgs.Results unchanged, so reading the result
                 // from them when Error is set or Cancelled is true is not meaningful; handlers
                 // should check those first.
-                this.dklBQDGMPZ(this, new layDanhSachServiceTheoLoaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layDanhSachServiceTheoLoaiCompletedHandler(this, new layDanhSachServiceTheoLoaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -61,8 +61,8 @@ namespace DORMERIX.LicenseMST.keyWS {
             // The callback delegate is created once and reused for every later call, so repeated
             // calls allocate no new delegate; all of them report through the same completion
             // method.
-            if ((this.WBL1br83OO == null)) {
-                this.WBL1br83OO = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyTheoMST_Group_cha_COMBOperationCompleted);
+            if ((this.getAllDanhSachLicensekeyTheoMST_Group_cha_COMBOperationCompleted == null)) {
+                this.getAllDanhSachLicensekeyTheoMST_Group_cha_COMBOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyTheoMST_Group_cha_COMBOperationCompleted);
             }
             // InvokeAsync returns at once. Completion is posted back through the
             // SendOrPostCallback, which on a Windows Forms thread runs on the UI thread, so
@@ -75,7 +75,7 @@ namespace DORMERIX.LicenseMST.keyWS {
                         MaSoThue,
                         MaMic,
                         LogUser,
-                        LogPass}, this.WBL1br83OO, userState);
+                        LogPass}, this.getAllDanhSachLicensekeyTheoMST_Group_cha_COMBOperationCompleted, userState);
         }
         
         /// <summary>
@@ -86,9 +86,9 @@ namespace DORMERIX.LicenseMST.keyWS {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetAllDanhSachLicensekeyTheoMST_Group_cha_COMBOperationCompleted(object arg) {
             // With no handler attached, the result of the background call is discarded.
-            if ((this.wrcBYnndGc != null)) {
+            if ((this.getAllDanhSachLicensekeyTheoMST_Group_cha_COMBCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wrcBYnndGc(this, new getAllDanhSachLicensekeyTheoMST_Group_cha_COMBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDanhSachLicensekeyTheoMST_Group_cha_COMBCompletedHandler(this, new getAllDanhSachLicensekeyTheoMST_Group_cha_COMBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,15 +122,15 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void CheckLicenseKey_SoThueAsync(string LicenseKey, string LogUser, string LogPass, object userState) {
             // The delegate is built lazily on first use and then shared by every background key
             // check.
-            if ((this.IiS15BtNPf == null)) {
-                this.IiS15BtNPf = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKey_SoThueOperationCompleted);
+            if ((this.CheckLicenseKey_SoThueOperationCompleted == null)) {
+                this.CheckLicenseKey_SoThueOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKey_SoThueOperationCompleted);
             }
             // The call returns before the service replies; the answer comes only through the
             // completion event, so callers must subscribe before starting the call.
             this.InvokeAsync("CheckLicenseKey_SoThue", new object[] {
                         LicenseKey,
                         LogUser,
-                        LogPass}, this.IiS15BtNPf, userState);
+                        LogPass}, this.CheckLicenseKey_SoThueOperationCompleted, userState);
         }
         
         /// <summary>
@@ -141,9 +141,9 @@ namespace DORMERIX.LicenseMST.keyWS {
         private void OnCheckLicenseKey_SoThueOperationCompleted(object arg) {
             // A missing subscriber is tolerated here, but then the outcome of the check cannot be
             // observed.
-            if ((this.o6NBqOd1my != null)) {
+            if ((this.CheckLicenseKey_SoThueCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o6NBqOd1my(this, new CheckLicenseKey_SoThueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckLicenseKey_SoThueCompletedHandler(this, new CheckLicenseKey_SoThueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,8 +190,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void getAllDanhSachLicensekeyTheoMST_Group_cha_apiAsync(string userID, string TaiKhoanKichHoat, string MatKhau, string ProgramID, string ServiceID, string MaSoThue, string MaMic, string LogUser, string LogPass, object userState) {
             // The delegate is created on first use and reused for every later call of this
             // operation.
-            if ((this.YXh127oq1l == null)) {
-                this.YXh127oq1l = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyTheoMST_Group_cha_APIOperationCompleted);
+            if ((this.getAllDanhSachLicensekeyTheoMST_Group_cha_apiOperationCompleted == null)) {
+                this.getAllDanhSachLicensekeyTheoMST_Group_cha_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyTheoMST_Group_cha_APIOperationCompleted);
             }
             // The operation name sent is the lower-case "_api" form, while the completion method
             // name uses "_API"; only the string passed here reaches the service.
@@ -204,7 +204,7 @@ namespace DORMERIX.LicenseMST.keyWS {
                         MaSoThue,
                         MaMic,
                         LogUser,
-                        LogPass}, this.YXh127oq1l, userState);
+                        LogPass}, this.getAllDanhSachLicensekeyTheoMST_Group_cha_apiOperationCompleted, userState);
         }
         
         /// <summary>
@@ -214,9 +214,9 @@ namespace DORMERIX.LicenseMST.keyWS {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetAllDanhSachLicensekeyTheoMST_Group_cha_APIOperationCompleted(object arg) {
             // The event is skipped entirely when no handler is attached.
-            if ((this.p3UB3NGC9y != null)) {
+            if ((this.getAllDanhSachLicensekeyTheoMST_Group_cha_apiCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p3UB3NGC9y(this, new getAllDanhSachLicensekeyTheoMST_Group_cha_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDanhSachLicensekeyTheoMST_Group_cha_apiCompletedHandler(this, new getAllDanhSachLicensekeyTheoMST_Group_cha_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -250,15 +250,15 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void UpdateThongTinSanPhamLicenseKeyAsync(objThongTinSanPhamKey ObjThongTinSanPhamKey, string LogUser, string LogPass, object userState) {
             // The delegate is cached so every background update reports through the same
             // completion method.
-            if ((this.cRc1HBlhoJ == null)) {
-                this.cRc1HBlhoJ = new System.Threading.SendOrPostCallback(this.OnUpdateThongTinSanPhamLicenseKeyOperationCompleted);
+            if ((this.UpdateThongTinSanPhamLicenseKeyOperationCompleted == null)) {
+                this.UpdateThongTinSanPhamLicenseKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateThongTinSanPhamLicenseKeyOperationCompleted);
             }
             // The update runs in the background; whether it succeeded is known only from the Error
             // property in the completion event.
             this.InvokeAsync("UpdateThongTinSanPhamLicenseKey", new object[] {
                         ObjThongTinSanPhamKey,
                         LogUser,
-                        LogPass}, this.cRc1HBlhoJ, userState);
+                        LogPass}, this.UpdateThongTinSanPhamLicenseKeyOperationCompleted, userState);
         }
     }
 }

@@ -8,16 +8,16 @@ namespace DORMERIX.LicenseMST.keyWS {
         
         /// <summary>
         /// Runs after a background UpdateThongTinSanPhamLicenseKey call finishes. If no handler is
-        /// attached to eWdBiRA7um the result, including any error, is dropped without notice.
+        /// attached to UpdateThongTinSanPhamLicenseKeyCompletedHandler the result, including any error, is dropped without notice.
         /// </summary>
         private void OnUpdateThongTinSanPhamLicenseKeyOperationCompleted(object arg) {
-            if ((this.eWdBiRA7um != null)) {
+            if ((this.UpdateThongTinSanPhamLicenseKeyCompletedHandler != null)) {
                 // The arg passed by InvokeAsync is always an InvokeCompletedEventArgs, so this
                 // cast holds for every callback wired through this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are handed on unchanged; the handler
                 // must check Error and Cancelled before it reads the result.
-                this.eWdBiRA7um(this, new UpdateThongTinSanPhamLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateThongTinSanPhamLicenseKeyCompletedHandler(this, new UpdateThongTinSanPhamLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -45,10 +45,10 @@ namespace DORMERIX.LicenseMST.keyWS {
         }
         
         public void getAllDanhSachLicensekeyChuaKHAsync(string TenDangNhap, string MatKhau, string ProgramID, string MaMic, string LogUser, string LogPass, object userState) {
-            // The callback delegate is built once and cached in EnO1GQkfGL, then reused by every
+            // The callback delegate is built once and cached in getAllDanhSachLicensekeyChuaKHOperationCompleted, then reused by every
             // later call, so repeated calls allocate no new delegate.
-            if ((this.EnO1GQkfGL == null)) {
-                this.EnO1GQkfGL = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyChuaKHOperationCompleted);
+            if ((this.getAllDanhSachLicensekeyChuaKHOperationCompleted == null)) {
+                this.getAllDanhSachLicensekeyChuaKHOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyChuaKHOperationCompleted);
             }
             // The method name string and the order of values in this array must match the SOAP
             // operation and its parameters; a rename or reorder breaks the request without a
@@ -59,15 +59,15 @@ namespace DORMERIX.LicenseMST.keyWS {
                         ProgramID,
                         MaMic,
                         LogUser,
-                        LogPass}, this.EnO1GQkfGL, userState);
+                        LogPass}, this.getAllDanhSachLicensekeyChuaKHOperationCompleted, userState);
         }
         
         private void OngetAllDanhSachLicensekeyChuaKHOperationCompleted(object arg) {
             // Completion for getAllDanhSachLicensekeyChuaKH; nothing is raised when no handler is
-            // attached to yK7B1m1GI5.
-            if ((this.yK7B1m1GI5 != null)) {
+            // attached to getAllDanhSachLicensekeyChuaKHCompletedHandler.
+            if ((this.getAllDanhSachLicensekeyChuaKHCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yK7B1m1GI5(this, new getAllDanhSachLicensekeyChuaKHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDanhSachLicensekeyChuaKHCompletedHandler(this, new getAllDanhSachLicensekeyChuaKHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -89,23 +89,23 @@ namespace DORMERIX.LicenseMST.keyWS {
         }
         
         public void getDanhSachLicenseKeyTheoMaDonHangAsync(string TenDangNhap, string MaDonHang, string LogUser, string LogPass, object userState) {
-            // Same one-time delegate caching as above, held in lM91Z4QyLZ.
-            if ((this.lM91Z4QyLZ == null)) {
-                this.lM91Z4QyLZ = new System.Threading.SendOrPostCallback(this.OngetDanhSachLicenseKeyTheoMaDonHangOperationCompleted);
+            // Same one-time delegate caching as above, held in getDanhSachLicenseKeyTheoMaDonHangOperationCompleted.
+            if ((this.getDanhSachLicenseKeyTheoMaDonHangOperationCompleted == null)) {
+                this.getDanhSachLicenseKeyTheoMaDonHangOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetDanhSachLicenseKeyTheoMaDonHangOperationCompleted);
             }
             this.InvokeAsync("getDanhSachLicenseKeyTheoMaDonHang", new object[] {
                         TenDangNhap,
                         MaDonHang,
                         LogUser,
-                        LogPass}, this.lM91Z4QyLZ, userState);
+                        LogPass}, this.getDanhSachLicenseKeyTheoMaDonHangOperationCompleted, userState);
         }
         
         private void OngetDanhSachLicenseKeyTheoMaDonHangOperationCompleted(object arg) {
-            // Completion for getDanhSachLicenseKeyTheoMaDonHang, raised through o93BFQCOog only
+            // Completion for getDanhSachLicenseKeyTheoMaDonHang, raised through getDanhSachLicenseKeyTheoMaDonHangCompleted only
             // when a handler is attached.
-            if ((this.o93BFQCOog != null)) {
+            if ((this.getDanhSachLicenseKeyTheoMaDonHangCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o93BFQCOog(this, new getDanhSachLicenseKeyTheoMaDonHangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDanhSachLicenseKeyTheoMaDonHangCompleted(this, new getDanhSachLicenseKeyTheoMaDonHangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,9 +130,9 @@ namespace DORMERIX.LicenseMST.keyWS {
         }
         
         public void UpdateUSerCloudAsync(string TaiKhoanKichHoat, string MatKhau, string listUserCloud, string serviceID, string MaMic, string logUser, string logPass, object userState) {
-            // Delegate cached in iKw1mXm4Jj on first use.
-            if ((this.iKw1mXm4Jj == null)) {
-                this.iKw1mXm4Jj = new System.Threading.SendOrPostCallback(this.OnUpdateUSerCloudOperationCompleted);
+            // Delegate cached in UpdateUSerCloudOperationCompleted on first use.
+            if ((this.UpdateUSerCloudOperationCompleted == null)) {
+                this.UpdateUSerCloudOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateUSerCloudOperationCompleted);
             }
             // Seven values in the order the service expects: account, password, user list, service
             // id, MaMic, then the log credentials.
@@ -143,14 +143,14 @@ namespace DORMERIX.LicenseMST.keyWS {
                         serviceID,
                         MaMic,
                         logUser,
-                        logPass}, this.iKw1mXm4Jj, userState);
+                        logPass}, this.UpdateUSerCloudOperationCompleted, userState);
         }
         
         private void OnUpdateUSerCloudOperationCompleted(object arg) {
-            // Completion for UpdateUSerCloud; with no handler on PZjBBI2L3A the outcome is lost.
-            if ((this.PZjBBI2L3A != null)) {
+            // Completion for UpdateUSerCloud; with no handler on UpdateUSerCloudCompleted the outcome is lost.
+            if ((this.UpdateUSerCloudCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PZjBBI2L3A(this, new UpdateUSerCloudCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateUSerCloudCompleted(this, new UpdateUSerCloudCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,22 +171,22 @@ namespace DORMERIX.LicenseMST.keyWS {
         }
         
         public void createThongTyCongTyLienHeAsync(companyInfo objCompany, string LogUser, string LogPass, object userState) {
-            // Delegate cached in nkf1PyroPU on first use.
-            if ((this.nkf1PyroPU == null)) {
-                this.nkf1PyroPU = new System.Threading.SendOrPostCallback(this.OncreateThongTyCongTyLienHeOperationCompleted);
+            // Delegate cached in createThongTyCongTyLienHeOperationCompleted on first use.
+            if ((this.createThongTyCongTyLienHeOperationCompleted == null)) {
+                this.createThongTyCongTyLienHeOperationCompleted = new System.Threading.SendOrPostCallback(this.OncreateThongTyCongTyLienHeOperationCompleted);
             }
             this.InvokeAsync("createThongTyCongTyLienHe", new object[] {
                         objCompany,
                         LogUser,
-                        LogPass}, this.nkf1PyroPU, userState);
+                        LogPass}, this.createThongTyCongTyLienHeOperationCompleted, userState);
         }
         
         private void OncreateThongTyCongTyLienHeOperationCompleted(object arg) {
-            // Completion for createThongTyCongTyLienHe; the event is raised through o0EBMhJxMX
+            // Completion for createThongTyCongTyLienHe; the event is raised through createThongTyCongTyLienHeCompleted
             // only if a handler is attached.
-            if ((this.o0EBMhJxMX != null)) {
+            if ((this.createThongTyCongTyLienHeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o0EBMhJxMX(this, new createThongTyCongTyLienHeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createThongTyCongTyLienHeCompleted(this, new createThongTyCongTyLienHeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

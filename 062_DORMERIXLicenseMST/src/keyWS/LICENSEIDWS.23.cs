@@ -37,8 +37,8 @@ namespace DORMERIX.LicenseMST.keyWS {
             // that. Without this check every call would allocate a new delegate. Two threads
             // racing here may each build one, which is harmless because both target the same
             // handler.
-            if ((this.Mm51zTSO8d == null)) {
-                this.Mm51zTSO8d = new System.Threading.SendOrPostCallback(this.OncheckThongTinDonHangOperationCompleted);
+            if ((this.checkThongTinDonHangOperationCompleted == null)) {
+                this.checkThongTinDonHangOperationCompleted = new System.Threading.SendOrPostCallback(this.OncheckThongTinDonHangOperationCompleted);
             }
             // The operation name and the argument order must match the blocking
             // checkThongTinDonHang call and its SOAP method, because the values are sent by
@@ -46,18 +46,18 @@ namespace DORMERIX.LicenseMST.keyWS {
             this.InvokeAsync("checkThongTinDonHang", new object[] {
                         MaDonHang,
                         LogUser,
-                        LogPass}, this.Mm51zTSO8d, userState);
+                        LogPass}, this.checkThongTinDonHangOperationCompleted, userState);
         }
         
         private void OncheckThongTinDonHangOperationCompleted(object arg) {
             // When no handler is attached, the result is dropped without raising anything. Any
             // error inside it is lost along with it.
-            if ((this.zHuBNiX60o != null)) {
+            if ((this.checkThongTinDonHangCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results, Error, Cancelled and UserState are passed through unchanged.
                 // The typed event args decide how Results[0] is read, so a handler must check
                 // Error and Cancelled before it reads the result.
-                this.zHuBNiX60o(this, new checkThongTinDonHangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkThongTinDonHangCompleted(this, new checkThongTinDonHangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -90,8 +90,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void getAllDanhSachLicensekeyChuaKH_COMB_apiAsync(string userID, string TenDangNhap, string MatKhau, string ProgramID, string MaMic, string LogUser, string LogPass, object userState) {
             // The delegate is cached per operation, so this list call and the non-combined one
             // never share a completion handler.
-            if ((this.WRhFrkXcdj == null)) {
-                this.WRhFrkXcdj = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyChuaKH_COMB_apiOperationCompleted);
+            if ((this.getAllDanhSachLicensekeyChuaKH_COMB_apiOperationCompleted == null)) {
+                this.getAllDanhSachLicensekeyChuaKH_COMB_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyChuaKH_COMB_apiOperationCompleted);
             }
             this.InvokeAsync("getAllDanhSachLicensekeyChuaKH_COMB_api", new object[] {
                         userID,
@@ -100,15 +100,15 @@ namespace DORMERIX.LicenseMST.keyWS {
                         ProgramID,
                         MaMic,
                         LogUser,
-                        LogPass}, this.WRhFrkXcdj, userState);
+                        LogPass}, this.getAllDanhSachLicensekeyChuaKH_COMB_apiOperationCompleted, userState);
         }
         
         private void OngetAllDanhSachLicensekeyChuaKH_COMB_apiOperationCompleted(object arg) {
             // The same rule applies as for the order lookup: with no handler attached, the
             // completed result is discarded.
-            if ((this.NEeBTdjUcA != null)) {
+            if ((this.getAllDanhSachLicensekeyChuaKH_COMB_apiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NEeBTdjUcA(this, new getAllDanhSachLicensekeyChuaKH_COMB_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDanhSachLicensekeyChuaKH_COMB_apiCompleted(this, new getAllDanhSachLicensekeyChuaKH_COMB_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,8 +137,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// <remarks/>
         public void getAllDanhSachLicensekeyChuaKH_apiAsync(string userID, string TenDangNhap, string MatKhau, string ProgramID, string MaMic, string LogUser, string LogPass, object userState) {
             // The delegate is created lazily, once per proxy instance.
-            if ((this.uFjFygM1iF == null)) {
-                this.uFjFygM1iF = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyChuaKH_apiOperationCompleted);
+            if ((this.getAllDanhSachLicensekeyChuaKH_apiOperationCompleted == null)) {
+                this.getAllDanhSachLicensekeyChuaKH_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyChuaKH_apiOperationCompleted);
             }
             this.InvokeAsync("getAllDanhSachLicensekeyChuaKH_api", new object[] {
                         userID,
@@ -147,14 +147,14 @@ namespace DORMERIX.LicenseMST.keyWS {
                         ProgramID,
                         MaMic,
                         LogUser,
-                        LogPass}, this.uFjFygM1iF, userState);
+                        LogPass}, this.getAllDanhSachLicensekeyChuaKH_apiOperationCompleted, userState);
         }
         
         private void OngetAllDanhSachLicensekeyChuaKH_apiOperationCompleted(object arg) {
             // The result is discarded when nothing is listening.
-            if ((this.H7pB6Disev != null)) {
+            if ((this.getAllDanhSachLicensekeyChuaKH_apiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.H7pB6Disev(this, new getAllDanhSachLicensekeyChuaKH_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDanhSachLicensekeyChuaKH_apiCompleted(this, new getAllDanhSachLicensekeyChuaKH_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -180,22 +180,22 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// <remarks/>
         public void ActiveLicenseKeyAsync(objThongTinHoaDonActive ObjThongTinHoaDonActive, string MaMic, string LogUser, string LogPass, object userState) {
             // The delegate is created once and reused by every later ActiveLicenseKeyAsync call.
-            if ((this.XHSFeUX2Ra == null)) {
-                this.XHSFeUX2Ra = new System.Threading.SendOrPostCallback(this.OnActiveLicenseKeyOperationCompleted);
+            if ((this.ActiveLicenseKeyOperationCompleted == null)) {
+                this.ActiveLicenseKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnActiveLicenseKeyOperationCompleted);
             }
             this.InvokeAsync("ActiveLicenseKey", new object[] {
                         ObjThongTinHoaDonActive,
                         MaMic,
                         LogUser,
-                        LogPass}, this.XHSFeUX2Ra, userState);
+                        LogPass}, this.ActiveLicenseKeyOperationCompleted, userState);
         }
         
         private void OnActiveLicenseKeyOperationCompleted(object arg) {
             // The activation result is raised only to an attached handler. Without one, a failed
             // activation goes unnoticed.
-            if ((this.caQBVwhqP8 != null)) {
+            if ((this.ActiveLicenseKeyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.caQBVwhqP8(this, new ActiveLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ActiveLicenseKeyCompleted(this, new ActiveLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -16,8 +16,8 @@ namespace DORMERIX.LicenseMST.keyWS {
             // The completion callback is built once on first use and reused for every later async
             // call of this operation; its target method is fixed, so caching it changes no
             // behaviour.
-            if ((this.BMTi9Pqjao == null)) {
-                this.BMTi9Pqjao = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKey_GroupOperationCompleted);
+            if ((this.CheckLicenseKey_GroupOperationCompleted == null)) {
+                this.CheckLicenseKey_GroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKey_GroupOperationCompleted);
             }
             // The operation name and the argument order must match the service's
             // CheckLicenseKey_Group message exactly; the arguments are serialized by position, so
@@ -30,21 +30,21 @@ namespace DORMERIX.LicenseMST.keyWS {
                         ServiceID,
                         MaMic,
                         LogUser,
-                        LogPass}, this.BMTi9Pqjao, userState);
+                        LogPass}, this.CheckLicenseKey_GroupOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnCheckLicenseKey_GroupOperationCompleted(object arg) {
             // With no handler attached the result is dropped, including any error from the call,
             // so a caller that never subscribes never learns the call failed.
-            if ((this.hOxFsPpDCs != null)) {
+            if ((this.CheckLicenseKey_GroupCompletedHandler != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds for calls started by this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged; reading
                 // the typed result on the event args when Error is set throws rather than
                 // returning a value.
-                this.hOxFsPpDCs(this, new CheckLicenseKey_GroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckLicenseKey_GroupCompletedHandler(this, new CheckLicenseKey_GroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -76,23 +76,23 @@ namespace DORMERIX.LicenseMST.keyWS {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ActiveLicenseKeyIndiAsync(objThongTinHoaDonActive ObjThongTinHoaDonActive, string LogUser, string LogPass, object userState) {
             // Created once and reused, the same as the other operations' completion callbacks.
-            if ((this.coEicT2EdP == null)) {
-                this.coEicT2EdP = new System.Threading.SendOrPostCallback(this.OnActiveLicenseKeyIndiOperationCompleted);
+            if ((this.ActiveLicenseKeyIndiOperationCompleted == null)) {
+                this.ActiveLicenseKeyIndiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnActiveLicenseKeyIndiOperationCompleted);
             }
             // Argument order must match the ActiveLicenseKeyIndi message parameters, since they
             // are serialized by position.
             this.InvokeAsync("ActiveLicenseKeyIndi", new object[] {
                         ObjThongTinHoaDonActive,
                         LogUser,
-                        LogPass}, this.coEicT2EdP, userState);
+                        LogPass}, this.ActiveLicenseKeyIndiOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnActiveLicenseKeyIndiOperationCompleted(object arg) {
             // Completion is silently discarded when no handler is attached.
-            if ((this.GeAFQUsfZL != null)) {
+            if ((this.ActiveLicenseKeyIndiCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GeAFQUsfZL(this, new ActiveLicenseKeyIndiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ActiveLicenseKeyIndiCompletedHandler(this, new ActiveLicenseKeyIndiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -126,8 +126,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void UpdateSuDungLicenseKeyAsync(string LicenseKey, int SuDung, string LogUser, string LogPass, object userState) {
             // Lazily created and cached callback, reused by all UpdateSuDungLicenseKey async calls
             // on this instance.
-            if ((this.x82ibTFbuL == null)) {
-                this.x82ibTFbuL = new System.Threading.SendOrPostCallback(this.OnUpdateSuDungLicenseKeyOperationCompleted);
+            if ((this.UpdateSuDungLicenseKeyOperationCompleted == null)) {
+                this.UpdateSuDungLicenseKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateSuDungLicenseKeyOperationCompleted);
             }
             // Parameter order matches the blocking UpdateSuDungLicenseKey and the service message;
             // keep both in step.
@@ -135,15 +135,15 @@ namespace DORMERIX.LicenseMST.keyWS {
                         LicenseKey,
                         SuDung,
                         LogUser,
-                        LogPass}, this.x82ibTFbuL, userState);
+                        LogPass}, this.UpdateSuDungLicenseKeyOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnUpdateSuDungLicenseKeyOperationCompleted(object arg) {
             // No subscriber means the outcome, success or failure, is not reported anywhere.
-            if ((this.QNVFYFrqc7 != null)) {
+            if ((this.UpdateSuDungLicenseKeyCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QNVFYFrqc7(this, new UpdateSuDungLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSuDungLicenseKeyCompletedHandler(this, new UpdateSuDungLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -186,8 +186,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void CheckLicenseKeyAsync(string TenDangNhap, string MaSoThue, string ProgramID, string MatKhau, string LicenseKey, string MaMic, string LogUser, string LogPass, object userState) {
             // The callback delegate is created only on the first async check and reused
             // afterwards.
-            if ((this.iYni5jjKtl == null)) {
-                this.iYni5jjKtl = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKeyOperationCompleted);
+            if ((this.CheckLicenseKeyOperationCompleted == null)) {
+                this.CheckLicenseKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKeyOperationCompleted);
             }
             // The argument order must stay identical to the blocking CheckLicenseKey call and the
             // service message.
@@ -199,15 +199,15 @@ namespace DORMERIX.LicenseMST.keyWS {
                         LicenseKey,
                         MaMic,
                         LogUser,
-                        LogPass}, this.iYni5jjKtl, userState);
+                        LogPass}, this.CheckLicenseKeyOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnCheckLicenseKeyOperationCompleted(object arg) {
             // The result is dropped when no handler is attached.
-            if ((this.TdeFqfRFiu != null)) {
+            if ((this.CheckLicenseKeyCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TdeFqfRFiu(this, new CheckLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckLicenseKeyCompletedHandler(this, new CheckLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -238,21 +238,21 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void createThongTinVALRINORAsync(thongTinVALRINOR objThongTinVALRINOR, string LogUser, string LogPass, object userState) {
             // The cached completion callback is shared by all createThongTinVALRINOR async calls on
             // this instance.
-            if ((this.XOGi2WdGyr == null)) {
-                this.XOGi2WdGyr = new System.Threading.SendOrPostCallback(this.OncreateThongTinVALRINOROperationCompleted);
+            if ((this.createThongTinVALRINOROperationCompleted == null)) {
+                this.createThongTinVALRINOROperationCompleted = new System.Threading.SendOrPostCallback(this.OncreateThongTinVALRINOROperationCompleted);
             }
             this.InvokeAsync("createThongTinVALRINOR", new object[] {
                         objThongTinVALRINOR,
                         LogUser,
-                        LogPass}, this.XOGi2WdGyr, userState);
+                        LogPass}, this.createThongTinVALRINOROperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OncreateThongTinVALRINOROperationCompleted(object arg) {
             // Without a subscriber, completion and any error are ignored.
-            if ((this.wjpF39xOrg != null)) {
+            if ((this.createThongTinVALRINORCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wjpF39xOrg(this, new createThongTinVALRINORCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createThongTinVALRINORCompletedHandler(this, new createThongTinVALRINORCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

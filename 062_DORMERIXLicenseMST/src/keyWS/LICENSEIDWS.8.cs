@@ -55,11 +55,11 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// result, including any error, is silently dropped.
         /// </summary>
         private void OngetThongTinCompanyInfoOperationCompleted(object arg) {
-            if ((this.getThongTinCompanyInfoCompleted != null)) {
+            if ((this.getThongTinCompanyInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Reading Result on these event args throws when Error is set or the call was
                 // cancelled, so handlers should check Error and Cancelled first.
-                this.getThongTinCompanyInfoCompleted(this, new getThongTinCompanyInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getThongTinCompanyInfoCompletedHandler(this, new getThongTinCompanyInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,9 +100,9 @@ namespace DORMERIX.LicenseMST.keyWS {
         }
         
         private void OngetThongTinLicenseKeyOperationCompleted(object arg) {
-            if ((this.getThongTinLicenseKeyCompleted != null)) {
+            if ((this.getThongTinLicenseKeyCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getThongTinLicenseKeyCompleted(this, new getThongTinLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getThongTinLicenseKeyCompletedHandler(this, new getThongTinLicenseKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace DORMERIX.LicenseMST.keyWS {
         }
         
         private void OnActiveLicenseKeyCloudOperationCompleted(object arg) {
-            if ((this.ActiveLicenseKeyCloudCompleted != null)) {
+            if ((this.ActiveLicenseKeyCloudCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ActiveLicenseKeyCloudCompleted(this, new ActiveLicenseKeyCloudCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ActiveLicenseKeyCloudCompletedHandler(this, new ActiveLicenseKeyCloudCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,9 +191,9 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// on the client side, while the server-side change still stands.
         /// </summary>
         private void OnKiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_allOperationCompleted(object arg) {
-            if ((this.KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_allCompleted != null)) {
+            if ((this.KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_allCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_allCompleted(this, new KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_allCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_allCompletedHandler(this, new KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon_allCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

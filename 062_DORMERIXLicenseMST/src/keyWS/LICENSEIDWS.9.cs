@@ -47,8 +47,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         
         public void CheckLicenseKey_Group_cha_apiAsync(string userID, string userIDCha, string TenDangNhap, string MaSoThue, string ProgramID, string MatKhau, string ServiceID, string MaMic, string taiKhoanCha, string LogUser, string LogPass, object userState) {
             // The callback delegate is created on first use and reused by every later call.
-            if ((this.nNLiP7kI0K == null)) {
-                this.nNLiP7kI0K = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKey_Group_cha_apiOperationCompleted);
+            if ((this.CheckLicenseKey_Group_cha_apiOperationCompleted == null)) {
+                this.CheckLicenseKey_Group_cha_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKey_Group_cha_apiOperationCompleted);
             }
             // Returns at once. Any transport or SOAP error is not thrown here but arrives in the
             // Error property of the completed event args. The completion callback runs through the
@@ -65,7 +65,7 @@ namespace DORMERIX.LicenseMST.keyWS {
                         MaMic,
                         taiKhoanCha,
                         LogUser,
-                        LogPass}, this.nNLiP7kI0K, userState);
+                        LogPass}, this.CheckLicenseKey_Group_cha_apiOperationCompleted, userState);
         }
         
         /// <summary>
@@ -73,11 +73,11 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// any error are dropped without notice.
         /// </summary>
         private void OnCheckLicenseKey_Group_cha_apiOperationCompleted(object arg) {
-            if ((this.I1mFM3OtUS != null)) {
+            if ((this.CheckLicenseKey_Group_cha_apiCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The results array is passed on unread. Reading the result from the event args
                 // when Error is set or the call was cancelled throws instead of returning a value.
-                this.I1mFM3OtUS(this, new CheckLicenseKey_Group_cha_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckLicenseKey_Group_cha_apiCompletedHandler(this, new CheckLicenseKey_Group_cha_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,8 +109,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// of this operation.
         /// </summary>
         public void UpdateSoLuongToKhaiLicenseKey_GroupAsync(string tkKichHoat, string maSoThue, string programID, string serviceID, string logUser, string logPass, object userState) {
-            if ((this.IWbizaxmmL == null)) {
-                this.IWbizaxmmL = new System.Threading.SendOrPostCallback(this.OnUpdateSoLuongToKhaiLicenseKey_GroupOperationCompleted);
+            if ((this.UpdateSoLuongToKhaiLicenseKey_GroupOperationCompleted == null)) {
+                this.UpdateSoLuongToKhaiLicenseKey_GroupOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateSoLuongToKhaiLicenseKey_GroupOperationCompleted);
             }
             this.InvokeAsync("UpdateSoLuongToKhaiLicenseKey_Group", new object[] {
                         tkKichHoat,
@@ -118,7 +118,7 @@ namespace DORMERIX.LicenseMST.keyWS {
                         programID,
                         serviceID,
                         logUser,
-                        logPass}, this.IWbizaxmmL, userState);
+                        logPass}, this.UpdateSoLuongToKhaiLicenseKey_GroupOperationCompleted, userState);
         }
         
         /// <summary>
@@ -126,9 +126,9 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// handler is attached before the call completes.
         /// </summary>
         private void OnUpdateSoLuongToKhaiLicenseKey_GroupOperationCompleted(object arg) {
-            if ((this.bVNFNgJyov != null)) {
+            if ((this.UpdateSoLuongToKhaiLicenseKey_GroupCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bVNFNgJyov(this, new UpdateSoLuongToKhaiLicenseKey_GroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateSoLuongToKhaiLicenseKey_GroupCompletedHandler(this, new UpdateSoLuongToKhaiLicenseKey_GroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -158,8 +158,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         }
         
         public void KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadonAsync(string tkKichHoat, string maSoThue, string programID, string serviceID, string logUser, string logPass, object userState) {
-            if ((this.GTL1rEcsXZ == null)) {
-                this.GTL1rEcsXZ = new System.Threading.SendOrPostCallback(this.OnKiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadonOperationCompleted);
+            if ((this.KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadonOperationCompleted == null)) {
+                this.KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnKiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadonOperationCompleted);
             }
             this.InvokeAsync("KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadon", new object[] {
                         tkKichHoat,
@@ -167,16 +167,16 @@ namespace DORMERIX.LicenseMST.keyWS {
                         programID,
                         serviceID,
                         logUser,
-                        logPass}, this.GTL1rEcsXZ, userState);
+                        logPass}, this.KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadonOperationCompleted, userState);
         }
         
         /// <summary>
         /// The same no-handler rule applies: without a subscriber the completed call is ignored.
         /// </summary>
         private void OnKiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadonOperationCompleted(object arg) {
-            if ((this.iioFTWJAZr != null)) {
+            if ((this.KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadonCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iioFTWJAZr(this, new KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadonCompletedHandler(this, new KiemtraVaUpdateSoLuongToKhaiLicenseKey_Group_hoadonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,16 +201,16 @@ namespace DORMERIX.LicenseMST.keyWS {
         }
         
         /// <summary>
-        /// The callback field d4O1yZobSj is initialized once and then reused for each call.
+        /// The callback field UpdateTenDangNhapMoiLicenseKeyOperationCompleted is initialized once and then reused for each call.
         /// </summary>
         public void UpdateTenDangNhapMoiLicenseKeyAsync(objThongTinKeyUpdate ObjThongTinKeyUpdate, string LogUser, string LogPass, object userState) {
-            if ((this.d4O1yZobSj == null)) {
-                this.d4O1yZobSj = new System.Threading.SendOrPostCallback(this.OnUpdateTenDangNhapMoiLicenseKeyOperationCompleted);
+            if ((this.UpdateTenDangNhapMoiLicenseKeyOperationCompleted == null)) {
+                this.UpdateTenDangNhapMoiLicenseKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.UpdateTenDangNhapMoiLicenseKeyCompletedOperation);
             }
             this.InvokeAsync("UpdateTenDangNhapMoiLicenseKey", new object[] {
                         ObjThongTinKeyUpdate,
                         LogUser,
-                        LogPass}, this.d4O1yZobSj, userState);
+                        LogPass}, this.UpdateTenDangNhapMoiLicenseKeyOperationCompleted, userState);
         }
     }
 }

@@ -13,8 +13,8 @@ namespace DORMERIX.LicenseMST.keyWS {
             // The callback delegate is created on the first asynchronous call and reused for every
             // later call. Every pending call of this operation therefore completes through the
             // same handler, and userState is the only way to tell them apart.
-            if ((this.AJ91xNHkeW == null)) {
-                this.AJ91xNHkeW = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiCompleted);
+            if ((this.getAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiOperationCompleted == null)) {
+                this.getAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiCompleted);
             }
             // The operation name comes from the same string and key pair used everywhere else for
             // this operation. The service matches calls by that name, so a changed pair sends the
@@ -28,7 +28,7 @@ namespace DORMERIX.LicenseMST.keyWS {
                         MaSoThue,
                         MaMic,
                         LogUser,
-                        LogPass}, this.AJ91xNHkeW, userState);
+                        LogPass}, this.getAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiOperationCompleted, userState);
         }
         
         /// <summary>
@@ -37,12 +37,12 @@ namespace DORMERIX.LicenseMST.keyWS {
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiCompleted(object e) {
-            if ((this.vssBymK4W2 != null)) {
+            if ((this.getAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiCompleted != null)) {
                 // The cast holds because InvokeAsync always completes with an
                 // InvokeCompletedEventArgs. Results, Error, Cancelled and UserState are copied
                 // into the typed arguments unchanged.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs t = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.vssBymK4W2(this, new global::DORMERIX.LicenseMST.keyWS.getAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
+                this.getAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiCompleted(this, new global::DORMERIX.LicenseMST.keyWS.getAllDanhSachLicensekeyTheoMST_Group_cha_COMB_apiCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
 
             }
         }
@@ -77,8 +77,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void getThongTinLicenseKey_COMB_apiAsync(string userID, string Key, string TenDangNhap, string ProgramID, string MaSoThue, string LogUser, string LogPass, object userState) {
             // The delegate is created lazily, in the same way as for the other operations. A check
             // followed by an assignment without a lock can, at worst, build the delegate twice.
-            if ((this.QYa1UfJWBG == null)) {
-                this.QYa1UfJWBG = new System.Threading.SendOrPostCallback(this.OngetThongTinLicenseKey_COMB_apiCompleted);
+            if ((this.getThongTinLicenseKey_COMB_apiOperationCompleted == null)) {
+                this.getThongTinLicenseKey_COMB_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetThongTinLicenseKey_COMB_apiCompleted);
             }
             // The name string must stay identical to the one in the blocking
             // getThongTinLicenseKey_COMB_api. Otherwise the two ways of calling this operation
@@ -90,15 +90,15 @@ namespace DORMERIX.LicenseMST.keyWS {
                         ProgramID,
                         MaSoThue,
                         LogUser,
-                        LogPass}, this.QYa1UfJWBG, userState);
+                        LogPass}, this.getThongTinLicenseKey_COMB_apiOperationCompleted, userState);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetThongTinLicenseKey_COMB_apiCompleted(object e) {
             // If no handler is attached, the completed result is discarded.
-            if ((this.FnjBersoMs != null)) {
+            if ((this.getThongTinLicenseKey_COMB_apiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs t = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.FnjBersoMs(this, new global::DORMERIX.LicenseMST.keyWS.getThongTinLicenseKey_COMB_apiCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
+                this.getThongTinLicenseKey_COMB_apiCompleted(this, new global::DORMERIX.LicenseMST.keyWS.getThongTinLicenseKey_COMB_apiCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
 
             }
         }
@@ -137,8 +137,8 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void CheckLicenseKey_apiAsync(string userID, string TenDangNhap, string MaSoThue, string ProgramID, string MatKhau, string LicenseKey, string MaMic, string LogUser, string LogPass, object userState) {
             // This delegate is shared by every pending check. Results are told apart only by
             // userState.
-            if ((this.x4G1aHNMYY == null)) {
-                this.x4G1aHNMYY = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKey_apiCompleted);
+            if ((this.CheckLicenseKey_apiOperationCompleted == null)) {
+                this.CheckLicenseKey_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckLicenseKey_apiCompleted);
             }
             // The array order must stay the same as in the blocking CheckLicenseKey_api.
             this.InvokeAsync(global::DORMERIX.LicenseMST.Libs.Security.HashObfuscator2.ObfuscateString("VW7wG8YO6jBRBw1WYzt4rftk0KDLUeyqnX8wnzpJrvs=", "velverio"), new object[] {
@@ -150,16 +150,16 @@ namespace DORMERIX.LicenseMST.keyWS {
                         LicenseKey,
                         MaMic,
                         LogUser,
-                        LogPass}, this.x4G1aHNMYY, userState);
+                        LogPass}, this.CheckLicenseKey_apiOperationCompleted, userState);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnCheckLicenseKey_apiCompleted(object e) {
-            if ((this.gWMBIhuZPY != null)) {
+            if ((this.CheckLicenseKey_apiCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs t = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
                 // The typed arguments wrap the untyped Results array. Reading the result after an
                 // error or a cancellation is left to those arguments.
-                this.gWMBIhuZPY(this, new global::DORMERIX.LicenseMST.keyWS.CheckLicenseKey_apiCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
+                this.CheckLicenseKey_apiCompletedHandler(this, new global::DORMERIX.LicenseMST.keyWS.CheckLicenseKey_apiCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
 
             }
         }
@@ -188,23 +188,23 @@ namespace DORMERIX.LicenseMST.keyWS {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void getDanhSachFileHDDTAsync(global::DORMERIX.LicenseMST.keyWS.objTTHDRequest[] listTTHD, string LogUser, string LogPass, object userState) {
             // This delegate is created once and reused for every later file-list request.
-            if ((this.gA319aWHlX == null)) {
-                this.gA319aWHlX = new System.Threading.SendOrPostCallback(this.OngetDanhSachFileHDDTCompleted);
+            if ((this.getDanhSachFileHDDTOperationCompleted == null)) {
+                this.getDanhSachFileHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetDanhSachFileHDDTCompleted);
             }
             // The same name pair and argument order are used as in the blocking
             // getDanhSachFileHDDT.
             this.InvokeAsync(global::DORMERIX.LicenseMST.Libs.Security.HashObfuscator2.ObfuscateString("8s61w5KuzOHOjy4uShFawXohY34iQ/JmWsQA9G2HUHc=", "velverio"), new object[] {
                         listTTHD,
                         LogUser,
-                        LogPass}, this.gA319aWHlX, userState);
+                        LogPass}, this.getDanhSachFileHDDTOperationCompleted, userState);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetDanhSachFileHDDTCompleted(object e) {
             // If nobody subscribed, errors from the background call are not raised anywhere.
-            if ((this.ltUBsJIe3q != null)) {
+            if ((this.getDanhSachFileHDDTCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs t = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(e));
-                this.ltUBsJIe3q(this, new global::DORMERIX.LicenseMST.keyWS.getDanhSachFileHDDTCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
+                this.getDanhSachFileHDDTCompletedHandler(this, new global::DORMERIX.LicenseMST.keyWS.getDanhSachFileHDDTCompletedEventArgs(t.Results, t.Error, t.Cancelled, t.UserState));
 
             }
         }
@@ -235,15 +235,15 @@ namespace DORMERIX.LicenseMST.keyWS {
         public void layDanhSachServiceTheoLoaiAsync(string Loai, string LogUser, string LogPass, object userState) {
             // This delegate is created lazily and shared by all pending requests for this
             // operation.
-            if ((this.squ1cTC3xD == null)) {
-                this.squ1cTC3xD = new System.Threading.SendOrPostCallback(this.OnlayDanhSachServiceTheoLoaiCompleted);
+            if ((this.layDanhSachServiceTheoLoaiOperationCompleted == null)) {
+                this.layDanhSachServiceTheoLoaiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachServiceTheoLoaiOperationCompleted);
             }
             // The name pair must stay identical to the one in the blocking
             // layDanhSachServiceTheoLoai.
             this.InvokeAsync(global::DORMERIX.LicenseMST.Libs.Security.HashObfuscator2.ObfuscateString("mgeMWMziBOuzRzzyFnCMUCQ1WOzV0Azl4igqBiuHTZGI0l+SJ/IWAluk39q2Np1t", "velverio"), new object[] {
                         Loai,
                         LogUser,
-                        LogPass}, this.squ1cTC3xD, userState);
+                        LogPass}, this.layDanhSachServiceTheoLoaiOperationCompleted, userState);
         }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for SecureBlackbox's base of an Office document's signature handlers.
 namespace SBOffice
 {
-    public abstract class TElOfficeCustomSignatureHandler
+    public abstract partial class TElOfficeCustomSignatureHandler
     {
     }
 }

@@ -10,7 +10,7 @@ using SBOfficeSecurity;
 
 namespace SBOffice
 {
-    public class TElOfficeDocument
+    public partial class TElOfficeDocument
     {
         private readonly List<TElOfficeCustomSignatureHandler> _handlers = new List<TElOfficeCustomSignatureHandler>();
 

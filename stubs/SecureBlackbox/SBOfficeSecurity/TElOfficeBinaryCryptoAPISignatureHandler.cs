@@ -10,7 +10,7 @@ using SBX509;
 
 namespace SBOfficeSecurity
 {
-    public class TElOfficeBinaryCryptoAPISignatureHandler : TElOfficeCustomSignatureHandler
+    public partial class TElOfficeBinaryCryptoAPISignatureHandler : TElOfficeCustomSignatureHandler
     {
         private readonly byte[] _content;
         private readonly byte[] _signature;
@@ -33,7 +33,7 @@ namespace SBOfficeSecurity
 
         public TElX509Certificate Certificate { get; }
         public TElMemoryCertStorage IntermediateCertificatesStorage { get; } = new TElMemoryCertStorage();
-        public DateTime SignTime { get; }
+        public DateTime SignTime { get; set; }
 
         public TSBOfficeBinarySignatureValidationStatus Validate()
         {

@@ -8,7 +8,7 @@ using SBX509;
 
 namespace SBOfficeSecurity
 {
-    public class TElOpenOfficeSignatureHandler : TElOfficeCustomSignatureHandler
+    public partial class TElOpenOfficeSignatureHandler : TElOfficeCustomSignatureHandler
     {
         private readonly OfficeXmlSignature _sig;
 

@@ -9,7 +9,7 @@ using System.Text.RegularExpressions;
 
 namespace SBPDF
 {
-    public class TElPDFDocument
+    public partial class TElPDFDocument
     {
         private readonly List<TElPDFSignature> _signatures = new List<TElPDFSignature>();
         private bool _opened;
@@ -26,6 +26,7 @@ namespace SBPDF
             var ms = new MemoryStream();
             stream.CopyTo(ms);
             byte[] data = ms.ToArray();
+            _source = stream; _data = data;
             string text = Encoding.GetEncoding(28591).GetString(data);
             if (!text.StartsWith("%PDF", StringComparison.Ordinal))
                 throw new SBBaseClasses.ESecureBlackboxError("Not a PDF document");
@@ -76,6 +77,7 @@ namespace SBPDF
 
         public void Close(bool saveChanges)
         {
+            if (saveChanges) SaveAddedSignatures();
             _opened = false;
             _signatures.Clear();
         }

@@ -8,7 +8,7 @@ using SBPDFSecurity;
 
 namespace SBPDF
 {
-    public class TElPDFSignature
+    public partial class TElPDFSignature
     {
         private readonly byte[] _signedData;
         private readonly byte[] _contents;
@@ -23,13 +23,13 @@ namespace SBPDF
             Handler = new TElPDFPublicKeySecurityHandler(contents);
         }
 
-        public TElPDFPublicKeySecurityHandler Handler { get; }
+        public TElPDFPublicKeySecurityHandler Handler { get; set; }
 
         /// <summary>Offset just past the last signed byte range.</summary>
         public long SignedEnd { get; }
 
         /// <summary>The CMS signing-time attribute, else the dictionary's /M date.</summary>
-        public DateTime SigningTime => Handler.SigningTime ?? _dictionaryTime;
+        public DateTime SigningTime { get => _signingTime ?? Handler.SigningTime ?? _dictionaryTime; set => _signingTime = value; }
 
         /// <summary>True when the CMS signature holds over the signed byte ranges.</summary>
         public bool Validate()

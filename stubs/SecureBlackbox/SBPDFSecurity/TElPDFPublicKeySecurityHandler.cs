@@ -10,7 +10,7 @@ using SBX509;
 
 namespace SBPDFSecurity
 {
-    public class TElPDFPublicKeySecurityHandler
+    public partial class TElPDFPublicKeySecurityHandler
     {
         private readonly List<TElPKCS7Issuer> _ids = new List<TElPKCS7Issuer>();
         private readonly List<TElClientTSPInfo> _timestamps = new List<TElClientTSPInfo>();

@@ -2,7 +2,7 @@
 // that tells the user to wait (a caption line and a title).
 namespace DevExpress.Utils
 {
-    public class WaitDialogForm : System.Windows.Forms.Form
+    public partial class WaitDialogForm : System.Windows.Forms.Form
     {
         private readonly System.Windows.Forms.Label label;
 

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.XtraUserControl: a plain Windows Forms UserControl.
 namespace DevExpress.XtraEditors
 {
-    public class XtraUserControl : System.Windows.Forms.UserControl
+    public partial class XtraUserControl : System.Windows.Forms.UserControl
     {
         private bool firstLoadDone;
 

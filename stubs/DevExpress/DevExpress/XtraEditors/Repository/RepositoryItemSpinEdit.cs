@@ -2,7 +2,7 @@
 // MaxValue bound the values the user spins to (both 0: no bound); a value set in code is not bound.
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemSpinEdit : RepositoryItem
+    public partial class RepositoryItemSpinEdit : RepositoryItem
     {
         public Controls.EditorButtonCollection Buttons { get; } = new Controls.EditorButtonCollection();
 

@@ -1,7 +1,7 @@
 // Stand-in for the cloud signing client's request: a file handed to an account for signing.
 namespace DORMERIX.KS.TSCloud
 {
-    public class TDSTrinhKy
+    public partial class TDSTrinhKy
     {
         public byte[] fileContent { get; set; }
         public string coQuanThue { get; set; }

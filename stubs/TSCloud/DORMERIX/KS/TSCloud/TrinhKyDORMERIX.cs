@@ -2,7 +2,7 @@
 // refused (result 0, not accepted).
 namespace DORMERIX.KS.TSCloud
 {
-    public class TrinhKyDORMERIX
+    public partial class TrinhKyDORMERIX
     {
         public int GuiTDSTrinhKy(TDSTrinhKy request)
         {

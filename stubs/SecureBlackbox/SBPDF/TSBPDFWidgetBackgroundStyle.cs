@@ -1,0 +1,10 @@
+// Stand-in for SecureBlackbox's background style of a PDF signature widget.
+namespace SBPDF
+{
+    public enum TSBPDFWidgetBackgroundStyle
+    {
+        pbsDefault,
+        pbsNoBackground,
+        pbsCustom
+    }
+}
