@@ -29,6 +29,7 @@ namespace iDataLink
     {
         Thang,
         TuNgayDenNgay,
+        Ngay,
         None
     }
 

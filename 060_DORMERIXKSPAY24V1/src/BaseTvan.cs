@@ -6,7 +6,6 @@ using DORMERIX.TO.ServerUtil;
 using System.Security.Cryptography;
 using DORMERIX.TO.Commons;
 using System.Globalization;
-using DORMERIX.TO.ServerUtil.Class;
 using DORMERIX.KS.PAY24V1;
 
 namespace DORMERIX.KS.PAY24V1

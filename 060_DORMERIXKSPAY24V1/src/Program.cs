@@ -8,7 +8,6 @@ using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.Commons;
-using DORMERIX.SOLTEVEX.Service.Models;
 
 
 
@@ -19,7 +18,6 @@ namespace DORMERIX.KS.PAY24V1
     using DORMERIX.SOLTEVEX.DKNTDT.Forms;
     using System.Xml.Serialization;
     using DORMERIX.KS.PAY24V1.Forms;
-    using DORMERIX.SOLTEVEX.Service.Enums;
 
     /// <summary>
     /// Class quan ly chinh luong di chuyen cua form

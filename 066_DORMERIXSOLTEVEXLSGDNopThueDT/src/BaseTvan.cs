@@ -56,7 +56,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
                     int maTaiKhoanChinh = TaxAccount.maTaiKhoanChinh;
                     DORMERIX.TO.ServerUtil.Account account = new DORMERIX.TO.ServerUtil.Account();
                     int result = 0;
-                    TaiKhoan taikhoanchinh = account.GetAccount(maTaiKhoanChinh, out result);
+                    TaiKhoan taikhoanchinh = account.GetAccount(maTaiKhoanChinh, ref result);
                     if (taikhoanchinh == null) return;
                     dateval = Convert.ToDateTime(taikhoanchinh.ngayHetHan, dateinfo);
                 }

@@ -1299,7 +1299,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
             {
                 if (dt.tranCode.Equals(DMLoaiNTDT.MALOAI_151))
                 {
-                    DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT.objKetQuaTraSoatResponse tmp = service.GetFileKQGiayXacNhan(dt.soXN);
+                    DORMERIX.ILicense.alvitec.objKetQuaTraSoatResponse tmp = service.GetFileKQGiayXacNhan(dt.soXN);
                     if (tmp != null && tmp.noidungKetQua != null && tmp.noidungKetQua.Length > 0)
                     {
                         string ext = Path.GetExtension(tmp.tenFile).ToLower();
@@ -1315,7 +1315,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
                 }
                 else if (dt.tranCode.Equals(DMLoaiNTDT.MALOAI_156))
                 {
-                    DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT.objKetQuaTraSoatResponse tmp = service.GetFileKQTraSoat(dt.soTS);
+                    DORMERIX.ILicense.alvitec.objKetQuaTraSoatResponse tmp = service.GetFileKQTraSoat(dt.soTS);
                     if (tmp != null && tmp.noidungKetQua != null && tmp.noidungKetQua.Length > 0)
                     {
                         string ext = Path.GetExtension(tmp.tenFile).ToLower();
@@ -1332,7 +1332,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
                 else
                 {
                     string tmp = dt.PathKQ;
-                    TransactionResult ketqua = service.KetQuaGiaoDich(dt.maGdich);
+                    KetQuaGD ketqua = service.KetQuaGiaoDich(dt.maGdich);
                     if (ketqua.noidung == null) ketqua = service.traKetQuaGiaoDichLanDauTien(dt.maGdich);
                     if (ketqua.GetResult(ketqua.noidung, ref tmp) == 1)
                     {
@@ -1374,9 +1374,9 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
 
         void _SetPathString(TTinGDich o)
         {
-            o.GetPathTK(PathOfFile, ".xml");
-            o.GetPathKQ(PathOfFile, ".xml");
-            o.GetPathTB(PathOfFile, ".xml");
+            o.GetPathTK(PathOfFile, "xml");
+            o.GetPathKQ(PathOfFile, "xml");
+            o.GetPathTB(PathOfFile, "xml");
         }
 
 

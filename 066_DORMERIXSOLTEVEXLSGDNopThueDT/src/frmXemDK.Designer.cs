@@ -142,7 +142,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
             this.colTenDK.AppearanceCell.Options.UseTextOptions = true;
             this.colTenDK.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.colTenDK.Caption = "Tên đính kèm";
-            this.colTenDK.FieldName = "MoTaLoai";
+            this.colTenDK.FieldName = "TenDK";
             this.colTenDK.Name = "colTenDK";
             this.colTenDK.Visible = true;
             // 

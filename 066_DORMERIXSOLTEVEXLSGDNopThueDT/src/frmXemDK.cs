@@ -92,7 +92,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
                         default:
                             // Any other type falls back to the icon the system associates with
                             // that extension.
-                            icon = FileIconLoader.GetFileIcon(extension, false).ToBitmap();
+                            icon = DORMERIX.TOT.Email.Class.FileIconLoader.GetFileIcon(extension, false).ToBitmap();
                             break;
                     }
                     iconsInfo.Add(extension, icon);

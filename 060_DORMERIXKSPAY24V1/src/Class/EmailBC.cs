@@ -1,4 +1,4 @@
-using EmailManager;
+using DORMERIX.KS.EmailClass;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -9,7 +9,7 @@ using DORMERIX.SOLTEVEX.Service.NTDT.CT;
 
 namespace DORMERIX.KS.PAY24V1.Class
 {
-    public class TTinGDich_Viewer : TTinGDich
+    public partial class TTinGDich_Viewer : TTinGDich
     {
         private string tenCQQuanLy;
 
@@ -84,6 +84,7 @@ namespace DORMERIX.KS.PAY24V1.Class
             DaNopTVan = 0,
             DaHuy = -1,
             DangChuyenLenTTXL = 2,
+            ChoLanhDao = 5,
             ThanhCong = 99,
             Loi = -99,
             None = -100

@@ -94,12 +94,12 @@ namespace DORMERIX.KS.PAY24V1.Forms
             // MainGrid
             // 
             MainGrid.CheckEditAll = false;
-            MainGrid.DefaultValueForAddRow = (Dictionary<string, object>)resources.GetObject(StringTable.Get(1606));
+            MainGrid.DefaultValueForAddRow = (Dictionary<string, object>)resources.GetObject(StringTable.StringTable.Get(1606));
             MainGrid.Dock = DockStyle.Fill;
             MainGrid.FieldNameInVisible = null;
             MainGrid.Location = new System.Drawing.Point(0, 0);
             MainGrid.MainView = grView;
-            MainGrid.Name = StringTable.Get(1670);
+            MainGrid.Name = StringTable.StringTable.Get(1670);
             MainGrid.NotAllowCopy = true;
             MainGrid.NotAutoCaption = false;
             MainGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { itemNumber, itemNoiDung, itemMemoWrap, itemMemoLimited, itemSuccessLink, itemFailedLink });
@@ -107,18 +107,18 @@ namespace DORMERIX.KS.PAY24V1.Forms
             MainGrid.TabIndex = 117;
             MainGrid.TSProperties.AllowAutoDeleteRow = true;
             MainGrid.TSProperties.AllowAutoNewRow = true;
-            MainGrid.TSProperties.PropertyError = StringTable.Get(1690);
+            MainGrid.TSProperties.PropertyError = StringTable.StringTable.Get(1690);
             MainGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { grView });
             // 
             // grView
             // 
-            grView.Appearance.BandPanel.Font = new System.Drawing.Font(StringTable.Get(1210), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            grView.Appearance.BandPanel.Font = new System.Drawing.Font(StringTable.StringTable.Get(1210), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             grView.Appearance.BandPanel.Options.UseFont = true;
             grView.Appearance.BandPanel.Options.UseTextOptions = true;
             grView.Appearance.BandPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             grView.Appearance.BandPanel.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             grView.Appearance.BandPanel.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            grView.Appearance.HeaderPanel.Font = new System.Drawing.Font(StringTable.Get(1210), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            grView.Appearance.HeaderPanel.Font = new System.Drawing.Font(StringTable.StringTable.Get(1210), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             grView.Appearance.HeaderPanel.Options.UseFont = true;
             grView.Appearance.HeaderPanel.Options.UseTextOptions = true;
             grView.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -126,7 +126,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
             grView.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] { bandNumber, bandContent, bandStatus, bandDetail });
             grView.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] { colNumber, colContent, colStatus, colDetail });
             grView.GridControl = MainGrid;
-            grView.Name = StringTable.Get(1704);
+            grView.Name = StringTable.StringTable.Get(1704);
             grView.OptionsCustomization.AllowBandMoving = false;
             grView.OptionsCustomization.AllowColumnMoving = false;
             grView.OptionsCustomization.AllowFilter = false;
@@ -145,15 +145,15 @@ namespace DORMERIX.KS.PAY24V1.Forms
             // 
             // bandNumber
             // 
-            bandNumber.AppearanceHeader.Font = new System.Drawing.Font(StringTable.Get(1210), 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            bandNumber.AppearanceHeader.Font = new System.Drawing.Font(StringTable.StringTable.Get(1210), 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             bandNumber.AppearanceHeader.Options.UseFont = true;
             bandNumber.AppearanceHeader.Options.UseTextOptions = true;
             bandNumber.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             bandNumber.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             bandNumber.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            bandNumber.Caption = StringTable.Get(1720);
+            bandNumber.Caption = StringTable.StringTable.Get(1720);
             bandNumber.Columns.Add(colNumber);
-            bandNumber.Name = StringTable.Get(1730);
+            bandNumber.Name = StringTable.StringTable.Get(1730);
             bandNumber.OptionsBand.AllowMove = false;
             bandNumber.OptionsBand.FixedWidth = true;
             bandNumber.Width = 40;
@@ -162,14 +162,14 @@ namespace DORMERIX.KS.PAY24V1.Forms
             // 
             colNumber.AppearanceCell.Options.UseTextOptions = true;
             colNumber.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            colNumber.AppearanceHeader.Font = new System.Drawing.Font(StringTable.Get(1210), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            colNumber.AppearanceHeader.Font = new System.Drawing.Font(StringTable.StringTable.Get(1210), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             colNumber.AppearanceHeader.Options.UseFont = true;
             colNumber.AppearanceHeader.Options.UseTextOptions = true;
             colNumber.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             colNumber.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            colNumber.Caption = StringTable.Get(1752);
-            colNumber.FieldName = StringTable.Get(1720);
-            colNumber.Name = StringTable.Get(1762);
+            colNumber.Caption = StringTable.StringTable.Get(1752);
+            colNumber.FieldName = StringTable.StringTable.Get(1720);
+            colNumber.Name = StringTable.StringTable.Get(1762);
             colNumber.OptionsColumn.AllowEdit = false;
             colNumber.OptionsColumn.FixedWidth = true;
             colNumber.Visible = true;
@@ -177,28 +177,28 @@ namespace DORMERIX.KS.PAY24V1.Forms
             // 
             // bandContent
             // 
-            bandContent.AppearanceHeader.Font = new System.Drawing.Font(StringTable.Get(1210), 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            bandContent.AppearanceHeader.Font = new System.Drawing.Font(StringTable.StringTable.Get(1210), 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             bandContent.AppearanceHeader.Options.UseFont = true;
             bandContent.AppearanceHeader.Options.UseTextOptions = true;
             bandContent.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             bandContent.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             bandContent.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            bandContent.Caption = StringTable.Get(1778);
+            bandContent.Caption = StringTable.StringTable.Get(1778);
             bandContent.Columns.Add(colContent);
-            bandContent.Name = StringTable.Get(1804);
+            bandContent.Name = StringTable.StringTable.Get(1804);
             bandContent.OptionsBand.AllowMove = false;
             bandContent.Width = 251;
             // 
             // colContent
             // 
-            colContent.AppearanceHeader.Font = new System.Drawing.Font(StringTable.Get(1210), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            colContent.AppearanceHeader.Font = new System.Drawing.Font(StringTable.StringTable.Get(1210), 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             colContent.AppearanceHeader.Options.UseFont = true;
             colContent.AppearanceHeader.Options.UseTextOptions = true;
             colContent.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            colContent.Caption = StringTable.Get(1826);
+            colContent.Caption = StringTable.StringTable.Get(1826);
             colContent.ColumnEdit = itemMemoWrap;
-            colContent.FieldName = StringTable.Get(1836);
-            colContent.Name = StringTable.Get(1852);
+            colContent.FieldName = StringTable.StringTable.Get(1836);
+            colContent.Name = StringTable.StringTable.Get(1852);
             colContent.OptionsColumn.AllowEdit = false;
             colContent.Visible = true;
             colContent.Width = 251;
@@ -208,32 +208,32 @@ namespace DORMERIX.KS.PAY24V1.Forms
             itemMemoWrap.Appearance.Options.UseTextOptions = true;
             itemMemoWrap.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             itemMemoWrap.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            itemMemoWrap.Name = StringTable.Get(1874);
+            itemMemoWrap.Name = StringTable.StringTable.Get(1874);
             // 
             // bandStatus
             // 
-            bandStatus.AppearanceHeader.Font = new System.Drawing.Font(StringTable.Get(1210), 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            bandStatus.AppearanceHeader.Font = new System.Drawing.Font(StringTable.StringTable.Get(1210), 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             bandStatus.AppearanceHeader.Options.UseFont = true;
             bandStatus.AppearanceHeader.Options.UseTextOptions = true;
             bandStatus.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             bandStatus.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            bandStatus.Caption = StringTable.Get(1902);
+            bandStatus.Caption = StringTable.StringTable.Get(1902);
             bandStatus.Columns.Add(colStatus);
-            bandStatus.Name = StringTable.Get(1926);
+            bandStatus.Name = StringTable.StringTable.Get(1926);
             bandStatus.Width = 50;
             // 
             // colStatus
             // 
             colStatus.AppearanceCell.Options.UseTextOptions = true;
             colStatus.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            colStatus.AppearanceHeader.Font = new System.Drawing.Font(StringTable.Get(1210), 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            colStatus.AppearanceHeader.Font = new System.Drawing.Font(StringTable.StringTable.Get(1210), 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             colStatus.AppearanceHeader.Options.UseFont = true;
             colStatus.AppearanceHeader.Options.UseTextOptions = true;
             colStatus.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            colStatus.Caption = StringTable.Get(1948);
+            colStatus.Caption = StringTable.StringTable.Get(1948);
             colStatus.ColumnEdit = itemMemoWrap;
             colStatus.FieldName = "TinhTrangSo";
-            colStatus.Name = StringTable.Get(1980);
+            colStatus.Name = StringTable.StringTable.Get(1980);
             colStatus.OptionsColumn.AllowEdit = false;
             colStatus.OptionsColumn.FixedWidth = true;
             colStatus.Visible = true;
@@ -241,28 +241,28 @@ namespace DORMERIX.KS.PAY24V1.Forms
             // 
             // bandDetail
             // 
-            bandDetail.AppearanceHeader.Font = new System.Drawing.Font(StringTable.Get(1210), 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            bandDetail.AppearanceHeader.Font = new System.Drawing.Font(StringTable.StringTable.Get(1210), 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             bandDetail.AppearanceHeader.Options.UseFont = true;
             bandDetail.AppearanceHeader.Options.UseTextOptions = true;
             bandDetail.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             bandDetail.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            bandDetail.Caption = StringTable.Get(2008);
+            bandDetail.Caption = StringTable.StringTable.Get(2008);
             bandDetail.Columns.Add(colDetail);
-            bandDetail.Name = StringTable.Get(2022);
+            bandDetail.Name = StringTable.StringTable.Get(2022);
             bandDetail.Width = 150;
             // 
             // colDetail
             // 
             colDetail.AppearanceCell.Options.UseTextOptions = true;
             colDetail.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            colDetail.AppearanceHeader.Font = new System.Drawing.Font(StringTable.Get(1210), 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            colDetail.AppearanceHeader.Font = new System.Drawing.Font(StringTable.StringTable.Get(1210), 8f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             colDetail.AppearanceHeader.Options.UseFont = true;
             colDetail.AppearanceHeader.Options.UseTextOptions = true;
             colDetail.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            colDetail.Caption = StringTable.Get(2044);
+            colDetail.Caption = StringTable.StringTable.Get(2044);
             colDetail.ColumnEdit = itemMemoWrap;
-            colDetail.FieldName = StringTable.Get(2054);
-            colDetail.Name = StringTable.Get(2066);
+            colDetail.FieldName = StringTable.StringTable.Get(2054);
+            colDetail.Name = StringTable.StringTable.Get(2066);
             colDetail.OptionsColumn.AllowEdit = false;
             colDetail.OptionsColumn.FixedWidth = true;
             colDetail.Visible = true;
@@ -271,26 +271,26 @@ namespace DORMERIX.KS.PAY24V1.Forms
             // itemNumber
             // 
             itemNumber.AutoHeight = false;
-            itemNumber.DisplayFormat.FormatString = StringTable.Get(2084);
+            itemNumber.DisplayFormat.FormatString = StringTable.StringTable.Get(2084);
             itemNumber.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            itemNumber.EditFormat.FormatString = StringTable.Get(2084);
+            itemNumber.EditFormat.FormatString = StringTable.StringTable.Get(2084);
             itemNumber.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            itemNumber.Mask.EditMask = StringTable.Get(2084);
+            itemNumber.Mask.EditMask = StringTable.StringTable.Get(2084);
             itemNumber.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            itemNumber.Name = StringTable.Get(2092);
+            itemNumber.Name = StringTable.StringTable.Get(2092);
             // 
             // itemNoiDung
             // 
             itemNoiDung.AutoHeight = false;
             itemNoiDung.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-            itemNoiDung.Name = StringTable.Get(2120);
-            itemNoiDung.NullText = StringTable.Get(2146);
+            itemNoiDung.Name = StringTable.StringTable.Get(2120);
+            itemNoiDung.NullText = StringTable.StringTable.Get(2146);
             itemNoiDung.View = itemNoiDungView;
             // 
             // itemNoiDungView
             // 
             itemNoiDungView.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
-            itemNoiDungView.Name = StringTable.Get(2180);
+            itemNoiDungView.Name = StringTable.StringTable.Get(2180);
             itemNoiDungView.OptionsSelection.EnableAppearanceFocusedCell = false;
             itemNoiDungView.OptionsView.ShowGroupPanel = false;
             // 
@@ -299,21 +299,21 @@ namespace DORMERIX.KS.PAY24V1.Forms
             itemMemoLimited.Appearance.Options.UseTextOptions = true;
             itemMemoLimited.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             itemMemoLimited.MaxLength = 30;
-            itemMemoLimited.Name = StringTable.Get(2254);
+            itemMemoLimited.Name = StringTable.StringTable.Get(2254);
             // 
             // itemSuccessLink
             // 
             itemSuccessLink.AutoHeight = false;
             itemSuccessLink.Image = DORMERIX.KS.PAY24V1.Properties.Resources.ThanhCong;
             itemSuccessLink.ImageAlignment = DevExpress.Utils.HorzAlignment.Center;
-            itemSuccessLink.Name = StringTable.Get(2286);
+            itemSuccessLink.Name = StringTable.StringTable.Get(2286);
             // 
             // itemFailedLink
             // 
             itemFailedLink.AutoHeight = false;
             itemFailedLink.Image = DORMERIX.KS.PAY24V1.Properties.Resources.ThatBai;
             itemFailedLink.ImageAlignment = DevExpress.Utils.HorzAlignment.Center;
-            itemFailedLink.Name = StringTable.Get(2316);
+            itemFailedLink.Name = StringTable.StringTable.Get(2316);
             // 
             // ResultViewerForm
             // 
@@ -322,8 +322,8 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.ClientSize = new System.Drawing.Size(584, 266);
             this.Controls.Add(MainGrid);
             this.FormBorderStyle = FormBorderStyle.SizableToolWindow;
-            this.Name = StringTable.Get(2356);
-            this.Text = StringTable.Get(2380);
+            this.Name = StringTable.StringTable.Get(2356);
+            this.Text = StringTable.StringTable.Get(2380);
             ((System.ComponentModel.ISupportInitialize)MainGrid).EndInit();
             ((System.ComponentModel.ISupportInitialize)grView).EndInit();
             ((System.ComponentModel.ISupportInitialize)itemMemoWrap).EndInit();

@@ -23,7 +23,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
                 // Transactions whose notice type is in lstMauTB_XLyHS are left out of submission
                 // even when selected. Where never returns null, so the else branch below is not
                 // reached.
-                var lstGD = Source.Where(x => x.Selected && !ConstValue.lstMauTB_XLyHS.Contains(x.maLoaiTBao));
+                var lstGD = Source.Where(x => x.Chon && !ConstValue.lstMauTB_XLyHS.Contains(x.maLoaiTBao));
                 if (lstGD != null)
                 {
                     // An empty selection only shows a warning and still returns true.
@@ -140,7 +140,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
 
                 // Seeds the sentinel before the worker starts, so the wait loop cannot see a stale
                 // value from a run that has already finished.
-                handler.ReturnValue = StringTable.StringTable.Get(2838);
+                handler.Message = StringTable.StringTable.Get(2838);
                 // A fresh list is made on each run. ProcessSigning reads this field after the
                 // worker finishes to decide whether to show results.
                 resultViewers = new List<KetQuaViewer>();
@@ -156,14 +156,14 @@ namespace DORMERIX.KS.PAY24V1.Forms
                 // Spins on the UI thread until the completion handler replaces the sentinel text
                 // with a result, pumping messages so the wait dialog and the worker's completion
                 // callback can run. If the handler never changes the value, this loop never exits.
-                while (handler.ReturnValue == StringTable.StringTable.Get(2838))
+                while (handler.Message == StringTable.StringTable.Get(2838))
                 {
                     Application.DoEvents();
                 }
                 #endregion gui
                 // The handler's text is expected to be numeric. Convert.ToInt16 throws on anything
                 // else, and the catch below turns that into -1.
-                return Convert.ToInt16(handler.ReturnValue);
+                return Convert.ToInt16(handler.Message);
             }
             catch (Exception)
             {
@@ -281,8 +281,8 @@ namespace DORMERIX.KS.PAY24V1.Forms
             if (Common.ShowMsgBox(System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question, StringTable.StringTable.Get(3392)) == System.Windows.Forms.DialogResult.No)
                 return;
             // The selection is re-filtered lazily on every Count() and ToList() below, so later
-            // calls see whatever Selected holds at that moment.
-            var lstGD = Source.Where(x => x.Selected);            
+            // calls see whatever Chon holds at that moment.
+            var lstGD = Source.Where(x => x.Chon);            
             if (lstGD == null || lstGD.Count() == 0)
             {
                 Common.ShowMsgBox(System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, StringTable.StringTable.Get(3518));
@@ -319,7 +319,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
                 // Selects, asks for confirmation, exports a signed zip, then optionally emails and
                 // submits it. Each step runs only after the previous one has succeeded.
                 if (Source == null || Source.Count == 0) return;
-                var lstGD = Source.Where(x => x.Selected);
+                var lstGD = Source.Where(x => x.Chon);
                 if (lstGD == null || lstGD.Count() == 0)
                 {
                     Common.ShowMsgBox(System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error, StringTable.StringTable.Get(3662));
@@ -336,7 +336,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
                     +
                     StringTable.StringTable.Get(3650);
 
-                frmChoiceSign frm = new frmChoiceSign();
+                DORMERIX.SOLNEVAN.HopDong.frmChoiceSign frm = new DORMERIX.SOLNEVAN.HopDong.frmChoiceSign();
                 DialogResult dialogResult = frm.ShowDialog(this);
                 if (dialogResult == System.Windows.Forms.DialogResult.OK)
                 {
@@ -384,7 +384,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
                 EmailRecipientFilter filter = new EmailRecipientFilter();
                 if (transactions == null || transactions.Count == 0) return;
                 // The period in the first line comes from the current month and year, while each
-                // listed transaction below uses the form's ThangKeKhai and NamKeKhai.
+                // listed transaction below uses the form's ThangKeKhai and DeclarationYear.
                 string period = StringTable.StringTable.Get(4254) + DateTime.Now.Month.ToString().PadLeft(2, '0') + StringTable.StringTable.Get(4270) + DateTime.Now.Year.ToString();
                 string recipients = null;
                 string body = null;
@@ -408,7 +408,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
                     // 01, 02 and so on.
                     if (index > 1) builder.AppendLine(StringTable.StringTable.Get(4642));
                     string period2 = "";
-                    period2 = StringTable.StringTable.Get(4654) + ThangKeKhai + StringTable.StringTable.Get(358) + NamKeKhai + StringTable.StringTable.Get(4662);
+                    period2 = StringTable.StringTable.Get(4654) + ThangKeKhai + StringTable.StringTable.Get(358) + DeclarationYear + StringTable.StringTable.Get(4662);
                     builder.AppendLine(StringTable.StringTable.Get(4670) + index.ToString().PadLeft(2, '0') + StringTable.StringTable.Get(4690) + period2
                         + StringTable.StringTable.Get(4700)
                         + gd.maGdich);

@@ -4,8 +4,6 @@ namespace DORMERIX.KS.PAY24V1.Forms
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid.Views.BandedGrid;
     using DevExpress.XtraGrid.Views.Grid;
-    using FX.Utils.MessageBox;
-    using LibFX;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -18,12 +16,9 @@ namespace DORMERIX.KS.PAY24V1.Forms
     using System.Xml.XPath;
     using DORMERIX.KS.Basic;
     using DORMERIX.KS.PAY24V1.Class;
-    using DORMERIX.NTDT;
-    using DORMERIX.NTDT.Class;
+    using DORMERIX.KS.TSCloud;
+    using DORMERIX.SOLTEVEX.LSGDNopThueDT.Class;
     using DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT;
-    using DORMERIX.SOLTEVEX.Service.DORMERIX.Server.NTDT;
-    using DORMERIX.SOLTEVEX.Service.DORMERIX.SolbeVel.KHDN.KKoai.NopThueDT;
-    using DORMERIX.SOLTEVEX.Service.DORMERIX.SolbeVel.KHDN.KKoai.NopThueDT.DownloadAndExtract;
     using DORMERIX.SOLTEVEX.XML;
     using DORMERIX.PArgument;
     using DORMERIX.SignDocument;
@@ -31,9 +26,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
     using DORMERIX.TO.CFKSo;
     using DORMERIX.TO.Commons;
     using DORMERIX.TO.ServerUtil;
-    using DORMERIX.TO.ServerUtil.DORMERIX.Server.NTDT;
     using DORMERIX.TO.ServerUtil.DORMERIX.Server.Reports;
-    using DORMERIX.TO.ServerUtil.DORMERIX.Server.SolbeVel;
     using Application = System.Windows.Forms.Application;
     using ComboBoxEdit = DevExpress.XtraEditors.ComboBoxEdit;
     using Exception = System.Exception;
@@ -118,7 +111,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
                     // then logs it and the method returns false with no archive written.
                     meTk.thang = Convert.ToInt32(ThangKeKhai);
                     meTk.quy = -1;
-                    meTk.nam = Convert.ToInt32(NamKeKhai);
+                    meTk.nam = Convert.ToInt32(DeclarationYear);
                     ToKhaithues.Add(meTk);
                 }
                 // Only the file entries built into fileToKhai reach the archive; the ToKhaiThue
@@ -321,7 +314,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
                                         PathFile = item.FileDuongDan,
                                         MaSoThue = TTinNopThue.MaSoThue,
                                         MaDonVi = null,
-                                        ProgamCallSign = ProSignType.UPConnect,
+                                        ProgamCallSign = ProSignType.Tax,
                                         MaToKhai = null,
                                         KiemTraMST = true,
                                         IdXml = Guid.NewGuid().ToString(),
@@ -347,7 +340,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
                                         PathFile = item.FileDuongDan,
                                         MaSoThue = TTinNopThue.MaSoThue,
                                         MaDonVi = null,
-                                        ProgamCallSign = ProSignType.UPConnect,
+                                        ProgamCallSign = ProSignType.Tax,
                                         MaToKhai = null,
                                         KiemTraMST = true,
                                         IdXml = Guid.NewGuid().ToString(),
@@ -376,11 +369,10 @@ namespace DORMERIX.KS.PAY24V1.Forms
                         // The completion handler is attached before signing starts, so it can
                         // observe the outcome of the whole batch.
                         objSign.Completed += new SignDocuments.EventComplete(frmMain.CompletedSigning);
-                        // This handler always returns true whatever the exception, so a failure on
+                        // This handler takes each file's result and stops nothing, so a failure on
                         // one file does not stop the others from being signed.
-                        objSign.Eventsign += (ProfileSignature profileSignature, Exception exception, int currentProcess) =>
+                        objSign.Eventsign += (Result signResult) =>
                         {
-                            return true;
                         };
                         objSign.SignMultiStruct(profilesSignatures);
                     }
@@ -395,7 +387,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
             // Thêm các cột để hiển thị STT chạy tại Bãnding GridView
             checkBoxColumns = new ArrayList(string.Format("{0}, {1}, {2}, {3}", ColumnOne.FieldName, ColumnTwo.FieldName, ColumnThree.FieldName, ColumnFour.FieldName).Split(','));
             InitComboIndexDefault();
-            BaseCommon.InitMemoCenter(ref memoEditor);
+            UtilCommon.InitMemoCenter(ref memoEditor);
         }
 
         public void InitData(string thang = null,string nam = null)

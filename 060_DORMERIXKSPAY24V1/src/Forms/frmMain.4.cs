@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DORMERIX.KS.Basic;
 using DORMERIX.KS.EmailClass;
 using DORMERIX.KS.PAY24V1.Class;
-using DORMERIX.SOLTEVEX.NTDT;
 using DORMERIX.TO.CFKSo;
 using DORMERIX.TO.Commons;
 
@@ -89,8 +88,8 @@ namespace DORMERIX.KS.PAY24V1.Forms
                     }
                     if (bResult == true)
                     {
-                        var _find = Source.FirstOrDefault(z => z.mathamchieu.Equals(item.MaThamChieu));
-                        // Files whose reference code matches no transaction of the period are
+                        var _find = Source.FirstOrDefault(z => z.maGdich.Equals(item.MaTKhai));
+                        // Files whose transaction code (MaTKhai) matches no transaction of the period are
                         // extracted but not copied or signed.
                         if (_find == null) continue;
 
@@ -280,9 +279,9 @@ namespace DORMERIX.KS.PAY24V1.Forms
             else
                 ThangKeKhai = thang;
 
-            if (string.IsNullOrEmpty(nam)) nam = NamKeKhai;
+            if (string.IsNullOrEmpty(nam)) nam = DeclarationYear;
             else
-                NamKeKhai = nam;
+                DeclarationYear = nam;
 
             // Layout is PathWorking\month\year\MaSoThue. The month is used exactly as passed, so
             // "03" and "3" give different folders.

@@ -8,7 +8,9 @@ using System.Reflection;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
-using DORMERIX.KS.PAY24V1.Viewer;
+using DORMERIX.SOLTEVEX.LSGDNopThueDT;
+using DORMERIX.SOLTEVEX.LSGDNopThueDT.Class;
+using DORMERIX.SOLTEVEX.LSGDNopThueDT.Viewer;
 using DORMERIX.SOLTEVEX.NTDT.Class;
 using DevExpress.XtraGrid.Views.Grid;
 using DORMERIX.KS.PAY24V1.Class;
@@ -151,7 +153,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
                         // The record is first read with the XML_GDNXN_TT80 layout. If XACNHAN_THUE
                         // is empty, the same text is parsed again with the XML_GDNXN_NVT_TT80
                         // layout.
-                        DORMERIX.SOLTEVEX.NTDT.Class.XML_GDNXN_TT80.DATA rTTin = UtilCommon.DeserializeObject<DORMERIX.SOLTEVEX.NTDT.Class.XML_GDNXN_TT80.DATA>(rTinCt.ndungGdich);
+                        DORMERIX.SOLTEVEX.NTDT.Class.XML_GDNXN_TT80.DATA rTTin = XmlConvert.DeserializeObject<DORMERIX.SOLTEVEX.NTDT.Class.XML_GDNXN_TT80.DATA>(rTinCt.ndungGdich);
                         List<DinhKemViewer> DSDK = new List<DinhKemViewer>();
 
                         {
@@ -186,7 +188,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
                             }
                             else
                             {
-                                DORMERIX.SOLTEVEX.NTDT.Class.XML_GDNXN_NVT_TT80.DATA rTTin80 = UtilCommon.DeserializeObject<DORMERIX.SOLTEVEX.NTDT.Class.XML_GDNXN_NVT_TT80.DATA>(rTinCt.ndungGdich);
+                                DORMERIX.SOLTEVEX.NTDT.Class.XML_GDNXN_NVT_TT80.DATA rTTin80 = XmlConvert.DeserializeObject<DORMERIX.SOLTEVEX.NTDT.Class.XML_GDNXN_NVT_TT80.DATA>(rTinCt.ndungGdich);
                                 var DKem = rTTin80.BODY.ROW.GIAODICH.XACNHAN_NVTHUE.TAI_LIEU_DK;
                                 var DSDK_ = DKem?.CTIET_TAI_LIEU_DK;
                                 if (DSDK_ == null || DSDK_.Count == 0)
@@ -217,7 +219,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
                         // A tax-inquiry letter is first read with the XML_THUTRASOAT layout. A
                         // non-null NOIDUNG_TRASOAT_TMS selects that layout; otherwise the text is
                         // parsed again as XML_THUTRASOAT_TT80.
-                        DORMERIX.SOLTEVEX.NTDT.Class.XML_THUTRASOAT.DATA r207 = UtilCommon.DeserializeObject<DORMERIX.SOLTEVEX.NTDT.Class.XML_THUTRASOAT.DATA>(rTinCt.ndungGdich);
+                        DORMERIX.SOLTEVEX.NTDT.Class.XML_THUTRASOAT.DATA r207 = XmlConvert.DeserializeObject<DORMERIX.SOLTEVEX.NTDT.Class.XML_THUTRASOAT.DATA>(rTinCt.ndungGdich);
 
                         List<DinhKemViewer> DSDKTS = new List<DinhKemViewer>();
 
@@ -256,7 +258,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
                             }
                             else
                             {
-                                DORMERIX.SOLTEVEX.NTDT.Class.XML_THUTRASOAT_TT80.DATA r207_80 = UtilCommon.DeserializeObject<DORMERIX.SOLTEVEX.NTDT.Class.XML_THUTRASOAT_TT80.DATA>(rTinCt.ndungGdich);
+                                DORMERIX.SOLTEVEX.NTDT.Class.XML_THUTRASOAT_TT80.DATA r207_80 = XmlConvert.DeserializeObject<DORMERIX.SOLTEVEX.NTDT.Class.XML_THUTRASOAT_TT80.DATA>(rTinCt.ndungGdich);
                                 // In the TT80 layout the attachments sit under TRASOAT_THUE.
                                 var DKem = r207_80.BODY.ROW.GIAODICH.TRASOAT_THUE.TAI_LIEU_DK;
                                 var DSDK_ = DKem?.CTIET_TAI_LIEU_DK;

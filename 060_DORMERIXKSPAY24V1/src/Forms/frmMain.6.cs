@@ -69,7 +69,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
 
             internal void OnSignResult(Result result)
             {
-                if (result.ResType == ResultType.Success)
+                if (result.ResType == ResultType.Thanhcong)
                 {
                     // The status is updated only for a successful result whose signed object is a
                     // TTinGDich_Viewer; any other result is ignored.
@@ -256,7 +256,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
 
             internal void HandleSignResult(Result result)
             {
-                if (result.ResType == ResultType.Success)
+                if (result.ResType == ResultType.Thanhcong)
                 {
                     // Submission continues only after the signing succeeds, and it uses the same
                     // transaction list.

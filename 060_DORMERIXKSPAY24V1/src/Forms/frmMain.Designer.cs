@@ -618,9 +618,9 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.bandApprove.AppearanceHeader.Options.UseTextOptions = true;
             this.bandApprove.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandApprove.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandApprove.Caption = StringTable.Get(9328);
+            this.bandApprove.Caption = StringTable.StringTable.Get(9328);
             this.bandApprove.Columns.Add(this.columnTaxCode);
-            this.bandApprove.Name = StringTable.Get(9348);
+            this.bandApprove.Name = StringTable.StringTable.Get(9348);
             this.bandApprove.VisibleIndex = 1;
             this.bandApprove.Width = 139;
             // 
@@ -632,10 +632,10 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.columnTaxCode.AppearanceHeader.Options.UseFont = true;
             this.columnTaxCode.AppearanceHeader.Options.UseTextOptions = true;
             this.columnTaxCode.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnTaxCode.Caption = StringTable.Get(1826);
+            this.columnTaxCode.Caption = StringTable.StringTable.Get(1826);
             this.columnTaxCode.ColumnEdit = this.noteRepository;
-            this.columnTaxCode.FieldName = StringTable.Get(9372);
-            this.columnTaxCode.Name = StringTable.Get(9390);
+            this.columnTaxCode.FieldName = StringTable.StringTable.Get(9372);
+            this.columnTaxCode.Name = StringTable.StringTable.Get(9390);
             this.columnTaxCode.OptionsColumn.AllowEdit = false;
             this.columnTaxCode.OptionsColumn.ReadOnly = true;
             this.columnTaxCode.Visible = true;
@@ -724,9 +724,9 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.bandExtra2.AppearanceHeader.Options.UseTextOptions = true;
             this.bandExtra2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandExtra2.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandExtra2.Caption = StringTable.Get(9562);
+            this.bandExtra2.Caption = StringTable.StringTable.Get(9562);
             this.bandExtra2.Columns.Add(this.columnStatus);
-            this.bandExtra2.Name = StringTable.Get(9588);
+            this.bandExtra2.Name = StringTable.StringTable.Get(9588);
             this.bandExtra2.VisibleIndex = 3;
             this.bandExtra2.Width = 271;
             // 
@@ -738,10 +738,10 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.columnStatus.AppearanceHeader.Options.UseFont = true;
             this.columnStatus.AppearanceHeader.Options.UseTextOptions = true;
             this.columnStatus.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnStatus.Caption = StringTable.Get(9612);
+            this.columnStatus.Caption = StringTable.StringTable.Get(9612);
             this.columnStatus.ColumnEdit = this.noteRepository;
-            this.columnStatus.FieldName = StringTable.Get(9622);
-            this.columnStatus.Name = StringTable.Get(9648);
+            this.columnStatus.FieldName = StringTable.StringTable.Get(9622);
+            this.columnStatus.Name = StringTable.StringTable.Get(9648);
             this.columnStatus.OptionsColumn.AllowEdit = false;
             this.columnStatus.OptionsColumn.ReadOnly = true;
             this.columnStatus.Visible = true;
@@ -754,9 +754,9 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.bandExtra3.AppearanceHeader.Options.UseTextOptions = true;
             this.bandExtra3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandExtra3.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandExtra3.Caption = StringTable.Get(9662);
+            this.bandExtra3.Caption = StringTable.StringTable.Get(9662);
             this.bandExtra3.Columns.Add(this.columnSubmitDate);
-            this.bandExtra3.Name = StringTable.Get(9690);
+            this.bandExtra3.Name = StringTable.StringTable.Get(9690);
             this.bandExtra3.VisibleIndex = 4;
             this.bandExtra3.Width = 297;
             // 
@@ -768,10 +768,10 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.columnSubmitDate.AppearanceHeader.Options.UseFont = true;
             this.columnSubmitDate.AppearanceHeader.Options.UseTextOptions = true;
             this.columnSubmitDate.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnSubmitDate.Caption = StringTable.Get(9712);
+            this.columnSubmitDate.Caption = StringTable.StringTable.Get(9712);
             this.columnSubmitDate.ColumnEdit = this.noteRepository;
-            this.columnSubmitDate.FieldName = StringTable.Get(9722);
-            this.columnSubmitDate.Name = StringTable.Get(9746);
+            this.columnSubmitDate.FieldName = StringTable.StringTable.Get(9722);
+            this.columnSubmitDate.Name = StringTable.StringTable.Get(9746);
             this.columnSubmitDate.OptionsColumn.AllowEdit = false;
             this.columnSubmitDate.OptionsColumn.ReadOnly = true;
             this.columnSubmitDate.Visible = true;
@@ -784,9 +784,9 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.bandExtra4.AppearanceHeader.Options.UseTextOptions = true;
             this.bandExtra4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandExtra4.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandExtra4.Caption = StringTable.Get(9760);
+            this.bandExtra4.Caption = StringTable.StringTable.Get(9760);
             this.bandExtra4.Columns.Add(this.columnFileName);
-            this.bandExtra4.Name = StringTable.Get(9782);
+            this.bandExtra4.Name = StringTable.StringTable.Get(9782);
             this.bandExtra4.VisibleIndex = 5;
             this.bandExtra4.Width = 120;
             // 
@@ -800,12 +800,12 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.columnFileName.AppearanceHeader.Options.UseFont = true;
             this.columnFileName.AppearanceHeader.Options.UseTextOptions = true;
             this.columnFileName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnFileName.Caption = StringTable.Get(9806);
+            this.columnFileName.Caption = StringTable.StringTable.Get(9806);
             this.columnFileName.ColumnEdit = this.textRepository;
             this.columnFileName.DisplayFormat.FormatString = "##,###/";
             this.columnFileName.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.columnFileName.FieldName = StringTable.Get(9816);
-            this.columnFileName.Name = StringTable.Get(9836);
+            this.columnFileName.FieldName = StringTable.StringTable.Get(9816);
+            this.columnFileName.Name = StringTable.StringTable.Get(9836);
             this.columnFileName.OptionsColumn.AllowEdit = false;
             this.columnFileName.OptionsColumn.FixedWidth = true;
             this.columnFileName.OptionsColumn.ReadOnly = true;
@@ -819,11 +819,11 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.bandExtra5.AppearanceHeader.Options.UseTextOptions = true;
             this.bandExtra5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandExtra5.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandExtra5.Caption = StringTable.Get(9850);
+            this.bandExtra5.Caption = StringTable.StringTable.Get(9850);
             this.bandExtra5.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.bandExtra6,
             this.bandExtra7});
-            this.bandExtra5.Name = StringTable.Get(9868);
+            this.bandExtra5.Name = StringTable.StringTable.Get(9868);
             this.bandExtra5.VisibleIndex = 6;
             this.bandExtra5.Width = 125;
             // 
@@ -834,7 +834,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.bandExtra6.AppearanceHeader.Options.UseTextOptions = true;
             this.bandExtra6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandExtra6.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandExtra6.Caption = StringTable.Get(9890);
+            this.bandExtra6.Caption = StringTable.StringTable.Get(9890);
             this.bandExtra6.Columns.Add(this.columnAmount);
             this.bandExtra6.Name = "gridColCChu";
             this.bandExtra6.OptionsBand.FixedWidth = true;
@@ -849,9 +849,9 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.columnAmount.AppearanceHeader.Options.UseFont = true;
             this.columnAmount.AppearanceHeader.Options.UseTextOptions = true;
             this.columnAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnAmount.Caption = StringTable.Get(9924);
+            this.columnAmount.Caption = StringTable.StringTable.Get(9924);
             this.columnAmount.ColumnEdit = this.hyperLinkEditor;
-            this.columnAmount.FieldName = StringTable.Get(9890);
+            this.columnAmount.FieldName = StringTable.StringTable.Get(9890);
             this.columnAmount.Name = "colLyDoDC";
             this.columnAmount.OptionsColumn.FixedWidth = true;
             this.columnAmount.Visible = true;
@@ -884,7 +884,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.columnNote.AppearanceHeader.Options.UseFont = true;
             this.columnNote.AppearanceHeader.Options.UseTextOptions = true;
             this.columnNote.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnNote.Caption = StringTable.Get(10058);
+            this.columnNote.Caption = StringTable.StringTable.Get(10058);
             this.columnNote.ColumnEdit = this.detailLinkRepository;
             this.columnNote.Name = "colChiTiet";
             this.columnNote.OptionsColumn.FixedWidth = true;
@@ -936,7 +936,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.bandExtra9.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.bandExtra9.Caption = "Lập chứng từ";
             this.bandExtra9.Columns.Add(this.ColumnTwo);
-            this.bandExtra9.Name = StringTable.Get(10170);
+            this.bandExtra9.Name = StringTable.StringTable.Get(10170);
             this.bandExtra9.OptionsBand.FixedWidth = true;
             this.bandExtra9.VisibleIndex = 8;
             this.bandExtra9.Width = 50;
@@ -951,9 +951,9 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.ColumnTwo.AppearanceHeader.Options.UseFont = true;
             this.ColumnTwo.AppearanceHeader.Options.UseTextOptions = true;
             this.ColumnTwo.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.ColumnTwo.Caption = StringTable.Get(10194);
-            this.ColumnTwo.FieldName = StringTable.Get(10206);
-            this.ColumnTwo.Name = StringTable.Get(10214);
+            this.ColumnTwo.Caption = StringTable.StringTable.Get(10194);
+            this.ColumnTwo.FieldName = StringTable.StringTable.Get(10206);
+            this.ColumnTwo.Name = StringTable.StringTable.Get(10214);
             this.ColumnTwo.OptionsColumn.FixedWidth = true;
             this.ColumnTwo.Visible = true;
             this.ColumnTwo.Width = 50;
@@ -996,7 +996,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.bandExtra11.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.bandExtra11.Caption = "Điều chỉnh";
             this.bandExtra11.Columns.Add(this.ColumnFour);
-            this.bandExtra11.Name = StringTable.Get(10366);
+            this.bandExtra11.Name = StringTable.StringTable.Get(10366);
             this.bandExtra11.OptionsBand.FixedWidth = true;
             this.bandExtra11.VisibleIndex = 10;
             this.bandExtra11.Width = 50;
@@ -1009,9 +1009,9 @@ namespace DORMERIX.KS.PAY24V1.Forms
             this.ColumnFour.AppearanceHeader.Options.UseFont = true;
             this.ColumnFour.AppearanceHeader.Options.UseTextOptions = true;
             this.ColumnFour.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.ColumnFour.Caption = StringTable.Get(10390);
-            this.ColumnFour.FieldName = StringTable.Get(10402);
-            this.ColumnFour.Name = StringTable.Get(10412);
+            this.ColumnFour.Caption = StringTable.StringTable.Get(10390);
+            this.ColumnFour.FieldName = StringTable.StringTable.Get(10402);
+            this.ColumnFour.Name = StringTable.StringTable.Get(10412);
             this.ColumnFour.OptionsColumn.FixedWidth = true;
             this.ColumnFour.Visible = true;
             this.ColumnFour.Width = 50;
@@ -1026,9 +1026,9 @@ namespace DORMERIX.KS.PAY24V1.Forms
             // emailLinkRepository
             // 
             this.emailLinkRepository.AutoHeight = false;
-            this.emailLinkRepository.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.Get(10486))));
+            this.emailLinkRepository.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.StringTable.Get(10486))));
             this.emailLinkRepository.ImageAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.emailLinkRepository.Name = StringTable.Get(10522);
+            this.emailLinkRepository.Name = StringTable.StringTable.Get(10522);
             // 
             // actionPanel
             // 

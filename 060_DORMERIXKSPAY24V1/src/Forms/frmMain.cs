@@ -17,10 +17,9 @@ using DORMERIX.KS.PAY24V1.Class;
 using DORMERIX.SOLTEVEX.Service;
 using DORMERIX.SOLTEVEX.Service.NTDT;
 using DORMERIX.SOLTEVEX.Service.NTDT.CT;
-using DORMERIX.PArgument.MemoryRun;
+using static DORMERIX.PArgument.MemoryRun;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil;
-using DORMERIX.TO.ServerUtil.DORMERIX.ESB;
 using Log = DORMERIX.TO.Commons.Log;
 
 namespace DORMERIX.KS.PAY24V1.Forms
@@ -777,7 +776,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
         {
             ExportContext exportContext =
             new ExportContext();
-            exportContext.Owner = this;
+            exportContext.Form = this;
             exportContext.Transactions = source;
             try
             {

@@ -16,7 +16,7 @@ namespace Startup
             Application.SetCompatibleTextRenderingDefault(false);
             // Opens the history window with fixed tax code, lookup account and folder values, so
             // it can run without a caller supplying them.
-            Application.Run(new frmLichSuGD
+            Application.Run(new frmLSGDNTDT
                 {
                     MaSoThue = "LSGDNopThueDT",
                     TaiKhoanTraCuu = "LSGDNopThueDT",

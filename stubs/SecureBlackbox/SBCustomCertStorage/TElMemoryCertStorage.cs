@@ -1,7 +1,7 @@
 // Stand-in for SecureBlackbox's in-memory certificate storage.
 namespace SBCustomCertStorage
 {
-    public class TElMemoryCertStorage : TElCustomCertStorage
+    public partial class TElMemoryCertStorage : TElCustomCertStorage
     {
         public TElMemoryCertStorage() { }
 

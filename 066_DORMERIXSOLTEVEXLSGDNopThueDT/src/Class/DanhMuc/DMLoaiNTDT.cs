@@ -10,6 +10,15 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT.Class.DanhMuc
     /// </summary>
     public class DMLoaiNTDT
     {
+        /// <summary>The entry that keeps every transaction.</summary>
+        public const string MALOAI_ALL = "ALL";
+        /// <summary>The entry that keeps the transactions whose code no other entry lists.</summary>
+        public const string MALOAI_OTHER = "OTHER";
+        /// <summary>Transaction code of a confirmation of tax paid (with attached files).</summary>
+        public const string MALOAI_151 = "151";
+        /// <summary>Transaction code of a tax inquiry letter (with attached files).</summary>
+        public const string MALOAI_156 = "156";
+
         string _ma;
         string _ten;
         string _TRANCODE;
@@ -48,7 +57,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT.Class.DanhMuc
             // Returns null, not an empty list, when the resource is absent, so callers must check
             // for null.
             if (vStream == null) return null;
-            List<DMLoaiNTDT> Lst = Util.AssemblyToClass<DMLoaiNTDT>(vStream);
+            List<DMLoaiNTDT> Lst = UtilCommon.AssemblyToClass<DMLoaiNTDT>(vStream);
             return Lst;
         }
     }

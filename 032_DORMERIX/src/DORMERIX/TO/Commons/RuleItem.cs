@@ -5,7 +5,7 @@ namespace DORMERIX.TO.Commons
     /// <summary>
     /// One menu rule of a RuleItems table, with the rules under it.
     /// </summary>
-    public class RuleItem
+    public partial class RuleItem
     {
         public string ID { get; set; }
         public string Description { get; set; }
