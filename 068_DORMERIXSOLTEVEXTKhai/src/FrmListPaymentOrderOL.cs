@@ -1229,7 +1229,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
                     strBody = sb.ToString();
                     Email_Email = new EmailManager.Email();
                     Email_Email.Body = strBody;
-                    Email_Email.To = strTo;
+                    Email_Email.ToAddress2 = strTo;
                     Email_Email.Subject = strSubject;
                     if (arrAttack != null)
                     {

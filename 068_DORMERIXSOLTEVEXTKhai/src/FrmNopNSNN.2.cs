@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DORMERIX.SOLTEVEX.TKhoan;
-using DORMERIX.TO.BaseMethod.Oblatix;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix;
@@ -48,19 +47,19 @@ namespace DORMERIX.SOLTEVEX.TKhai
                 // left cleared.
                 if (chkLockInput.Checked)
                 {
-                    khobacnncollection = lib.GetAllKhobacNNFull(congty.coQuanThueQLy);
+                    khobacnncollection = account.GetAllKhobacNNFull(congty.coQuanThueQLy);
                 }
                 else if (chkEditInput.Checked)
                 {
                     /* Load theo miễn giảm thì lấy mặc định là hải quan  */
 
                     host = string.IsNullOrEmpty(host) ? congty.maCucHaiQuan : host;
-                    khobacnncollection = lib.GetAllKhobacNNFull(host);
+                    khobacnncollection = account.GetAllKhobacNNFull(host);
                     if (tk != null) thongtinhoso = soltevex.getThongtinhoso(MaSoThue, tk.soTK, tk.maNH);
 
                 }
                 KhobacNN khobac_DaNop = null;
-                if (tk != null) khobac_DaNop = lib.KhoBacDaNop(tk.maNH, tk.soTK, this.MaSoThue);
+                if (tk != null) khobac_DaNop = account.KhoBacDaNop(tk.maNH, tk.soTK, this.MaSoThue);
                 if (khobacnncollection != null && khobacnncollection.Length > 0)
                 {
                     int order = 0;
@@ -279,7 +278,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
             try
             {
                 KhoBacNNFull kb = GetSelectedTreasury();
-                DataTable properties = Utilities.UtilCommon.GetDataAssembly(Keys.DataProtector.DecryptToString(8418));
+                DataTable properties = UtilCommon.GetDataAssembly(Keys.DataProtector.DecryptToString(8418));
                 DataTable datacollection = usDeclaration.DataSource;
                 if (datacollection == null || datacollection.Rows.Count == 0) return false;
                 string description = "";
@@ -395,7 +394,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
 
                     // The list is requested with today as both the start and end date, so the sum
                     // covers only the current day's submissions for this account and tax code.
-                    TTHoSoOblatix[] tthoso = lib.DanhSachHoSoOblatix(tknh.maNH, tknh.soTK, Keys.DataProtector.DecryptToString(8714), null, toDt, toDt, Account.id, MaSoThue);
+                    TTHoSoOblatix[] tthoso = account.DanhSachHoSoOblatix(tknh.maNH, tknh.soTK, Keys.DataProtector.DecryptToString(8714), null, toDt, toDt, Account.id, MaSoThue);
                     double sotienNSNN = 0;
 
                     if (tthoso != null && tthoso.Length > 0)

@@ -14,8 +14,7 @@ using DORMERIX.SOLTEVEX.PAY24DB;
 using DORMERIX.TO.Commons;
 using DORMERIX.SOLTEVEX.TKhai.UserControl;
 using DevExpress.XtraGrid.Views.Grid;
-using DORMERIX.SOLTEVEX.Utilities;
-using DORMERIX.SOLTEVEX.ExportOblatix.Classes;
+using Utilities.XMLManager;
 using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix;
 using DORMERIX.TO.ServerUtil;
@@ -188,13 +187,13 @@ namespace DORMERIX.SOLTEVEX.TKhai
             masterData.MSTNguoiNopThay = SellerTaxIdEdit.Text;
             masterData.DCNguoiNopThay = SellerAddressEdit.Text;
             masterData.QNguoiNopThay = SellerPhoneEdit.Text;
-            masterData.TPNguoiNopThay = SZxtiDsBPo.Text;
+            masterData.TPNguoiNopThay = SellerProvinceEdit.Text;
 
             masterData.ListBanks = acc.tenNH;
 
             masterData.KBNN = SellerLookup.Text;
             masterData.TPKBNN = ReferenceEdit.Text;
-            masterData.TK = FAEthrQwoU.Text;
+            masterData.TK = cboKhoBac.Text;
             masterData.HQQD = CodeEdit.Text;
             // The customs decision date is stored only when a decision number is entered; the same
             // rule applies to the receipt date below.

@@ -9,9 +9,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix;
-using DORMERIX.TO.ServerUtil.DORMERIX.Server.Tra;
 using System.Linq;
-using DORMERIX.SOLTEVEX.Utilities;
+using Utilities.XMLManager;
 using DORMERIX.TO.ServerUtil;
 
 
@@ -28,8 +27,8 @@ namespace DORMERIX.SOLTEVEX.TKhai
     {
         try
         {
-            bNATimtXlL = new ExpNopNSNN();
-            DataTable dt = GetData();
+            exportTK = new ExpNopNSNN();
+            DataTable dt = GetNopThueMaster();
             // Clone copies the schema without rows, so the Coin column type can still be changed
             // here. Retyping it to decimal lets strQuery compare amounts numerically instead of as
             // text.
@@ -56,37 +55,37 @@ namespace DORMERIX.SOLTEVEX.TKhai
 
                 // Every row's receipt is labelled as a same-system transfer, regardless of the
                 // row's bank.
-                bNATimtXlL.chuyenKhoan = "(Chuyển khoản cùng hệ thống EvneVik)";
+                exportTK.chuyenKhoan = "(Chuyển khoản cùng hệ thống EvneVik)";
 
-                bNATimtXlL.fullName = nsnn.NguoiNopThue = item["TenNNT"].ToString();
+                exportTK.fullName = nsnn.NguoiNopThue = item["TenNNT"].ToString();
 
-                bNATimtXlL.tIN = nsnn.MSTNguoiNopThue = item["MST"].ToString();
+                exportTK.tIN = nsnn.MSTNguoiNopThue = item["MST"].ToString();
 
-                bNATimtXlL.addr = nsnn.DCNguoiNopThue = item["DiaChi"].ToString();
+                exportTK.addr = nsnn.DCNguoiNopThue = item["DiaChi"].ToString();
 
-                bNATimtXlL.dist = nsnn.QNguoiNopThue = item["Quan"].ToString();
+                exportTK.dist = nsnn.QNguoiNopThue = item["Quan"].ToString();
 
-                bNATimtXlL.prov = nsnn.TPNguoiNopThue = item["Tinh"].ToString();
+                exportTK.prov = nsnn.TPNguoiNopThue = item["Tinh"].ToString();
 
 
-                bNATimtXlL.NNThay = nsnn.NguoiNopThay = item["TenNguoiNopThay"].ToString();
-                bNATimtXlL.mstNNThay = nsnn.MSTNguoiNopThay = item["MSTNguoiNopThay"].ToString();
-                bNATimtXlL.dchiNNThay = nsnn.DCNguoiNopThay = item["DChiNguoiNopThay"].ToString();
-                bNATimtXlL.quanNNThay = nsnn.QNguoiNopThay = item["QuanNguoiNopThay"].ToString();
-                bNATimtXlL.tpNNThay = nsnn.TPNguoiNopThay = item["TinhNguoiNopThay"].ToString();
+                exportTK.NNThay = nsnn.NguoiNopThay = item["TenNguoiNopThay"].ToString();
+                exportTK.mstNNThay = nsnn.MSTNguoiNopThay = item["MSTNguoiNopThay"].ToString();
+                exportTK.dchiNNThay = nsnn.DCNguoiNopThay = item["DChiNguoiNopThay"].ToString();
+                exportTK.quanNNThay = nsnn.QNguoiNopThay = item["QuanNguoiNopThay"].ToString();
+                exportTK.tpNNThay = nsnn.TPNguoiNopThay = item["TinhNguoiNopThay"].ToString();
 
-                bNATimtXlL.tenNHang = nsnn.ListBanks = item["TenNH"].ToString();
+                exportTK.tenNHang = nsnn.ListBanks = item["TenNH"].ToString();
 
-                bNATimtXlL.soTKhoanNHang = nsnn.SoTKKBNN = item["SoTK"].ToString().Trim();
+                exportTK.soTKhoanNHang = nsnn.SoTKKBNN = item["SoTK"].ToString().Trim();
                 nsnn.KBNN = item["TenKBNN"].ToString();
-                bNATimtXlL.ddiemKBNN = nsnn.TPKBNN = item["TenTinhNH"].ToString();
-                bNATimtXlL.tenKBNN = item["TenKBNN"].ToString();
-                bNATimtXlL.thuNSNN = item["TKNSNN"].ToString();
-                bNATimtXlL.soTKhoanNSNN = item["SoTKhoanNSNN"].ToString();
+                exportTK.ddiemKBNN = nsnn.TPKBNN = item["TenTinhNH"].ToString();
+                exportTK.tenKBNN = item["TenKBNN"].ToString();
+                exportTK.thuNSNN = item["TKNSNN"].ToString();
+                exportTK.soTKhoanNSNN = item["SoTKhoanNSNN"].ToString();
                 nsnn.NSNN = item["TKNSNN"].ToString();
                 // The account number printed in the file name prefers SoTKhoanNSNN and falls back
                 // to TKNSNN when it is empty.
-                nsnn.TK = string.IsNullOrEmpty(bNATimtXlL.soTKhoanNSNN) ? bNATimtXlL.thuNSNN : bNATimtXlL.soTKhoanNSNN;
+                nsnn.TK = string.IsNullOrEmpty(exportTK.soTKhoanNSNN) ? exportTK.thuNSNN : exportTK.soTKhoanNSNN;
                 nsnn.CucThue = item["CucThue"].ToString();
 
                 string cquanQLyThu = "";
@@ -96,53 +95,53 @@ namespace DORMERIX.SOLTEVEX.TKhai
                     // When the treasury name has no hyphen, IndexOf returns -1, so index is 0 and
                     // the whole trimmed name is used. For "A - B" the text after the first hyphen,
                     // "B", is used.
-                    int index = bNATimtXlL.tenKBNN.IndexOf("-") + 1;
-                    cquanQLyThu = bNATimtXlL.tenKBNN.Substring(index, (bNATimtXlL.tenKBNN.Length - index)).Trim();
+                    int index = exportTK.tenKBNN.IndexOf("-") + 1;
+                    cquanQLyThu = exportTK.tenKBNN.Substring(index, (exportTK.tenKBNN.Length - index)).Trim();
                 }
 
                 // An empty treasury name falls back to the tax department (CucThue) as the
                 // collecting agency.
-                bNATimtXlL.cquanQLyThu = string.IsNullOrEmpty(item["TenKBNN"].ToString()) ? nsnn.CucThue : cquanQLyThu;
+                exportTK.cquanQLyThu = string.IsNullOrEmpty(item["TenKBNN"].ToString()) ? nsnn.CucThue : cquanQLyThu;
 
-                bNATimtXlL.masoThu = nsnn.MaSo = item["MaVanBanBaoCo"].ToString();
+                exportTK.masoThu = nsnn.MaSo = item["MaVanBanBaoCo"].ToString();
 
-                bNATimtXlL.soTKhaiHQ = nsnn.HQQD = item["SoToKhai"].ToString();
-                bNATimtXlL.ngayLapTKhaiHQ = nsnn.dateNgayHQQD = item["NgayToKhai"].ToString();
-                bNATimtXlL.loaiXNK = GetNameByCode(item["LoaiHinhXNK"].ToString());
-                bNATimtXlL.maXNK = nsnn.XNK = item["MaLoaiHinh"].ToString();
+                exportTK.soTKhaiHQ = nsnn.HQQD = item["SoToKhai"].ToString();
+                exportTK.ngayLapTKhaiHQ = nsnn.dateNgayHQQD = item["NgayToKhai"].ToString();
+                exportTK.loaiXNK = GetNameByCode(item["LoaiHinhXNK"].ToString());
+                exportTK.maXNK = nsnn.XNK = item["MaLoaiHinh"].ToString();
 
-                bNATimtXlL.soBienLai = nsnn.BienLai = item["SoBienLai"].ToString();
-                bNATimtXlL.ngayLapBienLai = nsnn.dateNgayKyBienLai = item["NgayPhatHanh"].ToString();
+                exportTK.soBienLai = nsnn.BienLai = item["SoBienLai"].ToString();
+                exportTK.ngayLapBienLai = nsnn.dateNgayKyBienLai = item["NgayPhatHanh"].ToString();
 
-                bNATimtXlL.tongTien = nsnn.SoTien = item["Coin"].ToString();
+                exportTK.tongTien = nsnn.SoTien = item["Coin"].ToString();
                 // The receipt's code and number are taken from the Phut and Gio columns, which are
                 // also copied to nsnn.Phut and nsnn.Gio below.
-                bNATimtXlL.maHieu = nsnn.MaHieu = item["Phut"].ToString();
-                bNATimtXlL.so = nsnn.So = item["Gio"].ToString();
+                exportTK.maHieu = nsnn.MaHieu = item["Phut"].ToString();
+                exportTK.so = nsnn.So = item["Gio"].ToString();
 
 
                 nsnn.Phut = item["Phut"].ToString();
                 nsnn.Gio = item["Gio"].ToString();
 
-                bNATimtXlL.ngayNopTien = nsnn.Ngay = item["Ngay"].ToString();
-                bNATimtXlL.thangNopTien = nsnn.Thang = item["Thang"].ToString();
-                bNATimtXlL.namNopTien = nsnn.Nam = item["Nam"].ToString();
+                exportTK.ngayNopTien = nsnn.Ngay = item["Ngay"].ToString();
+                exportTK.thangNopTien = nsnn.Thang = item["Thang"].ToString();
+                exportTK.namNopTien = nsnn.Nam = item["Nam"].ToString();
 
                 nsnn.Code = item["Code"].ToString();
                 nsnn.ID = item["ID"].ToString();
 
                 // The amount is rounded to 0 decimals before being spelled out in words.
-                bNATimtXlL.tongTienBChu = DORMERIX.TO.Commons.Common.ReadMoneyString(DORMERIX.TO.Commons.Common.CvertDbRound(item["Coin"], 0), "");
+                exportTK.tongTienBChu = DORMERIX.TO.Commons.Common.ReadMoneyString(DORMERIX.TO.Commons.Common.CvertDbRound(item["Coin"], 0), "");
 
-                bNATimtXlL.tgNopTien = bNATimtXlL.ngayNopTien + "/" + bNATimtXlL.thangNopTien + "/" + bNATimtXlL.namNopTien;
+                exportTK.tgNopTien = exportTK.ngayNopTien + "/" + exportTK.thangNopTien + "/" + exportTK.namNopTien;
 
                 // The detail rows are loaded twice: once here for the PDF body, and again after
                 // export so Loai can be added without touching this data source.
-                bNATimtXlL.DataSource = ConvertFieldsNSNN(LoadDetailData(item["ID"].ToString()));
+                exportTK.DataSource = ConvertFieldsNSNN(LoadDetailData(item["ID"].ToString()));
                 // "hh" is the 12-hour clock with no AM/PM marker, so 13:05 and 01:05 print the
                 // same.
-                bNATimtXlL.ngayGiaoDich = DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss");
-                bNATimtXlL.maKBNN = item["MaCoQuanThu"].ToString();
+                exportTK.ngayGiaoDich = DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss");
+                exportTK.maKBNN = item["MaCoQuanThu"].ToString();
 
                 // The account appears twice in the name, followed by the date as year, month, day
                 // with no padding added here. For TK 123, 2024/5/7 and Loai "c", the name is
@@ -159,9 +158,9 @@ namespace DORMERIX.SOLTEVEX.TKhai
                 nsnn.MaNganHangNhan = item["MaCoQuanThu"].ToString();
                 nsnn.MaChiNhanhNhan = item["MaCitadKBNN"].ToString();
                 nsnn.TenChiNhanhNhan = item["TenKBNN"].ToString();
-                nsnn.PathPDF = bNATimtXlL.filePath = filePath + @"\" + fileName;
+                nsnn.PathPDF = exportTK.filePath = filePath + @"\" + fileName;
                 
-                if (bNATimtXlL.Export())
+                if (exportTK.Export())
                 {
                     DataTable dtDetail = LoadDetailData(item["ID"].ToString());
                     if (dtDetail != null && dtDetail.Rows.Count > 0)
@@ -196,7 +195,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
         {
             // The cast throws if the handler is wired to a control that is not a SimpleButton.
             SimpleButton s = (SimpleButton)sender;
-            if (s.Equals(rgota5m4xq))
+            if (s.Equals(btnSave))
             {
                 ConfirmAndSave();
             }
@@ -228,7 +227,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
                 RadioGroupItem radioItem = (RadioGroupItem)TypeCombo.EditValue;
 
                 TaiKhoanNHOblatix objReader = radioItem.Value as TaiKhoanNHOblatix;
-                FAEthrQwoU.Text = objReader.soTK;
+                cboKhoBac.Text = objReader.soTK;
                 payerBranchEdit.Text = objReader.tenChiNhanhNH;
 
 
@@ -435,8 +434,8 @@ namespace DORMERIX.SOLTEVEX.TKhai
                     if (taiKhoanTruc != null)
                     {
                         double phiValue = 0;
-                        int kiemTra = HYiT3VVONS.PhiGiaoDich(taiKhoanTruc.soTK, taiKhoanTruc.maNH, khobac.khobac.maCITADChiNhanhNH
-                                                                   , soTien, ref phiValue);
+                        int kiemTra = pay24Client.PhiGiaoDich(taiKhoanTruc.soTK, taiKhoanTruc.maNH, khobac.khobac.maCITADChiNhanhNH
+                                                                   , soTien, out phiValue);
 
                         // A negative fee reported by the service is shown as 0.
                         if (phiValue <= 0)

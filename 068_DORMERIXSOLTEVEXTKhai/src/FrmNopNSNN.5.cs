@@ -19,12 +19,12 @@ namespace DORMERIX.SOLTEVEX.TKhai
 			BuyerPhoneEdit.Text = Keys.DataProtector.DecryptToString(11208);
 			BuyerAccountEdit.Text = Keys.DataProtector.DecryptToString(11214);
 			SellerNameEdit.Text = Keys.DataProtector.DecryptToString(11240);
-			SZxtiDsBPo.Text = Keys.DataProtector.DecryptToString(11268);
+			SellerProvinceEdit.Text = Keys.DataProtector.DecryptToString(11268);
 			SellerTaxIdEdit.Text = Keys.DataProtector.DecryptToString(11286);
 			SellerAddressEdit.Text = Keys.DataProtector.DecryptToString(11312);
 			SellerPhoneEdit.Text = Keys.DataProtector.DecryptToString(11332);
 			TypeCombo.Text = Keys.DataProtector.DecryptToString(11352);
-			FAEthrQwoU.Text = Keys.DataProtector.DecryptToString(11374);
+			cboKhoBac.Text = Keys.DataProtector.DecryptToString(11374);
 			PeriodCombo.Text = Keys.DataProtector.DecryptToString(11404);
 			ReferenceEdit.Text = Keys.DataProtector.DecryptToString(11214);
 			AmountEdit.Text = Keys.DataProtector.DecryptToString(11440);

@@ -77,7 +77,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
         private TaiKhoanOblatix accountInfo;
         Oblatix pay24Client;
 
-        private LabelControl lblTitle;
+        private LabelControl lbltitle;
         private SimpleButton btnClose;
         private SimpleButton btnClear;
         private SimpleButton btnSave;
@@ -85,19 +85,21 @@ namespace DORMERIX.SOLTEVEX.TKhai
         private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider errorProvider;
         private SimpleButton btnExportPdf;
         private GroupControl grpMain;
-        private XtraScrollableControl scrollContainer;
+        private XtraScrollableControl panelControl1;
         private LabelControl lblSection;
         private PanelControl pnlHeader;
-        public DORMERIX.SOLTEVEX.TKhai.UserControl.UsNopNSNN usNSNN;
+        public DORMERIX.SOLTEVEX.TKhai.UserControl.UsNopNSNN usDeclaration;
         private LabelControl lblDeclarant;
         private GroupBox grpCustoms;
         private ComboBoxEdit PeriodCombo;
         private LabelControl lblTreasury;
         private LabelControl lblProvince;
-        private LabelControl lblNote;
+        private LabelControl labelControl58;
         private TextEdit NoteEdit;
+        private TextEdit txtTenTK = new TextEdit();
+        private TextEdit txtNgaydangky = new TextEdit();
         private TextEdit CodeEdit;
-        private LabelControl lblDecisionNo;
+        private LabelControl labelControl82;
         private TextEdit AmountEdit;
         private TextEdit ReferenceEdit;
         private LabelControl lblTempAccount;
@@ -110,7 +112,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
         private ComboBoxEdit cboDeputyType;
         private ComboBoxEdit TypeCombo;
         private LabelControl lblBankAccount;
-        private ComboBoxEdit cboDeputyCategory;
+        private ComboBoxEdit cboKhoBac;
         private TextEdit payerBranchEdit;
         private LabelControl lblDeputyCode;
         private LabelControl lblDeputyCategory;
@@ -140,7 +142,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
         private CheckEdit chkEditInput;
         private CheckEdit chkLockInput;
         private LabelControl lblPaymentType;
-        private LabelControl lblPaymentNote;
+        private LabelControl labelControl34;
         private TextEdit exportImportCodeEdit;
         private LabelControl lblExportCodeNote;
         private TextEdit UpdatedDateEdit;
@@ -168,7 +170,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
         {
             InitializeComponent();
             dralavoUtilities = new DRALAVOUtilities();
-            this.usNSNN.EventGetTotal += new UserControl.UsNopNSNN.GetTotalEvent(this.ShowTransactionFee);
+            this.usDeclaration.EventGetTotal += new UserControl.UsNopNSNN.GetTotalEvent(this.ShowTransactionFee);
             pay24Client = new Oblatix();
         }
 
@@ -264,7 +266,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
                 {
                     Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
                 }
-                this.usNSNN.GetDataAssembly();
+                this.usDeclaration.GetDataAssembly();
 
                 try
                 {
@@ -320,9 +322,9 @@ namespace DORMERIX.SOLTEVEX.TKhai
                 {
                     // The grid data source is loaded again before the declaration lines are built
                     // from it.
-                    this.usNSNN.GetDataAssembly();
+                    this.usDeclaration.GetDataAssembly();
 
-                    DataTable dt = this.usNSNN.DataSource;
+                    DataTable dt = this.usDeclaration.DataSource;
                     if (dt == null) return;
                     // Clone copies only the schema, so the rows shown come solely from the
                     // declaration's tax lines plus the total row.
@@ -363,11 +365,11 @@ namespace DORMERIX.SOLTEVEX.TKhai
                     // The total row is added even when DSThue is empty, giving a grid with just
                     // the total.
                     dtn.ImportRow(rowTong);
-                    this.usNSNN.DataSource = dtn;
-                    this.usNSNN.MainGrid.DataSource = dtn;
+                    this.usDeclaration.DataSource = dtn;
+                    this.usDeclaration.MainGrid.DataSource = dtn;
                     // GetTotal runs after the new table is bound, so the total is worked out from
                     // the lines that were just imported.
-                    this.usNSNN.GetTotal(true);
+                    this.usDeclaration.GetTotal(true);
                     this.UpdatedDateEdit.Text = this.CreatedDateEdit.Text = DateTime.Now.ToString("dd/MM/yyyy");
                     this.UpdatedDateEdit.Text = this.CreatedDateEdit.Text = DateTime.Now.ToString("dd/MM/yyyy");
                 }
@@ -383,7 +385,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
         {
             try
             {
-                DataTable table = ((DataTable)this.usNSNN.MainGrid.DataSource).Copy();
+                DataTable table = ((DataTable)this.usDeclaration.MainGrid.DataSource).Copy();
                 // A grid whose source is not a DataTable, or is null, throws inside the try and
                 // ends up as a null return through the catch.
                 if (table == null || table.Rows.Count == 0) return null; 
@@ -427,7 +429,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
         private object FindDescription(DataRow rowInfoDecelaText)
         {
             // Only tax offices whose code is exactly 7 characters long are searched.
-            DataTable dt = this.usNSNN.GetDanhSach("Select MaCQThu, TenCQThu=MaCQThu + ' - ' + TenCQThu FROM DM_CQTHUE where len(MaCQThu) = '7'");
+            DataTable dt = this.usDeclaration.GetDanhSach("Select MaCQThu, TenCQThu=MaCQThu + ' - ' + TenCQThu FROM DM_CQTHUE where len(MaCQThu) = '7'");
             if ((dt != null) && (dt.Rows.Count > 0))
             {
                 foreach (DataRow dr in dt.Rows)

@@ -13,7 +13,7 @@ using ModifiedControl;
 using DORMERIX.SOLTEVEX.ExportOblatix;
 using DORMERIX.SOLTEVEX.PAY24DB;
 using DORMERIX.SOLTEVEX.TKhai.UserControl;
-using DORMERIX.SOLTEVEX.Utilities;
+using Utilities.XMLManager;
 using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DORMERIX.TO.Commons;
 using System.IO;
+using DORMERIX.KS.Basic;
 
 namespace DORMERIX.SOLTEVEX.TKhai
 {

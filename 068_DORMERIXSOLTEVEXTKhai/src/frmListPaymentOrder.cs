@@ -2017,7 +2017,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
 
                     EmailAD = new EmailManager.Email();
                     EmailAD.Body = bodyMailBody;
-                    EmailAD.To = mailSen;
+                    EmailAD.ToAddress2 = mailSen;
                     EmailAD.Subject = Subject;
                     if (this.FilePaths != null)
                     {

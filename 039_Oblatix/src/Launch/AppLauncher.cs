@@ -21,7 +21,7 @@ namespace Launch
         [DllImport("User32.dll", CharSet = CharSet.Unicode)]
         static extern System.IntPtr ShowWindow(System.IntPtr hWnd, int nCmdShow);
         [STAThread]
-        public static void StartApplication()
+        static void Main()
         {
             AppDomain.CurrentDomain.UnhandledException += OnUnhandledException;
             Application.ThreadException += OnThreadException;

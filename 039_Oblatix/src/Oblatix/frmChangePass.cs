@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.Commons;
+using DORMERIX.KS.Basic;
 
 namespace Oblatix
 {

@@ -13,7 +13,6 @@ using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.SolbeVel;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.Account;
-using DORMERIX.TO.WellCome.Control;
 using DORMERIX.TO.Security;
 using DORMERIX.TO.Commons.Enums;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -167,7 +166,7 @@ namespace Oblatix
             {
                 DORMERIX.TO.ServerUtil.Oblatix oblatix = new DORMERIX.TO.ServerUtil.Oblatix();
                 int _soGiaoDich = 0;
-                Account = oblatix.DoLogin(sUser, sPwd, ref _soGiaoDich);
+                Account = oblatix.DoLogin(sUser, sPwd, out _soGiaoDich);
                 return _soGiaoDich;
             }
             catch(Exception ex)
@@ -304,7 +303,7 @@ namespace Oblatix
 
         private void txtPass_KeyPress_1(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)Keys.Return)
+            if (e.KeyChar == (char)System.Windows.Forms.Keys.Return)
             {
                 if (!started)
                     btnLogin_Click(null, null);

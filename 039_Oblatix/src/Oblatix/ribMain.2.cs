@@ -6,7 +6,6 @@ using DORMERIX.TO.WellCome.Services;
 using DORMERIX.TO.WellCome;
 using DORMERIX.SOLTEVEX.TKhai.Guis;
 using DORMERIX.SOLTEVEX.TKhai;
-using DORMERIX.TO.Commons.FormUtillity;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.Commons;
 using DORMERIX.SOLTEVEX.TKhoan;

@@ -487,7 +487,7 @@ namespace Oblatix
             this.barButton25.ImageIndex = 7;
             this.barButton25.LargeImageIndex = 13;
             this.barButton25.Name = StringTable.GetString(2220);
-            this.barButton25.ItemClick += new ItemClickEventHandler(this.OnExitClick);
+            this.barButton25.ItemClick += new ItemClickEventHandler(this.itemExit_ItemClick);
             // 
             // largeImageCollection
             // 

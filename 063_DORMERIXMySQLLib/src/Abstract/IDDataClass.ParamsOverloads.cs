@@ -4,11 +4,6 @@ namespace DORMERIX.MySQLLib.Abstract
     {
         // The property lists written out one by one, as the callers pass them.
 
-        public System.Collections.Generic.List<T> GetAllInfo<T>(string property, params string[] properties)
-        {
-            return GetAllInfo<T>(Join(property, properties));
-        }
-
         public bool GetInfor(string property, params string[] properties)
         {
             return GetInfor(Join(property, properties));

@@ -2,7 +2,7 @@
 // CheckedListBoxItems; ticking an item sets its CheckState.
 namespace DevExpress.XtraEditors
 {
-    public class CheckedListBoxControl : System.Windows.Forms.CheckedListBox, System.ComponentModel.ISupportInitialize
+    public partial class CheckedListBoxControl : System.Windows.Forms.CheckedListBox, System.ComponentModel.ISupportInitialize
     {
         private readonly DevExpress.XtraEditors.Controls.CheckedListBoxItemCollection items;
 

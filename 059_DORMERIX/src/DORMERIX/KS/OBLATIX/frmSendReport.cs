@@ -496,7 +496,7 @@ namespace DORMERIX.KS.OBLATIX
                             // not hidden behind this always-on-top form.
                             this.TopMost = false;
                             backgroundWorker1.ReportProgress(0, -2); // không có chữ ký số
-                            Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, chk.StrError);
+                            DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, chk.StrError);
                             return false;
                         }
                         // Kiem tra chu ky theo MST
@@ -746,9 +746,9 @@ namespace DORMERIX.KS.OBLATIX
             this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.extraLabel3 = new DORMERIX.KS.OBLATIX.Loading.ExtraLabel();
-            this.extraLabel2 = new DORMERIX.KS.OBLATIX.Loading.ExtraLabel();
-            this.extraLabel1 = new DORMERIX.KS.OBLATIX.Loading.ExtraLabel();
+            this.extraLabel3 = new Loading.ExtraLabel();
+            this.extraLabel2 = new Loading.ExtraLabel();
+            this.extraLabel1 = new Loading.ExtraLabel();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colSTT = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public class CheckedListBoxItemCollection : IEnumerable<CheckedListBoxItem>
+    public partial class CheckedListBoxItemCollection : IEnumerable<CheckedListBoxItem>
     {
         private readonly System.Windows.Forms.CheckedListBox.ObjectCollection shownItems;
 

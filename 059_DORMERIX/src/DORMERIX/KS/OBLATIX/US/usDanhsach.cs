@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DORMERIX.TO.Commons;
 using DORMERIX.KS.OBLATIX.Properties;
@@ -25,6 +24,7 @@ using DevExpress.XtraEditors.Controls;
 using DORMERIX.TO.ServerUtil;
 using System.Threading;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix;
+using thongTinHoSoWs = global::DORMERIX.TO.ServerUtil.DORMERIX.THKEWS.wThongtinhoso;
 using DORMERIX.SOLTEVEX.TKhai;
 using StringLookup = ResourceStrings.StringLookup;
 
@@ -411,7 +411,7 @@ namespace DORMERIX.KS.OBLATIX.US
 
                                 // From status 3 on, the file is checked against the signed
                                 // checksum. Below 3 it is checked against the unsigned one.
-                                if (DORMERIX.KS.Commons.Common.ConvertDouble(((thongTinHoSoWs)tk1).tinhTrang) >= 3)
+                                if (DORMERIX.TO.Commons.Common.ConvertDouble(((thongTinHoSoWs)tk1).tinhTrang) >= 3)
                                     _checksum = ((thongTinHoSoWs)tk1).checkSumKy;
                                 else
                                     _checksum = ((thongTinHoSoWs)tk1).checkSum;
@@ -473,7 +473,7 @@ namespace DORMERIX.KS.OBLATIX.US
                     return false;
                 }
                 int retcode = 0;
-                string checksumfile = DORMERIX.KS.Commons.Common.CheckSumFile(filerun, ref retcode);
+                string checksumfile = DORMERIX.TO.Commons.Common.CheckSumFile(filerun, ref retcode);
                 if (checksumfile == null && retcode == 0 && cs != null)
                     return false;
                 if (checksumfile == null && retcode == -1 && cs != null)
@@ -512,7 +512,7 @@ namespace DORMERIX.KS.OBLATIX.US
             catch (Exception ex)
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
-                DORMERIX.KS.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Hand, StringLookup.PPRHe00THD(2806));
+                DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Hand, StringLookup.PPRHe00THD(2806));
                 return false;
             }
         }
