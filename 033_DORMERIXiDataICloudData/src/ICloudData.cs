@@ -47,7 +47,7 @@ namespace DORMERIX.ICloudData
         {
             public string id { get; set; }
             public string tKhoanCha { get; set; }
-            public string ChildAccount { get; set; }
+            public string tKCon { get; set; }
         }
     }
     #endregion

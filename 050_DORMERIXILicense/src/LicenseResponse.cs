@@ -12,7 +12,7 @@ namespace DORMERIX.ILicense
     /// and reloaded for offline use.
     /// </summary>
     [Serializable]
-    public class LicenseResponse : objDonHangCheckResponse
+    public partial class LicenseResponse : objDonHangCheckResponse
     {
 
         public enum Online { True, False }

@@ -9,7 +9,7 @@ using DORMERIX.TO.Commons;
 
 namespace DORMERIX.ILicense
 {
-    public class TSLicense
+    public partial class TSLicense
     {
         string userws;
         string pwdws; bool ChangedTime;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil;
-using DORMERIX.TO.ServerUtil.DORMERIX.Server.SolbevelType;
 using DORMERIX.PRO.TTDVI.DB;
 
 namespace DORMERIX.PRO.TTDVI

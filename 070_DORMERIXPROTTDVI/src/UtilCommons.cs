@@ -96,7 +96,7 @@ namespace DORMERIX.PRO.TTDVI
         {
             try
             {
-                Utilities utilities = new Utilities();
+                DORMERIX.TO.ServerUtil.Utilities utilities = new DORMERIX.TO.ServerUtil.Utilities();
                 QuanHuyen[] quanHuyenArray = utilities.AllQuanHuyenColect();
                 return quanHuyenArray.ToList();
             }
@@ -112,7 +112,7 @@ namespace DORMERIX.PRO.TTDVI
             get
             {
                 if (phuongXas == null || phuongXas.Count == 0)
-                    phuongXas = PhuongXa.Init();
+                    phuongXas = PhuongXa.Init().ToList();
                 return phuongXas;
             }
         }

@@ -25,4 +25,6 @@ public class TaiKhoanIData2016
 	public string UserDORMERIX { get; set; }
 
 	public string PwdDormerix { get; set; }
+
+	public string UserEmailDORMERIX { get; set; }
 }

@@ -2,10 +2,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
 using System;
 using System.Windows.Forms;
-using DORMERIX.InDulieu.Commons;
 using DORMERIX.MySQLLib.Abstract;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Core;
 using DORMERIX.TO.ServerUtil;
 
 namespace DORMERIX.iData.TaiKhoan.Class

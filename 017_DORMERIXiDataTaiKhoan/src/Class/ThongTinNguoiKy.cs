@@ -3,14 +3,11 @@ using DevExpress.XtraTreeList.Nodes;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DORMERIX.Commons;
 using DORMERIX.iData.Business;
 using DORMERIX.ILicense;
-using DORMERIX.ILicense.ModelExtend;
-using DORMERIX.iData.ICloudData;
+using DORMERIX.ICloudData;
 using DORMERIX.MySQLLib;
 using DORMERIX.MySQLLib.Abstract;
-using DORMERIX.MySQLLib.Attribute;
 using DORMERIX.TO.Security;
 using DORMERIX.TO.Commons;
 

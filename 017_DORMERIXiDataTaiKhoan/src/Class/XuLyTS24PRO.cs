@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
 using System.Reflection;
-using DORMERIX.Commons;
-using TO.ServerUtil;
 using System.Security.Cryptography;
 using System.Collections.Generic;
 using DORMERIX.iData.Business;
-using DORMERIX.iData.ICloudData;
+using DORMERIX.ICloudData;
 using LogOut = System.LogOut;
 using DORMERIX.ICloudData;
 using System.Runtime.CompilerServices;

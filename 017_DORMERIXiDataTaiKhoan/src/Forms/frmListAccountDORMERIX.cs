@@ -17,6 +17,7 @@ using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.Forms;
 using DORMERIX.TO.Commons.MControl;
 using DORMERIX.ILicense;
+using DORMERIX.PRO.TTDVI.Forms;
 using System.ComponentModel;
 
 namespace DORMERIX.iData.TaiKhoan.Forms

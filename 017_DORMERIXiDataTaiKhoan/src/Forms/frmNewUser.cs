@@ -10,7 +10,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using DORMERIX.iData.ICloudData;
+using DORMERIX.ICloudData;
 using DORMERIX.TO.Commons.Forms;
 using DORMERIX.TO.ServerUtil;
 
@@ -124,7 +124,7 @@ namespace DORMERIX.iData.TaiKhoan.Forms
                                 {
                                     for (int i = 0; i < arrAccountDORMERIX.Length; i++)
                                     {
-                                        iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj();
+                                        ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new ICloudData.ICloudInfoAdd.ICloudmanRefObj();
                                         icloudmanRefObj.id = StringResources.StringTable.Get(7900);
                                         icloudmanRefObj.tKCon = userID.UserName.Trim();
                                         var taiKhoanDORMERIX = new Business.TaiKhoanDORMERIX();
@@ -140,7 +140,7 @@ namespace DORMERIX.iData.TaiKhoan.Forms
                             }
                             else
                             {
-                                iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj();
+                                ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new ICloudData.ICloudInfoAdd.ICloudmanRefObj();
                                 icloudmanRefObj.id = StringResources.StringTable.Get(7900);
                                 icloudmanRefObj.tKCon = userID.UserName.Trim();
                                 var taiKhoanDORMERIX = new Business.TaiKhoanDORMERIX();
@@ -558,7 +558,7 @@ namespace DORMERIX.iData.TaiKhoan.Forms
                             {
                                 for (int i = 0; i < arrAccountDORMERIX.Length; i++)
                                 {
-                                    iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj();
+                                    ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new ICloudData.ICloudInfoAdd.ICloudmanRefObj();
                                     icloudmanRefObj.id = StringResources.StringTable.Get(7900);
                                     icloudmanRefObj.tKCon = userID.UserName;
                                     var taiKhoanDORMERIX = new Business.TaiKhoanDORMERIX();
@@ -577,7 +577,7 @@ namespace DORMERIX.iData.TaiKhoan.Forms
                         }
                         else
                         {
-                            iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj();
+                            ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new ICloudData.ICloudInfoAdd.ICloudmanRefObj();
                             icloudmanRefObj.id = StringResources.StringTable.Get(7900);
                             icloudmanRefObj.tKCon = userID.UserName;
                             var taiKhoanDORMERIX = new Business.TaiKhoanDORMERIX();
@@ -629,7 +629,7 @@ namespace DORMERIX.iData.TaiKhoan.Forms
                             {
                                 for (int i = 0; i < arrAccountDORMERIX.Length; i++)
                                 {
-                                    iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj();
+                                    ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new ICloudData.ICloudInfoAdd.ICloudmanRefObj();
                                     icloudmanRefObj.id = StringResources.StringTable.Get(7900);
                                     icloudmanRefObj.tKCon = user.UserName;
                                     var taiKhoanDORMERIX = new Business.TaiKhoanDORMERIX();
@@ -645,7 +645,7 @@ namespace DORMERIX.iData.TaiKhoan.Forms
                         }
                         else
                         {
-                            iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj();
+                            ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new ICloudData.ICloudInfoAdd.ICloudmanRefObj();
                             icloudmanRefObj.id = StringResources.StringTable.Get(7900);
                             icloudmanRefObj.tKCon = user.UserName.Trim();
                             var taiKhoanDORMERIX = new Business.TaiKhoanDORMERIX();
@@ -715,7 +715,7 @@ namespace DORMERIX.iData.TaiKhoan.Forms
                                 {
                                     for (int i = 0; i < arrAccountDORMERIX.Length; i++)
                                     {
-                                        iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj();
+                                        ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new ICloudData.ICloudInfoAdd.ICloudmanRefObj();
                                         icloudmanRefObj.id = StringResources.StringTable.Get(7900);
                                         icloudmanRefObj.tKCon = focusUserView.UserName.Trim();
                                         var taiKhoanDORMERIX = new Business.TaiKhoanDORMERIX();
@@ -731,7 +731,7 @@ namespace DORMERIX.iData.TaiKhoan.Forms
                             }
                             else
                             {
-                                iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj();
+                                ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new ICloudData.ICloudInfoAdd.ICloudmanRefObj();
                                 icloudmanRefObj.id = StringResources.StringTable.Get(7900);
                                 icloudmanRefObj.tKCon = focusUserView.UserName.Trim();
                                 var taiKhoanDORMERIX = new Business.TaiKhoanDORMERIX();
@@ -776,7 +776,7 @@ namespace DORMERIX.iData.TaiKhoan.Forms
                             {
                                 for (int i = 0; i < arrAccountDORMERIX.Length; i++)
                                 {
-                                    iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj();
+                                    ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new ICloudData.ICloudInfoAdd.ICloudmanRefObj();
                                     icloudmanRefObj.id = StringResources.StringTable.Get(7900);
                                     icloudmanRefObj.tKCon = user.UserName;
                                     var taiKhoanDORMERIX = new Business.TaiKhoanDORMERIX();
@@ -792,7 +792,7 @@ namespace DORMERIX.iData.TaiKhoan.Forms
                         }
                         else
                         {
-                            iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new iData.ICloudData.ICloudInfoAdd.ICloudmanRefObj();
+                            ICloudData.ICloudInfoAdd.ICloudmanRefObj icloudmanRefObj = new ICloudData.ICloudInfoAdd.ICloudmanRefObj();
                             icloudmanRefObj.id = StringResources.StringTable.Get(7900);
                             icloudmanRefObj.tKCon = user.UserName.Trim();
                             var taiKhoanDORMERIX = new Business.TaiKhoanDORMERIX();

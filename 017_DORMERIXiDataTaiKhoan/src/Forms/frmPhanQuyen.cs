@@ -20,7 +20,6 @@ namespace DORMERIX.iData.TaiKhoan.Forms
     using DORMERIX.iData.Business;
     using DORMERIX.TO.Commons;
     using DORMERIX.TO.Security;
-    using DevExpress.XtraGrid.Views.Layout;
     using DORMERIX.MySQLLib;
     using FormInformation = DORMERIX.TO.Commons.Forms.FormInformation;
     using DORMERIX.TO.Commons.Forms;

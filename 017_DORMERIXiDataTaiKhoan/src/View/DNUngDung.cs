@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DORMERIX.TO.DataModel;
 
 namespace DORMERIX.iData.TaiKhoan.View
 {

@@ -154,7 +154,7 @@ namespace DORMERIX.iData.TaiKhoan.View
         public ILicense.IKH.objGroupCheckResponse GetLicense(bool refresh = false)
         {
             if (string.IsNullOrEmpty(TenDangNhap) || string.IsNullOrEmpty(MatKhau)) return null;
-            string matKhau = Security.Security.EncrypMD5(base.MatKhau);
+            string matKhau = DORMERIX.TO.Security.Security.EncrypMD5(base.MatKhau);
             if (KiemTraChuoi(base.MatKhau)) matKhau = base.MatKhau;
 
             ILicense.TSLicense service = new ILicense.TSLicense();
@@ -245,7 +245,7 @@ namespace DORMERIX.iData.TaiKhoan.View
                         }
 
                         ILicense.TSLicense service = new ILicense.TSLicense();
-                        string MatKhau = Security.Security.EncrypMD5(base.MatKhau);
+                        string MatKhau = DORMERIX.TO.Security.Security.EncrypMD5(base.MatKhau);
                         if (KiemTraChuoi(base.MatKhau)) MatKhau = base.MatKhau;
                         ILicense.LicenseResponse rsapi2 =
                             service.KiemTraLicense(TenDangNhap, MatKhau, MaSoThue, UngDung, "24.LS", null, true);
@@ -340,7 +340,7 @@ namespace DORMERIX.iData.TaiKhoan.View
                                             try
                                             {
                                                 // Active
-                                                string MatKhau = Security.Security.EncrypMD5(this.MatKhau);
+                                                string MatKhau = DORMERIX.TO.Security.Security.EncrypMD5(this.MatKhau);
                                                 if (KiemTraChuoi(this.MatKhau)) MatKhau = this.MatKhau;
                                                 ok = vLR.Active(new ILicense.IKH.objThongTinHoaDonActive
                                                 {

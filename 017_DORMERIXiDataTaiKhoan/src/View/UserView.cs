@@ -4,9 +4,9 @@ using System.Linq;
 using DORMERIX.iData.Business;
 using DORMERIX.TO.Commons;
 using System.Windows.Forms;
-using DORMERIX.TO.DataModel;
 using DORMERIX.MySQLLib;
 using DORMERIX.MySQLLib.Abstract;
+using MControl = DORMERIX.TO.Commons.MControl;
 
 namespace DORMERIX.iData.TaiKhoan.View
 {

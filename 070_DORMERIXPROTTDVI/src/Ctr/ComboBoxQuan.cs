@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using DORMERIX.PRO.TTDVI.Frm;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.PArgument;

@@ -437,7 +437,7 @@ namespace DORMERIX.PRO.TTDVI.DB
                     return null;
                 ThongTinNguoiKy db = new ThongTinNguoiKy();
                 db.MaSoThue = this.MaSoThue;
-                List<T> ds = db.GetAllInfo<T>(StringResources.Get(814));
+                List<T> ds = db.GetAllInfo<T>(new[] { StringResources.Get(814) });
                 if (ds == null || ds.Count == 0)
                     return null;
                 return ds;
@@ -460,7 +460,7 @@ namespace DORMERIX.PRO.TTDVI.DB
                     return null;
                 ThongTinKySo db = new ThongTinKySo();
                 db.MaSoThue = this.MaSoThue;
-                List<T> ds = db.GetAllInfo<T>(StringResources.Get(814));
+                List<T> ds = db.GetAllInfo<T>(new[] { StringResources.Get(814) });
                 if (ds == null || ds.Count == 0)
                     return null;
                 return ds;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using DORMERIX.PRO.TTDVI.Class;
 using DORMERIX.MySQLLib.Abstract;
 using DORMERIX.MySQLLib;
 namespace DORMERIX.PRO.TTDVI.DB

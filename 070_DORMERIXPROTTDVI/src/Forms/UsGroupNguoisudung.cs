@@ -5,20 +5,16 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DORMERIX.PRO.TTDVI.Controller;
 
 using DORMERIX.PRO.TTDVI.Viewer;
 using DORMERIX.PRO.TTDVI.V2016;
 using DORMERIX.TO.Commons;
-using DORMERIX.PRO.TTDVI.Forms.FXemCts;
-using DORMERIX.TO.ServerUtil.KYSO;
 
-using DORMERIX.PRO.TTDVI.Forms.JALRERO;
 using DevExpress.XtraEditors.Repository;
+using DORMERIX.TO.ServerUtil.KYSO;
 using DevExpress.XtraGrid.Columns;
 using System.Diagnostics.Eventing.Reader;
 using ModifiedControl;
-using DORMERIX.PRO.TTDVI.Forms.FXemKNop;
 using DORMERIX.ILicense.IKH;
 using DORMERIX.PArgument;
 

@@ -19,9 +19,7 @@ using DevExpress.XtraGrid.Columns;
 using DORMERIX.TO.Commons.Forms;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.KYSO;
-using DORMERIX.TO.ServerUtil.DORMERIX.Licensemst;
 using DORMERIX.TO.Security;
-using DORMERIX.PRO.TTDVI.UC;
 
 namespace DORMERIX.PRO.TTDVI.Forms
 {

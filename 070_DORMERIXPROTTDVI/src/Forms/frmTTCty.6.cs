@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Log;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -12,34 +11,18 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors.Design;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Helpers;
 using DevExpress.XtraWizard;
 using DORMERIX.HDGiaoDichDORMERIX;
-using DORMERIX.PRO.TTDVI.Class.PT;
-using DORMERIX.PRO.TTDVI.Controller;
 using DORMERIX.TO.Commons.Forms;
 using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
 using Utilities;
-using Utilities.Customer;
-using MLibrary;
-using MObject = MLibrary.MObject;
-using MLib.ConvertLib;
 using DORMERIX.GDichDORMERIX;
-using DORMERIX.PRO.TTDVI.Class.TT;
-using DORMERIX.PRO.TTDVI.Viewer.JALRERO;
-using DORMERIX.PRO.TTDVI.Viewer.NhanVien;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.Security;
 using DORMERIX.TO.ServerUtil;
-using DORMERIX.TO.ServerUtil.JALRERO.BD.XML;
-using DORMERIX.TO.ServerUtil.JALRERO.BD.XML.DeleteTK_NNT;
-using DORMERIX.TO.ServerUtil.JALRERO.BD.XML.PGBac;
 using DORMERIX.TO.ServerUtil.JALRERO.CT;
-using DORMERIX.TO.ServerUtil.JALRERO.CT.ThamSo;
-using DORMERIX.TO.ServerUtil.TBao;
 
 namespace DORMERIX.PRO.TTDVI.Forms
 {

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using Log;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Resources;
 using DORMERIX.PRO.TTDVI.DB;
-using DORMERIX.PRO.TTDVI.Protection;
 using DORMERIX.TO.Commons.MControl;
 
 namespace DORMERIX.PRO.TTDVI.Properties
@@ -616,7 +615,7 @@ namespace DORMERIX.PRO.TTDVI.Properties
 
 namespace DORMERIX.PRO.TTDVI.Viewer
 {
-    public class DonViConView : DonViCon, RowViewer, RowMethodIntance
+    public partial class DonViConView : DonViCon, RowViewer, RowMethodIntance
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, string> error;
@@ -670,7 +669,7 @@ namespace DORMERIX.PRO.TTDVI.Viewer
         }
     }
 
-    public class DonViCapTrenView : DonViCapTren, RowViewer, RowMethodIntance
+    public partial class DonViCapTrenView : DonViCapTren, RowViewer, RowMethodIntance
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, string> error;

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DORMERIX.PRO.TTDVI.DB;
 using DORMERIX.PRO.TTDVI.Viewer;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Security.DBS;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TOT.Excel;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using DORMERIX.PRO.TTDVI;
 using DORMERIX.TO.Commons;
 using System.Windows.Forms;
-using DORMERIX.PRO.HDTaiKhoan;
 using DORMERIX.ILicense;
 using DORMERIX.ILicense.IKH;
 using DORMERIX.PArgument;
@@ -96,7 +95,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
             {
                 if (String.IsNullOrEmpty(MaSoThue)) throw new Exception("Mã số thuế Công ty không được rỗng!");
                 if (!IsOnLine) throw new Exception("Phần mềm chưa nhận được UserName và Password. Vui lòng kiểm tra kết nối mạng và khởi động lại phần mềm để thực hiện đăng nhập!");
-                String pass = !String.IsNullOrEmpty(PasswordLogin) ? Security.Security.EncrypMD5(PasswordLogin) : Security.Security.EncrypMD5(UserNameLogin);
+                String pass = !String.IsNullOrEmpty(PasswordLogin) ? DORMERIX.TO.Security.Security.EncrypMD5(PasswordLogin) : DORMERIX.TO.Security.Security.EncrypMD5(UserNameLogin);
                 if (!String.IsNullOrEmpty(PasswordLogin) && isValidMD5(PasswordLogin))
                     pass = PasswordLogin;
                 if (!refresh)
@@ -210,11 +209,11 @@ namespace DORMERIX.PRO.TTDVI.V2016
                 PhanQuyen = null;
                 if (showwait) Common.WaitDialog("Vui lòng đợi trong giuầy lát....");
                 error = null;
-                String pass = Security.Security.EncrypMD5(MatKhauTKKichHoat);
+                String pass = DORMERIX.TO.Security.Security.EncrypMD5(MatKhauTKKichHoat);
                 bool valid = isValidMD5(MatKhauTKKichHoat);
                 if (valid) pass = MatKhauTKKichHoat;
                 IDATA idata2016 = new IDATA();
-                TaiKhoanIData = idata2016.LoginDORMERIX(new InfoUserData() { Username = TaiKhoanKichHoat, Password = pass, MaSoThue = MaSoThue, ProgramID = UngDung, IPSrv = MemoryRun.RunArgurment.IPSvrIdata, Port = Common.ToInt(MemoryRun.RunArgurment.Port) });
+                TaiKhoanIData = idata2016.LoginDORMERIX(new InfoUserData() { Username = TaiKhoanKichHoat, Password = pass, MaSoThue = MaSoThue, ProgramID = UngDung, IpServer = MemoryRun.RunArgurment.IPSvrIdata, Port = Common.ToInt(MemoryRun.RunArgurment.Port) });
                 Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, "Username:" + TaiKhoanKichHoat + Environment.NewLine + "MaSoThue:" + MaSoThue + Environment.NewLine + "UngDung:" + UngDung + Environment.NewLine + "IPSrv" + MemoryRun.RunArgurment.IPSvrIdata + Environment.NewLine + "Port:" + MemoryRun.RunArgurment.Port);
                 if (showwait) Common.CloseWaitDialog(); 
                 if (TaiKhoanIData == null)
@@ -301,7 +300,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
                     try
                     {
                         LicenseResponse rp = new LicenseResponse();
-                        String pass = MaMic == "LICENSEKEY" ? Security.Security.EncrypMD5(UserNameLogin) : Security.Security.EncrypMD5(PasswordLogin);
+                        String pass = MaMic == "LICENSEKEY" ? DORMERIX.TO.Security.Security.EncrypMD5(UserNameLogin) : DORMERIX.TO.Security.Security.EncrypMD5(PasswordLogin);
                         string mst = !(String.IsNullOrEmpty(MaSoThue) || MaSoThue.Length <= 10) ? MaSoThue.Insert(10, "-") : MaSoThue;
                         result = rp.Active(new objThongTinHoaDonActive()
                         {
@@ -623,7 +622,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
             {
                 PArgument.UserProfile _profile = obj as PArgument.UserProfile;
                 if (_profile == null) return;
-                IDAuthorities.REST.UserProfile _prof = IDAuthorities.JSonEntity.Deserialize<IDAuthorities.REST.UserProfile>(_profile.ToJson(false));
+                IDAuthorities.REST.UserProfile _prof = PririVex.REST.JSonEntity.Deserialize<IDAuthorities.REST.UserProfile>(_profile.ToJson(false));
                 if (_prof != null)
                 {
                     if (_prof.uid == _prof.mail) _prof.mail = "";

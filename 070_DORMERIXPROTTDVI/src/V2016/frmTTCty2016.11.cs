@@ -13,11 +13,7 @@ using DORMERIX.PRO.TTDVI.Forms;
 using static System.String;
 using DevExpress.XtraEditors.Controls;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Commons.K2;
-using DORMERIX.TO.Commons.Enums;
 using DORMERIX.TO.Commons.Forms;
-using DORMERIX.TO.K2.CapTren;
-using DORMERIX.TO.Localization;
 using DORMERIX.TO.ServerUtil;
 using static DORMERIX.TO.Commons.Common;
 

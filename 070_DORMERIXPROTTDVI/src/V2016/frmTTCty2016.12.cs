@@ -2,22 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using NLog;
-using DORMERIX.PRO.TTDVI.Class;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.Commons.Forms;
-using DORMERIX.TO.Security.HDK;
-using DORMERIX.TO.Security.XKS;
 using DORMERIX.PRO.TTDVI.DB;
-using DORMERIX.MySQL.MySQLDB;
 using DevExpress.XtraEditors;
-using DORMERIX.Properties;
 using DORMERIX.PArgument;
 using Newtonsoft.Json;
 using DORMERIX.TOT.SynciData;
-using DORMERIX.TO.Security.CTS;
-using DORMERIX.TO.Commons.Security;
-using DORMERIX.TO.TSConfigs;
 using DevExpress.XtraWizard;
 
 namespace DORMERIX.PRO.TTDVI.V2016 {

@@ -6,18 +6,6 @@ using System.Reflection;
 
 using System.Windows.Forms;
 
-using DORMERIX.PRO.TTDVI.Commons;
-using DORMERIX.PRO.TTDVI.Controller;
-using DORMERIX.PRO.TTDVI.Controller.DM;
-using DORMERIX.PRO.TTDVI.Reports;
-using DORMERIX.PRO.TTDVI.Services;
-using DORMERIX.PRO.TTDVI.V2016.Services;
-using DORMERIX.PRO.TTDVI.V2016.View;
-using DORMERIX.PRO.TTDVI.V2016.View.GuiKTNgoaiDVi;
-using DORMERIX.PRO.TTDVI.View;
-using DORMERIX.PRO.TTDVI.View.DM;
-using DORMERIX.PRO.TTDVI.View.Service;
-using DORMERIX.PRO.TTDVI.View.TuDong;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.Forms;
 

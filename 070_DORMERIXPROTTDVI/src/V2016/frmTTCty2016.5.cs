@@ -6,16 +6,11 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DORMERIX.PRO.TTDVI.Ctr;
-using DORMERIX.PRO.TTDVI.Data;
-using DORMERIX.PRO.TTDVI.Donvi;
 using DORMERIX.PRO.TTDVI.Forms;
-using DORMERIX.PRO.TTDVI.Utils;
 using DORMERIX.PRO.TTDVI.V2016;
 using DORMERIX.PRO.TTDVI.Viewer;
-using DORMERIX.TKhoanKySo.Utils;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.Forms;
-using DORMERIX.TO.Commons.MultiLanguage;
 using DORMERIX.TO.ServerUtil;
 
 namespace DORMERIX.PRO.TTDVI.V2016

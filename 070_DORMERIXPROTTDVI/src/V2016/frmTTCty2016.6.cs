@@ -3,7 +3,6 @@ namespace DORMERIX.PRO.TTDVI.V2016
     using System;
     using System.Collections.Generic;
     using System.Data;
-    using DORMERIX.PRO.TTDVI.DAO;
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraNavBar;
     using DevExpress.XtraTab;
@@ -15,7 +14,6 @@ namespace DORMERIX.PRO.TTDVI.V2016
     using DORMERIX.TO.Commons;
     using DORMERIX.TO.Commons.Forms;
     using DORMERIX.PArgument;
-    using DORMERIX.ICommon;
     using DevExpress.XtraEditors.Controls;
     using System.Linq;
 

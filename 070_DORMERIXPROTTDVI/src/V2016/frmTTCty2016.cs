@@ -9,7 +9,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DORMERIX.ILicense;
 using DORMERIX.PArgument;
-using DORMERIX.PRO.TTDVI.Class;
 using DORMERIX.PRO.TTDVI.DB;
 using DORMERIX.PRO.TTDVI.Properties;
 using DORMERIX.TO.Commons;

@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using DORMERIX.TO.Commons;
 using System.IO;
+using ColumnParam = DORMERIX.MySQLLib.ColumnParam;
 
 namespace DORMERIX.PRO.TTDVI.VELRENIA
 {

@@ -11,6 +11,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.Reflection;
+using TaiKhoan = DORMERIX.TO.ServerUtil.TaiKhoan;
 
 namespace DORMERIX.PRO.TTDVI.Viewer
 {
@@ -335,7 +336,7 @@ namespace DORMERIX.PRO.TTDVI.Viewer
         {
             get
             {
-                var u = new Utilities();
+                var u = new DORMERIX.TO.ServerUtil.Utilities();
                 var list = u.AllQuanHuyenColect();
                 var obj = list.Where(x => x.MAQH == CQBHXH).FirstOrDefault();
                 if (obj != null)
@@ -348,7 +349,7 @@ namespace DORMERIX.PRO.TTDVI.Viewer
         {
             get
             {
-                var u = new Utilities();
+                var u = new DORMERIX.TO.ServerUtil.Utilities();
                 var list = u.AllQuanHuyenColect();
                 var obj = list.Where(x => x.MAQH == MaCQTHKE).FirstOrDefault();
                 if (obj != null)
@@ -361,7 +362,7 @@ namespace DORMERIX.PRO.TTDVI.Viewer
         {
             get
             {
-                var u = new Utilities();
+                var u = new DORMERIX.TO.ServerUtil.Utilities();
                 var list = u.AllQuanHuyenColect();
                 var obj = list.Where(x => x.MAQH == MACQLDTBXH).FirstOrDefault();
                 if (obj != null)
@@ -430,7 +431,7 @@ namespace DORMERIX.PRO.TTDVI.Viewer
         /// <returns></returns>
         public string MaCQCucThongKe(string macqthongke)
         {
-            Utilities u = new Utilities();
+            DORMERIX.TO.ServerUtil.Utilities u = new DORMERIX.TO.ServerUtil.Utilities();
             var list = u.AllQuanHuyenColect();
             var obj = list.Where(x => x.MAQHTK == macqthongke && x.LOAI == "0").FirstOrDefault();
             if (obj != null)

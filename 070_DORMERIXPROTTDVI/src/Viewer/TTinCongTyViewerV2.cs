@@ -11,7 +11,6 @@ using System.Text.RegularExpressions;
 
 using DORMERIX.TO.Commons;
 using DevExpress.XtraEditors;
-using DORMERIX.TO.Security.Utils;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.PRO.TTDVI.V2016;
 

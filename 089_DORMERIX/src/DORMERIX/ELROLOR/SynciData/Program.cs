@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
-using DORMERIX.ELROLOR.SynciData.Forms;
+using DORMERIX.TOT.SynciData.Forms;
 
 namespace DORMERIX.ELROLOR.SynciData
 {

@@ -16,6 +16,7 @@ using DORMERIX.iData.Client.Forms;
 using DORMERIX.iData.TaiKhoan;
 using DORMERIX.TO.Commons;
 using DORMERIX.TOT.SynciData.Forms;
+using ToKhaiSolbeVel = iDataLink.ToKhaiSolbeVel;
 
 namespace DORMERIX.TOT.SynciData
 {
@@ -113,7 +114,7 @@ namespace DORMERIX.TOT.SynciData
             mnsetting = GetSetting();
             var frms = new frmSetting() {EventSaveSetting = SaveSettingiData, CurrentSetting = mnsetting};
             Common.FormatControl(frms);
-            Bootstrap2.ShowMdiChild(Main, frms);
+            DORMERIX.ELROLOR.SynciData.Program.fncCallForm(Main, frms);
         }
         /// <summary>
         /// Hàm hiển thị setting
@@ -131,7 +132,7 @@ namespace DORMERIX.TOT.SynciData
                 frms.AutoSizeMode = AutoSizeMode.GrowAndShrink;
                 frms.ShowDialog();
             }
-            else Bootstrap2.ShowMdiChild(Main, frms);
+            else DORMERIX.ELROLOR.SynciData.Program.fncCallForm(Main, frms);
         }
 
         /// <summary>
@@ -344,7 +345,7 @@ namespace DORMERIX.TOT.SynciData
                 ttKyTinhThue.NamTinhThue = NamTinhThue;
                 ttKyTinhThue.ThangTinhThue = ThangTinhThue;
                 SolbeVelBanRa[] SolbeVelBanRaList = null;
-                int Result = command.DanhSachBanRaSolbeVel(useriData,ttKyTinhThue, OptionCondition.Thang, ref SolbeVelBanRaList);
+                int Result = command.DanhSachBanRaSolbeVel(useriData,ttKyTinhThue, OptionCondition.Thang, out SolbeVelBanRaList);
                 if (!IsResultFromServer(Result)) return null;
                 if (SolbeVelBanRaList != null)
                     return ConvertListBanRaToTable(SolbeVelBanRaList);
@@ -475,7 +476,7 @@ namespace DORMERIX.TOT.SynciData
                 ttKyTinhThue.ThangTinhThue = ThangTinhThue;
                 SolbeVelMuaVao[] SolbeVelBanRaList = null;
                 CommandClient command = new CommandClient();
-                int Result = command.DanhSachMuaVaoSolbeVel(useriData, ttKyTinhThue, OptionCondition.Thang, ref SolbeVelBanRaList);
+                int Result = command.DanhSachMuaVaoSolbeVel(useriData, ttKyTinhThue, OptionCondition.Thang, out SolbeVelBanRaList);
                 if (!IsResultFromServer(Result)) return null;
                 if (SolbeVelBanRaList != null)
                     return ConvertListMuaVaoToTable(SolbeVelBanRaList);
@@ -614,7 +615,7 @@ namespace DORMERIX.TOT.SynciData
                 ttKyTinhThue.NamTinhThue = NamTinhThue;
                 ttKyTinhThue.QuyTinhThue = QuyTinhThue;
                 SolbeVelBCTHSDHD[] SolbeVelBanRaList = null;
-                int Result = command.DanhSachBCTHSDHDSolbeVel(useriData, ttKyTinhThue, ref SolbeVelBanRaList);
+                int Result = command.DanhSachBCTHSDHDSolbeVel(useriData, ttKyTinhThue, out SolbeVelBanRaList);
                 if (!IsResultFromServer(Result)) return null;
                 if (SolbeVelBanRaList != null)
                     return GetDataHDFrStruct(SolbeVelBanRaList);
@@ -676,7 +677,7 @@ namespace DORMERIX.TOT.SynciData
                 ttKyTinhThue.NamTinhThue = NamTinhThue;
                 ttKyTinhThue.ThangTinhThue = ThangTinhThue;
                 SolbeVelPHHD[] SolbeVelBanRaList = null;
-                int Result = command.DanhSachPHHDSolbeVel(useriData, ttKyTinhThue, OptionCondition.Thang, ref SolbeVelBanRaList);
+                int Result = command.DanhSachPHHDSolbeVel(useriData, ttKyTinhThue, OptionCondition.Thang, out SolbeVelBanRaList);
                 if (!IsResultFromServer(Result)) return null;
                 if (SolbeVelBanRaList != null)
                     return GetDataPHHDFrStruct(SolbeVelBanRaList);
@@ -704,7 +705,7 @@ namespace DORMERIX.TOT.SynciData
                 ttKyTinhThue.TuNgay = TuNgay;
                 ttKyTinhThue.DenNgay = DenNgay;
                 SolbeVelPHHD[] SolbeVelBanRaList = null;
-                int Result = command.DanhSachPHHDSolbeVel(useriData, ttKyTinhThue, OptionCondition.Ngay, ref SolbeVelBanRaList);
+                int Result = command.DanhSachPHHDSolbeVel(useriData, ttKyTinhThue, OptionCondition.Ngay, out SolbeVelBanRaList);
                 if (!IsResultFromServer(Result)) return null;
                 if (SolbeVelBanRaList != null)
                     return GetDataPHHDFrStruct(SolbeVelBanRaList);

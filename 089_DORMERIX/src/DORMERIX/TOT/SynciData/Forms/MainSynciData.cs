@@ -89,7 +89,7 @@ namespace DORMERIX.TOT.SynciData.Forms
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void btnServerIP_Click(object o, EventArgs s)
         {
-            ServerIpForm frmSvrIP = new ServerIpForm();
+            frmSvrIP frmSvrIP = new frmSvrIP();
             frmSvrIP.ShowDialog();
         }
 

@@ -1,0 +1,12 @@
+// Stand-in for the hidden string table that this part reads by number; the table is not in the first
+// commit and is not decoded here: each lookup returns the key's number as text.
+namespace DORMERIX.PRO.TTDVI
+{
+    internal static class EncodedStrings
+    {
+        public static string Decode(int id)
+        {
+            return id.ToString();
+        }
+    }
+}
