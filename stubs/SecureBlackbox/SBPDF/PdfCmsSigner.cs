@@ -31,9 +31,12 @@ namespace SBPDF
 
         public Task<byte[]> GetSignatureAsync(Stream stream)
         {
-            var ms = new MemoryStream();
-            stream.CopyTo(ms);
-            var cms = new SignedCms(new ContentInfo(ms.ToArray()), true);
+            // PDFsharp's ranged stream is read from its start by Position (it cannot Seek).
+            stream.Position = 0;
+            var content = new byte[stream.Length];
+            int read = 0, n;
+            while (read < content.Length && (n = stream.Read(content, read, content.Length - read)) > 0) read += n;
+            var cms = new SignedCms(new ContentInfo(content), true);
             var signer = new CmsSigner(SubjectIdentifierType.IssuerAndSerialNumber, _cert)
             {
                 DigestAlgorithm = new Oid("2.16.840.1.101.3.4.2.1"),

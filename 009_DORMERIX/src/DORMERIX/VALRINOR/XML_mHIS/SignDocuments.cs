@@ -548,7 +548,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                         {
                             try
                             {
-                                TSBCertFileFormat certFormat = TElX509Certificate.DetectCertFileFormat(certStream); certStream.Position = 0;
+                                TSBCertFileFormat certFormat = (TSBCertFileFormat)TElX509Certificate.DetectCertFileFormat(certStream); certStream.Position = 0;
                                 switch (certFormat)
                                 {
                                     case TSBCertFileFormat.cfDER: Cert.LoadFromStream(certStream, 0); break;
@@ -2266,7 +2266,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 FileStream certStream = new FileStream(sfile, FileMode.Open);
                 try
                 {
-                    TSBCertFileFormat certFormat = TElX509Certificate.DetectCertFileFormat(certStream); certStream.Position = 0;
+                    TSBCertFileFormat certFormat = (TSBCertFileFormat)TElX509Certificate.DetectCertFileFormat(certStream); certStream.Position = 0;
                     switch (certFormat)
                     {
                         case TSBCertFileFormat.cfDER: Cert.LoadFromStream(certStream, 0); break;
@@ -2292,7 +2292,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
             {
                 Utilities utl = new Utilities();
                 int NumErr = 0;
-                DateTime dCurrdate = utl.CurrentDate(ref NumErr);
+                DateTime dCurrdate = utl.CurrentDate(out NumErr);
                 if (NumErr > 0)
                 {
                     _dateError = 0;
