@@ -4,7 +4,7 @@ using System.Net;
 
 using System.Web;
 
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 using DORMERIX.TO.Commons;
 

@@ -99,12 +99,12 @@ namespace CALDERIO.Services
             }
         }
 
-        public DangKyNORVOVAN.objResponse dangKyQuyetDinhThongBao_NORVOVAN(
+        public CALDERIO.Services.Nhan.objResponse dangKyQuyetDinhThongBao_NORVOVAN(
           DangKyNORVOVAN.quyetDinhThongBaoModel qd_tb_models)
         {
             try
             {
-                DangKyNORVOVAN.objResponse objResponse = this.ws_NORVOVANEinvoiseClient.dangKyQuyetDinhThongBao_NORVOVAN(qd_tb_models, Lib.GetWebServiceUsername(Constants.AppConfig.Im3DB.IM3_DONG02_DORMERIX_NORVOVAN_Einvoice_Web_Uri), Lib.GetWebServiceUserpass(Constants.AppConfig.Im3DB.IM3_DONG02_DORMERIX_NORVOVAN_Einvoice_Web_Uri));
+                CALDERIO.Services.Nhan.objResponse objResponse = this.ws_NORVOVANEinvoiseClient.dangKyQuyetDinhThongBao_NORVOVAN(qd_tb_models, Lib.GetWebServiceUsername(Constants.AppConfig.Im3DB.IM3_DONG02_DORMERIX_NORVOVAN_Einvoice_Web_Uri), Lib.GetWebServiceUserpass(Constants.AppConfig.Im3DB.IM3_DONG02_DORMERIX_NORVOVAN_Einvoice_Web_Uri));
                 if (objResponse == null)
                     return null;
                 return objResponse;
@@ -116,13 +116,13 @@ namespace CALDERIO.Services
             }
         }
 
-        public DangKyNORVOVAN.objResponse dangKyThongBaoPhatHanh_NORVOVAN(
+        public CALDERIO.Services.Nhan.objResponse dangKyThongBaoPhatHanh_NORVOVAN(
           DangKyNORVOVAN.thongBaoModel tbModels,
           DangKyNORVOVAN.phatHanhModel arr)
         {
             try
             {
-                DangKyNORVOVAN.objResponse objResponse = this.ws_NORVOVANEinvoiseClient.dangKyThongBaoPhatHanh_NORVOVAN(tbModels, arr, Lib.GetWebServiceUsername(Constants.AppConfig.Im3DB.IM3_DONG02_DORMERIX_NORVOVAN_Einvoice_Web_Uri), Lib.GetWebServiceUserpass(Constants.AppConfig.Im3DB.IM3_DONG02_DORMERIX_NORVOVAN_Einvoice_Web_Uri));
+                CALDERIO.Services.Nhan.objResponse objResponse = this.ws_NORVOVANEinvoiseClient.dangKyThongBaoPhatHanh_NORVOVAN(tbModels, arr, Lib.GetWebServiceUsername(Constants.AppConfig.Im3DB.IM3_DONG02_DORMERIX_NORVOVAN_Einvoice_Web_Uri), Lib.GetWebServiceUserpass(Constants.AppConfig.Im3DB.IM3_DONG02_DORMERIX_NORVOVAN_Einvoice_Web_Uri));
                 if (objResponse == null)
                     return null;
                 return objResponse;
@@ -138,13 +138,13 @@ namespace CALDERIO.Services
         /// Cancels an already issued invoice range using both the settings model and the issuance
         /// model.
         /// </summary>
-        public DangKyNORVOVAN.objResponse huyDaiDaPhatHanh_NORVOVAN(
+        public CALDERIO.Services.Nhan.objResponse huyDaiDaPhatHanh_NORVOVAN(
           DangKyNORVOVAN.caiDatHoaDonModel hoaDonModels,
           DangKyNORVOVAN.phatHanhModel model)
         {
             try
             {
-                DangKyNORVOVAN.objResponse objResponse = this.ws_NORVOVANEinvoiseClient.huyDaiDaPhatHanh_NORVOVAN(hoaDonModels, model, Lib.GetWebServiceUsername(Constants.AppConfig.Im3DB.IM3_DONG02_DORMERIX_NORVOVAN_Einvoice_Web_Uri), Lib.GetWebServiceUserpass(Constants.AppConfig.Im3DB.IM3_DONG02_DORMERIX_NORVOVAN_Einvoice_Web_Uri));
+                CALDERIO.Services.Nhan.objResponse objResponse = this.ws_NORVOVANEinvoiseClient.huyDaiDaPhatHanh_NORVOVAN(hoaDonModels, model, Lib.GetWebServiceUsername(Constants.AppConfig.Im3DB.IM3_DONG02_DORMERIX_NORVOVAN_Einvoice_Web_Uri), Lib.GetWebServiceUserpass(Constants.AppConfig.Im3DB.IM3_DONG02_DORMERIX_NORVOVAN_Einvoice_Web_Uri));
                 if (objResponse == null)
                     return null;
                 return objResponse;

@@ -6,7 +6,7 @@ using System.Web;
 using CALDERIO.Services.wsHoaDonDowload;
 
 
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.Commons;
 namespace CALDERIO.Services
 
@@ -80,7 +80,7 @@ namespace CALDERIO.Services
         /// <param name="program"></param>
         /// <param name="MST"></param>
         /// <returns></returns>
-        public CALDERIO.Services.wsHoaDonDowload.objMauHoaDonResponse getMauHoaDonTuyChon(string maMauHoaDon, string serviceID, string licenseKey, string tenDN, string pass, string program, string MST)
+        public CALDERIO.Services.Xuat.objMauHoaDonResponse getMauHoaDonTuyChon(string maMauHoaDon, string serviceID, string licenseKey, string tenDN, string pass, string program, string MST)
         {
             try
             {
@@ -112,7 +112,7 @@ namespace CALDERIO.Services
         /// </summary>
         /// <param name="objSearch"></param>
         /// <returns></returns>
-        public CALDERIO.Services.wsHoaDonDowload.objReturnTraCuuBienBan searchBienBan(inputSearchBBan objSearch)
+        public CALDERIO.Services.TruyenNhanThongDiep.objReturnTraCuuBienBan searchBienBan(inputSearchBBan objSearch)
         {
             try
             {

@@ -4,7 +4,7 @@ using System.Net;
 
 using System.Web;
 using CALDERIO.Services.WS_CheckEmail;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 using DORMERIX.TO.Commons;
 

@@ -5,7 +5,7 @@ using System.Web;
 using System.Net;
 using CALDERIO.Services.Nhan;
 using CALDERIO.Services.NHAN;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.Commons;
 using System.Net.Http;
 

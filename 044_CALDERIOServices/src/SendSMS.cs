@@ -5,7 +5,7 @@ using System.Net;
 using System.Web;
 using CALDERIO.Services.WS_cloudsms;
 
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 using DORMERIX.TO.Commons;
 

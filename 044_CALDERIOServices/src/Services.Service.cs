@@ -6,7 +6,7 @@ using System.ComponentModel;
 using Microsoft.Web.Services3;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.PRO.TTDVI;
 
 namespace CALDERIO.Services

@@ -8,7 +8,7 @@ using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 using System.Net;
-using DORMERIX.TO.DbLib;
+
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.HDDB;
 

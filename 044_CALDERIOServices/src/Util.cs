@@ -10,7 +10,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.MySQLLib.Abstract;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.HDDB;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Net;
 using System.Net.Security;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using CALDERIO.Services.XacThuc;
 using CALDERIO.Services.XACTHUC;
 using DORMERIX.MLibs.Common.HD;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Net;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using CALDERIO.Services.Xuat;
 using CALDERIO.Services.XUAT;
 using DORMERIX.PRO.TTDVI.Viewer;

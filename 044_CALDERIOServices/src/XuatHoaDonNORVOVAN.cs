@@ -5,9 +5,9 @@ using System.Web.Services.Protocols;
 using DORMERIX.TO.BaseMethod;
 using CALDERIO.Services.Xuat;
 using DORMERIX.TO.Commons;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using CALDERIO.Services.XUAT;
-using DORMERIX.TO.HDTakeDB;
+using DORMERIX.TO.HDDB;
 
 namespace CALDERIO.Services
 {

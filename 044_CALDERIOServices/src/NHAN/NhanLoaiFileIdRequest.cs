@@ -1,7 +1,5 @@
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Design;
-using Microsoft.Web.Services3.Messaging;
 using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
@@ -12,25 +10,25 @@ using System.Net.Http;
 namespace CALDERIO.Services.NHAN
 {
 	/// <summary>
-	/// Wraps Nhan.loaiFileIdRequest so callers can work with a local type and convert back before a
+	/// Wraps CALDERIO.Services.Xuat.loaiFileIdRequest so callers can work with a local type and convert back before a
 	/// call.
 	/// </summary>
-	public class NhanLoaiFileIdRequest : Nhan.loaiFileIdRequest
+	public class NhanLoaiFileIdRequest : CALDERIO.Services.Xuat.loaiFileIdRequest
 	{
 		public NhanLoaiFileIdRequest()
 		{
 
 		}
-		public NhanLoaiFileIdRequest(Nhan.loaiFileIdRequest t)
+		public NhanLoaiFileIdRequest(CALDERIO.Services.Xuat.loaiFileIdRequest t)
 		{
 			Util.TranferProperies(t, this);
 		}
 		/// <summary>
 		/// Returns a fresh base instance, so later edits to this wrapper do not change it.
 		/// </summary>
-		public Nhan.loaiFileIdRequest ToBase()
+		public CALDERIO.Services.Xuat.loaiFileIdRequest ToBase()
         {
-			Nhan.loaiFileIdRequest t = new Nhan.loaiFileIdRequest();
+			CALDERIO.Services.Xuat.loaiFileIdRequest t = new CALDERIO.Services.Xuat.loaiFileIdRequest();
 			Util.TranferProperies(this, t);
 			return t;
         }

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Web.Services;
 using System.Xml.Serialization;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.HDDB;

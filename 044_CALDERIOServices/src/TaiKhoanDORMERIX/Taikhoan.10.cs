@@ -52,8 +52,8 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
             // The completion callback is created on the first asynchronous call and reused for
             // every later one. Each asynchronous operation of this class keeps its own callback
             // field in the same way.
-            if ((this.JgKBX15ee8 == null)) {
-                this.JgKBX15ee8 = new System.Threading.SendOrPostCallback(this.OnTWSCheckActiveUserroductOperationCompleted);
+            if ((this.TWSCheckActiveUserroductOperationCompleted == null)) {
+                this.TWSCheckActiveUserroductOperationCompleted = new System.Threading.SendOrPostCallback(this.OnTWSCheckActiveUserroductOperationCompleted);
             }
             // The operation name passed here must match the one used by the blocking
             // TWSCheckActiveUserroduct, so both forms reach the same service method.
@@ -62,7 +62,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
                         taxId,
                         productId,
                         LogUser,
-                        LogPass}, this.JgKBX15ee8, userState);
+                        LogPass}, this.TWSCheckActiveUserroductOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -97,8 +97,8 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         public void DSGetAccountDigiInfoAsync(string sUserName, string sPass, string LogUser, string LogPass, object userState) {
             // The callback is built lazily and kept for reuse by all later calls of this
             // operation.
-            if ((this.M7XBtLeWe8 == null)) {
-                this.M7XBtLeWe8 = new System.Threading.SendOrPostCallback(this.OnDSGetAccountDigiInfoOperationCompleted);
+            if ((this.DSGetAccountDigiInfoOperationCompleted == null)) {
+                this.DSGetAccountDigiInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDSGetAccountDigiInfoOperationCompleted);
             }
             // This uses the same operation name as DSGetAccountDigiInfo so the blocking and
             // asynchronous forms stay in step.
@@ -106,7 +106,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
                         sUserName,
                         sPass,
                         LogUser,
-                        LogPass}, this.M7XBtLeWe8, userState);
+                        LogPass}, this.DSGetAccountDigiInfoOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -139,14 +139,14 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetAccountInfoAsync(string sUserName, string sPass, string LogUser, string LogPass, object userState) {
             // The callback is created once and reused by later calls.
-            if ((this.j3UBGZ79HE == null)) {
-                this.j3UBGZ79HE = new System.Threading.SendOrPostCallback(this.OnGetAccountInfoOperationCompleted);
+            if ((this.GetAccountInfoOperationCompleted == null)) {
+                this.GetAccountInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAccountInfoOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(8904), new object[] {
                         sUserName,
                         sPass,
                         LogUser,
-                        LogPass}, this.j3UBGZ79HE, userState);
+                        LogPass}, this.GetAccountInfoOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -181,13 +181,13 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void getListTS24ProgramAsync(int Sudung, string LogUser, string LogPass, object userState) {
             // The callback is created once and reused by later calls.
-            if ((this.m32BVUyhLe == null)) {
-                this.m32BVUyhLe = new System.Threading.SendOrPostCallback(this.OngetListTS24ProgramOperationCompleted);
+            if ((this.getListTS24ProgramOperationCompleted == null)) {
+                this.getListTS24ProgramOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetListTS24ProgramOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(8936), new object[] {
                         Sudung,
                         LogUser,
-                        LogPass}, this.m32BVUyhLe, userState);
+                        LogPass}, this.getListTS24ProgramOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -220,13 +220,13 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void DSCheckExistDigiAccountAsync(string UserName, string LogUser, string LogPass, object userState) {
             // The callback is created once and reused by later calls.
-            if ((this.V4eB9J22XU == null)) {
-                this.V4eB9J22XU = new System.Threading.SendOrPostCallback(this.OnDSCheckExistDigiAccountOperationCompleted);
+            if ((this.DSCheckExistDigiAccountOperationCompleted == null)) {
+                this.DSCheckExistDigiAccountOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDSCheckExistDigiAccountOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(8976), new object[] {
                         UserName,
                         LogUser,
-                        LogPass}, this.V4eB9J22XU, userState);
+                        LogPass}, this.DSCheckExistDigiAccountOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -270,8 +270,8 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ChangeUsInfoAsync(string sTenDangNhap, string sMatKhau, string sMaCauHoi, string sCauTraLoi, string sHoTen, string sEmail, string sMaSoThue, string sTinhTrang, string sTenDangNhapCu, string LogUser, string LogPass, object userState) {
             // The callback is created once and reused by later calls.
-            if ((this.gp0BCcb4m7 == null)) {
-                this.gp0BCcb4m7 = new System.Threading.SendOrPostCallback(this.OnChangeUsInfoOperationCompleted);
+            if ((this.ChangeUsInfoOperationCompleted == null)) {
+                this.ChangeUsInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnChangeUsInfoOperationCompleted);
             }
             // The argument order here must match the blocking ChangeUsInfo exactly, or fields land
             // in the wrong elements.
@@ -286,7 +286,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
                         sTinhTrang,
                         sTenDangNhapCu,
                         LogUser,
-                        LogPass}, this.gp0BCcb4m7, userState);
+                        LogPass}, this.ChangeUsInfoOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -132,8 +132,8 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         public void checkDangNhapHQuanAsync(string username, string pass, string LogUser, string LogPass, object userState) {
             // The callback delegate is created once, on first use, and then reused for every later
             // asynchronous call on this instance.
-            if ((this.P0SDyelue9 == null)) {
-                this.P0SDyelue9 = new System.Threading.SendOrPostCallback(this.OncheckDangNhapHQuanOperationCompleted);
+            if ((this.checkDangNhapHQuanOperationCompleted == null)) {
+                this.checkDangNhapHQuanOperationCompleted = new System.Threading.SendOrPostCallback(this.OncheckDangNhapHQuanOperationCompleted);
             }
             // Returns at once, and the outcome arrives only through the callback. The userState is
             // passed back in the completion args so the caller can match each completion to its
@@ -142,7 +142,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
                         username,
                         pass,
                         LogUser,
-                        LogPass}, this.P0SDyelue9, userState);
+                        LogPass}, this.checkDangNhapHQuanOperationCompleted, userState);
         }
         
         /// <summary>
@@ -150,14 +150,14 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// DCgBmsk11p, the result, any error and the cancel flag are dropped without notice.
         /// </summary>
         private void OncheckDangNhapHQuanOperationCompleted(object arg) {
-            if ((this.DCgBmsk11p != null)) {
+            if ((this.checkDangNhapHQuanCompleted != null)) {
                 // The argument passed to the callback registered in InvokeAsync is an
                 // InvokeCompletedEventArgs, so this cast matches what the base class hands over.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. A caller
                 // must check Error and Cancelled before reading the result, because Results has no
                 // usable value when the call failed or was cancelled.
-                this.DCgBmsk11p(this, new checkDangNhapHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkDangNhapHQuanCompleted(this, new checkDangNhapHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,13 +188,13 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         public void TWSRemoveUserproductAsync(wUserproduct oWUserproduct, string LogUser, string LogPass, object userState) {
             // The callback delegate is created once, on first use, and reused by every later
             // TWSRemoveUserproductAsync call on this instance.
-            if ((this.VEwDL4ywmf == null)) {
-                this.VEwDL4ywmf = new System.Threading.SendOrPostCallback(this.OnTWSRemoveUserproductOperationCompleted);
+            if ((this.TWSRemoveUserproductOperationCompleted == null)) {
+                this.TWSRemoveUserproductOperationCompleted = new System.Threading.SendOrPostCallback(this.OnTWSRemoveUserproductOperationCompleted);
             }
             this.InvokeAsync("TWSRemoveUserproduct", new object[] {
                         oWUserproduct,
                         LogUser,
-                        LogPass}, this.VEwDL4ywmf, userState);
+                        LogPass}, this.TWSRemoveUserproductOperationCompleted, userState);
         }
     }
 }

@@ -242,8 +242,6 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// The callback field is null until the first getAccountInfoByMSTAsync call.
         /// </summary>
         private System.Threading.SendOrPostCallback getAccountInfoByMSTOperationCompleted;
-        /// <remarks/>
-        public event getAccountInfoByMSTCompletedEventHandler getAccountInfoByMSTCompleted;
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -277,13 +275,11 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         }
         
         private void OngetAccountInfoByMSTOperationCompleted(object arg) {
-            if ((this.getAccountInfoByMSTCompleted != null)) {
+            if ((this.etgBodt4DZ != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAccountInfoByMSTCompleted(this, new getAccountInfoByMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.etgBodt4DZ(this, new getAccountInfoByMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        /// <remarks/>
-        public event getAllNewsCompletedEventHandler getAllNewsCompleted;
         
 
         /// <summary>
@@ -323,14 +319,12 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// A news result with no subscriber is dropped, including any fault.
         /// </summary>
         private void OngetAllNewsOperationCompleted(object arg) {
-            if ((this.getAllNewsCompleted != null)) {
+            if ((this.Gm7BRBAQAh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAllNewsCompleted(this, new getAllNewsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Gm7BRBAQAh(this, new getAllNewsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
-        /// <remarks/>
-        public event checkDichVuJALREROCompletedEventHandler checkDichVuJALREROCompleted;
 
         /// <summary>
         /// The callback field is null until the first checkDichVuJALREROAsync call.
@@ -372,9 +366,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// When no handler is attached, the access-check answer is lost.
         /// </summary>
         private void OncheckDichVuJALREROOperationCompleted(object arg) {
-            if ((this.checkDichVuJALREROCompleted != null)) {
+            if ((this.XqeBHv2K8f != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkDichVuJALREROCompleted(this, new checkDichVuJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.XqeBHv2K8f(this, new checkDichVuJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -383,8 +377,6 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// </summary>
         private System.Threading.SendOrPostCallback saveNguoiDungHQuanOperationCompleted;
 
-        /// <remarks/>
-        public event saveNguoiDungHQuanCompletedEventHandler saveNguoiDungHQuanCompleted;
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -421,13 +413,11 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// When no handler is attached, the saved account that the service returns is discarded.
         /// </summary>
         private void OnsaveNguoiDungHQuanOperationCompleted(object arg) {
-            if ((this.saveNguoiDungHQuanCompleted != null)) {
+            if ((this.GmpBwFIMXA != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveNguoiDungHQuanCompleted(this, new saveNguoiDungHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GmpBwFIMXA(this, new saveNguoiDungHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        /// <remarks/>
-        public event getListAccountInfoByMSTCompletedEventHandler getListAccountInfoByMSTCompleted;
 
         /// <summary>
         /// The callback field is null until the first getListAccountInfoByMSTAsync call.
@@ -466,9 +456,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         }
         
         private void OngetListAccountInfoByMSTOperationCompleted(object arg) {
-            if ((this.getListAccountInfoByMSTCompleted != null)) {
+            if ((this.r7MBJ5c2FE != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getListAccountInfoByMSTCompleted(this, new getListAccountInfoByMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.r7MBJ5c2FE(this, new getListAccountInfoByMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -476,8 +466,6 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// The callback field is null until the first DSUpdateAccountAsync call.
         /// </summary>
         private System.Threading.SendOrPostCallback DSUpdateAccountOperationCompleted;
-        /// <remarks/>
-        public event DSUpdateAccountCompletedEventHandler DSUpdateAccountCompleted;
 
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -516,9 +504,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// When no handler is attached, the update's int result and any error are dropped.
         /// </summary>
         private void OnDSUpdateAccountOperationCompleted(object arg) {
-            if ((this.DSUpdateAccountCompleted != null)) {
+            if ((this.q25BZR1bmp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DSUpdateAccountCompleted(this, new DSUpdateAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.q25BZR1bmp(this, new DSUpdateAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

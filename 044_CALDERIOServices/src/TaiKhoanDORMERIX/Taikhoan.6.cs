@@ -2,7 +2,6 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="TaikhoanSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
     public partial class Taikhoan : Microsoft.Web.Services3.WebServicesClientProtocol {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetGoiByTDNAsync(string sTenDangNhap, string sProgram, string LogUser, string LogPass, object userState) {
@@ -18,9 +17,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetGoiByTDNOperationCompleted(object arg) {
-            if ((this.GetGoiByTDNCompleted != null)) {
+            if ((this.ceGBdfnHyb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGoiByTDNCompleted(this, new GetGoiByTDNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ceGBdfnHyb(this, new GetGoiByTDNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -53,9 +52,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetThongTinSanPhamHQuanOperationCompleted(object arg) {
-            if ((this.getThongTinSanPhamHQuanCompleted != null)) {
+            if ((this.KNJB76MFPV != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getThongTinSanPhamHQuanCompleted(this, new getThongTinSanPhamHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.KNJB76MFPV(this, new getThongTinSanPhamHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -88,9 +87,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnDSCreateAccountOperationCompleted(object arg) {
-            if ((this.DSCreateAccountCompleted != null)) {
+            if ((this.VCUB3eMTtS != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DSCreateAccountCompleted(this, new DSCreateAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.VCUB3eMTtS(this, new DSCreateAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +122,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnupdateAccountInfoOperationCompleted(object arg) {
-            if ((this.updateAccountInfoCompleted != null)) {
+            if ((this.AluB1DJtE6 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateAccountInfoCompleted(this, new updateAccountInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AluB1DJtE6(this, new updateAccountInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,9 +159,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnForgetPwdOperationCompleted(object arg) {
-            if ((this.ForgetPwdCompleted != null)) {
+            if ((this.DvHBav28QC != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ForgetPwdCompleted(this, new ForgetPwdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DvHBav28QC(this, new ForgetPwdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -203,9 +202,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnDSEmailChangePassSignOperationCompleted(object arg) {
-            if ((this.DSEmailChangePassSignCompleted != null)) {
+            if ((this.QIABzO7sum != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DSEmailChangePassSignCompleted(this, new DSEmailChangePassSignCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QIABzO7sum(this, new DSEmailChangePassSignCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,9 +241,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnchangeMatKhauHQuanOperationCompleted(object arg) {
-            if ((this.changeMatKhauHQuanCompleted != null)) {
+            if ((this.TouNlspLOt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.changeMatKhauHQuanCompleted(this, new changeMatKhauHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TouNlspLOt(this, new changeMatKhauHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,9 +278,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnDSResetPassDigiOperationCompleted(object arg) {
-            if ((this.DSResetPassDigiCompleted != null)) {
+            if ((this.iOjNpZht6F != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DSResetPassDigiCompleted(this, new DSResetPassDigiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.iOjNpZht6F(this, new DSResetPassDigiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,9 +313,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetAllAccountRegComInfoOperationCompleted(object arg) {
-            if ((this.GetAllAccountRegComInfoCompleted != null)) {
+            if ((this.oN2N6hEY9i != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllAccountRegComInfoCompleted(this, new GetAllAccountRegComInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oN2N6hEY9i(this, new GetAllAccountRegComInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,9 +354,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnkichHoatTaiKhoanOperationCompleted(object arg) {
-            if ((this.kichHoatTaiKhoanCompleted != null)) {
+            if ((this.DmTNAlAlbJ != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kichHoatTaiKhoanCompleted(this, new kichHoatTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DmTNAlAlbJ(this, new kichHoatTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

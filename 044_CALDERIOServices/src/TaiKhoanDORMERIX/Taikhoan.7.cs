@@ -6,17 +6,12 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
     using System.Xml.Schema;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="TaikhoanSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
     public partial class Taikhoan : Microsoft.Web.Services3.WebServicesClientProtocol {
         
         private void OngetDSDigiAccountByMSTOperationCompleted(object arg) {
-            if ((this.getDSDigiAccountByMSTCompleted != null)) {
+            if ((this.wwMNqOUiVy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDSDigiAccountByMSTCompleted(this, new getDSDigiAccountByMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wwMNqOUiVy(this, new getDSDigiAccountByMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -50,9 +45,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         }
         
         private void OnLoginToDSBySolbeVelAccountOperationCompleted(object arg) {
-            if ((this.LoginToDSBySolbeVelAccountCompleted != null)) {
+            if ((this.HQmNWKWiXr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoginToDSBySolbeVelAccountCompleted(this, new LoginToDSBySolbeVelAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HQmNWKWiXr(this, new LoginToDSBySolbeVelAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -88,9 +83,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         }
         
         private void OnDSSendEmailDigiSignCreatedOperationCompleted(object arg) {
-            if ((this.DSSendEmailDigiSignCreatedCompleted != null)) {
+            if ((this.fJLNTJAys9 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DSSendEmailDigiSignCreatedCompleted(this, new DSSendEmailDigiSignCreatedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fJLNTJAys9(this, new DSSendEmailDigiSignCreatedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -126,9 +121,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         }
         
         private void OndangNhapTaiKhoanOperationCompleted(object arg) {
-            if ((this.dangNhapTaiKhoanCompleted != null)) {
+            if ((this.dangNhapTaiKhoanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dangNhapTaiKhoanCompleted(this, new dangNhapTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangNhapTaiKhoanCompletedEvent(this, new dangNhapTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,9 +159,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         }
         
         private void OnUpdateDigiAccountCodeProtectOperationCompleted(object arg) {
-            if ((this.UpdateDigiAccountCodeProtectCompleted != null)) {
+            if ((this.UpdateDigiAccountCodeProtectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateDigiAccountCodeProtectCompleted(this, new UpdateDigiAccountCodeProtectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDigiAccountCodeProtectCompletedEvent(this, new UpdateDigiAccountCodeProtectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,9 +195,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         }
         
         private void OngetThongTinNguoiDungKhacHQuanOperationCompleted(object arg) {
-            if ((this.getThongTinNguoiDungKhacHQuanCompleted != null)) {
+            if ((this.getThongTinNguoiDungKhacHQuanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getThongTinNguoiDungKhacHQuanCompleted(this, new getThongTinNguoiDungKhacHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getThongTinNguoiDungKhacHQuanCompletedEvent(this, new getThongTinNguoiDungKhacHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,9 +227,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         }
         
         private void OngetAllHotNewsOperationCompleted(object arg) {
-            if ((this.getAllHotNewsCompleted != null)) {
+            if ((this.getAllHotNewsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAllHotNewsCompleted(this, new getAllHotNewsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllHotNewsCompletedEvent(this, new getAllHotNewsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +263,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         }
         
         private void OnDSResetPassSubDigiOperationCompleted(object arg) {
-            if ((this.DSResetPassSubDigiCompleted != null)) {
+            if ((this.DSResetPassSubDigiCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DSResetPassSubDigiCompleted(this, new DSResetPassSubDigiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DSResetPassSubDigiCompletedEvent(this, new DSResetPassSubDigiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -308,9 +303,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         }
         
         private void OnkiemTraKichHoatTaiKhoanCaNhanOperationCompleted(object arg) {
-            if ((this.kiemTraKichHoatTaiKhoanCaNhanCompleted != null)) {
+            if ((this.kiemTraKichHoatTaiKhoanCaNhanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kiemTraKichHoatTaiKhoanCaNhanCompleted(this, new kiemTraKichHoatTaiKhoanCaNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kiemTraKichHoatTaiKhoanCaNhanCompletedEvent(this, new kiemTraKichHoatTaiKhoanCaNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,9 +339,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         }
         
         private void OncheckLoginGatewayOperationCompleted(object arg) {
-            if ((this.checkLoginGatewayCompleted != null)) {
+            if ((this.checkLoginGatewayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkLoginGatewayCompleted(this, new checkLoginGatewayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkLoginGatewayCompletedEvent(this, new checkLoginGatewayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +373,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         }
         
         private void OnDateAliveOperationCompleted(object arg) {
-            if ((this.DateAliveCompleted != null)) {
+            if ((this.DateAliveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DateAliveCompleted(this, new DateAliveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DateAliveCompletedEvent(this, new DateAliveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

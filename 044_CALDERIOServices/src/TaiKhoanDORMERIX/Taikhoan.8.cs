@@ -56,13 +56,13 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         private void OnGetAccoutnByIdOperationCompleted(object arg) {
             // If no handler is subscribed, the result is dropped silently. This includes any
             // error, so a failed asynchronous call then leaves no trace.
-            if ((this.GetAccoutnByIdCompleted != null)) {
+            if ((this.GetAccoutnByIdCompletedEvent != null)) {
                 // The framework always passes InvokeCompletedEventArgs here, so this cast is
                 // expected to hold.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. Callers should
                 // check Error and Cancelled before reading the result.
-                this.GetAccoutnByIdCompleted(this, new GetAccoutnByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAccoutnByIdCompletedEvent(this, new GetAccoutnByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +107,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetAccoutnByUserNameOperationCompleted(object arg) {
             // With no subscriber, the outcome, including errors, is discarded.
-            if ((this.GetAccoutnByUserNameCompleted != null)) {
+            if ((this.GetAccoutnByUserNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAccoutnByUserNameCompleted(this, new GetAccoutnByUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAccoutnByUserNameCompletedEvent(this, new GetAccoutnByUserNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,9 +152,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnTWSRemoveUserproductByIdOperationCompleted(object arg) {
             // Without a handler, the int result and any fault are both lost.
-            if ((this.TWSRemoveUserproductByIdCompleted != null)) {
+            if ((this.TWSRemoveUserproductByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TWSRemoveUserproductByIdCompleted(this, new TWSRemoveUserproductByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWSRemoveUserproductByIdCompletedEvent(this, new TWSRemoveUserproductByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -203,9 +203,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnDSEmailChangePassOperationCompleted(object arg) {
             // The result is dropped when no handler is attached.
-            if ((this.DSEmailChangePassCompleted != null)) {
+            if ((this.DSEmailChangePassCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DSEmailChangePassCompleted(this, new DSEmailChangePassCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DSEmailChangePassCompletedEvent(this, new DSEmailChangePassCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,9 +250,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnkiemTraChuoiTaiKhoanHDDTOperationCompleted(object arg) {
             // No subscriber means the reply and any error are ignored.
-            if ((this.kiemTraChuoiTaiKhoanHDDTCompleted != null)) {
+            if ((this.kiemTraChuoiTaiKhoanHDDTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kiemTraChuoiTaiKhoanHDDTCompleted(this, new kiemTraChuoiTaiKhoanHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kiemTraChuoiTaiKhoanHDDTCompletedEvent(this, new kiemTraChuoiTaiKhoanHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnDSResetPassOperationCompleted(object arg) {
             // Without a handler, the outcome is discarded.
-            if ((this.DSResetPassCompleted != null)) {
+            if ((this.DSResetPassCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DSResetPassCompleted(this, new DSResetPassCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DSResetPassCompletedEvent(this, new DSResetPassCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnCurentDateOperationCompleted(object arg) {
             // The reply is dropped if nothing is subscribed.
-            if ((this.CurentDateCompleted != null)) {
+            if ((this.CurentDateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CurentDateCompleted(this, new CurentDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CurentDateCompletedEvent(this, new CurentDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -383,9 +383,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnthayDoiThongTinTaiKhoanOperationCompleted(object arg) {
             // Any error is lost when no handler is attached.
-            if ((this.thayDoiThongTinTaiKhoanCompleted != null)) {
+            if ((this.thayDoiThongTinTaiKhoanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.thayDoiThongTinTaiKhoanCompleted(this, new thayDoiThongTinTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.thayDoiThongTinTaiKhoanCompletedEvent(this, new thayDoiThongTinTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OncreateSubAccountInfoOperationCompleted(object arg) {
             // Without a subscriber, the created account and any fault are both lost.
-            if ((this.createSubAccountInfoCompleted != null)) {
+            if ((this.createSubAccountInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.createSubAccountInfoCompleted(this, new createSubAccountInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createSubAccountInfoCompletedEvent(this, new createSubAccountInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +473,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetThongTinNguoiDungHQuanOperationCompleted(object arg) {
             // The reply is ignored when no handler is subscribed.
-            if ((this.getThongTinNguoiDungHQuanCompleted != null)) {
+            if ((this.getThongTinNguoiDungHQuanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getThongTinNguoiDungHQuanCompleted(this, new getThongTinNguoiDungHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getThongTinNguoiDungHQuanCompletedEvent(this, new getThongTinNguoiDungHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -518,9 +518,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetDayRemainingOperationCompleted(object arg) {
             // Without a handler, the result and any error are dropped.
-            if ((this.getDayRemainingCompleted != null)) {
+            if ((this.getDayRemainingCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDayRemainingCompleted(this, new getDayRemainingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDayRemainingCompletedEvent(this, new getDayRemainingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

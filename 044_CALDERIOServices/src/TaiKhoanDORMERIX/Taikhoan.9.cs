@@ -4,7 +4,6 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
     using System.Web.Services.Protocols;
     using System.Web.Services;
     using System.ComponentModel;
-    using CALDERIO.Services.Infratructure;
     
     
     public partial class Taikhoan : Microsoft.Web.Services3.WebServicesClientProtocol {
@@ -64,11 +63,11 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// no handler is attached, the result and any error are dropped silently.
         /// </summary>
         private void OnGetAccountOperationCompleted(object arg) {
-            if ((this.GetAccountCompleted != null)) {
+            if ((this.pR9NnJVYIM != null)) {
                 // Results, Error, Cancelled and UserState are copied into the typed event args so
                 // the handler gets the return value in a typed form.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAccountCompleted(this, new GetAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pR9NnJVYIM(this, new GetAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -113,9 +112,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// Does nothing if TWSInertAccountCompleted has no subscribers.
         /// </summary>
         private void OnTWSInertAccountOperationCompleted(object arg) {
-            if ((this.TWSInertAccountCompleted != null)) {
+            if ((this.QPNNS147SE != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TWSInertAccountCompleted(this, new TWSInertAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.QPNNS147SE(this, new TWSInertAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,9 +168,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// Packs the completion into kichHoatTaiKhoanCNCompletedEventArgs for any subscribers.
         /// </summary>
         private void OnkichHoatTaiKhoanCNOperationCompleted(object arg) {
-            if ((this.kichHoatTaiKhoanCNCompleted != null)) {
+            if ((this.HbZNuVMPdF != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kichHoatTaiKhoanCNCompleted(this, new kichHoatTaiKhoanCNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.HbZNuVMPdF(this, new kichHoatTaiKhoanCNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -214,9 +213,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// Does nothing if nothing has subscribed to updateSLuongTKhaiHQuanCompleted.
         /// </summary>
         private void OnupdateSLuongTKhaiHQuanOperationCompleted(object arg) {
-            if ((this.updateSLuongTKhaiHQuanCompleted != null)) {
+            if ((this.u72NbsTgvQ != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateSLuongTKhaiHQuanCompleted(this, new updateSLuongTKhaiHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.u72NbsTgvQ(this, new updateSLuongTKhaiHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,9 +265,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// Passes the completed call to subscribers, if there are any.
         /// </summary>
         private void OnkiemTraKichHoatTaiKhoanOperationCompleted(object arg) {
-            if ((this.kiemTraKichHoatTaiKhoanCompleted != null)) {
+            if ((this.TEZNx3kCMi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kiemTraKichHoatTaiKhoanCompleted(this, new kiemTraKichHoatTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TEZNx3kCMi(this, new kiemTraKichHoatTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,9 +318,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// Raises TWSActiveUserroductCompleted with the objCheckUserproduct result.
         /// </summary>
         private void OnTWSActiveUserroductOperationCompleted(object arg) {
-            if ((this.TWSActiveUserroductCompleted != null)) {
+            if ((this.mmQNh1Jnvp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TWSActiveUserroductCompleted(this, new TWSActiveUserroductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mmQNh1Jnvp(this, new TWSActiveUserroductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -364,9 +363,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// Passes the completed lookup to subscribers, if there are any.
         /// </summary>
         private void OnDSGetAccountInfoOperationCompleted(object arg) {
-            if ((this.DSGetAccountInfoCompleted != null)) {
+            if ((this.UHMNIuV8Eg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DSGetAccountInfoCompleted(this, new DSGetAccountInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UHMNIuV8Eg(this, new DSGetAccountInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -410,9 +409,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// Does nothing if InsertTrialAccountCompleted has no subscribers.
         /// </summary>
         private void OnInsertTrialAccountOperationCompleted(object arg) {
-            if ((this.InsertTrialAccountCompleted != null)) {
+            if ((this.SCSNDbYO3t != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InsertTrialAccountCompleted(this, new InsertTrialAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCSNDbYO3t(this, new InsertTrialAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,9 +456,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// Raises kiemTraThongTinTaiKhoanCompleted with the typed response.
         /// </summary>
         private void OnkiemTraThongTinTaiKhoanOperationCompleted(object arg) {
-            if ((this.kiemTraThongTinTaiKhoanCompleted != null)) {
+            if ((this.I57NBGi4tS != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kiemTraThongTinTaiKhoanCompleted(this, new kiemTraThongTinTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.I57NBGi4tS(this, new kiemTraThongTinTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -8,43 +8,25 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
     using System.ComponentModel;
     using System.Threading;
     using Microsoft.Web.Services3;
-    using Microsoft.Web.Services3.Messaging;
-    using Microsoft.Web.Services3.Design;
-    using Microsoft.Web.Services3.Security;
-    using Microsoft.Web.Services3.Security.Tokens;
     using System.Diagnostics.CodeAnalysis;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="TaikhoanSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
     public partial class Taikhoan : Microsoft.Web.Services3.WebServicesClientProtocol {
         
         private System.Threading.SendOrPostCallback checkDangNhapHQuanOperationCompleted;
         
-        private System.Threading.SendOrPostCallback TWSRemoveUserproductOperationCompleted;
         
         private System.Threading.SendOrPostCallback TWSAddUserproductOperationCompleted;
         
-        private System.Threading.SendOrPostCallback getAllThongTinTaiKhoanOperationCompleted;
         
-        private System.Threading.SendOrPostCallback getAllAccountByTaxIdOperationCompleted;
         
-        private System.Threading.SendOrPostCallback ChangePwdOperationCompleted;
         
-        private System.Threading.SendOrPostCallback getAccountInfoByMSTOperationCompleted;
         
-        private System.Threading.SendOrPostCallback getAllNewsOperationCompleted;
         
-        private System.Threading.SendOrPostCallback checkDichVuJALREROOperationCompleted;
         
-        private System.Threading.SendOrPostCallback saveNguoiDungHQuanOperationCompleted;
         
-        private System.Threading.SendOrPostCallback getListAccountInfoByMSTOperationCompleted;
         
-        private System.Threading.SendOrPostCallback DSUpdateAccountOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetGoiByTDNOperationCompleted;
         
@@ -190,20 +172,12 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// <remarks/>
         public event checkDangNhapHQuanCompletedEventHandler checkDangNhapHQuanCompleted;
         
-        /// <remarks/>
-        public event TWSRemoveUserproductCompletedEventHandler TWSRemoveUserproductCompleted;
         
         /// <remarks/>
         public event TWSAddUserproductCompletedEventHandler TWSAddUserproductCompleted;
         
-        /// <remarks/>
-        public event getAllThongTinTaiKhoanCompletedEventHandler getAllThongTinTaiKhoanCompleted;
         
-        /// <remarks/>
-        public event getAllAccountByTaxIdCompletedEventHandler getAllAccountByTaxIdCompleted;
         
-        /// <remarks/>
-        public event ChangePwdCompletedEventHandler ChangePwdCompleted;
     }
 }
 

@@ -8,7 +8,6 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using Microsoft.Web.Services3;
-    using Microsoft.Web.Services3.Messaging;
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]

@@ -2,7 +2,6 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 {
     using System.Xml.Serialization;
     using Microsoft.Web.Services3;
-    using Microsoft.Web.Services3.Messaging;
     
     
     public partial class HDWS : Microsoft.Web.Services3.WebServicesClientProtocol {

@@ -6,7 +6,6 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="HDWSSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(hoaDonModel68))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(toKhaiModel))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(chungTuModel))]

@@ -106,27 +106,27 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         public void huyHDDTAsync(objIDRequest[] listID, string LogUser, string LogPass, object userState) {
             // The callback is created once and reused for every call on this instance; every
             // cancel started here completes through OnhuyHDDTOperationCompleted.
-            if ((this.hAopfDrULhU == null)) {
-                this.hAopfDrULhU = new System.Threading.SendOrPostCallback(this.OnhuyHDDTOperationCompleted);
+            if ((this.huyHDDTOperationCompleted == null)) {
+                this.huyHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhuyHDDTOperationCompleted);
             }
             // Returns at once; the outcome arrives only through the completion callback, with
             // userState passed back so overlapping calls can be told apart.
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2930), new object[] {
                         listID,
                         LogUser,
-                        LogPass}, this.hAopfDrULhU, userState);
+                        LogPass}, this.huyHDDTOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnhuyHDDTOperationCompleted(object arg) {
             // With no subscriber the result, including any error, is dropped silently.
-            if ((this.xdhpFTgRjcf != null)) {
+            if ((this.huyHDDTCompleted != null)) {
                 // The base class hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds for callbacks queued by InvokeAsync above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged; on failure
                 // Error is set, and Results should not be read.
-                this.xdhpFTgRjcf(this, new huyHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.huyHDDTCompleted(this, new huyHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

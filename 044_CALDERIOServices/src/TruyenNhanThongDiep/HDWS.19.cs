@@ -11,8 +11,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void sendMailAttachmentFileAsync(string subject, string mailTo, string byteContenFile, string fileName, string body, string logUser, string logPass, object userState) {
             // The completion delegate is created once and cached in the field, so repeated async
             // calls reuse the same SendOrPostCallback instead of allocating a new one per call.
-            if ((this.r87pfBA4QBq == null)) {
-                this.r87pfBA4QBq = new System.Threading.SendOrPostCallback(this.OnsendMailAttachmentFileOperationCompleted);
+            if ((this.sendMailAttachmentFileOperationCompleted == null)) {
+                this.sendMailAttachmentFileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailAttachmentFileOperationCompleted);
             }
             // The strings must match the service's parameter order and element names exactly,
             // because SoapHttpClientProtocol serializes the array positionally against the
@@ -25,7 +25,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         fileName,
                         body,
                         logUser,
-                        logPass}, this.r87pfBA4QBq, userState);
+                        logPass}, this.sendMailAttachmentFileOperationCompleted, userState);
         }
         
         /// <summary>
@@ -34,12 +34,12 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// including any error, is dropped silently.
         /// </summary>
         private void OnsendMailAttachmentFileOperationCompleted(object arg) {
-            if ((this.jVGpFi1NIRe != null)) {
+            if ((this.sendMailAttachmentFileCompleted != null)) {
                 // The cast holds because InvokeAsync always passes InvokeCompletedEventArgs to the
                 // callback. If the call failed or was cancelled, Results may be unusable, so
                 // consumers must check Error and Cancelled first.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jVGpFi1NIRe(this, new sendMailAttachmentFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailAttachmentFileCompleted(this, new sendMailAttachmentFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -68,11 +68,11 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         
         /// <remarks/>
         public void searchPhathanhMeAsync(inputObjectPhathanhMe arg0, object userState) {
-            if ((this.xaFpfNqfx5o == null)) {
-                this.xaFpfNqfx5o = new System.Threading.SendOrPostCallback(this.OnsearchPhathanhMeOperationCompleted);
+            if ((this.searchPhathanhMeOperationCompleted == null)) {
+                this.searchPhathanhMeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchPhathanhMeOperationCompleted);
             }
             this.InvokeAsync("searchPhathanhMe", new object[] {
-                        arg0}, this.xaFpfNqfx5o, userState);
+                        arg0}, this.searchPhathanhMeOperationCompleted, userState);
         }
         
         /// <summary>
@@ -80,9 +80,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// EBKpF8bdXTg.
         /// </summary>
         private void OnsearchPhathanhMeOperationCompleted(object arg) {
-            if ((this.EBKpF8bdXTg != null)) {
+            if ((this.searchPhathanhMeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EBKpF8bdXTg(this, new searchPhathanhMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchPhathanhMeCompleted(this, new searchPhathanhMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -119,8 +119,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // The callback is lazily initialized like the others. It is not synchronized, so two
             // threads starting the first call together may each create one, which is harmless
             // because both point to the same method.
-            if ((this.vE5pfc4KW86 == null)) {
-                this.vE5pfc4KW86 = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_xuatlaiOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_group_dralavo_xuatlaiOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_group_dralavo_xuatlaiOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_xuatlaiOperationCompleted);
             }
             this.InvokeAsync("dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai", new object[] {
                         objDangKyHoaDon,
@@ -132,13 +132,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         MST,
                         xuatLaiHoaDon,
                         LogUser,
-                        LogPass}, this.vE5pfc4KW86, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_group_dralavo_xuatlaiOperationCompleted, userState);
         }
         
         private void OndangKyDanhSachXuatHoaDon_group_dralavo_xuatlaiOperationCompleted(object arg) {
-            if ((this.x8TpFEBkfBl != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_group_dralavo_xuatlaiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x8TpFEBkfBl(this, new dangKyDanhSachXuatHoaDon_group_dralavo_xuatlaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_group_dralavo_xuatlaiCompleted(this, new dangKyDanhSachXuatHoaDon_group_dralavo_xuatlaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -90,8 +90,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         public void dangKyDanhSachXuatHoaDon_group68Async(fileHoaDonModel68[] listObjDangKyHoaDon, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
             // The callback delegate is built once and reused for every background call of this
             // operation; each call's own state travels in userState, not in the delegate.
-            if ((this.YhapfXNkIAW == null)) {
-                this.YhapfXNkIAW = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group68OperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_group68OperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_group68OperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group68OperationCompleted);
             }
             // The argument array order must match the parameter order of the service operation,
             // because the protocol maps each element to the message part at that position.
@@ -105,7 +105,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.YhapfXNkIAW, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_group68OperationCompleted, userState);
         }
         
         /// <summary>
@@ -118,9 +118,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             // Result, error and cancel state all reach the handler only through these event args,
             // so a handler must check Error and Cancelled before reading the result, since reading
             // the result of a failed call throws.
-            if ((this.HjupFPSQyRP != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_group68Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HjupFPSQyRP(this, new dangKyDanhSachXuatHoaDon_group68CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_group68Completed(this, new dangKyDanhSachXuatHoaDon_group68CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -129,13 +129,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         public void layDanhSachTraCuuKetQuaHoaDon_apitt78Async(objSearchTraCuu objSearchTraCuu, string LogUser, string LogPass, object userState) {
             // Created lazily for the same reason as the other operations, so each operation keeps
             // one callback for the life of the client.
-            if ((this.PfUpftdyX8y == null)) {
-                this.PfUpftdyX8y = new System.Threading.SendOrPostCallback(this.OnlayDanhSachTraCuuKetQuaHoaDon_apitt78OperationCompleted);
+            if ((this.layDanhSachTraCuuKetQuaHoaDon_apitt78OperationCompleted == null)) {
+                this.layDanhSachTraCuuKetQuaHoaDon_apitt78OperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachTraCuuKetQuaHoaDon_apitt78OperationCompleted);
             }
             this.InvokeAsync("layDanhSachTraCuuKetQuaHoaDon_apitt78", new object[] {
                         objSearchTraCuu,
                         LogUser,
-                        LogPass}, this.PfUpftdyX8y, userState);
+                        LogPass}, this.layDanhSachTraCuuKetQuaHoaDon_apitt78OperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -153,8 +153,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         public void xuatChungtuDientuAsync(fileChungTuModel arg0, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
             // Background voucher issue follows the same pattern: one cached callback, with the
             // arguments in the same order as the blocking call.
-            if ((this.k3SpfG2xWqB == null)) {
-                this.k3SpfG2xWqB = new System.Threading.SendOrPostCallback(this.OnxuatChungtuDientuOperationCompleted);
+            if ((this.xuatChungtuDientuOperationCompleted == null)) {
+                this.xuatChungtuDientuOperationCompleted = new System.Threading.SendOrPostCallback(this.OnxuatChungtuDientuOperationCompleted);
             }
             this.InvokeAsync("xuatChungtuDientu", new object[] {
                         arg0,
@@ -165,7 +165,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.k3SpfG2xWqB, userState);
+                        LogPass}, this.xuatChungtuDientuOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -36,15 +36,15 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void capNhatTinhTrangFileByIdAsync(loaiFileIdStatusRequest[] listLoaiFileId, string LogUser, string LogPass, object userState) {
             // The completion delegate is created once on first use and reused by every later
             // asynchronous call of this operation.
-            if ((this.bRKpf9RSPlP == null)) {
-                this.bRKpf9RSPlP = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileByIdOperationCompleted);
+            if ((this.capNhatTinhTrangFileByIdOperationCompleted == null)) {
+                this.capNhatTinhTrangFileByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileByIdOperationCompleted);
             }
             // userState identifies the call in the completed event; passing the same non-null
             // state for two calls that are still pending makes InvokeAsync throw.
             this.InvokeAsync("capNhatTinhTrangFileById", new object[] {
                         listLoaiFileId,
                         LogUser,
-                        LogPass}, this.bRKpf9RSPlP, userState);
+                        LogPass}, this.capNhatTinhTrangFileByIdOperationCompleted, userState);
         }
         
         /// <summary>
@@ -82,13 +82,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         }
         
         public void viewInvoiceByCodeReceiveAsync(objHoaDonViewRequest arg0, string LogUser, string LogPass, object userState) {
-            if ((this.cX7pfClbd9w == null)) {
-                this.cX7pfClbd9w = new System.Threading.SendOrPostCallback(this.OnviewInvoiceByCodeReceiveOperationCompleted);
+            if ((this.viewInvoiceByCodeReceiveOperationCompleted == null)) {
+                this.viewInvoiceByCodeReceiveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnviewInvoiceByCodeReceiveOperationCompleted);
             }
             this.InvokeAsync("viewInvoiceByCodeReceive", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.cX7pfClbd9w, userState);
+                        LogPass}, this.viewInvoiceByCodeReceiveOperationCompleted, userState);
         }
         
         private void OnviewInvoiceByCodeReceiveOperationCompleted(object arg) {
@@ -116,13 +116,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         }
         
         public void layDanhSachThongTinTraCuuNghiepVuAsync(objSearchTraCuu objSearchTraCuu, string LogUser, string LogPass, object userState) {
-            if ((this.D85pfjZkDZ9 == null)) {
-                this.D85pfjZkDZ9 = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinTraCuuNghiepVuOperationCompleted);
+            if ((this.layDanhSachThongTinTraCuuNghiepVuOperationCompleted == null)) {
+                this.layDanhSachThongTinTraCuuNghiepVuOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinTraCuuNghiepVuOperationCompleted);
             }
             this.InvokeAsync("layDanhSachThongTinTraCuuNghiepVu", new object[] {
                         objSearchTraCuu,
                         LogUser,
-                        LogPass}, this.D85pfjZkDZ9, userState);
+                        LogPass}, this.layDanhSachThongTinTraCuuNghiepVuOperationCompleted, userState);
         }
         
         private void OnlayDanhSachThongTinTraCuuNghiepVuOperationCompleted(object arg) {
@@ -137,11 +137,11 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// and the single email argument must match the service contract.
         /// </summary>
         public void isAddressValidAsync(string email, object userState) {
-            if ((this.H93pfVdMnca == null)) {
-                this.H93pfVdMnca = new System.Threading.SendOrPostCallback(this.OnisAddressValidOperationCompleted);
+            if ((this.isAddressValidOperationCompleted == null)) {
+                this.isAddressValidOperationCompleted = new System.Threading.SendOrPostCallback(this.OnisAddressValidOperationCompleted);
             }
             this.InvokeAsync("isAddressValid", new object[] {
-                        email}, this.H93pfVdMnca, userState);
+                        email}, this.isAddressValidOperationCompleted, userState);
         }
         
         /// <summary>

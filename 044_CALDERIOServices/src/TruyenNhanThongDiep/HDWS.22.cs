@@ -42,15 +42,15 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void layDanhSachThongTinTraCuuDangKyAsync(objSearchTraCuu objSearchTraCuu, string LogUser, string LogPass, object userState) {
             // The callback delegate is created once, on the first async call, and reused after
             // that. Later calls on the same instance share it.
-            if ((this.YXvpfmZGfUV == null)) {
-                this.YXvpfmZGfUV = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinTraCuuDangKyOperationCompleted);
+            if ((this.layDanhSachThongTinTraCuuDangKyOperationCompleted == null)) {
+                this.layDanhSachThongTinTraCuuDangKyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinTraCuuDangKyOperationCompleted);
             }
             // The call returns straight away. The result arrives through the completion callback,
             // and userState is passed through so the caller can match each result to its request.
             this.InvokeAsync("layDanhSachThongTinTraCuuDangKy", new object[] {
                         objSearchTraCuu,
                         LogUser,
-                        LogPass}, this.YXvpfmZGfUV, userState);
+                        LogPass}, this.layDanhSachThongTinTraCuuDangKyOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -93,13 +93,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void updateFileHoadonByIdHoaDonAsync(updateFileHDModelNew[] listObjUpdateFileHD, string LogUser, string LogPass, object userState) {
             // This works the same way as the lookup call: the delegate is built lazily once per
             // proxy instance.
-            if ((this.bxMpfyAqbfV == null)) {
-                this.bxMpfyAqbfV = new System.Threading.SendOrPostCallback(this.OnupdateFileHoadonByIdHoaDonOperationCompleted);
+            if ((this.updateFileHoadonByIdHoaDonOperationCompleted == null)) {
+                this.updateFileHoadonByIdHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateFileHoadonByIdHoaDonOperationCompleted);
             }
             this.InvokeAsync("updateFileHoadonByIdHoaDon", new object[] {
                         listObjUpdateFileHD,
                         LogUser,
-                        LogPass}, this.bxMpfyAqbfV, userState);
+                        LogPass}, this.updateFileHoadonByIdHoaDonOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -138,13 +138,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void sendMailThongBaoLoiHDTuDongAsync(inputHoaDonTuDong arg0, string LogUser, string LogPass, object userState) {
             // The delegate is created lazily and cached for every later mail notification call on
             // this instance.
-            if ((this.hp6pfLH82QD == null)) {
-                this.hp6pfLH82QD = new System.Threading.SendOrPostCallback(this.OnsendMailThongBaoLoiHDTuDongOperationCompleted);
+            if ((this.sendMailThongBaoLoiHDTuDongOperationCompleted == null)) {
+                this.sendMailThongBaoLoiHDTuDongOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailThongBaoLoiHDTuDongOperationCompleted);
             }
             this.InvokeAsync("sendMailThongBaoLoiHDTuDong", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.hp6pfLH82QD, userState);
+                        LogPass}, this.sendMailThongBaoLoiHDTuDongOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -25,15 +25,15 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // The delegate is built once and reused by every later call, so each searchBienBan
             // completion goes through the same handler. Creation isn't locked; if two threads
             // race, each builds an equivalent delegate and either one may be kept.
-            if ((this.vJPpfQDDNeu == null)) {
-                this.vJPpfQDDNeu = new System.Threading.SendOrPostCallback(this.OnsearchBienBanOperationCompleted);
+            if ((this.searchBienBanOperationCompleted == null)) {
+                this.searchBienBanOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchBienBanOperationCompleted);
             }
             // Argument order must match the service's wrapped request elements; the SOAP body is
             // built by position, not by parameter name.
             this.InvokeAsync("searchBienBan", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.vJPpfQDDNeu, userState);
+                        LogPass}, this.searchBienBanOperationCompleted, userState);
         }
         
         /// <summary>
@@ -82,8 +82,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void sendMailByIdHoaDonCheckAsync(string idHoaDonRes, string emailRes, string LogUser, string LogPass, object userState) {
             // Same lazy, shared delegate as the search call, but a separate field so each
             // operation's completion event stays distinct.
-            if ((this.Ilnpf52O6gT == null)) {
-                this.Ilnpf52O6gT = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonCheckOperationCompleted);
+            if ((this.sendMailByIdHoaDonCheckOperationCompleted == null)) {
+                this.sendMailByIdHoaDonCheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonCheckOperationCompleted);
             }
             // LogUser and LogPass travel in the SOAP body as plain elements. Each call sends its
             // own credentials, and the proxy keeps no session.
@@ -91,7 +91,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         idHoaDonRes,
                         emailRes,
                         LogUser,
-                        LogPass}, this.Ilnpf52O6gT, userState);
+                        LogPass}, this.sendMailByIdHoaDonCheckOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -128,13 +128,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void dangKyDanhSachXuatHoaDon_group_AIO365Async(fileHoaDonModel[] listObjDangKyHoaDon, string LogUser, string LogPass, object userState) {
             // Lazy, shared delegate; see the search call for how a race between threads plays out.
-            if ((this.q7kpfYSGBXy == null)) {
-                this.q7kpfYSGBXy = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted);
             }
             this.InvokeAsync("dangKyDanhSachXuatHoaDon_group_AIO365", new object[] {
                         listObjDangKyHoaDon,
                         LogUser,
-                        LogPass}, this.q7kpfYSGBXy, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -173,8 +173,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void updateTinhTrangHoaDonByIdAsync(string idHoaDon, string NgayTinhTrang, int tinhTrangHoaDon, string LogUser, string LogPass, object userState) {
             // Lazy, shared delegate for the status update, the same as the other operations.
-            if ((this.Ihfpfo38GSp == null)) {
-                this.Ihfpfo38GSp = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangHoaDonByIdOperationCompleted);
+            if ((this.updateTinhTrangHoaDonByIdOperationCompleted == null)) {
+                this.updateTinhTrangHoaDonByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangHoaDonByIdOperationCompleted);
             }
             // Argument order must match the request: id, date, status, then credentials.
             this.InvokeAsync("updateTinhTrangHoaDonById", new object[] {
@@ -182,7 +182,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         NgayTinhTrang,
                         tinhTrangHoaDon,
                         LogUser,
-                        LogPass}, this.Ihfpfo38GSp, userState);
+                        LogPass}, this.updateTinhTrangHoaDonByIdOperationCompleted, userState);
         }
     }
 }

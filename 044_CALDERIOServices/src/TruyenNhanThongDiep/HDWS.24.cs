@@ -47,15 +47,15 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void layDanhSachThongTinTraCuuHoaDonAsync(objSearchTraCuu objSearchTraCuu, string LogUser, string LogPass, object userState) {
             // The callback delegate is created once and reused, so repeated async calls reuse a
             // single delegate.
-            if ((this.mo3pfRFR85u == null)) {
-                this.mo3pfRFR85u = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinTraCuuHoaDonOperationCompleted);
+            if ((this.layDanhSachThongTinTraCuuHoaDonOperationCompleted == null)) {
+                this.layDanhSachThongTinTraCuuHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinTraCuuHoaDonOperationCompleted);
             }
             // This returns at once; the result arrives only through the completion event, raised
             // through the callback above.
             this.InvokeAsync("layDanhSachThongTinTraCuuHoaDon", new object[] {
                         objSearchTraCuu,
                         LogUser,
-                        LogPass}, this.mo3pfRFR85u, userState);
+                        LogPass}, this.layDanhSachThongTinTraCuuHoaDonOperationCompleted, userState);
         }
         
         /// <summary>
@@ -97,14 +97,14 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void layDSachFileHoaDonByIdLoaiAsync(loaiFileIdRequest[] listLoaiFileId, string LogUser, string LogPass, object userState) {
             // Created once and reused for every async file request.
-            if ((this.MGkpfHqhxyL == null)) {
-                this.MGkpfHqhxyL = new System.Threading.SendOrPostCallback(this.OnlayDSachFileHoaDonByIdLoaiOperationCompleted);
+            if ((this.layDSachFileHoaDonByIdLoaiOperationCompleted == null)) {
+                this.layDSachFileHoaDonByIdLoaiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDSachFileHoaDonByIdLoaiOperationCompleted);
             }
             // Returns immediately; the outcome is delivered only through the completion event.
             this.InvokeAsync("layDSachFileHoaDonByIdLoai", new object[] {
                         listLoaiFileId,
                         LogUser,
-                        LogPass}, this.MGkpfHqhxyL, userState);
+                        LogPass}, this.layDSachFileHoaDonByIdLoaiOperationCompleted, userState);
         }
         
         /// <summary>
@@ -145,14 +145,14 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void guiLaiTraCuuHoaDonAsync(objTraCuuHDRequest[] listTraCuuHD, string LogUser, string LogPass, object userState) {
             // Created once and reused for every resend call.
-            if ((this.XDXpfwQL1Q3 == null)) {
-                this.XDXpfwQL1Q3 = new System.Threading.SendOrPostCallback(this.OnguiLaiTraCuuHoaDonOperationCompleted);
+            if ((this.guiLaiTraCuuHoaDonOperationCompleted == null)) {
+                this.guiLaiTraCuuHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnguiLaiTraCuuHoaDonOperationCompleted);
             }
             // Returns immediately; the outcome is delivered only through the completion event.
             this.InvokeAsync("guiLaiTraCuuHoaDon", new object[] {
                         listTraCuuHD,
                         LogUser,
-                        LogPass}, this.XDXpfwQL1Q3, userState);
+                        LogPass}, this.guiLaiTraCuuHoaDonOperationCompleted, userState);
         }
         
         /// <summary>

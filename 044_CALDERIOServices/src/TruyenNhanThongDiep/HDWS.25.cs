@@ -34,15 +34,15 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 			// The callback delegate is created once and cached in the field, so repeated
 			// asynchronous calls reuse the same delegate rather than allocating a new one each
 			// time.
-			if ((this.sYwpfJB0f0F == null)) {
-				this.sYwpfJB0f0F = new System.Threading.SendOrPostCallback(this.OnguiLaiDanhSachXacThucHoaDonOperationCompleted);
+			if ((this.guiLaiDanhSachXacThucHoaDonOperationCompleted == null)) {
+				this.guiLaiDanhSachXacThucHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnguiLaiDanhSachXacThucHoaDonOperationCompleted);
 			}
 			// The callback is posted through the synchronization context captured when the call
 			// starts, so on a UI thread the completion handler runs on that thread.
 			this.InvokeAsync("guiLaiDanhSachXacThucHoaDon", new object[] {
 						listObjDangKyHoaDon,
 						LogUser,
-						LogPass}, this.sYwpfJB0f0F, userState);
+						LogPass}, this.guiLaiDanhSachXacThucHoaDonOperationCompleted, userState);
 		}
 		
 		/// <summary>
@@ -83,13 +83,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void layDanhSachTraCuuKetQuaHoaDonAsync(objSearchTraCuu objSearchTraCuu, string LogUser, string LogPass, object userState) {
-			if ((this.nN6pfZ6MJSc == null)) {
-				this.nN6pfZ6MJSc = new System.Threading.SendOrPostCallback(this.OnlayDanhSachTraCuuKetQuaHoaDonOperationCompleted);
+			if ((this.layDanhSachTraCuuKetQuaHoaDonOperationCompleted == null)) {
+				this.layDanhSachTraCuuKetQuaHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachTraCuuKetQuaHoaDonOperationCompleted);
 			}
 			this.InvokeAsync("layDanhSachTraCuuKetQuaHoaDon", new object[] {
 						objSearchTraCuu,
 						LogUser,
-						LogPass}, this.nN6pfZ6MJSc, userState);
+						LogPass}, this.layDanhSachTraCuuKetQuaHoaDonOperationCompleted, userState);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -135,8 +135,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void dangKyDanhSachXuatHoaDon_group_dralavo_api_TestAsync(fileHoaDonModel objDangKyHoaDon, string serviceID, string userID, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
-			if ((this.Kkqpfdy8Vbg == null)) {
-				this.Kkqpfdy8Vbg = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_api_TestOperationCompleted);
+			if ((this.dangKyDanhSachXuatHoaDon_group_dralavo_api_TestOperationCompleted == null)) {
+				this.dangKyDanhSachXuatHoaDon_group_dralavo_api_TestOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_api_TestOperationCompleted);
 			}
 			this.InvokeAsync("dangKyDanhSachXuatHoaDon_group_dralavo_api_Test", new object[] {
 						objDangKyHoaDon,
@@ -147,7 +147,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 						Program,
 						MST,
 						LogUser,
-						LogPass}, this.Kkqpfdy8Vbg, userState);
+						LogPass}, this.dangKyDanhSachXuatHoaDon_group_dralavo_api_TestOperationCompleted, userState);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

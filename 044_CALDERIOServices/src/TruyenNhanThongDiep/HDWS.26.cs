@@ -9,10 +9,6 @@ using Microsoft.Web.Services3;
   
 namespace CALDERIO.Services.TruyenNhanThongDiep
 {
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
-	[System.Diagnostics.DebuggerStepThroughAttribute()]
-	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.Web.Services.WebServiceBindingAttribute(Name="HDWSSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
 	[System.Xml.Serialization.XmlIncludeAttribute(typeof(dangKyDanhSachXuatHoaDon_groupResponse))]
 	[System.Xml.Serialization.XmlIncludeAttribute(typeof(dangKyDanhSachXuatHoaDon_group))]
 	[System.Xml.Serialization.XmlIncludeAttribute(typeof(danhSachHoaDonBanNhanResponse))]
@@ -232,10 +228,10 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 	
 		private void OnupdateTinhTrangHoaDonById_newOperationCompleted(object arg) 
 		{
-			if ((this.updateTinhTrangHoaDonById_newCompleted != null)) 
+			if ((this.Qm8pFxK0up8 != null)) 
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.updateTinhTrangHoaDonById_newCompleted(this, new updateTinhTrangHoaDonById_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.Qm8pFxK0up8(this, new updateTinhTrangHoaDonById_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
         }
         
@@ -263,10 +259,10 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 			
 		private void OnsendMailWarningQuantityInvoiceOperationCompleted(object arg) 
 		{
-			if ((this.sendMailWarningQuantityInvoiceCompleted != null)) 
+			if ((this.BmypFhZAhZ2 != null)) 
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.sendMailWarningQuantityInvoiceCompleted(this, new sendMailWarningQuantityInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.BmypFhZAhZ2(this, new sendMailWarningQuantityInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
         }
         
@@ -294,10 +290,10 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 			
 		private void OnsearchInvoiceOperationCompleted(object arg) 
 		{
-			if ((this.searchInvoiceCompleted != null)) 
+			if ((this.hQFpFIalnl5 != null)) 
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.searchInvoiceCompleted(this, new searchInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.hQFpFIalnl5(this, new searchInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}       
 	}

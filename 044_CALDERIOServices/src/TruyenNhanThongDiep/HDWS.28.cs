@@ -47,8 +47,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void updatePhatHanhTheoDKAsync(inputPhatHanh arg0, string logUser, string logPass, string serviceID, string tenDN, string MatKhau, string Program, string MST, object userState) {
             // The completion delegate is created once and reused for every later background call
             // of this operation on the same client instance.
-            if ((this.tQrpvpx5kVX == null)) {
-                this.tQrpvpx5kVX = new System.Threading.SendOrPostCallback(this.OnupdatePhatHanhTheoDKOperationCompleted);
+            if ((this.updatePhatHanhTheoDKOperationCompleted == null)) {
+                this.updatePhatHanhTheoDKOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdatePhatHanhTheoDKOperationCompleted);
             }
             // Returns at once. The outcome arrives through the completion callback on the context
             // captured when the call starts, and errors are delivered there rather than thrown
@@ -61,7 +61,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         tenDN,
                         MatKhau,
                         Program,
-                        MST}, this.tQrpvpx5kVX, userState);
+                        MST}, this.updatePhatHanhTheoDKOperationCompleted, userState);
         }
         
         /// <summary>
@@ -102,11 +102,11 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void dongBoKetQuaDangKy_dralavoAsync(ketQuaDongBo objKetQua, object userState) {
             // As with the other operations, the callback is built lazily and cached per instance.
-            if ((this.wZjpv6ihnow == null)) {
-                this.wZjpv6ihnow = new System.Threading.SendOrPostCallback(this.OndongBoKetQuaDangKy_dralavoOperationCompleted);
+            if ((this.dongBoKetQuaDangKy_dralavoOperationCompleted == null)) {
+                this.dongBoKetQuaDangKy_dralavoOperationCompleted = new System.Threading.SendOrPostCallback(this.OndongBoKetQuaDangKy_dralavoOperationCompleted);
             }
             this.InvokeAsync("dongBoKetQuaDangKy_dralavo", new object[] {
-                        objKetQua}, this.wZjpv6ihnow, userState);
+                        objKetQua}, this.dongBoKetQuaDangKy_dralavoOperationCompleted, userState);
         }
         
         /// <summary>
@@ -150,13 +150,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void getThongTinMauPhatHanhAsync(inputThongTinPhatHanh arg0, string LogUser, string LogPass, object userState) {
             // The cached callback is shared by all background calls of this operation on this
             // instance, and user state is the only way to match a completion to its request.
-            if ((this.nZgpvAiLY9g == null)) {
-                this.nZgpvAiLY9g = new System.Threading.SendOrPostCallback(this.OngetThongTinMauPhatHanhOperationCompleted);
+            if ((this.getThongTinMauPhatHanhOperationCompleted == null)) {
+                this.getThongTinMauPhatHanhOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetThongTinMauPhatHanhOperationCompleted);
             }
             this.InvokeAsync("getThongTinMauPhatHanh", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.nZgpvAiLY9g, userState);
+                        LogPass}, this.getThongTinMauPhatHanhOperationCompleted, userState);
         }
         
         /// <summary>

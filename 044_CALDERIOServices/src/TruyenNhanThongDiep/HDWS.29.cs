@@ -36,8 +36,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void dangKyToKhaiNghiepVu_group_dralavo_posAsync(fileNghiepvuModel objNghiepvu, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
             // The callback delegate is created once and reused for every later asynchronous call
             // of this operation.
-            if ((this.oRApvqdw5qA == null)) {
-                this.oRApvqdw5qA = new System.Threading.SendOrPostCallback(this.OndangKyToKhaiNghiepVu_group_dralavo_posOperationCompleted);
+            if ((this.dangKyToKhaiNghiepVu_group_dralavo_posOperationCompleted == null)) {
+                this.dangKyToKhaiNghiepVu_group_dralavo_posOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyToKhaiNghiepVu_group_dralavo_posOperationCompleted);
             }
             // The argument order here must match the blocking call above, since the array is
             // serialized position by position into the wrapped request.
@@ -50,7 +50,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.oRApvqdw5qA, userState);
+                        LogPass}, this.dangKyToKhaiNghiepVu_group_dralavo_posOperationCompleted, userState);
         }
         
         /// <summary>
@@ -58,12 +58,12 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// subscriber the result, including any error, is dropped without notice.
         /// </summary>
         private void OndangKyToKhaiNghiepVu_group_dralavo_posOperationCompleted(object arg) {
-            if ((this.u3VpFGjjoN6 != null)) {
+            if ((this.dangKyToKhaiNghiepVu_group_dralavo_posCompleted != null)) {
                 // The argument is the InvokeCompletedEventArgs built by the protocol base class;
                 // its Results, Error, Cancelled and UserState are copied into the typed event
                 // arguments.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u3VpFGjjoN6(this, new dangKyToKhaiNghiepVu_group_dralavo_posCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyToKhaiNghiepVu_group_dralavo_posCompleted(this, new dangKyToKhaiNghiepVu_group_dralavo_posCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,19 +91,19 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void testgioihanhienthiAsync(string mst, string ngayHD, int tinhtrang, object userState) {
             // As with the other operations, this delegate field is filled on first use and kept
             // for the life of the client.
-            if ((this.tZ5pvWpYJ9e == null)) {
-                this.tZ5pvWpYJ9e = new System.Threading.SendOrPostCallback(this.OntestgioihanhienthiOperationCompleted);
+            if ((this.testgioihanhienthiOperationCompleted == null)) {
+                this.testgioihanhienthiOperationCompleted = new System.Threading.SendOrPostCallback(this.OntestgioihanhienthiOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4674), new object[] {
                         mst,
                         ngayHD,
-                        tinhtrang}, this.tZ5pvWpYJ9e, userState);
+                        tinhtrang}, this.testgioihanhienthiOperationCompleted, userState);
         }
         
         private void OntestgioihanhienthiOperationCompleted(object arg) {
-            if ((this.y1cpFV1PwuG != null)) {
+            if ((this.testgioihanhienthiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y1cpFV1PwuG(this, new testgioihanhienthiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testgioihanhienthiCompleted(this, new testgioihanhienthiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,13 +131,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void capNhatTinhTrangFileBienBanByIdAsync(loaiFileIdStatusRequest[] listLoaiFileId, string LogUser, string LogPass, object userState) {
             // Each operation keeps its own callback field so completions are routed to the
             // matching Completed handler.
-            if ((this.LVcpvT2S1mF == null)) {
-                this.LVcpvT2S1mF = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileBienBanByIdOperationCompleted);
+            if ((this.capNhatTinhTrangFileBienBanByIdOperationCompleted == null)) {
+                this.capNhatTinhTrangFileBienBanByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileBienBanByIdOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5156), new object[] {
                         listLoaiFileId,
                         LogUser,
-                        LogPass}, this.LVcpvT2S1mF, userState);
+                        LogPass}, this.capNhatTinhTrangFileBienBanByIdOperationCompleted, userState);
         }
         
         /// <summary>
@@ -145,9 +145,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// Error is set throws instead of returning a value.
         /// </summary>
         private void OncapNhatTinhTrangFileBienBanByIdOperationCompleted(object arg) {
-            if ((this.le3pF9qk2N3 != null)) {
+            if ((this.capNhatTinhTrangFileBienBanByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.le3pF9qk2N3(this, new capNhatTinhTrangFileBienBanByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.capNhatTinhTrangFileBienBanByIdCompleted(this, new capNhatTinhTrangFileBienBanByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

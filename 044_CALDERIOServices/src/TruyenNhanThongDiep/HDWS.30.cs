@@ -32,25 +32,25 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // The completion delegate is created on first use and reused by later calls. Nothing
             // locks this check, so two threads starting calls at once may each create one, and
             // either works.
-            if ((this.EHrpvPHOJug == null)) {
-                this.EHrpvPHOJug = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceMeOperationCompleted);
+            if ((this.searchInvoiceMeOperationCompleted == null)) {
+                this.searchInvoiceMeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceMeOperationCompleted);
             }
             // Uses the same operation argument as the blocking form. The delegate runs when the
             // call finishes, and userState is handed back unchanged in the completion arguments.
             base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3078), new object[] {
-                        arg0}, this.EHrpvPHOJug, userState);
+                        arg0}, this.searchInvoiceMeOperationCompleted, userState);
         }
         
         private void OnsearchInvoiceMeOperationCompleted(object arg) {
             // When no handler is attached, the completion is dropped, and any error or
             // cancellation from the call goes unreported.
-            if ((this.t3bpFyHWVP7 != null)) {
+            if ((this.searchInvoiceMeCompleted != null)) {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, so this cast
                 // holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied into the typed arguments, and
                 // the typed result is read from Results by that class.
-                this.t3bpFyHWVP7(this, new searchInvoiceMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchInvoiceMeCompleted(this, new searchInvoiceMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -73,20 +73,20 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         
         public void dangKyXuatHoaDon_group_dongboAsync(fileHoaDonModel arg0, string LogUser, string LogPass, object userState) {
             // Lazily created and reused, like the search completion delegate.
-            if ((this.bPOpvOOw673 == null)) {
-                this.bPOpvOOw673 = new System.Threading.SendOrPostCallback(this.OndangKyXuatHoaDon_group_dongboOperationCompleted);
+            if ((this.dangKyXuatHoaDon_group_dongboOperationCompleted == null)) {
+                this.dangKyXuatHoaDon_group_dongboOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyXuatHoaDon_group_dongboOperationCompleted);
             }
             base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3112), new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.bPOpvOOw673, userState);
+                        LogPass}, this.dangKyXuatHoaDon_group_dongboOperationCompleted, userState);
         }
         
         private void OndangKyXuatHoaDon_group_dongboOperationCompleted(object arg) {
             // A completion with no subscriber is discarded, errors included.
-            if ((this.gWvpFLc3llV != null)) {
+            if ((this.dangKyXuatHoaDon_group_dongboCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gWvpFLc3llV(this, new dangKyXuatHoaDon_group_dongboCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyXuatHoaDon_group_dongboCompleted(this, new dangKyXuatHoaDon_group_dongboCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,20 +109,20 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         
         public void dongboChungtuDtuAsync(fileCtuDtuModel arg0, string LogUser, string LogPass, object userState) {
             // Lazily created and reused, like the other completion delegates.
-            if ((this.YS4pvrbyjBf == null)) {
-                this.YS4pvrbyjBf = new System.Threading.SendOrPostCallback(this.OndongboChungtuDtuOperationCompleted);
+            if ((this.dongboChungtuDtuOperationCompleted == null)) {
+                this.dongboChungtuDtuOperationCompleted = new System.Threading.SendOrPostCallback(this.OndongboChungtuDtuOperationCompleted);
             }
             base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3252), new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.YS4pvrbyjBf, userState);
+                        LogPass}, this.dongboChungtuDtuOperationCompleted, userState);
         }
         
         private void OndongboChungtuDtuOperationCompleted(object arg) {
             // A completion with no subscriber is discarded, errors included.
-            if ((this.Q2OpFQZJ7ld != null)) {
+            if ((this.dongboChungtuDtuCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Q2OpFQZJ7ld(this, new dongboChungtuDtuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dongboChungtuDtuCompleted(this, new dongboChungtuDtuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

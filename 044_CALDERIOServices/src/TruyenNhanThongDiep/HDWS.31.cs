@@ -44,8 +44,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void sendMailByIdHoaDonCheckNewBienBanHDDTAsync(string tenCty, string nguoiLienHe, string dienThoai, string email, string idHoaDonRes, string emailRes, string LogUser, string LogPass, object userState) {
             // The completion delegate is created once on first use and reused for every later
             // call; all background calls of this operation share it.
-            if ((this.xA6pvsqGMSv == null)) {
-                this.xA6pvsqGMSv = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonCheckNewBienBanHDDTOperationCompleted);
+            if ((this.sendMailByIdHoaDonCheckNewBienBanHDDTOperationCompleted == null)) {
+                this.sendMailByIdHoaDonCheckNewBienBanHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonCheckNewBienBanHDDTOperationCompleted);
             }
             // InvokeAsync returns at once and raises the callback on the synchronization context
             // captured at call time; userState is handed back unchanged so a caller can match a
@@ -58,7 +58,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         idHoaDonRes,
                         emailRes,
                         LogUser,
-                        LogPass}, this.xA6pvsqGMSv, userState);
+                        LogPass}, this.sendMailByIdHoaDonCheckNewBienBanHDDTOperationCompleted, userState);
         }
         
         private void OnsendMailByIdHoaDonCheckNewBienBanHDDTOperationCompleted(object arg) {
@@ -97,8 +97,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         
         public void dangKyDanhSachXuatHoaDon_group_dralavo_apiAsync(fileHoaDonModel objDangKyHoaDon, string serviceID, string userID, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
             // Built lazily on first use, like the other completion delegates of this class.
-            if ((this.ff5pvgonZgK == null)) {
-                this.ff5pvgonZgK = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_apiOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_group_dralavo_apiOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_group_dralavo_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_apiOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(9888), new object[] {
                         objDangKyHoaDon,
@@ -109,15 +109,15 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.ff5pvgonZgK, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_group_dralavo_apiOperationCompleted, userState);
         }
         
         private void OndangKyDanhSachXuatHoaDon_group_dralavo_apiOperationCompleted(object arg) {
             // With no handler attached the outcome of the batch registration, including any error,
             // is discarded.
-            if ((this.t8qpFYuZQeS != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_group_dralavo_apiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t8qpFYuZQeS(this, new dangKyDanhSachXuatHoaDon_group_dralavo_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_group_dralavo_apiCompleted(this, new dangKyDanhSachXuatHoaDon_group_dralavo_apiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -126,8 +126,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// state value or null themselves.
         /// </summary>
         public void sendMailALLbyIdHoaDonAsync(string idHoaDon, string titleMail, string contentMail, string fromMail, string toMail, string LogUser, string LogPass, object userState) {
-            if ((this.XOFpvUx739y == null)) {
-                this.XOFpvUx739y = new System.Threading.SendOrPostCallback(this.OnsendMailALLbyIdHoaDonOperationCompleted);
+            if ((this.sendMailALLbyIdHoaDonOperationCompleted == null)) {
+                this.sendMailALLbyIdHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailALLbyIdHoaDonOperationCompleted);
             }
             // The seven arguments are sent in declaration order, credentials last, matching the
             // other operations of this class.
@@ -138,15 +138,15 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         fromMail,
                         toMail,
                         LogUser,
-                        LogPass}, this.XOFpvUx739y, userState);
+                        LogPass}, this.sendMailALLbyIdHoaDonOperationCompleted, userState);
         }
         
         private void OnsendMailALLbyIdHoaDonOperationCompleted(object arg) {
             // Raised on the captured context only when a handler is attached; otherwise the result
             // is dropped.
-            if ((this.e86pF5OrQIQ != null)) {
+            if ((this.sendMailALLbyIdHoaDonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.e86pF5OrQIQ(this, new sendMailALLbyIdHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailALLbyIdHoaDonCompleted(this, new sendMailALLbyIdHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

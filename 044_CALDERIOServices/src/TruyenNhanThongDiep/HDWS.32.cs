@@ -41,8 +41,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void dkThongBaoPhatHanhNewAsync(inputPhatHanh arg0, string logUser, string logPass, string serviceID, string tenDN, string MatKhau, string Program, string MST, object userState) {
             // The delegate is created once and then reused by later calls. The check is not
             // locked, so two threads racing here may each build one, and either result works.
-            if ((this.q2Cpv2UT36W == null)) {
-                this.q2Cpv2UT36W = new System.Threading.SendOrPostCallback(this.OndkThongBaoPhatHanhNewOperationCompleted);
+            if ((this.dkThongBaoPhatHanhNewOperationCompleted == null)) {
+                this.dkThongBaoPhatHanhNewOperationCompleted = new System.Threading.SendOrPostCallback(this.OndkThongBaoPhatHanhNewOperationCompleted);
             }
             // InvokeAsync returns at once. The outcome, including any exception, arrives only
             // through the completion callback.
@@ -54,7 +54,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         tenDN,
                         MatKhau,
                         Program,
-                        MST}, this.q2Cpv2UT36W, userState);
+                        MST}, this.dkThongBaoPhatHanhNewOperationCompleted, userState);
         }
         
         private void OndkThongBaoPhatHanhNewOperationCompleted(object arg) {
@@ -100,8 +100,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void getMauHoaDonTuyChonAsync(string maMauHoaDon, string serviceID, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
             // The completion delegate is created lazily and reused for every later call of this
             // operation.
-            if ((this.bI3pv0T0acT == null)) {
-                this.bI3pv0T0acT = new System.Threading.SendOrPostCallback(this.OngetMauHoaDonTuyChonOperationCompleted);
+            if ((this.getMauHoaDonTuyChonOperationCompleted == null)) {
+                this.getMauHoaDonTuyChonOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetMauHoaDonTuyChonOperationCompleted);
             }
             // Completion is reported only through the callback below, never by return value or
             // thrown exception.
@@ -113,7 +113,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.bI3pv0T0acT, userState);
+                        LogPass}, this.getMauHoaDonTuyChonOperationCompleted, userState);
         }
         
         private void OngetMauHoaDonTuyChonOperationCompleted(object arg) {
@@ -146,15 +146,15 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         
         public void thongKeHoaDonBanNhanAsync(inputSearchHDBanNhan arg0, string LogUser, string LogPass, object userState) {
             // The delegate is built once per proxy instance and reused afterward.
-            if ((this.RP9pvemDjlV == null)) {
-                this.RP9pvemDjlV = new System.Threading.SendOrPostCallback(this.OnthongKeHoaDonBanNhanOperationCompleted);
+            if ((this.thongKeHoaDonBanNhanOperationCompleted == null)) {
+                this.thongKeHoaDonBanNhanOperationCompleted = new System.Threading.SendOrPostCallback(this.OnthongKeHoaDonBanNhanOperationCompleted);
             }
             // The operation identifier must be the same one the synchronous method sends, or the
             // two paths would call different service operations.
             base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3478), new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.RP9pvemDjlV, userState);
+                        LogPass}, this.thongKeHoaDonBanNhanOperationCompleted, userState);
         }
         
         private void OnthongKeHoaDonBanNhanOperationCompleted(object arg) {

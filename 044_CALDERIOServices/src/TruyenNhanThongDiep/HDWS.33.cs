@@ -158,10 +158,10 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         private void OnupdatedkThongBaoPhatHanhNewOperationCompleted(object arg)
         {
             // As with the other operations, the result is discarded when no handler is subscribed.
-            if ((this.go6pFdPDOif != null))
+            if ((this.updatedkThongBaoPhatHanhNewCompletedEvent != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.go6pFdPDOif(this, new updatedkThongBaoPhatHanhNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updatedkThongBaoPhatHanhNewCompletedEvent(this, new updatedkThongBaoPhatHanhNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -63,8 +63,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             // The completion delegate is created on the first background call and reused after
             // that. The null check is not synchronized, so two threads starting at once may each
             // build one, which does no harm.
-            if ((this.iPmpvKTyjCy == null)) {
-                this.iPmpvKTyjCy = new System.Threading.SendOrPostCallback(this.OngetHoaDonByMaHoaDonOperationCompleted);
+            if ((this.getHoaDonByMaHoaDonOperationCompleted == null)) {
+                this.getHoaDonByMaHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetHoaDonByMaHoaDonOperationCompleted);
             }
             // Returns at once. With a null userState, from the shorter overload, the protocol base
             // allows only one call of this kind to be pending, so a second call before the first
@@ -72,17 +72,17 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             this.InvokeAsync("getHoaDonByMaHoaDon", new object[] {
                         idHoaDon,
                         LogUser,
-                        LogPass}, this.iPmpvKTyjCy, userState);
+                        LogPass}, this.getHoaDonByMaHoaDonOperationCompleted, userState);
         }
         
         private void OngetHoaDonByMaHoaDonOperationCompleted(object arg) {
             // With no handler attached, the result of the background call, including any Error, is
             // dropped without notice.
-            if ((this.TUEpF7adLhP != null)) {
+            if ((this.getHoaDonByMaHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through unread here; reading the result from the event args
                 // throws if Error is set or the call was cancelled.
-                this.TUEpF7adLhP(this, new getHoaDonByMaHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getHoaDonByMaHoaDonCompletedEvent(this, new getHoaDonByMaHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -93,21 +93,21 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         public void xoaHDDTAsync(objIDRequest[] listID, string LogUser, string LogPass, object userState) {
             // Created once and reused, as with the lookup call; each operation keeps its own
             // delegate so completions route to the matching handler.
-            if ((this.OBWpvkO7bQF == null)) {
-                this.OBWpvkO7bQF = new System.Threading.SendOrPostCallback(this.OnxoaHDDTOperationCompleted);
+            if ((this.xoaHDDTOperationCompleted == null)) {
+                this.xoaHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnxoaHDDTOperationCompleted);
             }
             this.InvokeAsync("xoaHDDT", new object[] {
                         listID,
                         LogUser,
-                        LogPass}, this.OBWpvkO7bQF, userState);
+                        LogPass}, this.xoaHDDTOperationCompleted, userState);
         }
         
         private void OnxoaHDDTOperationCompleted(object arg) {
             // Completion is dropped if no handler is attached; errors surface only through the
             // event args.
-            if ((this.qijpF3i3qej != null)) {
+            if ((this.xoaHDDTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qijpF3i3qej(this, new xoaHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xoaHDDTCompletedEvent(this, new xoaHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,8 +118,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         public void dangKyDanhSachXuatHoaDon_group_dralavoAsync(fileHoaDonModel objDangKyHoaDon, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
             // Created once and reused; this delegate is bound only to the registration completion
             // handler.
-            if ((this.uGspvMSZfIq == null)) {
-                this.uGspvMSZfIq = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavoOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_group_dralavoOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_group_dralavoOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavoOperationCompleted);
             }
             this.InvokeAsync("dangKyDanhSachXuatHoaDon_group_dralavo", new object[] {
                         objDangKyHoaDon,
@@ -130,15 +130,15 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.uGspvMSZfIq, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_group_dralavoOperationCompleted, userState);
         }
         
         private void OndangKyDanhSachXuatHoaDon_group_dralavoOperationCompleted(object arg) {
             // The registration result, or its failure, reaches callers only through this handler;
             // without a subscriber, the outcome of a background registration cannot be observed.
-            if ((this.hwbpF1dmFT4 != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_group_dralavoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hwbpF1dmFT4(this, new dangKyDanhSachXuatHoaDon_group_dralavoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_group_dralavoCompletedEvent(this, new dangKyDanhSachXuatHoaDon_group_dralavoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

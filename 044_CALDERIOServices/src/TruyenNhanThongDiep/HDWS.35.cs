@@ -38,15 +38,15 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // The callback delegate is created once and then reused for every later async call of
             // this operation. Concurrent first calls may each create one, which is harmless
             // because each points to the same completion method.
-            if ((this.Ibkpv4Mb641 == null)) {
-                this.Ibkpv4Mb641 = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangXacThucByMTDiep_tracuuOperationCompleted);
+            if ((this.updateTinhTrangXacThucByMTDiep_tracuuOperationCompleted == null)) {
+                this.updateTinhTrangXacThucByMTDiep_tracuuOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangXacThucByMTDiep_tracuuOperationCompleted);
             }
             // The operation name must match the one used by the synchronous method. Errors are
             // delivered through the completion event, not thrown here.
             this.InvokeAsync("updateTinhTrangXacThucByMTDiep_tracuu", new object[] {
                         listInputTinhTrang,
                         LogUser,
-                        LogPass}, this.Ibkpv4Mb641, userState);
+                        LogPass}, this.updateTinhTrangXacThucByMTDiep_tracuuOperationCompleted, userState);
         }
         
         /// <summary>
@@ -56,9 +56,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnupdateTinhTrangXacThucByMTDiep_tracuuOperationCompleted(object arg) {
-            if ((this.Js3pFaC87dV != null)) {
+            if ((this.updateTinhTrangXacThucByMTDiep_tracuuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Js3pFaC87dV(this, new updateTinhTrangXacThucByMTDiep_tracuuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTinhTrangXacThucByMTDiep_tracuuCompletedEvent(this, new updateTinhTrangXacThucByMTDiep_tracuuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -95,8 +95,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void sendMailByIdHoaDonCheckNewHDDTAsync(string tenCty, string nguoiLienHe, string dienThoai, string email, string idHoaDonRes, string emailRes, string LogUser, string LogPass, object userState) {
             // Created once and reused by later calls. It must target the mail completion method so
             // that the result is wrapped in the matching event args type.
-            if ((this.nJ4pvn6H3PK == null)) {
-                this.nJ4pvn6H3PK = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonCheckNewHDDTOperationCompleted);
+            if ((this.sendMailByIdHoaDonCheckNewHDDTOperationCompleted == null)) {
+                this.sendMailByIdHoaDonCheckNewHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonCheckNewHDDTOperationCompleted);
             }
             // Errors and cancellation arrive through the completed event args, not as exceptions
             // from this call.
@@ -108,7 +108,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         idHoaDonRes,
                         emailRes,
                         LogUser,
-                        LogPass}, this.nJ4pvn6H3PK, userState);
+                        LogPass}, this.sendMailByIdHoaDonCheckNewHDDTOperationCompleted, userState);
         }
         
         /// <summary>
@@ -150,14 +150,14 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void getXSLPhatHanhAsync(string mauIn, string logUser, string logPass, object userState) {
             // Created once and reused by later calls. It must target the stylesheet completion
             // method so that the result is cast to reponseXSLPhatHanh by its event args.
-            if ((this.Xg4pvSAGGEX == null)) {
-                this.Xg4pvSAGGEX = new System.Threading.SendOrPostCallback(this.OngetXSLPhatHanhOperationCompleted);
+            if ((this.getXSLPhatHanhOperationCompleted == null)) {
+                this.getXSLPhatHanhOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetXSLPhatHanhOperationCompleted);
             }
             // Errors and cancellation arrive through the completed event args.
             this.InvokeAsync("getXSLPhatHanh", new object[] {
                         mauIn,
                         logUser,
-                        logPass}, this.Xg4pvSAGGEX, userState);
+                        logPass}, this.getXSLPhatHanhOperationCompleted, userState);
         }
         
         /// <summary>

@@ -35,15 +35,15 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void layDanhSachThongTinCaiDatHoaDonAsync(objCaiDatHDSearch objSearchCaiDatHoaDon, string LogUser, string LogPass, object userState) {
             // The callback delegate is created once and reused for every asynchronous call of this
             // operation, so repeated calls do not allocate new delegates.
-            if ((this.ltopvuAeIbh == null)) {
-                this.ltopvuAeIbh = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinCaiDatHoaDonOperationCompleted);
+            if ((this.layDanhSachThongTinCaiDatHoaDonOperationCompleted == null)) {
+                this.layDanhSachThongTinCaiDatHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinCaiDatHoaDonOperationCompleted);
             }
             // InvokeAsync returns immediately; the result, an error or a cancellation is reported
             // only through the completion callback, carrying the caller's userState unchanged.
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3696), new object[] {
                         objSearchCaiDatHoaDon,
                         LogUser,
-                        LogPass}, this.ltopvuAeIbh, userState);
+                        LogPass}, this.layDanhSachThongTinCaiDatHoaDonOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -85,13 +85,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void updateTinhTrangHoaDonById_new_fileAsync(objUpdateTinhTrangHDRequest objUpdateTinhTrangHDRequest, string LogUser, string LogPass, object userState) {
             // Same single-creation rule as the settings callback, kept in a separate field so
             // completions of different operations never reach the wrong handler.
-            if ((this.aoRpvbk22WL == null)) {
-                this.aoRpvbk22WL = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangHoaDonById_new_fileOperationCompleted);
+            if ((this.updateTinhTrangHoaDonById_new_fileOperationCompleted == null)) {
+                this.updateTinhTrangHoaDonById_new_fileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangHoaDonById_new_fileOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10192), new object[] {
                         objUpdateTinhTrangHDRequest,
                         LogUser,
-                        LogPass}, this.aoRpvbk22WL, userState);
+                        LogPass}, this.updateTinhTrangHoaDonById_new_fileOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -131,13 +131,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void danhSachHoaDonBanNhanAsync(inputSearchHDBanNhan arg0, string LogUser, string LogPass, object userState) {
             // Uses its own callback field, like the other operations, so concurrent calls of
             // different operations do not share completion routing.
-            if ((this.tEwpvx48blI == null)) {
-                this.tEwpvx48blI = new System.Threading.SendOrPostCallback(this.OndanhSachHoaDonBanNhanOperationCompleted);
+            if ((this.danhSachHoaDonBanNhanOperationCompleted == null)) {
+                this.danhSachHoaDonBanNhanOperationCompleted = new System.Threading.SendOrPostCallback(this.OndanhSachHoaDonBanNhanOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3334), new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.tEwpvx48blI, userState);
+                        LogPass}, this.danhSachHoaDonBanNhanOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

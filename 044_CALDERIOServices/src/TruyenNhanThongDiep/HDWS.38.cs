@@ -5,9 +5,6 @@ using System.Web.Services;
 using System.Xml.Schema;
 using System.Threading;
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Messaging;
-using Microsoft.Web.Services3.Security.Tokens;
-using Microsoft.Web.Services3.Security;
 using DORMERIX.Services.FactoryClass.TruyenNhanCQT;
 namespace CALDERIO.Services.TruyenNhanThongDiep
 {
@@ -48,27 +45,27 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         public void updateTinhTrangXacThucByMTDiepAsync(inputUpdateTinhTrangXacThuc[] listInputTinhTrang, string LogUser, string LogPass, object userState)
         {
             // The completion callback is created once and cached for later calls on this instance.
-            if ((this.EaJpvBr2pap == null))
+            if ((this.updateTinhTrangXacThucByMTDiepOperationCompleted == null))
             {
-                this.EaJpvBr2pap = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangXacThucByMTDiepOperationCompleted);
+                this.updateTinhTrangXacThucByMTDiepOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangXacThucByMTDiepOperationCompleted);
             }
             // Returns at once. The result is raised through the completion event, and errors or
             // cancellation arrive in the event arguments instead of being thrown here.
             this.InvokeAsync(TruyenNhanCQT_Namespace.RenVarRandomName(10264), new object[] {
                         listInputTinhTrang,
                         LogUser,
-                        LogPass}, this.EaJpvBr2pap, userState);
+                        LogPass}, this.updateTinhTrangXacThucByMTDiepOperationCompleted, userState);
         }
 
         private void OnupdateTinhTrangXacThucByMTDiepOperationCompleted(object arg)
         {
             // With no subscriber the result is dropped, and so is any error from the call.
-            if ((this.gwmpKiCtf1K != null))
+            if ((this.updateTinhTrangXacThucByMTDiepCompleted != null))
             {
                 // The base class always passes InvokeCompletedEventArgs to this callback, which
                 // makes the cast safe for callbacks it raises.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gwmpKiCtf1K(this, new updateTinhTrangXacThucByMTDiepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTinhTrangXacThucByMTDiepCompleted(this, new updateTinhTrangXacThucByMTDiepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -102,9 +99,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         /// </summary>
         public void checkExitsTemplateNamePhatHanhAsync(inputPhatHanh arg0, bool bUpdate, string logUser, string logPass, string serviceID, string tenDN, string MatKhau, string Program, string MST, object userState)
         {
-            if ((this.bjBpvNt5R2G == null))
+            if ((this.checkExitsTemplateNamePhatHanhOperationCompleted == null))
             {
-                this.bjBpvNt5R2G = new System.Threading.SendOrPostCallback(this.OncheckExitsTemplateNamePhatHanhOperationCompleted);
+                this.checkExitsTemplateNamePhatHanhOperationCompleted = new System.Threading.SendOrPostCallback(this.OncheckExitsTemplateNamePhatHanhOperationCompleted);
             }
             this.InvokeAsync(TruyenNhanCQT_Namespace.RenVarRandomName(10328), new object[] {
                         arg0,
@@ -115,17 +112,17 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
                         tenDN,
                         MatKhau,
                         Program,
-                        MST}, this.bjBpvNt5R2G, userState);
+                        MST}, this.checkExitsTemplateNamePhatHanhOperationCompleted, userState);
         }
 
         private void OncheckExitsTemplateNamePhatHanhOperationCompleted(object arg)
         {
             // Without a subscriber, the outcome of the template-name check, including any failure,
             // is never seen.
-            if ((this.kyLpK8dU3rv != null))
+            if ((this.checkExitsTemplateNamePhatHanhCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kyLpK8dU3rv(this, new checkExitsTemplateNamePhatHanhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkExitsTemplateNamePhatHanhCompleted(this, new checkExitsTemplateNamePhatHanhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -151,21 +148,21 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         /// </summary>
         public void searchChungtuDtuMeAsync(inputObjectChungtuDtuMe arg0, object userState)
         {
-            if ((this.Kw0pvcLOhuJ == null))
+            if ((this.searchChungtuDtuMeOperationCompleted == null))
             {
-                this.Kw0pvcLOhuJ = new System.Threading.SendOrPostCallback(this.OnsearchChungtuDtuMeOperationCompleted);
+                this.searchChungtuDtuMeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchChungtuDtuMeOperationCompleted);
             }
             this.InvokeAsync(TruyenNhanCQT_Namespace.RenVarRandomName(3886), new object[] {
-                        arg0}, this.Kw0pvcLOhuJ, userState);
+                        arg0}, this.searchChungtuDtuMeOperationCompleted, userState);
         }
 
         private void OnsearchChungtuDtuMeOperationCompleted(object arg)
         {
             // When no handler is attached the search result is discarded.
-            if ((this.wkJpKE3elsa != null))
+            if ((this.searchChungtuDtuMeCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wkJpKE3elsa(this, new searchChungtuDtuMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchChungtuDtuMeCompleted(this, new searchChungtuDtuMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

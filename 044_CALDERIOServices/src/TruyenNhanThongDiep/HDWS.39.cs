@@ -38,8 +38,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         public void sendMailByIdHoaDonNoCheckAsync(string idHoaDon, string email, string logUser, string logPass, object userState) {
             // The callback delegate is created on first use and then reused by every later async
             // call of this operation.
-            if ((this.rkVpvXJ1hWK == null)) {
-                this.rkVpvXJ1hWK = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonNoCheckOperationCompleted);
+            if ((this.sendMailByIdHoaDonNoCheckOperationCompleted == null)) {
+                this.sendMailByIdHoaDonNoCheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonNoCheckOperationCompleted);
             }
             // Results come back through the callback on the synchronization context that was
             // captured when this call started.
@@ -47,7 +47,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
                         idHoaDon,
                         email,
                         logUser,
-                        logPass}, this.rkVpvXJ1hWK, userState);
+                        logPass}, this.sendMailByIdHoaDonNoCheckOperationCompleted, userState);
         }
 
         /// <summary>
@@ -86,13 +86,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         public void guiLaiDanhSachXacThucHoaDon_NORVOVANAsync(fileHoaDonModel[] listObjDangKyHoaDon, string LogUser, string LogPass, object userState) {
             // This follows the same lazy, cached callback rule as the mail operation, using its
             // own field so completions are not mixed between operations.
-            if ((this.frypvtqhy8i == null)) {
-                this.frypvtqhy8i = new System.Threading.SendOrPostCallback(this.OnguiLaiDanhSachXacThucHoaDon_NORVOVANOperationCompleted);
+            if ((this.guiLaiDanhSachXacThucHoaDon_NORVOVANOperationCompleted == null)) {
+                this.guiLaiDanhSachXacThucHoaDon_NORVOVANOperationCompleted = new System.Threading.SendOrPostCallback(this.OnguiLaiDanhSachXacThucHoaDon_NORVOVANOperationCompleted);
             }
             this.InvokeAsync("guiLaiDanhSachXacThucHoaDon_NORVOVAN", new object[] {
                         listObjDangKyHoaDon,
                         LogUser,
-                        LogPass}, this.frypvtqhy8i, userState);
+                        LogPass}, this.guiLaiDanhSachXacThucHoaDon_NORVOVANOperationCompleted, userState);
         }
 
         private void OnguiLaiDanhSachXacThucHoaDon_NORVOVANOperationCompleted(object arg) {
@@ -132,8 +132,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         public void dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiAsync(fileHoaDonModel objDangKyHoaDon, string serviceID, string userID, string tenDN, string MatKhau, string Program, string MST, bool xuatLaiHoaDon, string LogUser, string LogPass, object userState) {
             // The delegate is cached the same way as for the other operations and is reused on
             // later calls.
-            if ((this.etwpvGay4w1 == null)) {
-                this.etwpvGay4w1 = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiOperationCompleted);
             }
             this.InvokeAsync("dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_api", new object[] {
                         objDangKyHoaDon,
@@ -145,7 +145,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
                         MST,
                         xuatLaiHoaDon,
                         LogUser,
-                        LogPass}, this.etwpvGay4w1, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiOperationCompleted, userState);
         }
 
         }

@@ -32,9 +32,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void dangKyDanhSachXuatHoaDon_group_dralavo_autoAsync(fileHoaDonModel objDangKyHoaDon, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState)
         {
-            if ((this.GUlpvVOEMTn == null))
+            if ((this.dangKyDanhSachXuatHoaDon_group_dralavo_autoOperationCompleted == null))
             {
-                this.GUlpvVOEMTn = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_autoOperationCompleted);
+                this.dangKyDanhSachXuatHoaDon_group_dralavo_autoOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_autoOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10488), new object[] {
                     objDangKyHoaDon,
@@ -45,7 +45,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
                     Program,
                     MST,
                     LogUser,
-                    LogPass}, this.GUlpvVOEMTn, userState);
+                    LogPass}, this.dangKyDanhSachXuatHoaDon_group_dralavo_autoOperationCompleted, userState);
         }
 
         private void OndangKyDanhSachXuatHoaDon_group_dralavo_autoOperationCompleted(object arg) {
@@ -83,9 +83,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void dangKyDanhSachXuatHoaDon_group_dralavo_list_autoAsync(fileHoaDonModel[] listDangKyHoaDon, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState)
         {
-            if ((this.CFipv9u25s6 == null))
+            if ((this.dangKyDanhSachXuatHoaDon_group_dralavo_list_autoOperationCompleted == null))
             {
-                this.CFipv9u25s6 = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_list_autoOperationCompleted);
+                this.dangKyDanhSachXuatHoaDon_group_dralavo_list_autoOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_list_autoOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10570), new object[] {
                         listDangKyHoaDon,
@@ -96,7 +96,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.CFipv9u25s6, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_group_dralavo_list_autoOperationCompleted, userState);
         }
 
         private void OndangKyDanhSachXuatHoaDon_group_dralavo_list_autoOperationCompleted(object arg) {

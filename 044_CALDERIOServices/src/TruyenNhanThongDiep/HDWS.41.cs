@@ -21,8 +21,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void updateTinhTrangChungtuDientuByMaNhanHD_new_fileAsync(objUpdateTinhTrangChungTuDTu objUpdateTinhTrangChungTuDTu, string LogUser, string LogPass, object userState) {
             // The callback delegate is created once and cached, so every asynchronous call of this
             // operation shares one completion handler.
-            if ((this.kB4pvjJ09A8 == null)) {
-                this.kB4pvjJ09A8 = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangChungtuDientuByMaNhanHD_new_fileOperationCompleted);
+            if ((this.updateTinhTrangChungtuDientuByMaNhanHD_new_fileOperationCompleted == null)) {
+                this.updateTinhTrangChungtuDientuByMaNhanHD_new_fileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangChungtuDientuByMaNhanHD_new_fileOperationCompleted);
             }
             // The operation name comes from a lookup by number, and the same number is used by the
             // blocking form, so both forms reach one server method; changing one without the other
@@ -30,7 +30,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10662), new object[] {
                         objUpdateTinhTrangChungTuDTu,
                         LogUser,
-                        LogPass}, this.kB4pvjJ09A8, userState);
+                        LogPass}, this.updateTinhTrangChungtuDientuByMaNhanHD_new_fileOperationCompleted, userState);
         }
         
         /// <summary>
@@ -77,15 +77,15 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void dangKyHoaDonBanNhanAsync(fileHoaDonBanNhanModel arg0, string LogUser, string LogPass, object userState) {
             // Built on first use and then reused for every later call of this operation.
-            if ((this.yTJpvmyWKW9 == null)) {
-                this.yTJpvmyWKW9 = new System.Threading.SendOrPostCallback(this.OndangKyHoaDonBanNhanOperationCompleted);
+            if ((this.dangKyHoaDonBanNhanOperationCompleted == null)) {
+                this.dangKyHoaDonBanNhanOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyHoaDonBanNhanOperationCompleted);
             }
             // Arguments are sent in this order and must match the parameter order of the blocking
             // form, since the wrapped SOAP body is built positionally from this array.
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4426), new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.yTJpvmyWKW9, userState);
+                        LogPass}, this.dangKyHoaDonBanNhanOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -153,15 +153,15 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // Lazily creating the callback avoids allocating a delegate per call; it is not
             // guarded by a lock, so two threads may each build one, which is harmless because both
             // point to the same handler.
-            if ((this.FZSpvCBv2EH == null)) {
-                this.FZSpvCBv2EH = new System.Threading.SendOrPostCallback(this.OndangKyTraCuuHoaDonOperationCompleted);
+            if ((this.dangKyTraCuuHoaDonOperationCompleted == null)) {
+                this.dangKyTraCuuHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyTraCuuHoaDonOperationCompleted);
             }
             // The lookup number 3630 selects this operation's name; it differs from the others and
             // must stay paired with the completion event args type below.
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3630), new object[] {
                         objTraCuuHDDT,
                         LogUser,
-                        LogPass}, this.FZSpvCBv2EH, userState);
+                        LogPass}, this.dangKyTraCuuHoaDonOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

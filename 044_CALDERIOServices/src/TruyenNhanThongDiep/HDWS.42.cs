@@ -109,12 +109,12 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OndangKyDanhSachXuatHoaDon_NORVOVANOperationCompleted(object c)
 		{
-			if (yerpKvG9VpY != null)
+			if (dangKyDanhSachXuatHoaDon_NORVOVANCompletedEvent != null)
 			{
 				// Results holds the same array that Invoke returns in the synchronous form; the
 				// typed args read element 0 from it.
 				InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)c;
-				yerpKvG9VpY(this, new dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+				dangKyDanhSachXuatHoaDon_NORVOVANCompletedEvent(this, new dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
 			}
 		}
 	}

@@ -45,8 +45,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // The callback is created once and cached in Shlpv5wSror, so repeated asynchronous
             // calls share one delegate. Two threads racing here may each create one, but both
             // point at the same completion method.
-            if ((this.Shlpv5wSror == null)) {
-                this.Shlpv5wSror = new System.Threading.SendOrPostCallback(this.OndangKyToKhaiNghiepVu_group_dralavoOperationCompleted);
+            if ((this.dangKyToKhaiNghiepVu_group_dralavoOperationCompleted == null)) {
+                this.dangKyToKhaiNghiepVu_group_dralavoOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyToKhaiNghiepVu_group_dralavoOperationCompleted);
             }
             // InvokeAsync returns at once. If the request fails, the error reaches the caller only
             // through the completed handler's Error, not as an exception here.
@@ -59,20 +59,20 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.Shlpv5wSror, userState);
+                        LogPass}, this.dangKyToKhaiNghiepVu_group_dralavoOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OndangKyToKhaiNghiepVu_group_dralavoOperationCompleted(object arg) {
             // With no handler attached, the result of an asynchronous call is silently dropped,
             // including any error.
-            if ((this.PdvpKFlEAX7 != null)) {
+            if ((this.dangKyToKhaiNghiepVu_group_dralavoCompletedEvent != null)) {
                 // The cast holds because InvokeAsync always hands its callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged, so callers can
                 // match replies to requests through the userState they supplied.
-                this.PdvpKFlEAX7(this, new dangKyToKhaiNghiepVu_group_dralavoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyToKhaiNghiepVu_group_dralavoCompletedEvent(this, new dangKyToKhaiNghiepVu_group_dralavoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -97,21 +97,21 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void checkMailALLAsync(string email, string LogUser, string LogPass, object userState) {
             // This is cached once, as in the declaration call, so the completion delegate is not
             // rebuilt on each request.
-            if ((this.AwkpvYTajUX == null)) {
-                this.AwkpvYTajUX = new System.Threading.SendOrPostCallback(this.OncheckMailALLOperationCompleted);
+            if ((this.checkMailALLOperationCompleted == null)) {
+                this.checkMailALLOperationCompleted = new System.Threading.SendOrPostCallback(this.OncheckMailALLOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2552), new object[] {
                         email,
                         LogUser,
-                        LogPass}, this.AwkpvYTajUX, userState);
+                        LogPass}, this.checkMailALLOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OncheckMailALLOperationCompleted(object arg) {
             // If UUkpKKIsFuK has no subscriber, the outcome of the mail check is discarded.
-            if ((this.UUkpKKIsFuK != null)) {
+            if ((this.checkMailALLCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UUkpKKIsFuK(this, new checkMailALLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkMailALLCompletedEvent(this, new checkMailALLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -138,23 +138,23 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void kiemTraMauInAsync(string MST, string MauIn, string LogUser, string LogPass, object userState) {
             // The callback is created lazily and reused for every template check.
-            if ((this.nZ3pvoIhXbn == null)) {
-                this.nZ3pvoIhXbn = new System.Threading.SendOrPostCallback(this.OnkiemTraMauInOperationCompleted);
+            if ((this.kiemTraMauInOperationCompleted == null)) {
+                this.kiemTraMauInOperationCompleted = new System.Threading.SendOrPostCallback(this.OnkiemTraMauInOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5128), new object[] {
                         MST,
                         MauIn,
                         LogUser,
-                        LogPass}, this.nZ3pvoIhXbn, userState);
+                        LogPass}, this.kiemTraMauInOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnkiemTraMauInOperationCompleted(object arg) {
             // If Q9dpKkA8DgN has no subscriber, the template-check result and any error are
             // dropped.
-            if ((this.Q9dpKkA8DgN != null)) {
+            if ((this.kiemTraMauInCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Q9dpKkA8DgN(this, new kiemTraMauInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kiemTraMauInCompletedEvent(this, new kiemTraMauInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -33,9 +33,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         {
             // The callback delegate is created once and reused by every later async call on this
             // instance, so repeated calls do not allocate a new delegate each time.
-            if ((this.OUwpvRjU7vW == null))
+            if ((this.GetCompanyInfo_hddtOperationCompleted == null))
             {
-                this.OUwpvRjU7vW = new System.Threading.SendOrPostCallback(this.OnGetCompanyInfo_hddtOperationCompleted);
+                this.GetCompanyInfo_hddtOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCompanyInfo_hddtOperationCompleted);
             }
             // InvokeAsync returns at once; the result arrives through the callback on the thread
             // or synchronization context captured when the call started, and userState lets a
@@ -43,7 +43,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2470), new object[] {
                         masothue,
                         LogUser,
-                        LogPass}, this.OUwpvRjU7vW, userState);
+                        LogPass}, this.GetCompanyInfo_hddtOperationCompleted, userState);
         }
         /// <summary>
         /// Runs when the async call finishes; if no handler is attached, the result and any error
@@ -51,12 +51,12 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         /// </summary>
         private void OnGetCompanyInfo_hddtOperationCompleted(object arg)
         {
-            if ((this.PGBpKMSvPLx != null))
+            if ((this.getCompanyInfo_hddtCompletedEvent != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Errors and cancellation are not thrown here; they travel in the event arguments,
                 // and reading the result from those arguments is where a failed call surfaces.
-                this.PGBpKMSvPLx(this, new getCompanyInfo_hddtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCompanyInfo_hddtCompletedEvent(this, new getCompanyInfo_hddtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -85,22 +85,22 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         {
             // Lazily created and cached, like the other operation callbacks, so one delegate
             // serves all bounce-list calls.
-            if ((this.NyIpvHd4iqD == null))
+            if ((this.checkMailALL_BounceListOperationCompleted == null))
             {
-                this.NyIpvHd4iqD = new System.Threading.SendOrPostCallback(this.OncheckMailALL_BounceListOperationCompleted);
+                this.checkMailALL_BounceListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncheckMailALL_BounceListOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3762), new object[] {
                         email,
                         LogUser,
-                        LogPass}, this.NyIpvHd4iqD, userState);
+                        LogPass}, this.checkMailALL_BounceListOperationCompleted, userState);
         }
         private void OncheckMailALL_BounceListOperationCompleted(object arg)
         {
             // With no subscriber the completion is ignored, including any error from the service.
-            if ((this.GpVpK4Fjimw != null))
+            if ((this.checkMailALL_BounceListCompletedEvent != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GpVpK4Fjimw(this, new checkMailALL_BounceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkMailALL_BounceListCompletedEvent(this, new checkMailALL_BounceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -128,22 +128,22 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         public void layDanhSachTraCuuKetQuaHoaDonByListMTDiepAsync(objSearchTraCuu objSearchTraCuu, string LogUser, string LogPass, object userState)
         {
             // Cached delegate shared by all async lookups made through this instance.
-            if ((this.Xk6pvwW3GBG == null))
+            if ((this.layDanhSachTraCuuKetQuaHoaDonByListMTDiepOperationCompleted == null))
             {
-                this.Xk6pvwW3GBG = new System.Threading.SendOrPostCallback(this.OnlayDanhSachTraCuuKetQuaHoaDonByListMTDiepOperationCompleted);
+                this.layDanhSachTraCuuKetQuaHoaDonByListMTDiepOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachTraCuuKetQuaHoaDonByListMTDiepOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10942), new object[] {
                         objSearchTraCuu,
                         LogUser,
-                        LogPass}, this.Xk6pvwW3GBG, userState);
+                        LogPass}, this.layDanhSachTraCuuKetQuaHoaDonByListMTDiepOperationCompleted, userState);
         }
         private void OnlayDanhSachTraCuuKetQuaHoaDonByListMTDiepOperationCompleted(object arg)
         {
             // Completion is dropped unless a handler is subscribed.
-            if ((this.Q5kpKn7M0g6 != null))
+            if ((this.layDanhSachTraCuuKetQuaHoaDonByListMTDiepCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Q5kpKn7M0g6(this, new layDanhSachTraCuuKetQuaHoaDonByListMTDiepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layDanhSachTraCuuKetQuaHoaDonByListMTDiepCompleted(this, new layDanhSachTraCuuKetQuaHoaDonByListMTDiepCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

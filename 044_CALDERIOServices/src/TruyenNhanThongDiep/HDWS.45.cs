@@ -17,26 +17,26 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void xoaHDDT_NORVOVANAsync(objIDRequest[] listID, string LogUser, string LogPass, object userState) {
             // The callback delegate is built once on first use and reused for every later call, so
             // repeated async calls do not allocate a new delegate each time.
-            if ((this.gErpvJUaXyA == null)) {
-                this.gErpvJUaXyA = new System.Threading.SendOrPostCallback(this.OnxoaHDDT_NORVOVANOperationCompleted);
+            if ((this.xoaHDDT_NORVOVANOperationCompleted == null)) {
+                this.xoaHDDT_NORVOVANOperationCompleted = new System.Threading.SendOrPostCallback(this.OnxoaHDDT_NORVOVANOperationCompleted);
             }
             // The argument order here must match the parameter order of the remote operation,
             // because the SOAP request is built from this array by position.
             this.InvokeAsync("xoaHDDT_NORVOVAN", new object[] {
                         listID,
                         LogUser,
-                        LogPass}, this.gErpvJUaXyA, userState);
+                        LogPass}, this.xoaHDDT_NORVOVANOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnxoaHDDT_NORVOVANOperationCompleted(object arg) {
             // With no subscriber the completion is dropped silently, including any error the call
             // raised, so a failed async call goes unnoticed unless a handler is attached.
-            if ((this.EXMpKSQgLdk != null)) {
+            if ((this.xoaHDDT_NORVOVANCompleted != null)) {
                 // The base protocol always hands back an InvokeCompletedEventArgs here, so this
                 // cast holds for callbacks started by InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EXMpKSQgLdk(this, new xoaHDDT_NORVOVANCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xoaHDDT_NORVOVANCompleted(this, new xoaHDDT_NORVOVANCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -71,23 +71,23 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void daCheckMailAsync(string idHoaDon, string ngayCheckMail, string logUser, string logPass, object userState) {
             // Each operation keeps its own cached callback field; mixing them up would route one
             // operation's results into another operation's completion event.
-            if ((this.N4CpvZhulSv == null)) {
-                this.N4CpvZhulSv = new System.Threading.SendOrPostCallback(this.OndaCheckMailOperationCompleted);
+            if ((this.daCheckMailOperationCompleted == null)) {
+                this.daCheckMailOperationCompleted = new System.Threading.SendOrPostCallback(this.OndaCheckMailOperationCompleted);
             }
             this.InvokeAsync("daCheckMail", new object[] {
                         idHoaDon,
                         ngayCheckMail,
                         logUser,
-                        logPass}, this.N4CpvZhulSv, userState);
+                        logPass}, this.daCheckMailOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OndaCheckMailOperationCompleted(object arg) {
             // The handler receives the raw results; reading the typed result from the event args
             // when Error is set or Cancelled is true is expected to throw.
-            if ((this.sQGpKuyTkaf != null)) {
+            if ((this.daCheckMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sQGpKuyTkaf(this, new daCheckMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.daCheckMailCompleted(this, new daCheckMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -118,20 +118,20 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // Same lazy callback setup as the other operations; the field is not locked, so two
             // threads starting the first call together may each build a delegate, which is
             // harmless because both point at the same method.
-            if ((this.dN2pvdeBodV == null)) {
-                this.dN2pvdeBodV = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinHDDTOperationCompleted);
+            if ((this.layDanhSachThongTinHDDTOperationCompleted == null)) {
+                this.layDanhSachThongTinHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinHDDTOperationCompleted);
             }
             this.InvokeAsync("layDanhSachThongTinHDDT", new object[] {
                         objSearchHDDT,
                         LogUser,
-                        LogPass}, this.dN2pvdeBodV, userState);
+                        LogPass}, this.layDanhSachThongTinHDDTOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnlayDanhSachThongTinHDDTOperationCompleted(object arg) {
-            if ((this.QkVpKbq791Z != null)) {
+            if ((this.layDanhSachThongTinHDDTCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QkVpKbq791Z(this, new layDanhSachThongTinHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layDanhSachThongTinHDDTCompleted(this, new layDanhSachThongTinHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,20 +161,20 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void capNhatTinhTrangTraCuuHDAsync(inputTraCuuHDObject arg0, string LogUser, string LogPass, object userState) {
             // Concurrent async calls on one instance share this delegate but keep their own
             // userState, which the base class tracks per call.
-            if ((this.mvNpv7EWmFb == null)) {
-                this.mvNpv7EWmFb = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangTraCuuHDOperationCompleted);
+            if ((this.capNhatTinhTrangTraCuuHDOperationCompleted == null)) {
+                this.capNhatTinhTrangTraCuuHDOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangTraCuuHDOperationCompleted);
             }
             this.InvokeAsync("capNhatTinhTrangTraCuuHD", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.mvNpv7EWmFb, userState);
+                        LogPass}, this.capNhatTinhTrangTraCuuHDOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OncapNhatTinhTrangTraCuuHDOperationCompleted(object arg) {
-            if ((this.qCQpKxXGgOX != null)) {
+            if ((this.capNhatTinhTrangTraCuuHDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qCQpKxXGgOX(this, new capNhatTinhTrangTraCuuHDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.capNhatTinhTrangTraCuuHDCompleted(this, new capNhatTinhTrangTraCuuHDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -35,8 +35,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void searchInvoiceEmailAsync(inputSearchInvoiceObjectEmail arg0, string LogUser, string LogPass, object userState) {
             // The callback delegate is made once, on first use, and reused on later calls. Two
             // threads starting a first call together may each build one, and either will do.
-            if ((this.Hwtpv3LxoKs == null)) {
-                this.Hwtpv3LxoKs = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceEmailOperationCompleted);
+            if ((this.searchInvoiceEmailOperationCompleted == null)) {
+                this.searchInvoiceEmailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceEmailOperationCompleted);
             }
             // InvokeAsync returns straight away. The callback runs through the SendOrPostCallback
             // once the SOAP exchange ends, and a fault comes back in Error instead of being thrown
@@ -44,18 +44,18 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2634), new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.Hwtpv3LxoKs, userState);
+                        LogPass}, this.searchInvoiceEmailOperationCompleted, userState);
         }
         
         private void OnsearchInvoiceEmailOperationCompleted(object arg) {
             // When no handler is attached, the result, and any error, is dropped without notice.
-            if ((this.MeRpKhlRmmd != null)) {
+            if ((this.searchInvoiceEmailCompleted != null)) {
                 // InvokeAsync always passes InvokeCompletedEventArgs, so this cast matches what
                 // the base class hands to the callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied across unchanged, so a caller
                 // can tell overlapping calls apart by the userState it passed in.
-                this.MeRpKhlRmmd(this, new searchInvoiceEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchInvoiceEmailCompleted(this, new searchInvoiceEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -79,19 +79,19 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void dangKyXuatHoaDon_group_dongbo68Async(fileHoaDonModel68 arg0, string LogUser, string LogPass, object userState) {
             // Each operation keeps its own cached callback field, so completions are never routed
             // to another operation's handler.
-            if ((this.UTqpv1Xl0nh == null)) {
-                this.UTqpv1Xl0nh = new System.Threading.SendOrPostCallback(this.OndangKyXuatHoaDon_group_dongbo68OperationCompleted);
+            if ((this.dangKyXuatHoaDon_group_dongbo68OperationCompleted == null)) {
+                this.dangKyXuatHoaDon_group_dongbo68OperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyXuatHoaDon_group_dongbo68OperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5376), new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.UTqpv1Xl0nh, userState);
+                        LogPass}, this.dangKyXuatHoaDon_group_dongbo68OperationCompleted, userState);
         }
         
         private void OndangKyXuatHoaDon_group_dongbo68OperationCompleted(object arg) {
-            if ((this.E9jpKIu9GAF != null)) {
+            if ((this.dangKyXuatHoaDon_group_dongbo68CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.E9jpKIu9GAF(this, new dangKyXuatHoaDon_group_dongbo68CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyXuatHoaDon_group_dongbo68CompletedEvent(this, new dangKyXuatHoaDon_group_dongbo68CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -119,8 +119,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void dangKyDanhSachXuatHoaDonAsync(fileHoaDonModel[] listObjDangKyHoaDon, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
             // The callback is created lazily here as well, in the same way as for the other
             // operations.
-            if ((this.qmBpvamcCR6 == null)) {
-                this.qmBpvamcCR6 = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDonOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDonOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDonOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2948), new object[] {
                         listObjDangKyHoaDon,
@@ -130,15 +130,15 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.qmBpvamcCR6, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDonOperationCompleted, userState);
         }
         
         private void OndangKyDanhSachXuatHoaDonOperationCompleted(object arg) {
             // When no handler is attached, the list response is dropped, together with any error
             // it carries.
-            if ((this.CTvpKDlHvAP != null)) {
+            if ((this.dangKyDanhSachXuatHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CTvpKDlHvAP(this, new dangKyDanhSachXuatHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDonCompletedEvent(this, new dangKyDanhSachXuatHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -31,26 +31,26 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // The completion delegate is created once per client instance and reused by every
             // later async call of this operation, so the callback passed to InvokeAsync is stable
             // across calls.
-            if ((this.WW7pvz72ciw == null)) {
-                this.WW7pvz72ciw = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceEmail_newOperationCompleted);
+            if ((this.searchInvoiceEmail_newOperationCompleted == null)) {
+                this.searchInvoiceEmail_newOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceEmail_newOperationCompleted);
             }
             // The same operation name as the blocking call is used so both paths send an identical
             // request; results arrive later through the completion callback.
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5250), new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.WW7pvz72ciw, userState);
+                        LogPass}, this.searchInvoiceEmail_newOperationCompleted, userState);
         }
         
         private void OnsearchInvoiceEmail_newOperationCompleted(object arg) {
-            if ((this.IfvpKBfqsLr != null)) {
+            if ((this.searchInvoiceEmail_newCompletedEvent != null)) {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, so this cast
                 // holds for every completion routed here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event is raised only when a handler is attached; with no subscriber the
                 // result, any error and the cancel flag of the finished call are dropped without
                 // notice.
-                this.IfvpKBfqsLr(this, new searchInvoiceEmail_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchInvoiceEmail_newCompletedEvent(this, new searchInvoiceEmail_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -85,8 +85,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void dangKyDanhSachXuatHoaDon_NORVOVAN_groupAsync(fileHoaDonModel[] listObjDangKyHoaDon, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
             // Same lazy, per-instance creation as the other operations, so each operation keeps
             // its own completion delegate and event.
-            if ((this.w1jpFlg3pbJ == null)) {
-                this.w1jpFlg3pbJ = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2824), new object[] {
                         listObjDangKyHoaDon,
@@ -97,16 +97,16 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.w1jpFlg3pbJ, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted, userState);
         }
         
         private void OndangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted(object arg) {
-            if ((this.l7LpKNTUFB1 != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args wrap the raw results array; the typed result is read from it when
                 // a handler asks for it, so an error or cancellation must be checked before using
                 // the result.
-                this.l7LpKNTUFB1(this, new dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEvent(this, new dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,21 +132,21 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void layDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuuAsync(objSearchTraCuu objSearchTraCuu, string LogUser, string LogPass, object userState) {
             // The delegate is held in a field so repeated calls do not allocate a new callback
             // each time.
-            if ((this.b90pFpA57PG == null)) {
-                this.b90pFpA57PG = new System.Threading.SendOrPostCallback(this.OnlayDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuuOperationCompleted);
+            if ((this.layDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuuOperationCompleted == null)) {
+                this.layDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuuOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuuOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(11028), new object[] {
                         objSearchTraCuu,
                         LogUser,
-                        LogPass}, this.b90pFpA57PG, userState);
+                        LogPass}, this.layDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuuOperationCompleted, userState);
         }
         
         private void OnlayDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuuOperationCompleted(object arg) {
             // Without a handler the completion is ignored; attach the handler before starting the
             // call so the result is not lost.
-            if ((this.dabpKc3tEAG != null)) {
+            if ((this.layDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dabpKc3tEAG(this, new layDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuuCompletedEvent(this, new layDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -1,5 +1,4 @@
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Messaging;
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;

@@ -48,8 +48,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // The completion delegate is created lazily on the first asynchronous call and cached
             // in this field, so later calls reuse the same SendOrPostCallback rather than
             // allocating a new one each time.
-            if ((this.JTLpviagBPO == null)) {
-                this.JTLpviagBPO = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_listOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_group_dralavo_listOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_group_dralavo_listOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_listOperationCompleted);
             }
             // The argument array must keep the same order and count as the synchronous call and
             // the service's wrapped request. InvokeAsync maps the values to request elements by
@@ -63,18 +63,18 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.JTLpviagBPO, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_group_dralavo_listOperationCompleted, userState);
         }
         
         private void OndangKyDanhSachXuatHoaDon_group_dralavo_listOperationCompleted(object arg) {
             // With no handler attached, the completion is silently dropped, including any Error,
             // so callers must subscribe before starting the asynchronous call if they need the
             // result or the failure.
-            if ((this.eGPpFC3PFm9 != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_group_dralavo_listCompleted != null)) {
                 // The framework always passes InvokeCompletedEventArgs to this callback, so the
                 // cast holds. Results is null when Error is set or the call was cancelled.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eGPpFC3PFm9(this, new dangKyDanhSachXuatHoaDon_group_dralavo_listCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_group_dralavo_listCompleted(this, new dangKyDanhSachXuatHoaDon_group_dralavo_listCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -99,21 +99,21 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         }
         
         public void getListInvoiceAsync(string tuNgay, string denNgay, string mst, string logUser, string logPass, object userState) {
-            if ((this.tFYpv8sdK0u == null)) {
-                this.tFYpv8sdK0u = new System.Threading.SendOrPostCallback(this.OngetListInvoiceOperationCompleted);
+            if ((this.getListInvoiceOperationCompleted == null)) {
+                this.getListInvoiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetListInvoiceOperationCompleted);
             }
             this.InvokeAsync("getListInvoice", new object[] {
                         tuNgay,
                         denNgay,
                         mst,
                         logUser,
-                        logPass}, this.tFYpv8sdK0u, userState);
+                        logPass}, this.getListInvoiceOperationCompleted, userState);
         }
         
         private void OngetListInvoiceOperationCompleted(object arg) {
-            if ((this.iEvpFjixUJ4 != null)) {
+            if ((this.getListInvoiceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iEvpFjixUJ4(this, new getListInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getListInvoiceCompleted(this, new getListInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,19 +136,19 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public void danhSachHoaDonChiTietBanNhanAsync(string idHoaDon, string LogUser, string LogPass, object userState) {
             // Same lazy, cached callback pattern as the other operations. Each operation keeps its
             // own field so its completions reach the matching event.
-            if ((this.gKTpvEqdGF1 == null)) {
-                this.gKTpvEqdGF1 = new System.Threading.SendOrPostCallback(this.OndanhSachHoaDonChiTietBanNhanOperationCompleted);
+            if ((this.danhSachHoaDonChiTietBanNhanOperationCompleted == null)) {
+                this.danhSachHoaDonChiTietBanNhanOperationCompleted = new System.Threading.SendOrPostCallback(this.OndanhSachHoaDonChiTietBanNhanOperationCompleted);
             }
             this.InvokeAsync("danhSachHoaDonChiTietBanNhan", new object[] {
                         idHoaDon,
                         LogUser,
-                        LogPass}, this.gKTpvEqdGF1, userState);
+                        LogPass}, this.danhSachHoaDonChiTietBanNhanOperationCompleted, userState);
         }
         
         private void OndanhSachHoaDonChiTietBanNhanOperationCompleted(object arg) {
-            if ((this.hvEpFmGCDMx != null)) {
+            if ((this.danhSachHoaDonChiTietBanNhanCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hvEpFmGCDMx(this, new danhSachHoaDonChiTietBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.danhSachHoaDonChiTietBanNhanCompleted(this, new danhSachHoaDonChiTietBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -177,7 +177,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(objKetQuaFileNghiepVu))]
-    public class nghiepvu {
+    public partial class nghiepvu {
         
         private string guidField;
         

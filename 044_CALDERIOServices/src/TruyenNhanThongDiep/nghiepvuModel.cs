@@ -2,11 +2,6 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 {
     using System.Xml.Serialization;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.4084.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://xml.norvovan.com/ns/dictionary/hoadon/v5.2.1/nghiepvu_20180228.xsd")]
     public partial class nghiepvu {
         
         private string loaiVuViecField;

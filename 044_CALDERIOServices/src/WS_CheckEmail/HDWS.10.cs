@@ -36,8 +36,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public void dangKyXuatHoaDon_group_dongboAsync(fileHoaDonModel arg0, string LogUser, string LogPass, object userState) {
             // The callback delegate is created lazily on first use and then reused for every later
             // async call on this instance.
-            if ((this.H8tjO0yKiD == null)) {
-                this.H8tjO0yKiD = new System.Threading.SendOrPostCallback(this.OndangKyXuatHoaDon_group_dongboOperationCompleted);
+            if ((this.dangKyXuatHoaDon_group_dongboOperationCompleted == null)) {
+                this.dangKyXuatHoaDon_group_dongboOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyXuatHoaDon_group_dongboOperationCompleted);
             }
             // InvokeAsync returns at once. The completion callback is posted through the
             // synchronization context captured at call time, so UI callers receive it on their own
@@ -45,7 +45,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             this.InvokeAsync("dangKyXuatHoaDon_group_dongbo", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.H8tjO0yKiD, userState);
+                        LogPass}, this.dangKyXuatHoaDon_group_dongboOperationCompleted, userState);
         }
         
         /// <summary>
@@ -90,13 +90,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
             // This follows the same lazy, single-instance callback pattern as the other
             // operations. Each operation keeps its own field, so completions are never routed to
             // the wrong handler.
-            if ((this.b9WjrFkbvA == null)) {
-                this.b9WjrFkbvA = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted);
             }
             this.InvokeAsync("dangKyDanhSachXuatHoaDon_group_AIO365", new object[] {
                         listObjDangKyHoaDon,
                         LogUser,
-                        LogPass}, this.b9WjrFkbvA, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -127,13 +127,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void dongboChungtuDtuAsync(fileCtuDtuModel arg0, string LogUser, string LogPass, object userState) {
-            if ((this.rJajU6WsHK == null)) {
-                this.rJajU6WsHK = new System.Threading.SendOrPostCallback(this.OndongboChungtuDtuOperationCompleted);
+            if ((this.dongboChungtuDtuOperationCompleted == null)) {
+                this.dongboChungtuDtuOperationCompleted = new System.Threading.SendOrPostCallback(this.OndongboChungtuDtuOperationCompleted);
             }
             this.InvokeAsync("dongboChungtuDtu", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.rJajU6WsHK, userState);
+                        LogPass}, this.dongboChungtuDtuOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -163,13 +163,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void danhSachHoaDonBanNhanAsync(inputSearchHDBanNhan arg0, string LogUser, string LogPass, object userState) {
-            if ((this.NS0jg2j5mv == null)) {
-                this.NS0jg2j5mv = new System.Threading.SendOrPostCallback(this.OndanhSachHoaDonBanNhanOperationCompleted);
+            if ((this.danhSachHoaDonBanNhanOperationCompleted == null)) {
+                this.danhSachHoaDonBanNhanOperationCompleted = new System.Threading.SendOrPostCallback(this.OndanhSachHoaDonBanNhanOperationCompleted);
             }
             this.InvokeAsync("danhSachHoaDonBanNhan", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.NS0jg2j5mv, userState);
+                        LogPass}, this.danhSachHoaDonBanNhanOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -209,8 +209,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void dangKyDanhSachXuatHoaDon_NORVOVANAsync(fileHoaDonModel[] listObjDangKyHoaDon, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
-            if ((this.myKjsJg1nb == null)) {
-                this.myKjsJg1nb = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_NORVOVANOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_NORVOVANOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_NORVOVANOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_NORVOVANOperationCompleted);
             }
             // This array repeats the same eight-value order as the synchronous call above.
             this.InvokeAsync("dangKyDanhSachXuatHoaDon_NORVOVAN", new object[] {
@@ -221,7 +221,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.myKjsJg1nb, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_NORVOVANOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -256,11 +256,11 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void searchPhathanhMeAsync(inputObjectPhathanhMe arg0, object userState) {
-            if ((this.Rgaj2uFr8j == null)) {
-                this.Rgaj2uFr8j = new System.Threading.SendOrPostCallback(this.OnsearchPhathanhMeOperationCompleted);
+            if ((this.searchPhathanhMeOperationCompleted == null)) {
+                this.searchPhathanhMeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchPhathanhMeOperationCompleted);
             }
             this.InvokeAsync("searchPhathanhMe", new object[] {
-                        arg0}, this.Rgaj2uFr8j, userState);
+                        arg0}, this.searchPhathanhMeOperationCompleted, userState);
         }
         
         /// <summary>

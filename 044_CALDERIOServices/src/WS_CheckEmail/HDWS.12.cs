@@ -44,15 +44,15 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public void checkMailALL_BounceListAsync(string email, string LogUser, string LogPass, object userState) {
             // The callback delegate is created once on first use and reused, so repeated calls do
             // not allocate a new delegate each time.
-            if ((this.s1Ijk0ocMy == null)) {
-                this.s1Ijk0ocMy = new System.Threading.SendOrPostCallback(this.OncheckMailALL_BounceListOperationCompleted);
+            if ((this.checkMailALL_BounceListOperationCompleted == null)) {
+                this.checkMailALL_BounceListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncheckMailALL_BounceListOperationCompleted);
             }
             // It uses the same operation key (3762) and argument order as the synchronous
             // checkMailALL_BounceList.
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3762), new object[] {
                         email,
                         LogUser,
-                        LogPass}, this.s1Ijk0ocMy, userState);
+                        LogPass}, this.checkMailALL_BounceListOperationCompleted, userState);
         }
         
         /// <summary>
@@ -96,13 +96,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void xoaHDDTAsync(objIDRequest[] listID, string LogUser, string LogPass, object userState) {
             // The delegate is created lazily once and shared by all later xoaHDDTAsync calls.
-            if ((this.Fx5jMfptcY == null)) {
-                this.Fx5jMfptcY = new System.Threading.SendOrPostCallback(this.OnxoaHDDTOperationCompleted);
+            if ((this.xoaHDDTOperationCompleted == null)) {
+                this.xoaHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnxoaHDDTOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3812), new object[] {
                         listID,
                         LogUser,
-                        LogPass}, this.Fx5jMfptcY, userState);
+                        LogPass}, this.xoaHDDTOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -140,14 +140,14 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void layDSachFileHoaDonByIdLoaiAsync(loaiFileIdRequest[] listLoaiFileId, string LogUser, string LogPass, object userState) {
             // The delegate is lazily created and then cached for all later calls.
-            if ((this.iiej4Bleyk == null)) {
-                this.iiej4Bleyk = new System.Threading.SendOrPostCallback(this.OnlayDSachFileHoaDonByIdLoaiOperationCompleted);
+            if ((this.layDSachFileHoaDonByIdLoaiOperationCompleted == null)) {
+                this.layDSachFileHoaDonByIdLoaiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDSachFileHoaDonByIdLoaiOperationCompleted);
             }
             // Same operation key and argument order as the synchronous overload.
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3830), new object[] {
                         listLoaiFileId,
                         LogUser,
-                        LogPass}, this.iiej4Bleyk, userState);
+                        LogPass}, this.layDSachFileHoaDonByIdLoaiOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -184,11 +184,11 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void searchChungtuDtuMeAsync(inputObjectChungtuDtuMe arg0, object userState) {
             // The cached completion delegate is built on the first async search only.
-            if ((this.Xmgjnvk8GW == null)) {
-                this.Xmgjnvk8GW = new System.Threading.SendOrPostCallback(this.OnsearchChungtuDtuMeOperationCompleted);
+            if ((this.searchChungtuDtuMeOperationCompleted == null)) {
+                this.searchChungtuDtuMeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchChungtuDtuMeOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3886), new object[] {
-                        arg0}, this.Xmgjnvk8GW, userState);
+                        arg0}, this.searchChungtuDtuMeOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -224,13 +224,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void capNhatTinhTrangTraCuuHDAsync(inputTraCuuHDObject arg0, string LogUser, string LogPass, object userState) {
             // One delegate is lazily created and reused across calls.
-            if ((this.PrdjSYihJu == null)) {
-                this.PrdjSYihJu = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangTraCuuHDOperationCompleted);
+            if ((this.capNhatTinhTrangTraCuuHDOperationCompleted == null)) {
+                this.capNhatTinhTrangTraCuuHDOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangTraCuuHDOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3926), new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.PrdjSYihJu, userState);
+                        LogPass}, this.capNhatTinhTrangTraCuuHDOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -277,8 +277,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void xuatChungtuDientuAsync(fileChungTuModel arg0, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
             // The completion delegate is built once and then cached.
-            if ((this.tqQjuWBpPB == null)) {
-                this.tqQjuWBpPB = new System.Threading.SendOrPostCallback(this.OnxuatChungtuDientuOperationCompleted);
+            if ((this.xuatChungtuDientuOperationCompleted == null)) {
+                this.xuatChungtuDientuOperationCompleted = new System.Threading.SendOrPostCallback(this.OnxuatChungtuDientuOperationCompleted);
             }
             // Operation key 3978 and this nine-value order must stay in step with the synchronous
             // xuatChungtuDientu.
@@ -291,7 +291,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.tqQjuWBpPB, userState);
+                        LogPass}, this.xuatChungtuDientuOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -35,8 +35,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public void daCheckMailAsync(string idHoaDon, string ngayCheckMail, string logUser, string logPass, object userState) {
             // The callback delegate is created on first use and then reused by every later async
             // call of this operation.
-            if ((this.n1njNQV1X2 == null)) {
-                this.n1njNQV1X2 = new System.Threading.SendOrPostCallback(this.OndaCheckMailOperationCompleted);
+            if ((this.daCheckMailOperationCompleted == null)) {
+                this.daCheckMailOperationCompleted = new System.Threading.SendOrPostCallback(this.OndaCheckMailOperationCompleted);
             }
             // This must use the same method name as the blocking call, or the request would be
             // matched to another operation's metadata. The call returns at once, and the result
@@ -45,7 +45,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
                     idHoaDon,
                     ngayCheckMail,
                     logUser,
-                    logPass}, this.n1njNQV1X2, userState);
+                    logPass}, this.daCheckMailOperationCompleted, userState);
         }
         
         /// <summary>
@@ -94,8 +94,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// <remarks/>
         public void dangKyDanhSachXuatHoaDon_groupAsync(fileHoaDonModel[] listObjDangKyHoaDon, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
             // The delegate is cached so repeated async calls do not allocate a new one.
-            if ((this.r7ojcPhtd6 == null)) {
-                this.r7ojcPhtd6 = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_groupOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_groupOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_groupOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_groupOperationCompleted);
             }
             // Arguments are listed in the same order as the blocking call, so both calls build the
             // same request.
@@ -108,7 +108,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
                     Program,
                     MST,
                     LogUser,
-                    LogPass}, this.r7ojcPhtd6, userState);
+                    LogPass}, this.dangKyDanhSachXuatHoaDon_groupOperationCompleted, userState);
         }
         
         /// <summary>
@@ -153,8 +153,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// <remarks/>
         public void sendMailByIdHoaDonCheckNewHDDTAsync(string tenCty, string nguoiLienHe, string dienThoai, string email, string idHoaDonRes, string emailRes, string LogUser, string LogPass, object userState) {
             // The completion delegate is created once and reused.
-            if ((this.YGujXY0o5x == null)) {
-                this.YGujXY0o5x = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonCheckNewHDDTOperationCompleted);
+            if ((this.sendMailByIdHoaDonCheckNewHDDTOperationCompleted == null)) {
+                this.sendMailByIdHoaDonCheckNewHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonCheckNewHDDTOperationCompleted);
             }
             // The same method name and argument order as the blocking call.
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4558), new object[] {
@@ -165,7 +165,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
                     idHoaDonRes,
                     emailRes,
                     LogUser,
-                    LogPass}, this.YGujXY0o5x, userState);
+                    LogPass}, this.sendMailByIdHoaDonCheckNewHDDTOperationCompleted, userState);
         }
         
         /// <summary>
@@ -202,14 +202,14 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// <remarks/>
         public void viewInvoiceByCodeReceiveAsync(objHoaDonViewRequest arg0, string LogUser, string LogPass, object userState) {
             // The completion delegate is built on first use only.
-            if ((this.LNejtShRQn == null)) {
-                this.LNejtShRQn = new System.Threading.SendOrPostCallback(this.OnviewInvoiceByCodeReceiveOperationCompleted);
+            if ((this.viewInvoiceByCodeReceiveOperationCompleted == null)) {
+                this.viewInvoiceByCodeReceiveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnviewInvoiceByCodeReceiveOperationCompleted);
             }
             // The arguments mirror the blocking call, so both calls send the same request.
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4622), new object[] {
                     arg0,
                     LogUser,
-                    LogPass}, this.LNejtShRQn, userState);
+                    LogPass}, this.viewInvoiceByCodeReceiveOperationCompleted, userState);
         }
         
         /// <summary>
@@ -244,14 +244,14 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// <remarks/>
         public void testgioihanhienthiAsync(string mst, string ngayHD, int tinhtrang, object userState) {
             // The delegate is cached after the first async call.
-            if ((this.CFWjGj2phV == null)) {
-                this.CFWjGj2phV = new System.Threading.SendOrPostCallback(this.OntestgioihanhienthiOperationCompleted);
+            if ((this.testgioihanhienthiOperationCompleted == null)) {
+                this.testgioihanhienthiOperationCompleted = new System.Threading.SendOrPostCallback(this.OntestgioihanhienthiOperationCompleted);
             }
             // The same method name and argument order as the blocking call.
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4674), new object[] {
                     mst,
                     ngayHD,
-                    tinhtrang}, this.CFWjGj2phV, userState);
+                    tinhtrang}, this.testgioihanhienthiOperationCompleted, userState);
         }
         
         /// <summary>
@@ -287,7 +287,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public void checkTimeSendMailAsync(string email, string logUser, string logPass, object userState) {
             // The completion delegate is created on first use and reused afterwards.
             if ((this.I42jVNq4So == null)) {
-                this.I42jVNq4So = new System.Threading.SendOrPostCallback(this.hBJCVFqwGq);
+                this.I42jVNq4So = new System.Threading.SendOrPostCallback(this.OncheckTimeSendMailOperationCompleted);
             }
             // The same method name and argument order as the blocking call. The result is
             // delivered through the cached callback.

@@ -45,15 +45,15 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public void updatedkThongBaoPhatHanhAsync(inputPhatHanh arg0, string logUser, string logPass, object userState) {
             // The delegate is created once and then reused by every later call. Reusing it keeps
             // one instance that the event handler can identify.
-            if ((this.VYhj9WRn6A == null)) {
-                this.VYhj9WRn6A = new System.Threading.SendOrPostCallback(this.OnupdatedkThongBaoPhatHanhOperationCompleted);
+            if ((this.updatedkThongBaoPhatHanhOperationCompleted == null)) {
+                this.updatedkThongBaoPhatHanhOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdatedkThongBaoPhatHanhOperationCompleted);
             }
             // userState must be unique among pending calls on this client. A duplicate makes
             // InvokeAsync throw before any request is sent.
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4752), new object[] {
                         arg0,
                         logUser,
-                        logPass}, this.VYhj9WRn6A, userState);
+                        logPass}, this.updatedkThongBaoPhatHanhOperationCompleted, userState);
         }
 
         /// <summary>
@@ -91,13 +91,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public void searchInvoiceAsync(inputSearchInvoiceObject arg0, string LogUser, string LogPass, object userState) {
             // This delegate is lazily created and shared by all searchInvoiceAsync calls, like the
             // others in this class.
-            if ((this.CDnjCrToiq == null)) {
-                this.CDnjCrToiq = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceOperationCompleted);
+            if ((this.searchInvoiceOperationCompleted == null)) {
+                this.searchInvoiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4804), new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.CDnjCrToiq, userState);
+                        LogPass}, this.searchInvoiceOperationCompleted, userState);
         }
 
         /// <summary>
@@ -133,14 +133,14 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// <remarks/>
         public void sendMailByIdHoaDonNoCheckAsync(string idHoaDon, string email, string logUser, string logPass, object userState) {
             // The delegate is created on first use and then reused.
-            if ((this.VkhjjJqQAC == null)) {
-                this.VkhjjJqQAC = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonNoCheckOperationCompleted);
+            if ((this.sendMailByIdHoaDonNoCheckOperationCompleted == null)) {
+                this.sendMailByIdHoaDonNoCheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonNoCheckOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4834), new object[] {
                         idHoaDon,
                         email,
                         logUser,
-                        logPass}, this.VkhjjJqQAC, userState);
+                        logPass}, this.sendMailByIdHoaDonNoCheckOperationCompleted, userState);
         }
 
         /// <summary>
@@ -182,8 +182,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// <remarks/>
         public void sendMailAttachmentFileAsync(string subject, string mailTo, string byteContenFile, string fileName, string body, string logUser, string logPass, object userState) {
             // The callback is created once for sendMailAttachmentFile and then reused.
-            if ((this.q8pjmHdJml == null)) {
-                this.q8pjmHdJml = new System.Threading.SendOrPostCallback(this.OnsendMailAttachmentFileOperationCompleted);
+            if ((this.sendMailAttachmentFileOperationCompleted == null)) {
+                this.sendMailAttachmentFileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailAttachmentFileOperationCompleted);
             }
             // The file content is sent as a string parameter. It must already be encoded by the
             // caller, because this method sends it unchanged.
@@ -194,7 +194,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
                         fileName,
                         body,
                         logUser,
-                        logPass}, this.q8pjmHdJml, userState);
+                        logPass}, this.sendMailAttachmentFileOperationCompleted, userState);
         }
 
         /// <summary>
@@ -231,13 +231,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// <remarks/>
         public void guiLaiTraCuuHoaDonAsync(objTraCuuHDRequest[] listTraCuuHD, string LogUser, string LogPass, object userState) {
             // The lazily created callback is shared by all guiLaiTraCuuHoaDonAsync calls.
-            if ((this.njMjynwmZF == null)) {
-                this.njMjynwmZF = new System.Threading.SendOrPostCallback(this.OnguiLaiTraCuuHoaDonOperationCompleted);
+            if ((this.guiLaiTraCuuHoaDonOperationCompleted == null)) {
+                this.guiLaiTraCuuHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnguiLaiTraCuuHoaDonOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4936), new object[] {
                         listTraCuuHD,
                         LogUser,
-                        LogPass}, this.njMjynwmZF, userState);
+                        LogPass}, this.guiLaiTraCuuHoaDonOperationCompleted, userState);
         }
 
         /// <summary>
@@ -272,13 +272,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// <remarks/>
         public void sendMailThongBaoLoiHDTuDongAsync(inputHoaDonTuDong arg0, string LogUser, string LogPass, object userState) {
             // The callback is created on first use and reused for later calls.
-            if ((this.cstjLfq81V == null)) {
-                this.cstjLfq81V = new System.Threading.SendOrPostCallback(this.OnsendMailThongBaoLoiHDTuDongOperationCompleted);
+            if ((this.sendMailThongBaoLoiHDTuDongOperationCompleted == null)) {
+                this.sendMailThongBaoLoiHDTuDongOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailThongBaoLoiHDTuDongOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5022), new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.cstjLfq81V, userState);
+                        LogPass}, this.sendMailThongBaoLoiHDTuDongOperationCompleted, userState);
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             // Default credentials are switched on only for an address the check accepts;
             // xeajH3x2Rg then stays false, which marks the credentials as set by the constructor
             // rather than by the caller.
-            if ((this.TYQCHhFBfU(this.Url) == true)) {
+            if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.xeajH3x2Rg = false;
             }
@@ -36,9 +36,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
                 // passes the check, the caller never set UseDefaultCredentials, and the new
                 // address fails the check. Credentials the caller chose are kept whatever the
                 // address.
-                if ((((this.TYQCHhFBfU(base.Url) == true) 
+                if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
                             && (this.xeajH3x2Rg == false)) 
-                            && (this.TYQCHhFBfU(value) == false))) {
+                            && (this.IsLocalFileSystemWebService(value) == false))) {
                     base.UseDefaultCredentials = false;
                 }
                 // The credential decision reads base.Url, so the new address must be stored after

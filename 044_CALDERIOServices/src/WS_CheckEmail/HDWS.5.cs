@@ -11,7 +11,6 @@ namespace CALDERIO.Services.WS_CheckEmail {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="HDWSSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(checkMailALL))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(capNhatTinhTrangFileHoaDonByIdResponse))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(getListInvoice))]

@@ -84,8 +84,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
             // The callback delegate is built once and then reused, so starting several calls does
             // not allocate a delegate per call; every background call of this operation completes
             // through the same handler.
-            if ((this.JEkCwnGgmN == null)) {
-                this.JEkCwnGgmN = new System.Threading.SendOrPostCallback(this.OnGetHoaDonByMaHoaDonOperationCompleted);
+            if ((this.GetHoaDonByMaHoaDonOperationCompleted == null)) {
+                this.GetHoaDonByMaHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetHoaDonByMaHoaDonOperationCompleted);
             }
             // userState sets each pending call apart; if a second call starts with the same
             // non-null userState while the first is still running, InvokeAsync throws
@@ -93,7 +93,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2118), new object[] {
                         idHoaDon,
                         LogUser,
-                        LogPass}, this.JEkCwnGgmN, userState);
+                        LogPass}, this.GetHoaDonByMaHoaDonOperationCompleted, userState);
         }
         
         /// <summary>
@@ -138,13 +138,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public void searchBienBanAsync(inputSearchBBan arg0, string LogUser, string LogPass, object userState) {
             // Lazily created and shared by every background searchBienBan call; it is not guarded
             // against threads racing to create it.
-            if ((this.sNFCJfTxyw == null)) {
-                this.sNFCJfTxyw = new System.Threading.SendOrPostCallback(this.OnSearchBienBanOperationCompleted);
+            if ((this.SearchBienBanOperationCompleted == null)) {
+                this.SearchBienBanOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSearchBienBanOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2160), new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.sNFCJfTxyw, userState);
+                        LogPass}, this.SearchBienBanOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

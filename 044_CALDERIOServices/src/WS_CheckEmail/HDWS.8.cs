@@ -36,8 +36,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public void layDSachFileHoaDonLicensekeyAsync(objTTHDRequest[] listTTHD, string LogUser, string LogPass, object userState) {
             // The callback delegate is created lazily once and cached in the field, so repeated
             // async calls reuse the same delegate instead of allocating a new one each time.
-            if ((this.dVLCZTlghD == null)) {
-                this.dVLCZTlghD = new System.Threading.SendOrPostCallback(this.OnlayDSachFileHoaDonLicensekeyOperationCompleted);
+            if ((this.layDSachFileHoaDonLicensekeyOperationCompleted == null)) {
+                this.layDSachFileHoaDonLicensekeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDSachFileHoaDonLicensekeyOperationCompleted);
             }
             // InvokeAsync returns at once; the result is delivered through the cached callback on
             // the synchronization context captured at call time (the UI thread in a WinForms app),
@@ -45,7 +45,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             this.InvokeAsync("layDSachFileHoaDonLicensekey", new object[] {
                         listTTHD,
                         LogUser,
-                        LogPass}, this.dVLCZTlghD, userState);
+                        LogPass}, this.layDSachFileHoaDonLicensekeyOperationCompleted, userState);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -87,13 +87,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public void capNhatTinhTrangFileHoaDonByIdAsync(loaiFileIdStatusRequest[] listLoaiFileId, string LogUser, string LogPass, object userState) {
             // Same lazy caching as the other async operations, but each operation keeps its own
             // delegate field so completions are routed to the right handler.
-            if ((this.gu6CdOAHRV == null)) {
-                this.gu6CdOAHRV = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileHoaDonByIdOperationCompleted);
+            if ((this.capNhatTinhTrangFileHoaDonByIdOperationCompleted == null)) {
+                this.capNhatTinhTrangFileHoaDonByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileHoaDonByIdOperationCompleted);
             }
             this.InvokeAsync("capNhatTinhTrangFileHoaDonById", new object[] {
                         listLoaiFileId,
                         LogUser,
-                        LogPass}, this.gu6CdOAHRV, userState);
+                        LogPass}, this.capNhatTinhTrangFileHoaDonByIdOperationCompleted, userState);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -135,15 +135,15 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public void getListInvoiceAsync(string tuNgay, string denNgay, string mst, string logUser, string logPass, object userState) {
             // The delegate is built once per client instance and reused for all later calls of
             // this operation.
-            if ((this.zo8C7l7F5y == null)) {
-                this.zo8C7l7F5y = new System.Threading.SendOrPostCallback(this.OngetListInvoiceOperationCompleted);
+            if ((this.getListInvoiceOperationCompleted == null)) {
+                this.getListInvoiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetListInvoiceOperationCompleted);
             }
             this.InvokeAsync("getListInvoice", new object[] {
                         tuNgay,
                         denNgay,
                         mst,
                         logUser,
-                        logPass}, this.zo8C7l7F5y, userState);
+                        logPass}, this.getListInvoiceOperationCompleted, userState);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -177,13 +177,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void capNhatTinhTrangFileByIdAsync(loaiFileIdStatusRequest[] listLoaiFileId, string LogUser, string LogPass, object userState) {
-            if ((this.LHrC3UoQku == null)) {
-                this.LHrC3UoQku = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileByIdOperationCompleted);
+            if ((this.capNhatTinhTrangFileByIdOperationCompleted == null)) {
+                this.capNhatTinhTrangFileByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileByIdOperationCompleted);
             }
             this.InvokeAsync("capNhatTinhTrangFileById", new object[] {
                         listLoaiFileId,
                         LogUser,
-                        LogPass}, this.LHrC3UoQku, userState);
+                        LogPass}, this.capNhatTinhTrangFileByIdOperationCompleted, userState);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -217,13 +217,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void capNhatTinhTrangFileHoaDonVaFileBBAsync(loaiFileIdStatusXacThucRequest[] listLoaiFileId, string LogUser, string LogPass, object userState) {
-            if ((this.oJKC1E90EQ == null)) {
-                this.oJKC1E90EQ = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileHoaDonVaFileBBOperationCompleted);
+            if ((this.capNhatTinhTrangFileHoaDonVaFileBBOperationCompleted == null)) {
+                this.capNhatTinhTrangFileHoaDonVaFileBBOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileHoaDonVaFileBBOperationCompleted);
             }
             this.InvokeAsync("capNhatTinhTrangFileHoaDonVaFileBB", new object[] {
                         listLoaiFileId,
                         LogUser,
-                        LogPass}, this.oJKC1E90EQ, userState);
+                        LogPass}, this.capNhatTinhTrangFileHoaDonVaFileBBOperationCompleted, userState);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -258,13 +258,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public void getCompanyInfo_hddtAsync(string masothue, string LogUser, string LogPass, object userState) {
             // The cached delegate is shared by every call of this operation on the instance, and
             // userState is the only way to match a completion to its request.
-            if ((this.A7UCaiLE0b == null)) {
-                this.A7UCaiLE0b = new System.Threading.SendOrPostCallback(this.OngetCompanyInfo_hddtOperationCompleted);
+            if ((this.getCompanyInfo_hddtOperationCompleted == null)) {
+                this.getCompanyInfo_hddtOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetCompanyInfo_hddtOperationCompleted);
             }
             this.InvokeAsync("getCompanyInfo_hddt", new object[] {
                         masothue,
                         LogUser,
-                        LogPass}, this.A7UCaiLE0b, userState);
+                        LogPass}, this.getCompanyInfo_hddtOperationCompleted, userState);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -45,8 +45,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
             // The callback delegate is created once per client instance and reused by later async
             // calls. Each async method keeps its own cached delegate, so completions for different
             // operations never go to the wrong handler.
-            if ((this.xEijWDW3T4 == null)) {
-                this.xEijWDW3T4 = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted);
             }
             // InvokeAsync returns at once. The outcome, including any exception, is delivered only
             // through the completion callback and never thrown here. The parameter order must
@@ -60,7 +60,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.xEijWDW3T4, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted, userState);
         }
         
         /// <summary>
@@ -100,11 +100,11 @@ namespace CALDERIO.Services.WS_CheckEmail {
 
         /// <remarks/>
         public void isAddressValidAsync(string email, object userState) {
-            if ((this.EmijTb2BNS == null)) {
-                this.EmijTb2BNS = new System.Threading.SendOrPostCallback(this.OnisAddressValidOperationCompleted);
+            if ((this.isAddressValidOperationCompleted == null)) {
+                this.isAddressValidOperationCompleted = new System.Threading.SendOrPostCallback(this.OnisAddressValidOperationCompleted);
             }
             this.InvokeAsync("isAddressValid", new object[] {
-                        email}, this.EmijTb2BNS, userState);
+                        email}, this.isAddressValidOperationCompleted, userState);
         }
         
         private void OnisAddressValidOperationCompleted(object arg) {
@@ -135,13 +135,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
 
         /// <remarks/>
         public void huyHDDTAsync(objIDRequest[] listID, string LogUser, string LogPass, object userState) {
-            if ((this.k2JjiYlBZi == null)) {
-                this.k2JjiYlBZi = new System.Threading.SendOrPostCallback(this.OnhuyHDDTOperationCompleted);
+            if ((this.huyHDDTOperationCompleted == null)) {
+                this.huyHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhuyHDDTOperationCompleted);
             }
             this.InvokeAsync("huyHDDT", new object[] {
                         listID,
                         LogUser,
-                        LogPass}, this.k2JjiYlBZi, userState);
+                        LogPass}, this.huyHDDTOperationCompleted, userState);
         }
         
         private void OnhuyHDDTOperationCompleted(object arg) {
@@ -180,8 +180,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         /// <remarks/>
         public void dangKyDanhSachXuatHoaDonAsync(fileHoaDonModel[] listObjDangKyHoaDon, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
-            if ((this.Mj6j8V1YKG == null)) {
-                this.Mj6j8V1YKG = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDonOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDonOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDonOperationCompleted);
             }
             this.InvokeAsync("dangKyDanhSachXuatHoaDon", new object[] {
                         listObjDangKyHoaDon,
@@ -191,7 +191,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.Mj6j8V1YKG, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDonOperationCompleted, userState);
         }
         
         private void OndangKyDanhSachXuatHoaDonOperationCompleted(object arg) {
@@ -224,13 +224,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public void dkThongBaoPhatHanhAsync(inputPhatHanh arg0, string logUser, string logPass, object userState) {
             // The delegate is created lazily and cached on the first call, and later calls reuse
             // the same instance.
-            if ((this.XXWjEI77lC == null)) {
-                this.XXWjEI77lC = new System.Threading.SendOrPostCallback(this.OndkThongBaoPhatHanhOperationCompleted);
+            if ((this.dkThongBaoPhatHanhOperationCompleted == null)) {
+                this.dkThongBaoPhatHanhOperationCompleted = new System.Threading.SendOrPostCallback(this.OndkThongBaoPhatHanhOperationCompleted);
             }
             this.InvokeAsync("dkThongBaoPhatHanh", new object[] {
                         arg0,
                         logUser,
-                        logPass}, this.XXWjEI77lC, userState);
+                        logPass}, this.dkThongBaoPhatHanhOperationCompleted, userState);
         }
         
         private void OndkThongBaoPhatHanhOperationCompleted(object arg) {
@@ -258,11 +258,11 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         /// <remarks/>
         public void searchInvoiceMeAsync(inputObjectMe arg0, object userState) {
-            if ((this.s5JjPL8VPx == null)) {
-                this.s5JjPL8VPx = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceMeOperationCompleted);
+            if ((this.searchInvoiceMeOperationCompleted == null)) {
+                this.searchInvoiceMeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceMeOperationCompleted);
             }
             this.InvokeAsync("searchInvoiceMe", new object[] {
-                        arg0}, this.s5JjPL8VPx, userState);
+                        arg0}, this.searchInvoiceMeOperationCompleted, userState);
         }
         
         /// <summary>

@@ -6,11 +6,6 @@ namespace CALDERIO.Services.WS_CheckEmail {
     using Microsoft.Web.Services3;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="HDWSSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(checkMailALL))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(searchInvoiceEmail_new))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(capNhatTinhTrangFileHoaDonByIdResponse))]
@@ -152,14 +147,14 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         /// <remarks/>
         public void sendMailByIdHoaDonAsync(string idHoaDon, string email, string LogUser, string LogPass, object userState) {
-            if ((this.Lv5CzbiZOV == null)) {
-                this.Lv5CzbiZOV = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonOperationCompleted);
+            if ((this.sendMailByIdHoaDonOperationCompleted == null)) {
+                this.sendMailByIdHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonOperationCompleted);
             }
             this.InvokeAsync("sendMailByIdHoaDon", new object[] {
                         idHoaDon,
                         email,
                         LogUser,
-                        LogPass}, this.Lv5CzbiZOV, userState);
+                        LogPass}, this.sendMailByIdHoaDonOperationCompleted, userState);
         }
         
         private void OnsendMailByIdHoaDonOperationCompleted(object arg) {
@@ -187,13 +182,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         /// <remarks/>
         public void checkMailALLAsync(string email, string LogUser, string LogPass, object userState) {
-            if ((this.Kt3jlMdQ7c == null)) {
-                this.Kt3jlMdQ7c = new System.Threading.SendOrPostCallback(this.OncheckMailALLOperationCompleted);
+            if ((this.checkMailALLOperationCompleted == null)) {
+                this.checkMailALLOperationCompleted = new System.Threading.SendOrPostCallback(this.OncheckMailALLOperationCompleted);
             }
             this.InvokeAsync("checkMailALL", new object[] {
                         email,
                         LogUser,
-                        LogPass}, this.Kt3jlMdQ7c, userState);
+                        LogPass}, this.checkMailALLOperationCompleted, userState);
         }
         
         private void OncheckMailALLOperationCompleted(object arg) {
@@ -223,15 +218,15 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         /// <remarks/>
         public void updateTinhTrangHoaDonByIdAsync(string idHoaDon, string NgayTinhTrang, int tinhTrangHoaDon, string LogUser, string LogPass, object userState) {
-            if ((this.olhjpwpRiL == null)) {
-                this.olhjpwpRiL = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangHoaDonByIdOperationCompleted);
+            if ((this.updateTinhTrangHoaDonByIdOperationCompleted == null)) {
+                this.updateTinhTrangHoaDonByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangHoaDonByIdOperationCompleted);
             }
             this.InvokeAsync("updateTinhTrangHoaDonById", new object[] {
                         idHoaDon,
                         NgayTinhTrang,
                         tinhTrangHoaDon,
                         LogUser,
-                        LogPass}, this.olhjpwpRiL, userState);
+                        LogPass}, this.updateTinhTrangHoaDonByIdOperationCompleted, userState);
         }
         
         private void OnupdateTinhTrangHoaDonByIdOperationCompleted(object arg) {
@@ -259,13 +254,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         /// <remarks/>
         public void searchInvoiceEmailAsync(inputSearchInvoiceObjectEmail arg0, string LogUser, string LogPass, object userState) {
-            if ((this.uaFj6YMaKO == null)) {
-                this.uaFj6YMaKO = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceEmailOperationCompleted);
+            if ((this.searchInvoiceEmailOperationCompleted == null)) {
+                this.searchInvoiceEmailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceEmailOperationCompleted);
             }
             this.InvokeAsync("searchInvoiceEmail", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.uaFj6YMaKO, userState);
+                        LogPass}, this.searchInvoiceEmailOperationCompleted, userState);
         }
         
         private void OnsearchInvoiceEmailOperationCompleted(object arg) {
@@ -293,13 +288,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         /// <remarks/>
         public void getXSLPhatHanhAsync(string mauIn, string logUser, string logPass, object userState) {
-            if ((this.mQhjA2Jbdk == null)) {
-                this.mQhjA2Jbdk = new System.Threading.SendOrPostCallback(this.OngetXSLPhatHanhOperationCompleted);
+            if ((this.getXSLPhatHanhOperationCompleted == null)) {
+                this.getXSLPhatHanhOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetXSLPhatHanhOperationCompleted);
             }
             this.InvokeAsync("getXSLPhatHanh", new object[] {
                         mauIn,
                         logUser,
-                        logPass}, this.mQhjA2Jbdk, userState);
+                        logPass}, this.getXSLPhatHanhOperationCompleted, userState);
         }
         
         private void OngetXSLPhatHanhOperationCompleted(object arg) {
@@ -327,13 +322,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         /// <remarks/>
         public void danhSachHoaDonChiTietBanNhanAsync(string idHoaDon, string LogUser, string LogPass, object userState) {
-            if ((this.YSHjqXV6bP == null)) {
-                this.YSHjqXV6bP = new System.Threading.SendOrPostCallback(this.OndanhSachHoaDonChiTietBanNhanOperationCompleted);
+            if ((this.danhSachHoaDonChiTietBanNhanOperationCompleted == null)) {
+                this.danhSachHoaDonChiTietBanNhanOperationCompleted = new System.Threading.SendOrPostCallback(this.OndanhSachHoaDonChiTietBanNhanOperationCompleted);
             }
             this.InvokeAsync("danhSachHoaDonChiTietBanNhan", new object[] {
                         idHoaDon,
                         LogUser,
-                        LogPass}, this.YSHjqXV6bP, userState);
+                        LogPass}, this.danhSachHoaDonChiTietBanNhanOperationCompleted, userState);
         }
         
         private void OndanhSachHoaDonChiTietBanNhanOperationCompleted(object arg) {

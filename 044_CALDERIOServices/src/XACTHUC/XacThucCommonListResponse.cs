@@ -1,7 +1,5 @@
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Design;
-using Microsoft.Web.Services3.Messaging;
 using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
@@ -12,26 +10,26 @@ using System.Net.Http;
 namespace CALDERIO.Services.XACTHUC
 {
 	/// <summary>
-	/// Wraps XacThuc.commonListResponse, the list reply of the verifying service.
+	/// Wraps CALDERIO.Services.Nhan.commonListResponse, the list reply of the verifying service.
 	/// </summary>
-	public class XacThucCommonListResponse : XacThuc.commonListResponse
+	public class XacThucCommonListResponse : CALDERIO.Services.Nhan.commonListResponse
 	{
 		public XacThucCommonListResponse()
         {
 
         }
-		public XacThucCommonListResponse(XacThuc.commonListResponse t)
+		public XacThucCommonListResponse(CALDERIO.Services.Nhan.commonListResponse t)
 		{
 			Util.TranferProperies(t, this);
 		}
 
 		/// <summary>
-		/// Returns a new XacThuc.commonListResponse filled from this wrapper, keeping the service
+		/// Returns a new CALDERIO.Services.Nhan.commonListResponse filled from this wrapper, keeping the service
 		/// type plain.
 		/// </summary>
-		public XacThuc.commonListResponse ToBase()
+		public CALDERIO.Services.Nhan.commonListResponse ToBase()
 		{
-			XacThuc.commonListResponse t = new XacThuc.commonListResponse();
+			CALDERIO.Services.Nhan.commonListResponse t = new CALDERIO.Services.Nhan.commonListResponse();
 			Util.TranferProperies(this, t);
 			return t;
 		}

@@ -1,7 +1,5 @@
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Design;
-using Microsoft.Web.Services3.Messaging;
 using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
@@ -12,25 +10,25 @@ using System.Net.Http;
 namespace CALDERIO.Services.XACTHUC
 {
 	/// <summary>
-	/// Wraps XacThuc.objIDRequest for the verifying service, though the class name says ListHDon.
+	/// Wraps CALDERIO.Services.Xuat.objIDRequest for the verifying service, though the class name says ListHDon.
 	/// </summary>
-	public class XacThucListHDonRequest : XacThuc.objIDRequest
+	public class XacThucListHDonRequest : CALDERIO.Services.Xuat.objIDRequest
 	{
 		public XacThucListHDonRequest()
 		{
 
 		}
-		public XacThucListHDonRequest(XacThuc.objIDRequest t)
+		public XacThucListHDonRequest(CALDERIO.Services.Xuat.objIDRequest t)
 		{
 			Util.TranferProperies(t, this);
 		}
 
 		/// <summary>
-		/// Creates a fresh XacThuc.objIDRequest from this wrapper for the service call.
+		/// Creates a fresh CALDERIO.Services.Xuat.objIDRequest from this wrapper for the service call.
 		/// </summary>
-		public XacThuc.objIDRequest ToBase()
+		public CALDERIO.Services.Xuat.objIDRequest ToBase()
 		{
-			XacThuc.objIDRequest t = new XacThuc.objIDRequest();
+			CALDERIO.Services.Xuat.objIDRequest t = new CALDERIO.Services.Xuat.objIDRequest();
 			Util.TranferProperies(this, t);
 			return t;
 		}

@@ -1,7 +1,5 @@
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Design;
-using Microsoft.Web.Services3.Messaging;
 using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
@@ -12,25 +10,25 @@ using System.Net.Http;
 namespace CALDERIO.Services.XACTHUC
 {
 	/// <summary>
-	/// Wraps XacThuc.loaiFileIdRequest; it is a separate type from the Nhan and Xuat versions.
+	/// Wraps CALDERIO.Services.Xuat.loaiFileIdRequest; it is a separate type from the Nhan and Xuat versions.
 	/// </summary>
-	public class XacThucLoaiFileIdRequest : XacThuc.loaiFileIdRequest
+	public class XacThucLoaiFileIdRequest : CALDERIO.Services.Xuat.loaiFileIdRequest
 	{
 		public XacThucLoaiFileIdRequest()
 		{
 
 		}
-		public XacThucLoaiFileIdRequest(XacThuc.loaiFileIdRequest t)
+		public XacThucLoaiFileIdRequest(CALDERIO.Services.Xuat.loaiFileIdRequest t)
 		{
 			Util.TranferProperies(t, this);
 		}
 
 		/// <summary>
-		/// Returns a new XacThuc.loaiFileIdRequest filled through Util.TranferProperies.
+		/// Returns a new CALDERIO.Services.Xuat.loaiFileIdRequest filled through Util.TranferProperies.
 		/// </summary>
-		public XacThuc.loaiFileIdRequest ToBase()
+		public CALDERIO.Services.Xuat.loaiFileIdRequest ToBase()
 		{
-			XacThuc.loaiFileIdRequest t = new XacThuc.loaiFileIdRequest();
+			CALDERIO.Services.Xuat.loaiFileIdRequest t = new CALDERIO.Services.Xuat.loaiFileIdRequest();
 			Util.TranferProperies(this, t);
 			return t;
 		}

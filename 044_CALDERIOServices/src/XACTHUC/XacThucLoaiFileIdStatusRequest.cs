@@ -1,7 +1,5 @@
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Design;
-using Microsoft.Web.Services3.Messaging;
 using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
@@ -12,27 +10,27 @@ using System.Net.Http;
 namespace CALDERIO.Services.XACTHUC
 {
 	/// <summary>
-	/// Wraps XacThuc.loaiFileIdStatusRequest; the constructor and ToBase both go through
+	/// Wraps CALDERIO.Services.Nhan.loaiFileIdStatusRequest; the constructor and ToBase both go through
 	/// Util.TranferProperies.
 	/// </summary>
-	public class XacThucLoaiFileIdStatusRequest : XacThuc.loaiFileIdStatusRequest
+	public class XacThucLoaiFileIdStatusRequest : CALDERIO.Services.Nhan.loaiFileIdStatusRequest
 	{
 		public XacThucLoaiFileIdStatusRequest()
 		{
 
 		}
-		public XacThucLoaiFileIdStatusRequest(XacThuc.loaiFileIdStatusRequest t)
+		public XacThucLoaiFileIdStatusRequest(CALDERIO.Services.Nhan.loaiFileIdStatusRequest t)
 		{
 			Util.TranferProperies(t, this);
 		}
 
 		/// <summary>
-		/// Builds a separate XacThuc.loaiFileIdStatusRequest, so later changes to the wrapper do
+		/// Builds a separate CALDERIO.Services.Nhan.loaiFileIdStatusRequest, so later changes to the wrapper do
 		/// not reach it.
 		/// </summary>
-		public XacThuc.loaiFileIdStatusRequest ToBase()
+		public CALDERIO.Services.Nhan.loaiFileIdStatusRequest ToBase()
 		{
-			XacThuc.loaiFileIdStatusRequest t = new XacThuc.loaiFileIdStatusRequest();
+			CALDERIO.Services.Nhan.loaiFileIdStatusRequest t = new CALDERIO.Services.Nhan.loaiFileIdStatusRequest();
 			Util.TranferProperies(this, t);
 			return t;
 		}

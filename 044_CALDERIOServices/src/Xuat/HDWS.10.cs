@@ -11,8 +11,8 @@ namespace CALDERIO.Services.Xuat {
         public void updateTinhTrangHoaDonByIdAsync(string idHoaDon, string NgayTinhTrang, int tinhTrangHoaDon, string LogUser, string LogPass, object userState) {
             // The completion delegate is created lazily on the first async call and then reused,
             // so every later call of this operation shares one callback instance.
-            if ((this.x0jAzgCl6A == null)) {
-                this.x0jAzgCl6A = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangHoaDonByIdOperationCompleted);
+            if ((this.updateTinhTrangHoaDonByIdOperationCompleted == null)) {
+                this.updateTinhTrangHoaDonByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangHoaDonByIdOperationCompleted);
             }
             // Only the operation name and argument array travel to InvokeAsync; the callback runs
             // when the call finishes, and userState is handed back unchanged so a caller can tell
@@ -22,7 +22,7 @@ namespace CALDERIO.Services.Xuat {
                         NgayTinhTrang,
                         tinhTrangHoaDon,
                         LogUser,
-                        LogPass}, this.x0jAzgCl6A, userState);
+                        LogPass}, this.updateTinhTrangHoaDonByIdOperationCompleted, userState);
         }
         
         /// <summary>
@@ -30,14 +30,14 @@ namespace CALDERIO.Services.Xuat {
         /// error, is dropped without notice.
         /// </summary>
         private void OnupdateTinhTrangHoaDonByIdOperationCompleted(object arg) {
-            if ((this.bUGWiUldjX != null)) {
+            if ((this.updateTinhTrangHoaDonByIdCompleted != null)) {
                 // InvokeAsync always completes with InvokeCompletedEventArgs, so this cast holds
                 // for every completion routed through this callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied into the typed event args;
                 // when Error is set or the call was cancelled, reading the typed result from those
                 // args is expected to throw rather than return a value.
-                this.bUGWiUldjX(this, new updateTinhTrangHoaDonByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTinhTrangHoaDonByIdCompleted(this, new updateTinhTrangHoaDonByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -65,22 +65,22 @@ namespace CALDERIO.Services.Xuat {
         }
         
         public void searchInvoiceEmailAsync(inputSearchInvoiceObjectEmail arg0, string LogUser, string LogPass, object userState) {
-            if ((this.bnxqlZqP1w == null)) {
-                this.bnxqlZqP1w = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceEmailOperationCompleted);
+            if ((this.searchInvoiceEmailOperationCompleted == null)) {
+                this.searchInvoiceEmailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceEmailOperationCompleted);
             }
             base.InvokeAsync("searchInvoiceEmail", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.bnxqlZqP1w, userState);
+                        LogPass}, this.searchInvoiceEmailOperationCompleted, userState);
         }
         
         /// <summary>
         /// Same completion pattern as the other operations: raised only when a handler is attached.
         /// </summary>
         private void OnsearchInvoiceEmailOperationCompleted(object arg) {
-            if ((this.sDQW83xcBh != null)) {
+            if ((this.searchInvoiceEmailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sDQW83xcBh(this, new searchInvoiceEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchInvoiceEmailCompleted(this, new searchInvoiceEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -103,19 +103,19 @@ namespace CALDERIO.Services.Xuat {
         }
         
         public void getXSLPhatHanhAsync(string mauIn, string logUser, string logPass, object userState) {
-            if ((this.WS7qpIZhUH == null)) {
-                this.WS7qpIZhUH = new System.Threading.SendOrPostCallback(this.OngetXSLPhatHanhOperationCompleted);
+            if ((this.getXSLPhatHanhOperationCompleted == null)) {
+                this.getXSLPhatHanhOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetXSLPhatHanhOperationCompleted);
             }
             base.InvokeAsync("getXSLPhatHanh", new object[] {
                         mauIn,
                         logUser,
-                        logPass}, this.WS7qpIZhUH, userState);
+                        logPass}, this.getXSLPhatHanhOperationCompleted, userState);
         }
         
         private void OngetXSLPhatHanhOperationCompleted(object arg) {
-            if ((this.KjkWEsnYUV != null)) {
+            if ((this.getXSLPhatHanhCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KjkWEsnYUV(this, new getXSLPhatHanhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getXSLPhatHanhCompleted(this, new getXSLPhatHanhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -138,19 +138,19 @@ namespace CALDERIO.Services.Xuat {
         public void danhSachHoaDonChiTietBanNhanAsync(string idHoaDon, string LogUser, string LogPass, object userState) {
             // The callback field is shared by all async calls of this operation, so one handler
             // receives the results of every call in flight.
-            if ((this.U4Gq6nmyuD == null)) {
-                this.U4Gq6nmyuD = new System.Threading.SendOrPostCallback(this.OndanhSachHoaDonChiTietBanNhanOperationCompleted);
+            if ((this.danhSachHoaDonChiTietBanNhanOperationCompleted == null)) {
+                this.danhSachHoaDonChiTietBanNhanOperationCompleted = new System.Threading.SendOrPostCallback(this.OndanhSachHoaDonChiTietBanNhanOperationCompleted);
             }
             base.InvokeAsync("danhSachHoaDonChiTietBanNhan", new object[] {
                         idHoaDon,
                         LogUser,
-                        LogPass}, this.U4Gq6nmyuD, userState);
+                        LogPass}, this.danhSachHoaDonChiTietBanNhanOperationCompleted, userState);
         }
         
         private void OndanhSachHoaDonChiTietBanNhanOperationCompleted(object arg) {
-            if ((this.kCoWPLCOj8 != null)) {
+            if ((this.danhSachHoaDonChiTietBanNhanCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kCoWPLCOj8(this, new danhSachHoaDonChiTietBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.danhSachHoaDonChiTietBanNhanCompleted(this, new danhSachHoaDonChiTietBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,8 +179,8 @@ namespace CALDERIO.Services.Xuat {
         
         public void updatedkThongBaoPhatHanhNewAsync(inputPhatHanh arg0, string logUser, string logPass, string serviceID, string tenDN, string MatKhau, string Program, string MST, object userState) {
             // Lazily creates the shared completion callback, as in the other async methods.
-            if ((this.RUOqA9F3QK == null)) {
-                this.RUOqA9F3QK = new System.Threading.SendOrPostCallback(this.OnupdatedkThongBaoPhatHanhNewOperationCompleted);
+            if ((this.updatedkThongBaoPhatHanhNewOperationCompleted == null)) {
+                this.updatedkThongBaoPhatHanhNewOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdatedkThongBaoPhatHanhNewOperationCompleted);
             }
             // The argument order here must stay identical to the blocking overload, because both
             // map onto the same operation signature.
@@ -192,16 +192,16 @@ namespace CALDERIO.Services.Xuat {
                         tenDN,
                         MatKhau,
                         Program,
-                        MST}, this.RUOqA9F3QK, userState);
+                        MST}, this.updatedkThongBaoPhatHanhNewOperationCompleted, userState);
         }
         
         /// <summary>
         /// Translates the generic completion into the typed event only when a handler is attached.
         /// </summary>
         private void OnupdatedkThongBaoPhatHanhNewOperationCompleted(object arg) {
-            if ((this.MjTWO4i4rp != null)) {
+            if ((this.updatedkThongBaoPhatHanhNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MjTWO4i4rp(this, new updatedkThongBaoPhatHanhNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updatedkThongBaoPhatHanhNewCompleted(this, new updatedkThongBaoPhatHanhNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -8,10 +8,10 @@ namespace CALDERIO.Services.Xuat {
     public partial class HDWS : Microsoft.Web.Services3.WebServicesClientProtocol {
 
         public void dangKyDanhSachXuatHoaDon_NORVOVAN_groupAsync(fileHoaDonModel[] listObjDangKyHoaDon, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
-            if ((this.rLZqqQjrMv == null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted == null)) {
                 // The callback delegate is created once and cached in a field, so repeated
                 // asynchronous calls reuse it instead of allocating a new delegate on every call.
-                this.rLZqqQjrMv = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted);
+                this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted);
             }
             // The first argument must resolve to the same web method name that the blocking
             // counterpart passes to Invoke, and the array order must match that method's declared
@@ -26,18 +26,18 @@ namespace CALDERIO.Services.Xuat {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.rLZqqQjrMv, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted, userState);
         }
         
         private void OndangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted(object arg) {
-            if ((this.a1MWr5dcTl != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompleted != null)) {
                 // The argument posted back by InvokeAsync is always an InvokeCompletedEventArgs,
                 // and its Results, Error, Cancelled and UserState are copied unchanged into the
                 // typed event arguments.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The completed event is raised only when a handler is attached; with no
                 // subscriber the result, including any error, is dropped without notice.
-                this.a1MWr5dcTl(this, new dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompleted(this, new dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -65,19 +65,19 @@ namespace CALDERIO.Services.Xuat {
         }
         
         public void isAddressValidAsync(string email, object userState) {
-            if ((this.Du1qWEopK6 == null)) {
-                this.Du1qWEopK6 = new System.Threading.SendOrPostCallback(this.OnisAddressValidOperationCompleted);
+            if ((this.isAddressValidOperationCompleted == null)) {
+                this.isAddressValidOperationCompleted = new System.Threading.SendOrPostCallback(this.OnisAddressValidOperationCompleted);
             }
             // This uses the same method-name value as the blocking call so that both paths
             // serialize against the attributes on isAddressValid.
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2898), new object[] {
-                        email}, this.Du1qWEopK6, userState);
+                        email}, this.isAddressValidOperationCompleted, userState);
         }
         
         private void OnisAddressValidOperationCompleted(object arg) {
-            if ((this.y54WUrybeX != null)) {
+            if ((this.isAddressValidCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y54WUrybeX(this, new isAddressValidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isAddressValidCompleted(this, new isAddressValidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -111,20 +111,20 @@ namespace CALDERIO.Services.Xuat {
         }
         
         public void huyHDDTAsync(objIDRequest[] listID, string LogUser, string LogPass, object userState) {
-            if ((this.FtPqTE8brC == null)) {
-                this.FtPqTE8brC = new System.Threading.SendOrPostCallback(this.OnhuyHDDTOperationCompleted);
+            if ((this.huyHDDTOperationCompleted == null)) {
+                this.huyHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhuyHDDTOperationCompleted);
             }
             // The argument order here must stay identical to that of huyHDDT.
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2930), new object[] {
                         listID,
                         LogUser,
-                        LogPass}, this.FtPqTE8brC, userState);
+                        LogPass}, this.huyHDDTOperationCompleted, userState);
         }
         
         private void OnhuyHDDTOperationCompleted(object arg) {
-            if ((this.U3HWgadPjy != null)) {
+            if ((this.huyHDDTCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.U3HWgadPjy(this, new huyHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.huyHDDTCompleted(this, new huyHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -163,8 +163,8 @@ namespace CALDERIO.Services.Xuat {
         public void dangKyDanhSachXuatHoaDonAsync(fileHoaDonModel[] listObjDangKyHoaDon, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
             // The cached delegate is separate from the one used by the grouped registration, so
             // each operation raises its own completed event.
-            if ((this.YpgqiSmOuI == null)) {
-                this.YpgqiSmOuI = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDonOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDonOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDonOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2948), new object[] {
                         listObjDangKyHoaDon,
@@ -174,13 +174,13 @@ namespace CALDERIO.Services.Xuat {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.YpgqiSmOuI, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDonOperationCompleted, userState);
         }
         
         private void OndangKyDanhSachXuatHoaDonOperationCompleted(object arg) {
-            if ((this.QwYWs4Yqr5 != null)) {
+            if ((this.dangKyDanhSachXuatHoaDonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QwYWs4Yqr5(this, new dangKyDanhSachXuatHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDonCompleted(this, new dangKyDanhSachXuatHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -206,13 +206,13 @@ namespace CALDERIO.Services.Xuat {
         public void searchListInvoiceAsync(objSearchInvoice objSearchInvoice, string LogUser, string LogPass, object userState) {
             // The delegate is created lazily on the first asynchronous search and reused after
             // that.
-            if ((this.Mxmq8fskF1 == null)) {
-                this.Mxmq8fskF1 = new System.Threading.SendOrPostCallback(this.OnsearchListInvoiceOperationCompleted);
+            if ((this.searchListInvoiceOperationCompleted == null)) {
+                this.searchListInvoiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchListInvoiceOperationCompleted);
             }
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3000), new object[] {
                         objSearchInvoice,
                         LogUser,
-                        LogPass}, this.Mxmq8fskF1, userState);
+                        LogPass}, this.searchListInvoiceOperationCompleted, userState);
         }
         
         private void OnsearchListInvoiceOperationCompleted(object arg) {
@@ -245,14 +245,14 @@ namespace CALDERIO.Services.Xuat {
         }
         
         public void dkThongBaoPhatHanhAsync(inputPhatHanh arg0, string logUser, string logPass, object userState) {
-            if ((this.eLCqEYeiGS == null)) {
-                this.eLCqEYeiGS = new System.Threading.SendOrPostCallback(this.OndkThongBaoPhatHanhOperationCompleted);
+            if ((this.dkThongBaoPhatHanhOperationCompleted == null)) {
+                this.dkThongBaoPhatHanhOperationCompleted = new System.Threading.SendOrPostCallback(this.OndkThongBaoPhatHanhOperationCompleted);
             }
             // The argument order must match dkThongBaoPhatHanh: arg0, logUser, logPass.
             this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3038), new object[] {
                         arg0,
                         logUser,
-                        logPass}, this.eLCqEYeiGS, userState);
+                        logPass}, this.dkThongBaoPhatHanhOperationCompleted, userState);
         }
         
         private void OndkThongBaoPhatHanhOperationCompleted(object arg) {

@@ -18,14 +18,14 @@ namespace CALDERIO.Services.Xuat {
             // The callback is built on the first background call and then reused for every later
             // call. Each call still carries its own userState, which lets a handler tell
             // concurrent calls apart.
-            if ((this.NYSqPoT1s1 == null)) {
-                this.NYSqPoT1s1 = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceMeOperationCompleted);
+            if ((this.searchInvoiceMeOperationCompleted == null)) {
+                this.searchInvoiceMeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceMeOperationCompleted);
             }
             // The string must match the name of the synchronous proxy method, because InvokeAsync
             // finds the SOAP attributes by that name. The parameter array must keep the order of
             // that method's parameters.
             this.InvokeAsync("searchInvoiceMe", new object[] {
-                        arg0}, this.NYSqPoT1s1, userState);
+                        arg0}, this.searchInvoiceMeOperationCompleted, userState);
         }
         
         /// <summary>
@@ -75,13 +75,13 @@ namespace CALDERIO.Services.Xuat {
         /// racing here may each assign one, and either works.
         /// </summary>
         public void dangKyXuatHoaDon_group_dongboAsync(fileHoaDonModel arg0, string LogUser, string LogPass, object userState) {
-            if ((this.DuBqOy8qlk == null)) {
-                this.DuBqOy8qlk = new System.Threading.SendOrPostCallback(this.OndangKyXuatHoaDon_group_dongboOperationCompleted);
+            if ((this.dangKyXuatHoaDon_group_dongboOperationCompleted == null)) {
+                this.dangKyXuatHoaDon_group_dongboOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyXuatHoaDon_group_dongboOperationCompleted);
             }
             this.InvokeAsync("dangKyXuatHoaDon_group_dongbo", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.DuBqOy8qlk, userState);
+                        LogPass}, this.dangKyXuatHoaDon_group_dongboOperationCompleted, userState);
         }
         
         /// <summary>
@@ -113,13 +113,13 @@ namespace CALDERIO.Services.Xuat {
         }
         
         public void dangKyDanhSachXuatHoaDon_group_AIO365Async(fileHoaDonModel[] listObjDangKyHoaDon, string LogUser, string LogPass, object userState) {
-            if ((this.a4lqrbLDQO == null)) {
-                this.a4lqrbLDQO = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted);
             }
             this.InvokeAsync("dangKyDanhSachXuatHoaDon_group_AIO365", new object[] {
                         listObjDangKyHoaDon,
                         LogUser,
-                        LogPass}, this.a4lqrbLDQO, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted, userState);
         }
         
         /// <summary>
@@ -147,13 +147,13 @@ namespace CALDERIO.Services.Xuat {
         }
         
         public void dongboChungtuDtuAsync(fileCtuDtuModel arg0, string LogUser, string LogPass, object userState) {
-            if ((this.TGOqUm2om7 == null)) {
-                this.TGOqUm2om7 = new System.Threading.SendOrPostCallback(this.OndongboChungtuDtuOperationCompleted);
+            if ((this.dongboChungtuDtuOperationCompleted == null)) {
+                this.dongboChungtuDtuOperationCompleted = new System.Threading.SendOrPostCallback(this.OndongboChungtuDtuOperationCompleted);
             }
             this.InvokeAsync("dongboChungtuDtu", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.TGOqUm2om7, userState);
+                        LogPass}, this.dongboChungtuDtuOperationCompleted, userState);
         }
         
         private void OndongboChungtuDtuOperationCompleted(object arg) {
@@ -184,8 +184,8 @@ namespace CALDERIO.Services.Xuat {
         }
         
         public void dkThongBaoPhatHanhNewAsync(inputPhatHanh arg0, string logUser, string logPass, string serviceID, string tenDN, string MatKhau, string Program, string MST, object userState) {
-            if ((this.N8Lqg2aTZ9 == null)) {
-                this.N8Lqg2aTZ9 = new System.Threading.SendOrPostCallback(this.OndkThongBaoPhatHanhNewOperationCompleted);
+            if ((this.dkThongBaoPhatHanhNewOperationCompleted == null)) {
+                this.dkThongBaoPhatHanhNewOperationCompleted = new System.Threading.SendOrPostCallback(this.OndkThongBaoPhatHanhNewOperationCompleted);
             }
             // The same eight values in the same order as the synchronous call. Keep the two in
             // step whenever a parameter is added.
@@ -197,7 +197,7 @@ namespace CALDERIO.Services.Xuat {
                         tenDN,
                         MatKhau,
                         Program,
-                        MST}, this.N8Lqg2aTZ9, userState);
+                        MST}, this.dkThongBaoPhatHanhNewOperationCompleted, userState);
         }
         
         /// <summary>
@@ -233,13 +233,13 @@ namespace CALDERIO.Services.Xuat {
         /// InvokeAsync with the same arguments as the blocking form.
         /// </summary>
         public void danhSachHoaDonBanNhanAsync(inputSearchHDBanNhan arg0, string LogUser, string LogPass, object userState) {
-            if ((this.gBaqsOKvKY == null)) {
-                this.gBaqsOKvKY = new System.Threading.SendOrPostCallback(this.OndanhSachHoaDonBanNhanOperationCompleted);
+            if ((this.danhSachHoaDonBanNhanOperationCompleted == null)) {
+                this.danhSachHoaDonBanNhanOperationCompleted = new System.Threading.SendOrPostCallback(this.OndanhSachHoaDonBanNhanOperationCompleted);
             }
             this.InvokeAsync("danhSachHoaDonBanNhan", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.gBaqsOKvKY, userState);
+                        LogPass}, this.danhSachHoaDonBanNhanOperationCompleted, userState);
         }
         
         private void OndanhSachHoaDonBanNhanOperationCompleted(object arg) {

@@ -75,14 +75,14 @@ namespace CALDERIO.Services.Xuat {
         private void OndangKyDanhSachXuatHoaDon_NORVOVANOperationCompleted(object arg) {
             // Handlers added after a call has started still receive its result, because the
             // subscription is checked only now.
-            if ((this.dangKyDanhSachXuatHoaDon_NORVOVANCompleted != null)) {
+            if ((this.qXxWM2O0tf != null)) {
                 // InvokeAsync always passes an InvokeCompletedEventArgs here. It carries the
                 // results array, the error, the cancelled flag and the userState that was handed
                 // in.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A failed or cancelled call still raises the event. Handlers should check Error
                 // and Cancelled before reading the result.
-                this.dangKyDanhSachXuatHoaDon_NORVOVANCompleted(this, new dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qXxWM2O0tf(this, new dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,9 +125,9 @@ namespace CALDERIO.Services.Xuat {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnsearchPhathanhMeOperationCompleted(object arg) {
-            if ((this.searchPhathanhMeCompleted != null)) {
+            if ((this.cqoW4J1ciK != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.searchPhathanhMeCompleted(this, new searchPhathanhMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cqoW4J1ciK(this, new searchPhathanhMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace CALDERIO.Services.Xuat {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnthongKeHoaDonBanNhanOperationCompleted(object arg) {
-            if ((this.thongKeHoaDonBanNhanCompleted != null)) {
+            if ((this.hqOWnm0Mnr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.thongKeHoaDonBanNhanCompleted(this, new thongKeHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hqOWnm0Mnr(this, new thongKeHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -222,9 +222,9 @@ namespace CALDERIO.Services.Xuat {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnlayDanhSachThongTinHDDTOperationCompleted(object arg) {
-            if ((this.layDanhSachThongTinHDDTCompleted != null)) {
+            if ((this.ybGWSTjyAN != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.layDanhSachThongTinHDDTCompleted(this, new layDanhSachThongTinHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ybGWSTjyAN(this, new layDanhSachThongTinHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -271,9 +271,9 @@ namespace CALDERIO.Services.Xuat {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnguiLaiDanhSachXacThucHoaDonOperationCompleted(object arg) {
-            if ((this.guiLaiDanhSachXacThucHoaDonCompleted != null)) {
+            if ((this.BXdWuB3hiP != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.guiLaiDanhSachXacThucHoaDonCompleted(this, new guiLaiDanhSachXacThucHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BXdWuB3hiP(this, new guiLaiDanhSachXacThucHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -148,7 +148,6 @@ namespace CALDERIO.Services.Xuat {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(xoaHDDT_NORVOVANResponse))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(searchInvoiceEmail_newResponse))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(dangKyXuatHoaDon_group_dongbo68Response))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="HDWSSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
     public partial class HDWS : Microsoft.Web.Services3.WebServicesClientProtocol {
 
         /// <remarks/>
@@ -220,13 +219,13 @@ namespace CALDERIO.Services.Xuat {
 
         /// <remarks/>
         public void dangKyTraCuuHoaDonAsync(hoaDonDienTuTraCuuRequest objTraCuuHDDT, string LogUser, string LogPass, object userState) {
-            if ((this.IDdqFAdPQv == null)) {
-                this.IDdqFAdPQv = new System.Threading.SendOrPostCallback(this.OndangKyTraCuuHoaDonOperationCompleted);
+            if ((this.dangKyTraCuuHoaDonOperationCompleted == null)) {
+                this.dangKyTraCuuHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyTraCuuHoaDonOperationCompleted);
             }
             this.InvokeAsync("dangKyTraCuuHoaDon", new object[] {
                         objTraCuuHDDT,
                         LogUser,
-                        LogPass}, this.IDdqFAdPQv, userState);
+                        LogPass}, this.dangKyTraCuuHoaDonOperationCompleted, userState);
         }
         
         private void OndangKyTraCuuHoaDonOperationCompleted(object arg) {
@@ -243,8 +242,8 @@ namespace CALDERIO.Services.Xuat {
         
         /// <remarks/>
         public void sendMailALLAsync(string titleMail, string contentMail, string fromMail, string toMail, string LogUser, string LogPass, object userState) {
-            if ((this.fg1qKyCh1g == null)) {
-                this.fg1qKyCh1g = new System.Threading.SendOrPostCallback(this.OnsendMailALLOperationCompleted);
+            if ((this.sendMailALLOperationCompleted == null)) {
+                this.sendMailALLOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailALLOperationCompleted);
             }
             this.InvokeAsync("sendMailALL", new object[] {
                         titleMail,
@@ -252,7 +251,7 @@ namespace CALDERIO.Services.Xuat {
                         fromMail,
                         toMail,
                         LogUser,
-                        LogPass}, this.fg1qKyCh1g, userState);
+                        LogPass}, this.sendMailALLOperationCompleted, userState);
         }
         
         private void OnsendMailALLOperationCompleted(object arg) {
@@ -269,13 +268,13 @@ namespace CALDERIO.Services.Xuat {
 
         /// <remarks/>
         public void layDanhSachThongTinCaiDatHoaDonAsync(objCaiDatHDSearch objSearchCaiDatHoaDon, string LogUser, string LogPass, object userState) {
-            if ((this.es7qkmhgQ9 == null)) {
-                this.es7qkmhgQ9 = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinCaiDatHoaDonOperationCompleted);
+            if ((this.layDanhSachThongTinCaiDatHoaDonOperationCompleted == null)) {
+                this.layDanhSachThongTinCaiDatHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinCaiDatHoaDonOperationCompleted);
             }
             this.InvokeAsync("layDanhSachThongTinCaiDatHoaDon", new object[] {
                         objSearchCaiDatHoaDon,
                         LogUser,
-                        LogPass}, this.es7qkmhgQ9, userState);
+                        LogPass}, this.layDanhSachThongTinCaiDatHoaDonOperationCompleted, userState);
         }
 
         private void OnlayDanhSachThongTinCaiDatHoaDonOperationCompleted(object arg) {
@@ -292,13 +291,13 @@ namespace CALDERIO.Services.Xuat {
 
         /// <remarks/>
         public void checkMailALL_BounceListAsync(string email, string LogUser, string LogPass, object userState) {
-            if ((this.QwQqMU00Ky == null)) {
-                this.QwQqMU00Ky = new System.Threading.SendOrPostCallback(this.OncheckMailALL_BounceListOperationCompleted);
+            if ((this.checkMailALL_BounceListOperationCompleted == null)) {
+                this.checkMailALL_BounceListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncheckMailALL_BounceListOperationCompleted);
             }
             this.InvokeAsync("checkMailALL_BounceList", new object[] {
                         email,
                         LogUser,
-                        LogPass}, this.QwQqMU00Ky, userState);
+                        LogPass}, this.checkMailALL_BounceListOperationCompleted, userState);
         }
 
         private void OncheckMailALL_BounceListOperationCompleted(object arg) {
@@ -315,13 +314,13 @@ namespace CALDERIO.Services.Xuat {
 
         /// <remarks/>
         public void xoaHDDTAsync(objIDRequest[] listID, string LogUser, string LogPass, object userState) {
-            if ((this.dlpq4iK67m == null)) {
-                this.dlpq4iK67m = new System.Threading.SendOrPostCallback(this.OnxoaHDDTOperationCompleted);
+            if ((this.xoaHDDTOperationCompleted == null)) {
+                this.xoaHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnxoaHDDTOperationCompleted);
             }
             this.InvokeAsync("xoaHDDT", new object[] {
                         listID,
                         LogUser,
-                        LogPass}, this.dlpq4iK67m, userState);
+                        LogPass}, this.xoaHDDTOperationCompleted, userState);
         }
 
         private void OnxoaHDDTOperationCompleted(object arg) {
@@ -338,13 +337,13 @@ namespace CALDERIO.Services.Xuat {
 
         /// <remarks/>
         public void layDSachFileHoaDonByIdLoaiAsync(loaiFileIdRequest[] listLoaiFileId, string LogUser, string LogPass, object userState) {
-            if ((this.EiQqnjnecq == null)) {
-                this.EiQqnjnecq = new System.Threading.SendOrPostCallback(this.OnlayDSachFileHoaDonByIdLoaiOperationCompleted);
+            if ((this.layDSachFileHoaDonByIdLoaiOperationCompleted == null)) {
+                this.layDSachFileHoaDonByIdLoaiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDSachFileHoaDonByIdLoaiOperationCompleted);
             }
             this.InvokeAsync("layDSachFileHoaDonByIdLoai", new object[] {
                         listLoaiFileId,
                         LogUser,
-                        LogPass}, this.EiQqnjnecq, userState);
+                        LogPass}, this.layDSachFileHoaDonByIdLoaiOperationCompleted, userState);
         }
 
         private void OnlayDSachFileHoaDonByIdLoaiOperationCompleted(object arg) {

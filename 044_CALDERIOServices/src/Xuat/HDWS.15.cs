@@ -101,10 +101,10 @@ namespace CALDERIO.Services.Xuat
         {
             // The completed event is raised only when a handler is attached. Otherwise the outcome
             // is dropped.
-            if ((this.OAIWcUbd3n != null))
+            if ((this.capNhatTinhTrangTraCuuHDCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.OAIWcUbd3n(this, new capNhatTinhTrangTraCuuHDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.capNhatTinhTrangTraCuuHDCompleted(this, new capNhatTinhTrangTraCuuHDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,10 +169,10 @@ namespace CALDERIO.Services.Xuat
         private void OnxuatChungtuDientuOperationCompleted(object arg)
         {
             // When no handler is attached, both the response and any error are lost.
-            if ((this.MTmWXbVXKx != null))
+            if ((this.xuatChungtuDientuCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MTmWXbVXKx(this, new xuatChungtuDientuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xuatChungtuDientuCompleted(this, new xuatChungtuDientuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,10 +219,10 @@ namespace CALDERIO.Services.Xuat
         private void OnsendMailWarningQuantityInvoiceOperationCompleted(object arg)
         {
             // With no subscriber, the boolean result and any error are not reported.
-            if ((this.JwyWtEXvyM != null))
+            if ((this.sendMailWarningQuantityInvoiceCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JwyWtEXvyM(this, new sendMailWarningQuantityInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailWarningQuantityInvoiceCompleted(this, new sendMailWarningQuantityInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -279,10 +279,10 @@ namespace CALDERIO.Services.Xuat
         private void OngetMauHoaDonTuyChonOperationCompleted(object arg)
         {
             // When nothing is subscribed, the template response is discarded.
-            if ((this.yEmWGRrVOT != null))
+            if ((this.getMauHoaDonTuyChonCompleted != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yEmWGRrVOT(this, new getMauHoaDonTuyChonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMauHoaDonTuyChonCompleted(this, new getMauHoaDonTuyChonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -14,8 +14,8 @@ namespace CALDERIO.Services.Xuat {
         public void dangKyHoaDonBanNhanAsync(fileHoaDonBanNhanModel arg0, string LogUser, string LogPass, object userState) {
             // The callback delegate is created once, on the first async call, and reused after
             // that. Every later call through this proxy shares one instance bound to this object.
-            if ((this.mmkqXvutW7 == null)) {
-                this.mmkqXvutW7 = new System.Threading.SendOrPostCallback(this.OndangKyHoaDonBanNhanOperationCompleted);
+            if ((this.dangKyHoaDonBanNhanOperationCompleted == null)) {
+                this.dangKyHoaDonBanNhanOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyHoaDonBanNhanOperationCompleted);
             }
             // The operation name and the order of the values in the array must match the service's
             // parameters. The values are sent by position, so swapping two strings still compiles
@@ -23,7 +23,7 @@ namespace CALDERIO.Services.Xuat {
             this.InvokeAsync("dangKyHoaDonBanNhan", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.mmkqXvutW7, userState);
+                        LogPass}, this.dangKyHoaDonBanNhanOperationCompleted, userState);
         }
         
         /// <summary>
@@ -31,11 +31,11 @@ namespace CALDERIO.Services.Xuat {
         /// Error, is dropped without notice.
         /// </summary>
         private void OndangKyHoaDonBanNhanOperationCompleted(object arg) {
-            if ((this.eYgWyUskZ4 != null)) {
+            if ((this.dangKyHoaDonBanNhanCompleted != null)) {
                 // The cast relies on InvokeAsync always passing an InvokeCompletedEventArgs to the
                 // callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eYgWyUskZ4(this, new dangKyHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyHoaDonBanNhanCompleted(this, new dangKyHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -69,14 +69,14 @@ namespace CALDERIO.Services.Xuat {
         public void daCheckMailAsync(string idHoaDon, string ngayCheckMail, string logUser, string logPass, object userState) {
             // The callback delegate is created lazily and cached in a field, the same way as in
             // the other async methods.
-            if ((this.YOUqtWatGn == null)) {
-                this.YOUqtWatGn = new System.Threading.SendOrPostCallback(this.OndaCheckMailOperationCompleted);
+            if ((this.daCheckMailOperationCompleted == null)) {
+                this.daCheckMailOperationCompleted = new System.Threading.SendOrPostCallback(this.OndaCheckMailOperationCompleted);
             }
             this.InvokeAsync("daCheckMail", new object[] {
                         idHoaDon,
                         ngayCheckMail,
                         logUser,
-                        logPass}, this.YOUqtWatGn, userState);
+                        logPass}, this.daCheckMailOperationCompleted, userState);
         }
         
         /// <summary>
@@ -84,9 +84,9 @@ namespace CALDERIO.Services.Xuat {
         /// the args are accessed, so an error shows up at that point.
         /// </summary>
         private void OndaCheckMailOperationCompleted(object arg) {
-            if ((this.YDIWLI5aeb != null)) {
+            if ((this.daCheckMailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.YDIWLI5aeb(this, new daCheckMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.daCheckMailCompleted(this, new daCheckMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,8 +122,8 @@ namespace CALDERIO.Services.Xuat {
         public void dangKyDanhSachXuatHoaDon_groupAsync(fileHoaDonModel[] listObjDangKyHoaDon, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
             // The callback is cached on first use so that repeated async calls do not allocate a
             // new delegate each time.
-            if ((this.JbaqGLMoqE == null)) {
-                this.JbaqGLMoqE = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_groupOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_groupOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_groupOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_groupOperationCompleted);
             }
             // Must list the same nine values in the same order as the synchronous call, or the two
             // forms of this call would send different requests.
@@ -136,7 +136,7 @@ namespace CALDERIO.Services.Xuat {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.JbaqGLMoqE, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_groupOperationCompleted, userState);
         }
         
         /// <summary>
@@ -144,9 +144,9 @@ namespace CALDERIO.Services.Xuat {
         /// Cancelled and Error together with the results.
         /// </summary>
         private void OndangKyDanhSachXuatHoaDon_groupOperationCompleted(object arg) {
-            if ((this.YpOWQTO0N0 != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_groupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.YpOWQTO0N0(this, new dangKyDanhSachXuatHoaDon_groupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_groupCompleted(this, new dangKyDanhSachXuatHoaDon_groupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,8 +179,8 @@ namespace CALDERIO.Services.Xuat {
         
         public void sendMailByIdHoaDonCheckNewHDDTAsync(string tenCty, string nguoiLienHe, string dienThoai, string email, string idHoaDonRes, string emailRes, string LogUser, string LogPass, object userState) {
             // The callback delegate is cached once and then reused for every later async call.
-            if ((this.LQJqV5L8bJ == null)) {
-                this.LQJqV5L8bJ = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonCheckNewHDDTOperationCompleted);
+            if ((this.sendMailByIdHoaDonCheckNewHDDTOperationCompleted == null)) {
+                this.sendMailByIdHoaDonCheckNewHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonCheckNewHDDTOperationCompleted);
             }
             this.InvokeAsync("sendMailByIdHoaDonCheckNewHDDT", new object[] {
                         tenCty,
@@ -190,7 +190,7 @@ namespace CALDERIO.Services.Xuat {
                         idHoaDonRes,
                         emailRes,
                         LogUser,
-                        LogPass}, this.LQJqV5L8bJ, userState);
+                        LogPass}, this.sendMailByIdHoaDonCheckNewHDDTOperationCompleted, userState);
         }
         
         /// <summary>
@@ -198,9 +198,9 @@ namespace CALDERIO.Services.Xuat {
         /// failure goes unnoticed.
         /// </summary>
         private void OnsendMailByIdHoaDonCheckNewHDDTOperationCompleted(object arg) {
-            if ((this.wnaW5o5nKR != null)) {
+            if ((this.sendMailByIdHoaDonCheckNewHDDTCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wnaW5o5nKR(this, new sendMailByIdHoaDonCheckNewHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailByIdHoaDonCheckNewHDDTCompleted(this, new sendMailByIdHoaDonCheckNewHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,13 +228,13 @@ namespace CALDERIO.Services.Xuat {
         /// match a reply to its request.
         /// </summary>
         public void viewInvoiceByCodeReceiveAsync(objHoaDonViewRequest arg0, string LogUser, string LogPass, object userState) {
-            if ((this.dH8q9WSvjM == null)) {
-                this.dH8q9WSvjM = new System.Threading.SendOrPostCallback(this.OnviewInvoiceByCodeReceiveOperationCompleted);
+            if ((this.viewInvoiceByCodeReceiveOperationCompleted == null)) {
+                this.viewInvoiceByCodeReceiveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnviewInvoiceByCodeReceiveOperationCompleted);
             }
             this.InvokeAsync("viewInvoiceByCodeReceive", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.dH8q9WSvjM, userState);
+                        LogPass}, this.viewInvoiceByCodeReceiveOperationCompleted, userState);
         }
         
         /// <summary>
@@ -242,9 +242,9 @@ namespace CALDERIO.Services.Xuat {
         /// subscribers.
         /// </summary>
         private void OnviewInvoiceByCodeReceiveOperationCompleted(object arg) {
-            if ((this.QnKWYYNm8r != null)) {
+            if ((this.viewInvoiceByCodeReceiveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QnKWYYNm8r(this, new viewInvoiceByCodeReceiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.viewInvoiceByCodeReceiveCompleted(this, new viewInvoiceByCodeReceiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -33,8 +33,8 @@ namespace CALDERIO.Services.Xuat {
         public void guiLaiTraCuuHoaDonAsync(objTraCuuHDRequest[] listTraCuuHD, string LogUser, string LogPass, object userState) {
             // The callback delegate is created once and cached in a field, so repeated calls reuse
             // it instead of allocating a new delegate each time.
-            if ((this.nM8q5uZ5dJ == null)) {
-                this.nM8q5uZ5dJ = new System.Threading.SendOrPostCallback(this.OnguiLaiTraCuuHoaDonOperationCompleted);
+            if ((this.guiLaiTraCuuHoaDonOperationCompleted == null)) {
+                this.guiLaiTraCuuHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnguiLaiTraCuuHoaDonOperationCompleted);
             }
             // The operation name passed to InvokeAsync must be the same as the one on the blocking
             // method, since the base class looks up the SOAP attributes of the method with that
@@ -42,7 +42,7 @@ namespace CALDERIO.Services.Xuat {
             this.InvokeAsync("guiLaiTraCuuHoaDon", new object[] {
                         listTraCuuHD,
                         LogUser,
-                        LogPass}, this.nM8q5uZ5dJ, userState);
+                        LogPass}, this.guiLaiTraCuuHoaDonOperationCompleted, userState);
         }
         
         /// <summary>
@@ -52,11 +52,11 @@ namespace CALDERIO.Services.Xuat {
         private void OnguiLaiTraCuuHoaDonOperationCompleted(object arg) {
             // The completion handler field is checked for null so a finished call with no
             // subscriber is silently dropped rather than throwing.
-            if ((this.DcKWdbV2cJ != null)) {
+            if ((this.guiLaiTraCuuHoaDonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged, so callers
                 // must check Error and Cancelled before reading the result.
-                this.DcKWdbV2cJ(this, new guiLaiTraCuuHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.guiLaiTraCuuHoaDonCompleted(this, new guiLaiTraCuuHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -92,8 +92,8 @@ namespace CALDERIO.Services.Xuat {
         /// </summary>
         public void sendMailALLbyIdHoaDonAsync(string idHoaDon, string titleMail, string contentMail, string fromMail, string toMail, string LogUser, string LogPass, object userState) {
             // Lazy creation of the callback, as for the other operations.
-            if ((this.GwHqYW3BSo == null)) {
-                this.GwHqYW3BSo = new System.Threading.SendOrPostCallback(this.OnsendMailALLbyIdHoaDonOperationCompleted);
+            if ((this.sendMailALLbyIdHoaDonOperationCompleted == null)) {
+                this.sendMailALLbyIdHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailALLbyIdHoaDonOperationCompleted);
             }
             this.InvokeAsync("sendMailALLbyIdHoaDon", new object[] {
                         idHoaDon,
@@ -102,16 +102,16 @@ namespace CALDERIO.Services.Xuat {
                         fromMail,
                         toMail,
                         LogUser,
-                        LogPass}, this.GwHqYW3BSo, userState);
+                        LogPass}, this.sendMailALLbyIdHoaDonOperationCompleted, userState);
         }
         
         /// <summary>
         /// Skips raising the event when no handler is attached.
         /// </summary>
         private void OnsendMailALLbyIdHoaDonOperationCompleted(object arg) {
-            if ((this.oLUW7PsQxZ != null)) {
+            if ((this.sendMailALLbyIdHoaDonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oLUW7PsQxZ(this, new sendMailALLbyIdHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailALLbyIdHoaDonCompleted(this, new sendMailALLbyIdHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -139,22 +139,22 @@ namespace CALDERIO.Services.Xuat {
         /// operations are routed to their own events.
         /// </summary>
         public void sendMailThongBaoLoiHDTuDongAsync(inputHoaDonTuDong arg0, string LogUser, string LogPass, object userState) {
-            if ((this.BpiqoyQ8xG == null)) {
-                this.BpiqoyQ8xG = new System.Threading.SendOrPostCallback(this.OnsendMailThongBaoLoiHDTuDongOperationCompleted);
+            if ((this.sendMailThongBaoLoiHDTuDongOperationCompleted == null)) {
+                this.sendMailThongBaoLoiHDTuDongOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailThongBaoLoiHDTuDongOperationCompleted);
             }
             this.InvokeAsync("sendMailThongBaoLoiHDTuDong", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.BpiqoyQ8xG, userState);
+                        LogPass}, this.sendMailThongBaoLoiHDTuDongOperationCompleted, userState);
         }
         
         /// <summary>
         /// Raised only when a handler is subscribed.
         /// </summary>
         private void OnsendMailThongBaoLoiHDTuDongOperationCompleted(object arg) {
-            if ((this.V5YW3BaiOm != null)) {
+            if ((this.sendMailThongBaoLoiHDTuDongCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.V5YW3BaiOm(this, new sendMailThongBaoLoiHDTuDongCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailThongBaoLoiHDTuDongCompleted(this, new sendMailThongBaoLoiHDTuDongCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -181,22 +181,22 @@ namespace CALDERIO.Services.Xuat {
         /// The callback is cached on first use, like the other asynchronous methods.
         /// </summary>
         public void getThongTinMauPhatHanhAsync(inputThongTinPhatHanh arg0, string LogUser, string LogPass, object userState) {
-            if ((this.eLyqRfcdpU == null)) {
-                this.eLyqRfcdpU = new System.Threading.SendOrPostCallback(this.OngetThongTinMauPhatHanhOperationCompleted);
+            if ((this.getThongTinMauPhatHanhOperationCompleted == null)) {
+                this.getThongTinMauPhatHanhOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetThongTinMauPhatHanhOperationCompleted);
             }
             this.InvokeAsync("getThongTinMauPhatHanh", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.eLyqRfcdpU, userState);
+                        LogPass}, this.getThongTinMauPhatHanhOperationCompleted, userState);
         }
         
         /// <summary>
         /// Only raises the event when a handler is subscribed.
         /// </summary>
         private void OngetThongTinMauPhatHanhOperationCompleted(object arg) {
-            if ((this.NhVW1uWhK2 != null)) {
+            if ((this.getThongTinMauPhatHanhCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NhVW1uWhK2(this, new getThongTinMauPhatHanhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getThongTinMauPhatHanhCompleted(this, new getThongTinMauPhatHanhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -224,23 +224,23 @@ namespace CALDERIO.Services.Xuat {
         /// The callback is cached on first use; later calls reuse it.
         /// </summary>
         public void kiemTraMauInAsync(string MST, string MauIn, string LogUser, string LogPass, object userState) {
-            if ((this.dmSqHgkaHT == null)) {
-                this.dmSqHgkaHT = new System.Threading.SendOrPostCallback(this.OnkiemTraMauInOperationCompleted);
+            if ((this.kiemTraMauInOperationCompleted == null)) {
+                this.kiemTraMauInOperationCompleted = new System.Threading.SendOrPostCallback(this.OnkiemTraMauInOperationCompleted);
             }
             this.InvokeAsync("kiemTraMauIn", new object[] {
                         MST,
                         MauIn,
                         LogUser,
-                        LogPass}, this.dmSqHgkaHT, userState);
+                        LogPass}, this.kiemTraMauInOperationCompleted, userState);
         }
         
         /// <summary>
         /// Only raises the event when a handler is subscribed.
         /// </summary>
         private void OnkiemTraMauInOperationCompleted(object arg) {
-            if ((this.e9XWahnfZb != null)) {
+            if ((this.kiemTraMauInCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.e9XWahnfZb(this, new kiemTraMauInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kiemTraMauInCompleted(this, new kiemTraMauInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

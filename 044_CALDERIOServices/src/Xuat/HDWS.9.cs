@@ -46,20 +46,20 @@ namespace CALDERIO.Services.Xuat
             // The callback is created once, on the first asynchronous call, and reused by every
             // later call, so repeated calls add no new delegate allocations. If it were created
             // per call, completions would still work, but nothing would be shared.
-            if ((this.zBEAdDUiRM == null)) {
-                this.zBEAdDUiRM = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileByIdOperationCompleted);
+            if ((this.capNhatTinhTrangFileByIdOperationCompleted == null)) {
+                this.capNhatTinhTrangFileByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileByIdOperationCompleted);
             }
             this.InvokeAsync("capNhatTinhTrangFileById", new object[] {
                         listLoaiFileId,
                         LogUser,
-                        LogPass}, this.zBEAdDUiRM, userState);
+                        LogPass}, this.capNhatTinhTrangFileByIdOperationCompleted, userState);
         }
         
         private void OncapNhatTinhTrangFileByIdOperationCompleted(object arg) {
             // If no handler is attached when the call completes, the result, any error and the
             // cancellation flag are dropped without notice. A failed asynchronous call then leaves
             // no trace, so attach a handler before starting the call.
-            if ((this.lqxW6vaDtX != null)) {
+            if ((this.capNhatTinhTrangFileByIdCompleted != null)) {
                 // InvokeAsync is handed the callback built above, so the argument here is the
                 // InvokeCompletedEventArgs the protocol produces for this operation. The cast
                 // relies on that pairing.
@@ -67,7 +67,7 @@ namespace CALDERIO.Services.Xuat
                 // Results, Error, Cancelled and UserState are passed through unchanged, so the
                 // caller's userState comes back exactly as supplied. A null userState from the
                 // shorter overload comes back as null.
-                this.lqxW6vaDtX(this, new capNhatTinhTrangFileByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.capNhatTinhTrangFileByIdCompleted(this, new capNhatTinhTrangFileByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -88,21 +88,21 @@ namespace CALDERIO.Services.Xuat
         public void capNhatTinhTrangFileHoaDonVaFileBBAsync(loaiFileIdStatusXacThucRequest[] listLoaiFileId, string LogUser, string LogPass, object userState) {
             // Each operation keeps its own callback field, so completions of different operations
             // never share a handler.
-            if ((this.RG7A7kndJw == null)) {
-                this.RG7A7kndJw = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileHoaDonVaFileBBOperationCompleted);
+            if ((this.capNhatTinhTrangFileHoaDonVaFileBBOperationCompleted == null)) {
+                this.capNhatTinhTrangFileHoaDonVaFileBBOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileHoaDonVaFileBBOperationCompleted);
             }
             this.InvokeAsync("capNhatTinhTrangFileHoaDonVaFileBB", new object[] {
                         listLoaiFileId,
                         LogUser,
-                        LogPass}, this.RG7A7kndJw, userState);
+                        LogPass}, this.capNhatTinhTrangFileHoaDonVaFileBBOperationCompleted, userState);
         }
         
         private void OncapNhatTinhTrangFileHoaDonVaFileBBOperationCompleted(object arg) {
             // The handler field is checked on every completion, so a handler attached after the
             // call starts but before it completes is still raised.
-            if ((this.chBWAQx9QX != null)) {
+            if ((this.capNhatTinhTrangFileHoaDonVaFileBBCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.chBWAQx9QX(this, new capNhatTinhTrangFileHoaDonVaFileBBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.capNhatTinhTrangFileHoaDonVaFileBBCompleted(this, new capNhatTinhTrangFileHoaDonVaFileBBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,19 +124,19 @@ namespace CALDERIO.Services.Xuat
         
         public void getCompanyInfo_hddtAsync(string masothue, string LogUser, string LogPass, object userState) {
             // The callback is created lazily on first use, as for the other operations.
-            if ((this.ucWA3rWjx6 == null)) {
-                this.ucWA3rWjx6 = new System.Threading.SendOrPostCallback(this.OngetCompanyInfo_hddtOperationCompleted);
+            if ((this.getCompanyInfo_hddtOperationCompleted == null)) {
+                this.getCompanyInfo_hddtOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetCompanyInfo_hddtOperationCompleted);
             }
             this.InvokeAsync("getCompanyInfo_hddt", new object[] {
                         masothue,
                         LogUser,
-                        LogPass}, this.ucWA3rWjx6, userState);
+                        LogPass}, this.getCompanyInfo_hddtOperationCompleted, userState);
         }
         
         private void OngetCompanyInfo_hddtOperationCompleted(object arg) {
-            if ((this.dLeWqJOOEm != null)) {
+            if ((this.getCompanyInfo_hddtCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dLeWqJOOEm(this, new getCompanyInfo_hddtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCompanyInfo_hddtCompleted(this, new getCompanyInfo_hddtCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,20 +160,20 @@ namespace CALDERIO.Services.Xuat
         }
         
         public void sendMailByIdHoaDonAsync(string idHoaDon, string email, string LogUser, string LogPass, object userState) {
-            if ((this.V5YA1JS03H == null)) {
-                this.V5YA1JS03H = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonOperationCompleted);
+            if ((this.sendMailByIdHoaDonOperationCompleted == null)) {
+                this.sendMailByIdHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonOperationCompleted);
             }
             this.InvokeAsync("sendMailByIdHoaDon", new object[] {
                         idHoaDon,
                         email,
                         LogUser,
-                        LogPass}, this.V5YA1JS03H, userState);
+                        LogPass}, this.sendMailByIdHoaDonOperationCompleted, userState);
         }
         
         private void OnsendMailByIdHoaDonOperationCompleted(object arg) {
-            if ((this.MjkWWVnYa5 != null)) {
+            if ((this.sendMailByIdHoaDonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MjkWWVnYa5(this, new sendMailByIdHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailByIdHoaDonCompleted(this, new sendMailByIdHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,19 +194,19 @@ namespace CALDERIO.Services.Xuat
         }
         
         public void checkMailALLAsync(string email, string LogUser, string LogPass, object userState) {
-            if ((this.KWPAaxvx7h == null)) {
-                this.KWPAaxvx7h = new System.Threading.SendOrPostCallback(this.OncheckMailALLOperationCompleted);
+            if ((this.checkMailALLOperationCompleted == null)) {
+                this.checkMailALLOperationCompleted = new System.Threading.SendOrPostCallback(this.OncheckMailALLOperationCompleted);
             }
             this.InvokeAsync("checkMailALL", new object[] {
                         email,
                         LogUser,
-                        LogPass}, this.KWPAaxvx7h, userState);
+                        LogPass}, this.checkMailALLOperationCompleted, userState);
         }
         
         private void OncheckMailALLOperationCompleted(object arg) {
-            if ((this.SfpWTZImXs != null)) {
+            if ((this.checkMailALLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SfpWTZImXs(this, new checkMailALLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkMailALLCompleted(this, new checkMailALLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

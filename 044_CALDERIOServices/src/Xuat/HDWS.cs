@@ -8,10 +8,6 @@ namespace CALDERIO.Services.Xuat
     using System.Xml.Serialization;
 
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(daCheckMailResponse))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(searchInvoice))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(updatedkThongBaoPhatHanh))]
@@ -320,184 +316,64 @@ namespace CALDERIO.Services.Xuat
         /// <remarks/>
         public event sendMailByIdHoaDonCompletedEventHandler sendMailByIdHoaDonCompleted;
 
-        /// <remarks/>
-        public event checkMailALLCompletedEventHandler checkMailALLCompleted;
 
-        /// <remarks/>
-        public event updateTinhTrangHoaDonByIdCompletedEventHandler updateTinhTrangHoaDonByIdCompleted;
 
-        /// <remarks/>
-        public event searchInvoiceEmailCompletedEventHandler searchInvoiceEmailCompleted;
 
-        /// <remarks/>
-        public event getXSLPhatHanhCompletedEventHandler getXSLPhatHanhCompleted;
 
-        /// <remarks/>
-        public event danhSachHoaDonChiTietBanNhanCompletedEventHandler danhSachHoaDonChiTietBanNhanCompleted;
 
-        /// <remarks/>
-        public event updatedkThongBaoPhatHanhNewCompletedEventHandler updatedkThongBaoPhatHanhNewCompleted;
 
-        /// <remarks/>
-        public event dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEventHandler dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompleted;
 
-        /// <remarks/>
-        public event isAddressValidCompletedEventHandler isAddressValidCompleted;
 
-        /// <remarks/>
-        public event huyHDDTCompletedEventHandler huyHDDTCompleted;
 
-        /// <remarks/>
-        public event dangKyDanhSachXuatHoaDonCompletedEventHandler dangKyDanhSachXuatHoaDonCompleted;
 
-        /// <remarks/>
-        public event searchListInvoiceCompletedEventHandler searchListInvoiceCompleted;
 
-        /// <remarks/>
-        public event dkThongBaoPhatHanhCompletedEventHandler dkThongBaoPhatHanhCompleted;
 
-        /// <remarks/>
-        public event searchInvoiceMeCompletedEventHandler searchInvoiceMeCompleted;
 
-        /// <remarks/>
-        public event dangKyXuatHoaDon_group_dongboCompletedEventHandler dangKyXuatHoaDon_group_dongboCompleted;
 
-        /// <remarks/>
-        public event dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler dangKyDanhSachXuatHoaDon_group_AIO365Completed;
 
-        /// <remarks/>
-        public event dongboChungtuDtuCompletedEventHandler dongboChungtuDtuCompleted;
 
-        /// <remarks/>
-        public event dkThongBaoPhatHanhNewCompletedEventHandler dkThongBaoPhatHanhNewCompleted;
 
-        /// <remarks/>
-        public event danhSachHoaDonBanNhanCompletedEventHandler danhSachHoaDonBanNhanCompleted;
 
-        /// <remarks/>
-        public event dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler dangKyDanhSachXuatHoaDon_NORVOVANCompleted;
 
-        /// <remarks/>
-        public event searchPhathanhMeCompletedEventHandler searchPhathanhMeCompleted;
 
-        /// <remarks/>
-        public event thongKeHoaDonBanNhanCompletedEventHandler thongKeHoaDonBanNhanCompleted;
 
-        /// <remarks/>
-        public event layDanhSachThongTinHDDTCompletedEventHandler layDanhSachThongTinHDDTCompleted;
 
-        /// <remarks/>
-        public event guiLaiDanhSachXacThucHoaDonCompletedEventHandler guiLaiDanhSachXacThucHoaDonCompleted;
 
-        /// <remarks/>
-        public event dangKyTraCuuHoaDonCompletedEventHandler dangKyTraCuuHoaDonCompleted;
 
-        /// <remarks/>
-        public event sendMailALLCompletedEventHandler sendMailALLCompleted;
 
-        /// <remarks/>
-        public event layDanhSachThongTinCaiDatHoaDonCompletedEventHandler layDanhSachThongTinCaiDatHoaDonCompleted;
 
-        /// <remarks/>
-        public event checkMailALL_BounceListCompletedEventHandler checkMailALL_BounceListCompleted;
 
-        /// <remarks/>
-        public event xoaHDDTCompletedEventHandler xoaHDDTCompleted;
 
-        /// <remarks/>
-        public event layDSachFileHoaDonByIdLoaiCompletedEventHandler layDSachFileHoaDonByIdLoaiCompleted;
 
-        /// <remarks/>
-        public event searchChungtuDtuMeCompletedEventHandler searchChungtuDtuMeCompleted;
 
-        /// <remarks/>
-        public event capNhatTinhTrangTraCuuHDCompletedEventHandler capNhatTinhTrangTraCuuHDCompleted;
 
-        /// <remarks/>
-        public event xuatChungtuDientuCompletedEventHandler xuatChungtuDientuCompleted;
 
-        /// <remarks/>
-        public event sendMailWarningQuantityInvoiceCompletedEventHandler sendMailWarningQuantityInvoiceCompleted;
 
-        /// <remarks/>
-        public event getMauHoaDonTuyChonCompletedEventHandler getMauHoaDonTuyChonCompleted;
 
-        /// <remarks/>
-        public event sendMailByIdHoaDonCheckCompletedEventHandler sendMailByIdHoaDonCheckCompleted;
 
-        /// <remarks/>
-        public event updateTinhTrangHoaDonById_newCompletedEventHandler updateTinhTrangHoaDonById_newCompleted;
 
-        /// <remarks/>
-        public event guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEventHandler guiLaiDanhSachXacThucHoaDon_NORVOVANCompleted;
 
-        /// <remarks/>
-        public event dangKyDanhSachXuatHoaDon_group68CompletedEventHandler dangKyDanhSachXuatHoaDon_group68Completed;
 
-        /// <remarks/>
-        public event updateFileHoadonByIdHoaDonCompletedEventHandler updateFileHoadonByIdHoaDonCompleted;
 
-        /// <remarks/>
-        public event dangKyHoaDonBanNhanCompletedEventHandler dangKyHoaDonBanNhanCompleted;
 
-        /// <remarks/>
-        public event daCheckMailCompletedEventHandler daCheckMailCompleted;
 
-        /// <remarks/>
-        public event dangKyDanhSachXuatHoaDon_groupCompletedEventHandler dangKyDanhSachXuatHoaDon_groupCompleted;
 
-        /// <remarks/>
-        public event sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler sendMailByIdHoaDonCheckNewHDDTCompleted;
 
-        /// <remarks/>
-        public event viewInvoiceByCodeReceiveCompletedEventHandler viewInvoiceByCodeReceiveCompleted;
 
-        /// <remarks/>
-        public event testgioihanhienthiCompletedEventHandler testgioihanhienthiCompleted;
 
-        /// <remarks/>
-        public event checkTimeSendMailCompletedEventHandler checkTimeSendMailCompleted;
 
-        /// <remarks/>
-        public event updatedkThongBaoPhatHanhCompletedEventHandler updatedkThongBaoPhatHanhCompleted;
 
-        /// <remarks/>
-        public event searchInvoiceCompletedEventHandler searchInvoiceCompleted;
 
-        /// <remarks/>
-        public event sendMailByIdHoaDonNoCheckCompletedEventHandler sendMailByIdHoaDonNoCheckCompleted;
 
-        /// <remarks/>
-        public event sendMailAttachmentFileCompletedEventHandler sendMailAttachmentFileCompleted;
 
-        /// <remarks/>
-        public event guiLaiTraCuuHoaDonCompletedEventHandler guiLaiTraCuuHoaDonCompleted;
 
-        /// <remarks/>
-        public event sendMailALLbyIdHoaDonCompletedEventHandler sendMailALLbyIdHoaDonCompleted;
 
-        /// <remarks/>
-        public event sendMailThongBaoLoiHDTuDongCompletedEventHandler sendMailThongBaoLoiHDTuDongCompleted;
 
-        /// <remarks/>
-        public event getThongTinMauPhatHanhCompletedEventHandler getThongTinMauPhatHanhCompleted;
 
-        /// <remarks/>
-        public event capNhatTinhTrangFileBienBanByIdCompletedEventHandler capNhatTinhTrangFileBienBanByIdCompleted;
 
-        /// <remarks/>
-        public event kiemTraMauInCompletedEventHandler kiemTraMauInCompleted;
 
-        /// <remarks/>
-        public event xoaHDDT_NORVOVANCompletedEventHandler xoaHDDT_NORVOVANCompleted;
 
-        /// <remarks/>
-        public event searchInvoiceEmail_newCompletedEventHandler searchInvoiceEmail_newCompleted;
 
-        /// <remarks/>
-        public event sendMailByIdHoaDonCheckNewBienBanHDDTCompletedEventHandler sendMailByIdHoaDonCheckNewBienBanHDDTCompleted;
 
-        /// <remarks/>
-        public event dangKyXuatHoaDon_group_dongbo68CompletedEventHandler dangKyXuatHoaDon_group_dongbo68Completed;
     }
 }

@@ -1,7 +1,5 @@
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Design;
-using Microsoft.Web.Services3.Messaging;
 using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
@@ -12,27 +10,27 @@ using System.Net.Http;
 namespace CALDERIO.Services.XUAT
 {
 	/// <summary>
-	/// Wraps Xuat.commonListResponse for the issuing service; it is distinct from the Nhan and
+	/// Wraps CALDERIO.Services.Nhan.commonListResponse for the issuing service; it is distinct from the Nhan and
 	/// XacThuc list responses.
 	/// </summary>
-	public class XuatCommonListResponse : Xuat.commonListResponse
+	public class XuatCommonListResponse : CALDERIO.Services.Nhan.commonListResponse
 	{
 
 		public XuatCommonListResponse()
 		{
 
 		}
-		public XuatCommonListResponse(Xuat.commonListResponse t )
+		public XuatCommonListResponse(CALDERIO.Services.Nhan.commonListResponse t )
 		{
 			Util.TranferProperies(t, this);
 		}
 
 		/// <summary>
-		/// Creates a fresh Xuat.commonListResponse and fills it through Util.TranferProperies.
+		/// Creates a fresh CALDERIO.Services.Nhan.commonListResponse and fills it through Util.TranferProperies.
 		/// </summary>
-		public Xuat.commonListResponse ToBase()
+		public CALDERIO.Services.Nhan.commonListResponse ToBase()
 		{
-			Xuat.commonListResponse t = new Xuat.commonListResponse();
+			CALDERIO.Services.Nhan.commonListResponse t = new CALDERIO.Services.Nhan.commonListResponse();
 			Util.TranferProperies(this, t);
 			return t;
 		}

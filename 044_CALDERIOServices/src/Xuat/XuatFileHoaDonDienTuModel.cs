@@ -1,7 +1,5 @@
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Design;
-using Microsoft.Web.Services3.Messaging;
 using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
@@ -12,24 +10,24 @@ using System.Net.Http;
 namespace CALDERIO.Services.XUAT
 {
 	/// <summary>
-	/// Wraps Xuat.hoaDonModel, the invoice model of the issuing service, under a FileHoaDonDienTu
+	/// Wraps CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel, the invoice model of the issuing service, under a FileHoaDonDienTu
 	/// name.
 	/// </summary>
-	public class XuatFileHoaDonDienTuModel: Xuat.hoaDonModel
+	public class XuatFileHoaDonDienTuModel: CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel
 	{
 		public XuatFileHoaDonDienTuModel()
         {
 		}
-		public XuatFileHoaDonDienTuModel(Xuat.hoaDonModel t)
+		public XuatFileHoaDonDienTuModel(CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel t)
 		{
 			Util.TranferProperies(t, this );
 		}
 		/// <summary>
-		/// Builds a separate Xuat.hoaDonModel, so the caller gets the plain base type.
+		/// Builds a separate CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel, so the caller gets the plain base type.
 		/// </summary>
-		public Xuat.hoaDonModel ToBase()
+		public CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel ToBase()
         {
-			Xuat.hoaDonModel t = new Xuat.hoaDonModel();
+			CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel t = new CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel();
 			Util.TranferProperies(this, t );
 			return t;
         }

@@ -38,8 +38,8 @@ namespace CALDERIO.Services.wsHoaDonDowload {
             // The callback is created once on first use and kept for every later async call on
             // this instance. All calls of this operation share one completion handler and are told
             // apart only by userState.
-            if ((this.qJBppor31te == null)) {
-                this.qJBppor31te = new System.Threading.SendOrPostCallback(this.OnguiLaiDanhSachXacThucHoaDonOperationCompleted);
+            if ((this.guiLaiDanhSachXacThucHoaDonOperationCompleted == null)) {
+                this.guiLaiDanhSachXacThucHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnguiLaiDanhSachXacThucHoaDonOperationCompleted);
             }
             // InvokeAsync returns at once, and the result arrives only through the callback above.
             // A SOAP fault or transport error does not throw here; it reaches the handler in the
@@ -47,7 +47,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
             this.InvokeAsync("guiLaiDanhSachXacThucHoaDon", new object[] {
                         listObjDangKyHoaDon,
                         LogUser,
-                        LogPass}, this.qJBppor31te, userState);
+                        LogPass}, this.guiLaiDanhSachXacThucHoaDonOperationCompleted, userState);
         }
         
         /// <summary>
@@ -90,13 +90,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public void dangKyTraCuuHoaDonAsync(hoaDonDienTuTraCuuRequest objTraCuuHDDT, string LogUser, string LogPass, object userState) {
             // This is created lazily and reused, as in the other operations; each operation keeps
             // its own callback field.
-            if ((this.fgKppREoBZO == null)) {
-                this.fgKppREoBZO = new System.Threading.SendOrPostCallback(this.OndangKyTraCuuHoaDonOperationCompleted);
+            if ((this.dangKyTraCuuHoaDonOperationCompleted == null)) {
+                this.dangKyTraCuuHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyTraCuuHoaDonOperationCompleted);
             }
             this.InvokeAsync("dangKyTraCuuHoaDon", new object[] {
                         objTraCuuHDDT,
                         LogUser,
-                        LogPass}, this.fgKppREoBZO, userState);
+                        LogPass}, this.dangKyTraCuuHoaDonOperationCompleted, userState);
         }
         
         private void OndangKyTraCuuHoaDonOperationCompleted(object arg) {
@@ -128,13 +128,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         }
         
         public void layDanhSachThongTinCaiDatHoaDonAsync(objCaiDatHDSearch objSearchCaiDatHoaDon, string LogUser, string LogPass, object userState) {
-            if ((this.GjappHpuQtt == null)) {
-                this.GjappHpuQtt = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinCaiDatHoaDonOperationCompleted);
+            if ((this.layDanhSachThongTinCaiDatHoaDonOperationCompleted == null)) {
+                this.layDanhSachThongTinCaiDatHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinCaiDatHoaDonOperationCompleted);
             }
             this.InvokeAsync("layDanhSachThongTinCaiDatHoaDon", new object[] {
                         objSearchCaiDatHoaDon,
                         LogUser,
-                        LogPass}, this.GjappHpuQtt, userState);
+                        LogPass}, this.layDanhSachThongTinCaiDatHoaDonOperationCompleted, userState);
         }
         
         private void OnlayDanhSachThongTinCaiDatHoaDonOperationCompleted(object arg) {
@@ -165,13 +165,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         }
         
         public void xoaHDDTAsync(objIDRequest[] listID, string LogUser, string LogPass, object userState) {
-            if ((this.smGppw7oobA == null)) {
-                this.smGppw7oobA = new System.Threading.SendOrPostCallback(this.OnxoaHDDTOperationCompleted);
+            if ((this.xoaHDDTOperationCompleted == null)) {
+                this.xoaHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnxoaHDDTOperationCompleted);
             }
             this.InvokeAsync("xoaHDDT", new object[] {
                         listID,
                         LogUser,
-                        LogPass}, this.smGppw7oobA, userState);
+                        LogPass}, this.xoaHDDTOperationCompleted, userState);
         }
         
         private void OnxoaHDDTOperationCompleted(object arg) {
@@ -199,13 +199,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         }
         
         public void layDSachFileHoaDonByIdLoaiAsync(loaiFileIdRequest[] listLoaiFileId, string LogUser, string LogPass, object userState) {
-            if ((this.T5eppJ6jUQg == null)) {
-                this.T5eppJ6jUQg = new System.Threading.SendOrPostCallback(this.OnlayDSachFileHoaDonByIdLoaiOperationCompleted);
+            if ((this.layDSachFileHoaDonByIdLoaiOperationCompleted == null)) {
+                this.layDSachFileHoaDonByIdLoaiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDSachFileHoaDonByIdLoaiOperationCompleted);
             }
             this.InvokeAsync("layDSachFileHoaDonByIdLoai", new object[] {
                         listLoaiFileId,
                         LogUser,
-                        LogPass}, this.T5eppJ6jUQg, userState);
+                        LogPass}, this.layDSachFileHoaDonByIdLoaiOperationCompleted, userState);
         }
         
         private void OnlayDSachFileHoaDonByIdLoaiOperationCompleted(object arg) {
@@ -245,8 +245,8 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public void xuatChungtuDientuAsync(fileChungTuModel arg0, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
             // This field is separate from the other operations' callbacks, so completions of this
             // operation never reach another operation's event.
-            if ((this.lCxppZBNMJg == null)) {
-                this.lCxppZBNMJg = new System.Threading.SendOrPostCallback(this.OnxuatChungtuDientuOperationCompleted);
+            if ((this.xuatChungtuDientuOperationCompleted == null)) {
+                this.xuatChungtuDientuOperationCompleted = new System.Threading.SendOrPostCallback(this.OnxuatChungtuDientuOperationCompleted);
             }
             // The same nine-value order as the synchronous call must be kept here too.
             this.InvokeAsync("xuatChungtuDientu", new object[] {
@@ -258,7 +258,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.lCxppZBNMJg, userState);
+                        LogPass}, this.xuatChungtuDientuOperationCompleted, userState);
         }
         
         private void OnxuatChungtuDientuOperationCompleted(object arg) {

@@ -19,15 +19,15 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public void sendMailWarningQuantityInvoiceAsync(inputSendEmailWarningQuantityInvoice arg0, string logUser, string logPass, object userState) {
             // The completion delegate is created once, on the first async call, and then reused by
             // every later call on this instance rather than allocated per request.
-            if ((this.lxpppdObcn1 == null)) {
-                this.lxpppdObcn1 = new System.Threading.SendOrPostCallback(this.OnsendMailWarningQuantityInvoiceOperationCompleted);
+            if ((this.sendMailWarningQuantityInvoiceOperationCompleted == null)) {
+                this.sendMailWarningQuantityInvoiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailWarningQuantityInvoiceOperationCompleted);
             }
             // The argument order in this array must match the order of the SOAP method's
             // parameters, because the framework serializes the request by position.
             this.InvokeAsync("sendMailWarningQuantityInvoice", new object[] {
                         arg0,
                         logUser,
-                        logPass}, this.lxpppdObcn1, userState);
+                        logPass}, this.sendMailWarningQuantityInvoiceOperationCompleted, userState);
         }
         
         /// <summary>
@@ -80,13 +80,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public void capNhatTinhTrangTraCuuHDAsync(inputTraCuuHDObject arg0, string LogUser, string LogPass, object userState) {
             // Same lazy, shared callback pattern as the other async methods. Each operation keeps
             // its own delegate field, so completions of different operations never mix.
-            if ((this.lLLpp7ZDAHx == null)) {
-                this.lLLpp7ZDAHx = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangTraCuuHDOperationCompleted);
+            if ((this.capNhatTinhTrangTraCuuHDOperationCompleted == null)) {
+                this.capNhatTinhTrangTraCuuHDOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangTraCuuHDOperationCompleted);
             }
             this.InvokeAsync("capNhatTinhTrangTraCuuHD", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.lLLpp7ZDAHx, userState);
+                        LogPass}, this.capNhatTinhTrangTraCuuHDOperationCompleted, userState);
         }
         
         /// <summary>
@@ -136,8 +136,8 @@ namespace CALDERIO.Services.wsHoaDonDowload {
             // Only the first call creates the delegate, so later calls reuse it. Events attached
             // after a call starts still receive that call's completion, because the handler field
             // is read at completion time.
-            if ((this.vMapp3wCRQk == null)) {
-                this.vMapp3wCRQk = new System.Threading.SendOrPostCallback(this.OngetMauHoaDonTuyChonOperationCompleted);
+            if ((this.getMauHoaDonTuyChonOperationCompleted == null)) {
+                this.getMauHoaDonTuyChonOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetMauHoaDonTuyChonOperationCompleted);
             }
             this.InvokeAsync("getMauHoaDonTuyChon", new object[] {
                         maMauHoaDon,
@@ -147,7 +147,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.vMapp3wCRQk, userState);
+                        LogPass}, this.getMauHoaDonTuyChonOperationCompleted, userState);
         }
         
         /// <summary>
@@ -189,14 +189,14 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public void sendMailByIdHoaDonCheckAsync(string idHoaDonRes, string emailRes, string LogUser, string LogPass, object userState) {
             // One shared delegate per operation; it is created lazily and is not replaced
             // afterwards.
-            if ((this.TMLpp13bgNP == null)) {
-                this.TMLpp13bgNP = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonCheckOperationCompleted);
+            if ((this.sendMailByIdHoaDonCheckOperationCompleted == null)) {
+                this.sendMailByIdHoaDonCheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonCheckOperationCompleted);
             }
             this.InvokeAsync("sendMailByIdHoaDonCheck", new object[] {
                         idHoaDonRes,
                         emailRes,
                         LogUser,
-                        LogPass}, this.TMLpp13bgNP, userState);
+                        LogPass}, this.sendMailByIdHoaDonCheckOperationCompleted, userState);
         }
         
         private void OnsendMailByIdHoaDonCheckOperationCompleted(object arg) {
@@ -234,13 +234,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public void updateFileHoadonByIdHoaDonAsync(updateFileHDModel[] listObjUpdateFileHD, string LogUser, string LogPass, object userState) {
-            if ((this.niFppaY8RD7 == null)) {
-                this.niFppaY8RD7 = new System.Threading.SendOrPostCallback(this.OnupdateFileHoadonByIdHoaDonOperationCompleted);
+            if ((this.updateFileHoadonByIdHoaDonOperationCompleted == null)) {
+                this.updateFileHoadonByIdHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateFileHoadonByIdHoaDonOperationCompleted);
             }
             this.InvokeAsync("updateFileHoadonByIdHoaDon", new object[] {
                         listObjUpdateFileHD,
                         LogUser,
-                        LogPass}, this.niFppaY8RD7, userState);
+                        LogPass}, this.updateFileHoadonByIdHoaDonOperationCompleted, userState);
         }
         
         private void OnupdateFileHoadonByIdHoaDonOperationCompleted(object arg) {
@@ -278,13 +278,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public void guiLaiDanhSachXacThucHoaDon_NORVOVANAsync(fileHoaDonModel[] listObjDangKyHoaDon, string LogUser, string LogPass, object userState) {
             // A separate lazily created callback, so completions of this list operation stay apart
             // from updateFileHoadonByIdHoaDon even though both return commonListResponse.
-            if ((this.rGbppz69ucB == null)) {
-                this.rGbppz69ucB = new System.Threading.SendOrPostCallback(this.OnguiLaiDanhSachXacThucHoaDon_NORVOVANOperationCompleted);
+            if ((this.guiLaiDanhSachXacThucHoaDon_NORVOVANOperationCompleted == null)) {
+                this.guiLaiDanhSachXacThucHoaDon_NORVOVANOperationCompleted = new System.Threading.SendOrPostCallback(this.OnguiLaiDanhSachXacThucHoaDon_NORVOVANOperationCompleted);
             }
             this.InvokeAsync("guiLaiDanhSachXacThucHoaDon_NORVOVAN", new object[] {
                         listObjDangKyHoaDon,
                         LogUser,
-                        LogPass}, this.rGbppz69ucB, userState);
+                        LogPass}, this.guiLaiDanhSachXacThucHoaDon_NORVOVANOperationCompleted, userState);
         }
         
         private void OnguiLaiDanhSachXacThucHoaDon_NORVOVANOperationCompleted(object arg) {
@@ -322,13 +322,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public void dangKyHoaDonBanNhanAsync(fileHoaDonBanNhanModel arg0, string LogUser, string LogPass, object userState) {
             // Created once and kept for the life of the proxy instance, which makes this delegate
             // field a per-instance cache.
-            if ((this.VAap6ly93VW == null)) {
-                this.VAap6ly93VW = new System.Threading.SendOrPostCallback(this.OndangKyHoaDonBanNhanOperationCompleted);
+            if ((this.dangKyHoaDonBanNhanOperationCompleted == null)) {
+                this.dangKyHoaDonBanNhanOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyHoaDonBanNhanOperationCompleted);
             }
             this.InvokeAsync("dangKyHoaDonBanNhan", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.VAap6ly93VW, userState);
+                        LogPass}, this.dangKyHoaDonBanNhanOperationCompleted, userState);
         }
         
         /// <summary>

@@ -47,8 +47,8 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public void daCheckMailAsync(string idHoaDon, string ngayCheckMail, string logUser, string logPass, object userState) {
             // The callback delegate is created once on first use and reused for every later
             // asynchronous daCheckMail call on this instance.
-            if ((this.mVyp6pHtbHi == null)) {
-                this.mVyp6pHtbHi = new System.Threading.SendOrPostCallback(this.OndaCheckMailOperationCompleted);
+            if ((this.daCheckMailOperationCompleted == null)) {
+                this.daCheckMailOperationCompleted = new System.Threading.SendOrPostCallback(this.OndaCheckMailOperationCompleted);
             }
             // InvokeAsync posts completion through the captured synchronization context, so on a
             // UI thread the completion handler runs on that thread.
@@ -56,7 +56,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
                         idHoaDon,
                         ngayCheckMail,
                         logUser,
-                        logPass}, this.mVyp6pHtbHi, userState);
+                        logPass}, this.daCheckMailOperationCompleted, userState);
         }
         
         /// <summary>
@@ -114,8 +114,8 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public void dangKyDanhSachXuatHoaDon_groupAsync(fileHoaDonModel[] listObjDangKyHoaDon, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
             // Created lazily and cached, so repeated batch registrations share one callback
             // delegate.
-            if ((this.a8Yp66ExCTK == null)) {
-                this.a8Yp66ExCTK = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_groupOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_groupOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_groupOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_groupOperationCompleted);
             }
             this.InvokeAsync("dangKyDanhSachXuatHoaDon_group", new object[] {
                         listObjDangKyHoaDon,
@@ -126,7 +126,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.a8Yp66ExCTK, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_groupOperationCompleted, userState);
         }
         
         /// <summary>
@@ -174,8 +174,8 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// </summary>
         public void sendMailByIdHoaDonCheckNewHDDTAsync(string tenCty, string nguoiLienHe, string dienThoai, string email, string idHoaDonRes, string emailRes, string LogUser, string LogPass, object userState) {
             // Delegate cached after the first asynchronous send-mail call.
-            if ((this.PPLp6AibK7X == null)) {
-                this.PPLp6AibK7X = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonCheckNewHDDTOperationCompleted);
+            if ((this.sendMailByIdHoaDonCheckNewHDDTOperationCompleted == null)) {
+                this.sendMailByIdHoaDonCheckNewHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonCheckNewHDDTOperationCompleted);
             }
             this.InvokeAsync("sendMailByIdHoaDonCheckNewHDDT", new object[] {
                         tenCty,
@@ -185,7 +185,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
                         idHoaDonRes,
                         emailRes,
                         LogUser,
-                        LogPass}, this.PPLp6AibK7X, userState);
+                        LogPass}, this.sendMailByIdHoaDonCheckNewHDDTOperationCompleted, userState);
         }
         
         /// <summary>
@@ -227,13 +227,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// </summary>
         public void viewInvoiceByCodeReceiveAsync(objHoaDonViewRequest arg0, string LogUser, string LogPass, object userState) {
             // Callback delegate built once and reused for all asynchronous view calls.
-            if ((this.Ya0p6q5p1E4 == null)) {
-                this.Ya0p6q5p1E4 = new System.Threading.SendOrPostCallback(this.OnviewInvoiceByCodeReceiveOperationCompleted);
+            if ((this.viewInvoiceByCodeReceiveOperationCompleted == null)) {
+                this.viewInvoiceByCodeReceiveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnviewInvoiceByCodeReceiveOperationCompleted);
             }
             this.InvokeAsync("viewInvoiceByCodeReceive", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.Ya0p6q5p1E4, userState);
+                        LogPass}, this.viewInvoiceByCodeReceiveOperationCompleted, userState);
         }
         
         /// <summary>
@@ -275,13 +275,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// </summary>
         public void testgioihanhienthiAsync(string mst, string ngayHD, int tinhtrang, object userState) {
             // Delegate created on first asynchronous use and cached.
-            if ((this.uHYp6Wp7trJ == null)) {
-                this.uHYp6Wp7trJ = new System.Threading.SendOrPostCallback(this.OntestgioihanhienthiOperationCompleted);
+            if ((this.testgioihanhienthiOperationCompleted == null)) {
+                this.testgioihanhienthiOperationCompleted = new System.Threading.SendOrPostCallback(this.OntestgioihanhienthiOperationCompleted);
             }
             this.InvokeAsync("testgioihanhienthi", new object[] {
                         mst,
                         ngayHD,
-                        tinhtrang}, this.uHYp6Wp7trJ, userState);
+                        tinhtrang}, this.testgioihanhienthiOperationCompleted, userState);
         }
         
         /// <summary>
@@ -323,13 +323,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// </summary>
         public void checkTimeSendMailAsync(string email, string logUser, string logPass, object userState) {
             // Delegate cached after first use.
-            if ((this.ueJp6TtN2cw == null)) {
-                this.ueJp6TtN2cw = new System.Threading.SendOrPostCallback(this.OncheckTimeSendMailOperationCompleted);
+            if ((this.checkTimeSendMailOperationCompleted == null)) {
+                this.checkTimeSendMailOperationCompleted = new System.Threading.SendOrPostCallback(this.OncheckTimeSendMailOperationCompleted);
             }
             this.InvokeAsync("checkTimeSendMail", new object[] {
                         email,
                         logUser,
-                        logPass}, this.ueJp6TtN2cw, userState);
+                        logPass}, this.checkTimeSendMailOperationCompleted, userState);
         }
         
         /// <summary>

@@ -16,13 +16,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
 
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         public void searchInvoiceAsync(inputSearchInvoiceObject arg0, string LogUser, string LogPass, object userState) {
-            if ((this.d9Ep6iLgqaC == null)) {
-                this.d9Ep6iLgqaC = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceOperationCompleted);
+            if ((this.searchInvoiceOperationCompleted == null)) {
+                this.searchInvoiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceOperationCompleted);
             }
             base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4804), new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.d9Ep6iLgqaC, userState);
+                        LogPass}, this.searchInvoiceOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -52,14 +52,14 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         public void sendMailByIdHoaDonNoCheckAsync(string idHoaDon, string email, string logUser, string logPass, object userState) {
-            if ((this.niCp68TdaU2 == null)) {
-                this.niCp68TdaU2 = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonNoCheckOperationCompleted);
+            if ((this.sendMailByIdHoaDonNoCheckOperationCompleted == null)) {
+                this.sendMailByIdHoaDonNoCheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonNoCheckOperationCompleted);
             }
             base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4834), new object[] {
                         idHoaDon,
                         email,
                         logUser,
-                        logPass}, this.niCp68TdaU2, userState);
+                        logPass}, this.sendMailByIdHoaDonNoCheckOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -92,8 +92,8 @@ namespace CALDERIO.Services.wsHoaDonDowload {
 
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         public void sendMailAttachmentFileAsync(string subject, string mailTo, string byteContenFile, string fileName, string body, string logUser, string logPass, object userState) {
-            if ((this.Ix0p6ERNP0j == null)) {
-                this.Ix0p6ERNP0j = new System.Threading.SendOrPostCallback(this.OnsendMailAttachmentFileOperationCompleted);
+            if ((this.sendMailAttachmentFileOperationCompleted == null)) {
+                this.sendMailAttachmentFileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailAttachmentFileOperationCompleted);
             }
             base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4888), new object[] {
                         subject,
@@ -102,7 +102,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
                         fileName,
                         body,
                         logUser,
-                        logPass}, this.Ix0p6ERNP0j, userState);
+                        logPass}, this.sendMailAttachmentFileOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -131,13 +131,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         public void guiLaiTraCuuHoaDonAsync(objTraCuuHDRequest[] listTraCuuHD, string LogUser, string LogPass, object userState) {
-            if ((this.HJip6P6jLQq == null)) {
-                this.HJip6P6jLQq = new System.Threading.SendOrPostCallback(this.OnguiLaiTraCuuHoaDonOperationCompleted);
+            if ((this.guiLaiTraCuuHoaDonOperationCompleted == null)) {
+                this.guiLaiTraCuuHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnguiLaiTraCuuHoaDonOperationCompleted);
             }
             base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4936), new object[] {
                         listTraCuuHD,
                         LogUser,
-                        LogPass}, this.HJip6P6jLQq, userState);
+                        LogPass}, this.guiLaiTraCuuHoaDonOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -166,13 +166,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         public void capNhatTinhTrangFileBienBanByIdAsync(loaiFileIdStatusRequest[] listLoaiFileId, string LogUser, string LogPass, object userState) {
-            if ((this.XJZp6OnDQ8x == null)) {
-                this.XJZp6OnDQ8x = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileBienBanByIdOperationCompleted);
+            if ((this.capNhatTinhTrangFileBienBanByIdOperationCompleted == null)) {
+                this.capNhatTinhTrangFileBienBanByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileBienBanByIdOperationCompleted);
             }
             base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5156), new object[] {
                         listLoaiFileId,
                         LogUser,
-                        LogPass}, this.XJZp6OnDQ8x, userState);
+                        LogPass}, this.capNhatTinhTrangFileBienBanByIdOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -201,13 +201,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         public void xoaHDDT_NORVOVANAsync(objIDRequest[] listID, string LogUser, string LogPass, object userState) {
-            if ((this.NWFp6rxfZhx == null)) {
-                this.NWFp6rxfZhx = new System.Threading.SendOrPostCallback(this.OnxoaHDDT_NORVOVANOperationCompleted);
+            if ((this.xoaHDDT_NORVOVANOperationCompleted == null)) {
+                this.xoaHDDT_NORVOVANOperationCompleted = new System.Threading.SendOrPostCallback(this.OnxoaHDDT_NORVOVANOperationCompleted);
             }
             base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5222), new object[] {
                         listID,
                         LogUser,
-                        LogPass}, this.NWFp6rxfZhx, userState);
+                        LogPass}, this.xoaHDDT_NORVOVANOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]

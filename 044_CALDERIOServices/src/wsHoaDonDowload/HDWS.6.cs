@@ -53,28 +53,28 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public void getHoaDonByMaHoaDonAsync(string idHoaDon, string LogUser, string LogPass, object userState) {
             // The callback delegate is created once and then reused for every later async call of
             // this operation. A null check is enough because it only ever goes from null to set.
-            if ((this.MfuppMntkQZ == null)) {
-                this.MfuppMntkQZ = new System.Threading.SendOrPostCallback(this.OngetHoaDonByMaHoaDonOperationCompleted);
+            if ((this.getHoaDonByMaHoaDonOperationCompleted == null)) {
+                this.getHoaDonByMaHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetHoaDonByMaHoaDonOperationCompleted);
             }
             // InvokeAsync returns at once. The result arrives later through the callback, so any
             // exception is reported in the event args' Error, not thrown here.
             this.InvokeAsync("getHoaDonByMaHoaDon", new object[] {
                         idHoaDon,
                         LogUser,
-                        LogPass}, this.MfuppMntkQZ, userState);
+                        LogPass}, this.getHoaDonByMaHoaDonOperationCompleted, userState);
         }
         
         private void OngetHoaDonByMaHoaDonOperationCompleted(object arg) {
             // With no subscriber the completion is dropped silently, including any Error. Callers
             // who need failures must subscribe before starting the call.
-            if ((this.vtOp6gTQeOd != null)) {
+            if ((this.getHoaDonByMaHoaDonCompleted != null)) {
                 // The base protocol always passes an InvokeCompletedEventArgs to a callback
                 // registered through InvokeAsync, so this cast holds for any arg that comes from
                 // there.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Reading
                 // the typed result when Error is set throws, so handlers should check Error first.
-                this.vtOp6gTQeOd(this, new getHoaDonByMaHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getHoaDonByMaHoaDonCompleted(this, new getHoaDonByMaHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,13 +100,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public void searchBienBanAsync(inputSearchBBan arg0, string LogUser, string LogPass, object userState) {
             // This is created lazily, like the other operations, and then reused for every later
             // searchBienBan call.
-            if ((this.Feipp4RVAL5 == null)) {
-                this.Feipp4RVAL5 = new System.Threading.SendOrPostCallback(this.OnsearchBienBanOperationCompleted);
+            if ((this.searchBienBanOperationCompleted == null)) {
+                this.searchBienBanOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchBienBanOperationCompleted);
             }
             this.InvokeAsync("searchBienBan", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.Feipp4RVAL5, userState);
+                        LogPass}, this.searchBienBanOperationCompleted, userState);
         }
         
         private void OnsearchBienBanOperationCompleted(object arg) {
@@ -138,13 +138,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// <remarks/>
         public void layDSachFileHoaDonLicensekeyAsync(objTTHDRequest[] listTTHD, string LogUser, string LogPass, object userState) {
             // This delegate is cached after the first async call and is never reset.
-            if ((this.NJ4ppnlAm93 == null)) {
-                this.NJ4ppnlAm93 = new System.Threading.SendOrPostCallback(this.OnlayDSachFileHoaDonLicensekeyOperationCompleted);
+            if ((this.layDSachFileHoaDonLicensekeyOperationCompleted == null)) {
+                this.layDSachFileHoaDonLicensekeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDSachFileHoaDonLicensekeyOperationCompleted);
             }
             this.InvokeAsync("layDSachFileHoaDonLicensekey", new object[] {
                         listTTHD,
                         LogUser,
-                        LogPass}, this.NJ4ppnlAm93, userState);
+                        LogPass}, this.layDSachFileHoaDonLicensekeyOperationCompleted, userState);
         }
         
         private void OnlayDSachFileHoaDonLicensekeyOperationCompleted(object arg) {
@@ -177,13 +177,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public void capNhatTinhTrangFileHoaDonByIdAsync(loaiFileIdStatusRequest[] listLoaiFileId, string LogUser, string LogPass, object userState) {
             // This is lazily created and then shared by every capNhatTinhTrangFileHoaDonById async
             // call.
-            if ((this.f2tppSs7s54 == null)) {
-                this.f2tppSs7s54 = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileHoaDonByIdOperationCompleted);
+            if ((this.capNhatTinhTrangFileHoaDonByIdOperationCompleted == null)) {
+                this.capNhatTinhTrangFileHoaDonByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileHoaDonByIdOperationCompleted);
             }
             this.InvokeAsync("capNhatTinhTrangFileHoaDonById", new object[] {
                         listLoaiFileId,
                         LogUser,
-                        LogPass}, this.f2tppSs7s54, userState);
+                        LogPass}, this.capNhatTinhTrangFileHoaDonByIdOperationCompleted, userState);
         }
         
         private void OncapNhatTinhTrangFileHoaDonByIdOperationCompleted(object arg) {
@@ -220,15 +220,15 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// <remarks/>
         public void getListInvoiceAsync(string tuNgay, string denNgay, string mst, string logUser, string logPass, object userState) {
             // This delegate is created once, on the first getListInvoice async call.
-            if ((this.hr3ppuEbYSZ == null)) {
-                this.hr3ppuEbYSZ = new System.Threading.SendOrPostCallback(this.OngetListInvoiceOperationCompleted);
+            if ((this.getListInvoiceOperationCompleted == null)) {
+                this.getListInvoiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetListInvoiceOperationCompleted);
             }
             this.InvokeAsync("getListInvoice", new object[] {
                         tuNgay,
                         denNgay,
                         mst,
                         logUser,
-                        logPass}, this.hr3ppuEbYSZ, userState);
+                        logPass}, this.getListInvoiceOperationCompleted, userState);
         }
         
         private void OngetListInvoiceOperationCompleted(object arg) {
@@ -262,13 +262,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public void capNhatTinhTrangFileByIdAsync(loaiFileIdStatusRequest[] listLoaiFileId, string LogUser, string LogPass, object userState) {
             // This callback is built lazily and reused. Its completion routine is not part of this
             // file.
-            if ((this.JmUppbjqona == null)) {
-                this.JmUppbjqona = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileByIdOperationCompleted);
+            if ((this.capNhatTinhTrangFileByIdOperationCompleted == null)) {
+                this.capNhatTinhTrangFileByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileByIdOperationCompleted);
             }
             this.InvokeAsync("capNhatTinhTrangFileById", new object[] {
                         listLoaiFileId,
                         LogUser,
-                        LogPass}, this.JmUppbjqona, userState);
+                        LogPass}, this.capNhatTinhTrangFileByIdOperationCompleted, userState);
         }
     }
 }

@@ -16,12 +16,12 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         private void OncapNhatTinhTrangFileByIdOperationCompleted(object c) {
             // When nothing is subscribed, the completion is dropped. Any error raised by the
             // asynchronous call is then never observed.
-            if ((this.capNhatTinhTrangFileByIdCompleted != null)) {
+            if ((this.gQdp6fLpZfG != null)) {
                 // The asynchronous machinery always passes an InvokeCompletedEventArgs here, which
                 // carries the results, error, cancel flag and user state into the typed event
                 // arguments.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.capNhatTinhTrangFileByIdCompleted(this, new capNhatTinhTrangFileByIdCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.gQdp6fLpZfG(this, new capNhatTinhTrangFileByIdCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -71,9 +71,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
             // The event is raised even when the call failed or was cancelled. Handlers should
             // check Error and Cancelled before reading Result, because reading Result in those
             // cases throws.
-            if ((this.capNhatTinhTrangFileHoaDonVaFileBBCompleted != null)) {
+            if ((this.zRdp6vgBi4G != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.capNhatTinhTrangFileHoaDonVaFileBBCompleted(this, new capNhatTinhTrangFileHoaDonVaFileBBCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.zRdp6vgBi4G(this, new capNhatTinhTrangFileHoaDonVaFileBBCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -111,9 +111,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetCompanyInfo_hddtOperationCompleted(object c) {
-            if ((this.getCompanyInfo_hddtCompleted != null)) {
+            if ((this.jECp6FhwCV9 != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.getCompanyInfo_hddtCompleted(this, new getCompanyInfo_hddtCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.jECp6FhwCV9(this, new getCompanyInfo_hddtCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -154,9 +154,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnsendMailByIdHoaDonOperationCompleted(object c) {
-            if ((this.sendMailByIdHoaDonCompleted != null)) {
+            if ((this.pwnp6KeHCNT != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.sendMailByIdHoaDonCompleted(this, new sendMailByIdHoaDonCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.pwnp6KeHCNT(this, new sendMailByIdHoaDonCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -197,9 +197,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         private void OnupdateTinhTrangHoaDonByIdOperationCompleted(object c) {
             // When nothing is subscribed, the outcome of the status update is never seen,
             // including any failure.
-            if ((this.updateTinhTrangHoaDonByIdCompleted != null)) {
+            if ((this.rACp6k5H23o != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.updateTinhTrangHoaDonByIdCompleted(this, new updateTinhTrangHoaDonByIdCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.rACp6k5H23o(this, new updateTinhTrangHoaDonByIdCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -236,9 +236,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnsearchInvoiceEmailOperationCompleted(object c) {
             // When nothing is subscribed, the search result is discarded.
-            if ((this.searchInvoiceEmailCompleted != null)) {
+            if ((this.jWAp6MgufVS != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.searchInvoiceEmailCompleted(this, new searchInvoiceEmailCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.jWAp6MgufVS(this, new searchInvoiceEmailCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -275,9 +275,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetXSLPhatHanhOperationCompleted(object c) {
             // When nothing is subscribed, the template result is discarded.
-            if ((this.getXSLPhatHanhCompleted != null)) {
+            if ((this.dAKp64BMfmb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.getXSLPhatHanhCompleted(this, new getXSLPhatHanhCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.dAKp64BMfmb(this, new getXSLPhatHanhCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         

@@ -44,8 +44,8 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
         public void dangKyDanhSachXuatHoaDon_NORVOVAN_groupAsync(fileHoaDonModel[] listObjDangKyHoaDon, string serviceID, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
-            if ((this.TbdppXT8J46 == null)) {
-                this.TbdppXT8J46 = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted);
             }
             this.InvokeAsync("dangKyDanhSachXuatHoaDon_NORVOVAN_group", new object[] {
                         listObjDangKyHoaDon,
@@ -56,7 +56,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.TbdppXT8J46, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted, userState);
         }
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -86,11 +86,11 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
         public void isAddressValidAsync(string email, object userState) {
-            if ((this.vgIppt1ELhI == null)) {
-                this.vgIppt1ELhI = new System.Threading.SendOrPostCallback(this.OnisAddressValidOperationCompleted);
+            if ((this.isAddressValidOperationCompleted == null)) {
+                this.isAddressValidOperationCompleted = new System.Threading.SendOrPostCallback(this.OnisAddressValidOperationCompleted);
             }
             this.InvokeAsync("isAddressValid", new object[] {
-                        email}, this.vgIppt1ELhI, userState);
+                        email}, this.isAddressValidOperationCompleted, userState);
         }
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -122,13 +122,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
         public void huyHDDTAsync(objIDRequest[] listID, string LogUser, string LogPass, object userState) {
-            if ((this.RjMppGLJp2g == null)) {
-                this.RjMppGLJp2g = new System.Threading.SendOrPostCallback(this.OnhuyHDDTOperationCompleted);
+            if ((this.huyHDDTOperationCompleted == null)) {
+                this.huyHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhuyHDDTOperationCompleted);
             }
             this.InvokeAsync("huyHDDT", new object[] {
                         listID,
                         LogUser,
-                        LogPass}, this.RjMppGLJp2g, userState);
+                        LogPass}, this.huyHDDTOperationCompleted, userState);
         }
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -165,8 +165,8 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
         public void dangKyDanhSachXuatHoaDonAsync(fileHoaDonModel[] listObjDangKyHoaDon, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
-            if ((this.cjoppVfx9D1 == null)) {
-                this.cjoppVfx9D1 = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDonOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDonOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDonOperationCompleted);
             }
             this.InvokeAsync("dangKyDanhSachXuatHoaDon", new object[] {
                         listObjDangKyHoaDon,
@@ -176,7 +176,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.cjoppVfx9D1, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDonOperationCompleted, userState);
         }
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -208,13 +208,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
         public void dkThongBaoPhatHanhAsync(inputPhatHanh arg0, string logUser, string logPass, object userState) {
-            if ((this.iwbpp9TIYZX == null)) {
-                this.iwbpp9TIYZX = new System.Threading.SendOrPostCallback(this.OndkThongBaoPhatHanhOperationCompleted);
+            if ((this.dkThongBaoPhatHanhOperationCompleted == null)) {
+                this.dkThongBaoPhatHanhOperationCompleted = new System.Threading.SendOrPostCallback(this.OndkThongBaoPhatHanhOperationCompleted);
             }
             this.InvokeAsync("dkThongBaoPhatHanh", new object[] {
                         arg0,
                         logUser,
-                        logPass}, this.iwbpp9TIYZX, userState);
+                        logPass}, this.dkThongBaoPhatHanhOperationCompleted, userState);
         }
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -244,11 +244,11 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
         public void searchInvoiceMeAsync(inputObjectMe arg0, object userState) {
-            if ((this.tiyppCUbtqV == null)) {
-                this.tiyppCUbtqV = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceMeOperationCompleted);
+            if ((this.searchInvoiceMeOperationCompleted == null)) {
+                this.searchInvoiceMeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceMeOperationCompleted);
             }
             this.InvokeAsync("searchInvoiceMe", new object[] {
-                        arg0}, this.tiyppCUbtqV, userState);
+                        arg0}, this.searchInvoiceMeOperationCompleted, userState);
         }
         
         [System.Diagnostics.DebuggerStepThroughAttribute()]

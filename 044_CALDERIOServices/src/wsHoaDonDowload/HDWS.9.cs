@@ -7,8 +7,8 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public void dangKyXuatHoaDon_group_dongboAsync(fileHoaDonModel arg0, string LogUser, string LogPass, object userState) {
             // The completion callback is created once, on the first call, and reused by every
             // later async call to this operation, so all of them raise the same completion event.
-            if ((this.cg1ppjVDWKM == null)) {
-                this.cg1ppjVDWKM = new System.Threading.SendOrPostCallback(this.OndangKyXuatHoaDon_group_dongboOperationCompleted);
+            if ((this.dangKyXuatHoaDon_group_dongboOperationCompleted == null)) {
+                this.dangKyXuatHoaDon_group_dongboOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyXuatHoaDon_group_dongboOperationCompleted);
             }
             // The operation name and the argument order must match the SOAP method attributes of
             // the blocking method for this operation, because the framework reads those attributes
@@ -16,7 +16,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
             this.InvokeAsync("dangKyXuatHoaDon_group_dongbo", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.cg1ppjVDWKM, userState);
+                        LogPass}, this.dangKyXuatHoaDon_group_dongboOperationCompleted, userState);
         }
         
         /// <summary>
@@ -63,13 +63,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public void dangKyDanhSachXuatHoaDon_group_AIO365Async(fileHoaDonModel[] listObjDangKyHoaDon, string LogUser, string LogPass, object userState) {
             // The callback is created once, on first use, and shared by later calls, as in the
             // other async pairs of this class.
-            if ((this.tsRppmroIrt == null)) {
-                this.tsRppmroIrt = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted);
             }
             this.InvokeAsync("dangKyDanhSachXuatHoaDon_group_AIO365", new object[] {
                         listObjDangKyHoaDon,
                         LogUser,
-                        LogPass}, this.tsRppmroIrt, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted, userState);
         }
         
         /// <summary>
@@ -108,13 +108,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// <remarks/>
         public void dongboChungtuDtuAsync(fileCtuDtuModel arg0, string LogUser, string LogPass, object userState) {
             // One shared callback serves every async sync call.
-            if ((this.v1QppynwGBb == null)) {
-                this.v1QppynwGBb = new System.Threading.SendOrPostCallback(this.OndongboChungtuDtuOperationCompleted);
+            if ((this.dongboChungtuDtuOperationCompleted == null)) {
+                this.dongboChungtuDtuOperationCompleted = new System.Threading.SendOrPostCallback(this.OndongboChungtuDtuOperationCompleted);
             }
             this.InvokeAsync("dongboChungtuDtu", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.v1QppynwGBb, userState);
+                        LogPass}, this.dongboChungtuDtuOperationCompleted, userState);
         }
         
         /// <summary>
@@ -150,13 +150,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// <remarks/>
         public void danhSachHoaDonBanNhanAsync(inputSearchHDBanNhan arg0, string LogUser, string LogPass, object userState) {
             // The callback is built once, on first use.
-            if ((this.fvHppLHSOOR == null)) {
-                this.fvHppLHSOOR = new System.Threading.SendOrPostCallback(this.OndanhSachHoaDonBanNhanOperationCompleted);
+            if ((this.danhSachHoaDonBanNhanOperationCompleted == null)) {
+                this.danhSachHoaDonBanNhanOperationCompleted = new System.Threading.SendOrPostCallback(this.OndanhSachHoaDonBanNhanOperationCompleted);
             }
             this.InvokeAsync("danhSachHoaDonBanNhan", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.fvHppLHSOOR, userState);
+                        LogPass}, this.danhSachHoaDonBanNhanOperationCompleted, userState);
         }
         
         /// <summary>
@@ -198,8 +198,8 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// <remarks/>
         public void dangKyDanhSachXuatHoaDon_NORVOVANAsync(fileHoaDonModel[] listObjDangKyHoaDon, string LicenseKey, string tenDN, string MatKhau, string Program, string MST, string LogUser, string LogPass, object userState) {
             // The callback is shared by every async call to this operation.
-            if ((this.eVgppQkhsL7 == null)) {
-                this.eVgppQkhsL7 = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_NORVOVANOperationCompleted);
+            if ((this.dangKyDanhSachXuatHoaDon_NORVOVANOperationCompleted == null)) {
+                this.dangKyDanhSachXuatHoaDon_NORVOVANOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_NORVOVANOperationCompleted);
             }
             // The argument array must list the same eight values in the same order as the blocking
             // call.
@@ -211,7 +211,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
                         Program,
                         MST,
                         LogUser,
-                        LogPass}, this.eVgppQkhsL7, userState);
+                        LogPass}, this.dangKyDanhSachXuatHoaDon_NORVOVANOperationCompleted, userState);
         }
         
         /// <summary>
@@ -245,13 +245,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// <remarks/>
         public void thongKeHoaDonBanNhanAsync(inputSearchHDBanNhan arg0, string LogUser, string LogPass, object userState) {
             // The callback is built once, on first use.
-            if ((this.r7Spp5MALMw == null)) {
-                this.r7Spp5MALMw = new System.Threading.SendOrPostCallback(this.OnthongKeHoaDonBanNhanOperationCompleted);
+            if ((this.thongKeHoaDonBanNhanOperationCompleted == null)) {
+                this.thongKeHoaDonBanNhanOperationCompleted = new System.Threading.SendOrPostCallback(this.OnthongKeHoaDonBanNhanOperationCompleted);
             }
             this.InvokeAsync("thongKeHoaDonBanNhan", new object[] {
                         arg0,
                         LogUser,
-                        LogPass}, this.r7Spp5MALMw, userState);
+                        LogPass}, this.thongKeHoaDonBanNhanOperationCompleted, userState);
         }
         
         /// <summary>
@@ -287,13 +287,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// <remarks/>
         public void layDanhSachThongTinHDDTAsync(objHDSearch objSearchHDDT, string LogUser, string LogPass, object userState) {
             // The callback is built once, on first use.
-            if ((this.acnppYtghDA == null)) {
-                this.acnppYtghDA = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinHDDTOperationCompleted);
+            if ((this.layDanhSachThongTinHDDTOperationCompleted == null)) {
+                this.layDanhSachThongTinHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinHDDTOperationCompleted);
             }
             this.InvokeAsync("layDanhSachThongTinHDDT", new object[] {
                         objSearchHDDT,
                         LogUser,
-                        LogPass}, this.acnppYtghDA, userState);
+                        LogPass}, this.layDanhSachThongTinHDDTOperationCompleted, userState);
         }
         
         /// <summary>

@@ -2,22 +2,6 @@ namespace DORMERIX.TOT.STTNThue.TienThue
 {
     public partial class SCTTChenhLech : DevExpress.XtraEditors.XtraUserControl
     {
-        private string[] exclusionCodes;
-
-        private System.ComponentModel.IContainer components;
-
-        private DORMERIX.TO.Commons.MControl.TSGridControl gridControl;
-
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView bandedGridView;
-
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn FirstColumn;
-
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn SecondColumn;
-
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn ThirdColumn;
-
-        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit buttonEdit;
-
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InitializeLookupEditors()
         {

@@ -82,8 +82,8 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                     Common._client.ReceiveXmlDataFromMaSThueDVi("00000000", Common.ModuleNames.KeToan.ToString(), DatabaseName.STTNThue,
                         TableNames.STCTKeKhaiNopThueCoQuanThue, Common.StrKey, Common.StrIV,
                         Common.MST + "|" + data.CQMaSoThueDvi,
-                        Common.ConvertDateTime(Common.FirstDateOfMonth(0)).ToString("yyyy/MM/dd"),
-                        Common.ConvertDateTime(Common.LastDateOfMonth(0)).ToString("yyyy/MM/dd"),
+                        Common.ConvertDatetime(Common.FirstDateOfMonth(0)).ToString("yyyy/MM/dd"),
+                        Common.ConvertDatetime(Common.LastDateOfMonth(0)).ToString("yyyy/MM/dd"),
                         out message);
                 }
                 else
@@ -92,14 +92,14 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                         Common._client.ReceiveXmlDataFromMaSThueDVi("00000000", Common.ModuleNames.KeToan.ToString(), DatabaseName.STTNThue,
                             TableNames.STCTKeKhaiNopThue, Common.StrKey, Common.StrIV,
                             Common.MST + "|" + data.MaSoThueDVi,
-                            Common.ConvertDateTime(Common.FirstDateOfMonth(0)).ToString("yyyy/MM/dd"),
-                            Common.ConvertDateTime(Common.LastDateOfMonth(0)).ToString("yyyy/MM/dd"),
+                            Common.ConvertDatetime(Common.FirstDateOfMonth(0)).ToString("yyyy/MM/dd"),
+                            Common.ConvertDatetime(Common.LastDateOfMonth(0)).ToString("yyyy/MM/dd"),
                             out message);
                 }
 
                 error = message;
             };
-            backgroundWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(OnWorkCompleted);
+            backgroundWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(DelegateCache.Instance.OnWorkCompleted);
             backgroundWorker.RunWorkerAsync();
 
             // The worker is polled here with Application.DoEvents instead of awaited, so the

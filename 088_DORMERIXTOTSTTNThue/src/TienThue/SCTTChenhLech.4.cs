@@ -85,7 +85,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
 
 
                           ,
-                    SCTTNThueCQThueID = g == null ? (decimal?)null : g.ID
+                    SCTTNThueCQThueID = g == null ? null : g.ID
                           ,
                     IsCoDLKet = g == null ? false : true
                           ,

@@ -10,13 +10,11 @@ using DevExpress.XtraEditors.Repository;
 using DORMERIX.TOT.STTNThue.Viewer;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
-using DORMERIX.TO.ServerUtil.MCQT;
 using System.ComponentModel;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using DORMERIX.TOT.KhaiThue.KT02;
 using DORMERIX.TO.Commons.MControl;
 
 namespace DORMERIX.TOT.STTNThue.TienThue

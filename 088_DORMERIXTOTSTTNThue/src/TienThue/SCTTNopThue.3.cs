@@ -18,7 +18,6 @@ namespace DORMERIX.TOT.STTNThue.TienThue
     public partial class SCTTNopThue : DevExpress.XtraEditors.XtraUserControl
     {
         private DevExpress.XtraEditors.XtraScrollableControl scrollableContainer;
-        private DevExpress.XtraGrid.Views.BandedGrid.GridBand band29;
 
         /// <summary>
         /// Builds the banded grid layout; the band tree decides header nesting, left- and

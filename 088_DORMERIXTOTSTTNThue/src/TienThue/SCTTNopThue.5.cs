@@ -12,12 +12,8 @@ namespace DORMERIX.TOT.STTNThue.TienThue
         /// Holds what the background worker needs, so the DoWork handler can reach the argument,
         /// the worker and the control.
         /// </summary>
-        private sealed class BatchUpdateState
+        private sealed partial class BatchUpdateState
         {
-            public object Argument;
-            public BackgroundWorker Worker;
-            public SCTTNopThue Control;
-
             internal void OnDoWork(object sender, DoWorkEventArgs e)
             {
                 // Anything other than this array type, including null, ends the work with no

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
-using DORMERIX.TOT.KTThue.CHND;
 using DORMERIX.TOT.STTNThue.Viewer;
 namespace DORMERIX.TOT.STTNThue.TienThue
 {
@@ -57,8 +56,8 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                 repID_LoaiThue.DataSource = lstLoaiThue1;
                 // Value and display are both the code, so the payment-item cell stores the chapter
                 // code rather than an ID.
-                repID_LoaiThue.ValueMember = nameof(ChapterInfo.Ma);
-                repID_LoaiThue.DisplayMember = nameof(ChapterInfo.Ma);
+                repID_LoaiThue.ValueMember = nameof(ChapterInfo.MaChuong);
+                repID_LoaiThue.DisplayMember = nameof(ChapterInfo.MaChuong);
 
                 repID_LoaiThue.View.Columns.Add(new GridColumn { Visible = true, Caption = "Mã thanh toán", FieldName = nameof(dm_nd_kte.Ma) });
                 repID_LoaiThue.View.OptionsView.ShowAutoFilterRow = true;

@@ -9,8 +9,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DORMERIX.TO.Commons;
-using DevExpress.Utils.Menu;
-using MO = DORMERIX.TO.Commons.MO;
 using Common = DORMERIX.TO.Commons.Common;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TOT.STTNThue.WS;
@@ -21,7 +19,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DORMERIX.TO.Commons.MControl;
 using LY = DORMERIX.TO.Commons.Language;
 using DORMERIX.MySQLLib;
-using MDatabase = DORMERIX.MySQLLib.MDatabase;
 
 namespace DORMERIX.TOT.STTNThue.TienThue
 {

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraSplashScreen;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -395,7 +394,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                 // registered: go straight to fetching.
                 getKetQuaTraCuu = 1;
             };
-            workder.RunWorkerCompleted += OnWaitDialogClosed;
+            workder.RunWorkerCompleted += OnWaitClosed;
             workder.RunWorkerAsync();
             while (workder.IsBusy) Application.DoEvents();
             switch (getKetQuaTraCuu)

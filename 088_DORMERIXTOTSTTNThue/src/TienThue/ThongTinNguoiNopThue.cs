@@ -36,6 +36,9 @@ namespace DORMERIX.TOT.STTNThue.TienThue
         public List<string> ListMaDonVi { get; set; }
         
         public string DienThoai { get; set; }
+
+        /// <summary>The kind of the lookup account (2: an account that looks up its own tax code).</summary>
+        public int LoaiTK { get; set; }
         
         public string Fax { get; set; }
         

@@ -13,8 +13,6 @@ using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.Forms;
 using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
 using DORMERIX.TOT.KTThue.TienThue;
-using DORMERIX.TOT.STTNThue.CaNhan;
-using DORMERIX.TOT.STTNThue.Model;
 using DORMERIX.TOT.STTNThue.Viewer;
 using DORMERIX.TOT.STTNThue.WS;
 using DORMERIX.TOT.STTNThue.WSTraCuu;

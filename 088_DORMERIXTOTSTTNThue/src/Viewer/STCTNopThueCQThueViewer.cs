@@ -13,7 +13,7 @@ namespace DORMERIX.TOT.STTNThue.Viewer
     /// <summary>
     /// đối tượng xử lý hiển thị thông tin nộp thuế tại cơ quan thu nhận
     /// </summary>
-    public class STCTNopThueCQThueViewer : ChiTietNopThueCQThue, RowViewer
+    public partial class STCTNopThueCQThueViewer : ChiTietNopThueCQThue, RowViewer
     {
         #region "Variable"
 

@@ -134,6 +134,8 @@ namespace DORMERIX.TOT.STTNThue.Viewer
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _maSoThueDVi = value;
         }
+        /// <summary>The tax office's tax code, which a request for the office's rows names.</summary>
+        public string CQMaSoThueDvi { get; set; }
         public DateTime KyLapBo
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -10,7 +10,7 @@ using MajorCodeModels;
 
 namespace DORMERIX.TOT.STTNThue.Viewer
 {
-    public class STCTNopThueTuNguoiNopViewer : ChiTietNopThueTuNguoiNop, RowViewer
+    public partial class STCTNopThueTuNguoiNopViewer : ChiTietNopThueTuNguoiNop, RowViewer
     {
         #region [Property]
 

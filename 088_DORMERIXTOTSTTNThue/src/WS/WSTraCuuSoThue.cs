@@ -5,7 +5,7 @@ using DORMERIX.TOT.STTNThue.TienThue;
 
 namespace DORMERIX.TOT.STTNThue.WS
 {
-    public class WSTraCuuSoThue
+    public partial class WSTraCuuSoThue
     {
         public const string KQDangKyTCong = "QLST_3333";
         public const string DaDangKy = "QLST_0033";

@@ -13,7 +13,7 @@ namespace DORMERIX.TOT.STTNThue.WSTraCuu
 
     [DebuggerStepThrough, DesignerCategory("code")]
     [WebServiceBinding(Name = "TaxTraCuuPortBinding", Namespace = Ns)]
-    public class TAXSEARCHWS : STProtocol
+    public partial class TAXSEARCHWS : STProtocol
     {
         private const string Ns = "http://factory.ws.vn.com.SolbeVel/";
 

@@ -5,6 +5,7 @@ using System.IO;
 using CALDERIO.Services.TruyenNhanThongDiep;
 using System.Xml.Serialization;
 using DORMERIX.TO.Commons;
+using BaseMethod = DORMERIX.TO.BaseMethod;
 
 namespace CALDERIO.Services.THONGDIEP.API
 {

@@ -1,0 +1,11 @@
+// Written for a gap: the credential modes that the service clients' setCredentials switches on.
+namespace CALDERIO.Services
+{
+    public enum DefaultCredentialsOrProxy
+    {
+        UsingBoth,
+        USINGPROXY,
+        NETWORK,
+        USINGPROXYNETWORK
+    }
+}

@@ -1,0 +1,20 @@
+// Written for the gaps of the NHAN service types: data classes its proxy and callers name that the
+// first commit does not hold, with the members the callers use.
+namespace CALDERIO.Services.Nhan {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
+    public partial class objCheckDangKyNHDRequest {
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string maSoThue { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serial { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
+    public partial class thongTinCongTyModel {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
+    public partial class objHDDTSearch : hoaDonDienTuModel {
+    }
+
+}

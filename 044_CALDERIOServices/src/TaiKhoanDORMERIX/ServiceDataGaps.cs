@@ -1,0 +1,20 @@
+// Written for the gaps of the TaiKhoanDORMERIX service types: data classes its proxy and callers name that the
+// first commit does not hold, with the members the callers use.
+namespace CALDERIO.Services.TaiKhoanDORMERIX {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.ws.vn.com.SolbeVel/")]
+    public partial class hQuanUserAccount {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.ws.vn.com.SolbeVel/")]
+    public partial class jalreroUserAccount {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.ws.vn.com.SolbeVel/")]
+    public partial class sm24Useraccount {
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.ws.vn.com.SolbeVel/")]
+    public partial class valrinorUseraccount {
+    }
+
+}

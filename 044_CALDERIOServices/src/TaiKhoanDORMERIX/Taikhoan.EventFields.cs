@@ -1,0 +1,60 @@
+// Written for a gap: the handler fields that the Taikhoan proxy's completed events store their handlers in
+// (their add/remove accessors and the On...Completed callbacks name them; the first commit does not declare them).
+namespace CALDERIO.Services.TaiKhoanDORMERIX {
+    public partial class Taikhoan {
+        private ChangeUsInfoCompletedEventHandler qZwN98y4jQ;
+        private CurentDateCompletedEventHandler CurentDateCompletedEvent;
+        private DSChangePassCompletedEventHandler CWxNNeWY1C;
+        private DSCheckExistDigiAccountCompletedEventHandler wc7NVGoeUX;
+        private DSCreateAccountCompletedEventHandler VCUB3eMTtS;
+        private DSEmailChangePassCompletedEventHandler DSEmailChangePassCompletedEvent;
+        private DSEmailChangePassSignCompletedEventHandler QIABzO7sum;
+        private DSGetAccountDigiInfoCompletedEventHandler jugNX1F3HR;
+        private DSGetAccountInfoCompletedEventHandler UHMNIuV8Eg;
+        private DSResetPassCompletedEventHandler DSResetPassCompletedEvent;
+        private DSResetPassDigiCompletedEventHandler iOjNpZht6F;
+        private DSResetPassSubDigiCompletedEventHandler DSResetPassSubDigiCompletedEvent;
+        private DSSendEmailDigiSignCreatedCompletedEventHandler fJLNTJAys9;
+        private DSUpdateAccountCompletedEventHandler q25BZR1bmp;
+        private DateAliveCompletedEventHandler DateAliveCompletedEvent;
+        private ForgetPwdCompletedEventHandler DvHBav28QC;
+        private GetAccountCompletedEventHandler pR9NnJVYIM;
+        private GetAccountInfoCompletedEventHandler t3HNtpDSeW;
+        private GetAccoutnByIdCompletedEventHandler GetAccoutnByIdCompletedEvent;
+        private GetAccoutnByUserNameCompletedEventHandler GetAccoutnByUserNameCompletedEvent;
+        private GetAllAccountRegComInfoCompletedEventHandler oN2N6hEY9i;
+        private GetGoiByTDNCompletedEventHandler ceGBdfnHyb;
+        private InsertTrialAccountCompletedEventHandler SCSNDbYO3t;
+        private LoginToDSBySolbeVelAccountCompletedEventHandler HQmNWKWiXr;
+        private TWSActiveUserroductCompletedEventHandler mmQNh1Jnvp;
+        private TWSCheckActiveUserroductCompletedEventHandler uWONcFVfrh;
+        private TWSInertAccountCompletedEventHandler QPNNS147SE;
+        private TWSRemoveUserproductByIdCompletedEventHandler TWSRemoveUserproductByIdCompletedEvent;
+        private UpdateDigiAccountCodeProtectCompletedEventHandler UpdateDigiAccountCodeProtectCompletedEvent;
+        private changeMatKhauHQuanCompletedEventHandler TouNlspLOt;
+        private checkDichVuJALREROCompletedEventHandler XqeBHv2K8f;
+        private checkLoginGatewayCompletedEventHandler checkLoginGatewayCompletedEvent;
+        private createSubAccountInfoCompletedEventHandler createSubAccountInfoCompletedEvent;
+        private dangNhapTaiKhoanCompletedEventHandler dangNhapTaiKhoanCompletedEvent;
+        private getAccountInfoByMSTCompletedEventHandler etgBodt4DZ;
+        private getAllHotNewsCompletedEventHandler getAllHotNewsCompletedEvent;
+        private getAllNewsCompletedEventHandler Gm7BRBAQAh;
+        private getDSDigiAccountByMSTCompletedEventHandler wwMNqOUiVy;
+        private getDayRemainingCompletedEventHandler getDayRemainingCompletedEvent;
+        private getListAccountInfoByMSTCompletedEventHandler r7MBJ5c2FE;
+        private getListTS24ProgramCompletedEventHandler OjuNGuDjBl;
+        private getThongTinNguoiDungHQuanCompletedEventHandler getThongTinNguoiDungHQuanCompletedEvent;
+        private getThongTinNguoiDungKhacHQuanCompletedEventHandler getThongTinNguoiDungKhacHQuanCompletedEvent;
+        private getThongTinSanPhamHQuanCompletedEventHandler KNJB76MFPV;
+        private kichHoatTaiKhoanCNCompletedEventHandler HbZNuVMPdF;
+        private kichHoatTaiKhoanCompletedEventHandler DmTNAlAlbJ;
+        private kiemTraChuoiTaiKhoanHDDTCompletedEventHandler kiemTraChuoiTaiKhoanHDDTCompletedEvent;
+        private kiemTraKichHoatTaiKhoanCaNhanCompletedEventHandler kiemTraKichHoatTaiKhoanCaNhanCompletedEvent;
+        private kiemTraKichHoatTaiKhoanCompletedEventHandler TEZNx3kCMi;
+        private kiemTraThongTinTaiKhoanCompletedEventHandler I57NBGi4tS;
+        private saveNguoiDungHQuanCompletedEventHandler GmpBwFIMXA;
+        private thayDoiThongTinTaiKhoanCompletedEventHandler thayDoiThongTinTaiKhoanCompletedEvent;
+        private updateAccountInfoCompletedEventHandler AluB1DJtE6;
+        private updateSLuongTKhaiHQuanCompletedEventHandler u72NbsTgvQ;
+    }
+}

@@ -1,0 +1,56 @@
+using CALDERIO.Services;
+using CALDERIO.Services.NHAN;
+using DORMERIX.TO.BaseMethod;
+using Tests.P042_DORMERIXJALREROIService;
+using Xunit;
+
+namespace Tests.P044_CALDERIOServices
+{
+    public class CalderioServicesTests
+    {
+        private const string Ns = "http://factory.ws.vn.com.SolbeVel/";
+
+        private static string Answer(string operation, string inner)
+        {
+            return LocalSoapServer.Envelope("<ns:" + operation + "Response xmlns:ns=\"" + Ns + "\">" + inner
+                + "</ns:" + operation + "Response>");
+        }
+
+        [Fact]
+        public void RegistrationCheckSendsTheBranchTaxIdWithItsDashAndReadsTheAnswer()
+        {
+            using (var server = new LocalSoapServer(body => Answer("kiemTraDangKyNHD",
+                "<return>" + (LocalSoapServer.Element(body, "maSoThue") == "0101234567-001" ? "true" : "false") + "</return>")))
+            {
+                BaseParam.urlDangKyNHD = server.Url;
+                BaseParam.wsUserVALRINOR = "ws-user";
+                var nhan = new NhanHoaDon();
+
+                Assert.True(nhan.kiemTraDangKyNHD("0101234567001", "54AB"));
+                Assert.Equal("54AB", LocalSoapServer.Element(server.LastRequest, "serial"));
+                Assert.Equal("ws-user", LocalSoapServer.Element(server.LastRequest, "LogUser"));
+                // An id already holding its dash is sent as it is.
+                Assert.True(nhan.kiemTraDangKyNHD("0101234567-001", "54AB"));
+                Assert.False(nhan.kiemTraDangKyNHD("0109999999", "54AB"));
+            }
+        }
+
+        [Fact]
+        public void InvoiceListIsReadIntoTheWrapperModels()
+        {
+            using (var server = new LocalSoapServer(body => Answer("layDanhSachThongTinHDDT",
+                "<return><idHoaDon>HD1</idHoaDon><soHoaDon>0000012</soHoaDon></return>"
+                + "<return><idHoaDon>HD2</idHoaDon><soHoaDon>0000013</soHoaDon></return>")))
+            {
+                BaseParam.urlDangKyNHD = server.Url;
+                var nhan = new NhanHoaDon();
+
+                var list = nhan.layDanhSachThongTinHDDT(new NhanObjHDDTSearch { idHoaDon = "HD" });
+                Assert.Equal(2, list.Count);
+                Assert.Equal("HD2", list[1].idHoaDon);
+                Assert.Equal("0000012", list[0].soHoaDon);
+                Assert.Equal("HD", LocalSoapServer.Element(server.LastRequest, "idHoaDon"));
+            }
+        }
+    }
+}
