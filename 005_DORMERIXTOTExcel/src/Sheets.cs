@@ -7,7 +7,7 @@ namespace DORMERIX.TOT.Excel
     /// Holds the sheet descriptions for one workbook; the array starts null until assigned, so
     /// callers must check before iterating.
     /// </summary>
-    public class Sheets
+    public partial class Sheets
     {
         /// <summary>
         ///     Tất cả các sheet

@@ -9,7 +9,7 @@ namespace DORMERIX.TOT.Excel
     /// What the exporters write into a template: cell values, data tables and images per sheet, and
     /// the reading of cell references ("B3") into 0-based row and column indexes.
     /// </summary>
-    public class Util
+    public partial class Util
     {
         private static readonly Regex CellReference = new Regex(@"^\$?([A-Za-z]{1,3})\$?([0-9]+)$");
 
@@ -96,7 +96,7 @@ namespace DORMERIX.TOT.Excel
         /// A table written into a sheet from the cell Cell on. Where Cell is a cell reference, the
         /// 0-based BeginRow and BeginCol come from it and EndRow and EndCol cover the table.
         /// </summary>
-        public class DataContent
+        public partial class DataContent
         {
             public DataContent()
             {

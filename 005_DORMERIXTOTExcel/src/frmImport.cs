@@ -14,11 +14,11 @@ namespace DORMERIX.TOT.Excel
     /// workbook (.xlsx). The user picks the file and whether the rows already held are replaced;
     /// each SheetForRead entry is read into a SheetData and EventReadComplete hands them on.
     /// </summary>
-    public class frmImport : XtraForm
+    public partial class frmImport : XtraForm
     {
-        public delegate void ReadCompleteHandle(Sheets sheet);
+        public delegate void EventReadCompleteHandler(Sheets sheet);
 
-        public event ReadCompleteHandle EventReadComplete;
+        public event EventReadCompleteHandler EventReadComplete;
 
         public List<SheetRead> SheetForRead { get; set; } = new List<SheetRead>();
 

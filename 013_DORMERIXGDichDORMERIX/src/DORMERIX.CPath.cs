@@ -7,7 +7,7 @@ namespace DORMERIX.GDichDORMERIX
     /// Serializable because the whole object is handed to Common.SaveSetting.
     /// </summary>
     [Serializable]
-    class CPath
+    public class CPath
     {
         private string cz;
 

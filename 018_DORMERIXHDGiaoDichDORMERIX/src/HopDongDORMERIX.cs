@@ -15,6 +15,8 @@ using DORMERIX.TO.Commons.MControl;
 using System.Windows.Forms;
 using System.Diagnostics;
 using DORMERIX.TO.ServerUtil;
+using DORMERIX.KS.TSCloud;
+using CPath = DORMERIX.GDichDORMERIX.CPath;
 using DORMERIX.HDGiaoDichDORMERIX.XML;
 using System.Linq;
 using DORMERIX.SignDocument;
@@ -178,7 +180,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX
                     sign.Eventsign += Sign_Eventsign;
                     sign.Completed += (res) =>
                     {
-                        if (res.ResType == ResultType.Success)
+                        if (res.ResType == ResultType.Thanhcong)
                         {
                             btnUpdate_click(null, null);
                             // Offers to forward to the customer without a second confirmation,
@@ -205,7 +207,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX
         /// </summary>
         private void Sign_Eventsign(Result res)
         {
-            if (res.ResType == ResultType.Success)
+            if (res.ResType == ResultType.Thanhcong)
             {
                 Ism24_hopdong hd = res.BaseFile.ObjectSign as Ism24_hopdong;
                 if (hd != null)

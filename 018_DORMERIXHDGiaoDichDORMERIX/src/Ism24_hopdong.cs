@@ -90,7 +90,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX
                 return false;
             Ism24_hopdong hopdong = new Ism24_hopdong();
             hopdong.ID = this.ID;
-            List<Ism24_hopdong> list = hopdong.GetDataList<Ism24_hopdong>(new string[]{DORMERIX.MySQLLib.Common.iGROUP}, null);
+            List<Ism24_hopdong> list = hopdong.GetDataList<Ism24_hopdong>(new string[]{"ID"}, null);
             if (list != null && list.Count > 0)
                 return true;
             return false;

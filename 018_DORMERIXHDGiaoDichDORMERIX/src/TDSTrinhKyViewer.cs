@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using DORMERIX.TO.ServerUtil;
+using DORMERIX.KS.TSCloud;
 
 namespace DORMERIX.HDGiaoDichDORMERIX
 {

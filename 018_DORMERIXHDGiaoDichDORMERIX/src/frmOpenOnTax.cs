@@ -12,6 +12,8 @@ using DevExpress.XtraEditors;
 using LocalizedText;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil;
+using DORMERIX.KS.TSCloud;
+using CPath = DORMERIX.GDichDORMERIX.CPath;
 using DORMERIX.TO.Security;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.SolbeVel;
 

@@ -6,7 +6,7 @@ namespace DORMERIX.TO.ServerUtil
     /// One program file's version: as installed (read from the file) or as listed by the update
     /// server (Utilities.AllUpdateFiles). state 1 marks a file the server offers.
     /// </summary>
-    public class Programversion
+    public partial class Programversion
     {
         public string fileName { get; set; }
         public string programID { get; set; }

@@ -7,5 +7,6 @@ namespace DORMERIX.TO.Security
     {
         DES = 0,
         TripleDES = 1,
+        AES = 2,
     }
 }

@@ -7,7 +7,7 @@ using System.IO;
 
 namespace DORMERIX.TO.Security
 {
-public class Security
+public partial class Security
 {
     public static string EncryptString(string toEncrypt, bool useHashing, EncryptType eType)
     {
@@ -235,6 +235,9 @@ public class Security
             string strCipherString = null;
             switch (eType)
             {
+                case EncryptType.AES:
+                    strCipherString = Convert.ToBase64String(AesTransform(keyArray, toEncryptArray, true));
+                    break;
                 case EncryptType.TripleDES:
                     TripleDESCryptoServiceProvider tdes = new TripleDESCryptoServiceProvider();
                     tdes.Key = getKeyArray(keyArray, keyArray, eType);
@@ -398,6 +401,9 @@ public class Security
             string strCipherString = null;
             switch (eType)
             {
+                case EncryptType.AES:
+                    strCipherString = UTF8Encoding.UTF8.GetString(AesTransform(keyArray, toEncryptArray, false));
+                    break;
                 case EncryptType.TripleDES:
                     TripleDESCryptoServiceProvider tdes3 = new TripleDESCryptoServiceProvider();
                     tdes3.Key = getKeyArray(keyArray, keyArray, eType);

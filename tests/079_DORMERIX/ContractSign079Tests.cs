@@ -5,6 +5,7 @@ using System.Linq;
 using DORMERIX.MySQLLib;
 using DORMERIX.SOLNEVAN.HopDong;
 using DORMERIX.SOLNEVAN.HopDong.XML;
+using RProperties = DORMERIX.HDGiaoDichDORMERIX.XML.RProperties;
 using Xunit;
 
 namespace Tests.P079_DORMERIX

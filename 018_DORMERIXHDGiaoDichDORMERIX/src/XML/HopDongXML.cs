@@ -35,7 +35,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX.XML
                 // If serialization fails this is null, and the encrypt call's failure is caught by
                 // the outer handler, so the method returns false.
                 string s = XMLStringFromClass(this);
-                string b = Security.EncryptString(s, false, EncryptType.AES, FileType.XML);
+                string b = Security.EncryptString(s, false, EncryptType.AES, FileType.xml);
                 try
                 {
                     // A write failure returns false without being logged, unlike failures in the
@@ -67,7 +67,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX.XML
             try
             {
                 string filetext = System.IO.File.ReadAllText(fname);
-                string s = Security.DecryptString(filetext, false, EncryptType.AES, FileType.XML);
+                string s = Security.DecryptString(filetext, false, EncryptType.AES, FileType.xml);
                 // Strips everything before the first '<' of the decrypted text, so leading non-XML
                 // characters do not break parsing.
                 string clean = System.Text.RegularExpressions.Regex.Replace(s, @"^[^<]+", "");
@@ -147,8 +147,9 @@ namespace DORMERIX.HDGiaoDichDORMERIX.XML
                         writer.Flush();
                         mem.Seek(0, SeekOrigin.Begin);
                         // XmlWriter.Create writes UTF-8 by default, so the bytes are read back
-                        // with that encoding.
-                        using (StreamReader reader = new StreamReader(mem, Encoding.UTF8))
+                        // with that encoding; the reader leaves the stream open for the writer's
+                        // own close.
+                        using (StreamReader reader = new StreamReader(mem, Encoding.UTF8, true, 1024, true))
                         {
                             return reader.ReadToEnd();
                         }

@@ -6,5 +6,7 @@ namespace DevExpress.XtraEditors
     public interface BaseEdit
     {
         object EditValue { get; set; }
+
+        string Text { get; set; }
     }
 }

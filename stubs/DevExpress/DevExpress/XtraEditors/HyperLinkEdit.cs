@@ -2,7 +2,7 @@
 // clicking it raises OpenLink.
 namespace DevExpress.XtraEditors
 {
-    public class HyperLinkEdit : System.Windows.Forms.LinkLabel
+    public partial class HyperLinkEdit : System.Windows.Forms.LinkLabel
     {
         private readonly Repository.RepositoryItemHyperLinkEdit properties = new Repository.RepositoryItemHyperLinkEdit();
         private object editValue;

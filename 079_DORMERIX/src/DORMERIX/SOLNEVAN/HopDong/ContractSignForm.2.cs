@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DORMERIX.SOLNEVAN.HopDong.XML;
+using RProperties = DORMERIX.HDGiaoDichDORMERIX.XML.RProperties;
 using DORMERIX.TO.Commons;
 using DORMERIX.KS.TSCloud;
 using System.Resources;

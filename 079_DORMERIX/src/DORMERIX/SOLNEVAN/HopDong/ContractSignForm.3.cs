@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DORMERIX.TO.Commons;
 using DORMERIX.KS.TSCloud;
 using DORMERIX.SOLNEVAN.HopDong.XML;
+using frmReplace = DORMERIX.HDGiaoDichDORMERIX.frmReplace;
 
 namespace DORMERIX.SOLNEVAN.HopDong
 {

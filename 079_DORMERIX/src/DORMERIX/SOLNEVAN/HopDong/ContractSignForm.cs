@@ -16,6 +16,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DORMERIX.KS.TSCloud;
+using ht_cauhinh = DORMERIX.HDGiaoDichDORMERIX.ht_cauhinh;
 
 namespace DORMERIX.SOLNEVAN.HopDong
 {

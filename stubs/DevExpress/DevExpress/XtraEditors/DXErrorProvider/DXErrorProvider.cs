@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider: a plain Windows Forms ErrorProvider.
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public class DXErrorProvider : System.Windows.Forms.ErrorProvider
+    public partial class DXErrorProvider : System.Windows.Forms.ErrorProvider
     {
         public DXErrorProvider()
         {

@@ -7,6 +7,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.Security;
+using RProperties = DORMERIX.HDGiaoDichDORMERIX.XML.RProperties;
 
 namespace DORMERIX.SOLNEVAN.HopDong.XML
 {
