@@ -9,6 +9,7 @@ using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
+using DORMERIX.Notices.Persistence;
 
 namespace DORMERIX.Notices
 {
@@ -36,7 +37,7 @@ namespace DORMERIX.Notices
             set { _proID = value; }
         }
 
-        private TBaoTSCache cacheTB;
+        private NoticeDetailStore cacheTB;
 
         KetQuaTBAO _kq;
 
@@ -65,7 +66,7 @@ namespace DORMERIX.Notices
         /// </summary>
         public Alerts(Form fshowalert, BarItem item, string proid)
         {
-            cacheTB = TBaoTSCache.GetInstance();
+            cacheTB = NoticeDetailStore.LoadFromSettings();
             this._kq = null;
             this.ai = null;
             this.timer = new Timer();
@@ -148,16 +149,16 @@ namespace DORMERIX.Notices
 
                 NChiTietTBao[] listc = list;
 
-                cacheTB = TBaoTSCache.GetInstance();
+                cacheTB = NoticeDetailStore.LoadFromSettings();
 
                 // With no cached newest notice, every fetched notice counts as unseen.
-                if (cacheTB != null && cacheTB.ListTBao() != null && cacheTB.ListTBao().Count > 0)
+                if (cacheTB != null && cacheTB.GetNotices() != null && cacheTB.GetNotices().Count > 0)
                 {
                     if (list != null && list.Length > 0)
                     {
                         // Only notices created strictly after the newest cached one stay; an equal
                         // CreateDate counts as already seen.
-                        NChiTietTBao lastdata = cacheTB.ListTBao().OrderByDescending(c => c.CreateDate).First();
+                        NChiTietTBao lastdata = cacheTB.GetNotices().OrderByDescending(c => c.CreateDate).First();
 
                         IEnumerable<NChiTietTBao> datanoidung = list.Where(c => c.CreateDate > lastdata.CreateDate);
 
@@ -174,12 +175,12 @@ namespace DORMERIX.Notices
                 {
                     // The glyph is cloned before MakeTransparent so the shared resource bitmap is
                     // not altered.
-                    _lo = (Bitmap)DORMERIX.Notices.Properties.Resources._16.Clone();
+                    _lo = (Bitmap)DORMERIX.Notices.Properties.Resources.Icon16.Clone();
                     _lo.MakeTransparent(Color.Fuchsia);
                 }
                 else
                 {
-                    _lo = (Bitmap)DORMERIX.Notices.Properties.Resources._16.Clone();
+                    _lo = (Bitmap)DORMERIX.Notices.Properties.Resources.Icon16.Clone();
                     _lo.MakeTransparent(Color.Fuchsia);
                     _nd = ("<b>Có <b>" + _kq.SoLuongTB + "</b> thông báo chưa xem, click để xem!</b>");
                 }
@@ -322,7 +323,7 @@ namespace DORMERIX.Notices
                 if (Item != null)
                 {
                     Item.Caption = "";
-                    Item.Glyph = DORMERIX.Notices.Properties.Resources._16;
+                    Item.Glyph = DORMERIX.Notices.Properties.Resources.Icon16;
                     Item.SuperTip = null;
                 }
             }
@@ -334,7 +335,7 @@ namespace DORMERIX.Notices
             if (result)
             {
                 e.Item.Caption = "";
-                e.Item.Glyph = DORMERIX.Notices.Properties.Resources._16;
+                e.Item.Glyph = DORMERIX.Notices.Properties.Resources.Icon16;
                 e.Item.SuperTip = null;
             }
         }
@@ -351,7 +352,7 @@ namespace DORMERIX.Notices
                 if (_kq != null && _kq.SoLuongTB > 0)
                 {
                     if (cacheTB == null)
-                        cacheTB = new TBaoTSCache();
+                        cacheTB = new NoticeDetailStore();
 
                     // Only the newest notice is stored; the next check compares CreateDate against
                     // it.
@@ -359,10 +360,10 @@ namespace DORMERIX.Notices
 
                     // The cache is replaced, not appended, so it holds exactly one notice before
                     // SaveCache.
-                    cacheTB.SetThongBao(new List<NChiTietTBao>());
-                    cacheTB.ListTBao().Add(k);
+                    cacheTB.SetNotices(new List<NChiTietTBao>());
+                    cacheTB.GetNotices().Add(k);
 
-                    cacheTB.SaveCache();
+                    cacheTB.SaveToSettings();
                 }
             }
 

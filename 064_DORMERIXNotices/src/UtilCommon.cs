@@ -4,7 +4,7 @@ using DORMERIX.PRO.TTDVI;
 
 namespace DORMERIX.Notices
 {
-    public class UtilCommon
+    public partial class UtilCommon
     {
         public class Valid
         {

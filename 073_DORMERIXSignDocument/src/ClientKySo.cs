@@ -4,7 +4,7 @@ namespace DORMERIX.SignDocument
     /// Plain settings holder: every value is a string, and nothing here checks or requires any of
     /// them.
     /// </summary>
-    public class ClientKySo
+    public partial class ClientKySo
     {
         public string KyTuXa { get; set; }
 

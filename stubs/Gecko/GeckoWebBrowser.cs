@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Gecko
 {
-    public class GeckoWebBrowser : Control
+    public partial class GeckoWebBrowser : Control
     {
         private readonly TextBox view = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill, WordWrap = false };
 

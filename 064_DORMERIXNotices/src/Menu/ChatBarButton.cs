@@ -1,11 +1,7 @@
 using DevExpress.Utils;
-using DevExpress.Utils.Internal;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using System.Diagnostics;
-using DORMERIX.TO.Common.T24;
-using DORMERIX.TO.Common.T24.Base;
-using DORMERIX.TO.Common.Chat24;
 
 namespace DORMERIX.Notices.Menu
 {

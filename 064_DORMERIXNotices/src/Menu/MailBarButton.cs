@@ -3,11 +3,9 @@ using DevExpress.XtraBars;
 namespace DORMERIX.Notices.Menu
 {
     using DevExpress.Utils;
-    using DevExpress.Utils.Internal;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Ribbon;
     using System.Diagnostics;
-    using DORMERIX.TO.Common.Chat24;
 
     /// <summary>
     /// Ribbon button that opens the software request page with the shell's default handler.

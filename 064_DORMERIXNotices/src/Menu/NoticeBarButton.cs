@@ -8,9 +8,8 @@ using System.Drawing.Drawing2D;
 using DevExpress.XtraBars;
 using DORMERIX.Notices;
 using DORMERIX.Notices.Forms;
-using Log;
 using DevExpress.XtraBars.Alerter;
-using QuanLyTheoDoiCongViec;
+using DORMERIX.Notices.Persistence;
 using System.ComponentModel;
 
 namespace DORMERIX.Notices.Menu
@@ -61,7 +60,7 @@ namespace DORMERIX.Notices.Menu
             if (DesignMode == false)
             {
                 this.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large | DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
-                this.Glyph = DORMERIX.Notices.Properties.Resources._16;
+                this.Glyph = DORMERIX.Notices.Properties.Resources.Icon16;
                 this.LargeGlyph = DORMERIX.Notices.Properties.Resources.notice32;
                 this.Caption = Constants.LB_THONG_BAO;
                 this.SuperTip = new DevExpress.Utils.SuperToolTip();
@@ -96,7 +95,7 @@ namespace DORMERIX.Notices.Menu
         {
             // This load is only a default; the completion handler reloads history when the worker
             // finishes.
-            NoticeHistory history = NoticeHistory.Load();
+            NoticeDetailStore history = NoticeDetailStore.LoadFromSettings();
             // The worker and its handlers are made once and reused by every poll, so the handlers
             // are never attached twice.
             if (backgroundWorker2 == null)
@@ -119,14 +118,14 @@ namespace DORMERIX.Notices.Menu
                         NChiTietTBao[] baos = list;
                         // History is reloaded here so a notice marked seen while the worker ran is
                         // taken into account.
-                        history = NoticeHistory.Load();
+                        history = NoticeDetailStore.LoadFromSettings();
                         // With no history, every fetched notice counts as new. Otherwise only
                         // notices newer than the latest seen one count, and none newer gives null.
-                        if (history != null && history.TBaos != null && history.TBaos.Count > 0)
+                        if (history != null && history.GetNotices() != null && history.GetNotices().Count > 0)
                         {
                             if (list != null && list.Length > 0)
                             {
-                                NChiTietTBao last = history.TBaos.OrderByDescending(x => x.CreateDate).First();
+                                NChiTietTBao last = history.GetNotices().OrderByDescending(x => x.CreateDate).First();
                                 // Strictly greater, so a notice with the same CreateDate as the
                                 // last seen one is treated as already seen.
                                 var arrBao = list.Where(x => x.CreateDate > last.CreateDate);
@@ -139,12 +138,12 @@ namespace DORMERIX.Notices.Menu
                         ketQuaTBAO.TBaos = baos;
                         if (baos == null || baos.Length == 0)
                         {
-                            image = (Bitmap)DORMERIX.Notices.Properties.Resources._16.Clone();
+                            image = (Bitmap)DORMERIX.Notices.Properties.Resources.Icon16.Clone();
                             image.MakeTransparent(Color.Fuchsia);
                         }
                         else
                         {
-                            image = (Bitmap)DORMERIX.Notices.Properties.Resources._16.Clone();
+                            image = (Bitmap)DORMERIX.Notices.Properties.Resources.Icon16.Clone();
                             image.MakeTransparent(Color.Fuchsia);
                             // Caption shows the unseen count in brackets, e.g. 3 new notices give
                             // "(3)".
@@ -298,7 +297,7 @@ namespace DORMERIX.Notices.Menu
         /// </summary>
         private bool ViewNotices()
         {
-            NoticeHistory _Warning = NoticeHistory.Load();
+            NoticeDetailStore _Warning = NoticeDetailStore.LoadFromSettings();
             bool isView = true;
             frmViewNotice frm = new frmViewNotice();
             frm.URL = URL;
@@ -308,13 +307,13 @@ namespace DORMERIX.Notices.Menu
                 if (ketQuaTBAO != null && ketQuaTBAO.SoLuongTB > 0)
                 {
                     if (_Warning == null)
-                        _Warning = new NoticeHistory();
+                        _Warning = new NoticeDetailStore();
 
                     NChiTietTBao bao = ketQuaTBAO.TBaos.OrderByDescending(x => x.CreateDate).First();
                     List<NChiTietTBao> list1 = new List<NChiTietTBao>();
-                    _Warning.TBaos = list1;
-                    _Warning.TBaos.Add(bao);
-                    _Warning.Update();
+                    _Warning.SetNotices(list1);
+                    _Warning.GetNotices().Add(bao);
+                    _Warning.SaveToSettings();
                 }
                 this.Caption = Constants.LB_THONG_BAO;
                 this.SuperTip = null;

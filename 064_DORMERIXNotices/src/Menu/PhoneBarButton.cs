@@ -4,11 +4,9 @@ using System.Diagnostics;
 namespace DORMERIX.Notices.Menu
 {
     using DevExpress.Utils;
-    using DevExpress.Utils.Internal;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Ribbon;
     using System.Diagnostics;
-    using DORMERIX.TO.Common.Chat24;
 
     /// <summary>
     /// Ribbon button that opens the support contact page in the default browser.

@@ -5,7 +5,7 @@ using PdfSharp.Pdf.IO;
 
 namespace PDFTech
 {
-    public class PDFDocument
+    public partial class PDFDocument
     {
         public static string License { get; set; }
 

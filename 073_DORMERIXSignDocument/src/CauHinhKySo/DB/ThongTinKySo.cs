@@ -6,7 +6,7 @@ namespace DORMERIX.CauHinhKySo.DB
     /// Cấu hình ký số của một mã số thuế cho một ứng dụng (bảng thongtinkyso): tài khoản ký HSM
     /// và thông tin ký từ xa.
     /// </summary>
-    public class ThongTinKySo : IDDataClass
+    public partial class ThongTinKySo : IDDataClass
     {
         public ThongTinKySo()
         {

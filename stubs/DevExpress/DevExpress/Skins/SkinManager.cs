@@ -2,7 +2,7 @@
 // which is not rebuilt: the stand-in keeps the registered assemblies and draws nothing.
 namespace DevExpress.Skins
 {
-    public class SkinManager
+    public partial class SkinManager
     {
         private static readonly SkinManager defaultManager = new SkinManager();
         private readonly System.Collections.Generic.List<System.Reflection.Assembly> assemblies = new System.Collections.Generic.List<System.Reflection.Assembly>();

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.Utils.AppearanceOptions: which parts of an appearance are used, kept as plain values.
 namespace DevExpress.Utils
 {
-    public class AppearanceOptions
+    public partial class AppearanceOptions
     {
         public bool UseBorderColor { get; set; }
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace DevExpress.XtraBars
 {
-    public class Bar : System.ComponentModel.Component
+    public partial class Bar : System.ComponentModel.Component
     {
         public string BarName { get; set; }
 

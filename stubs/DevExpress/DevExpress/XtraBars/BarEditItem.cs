@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraBars.BarEditItem: a bar item that holds an editor's settings (Edit) and its value.
 namespace DevExpress.XtraBars
 {
-    public class BarEditItem : BarItem
+    public partial class BarEditItem : BarItem
     {
         public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
 

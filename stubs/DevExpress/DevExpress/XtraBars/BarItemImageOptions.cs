@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraBars.BarItemImageOptions: a bar item's vector image and its size.
 namespace DevExpress.XtraBars
 {
-    public class BarItemImageOptions
+    public partial class BarItemImageOptions
     {
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
 

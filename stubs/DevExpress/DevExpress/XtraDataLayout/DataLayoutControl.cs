@@ -8,7 +8,7 @@ using DevExpress.XtraLayout;
 
 namespace DevExpress.XtraDataLayout
 {
-    public class DataLayoutControl : Panel, ISupportInitialize, DevExpress.XtraEditors.IStyleController
+    public partial class DataLayoutControl : Panel, ISupportInitialize, DevExpress.XtraEditors.IStyleController
     {
         private const int Gap = 2;
 

@@ -28,8 +28,8 @@ namespace DevExpress.XtraEditors
         /// <summary>Draws a line across the label (the designer's separator lines): a sunken border.</summary>
         public bool LineVisible
         {
-            get { return BorderStyle == System.Windows.Forms.BorderStyle.Fixed3D; }
-            set { BorderStyle = value ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.None; }
+            get { return base.BorderStyle == System.Windows.Forms.BorderStyle.Fixed3D; }
+            set { base.BorderStyle = value ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.None; }
         }
 
         /// <summary>None keeps the designer's size; the other modes size the label to its text.</summary>

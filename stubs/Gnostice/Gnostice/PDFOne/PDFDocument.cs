@@ -8,7 +8,7 @@ using PdfSharp.Pdf.IO;
 
 namespace Gnostice.PDFOne
 {
-    public class PDFDocument
+    public partial class PDFDocument
     {
         private PdfDocument document;
 

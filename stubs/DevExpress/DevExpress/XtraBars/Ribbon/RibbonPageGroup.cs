@@ -6,7 +6,7 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public partial class RibbonPageGroup : Component
     {
-        private readonly List<BarItem> itemLinks = new List<BarItem>();
+        private readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
 
         public string Name { get; set; }
 
@@ -14,7 +14,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         public bool Visible { get; set; } = true;
 
-        public List<BarItem> ItemLinks
+        public BarItemLinkCollection ItemLinks
         {
             get { return itemLinks; }
         }

@@ -2,7 +2,7 @@
 // whose value a node shows).
 namespace DevExpress.XtraTreeList.Columns
 {
-    public class TreeListColumn
+    public partial class TreeListColumn
     {
         private readonly TreeListOptionsColumn optionsColumn = new TreeListOptionsColumn();
 

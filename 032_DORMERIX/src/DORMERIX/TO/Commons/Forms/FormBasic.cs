@@ -5,7 +5,7 @@ namespace DORMERIX.TO.Commons.Forms
     /// <summary>
     /// Base of the suite's plain dialogs: an XtraForm that each dialog lays out itself.
     /// </summary>
-    public class FormBasic : XtraForm
+    public partial class FormBasic : XtraForm
     {
         /// <summary>
         /// Tax code of the unit the dialog works for.
