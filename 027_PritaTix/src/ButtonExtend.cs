@@ -237,7 +237,7 @@ namespace PritaTix
                                 {
                                     if (install == null) install = new DownLoadInstall.Install();
                                     int RowCount = 0;
-                                    Utilities util = new Utilities();
+                                    DORMERIX.TO.ServerUtil.Utilities util = new DORMERIX.TO.ServerUtil.Utilities();
                                     Programversion[] lstprog = util.AllUpdateFiles(install.GetProUpdateID(BProID), BYear.ToString(), ref RowCount);
                                     if (lstprog == null || lstprog.Length == 0) return;
                                     foreach (string fname in FileNameFirstCheck)

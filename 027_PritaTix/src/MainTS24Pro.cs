@@ -305,7 +305,7 @@ namespace PritaTix
 
         private bool SyncData()
         {
-            DBManagement dbmana = new DBManagement();
+            DORMERIX.PRO.TTDVI.DB.DBManagement dbmana = new DORMERIX.PRO.TTDVI.DB.DBManagement();
             if (!dbmana.CheckDatabase())
             {
                 Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "Dữ liệu bị sai lệch, Xin khởi động phần mềm tính thuế để đồng bộ dữ liệu");

@@ -111,7 +111,7 @@ namespace PritaTix
             if (args != null ||false)
             {
                DORMERIX.TO.Commons.Common.ClearCopyUpgradeFile();
-                Application.Run(new PritaTix.V2016.Main());
+                Application.Run(new MainTS24Pro());
             }         
             else
             {

@@ -1,4 +1,3 @@
-using DevExpress.Data.Utils;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -96,7 +96,7 @@ namespace PritaTix.DownLoadInstall
                     {
                         var directory = new DirectoryInfo(this.ProgramPath);
                         int next = 0;
-                        Utilities ut = new Utilities();
+                        DORMERIX.TO.ServerUtil.Utilities ut = new DORMERIX.TO.ServerUtil.Utilities();
                         BWorker.ReportProgress(0, "Đang lấy thông tin cập nhật...");
                         var lst = ut.AllUpdateFiles(this.PrgramID, this.Year, ref next);
                         WriteProcess("------ Tổng số bản cập nhật từ server: " + (lst == null ? 0 : lst.Length) , true);

@@ -10,7 +10,6 @@ namespace DORMERIX.KS.NopThueDT
     using System.Windows.Forms;
     using DevExpress.Utils;
     using DevExpress.XtraBars;
-    using DevExpress.XtraBars.Helpers;
     using DevExpress.XtraBars.Ribbon;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;

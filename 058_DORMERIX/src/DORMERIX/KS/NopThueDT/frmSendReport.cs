@@ -13,26 +13,17 @@ using DORMERIX.KS.Common;
 using System.IO;
 using PDFTech;
 using Gnostice.PDFOne;
-using DORMERIX.Utilities.Xml.Signer;
 using DORMERIX.KS.NopThueDT.Properties;
 using DORMERIX.KS.Commons;
 using DORMERIX.TO.ServerUtil.DORMERIX.NTDT;
 using DORMERIX.TO.ServerUtil.NTDT.CT;
-using DORMERIX.TO.ServerUtil.NTDT.RP;
-using DORMERIX.TO.ServerUtil.DORMERIX.PAC;
-using DORMERIX.TO.ServerUtil.DORMERIX.Public;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix;
-using DORMERIX.TO.ServerUtil.ViewClass;
 using System.Collections;
-using PE_3PartFunctions;
 using DORMERIX.TO.ServerUtil;
-using DORMERIX.Resources;
 using System.IO.Compression;
 using DORMERIX.SignDocument;
 using Loading;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid;
-using DORMERIX.KS.Formslist;
 
 namespace DORMERIX.KS.NopThueDT
 {
@@ -303,7 +294,7 @@ namespace DORMERIX.KS.NopThueDT
         /// every signature's serial must equal one of them, and at least one signature must carry
         /// the tax code.
         /// </summary>
-        private bool VerifyFileSign(DORMERIX.SignDocument.CheckSignature.StructSign[] signStruct,string path)
+        private bool VerifyFileSign(DORMERIX.SignDocument.SignatureInfo[] signStruct,string path)
         {
             try
             {
@@ -343,7 +334,7 @@ namespace DORMERIX.KS.NopThueDT
                         return false;
 
                     bool is_coin_mst = false;
-                    foreach (DORMERIX.SignDocument.CheckSignature.StructSign item in signStruct)
+                    foreach (DORMERIX.SignDocument.SignatureInfo item in signStruct)
                     {
                         if (Info.mst == item.MaSoThue)
                             is_coin_mst = true;
