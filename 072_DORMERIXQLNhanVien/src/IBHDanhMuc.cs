@@ -5,7 +5,6 @@ using System.IO;
 using System.Reflection;
 using DORMERIX.PririVex.REST;
 using DORMERIX.TO.Commons;
-using static DORMERIX.QLNhanVien.DB.HoSo;
 
 namespace DORMERIX.QLNhanVien
 {

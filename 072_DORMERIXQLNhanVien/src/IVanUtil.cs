@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using static DORMERIX.QLNhanVien.DB.HoSo;
 
 namespace DORMERIX.QLNhanVien
 {  

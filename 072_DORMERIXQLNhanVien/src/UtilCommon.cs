@@ -8,11 +8,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using DORMERIX.QLNhanVien.DB;
 using DORMERIX.TO.Commons;
-using static DORMERIX.QLNhanVien.DB.HoSo;
 
 namespace DORMERIX.QLNhanVien
 {
-    public class UtilCommon
+    public partial class UtilCommon
     {
         /// <summary>
         /// Periods starting on or after 1 June 2017 use the label "TLD" instead of the year, e.g.
@@ -182,7 +181,7 @@ namespace DORMERIX.QLNhanVien
     }
 
 
-    public class DanToc
+    public partial class DanToc
     {
         public string MADANTOC { get; set; }
         public string TENDANTOC { get; set; }

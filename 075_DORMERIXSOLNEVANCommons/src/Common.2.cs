@@ -10,12 +10,10 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTreeList;
-using DORMERIX.SOLNEVAN.Commons.Icon;
 using DevExpress.XtraTreeList.Columns;
 using DORMERIX.SOLNEVAN.DBClass;
-using DORMERIX.SOLNEVAN.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 
@@ -58,7 +56,7 @@ namespace DORMERIX.SOLNEVAN.Commons
                                 // shaded. Columns made read-only later keep their normal colour.
                                 if (col.OptionsColumn.ReadOnly)
                                 {
-                                    col.AppearanceCell.BackColor = GridColorReadOnly;
+                                    col.AppearanceCell.BackColor = TSColor.GridColorReadOnly;
                                 }
                             }
                         }

@@ -9,14 +9,11 @@ using System.Text;
 using System.Windows.Forms;
 using DORMERIX.SOLNEVAN.DBClass;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList.Nodes;
-using DORMERIX.SOLNEVAN.BaseMethod;
+using DORMERIX.TO.BaseMethod;
+using Log = DORMERIX.TO.Commons.Log;
 using System.Text.RegularExpressions;
-using DORMERIX.SOLNEVAN.Commons.Controller;
-using System.Embedsoft.Commons;
-using SX = SpreadsheetLight;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 

@@ -5,7 +5,8 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
-using DORMERIX.SOLNEVAN.BaseMethod;
+using DORMERIX.TO.BaseMethod;
+using Log = DORMERIX.TO.Commons.Log;
 
 using DevExpress.Utils;
 
@@ -619,7 +620,7 @@ namespace DORMERIX.SOLNEVAN.Commons
                 }
                 catch (Exception ex1)
                 {
-                    Common.Log.WriteLog(ex1);
+                    Log.WriteLog(ex1);
                     return (0);
                 }
 

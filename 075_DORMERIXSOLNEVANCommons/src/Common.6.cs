@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using System.Data;
 using System.Net;
+using BaseMethod = DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.SOLNEVAN.Commons
 {

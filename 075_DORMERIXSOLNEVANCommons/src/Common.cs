@@ -8,14 +8,12 @@ using System.Windows.Forms;
 using System.Globalization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraLayout;
-using DORMERIX.SOLNEVAN.BaseMethods;
 
 using System.Reflection;
 using System.Runtime.CompilerServices;

@@ -4,14 +4,13 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.Data.Utils;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors;
 
 using DORMERIX.SOLNEVAN.DBClass;
 using System.Management;
 
-using DORMERIX.SOLNEVAN.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.SOLNEVAN.Commons
 {

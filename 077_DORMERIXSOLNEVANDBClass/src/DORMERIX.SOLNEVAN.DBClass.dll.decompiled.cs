@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.PririVex;
-using DORMERIX.PririVex.Common;
 using DORMERIX.MySQLLib;
-using DORMERIX.QLNhanVien;
-using DORMERIX.SOLNEVAN.BusinessObjects.BO_dm_khoct;
 using DORMERIX.SOLNEVAN.Commons;
 using DORMERIX.SOLNEVAN.DBConnect;
-using dm_khoct = DORMERIX.SOLNEVAN.BusinessObjects.BO_dm_khoct.dm_khoct;
+using dm_khoct = DORMERIX.SOLNEVAN.DBClass.dm_khoct;
 
 namespace DORMERIX.SOLNEVAN.DBClass
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Data.SqlClient;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.PririVex;
 using DORMERIX.MySQLLib;
 

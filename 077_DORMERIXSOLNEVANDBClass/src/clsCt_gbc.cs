@@ -20,11 +20,11 @@ namespace DORMERIX.SOLNEVAN.DBClass
             Obj.ID = Obj.GUID = Guid.NewGuid().ToString().ToUpper(); 
             // The record is stamped with the active company here, which is what lets GetAll's
             // company filter return it later.
-            Obj.GUID_CONGTY = HD.BaseMethod.BaseParam.ActiveID;
+            Obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
             // Passing an empty column list and "ID" as the key column leaves the choice of written
             // columns to DBFunctions.InsertGUID; the returned string is whatever that call
             // returns.
-            return DBFunctions.InsertGUID(Obj, DBFunctions.TableName.CT_GBC, columnupdates, "ID", Obj.GUID);
+            return DBFunctions.InsertGUID(Obj, DBFunctions.TableName.ct_gbc, columnupdates, "ID", Obj.GUID);
         }
 
         /// <summary>Cập nhật Ct_gbc</summary>
@@ -37,7 +37,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] columnupdates = new string[] { "ID" };
             // A failed update is reported as an empty string rather than an exception, matching
             // the empty-string failure result of InsertorUpdate.
-            if (DBFunctions.Update(Obj, DBFunctions.TableName.CT_GBC, columnupdates))
+            if (DBFunctions.Update(Obj, DBFunctions.TableName.ct_gbc, columnupdates))
                 return Obj.ID;
             else
                 return "";
@@ -73,7 +73,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // Obj.ID must be non-null; a null ID throws on ToString before the delete is
             // attempted.
-            return DBFunctions.Delete(DBFunctions.TableName.CT_GBC, "ID", Obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.ct_gbc, "ID", Obj.ID.ToString());
         }
 
         /// <summary>Lấy một Ct_gbc</summary>
@@ -177,7 +177,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Only rows of the active company are returned; ActiveID is inserted into the SQL
                 // text without quote doubling.
-                DataTable table = DBFunctions.SelectData("SELECT * FROM CT_GBC WHERE GUID_CONGTY = '" + HD.BaseMethod.BaseParam.ActiveID + "'");
+                DataTable table = DBFunctions.SelectData("SELECT * FROM CT_GBC WHERE GUID_CONGTY = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'");
                 foreach (DataRow dr in table.Rows)
                 {
                     var Obj = new ct_gbc();

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.SOLNEVAN.DBConnect;
 
 namespace DORMERIX.SOLNEVAN.DBClass
@@ -24,7 +24,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // be listed.
             obj.GUID_CONGTY = BaseParam.ActiveID;
 
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.CT_PHIEUTHU, str, nameof(obj.ID), obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.ct_phieuthu, str, nameof(obj.ID), obj.GUID);
         }
 
         public static string Update(ct_phieuthu obj)
@@ -32,7 +32,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] str = new string[] { nameof(obj.ID) };
             // Returns the record's ID on success and an empty string on failure, so both Insert
             // and Update answer with a string key.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.CT_PHIEUTHU, str)) return obj.ID;
+            if (DBFunctions.Update(obj, DBFunctions.TableName.ct_phieuthu, str)) return obj.ID;
             else return "";
         }
 
@@ -59,7 +59,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(ct_phieuthu obj)
         {
             // obj.ID must be non-null here; a null ID throws before anything is deleted.
-            return DBFunctions.Delete(DBFunctions.TableName.CT_PHIEUTHU, nameof(obj.ID), obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.ct_phieuthu, nameof(obj.ID), obj.ID.ToString());
         }
 
         public static ct_phieuthu GetByGuid(string GUID)

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Linq;
 using DORMERIX.SOLNEVAN.DBConnect;
 
@@ -29,7 +29,7 @@ public class clsDkkm_thongbaodkkm
 		// keyColumns is empty because the key value is passed explicitly as obj.GUID for the
 		// "DKKM_THONGBAODKKM_ID" column. The return value is whatever InsertGUID returns; this
 		// method does not check it.
-		return DBFunctions.InsertGUID(obj, DBFunctions.TableName.DKKM_THONGBAODKKM, keyColumns, "DKKM_THONGBAODKKM_ID", obj.GUID );
+		return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dkkm_thongbaodkkm, keyColumns, "DKKM_THONGBAODKKM_ID", obj.GUID );
 	}
 
     /// <summary>
@@ -39,7 +39,7 @@ public class clsDkkm_thongbaodkkm
     public static string Update(dkkm_thongbaodkkm obj)
     {
 		string[] keyColumns = new[] { "DKKM_THONGBAODKKM_ID"};
-		if (DBFunctions.Update(obj,  DBFunctions.TableName.DKKM_THONGBAODKKM, keyColumns))
+		if (DBFunctions.Update(obj,  DBFunctions.TableName.dkkm_thongbaodkkm, keyColumns))
             return obj.ID;
         else
             return "";
@@ -77,7 +77,7 @@ public class clsDkkm_thongbaodkkm
     /// </summary>
     public static bool Delete(dkkm_thongbaodkkm obj)
     {
-        return DBFunctions.Delete(DBFunctions.TableName.DKKM_THONGBAODKKM, "DKKM_THONGBAODKKM_ID", obj.ID.ToString());
+        return DBFunctions.Delete(DBFunctions.TableName.dkkm_thongbaodkkm, "DKKM_THONGBAODKKM_ID", obj.ID.ToString());
     }
 
         /// <summary>

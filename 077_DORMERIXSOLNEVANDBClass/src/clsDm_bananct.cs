@@ -8,7 +8,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 {
     /// <summary>
     /// Static data access for dm_bananct rows, scoped by company through
-    /// HD.BaseMethod.BaseParam.ActiveID on insert and in GetAll.
+    /// DORMERIX.TO.BaseMethod.BaseParam.ActiveID on insert and in GetAll.
     /// </summary>
     public class clsDm_bananct
     {
@@ -21,8 +21,8 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.GUID = obj.ID;
             // The company is always taken from the active ID and overwrites any value the caller
             // set, so GetAll of the same company will list the row.
-            obj.GUID_CONGTY = HD.BaseMethod.BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_bananct_table, key, "ID", obj.GUID);
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_bananct, key, "ID", obj.GUID);
         }
 
         public static string Update(dm_bananct obj)
@@ -30,7 +30,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] key = new string[] { "ID" };
             // Returns the ID on success and an empty string on failure, so callers test the result
             // against the empty string, not null.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.dm_bananct_table, key)) return obj.ID;
+            if (DBFunctions.Update(obj, DBFunctions.TableName.dm_bananct, key)) return obj.ID;
             return "";
         }
 
@@ -61,7 +61,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // obj.ID must not be null here, or the ToString call throws before any delete is
             // attempted.
-            return DBFunctions.Delete(DBFunctions.TableName.dm_bananct_table, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.dm_bananct, "ID", obj.ID.ToString());
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<dm_bananct> lstObj = new List<dm_bananct>();
             try
             {
-                DataTable dtb = DBFunctions.SelectData("Select * from dm_bananct WHERE GUID_CONGTY = '" + HD.BaseMethod.BaseParam.ActiveID + "'");
+                DataTable dtb = DBFunctions.SelectData("Select * from dm_bananct WHERE GUID_CONGTY = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'");
                 foreach (DataRow row in dtb.Rows)
                 {
                     dm_bananct obj = new dm_bananct();                

@@ -18,8 +18,8 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID = Guid.NewGuid().ToString().ToUpper();
             obj.GUID = obj.ID;
             // The company always comes from the active ID, replacing any value the caller set.
-            obj.GUID_CONGTY = HD.BaseMethod.BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.DM_BIENDONGVAT, key, "ID", obj.GUID);
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_biendongvat, key, "ID", obj.GUID);
         }
 
         public static string Update(dm_biendongvat obj)
@@ -27,7 +27,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] key = new string[] { "ID" };
             // An empty string means the update failed; the ID is returned only when
             // DBFunctions.Update reports success.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.DM_BIENDONGVAT, key)) return obj.ID;
+            if (DBFunctions.Update(obj, DBFunctions.TableName.dm_biendongvat, key)) return obj.ID;
             return "";
         }
 
@@ -57,7 +57,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(dm_biendongvat obj)
         {
             // Deletes by ID only; a null obj.ID throws here instead of returning false.
-            return DBFunctions.Delete(DBFunctions.TableName.DM_BIENDONGVAT, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.dm_biendongvat, "ID", obj.ID.ToString());
         }
 
         public static dm_biendongvat GetByGuid(string GUID)
@@ -143,7 +143,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<dm_biendongvat> lstObj = new List<dm_biendongvat>();
             try
             {
-                DataTable dtb = DBFunctions.SelectData("select * from DM_BIENDONGVAT WHERE GUID_CONGTY = '" + HD.BaseMethod.BaseParam.ActiveID + "'");
+                DataTable dtb = DBFunctions.SelectData("select * from DM_BIENDONGVAT WHERE GUID_CONGTY = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'");
                 foreach (DataRow row in dtb.Rows)
                 {
                     dm_biendongvat obj = new dm_biendongvat();                

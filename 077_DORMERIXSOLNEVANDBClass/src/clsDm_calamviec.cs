@@ -19,8 +19,8 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID = obj.GUID = System.Guid.NewGuid().ToString().ToUpper();
             // The record is stamped with the active company so that GetAll, which filters on
             // GUID_CONGTY, lists it.
-            obj.GUID_CONGTY = CALDERIO.BaseMethod.BaseParam.ActiveID;
-            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID(obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.DM_CALAMVIEC_TBL, keys, "ID", obj.GUID);
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
+            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID(obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.dm_calamviec, keys, "ID", obj.GUID);
         }
 
         //Update vào bảng Dm_calamviecs
@@ -28,7 +28,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static string Update(dm_calamviec obj)
         {
             string[] keys = { "ID" };
-            if (DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Update(obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.DM_CALAMVIEC_TBL, keys))
+            if (DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Update(obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.dm_calamviec, keys))
                 return obj.ID;
             // An empty string means the update reported failure; on success the existing ID is
             // returned.
@@ -65,7 +65,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(dm_calamviec obj)
         {
             // A null ID throws here, because this method has no catch.
-            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Delete(DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.DM_CALAMVIEC_TBL, "ID", obj.ID.ToString());
+            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Delete(DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.dm_calamviec, "ID", obj.ID.ToString());
         }
 
         //Lấy theo GUID trong bảng  dm_calamviec
@@ -130,7 +130,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<dm_calamviec> ls = new List<dm_calamviec>();
             try
             {
-                DataTable dt = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("SELECT * FROM dm_calamviecs WHERE GUID_CONGTY = '" + EscapeSql(CALDERIO.BaseMethod.BaseParam.ActiveID) + "' ");
+                DataTable dt = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("SELECT * FROM dm_calamviecs WHERE GUID_CONGTY = '" + EscapeSql(DORMERIX.TO.BaseMethod.BaseParam.ActiveID) + "' ");
                 foreach (DataRow dr in dt.Rows)
                 {
                     dm_calamviec obj = new dm_calamviec();

@@ -18,7 +18,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // GetById or GetByGuid right after insert.
             obj.ID = Guid.NewGuid().ToString().ToUpper();
             obj.GUID = obj.ID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.DM_CUAHANG_TABLE, new string[] { }, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_cuahang, new string[] { }, "ID", obj.GUID);
         }
 
         public static string Update(dm_cuahang obj)
@@ -27,7 +27,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
             // Returns the caller's ID on success, so a successful result is never empty when ID
             // was set.
-            return DBFunctions.Update(obj, DBFunctions.TableName.DM_CUAHANG_TABLE, smg) ? obj.ID : "";
+            return DBFunctions.Update(obj, DBFunctions.TableName.dm_cuahang, smg) ? obj.ID : "";
         }
         public static string InsertorUpdate(dm_cuahang obj)
         {
@@ -53,7 +53,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         }
         public static Boolean Delete(dm_cuahang obj)
         {
-            return DBFunctions.Delete(DBFunctions.TableName.DM_CUAHANG_TABLE, "ID", obj.ID);
+            return DBFunctions.Delete(DBFunctions.TableName.dm_cuahang, "ID", obj.ID);
         }
         public static dm_cuahang GetByGuid(string GUID)
         {
@@ -61,7 +61,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
             try
             {
-                DataTable sqlResult = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.GetTableName(DBFunctions.TableName.DM_CUAHANG_TABLE) + " WHERE GUID = '" + SqlText(GUID) + "'"); //lay thong tin 
+                DataTable sqlResult = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.GetTableName(DBFunctions.TableName.dm_cuahang) + " WHERE GUID = '" + SqlText(GUID) + "'"); //lay thong tin 
                 // With no matching row this index throws, and the catch returns null, so null
                 // means either not found or a failed query.
                 DataRow dr = sqlResult.Rows[0];
@@ -89,7 +89,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
             try
             {
-                DataTable sqlResult = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.GetTableName(DBFunctions.TableName.DM_CUAHANG_TABLE) + " Where ID = '" + SqlText(ID) + "'"); //lay thong tin 
+                DataTable sqlResult = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.GetTableName(DBFunctions.TableName.dm_cuahang) + " Where ID = '" + SqlText(ID) + "'"); //lay thong tin 
                 // As in GetByGuid, a missing row reaches the catch and yields null.
                 DataRow dr = sqlResult.Rows[0];
 
@@ -115,7 +115,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<dm_cuahang> lst = new List<dm_cuahang>();
             try
             {
-                System.Data.DataTable rs = DBFunctions.SelectData("Select * From " + DBFunctions.GetTableName(DBFunctions.TableName.DM_CUAHANG_TABLE));
+                System.Data.DataTable rs = DBFunctions.SelectData("Select * From " + DBFunctions.GetTableName(DBFunctions.TableName.dm_cuahang));
                 foreach (System.Data.DataRow dr in rs.Rows)
                 {
                     dm_cuahang model = new dm_cuahang();

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Data;
 using DORMERIX.SOLNEVAN.DBConnect;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 namespace DORMERIX.SOLNEVAN.DBClass
 {
     /// <summary>
@@ -34,7 +34,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
             // The empty key list plus "ID" and the new GUID are handed to the shared insert
             // helper; its return value is passed straight back.
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.DM_DONGIAGIAOHANG, columnCode, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_dongiagiaohang, columnCode, "ID", obj.GUID);
         }
         public static string Update(dm_dongiagiaohang obj)
         {
@@ -42,7 +42,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] columnCode = { "ID" };
             // Returns the ID on success and an empty string on failure, matching what
             // InsertorUpdate returns on an exception.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.DM_DONGIAGIAOHANG, columnCode))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.dm_dongiagiaohang, columnCode))
                 return obj.ID;
             else
                 return "";
@@ -72,7 +72,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(dm_dongiagiaohang obj)
         {
             // obj.ID must be set; a null ID throws here before any database call.
-            return DBFunctions.Delete(DBFunctions.TableName.DM_DONGIAGIAOHANG, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.dm_dongiagiaohang, "ID", obj.ID.ToString());
         }
         public static dm_dongiagiaohang GetByGuid(string GUID)
         {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using DORMERIX.SOLNEVAN.DBConnect;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.SOLNEVAN.DBClass
 {
@@ -21,14 +21,14 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // Stamps the active company so the row appears in GetAll, which returns only that
             // company's units.
             obj.GUID_CONGTY = BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.DM_DVT_TABLE, new string[] { }, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_dvt, new string[] { }, "ID", obj.GUID);
         }
 
         public static string Update(dm_dvt obj)
         {
             var smg = new string[] { "ID"};
 
-            return DBFunctions.Update(obj, DBFunctions.TableName.DM_DVT_TABLE, smg) ? obj.ID : "";
+            return DBFunctions.Update(obj, DBFunctions.TableName.dm_dvt, smg) ? obj.ID : "";
         }
         public static string InsertorUpdate(dm_dvt obj)
         {
@@ -52,7 +52,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         }
         public static Boolean Delete(dm_dvt obj)
         {
-            return DBFunctions.Delete(DBFunctions.TableName.DM_DVT_TABLE, "ID", obj.ID);
+            return DBFunctions.Delete(DBFunctions.TableName.dm_dvt, "ID", obj.ID);
         }
         public static dm_dvt GetByGuid(string GUID)
         {
@@ -60,7 +60,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
             try
             {
-                DataTable sqlResult = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.GetTableName(DBFunctions.TableName.DM_DVT_TABLE) + " Where GUID = '" + SqlText(GUID) + "'"); //lay thong tin 
+                DataTable sqlResult = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.GetTableName(DBFunctions.TableName.dm_dvt) + " Where GUID = '" + SqlText(GUID) + "'"); //lay thong tin 
                 // No row or no table gives null directly here, without going through the catch.
                 if (sqlResult == null || sqlResult.Rows.Count < 1) return null;
 
@@ -88,7 +88,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
             try
             {
-                DataTable sqlResult = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.GetTableName(DBFunctions.TableName.DM_DVT_TABLE) + " Where ID = '" + SqlText(ID) + "'"); //lay thong tin 
+                DataTable sqlResult = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.GetTableName(DBFunctions.TableName.dm_dvt) + " Where ID = '" + SqlText(ID) + "'"); //lay thong tin 
                 // A missing row makes this index throw, and the catch turns it into null.
                 DataRow dr = sqlResult.Rows[0];
 
@@ -115,7 +115,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Only units of the active company are returned; rows of other companies are left
                 // out even though GetById and GetByGuid can still load them.
-                System.Data.DataTable rs = DBFunctions.SelectData("Select * From " + DBFunctions.GetTableName(DBFunctions.TableName.DM_DVT_TABLE) + " where GUID_CONGTY = '" + BaseParam.ActiveID + "'");
+                System.Data.DataTable rs = DBFunctions.SelectData("Select * From " + DBFunctions.GetTableName(DBFunctions.TableName.dm_dvt) + " where GUID_CONGTY = '" + BaseParam.ActiveID + "'");
                 foreach (System.Data.DataRow dr in rs.Rows)
                 {
                     dm_dvt model = new dm_dvt();

@@ -20,14 +20,14 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string id = Guid.NewGuid().ToString().ToUpper();
             obj.ID = id;
             obj.GUID = id;
-            obj.GUID_CONGTY = CALDERIO.BaseMethod.BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.DM_HANGHOA, new string[0], "ID", obj.GUID);
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_hanghoa, new string[0], "ID", obj.GUID);
         }
 
         public static string Update(dm_hanghoa obj)
         {
             string notNull = "ID";
-            if (DBFunctions.Update(obj, DBFunctions.TableName.DM_HANGHOA, new string[] { notNull }))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.dm_hanghoa, new string[] { notNull }))
                 return obj.ID;
             else
                 return "";
@@ -54,7 +54,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
         public static bool Delete(dm_hanghoa obj)
         {
-            return DBFunctions.Delete(DBFunctions.TableName.DM_HANGHOA, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.dm_hanghoa, "ID", obj.ID.ToString());
         }
 
         public static dm_hanghoa GetByGuid(string GUID)
@@ -219,7 +219,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<dm_hanghoa> lst_obj = new List<dm_hanghoa>();
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM DM_HANGHOA WHERE DM_HANGHOA.GUID_CONGTY = '" + CALDERIO.BaseMethod.BaseParam.ActiveID + "' AND DM_HANGHOA.ISCOMBO = 0");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM DM_HANGHOA WHERE DM_HANGHOA.GUID_CONGTY = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "' AND DM_HANGHOA.ISCOMBO = 0");
                 foreach (DataRow dr in dt.Rows)
                 {
                     dm_hanghoa obj = new dm_hanghoa();
@@ -300,7 +300,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<dm_hanghoa> lst_obj = new List<dm_hanghoa>();
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM DM_HANGHOA WHERE DM_HANGHOA.GUID_CONGTY = '" + CALDERIO.BaseMethod.BaseParam.ActiveID + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM DM_HANGHOA WHERE DM_HANGHOA.GUID_CONGTY = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'");
                 foreach (DataRow dr in dt.Rows)
                 {
                     dm_hanghoa obj = new dm_hanghoa();
@@ -381,7 +381,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<dm_hanghoa> lst_obj = new List<dm_hanghoa>();
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM DM_HANGHOA WHERE DM_HANGHOA.GUID_CONGTY = '" + CALDERIO.BaseMethod.BaseParam.ActiveID + "' AND DM_HANGHOA.ISCOMBO = '1' ");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM DM_HANGHOA WHERE DM_HANGHOA.GUID_CONGTY = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "' AND DM_HANGHOA.ISCOMBO = '1' ");
                 foreach (DataRow dr in dt.Rows)
                 {
                     dm_hanghoa obj = new dm_hanghoa();
@@ -462,7 +462,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<dm_hanghoa> lst_obj = new List<dm_hanghoa>();
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM DM_HANGHOA WHERE DM_HANGHOA.GUID_CONGTY = '" + CALDERIO.BaseMethod.BaseParam.ActiveID + "' AND DM_HANGHOA.ISCOMBO = '0'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM DM_HANGHOA WHERE DM_HANGHOA.GUID_CONGTY = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "' AND DM_HANGHOA.ISCOMBO = '0'");
                 foreach (DataRow dr in dt.Rows)
                 {
                     dm_hanghoa obj = new dm_hanghoa();
@@ -544,7 +544,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<dm_hanghoa> lst_obj = new List<dm_hanghoa>();
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM DM_HANGHOA WHERE DM_HANGHOA.GUID_CONGTY = '" + CALDERIO.BaseMethod.BaseParam.ActiveID + "' AND DM_HANGHOA.ISCOMBO = '0' AND GUID_KHO = '" + EscapeSql(guidKho) + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM DM_HANGHOA WHERE DM_HANGHOA.GUID_CONGTY = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "' AND DM_HANGHOA.ISCOMBO = '0' AND GUID_KHO = '" + EscapeSql(guidKho) + "'");
                 foreach (DataRow dr in dt.Rows)
                 {
                     dm_hanghoa obj = new dm_hanghoa();
@@ -626,7 +626,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<dm_hanghoa> lst_obj = new List<dm_hanghoa>();
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM DM_HANGHOA WHERE DM_HANGHOA.GUID_CONGTY = '" + CALDERIO.BaseMethod.BaseParam.ActiveID + "' AND DM_HANGHOA.ISCOMBO = '0' AND GUID_KHO = '" + CALDERIO.BaseMethod.BaseParam.GuidKhoUser + "' AND DM_HANGHOA.KHONGSUDUNG = 0");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM DM_HANGHOA WHERE DM_HANGHOA.GUID_CONGTY = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "' AND DM_HANGHOA.ISCOMBO = '0' AND GUID_KHO = '" + DORMERIX.TO.BaseMethod.BaseParam.GuidKhoUser + "' AND DM_HANGHOA.KHONGSUDUNG = 0");
                 foreach (DataRow dr in dt.Rows)
                 {
                     dm_hanghoa obj = new dm_hanghoa();
@@ -706,7 +706,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM DM_HANGHOA WHERE DM_HANGHOA.GUID_CONGTY = '" + CALDERIO.BaseMethod.BaseParam.ActiveID + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM DM_HANGHOA WHERE DM_HANGHOA.GUID_CONGTY = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'");
                 return dt;
             }
             catch
@@ -745,7 +745,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT a.*, b.TEN as tenhanghoa, b.ID as MAHH FROM DM_HANGHOA_COMBO a INNER JOIN DM_HANGHOA b ON b.GUID = a.GUID_HHCOMBO WHERE b.GUID_CONGTY = '" + CALDERIO.BaseMethod.BaseParam.ActiveID + "' AND a.GUID_COMBO = '" + EscapeSql(GUID_COMBO) + "' ORDER BY a.STT ASC");
+                DataTable dt = DBFunctions.SelectData("SELECT a.*, b.TEN as tenhanghoa, b.ID as MAHH FROM DM_HANGHOA_COMBO a INNER JOIN DM_HANGHOA b ON b.GUID = a.GUID_HHCOMBO WHERE b.GUID_CONGTY = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "' AND a.GUID_COMBO = '" + EscapeSql(GUID_COMBO) + "' ORDER BY a.STT ASC");
                 return dt;
             }
             catch

@@ -18,16 +18,16 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // row.
             obj.ID = obj.GUID = System.Guid.NewGuid().ToString().ToUpper();
             // The active company overwrites any company set by the caller.
-            obj.GUID_CONGTY = CALDERIO.BaseMethod.BaseParam.ActiveID;
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
 
-            return DBConnect.DBFunctions.InsertGUID(obj, DBConnect.DBFunctions.TableName.DM_HANGHOA_CHEBIEN, strColumnNotInsert, "ID", obj.GUID);
+            return DBConnect.DBFunctions.InsertGUID(obj, DBConnect.DBFunctions.TableName.dm_hanghoa_chebien, strColumnNotInsert, "ID", obj.GUID);
         }
 
         public static string Update(dm_hanghoa_chebien obj)
         {
             // Excluding ID keeps the key fixed across updates.
             String[] strColumnNotInsert = new String[]{"ID"};
-            if (DBConnect.DBFunctions.Update(obj, DBConnect.DBFunctions.TableName.DM_HANGHOA_CHEBIEN, strColumnNotInsert))
+            if (DBConnect.DBFunctions.Update(obj, DBConnect.DBFunctions.TableName.dm_hanghoa_chebien, strColumnNotInsert))
                 return obj.ID;
             return "";
         }
@@ -56,7 +56,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(dm_hanghoa_chebien obj)
         {
             // No catch here: a null obj or ID throws to the caller.
-            return DBConnect.DBFunctions.Delete(DBConnect.DBFunctions.TableName.DM_HANGHOA_CHEBIEN, "ID", obj.ID.ToString());
+            return DBConnect.DBFunctions.Delete(DBConnect.DBFunctions.TableName.dm_hanghoa_chebien, "ID", obj.ID.ToString());
         }
 
         public static dm_hanghoa_chebien GetByGuid(String GUID)
@@ -123,7 +123,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             try
             {
                 // Rows are limited to the active company.
-                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOA_CHEBIEN WHERE GUID_CONGTY='" + (CALDERIO.BaseMethod.BaseParam.ActiveID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOA_CHEBIEN WHERE GUID_CONGTY='" + (DORMERIX.TO.BaseMethod.BaseParam.ActiveID ?? "").Replace("'", "''") + "'");
                 foreach (DataRow tmpRow in dt.Rows)
                 {
                     dm_hanghoa_chebien obj = new dm_hanghoa_chebien();

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using DORMERIX.SOLNEVAN.DBConnect;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.SOLNEVAN.DBClass
 {
@@ -32,7 +32,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // Any company id already on the object is overwritten with the active company's, so a
             // line can only be inserted into the company that is currently active.
             obj.GUID_CONGTY = BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.DM_HANGHOA_DINHLUONG, colsNotInsert, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_hanghoa_dinhluong, colsNotInsert, "ID", obj.GUID);
         }
         public static string Update(dm_hanghoa_dinhluong obj)
         {
@@ -41,7 +41,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] colsNotUpdate = { "ID" };
             // Failure comes back as an empty string rather than an exception, the same value
             // InsertorUpdate returns when something throws.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.DM_HANGHOA_DINHLUONG, colsNotUpdate))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.dm_hanghoa_dinhluong, colsNotUpdate))
                 return obj.ID;
             else
                 return "";
@@ -69,7 +69,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(dm_hanghoa_dinhluong obj)
         {
             // A null ID throws here; unlike the lookups, this method has no catch of its own.
-            return DBFunctions.Delete(DBFunctions.TableName.DM_HANGHOA_DINHLUONG, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.dm_hanghoa_dinhluong, "ID", obj.ID.ToString());
         }
         public static dm_hanghoa_dinhluong GetByGuid(string GUID)
         {

@@ -18,7 +18,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
             };
             obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
-            obj.GUID_CONGTY = HD.BaseMethod.BaseParam.ActiveID;
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
             string new_id = DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_hanghoa_pic, excepts, "ID", obj.GUID);
             return new_id;
         }
@@ -133,7 +133,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<dm_hanghoa_pic> ls = new List<dm_hanghoa_pic>();
             try
             {
-                DataTable dt = DBFunctions.SelectData("select * from dm_hanghoa_pic Where GUID_CONGTY='" + HD.BaseMethod.BaseParam.ActiveID + "'");
+                DataTable dt = DBFunctions.SelectData("select * from dm_hanghoa_pic Where GUID_CONGTY='" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'");
                 foreach (DataRow r in dt.Rows)
                 {
                     dm_hanghoa_pic obj = new dm_hanghoa_pic();

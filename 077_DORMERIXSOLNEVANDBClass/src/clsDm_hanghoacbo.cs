@@ -19,16 +19,16 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID = obj.GUID = System.Guid.NewGuid().ToString().ToUpper();
             // The row is always stamped with the active company, whatever the caller set, so
             // GetAll for that company lists it.
-            obj.GUID_CONGTY = CALDERIO.BaseMethod.BaseParam.ActiveID;
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
 
-            return DBConnect.DBFunctions.InsertGUID(obj, DBConnect.DBFunctions.TableName.DM_HANGHOACBO, strColumnNotInsert, "ID", obj.GUID);
+            return DBConnect.DBFunctions.InsertGUID(obj, DBConnect.DBFunctions.TableName.dm_hanghoacbo, strColumnNotInsert, "ID", obj.GUID);
         }
 
         public static string Update(dm_hanghoacbo obj)
         {
             // ID is left out of the written columns, so an update can never change a row's key.
             String[] strColumnNotInsert = new String[]{"ID"};
-            if (DBConnect.DBFunctions.Update(obj, DBConnect.DBFunctions.TableName.DM_HANGHOACBO, strColumnNotInsert))
+            if (DBConnect.DBFunctions.Update(obj, DBConnect.DBFunctions.TableName.dm_hanghoacbo, strColumnNotInsert))
                 return obj.ID;
             // An empty string, not null, signals a failed update, the same value InsertorUpdate
             // returns on an exception.
@@ -61,7 +61,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(dm_hanghoacbo obj)
         {
             // obj.ID must be non-null; a null ID throws here because this method has no catch.
-            return DBConnect.DBFunctions.Delete(DBConnect.DBFunctions.TableName.DM_HANGHOACBO, "ID", obj.ID.ToString());
+            return DBConnect.DBFunctions.Delete(DBConnect.DBFunctions.TableName.dm_hanghoacbo, "ID", obj.ID.ToString());
         }
 
         public static dm_hanghoacbo GetByGuid(String GUID)
@@ -154,7 +154,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Only rows of the active company are read; a null ActiveID is sent as an empty
                 // string.
-                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOACBO WHERE GUID_CONGTY='" + (CALDERIO.BaseMethod.BaseParam.ActiveID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOACBO WHERE GUID_CONGTY='" + (DORMERIX.TO.BaseMethod.BaseParam.ActiveID ?? "").Replace("'", "''") + "'");
                 foreach (DataRow tmpRow in dt.Rows)
                 {
                     dm_hanghoacbo obj = new dm_hanghoacbo();

@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using DORMERIX.SOLNEVAN.DBConnect;
 using DORMERIX.SOLNEVAN.Commons;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.SOLNEVAN.DBClass
 {
@@ -24,7 +24,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             Common.TranferProperiesEx(obj, dm_hanghoa);
             // The company is always the active one, whatever value the copy brought over from obj.
             dm_hanghoa.GUID_CONGTY = BaseParam.ActiveID;
-            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID(dm_hanghoa, DBFunctions.TableName.DM_HANGHOA, excludeFields, "ID", obj.GUID);
+            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID(dm_hanghoa, DBFunctions.TableName.dm_hanghoa, excludeFields, "ID", obj.GUID);
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] keyFields = new string[1] { "ID" };
             dm_hanghoa dm_hanghoa = new dm_hanghoa();
             Common.TranferProperiesEx(obj, dm_hanghoa);
-            if (DBFunctions.Update(dm_hanghoa, DBFunctions.TableName.DM_HANGHOA, keyFields))
+            if (DBFunctions.Update(dm_hanghoa, DBFunctions.TableName.dm_hanghoa, keyFields))
             {
                 return obj.ID;
             }
@@ -77,7 +77,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             sddk_hanghoa.HANSUDUNG = obj.HANSUDUNG1;
             // The key value passed here is obj.GUID, the product's GUID, not the new
             // sddk_hanghoa.GUID set above.
-            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID(sddk_hanghoa, DBFunctions.TableName.SDDK_HANGHOA, excludeFields, "ID", obj.GUID);
+            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID(sddk_hanghoa, DBFunctions.TableName.sddk_hanghoa, excludeFields, "ID", obj.GUID);
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             sddk_hanghoa.TINHTRANGSD = obj.TINHTRANGSD1;
             sddk_hanghoa.HANSUDUNG = obj.HANSUDUNG1;
             // Returns obj.ID on success and "" when the update reports failure.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.SDDK_HANGHOA, keyFields))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.sddk_hanghoa, keyFields))
             {
                 return obj.ID;
             }
@@ -160,9 +160,9 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             if (sddk)
             {
-                return DBFunctions.Delete(DBFunctions.TableName.SDDK_HANGHOA, "ID", obj.ID1.ToString());
+                return DBFunctions.Delete(DBFunctions.TableName.sddk_hanghoa, "ID", obj.ID1.ToString());
             }
-            return DBFunctions.Delete(DBFunctions.TableName.DM_HANGHOA, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.dm_hanghoa, "ID", obj.ID.ToString());
         }
 
         private static string EscapeSql(string value)

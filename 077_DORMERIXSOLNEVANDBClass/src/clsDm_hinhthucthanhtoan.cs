@@ -18,7 +18,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
             };
             obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
-            obj.GUID_CONGTY = HD.BaseMethod.BaseParam.ActiveID;
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
             string new_id = DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_hinhthucthanhtoan, excepts, "ID", obj.GUID);
             return new_id;
         }
@@ -127,7 +127,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<dm_hinhthucthanhtoan> ls = new List<dm_hinhthucthanhtoan>();
             try
             {
-                DataTable dt = DBFunctions.SelectData("select * from dm_hinhthucthanhtoan Where GUID_CONGTY='" + HD.BaseMethod.BaseParam.ActiveID + "'");
+                DataTable dt = DBFunctions.SelectData("select * from dm_hinhthucthanhtoan Where GUID_CONGTY='" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'");
                 foreach (DataRow r in dt.Rows)
                 {
                     dm_hinhthucthanhtoan obj = new dm_hinhthucthanhtoan();
@@ -157,7 +157,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<dm_hinhthucthanhtoan> ls = new List<dm_hinhthucthanhtoan>();
             try
             {
-                DataTable dt = DBFunctions.SelectData("select * from dm_hinhthucthanhtoan Where GUID_CONGTY='" + HD.BaseMethod.BaseParam.ActiveID + "' AND MA='" + EscapeSql(MaHTTT) + "'");
+                DataTable dt = DBFunctions.SelectData("select * from dm_hinhthucthanhtoan Where GUID_CONGTY='" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "' AND MA='" + EscapeSql(MaHTTT) + "'");
                 foreach (DataRow r in dt.Rows)
                 {
                     dm_hinhthucthanhtoan obj = new dm_hinhthucthanhtoan();
@@ -183,7 +183,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             try
             {
-                DataTable dt = DBFunctions.SelectData("select * from dm_hinhthucthanhtoan Where GUID_CONGTY='" + HD.BaseMethod.BaseParam.ActiveID + "'");
+                DataTable dt = DBFunctions.SelectData("select * from dm_hinhthucthanhtoan Where GUID_CONGTY='" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'");
                 return dt;
             }
             catch

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Collections.Generic;
 using System.Linq;
 using DORMERIX.SOLNEVAN.DBConnect;
@@ -23,7 +23,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.GUID = newId;
             obj.GUID_CONGTY = BaseParam.ActiveID;
 
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.DM_KHACHHANG, arrCols, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_khachhang, arrCols, "ID", obj.GUID);
         }
 
         public static string Update(dm_khachhang obj)
@@ -32,7 +32,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                                            "ID",
                                        };
 
-            if (DBFunctions.Update(obj, DBFunctions.TableName.DM_KHACHHANG, arrCols))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.dm_khachhang, arrCols))
                 return obj.ID;
             else
                 return "";
@@ -60,7 +60,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
         public static bool Delete(dm_khachhang obj)
         {
-            return DBFunctions.Delete(DBFunctions.TableName.DM_KHACHHANG, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.dm_khachhang, "ID", obj.ID.ToString());
         }
 
         public static dm_khachhang GetByGuid(string GUID)

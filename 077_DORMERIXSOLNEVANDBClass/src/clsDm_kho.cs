@@ -41,8 +41,8 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID= obj.GUID = Guid.NewGuid().ToString().ToUpper();
             // The record always belongs to the active company. A GUID_CONGTY set by the caller is
             // ignored.
-            obj.GUID_CONGTY = HD.BaseMethod.BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_kho_TableName, cotLoai, "ID",obj.GUID);
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_kho, cotLoai, "ID",obj.GUID);
         }
         /// <summary>
         /// Returns the record's ID when DBFunctions.Update reports success, and "" otherwise.
@@ -53,7 +53,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // "ID" is passed as cotLoai. It is the same column that Delete and GetById use as the
             // key.
             string[] cotLoai = new string[] { "ID" };
-            if (DBFunctions.Update(obj, DBFunctions.TableName.dm_kho_TableName, cotLoai))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.dm_kho, cotLoai))
                 return obj.ID;
             else
                 return "";
@@ -85,7 +85,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         /// </summary>
         public static bool Delete(dm_kho obj)
         {
-            return DBFunctions.Delete(DBFunctions.TableName.dm_kho_TableName, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.dm_kho, "ID", obj.ID.ToString());
         }
 
         /// <summary>
@@ -461,13 +461,13 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 DataTable dt = new DataTable();
                 // The branch depends on the session flag, so the same call returns different rows
                 // for different sign-ins.
-                if (HD.BaseMethod.BaseParam.taiKhoanAdmin)
-                    dt = DBFunctions.SelectData("select * from dm_kho where GUID_CONGTY='" + EscapeSql(HD.BaseMethod.BaseParam.ActiveID) + "' ");
+                if (DORMERIX.TO.BaseMethod.BaseParam.taiKhoanAdmin)
+                    dt = DBFunctions.SelectData("select * from dm_kho where GUID_CONGTY='" + EscapeSql(DORMERIX.TO.BaseMethod.BaseParam.ActiveID) + "' ");
                 else
                 {
                     // This branch matches on UserName. GetAllCuaHangNoWhereCty matches the same
                     // column on TenDangNhap instead.
-                    dt = DBFunctions.SelectData("select * from dm_kho where GUID_CONGTY='" + EscapeSql(HD.BaseMethod.BaseParam.ActiveID) + "' AND TENDANGNHAP='" + EscapeSql(HD.BaseMethod.BaseParam.UserName) + "'");
+                    dt = DBFunctions.SelectData("select * from dm_kho where GUID_CONGTY='" + EscapeSql(DORMERIX.TO.BaseMethod.BaseParam.ActiveID) + "' AND TENDANGNHAP='" + EscapeSql(DORMERIX.TO.BaseMethod.BaseParam.UserName) + "'");
                 }
 
                 foreach (DataRow dtrow in dt.Rows)
@@ -553,7 +553,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 DataTable dt = new DataTable();
 
                 // Filters by company in SQL and by type in memory below.
-                dt = DBFunctions.SelectData("select * from dm_kho where GUID_CONGTY='" + EscapeSql(HD.BaseMethod.BaseParam.ActiveID) + "' ");
+                dt = DBFunctions.SelectData("select * from dm_kho where GUID_CONGTY='" + EscapeSql(DORMERIX.TO.BaseMethod.BaseParam.ActiveID) + "' ");
 
 
                 foreach (DataRow dtrow in dt.Rows)
@@ -643,12 +643,12 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 DataTable dt = new DataTable();
                 // Admin accounts skip every filter, including the company filter.
-                if (HD.BaseMethod.BaseParam.taiKhoanAdmin)
+                if (DORMERIX.TO.BaseMethod.BaseParam.taiKhoanAdmin)
                     dt = DBFunctions.SelectData("select * from dm_kho ");
                 else
                 {
                     // Matches on TenDangNhap. GetAll uses UserName for the same column.
-                    dt = DBFunctions.SelectData("select * from dm_kho where TENDANGNHAP='" + EscapeSql(HD.BaseMethod.BaseParam.TenDangNhap) + "'");
+                    dt = DBFunctions.SelectData("select * from dm_kho where TENDANGNHAP='" + EscapeSql(DORMERIX.TO.BaseMethod.BaseParam.TenDangNhap) + "'");
                 }
 
                 foreach (DataRow dtrow in dt.Rows)
@@ -738,13 +738,13 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 DataTable dt = new DataTable();
                 // For an admin the company filter is dropped entirely, not set to the active
                 // company.
-                if (HD.BaseMethod.BaseParam.taiKhoanAdmin)
+                if (DORMERIX.TO.BaseMethod.BaseParam.taiKhoanAdmin)
                     dt = DBFunctions.SelectData("select * from dm_kho ");
                 else
                 {
                     // Non-admin accounts see every record of their active company, whatever
                     // TENDANGNHAP holds.
-                    dt = DBFunctions.SelectData("select * from dm_kho where GUID_CONGTY='"+ EscapeSql(HD.BaseMethod.BaseParam.ActiveID)+ "'  ");
+                    dt = DBFunctions.SelectData("select * from dm_kho where GUID_CONGTY='"+ EscapeSql(DORMERIX.TO.BaseMethod.BaseParam.ActiveID)+ "'  ");
                 }
 
                 foreach (DataRow dtrow in dt.Rows)

@@ -4,9 +4,10 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.PririVex.REST;
 using DORMERIX.SOLNEVAN.Commons;
+using Common = DORMERIX.SOLNEVAN.Commons.Common;
 using DORMERIX.TO.Commons;
 
 namespace DORMERIX.SOLNEVAN.DBClass

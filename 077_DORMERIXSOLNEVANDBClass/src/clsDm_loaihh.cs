@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.SOLNEVAN.DBConnect;
 
 namespace DORMERIX.SOLNEVAN.DBClass
@@ -34,11 +34,11 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // are not written under another company by mistake.
             obj.GUID_CONGTY = BaseParam.ActiveID;
             return DBFunctions.InsertGUID(
-                objDataSource: obj,
-                tbl: DBFunctions.TableName.dm_loaihh,
-                fieldKey: "ID",
-                keyValue: obj.GUID,
-                fieldIgnore: ignoredField);
+                objClass: obj,
+                tbName: DBFunctions.TableName.dm_loaihh,
+                colidentity: "ID",
+                sGuid: obj.GUID,
+                colNoIns: ignoredField);
         }
 
         /// <summary>
@@ -53,11 +53,11 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // its own value.
             obj.GUID_CONGTY = BaseParam.ActiveID;
             return DBFunctions.InsertGUID(
-                objDataSource: obj,
-                tbl: DBFunctions.TableName.dm_loaihh,
-                fieldKey: "ID",
-                keyValue: obj.GUID,
-                fieldIgnore: ignoredField);
+                objClass: obj,
+                tbName: DBFunctions.TableName.dm_loaihh,
+                colidentity: "ID",
+                sGuid: obj.GUID,
+                colNoIns: ignoredField);
         }
 
         /// <summary>
@@ -69,9 +69,9 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // ID is left out so the key column is never overwritten.
             string[] ignoredField = { "ID" };
             if (DBFunctions.Update(
-                objDataSource: obj,
-                tbl: DBFunctions.TableName.dm_loaihh,
-                fieldIgnore: ignoredField))
+                objClass: obj,
+                tbName: DBFunctions.TableName.dm_loaihh,
+                sCondition: ignoredField))
                 return obj.ID;
             else
                 return "";
@@ -103,9 +103,9 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(dm_loaihh obj)
         {
             return DBFunctions.Delete(
-                tbl: DBFunctions.TableName.dm_loaihh,
-                fieldKey: "ID",
-                keyValue: obj.ID.ToString());
+                tbName: DBFunctions.TableName.dm_loaihh,
+                fieldName: "ID",
+                valuefield: obj.ID.ToString());
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DORMERIX.SOLNEVAN.DBConnect;
 using System.Linq;
 using DORMERIX.SOLNEVAN.Commons;
-using Log;
 
 namespace DORMERIX.SOLNEVAN.DBClass
 {

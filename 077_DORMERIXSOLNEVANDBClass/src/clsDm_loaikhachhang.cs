@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using DORMERIX.SOLNEVAN.DBConnect;
 using System.Linq;
 using DORMERIX.SOLNEVAN.Commons;
-using Log;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.SOLNEVAN.DBClass
 {

@@ -29,7 +29,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
             // The active company is stamped only on insert. Update writes whatever GUID_CONGTY obj
             // already holds.
-            obj.GUID_CONGTY = HD.BaseMethod.BaseParam.ActiveID;
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
             return DBConnect.DBFunctions.InsertGUID(obj, DBConnect.DBFunctions.TableName.dm_mauhopdong, arrdelete, "ID", obj.GUID);
         }
 
@@ -125,7 +125,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             try
             {
                 // Only rows whose GUID_CONGTY equals the active company's ID are returned.
-                DataTable dt = DBConnect.DBFunctions.SelectData("select * from dm_mauhopdong where GUID_CONGTY='" + SqlValue(HD.BaseMethod.BaseParam.ActiveID) + "'");
+                DataTable dt = DBConnect.DBFunctions.SelectData("select * from dm_mauhopdong where GUID_CONGTY='" + SqlValue(DORMERIX.TO.BaseMethod.BaseParam.ActiveID) + "'");
                 foreach (DataRow row in dt.Rows)
                 {
                     dm_mauhopdong obj = new dm_mauhopdong();

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using DORMERIX.QLNhanVien.DB;
-using  CALDERIO.BaseMethod;
+using  DORMERIX.TO.BaseMethod;
 namespace DORMERIX.SOLNEVAN.DBClass
 {
     /// <summary>

@@ -30,7 +30,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
             // The company is assigned only on insert. Update keeps the GUID_CONGTY value carried
             // by obj.
-            obj.GUID_CONGTY = HD.BaseMethod.BaseParam.ActiveID;
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
 			return DBConnect.DBFunctions.InsertGUID(obj, DBConnect.DBFunctions.TableName.dm_nsd, arrdelete, "ID", obj.GUID);
         }
 
@@ -137,7 +137,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 			try
 			{
 				// Only accounts whose GUID_CONGTY equals the active company's ID are loaded.
-				DataTable dt = DBConnect.DBFunctions.SelectData("select * from dm_nsd where GUID_CONGTY='" + SqlValue(HD.BaseMethod.BaseParam.ActiveID) + "'");
+				DataTable dt = DBConnect.DBFunctions.SelectData("select * from dm_nsd where GUID_CONGTY='" + SqlValue(DORMERIX.TO.BaseMethod.BaseParam.ActiveID) + "'");
 				foreach (DataRow row in dt.Rows)
 				{
                     dm_nsd obj = new dm_nsd();

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DORMERIX.SOLNEVAN.DBConnect;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Data;
 
 namespace DORMERIX.SOLNEVAN.DBClass
@@ -20,7 +20,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // The company key comes from BaseParam.ActiveID at insert time, not from the caller's
             // object.
             obj.GUID_CONGTY = BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.DM_PHANLOAI, CHAR, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_phanloai, CHAR, "ID", obj.GUID);
         }
         #endregion
         #region Update
@@ -28,7 +28,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // The ID column is passed as the key for DBFunctions.Update.
             String[] CHAR = new String[] { "ID" };
-            if (DBFunctions.Update(obj, DBFunctions.TableName.DM_PHANLOAI, CHAR))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.dm_phanloai, CHAR))
                 return obj.ID;
             else
                 return "";
@@ -57,14 +57,14 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static Boolean Delete(dm_phanloai obj)
         {
             // obj.ID must be non-null, because ToString is called on it before the delete.
-            return DBFunctions.Delete(DBFunctions.TableName.DM_PHANLOAI, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.dm_phanloai, "ID", obj.ID.ToString());
         }
         /// <summary>
         /// Deletes every record whose GUID_CUAHANG matches, so one call can remove many rows.
         /// </summary>
         public static Boolean DeleteByGuidCuaHang(string GUID_CUAHANG)
         {
-            return DBFunctions.Delete(DBFunctions.TableName.DM_PHANLOAI,"GUID_CUAHANG", GUID_CUAHANG);
+            return DBFunctions.Delete(DBFunctions.TableName.dm_phanloai,"GUID_CUAHANG", GUID_CUAHANG);
         }
         #endregion
         #region GetByGuid

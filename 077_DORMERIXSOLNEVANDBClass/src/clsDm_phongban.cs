@@ -3,7 +3,7 @@ using System.Linq;
 using System.Data;
 using DORMERIX.SOLNEVAN.DBConnect;
 using DORMERIX.QLNhanVien.DB;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Runtime.CompilerServices;
 
 namespace DORMERIX.SOLNEVAN.DBClass

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using DORMERIX.SOLNEVAN.DBConnect;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Runtime.CompilerServices;
 
 namespace DORMERIX.SOLNEVAN.DBClass
@@ -29,7 +29,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // The owning company is always overwritten with the active one, whatever the caller
             // set.
             obj.GUID_CONGTY = BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.DM_PTX, ColumnPriKeys, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_ptx, ColumnPriKeys, "ID", obj.GUID);
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] ColumnPriKeys = new string[] { "ID" };
             // Rows are matched on ID only; returns the ID on success and an empty string when the
             // update reports failure.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.DM_PTX, ColumnPriKeys))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.dm_ptx, ColumnPriKeys))
                 return obj.ID;
             return "";
         }
@@ -81,7 +81,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(dm_ptx obj)
         {
             // Throws if obj.ID is null, since no null check runs before ToString.
-            return DBFunctions.Delete(DBFunctions.TableName.DM_PTX, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.dm_ptx, "ID", obj.ID.ToString());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

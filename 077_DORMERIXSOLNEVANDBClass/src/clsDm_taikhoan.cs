@@ -4,7 +4,7 @@ using System.Linq;
 using System.Data;
 using DORMERIX.SOLNEVAN.DBConnect;
 using DORMERIX.MySQLLib;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.SOLNEVAN.DBClass
 {
@@ -23,14 +23,14 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // The owning company is always taken from BaseParam.ActiveID, not from the object
             // passed in.
             obj.ID_CONGTY = BaseParam.ActiveID;
-            return (DBFunctions.InsertGUID(obj, DBFunctions.TableName.DM_TAIKHOAN, nullElement, "ID", obj.ID));
+            return (DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_taikhoan, nullElement, "ID", obj.ID));
         }
         public static string Update(dm_taikhoan obj)
         {
             string[] nullElement = new string[] { "ID" };
             // Returns the existing ID on success and an empty string on failure, matching the
             // Insert return so InsertorUpdate callers can test for "".
-            if (DBFunctions.Update(obj, DBFunctions.TableName.DM_TAIKHOAN, nullElement)) return (obj.ID); return "";
+            if (DBFunctions.Update(obj, DBFunctions.TableName.dm_taikhoan, nullElement)) return (obj.ID); return "";
         }
         public static string InsertorUpdate(dm_taikhoan obj)
         {
@@ -57,7 +57,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(dm_taikhoan obj)
         {
             // Throws if obj.ID is null; there is no catch here, unlike the other methods.
-            return (DBFunctions.Delete(DBFunctions.TableName.DM_TAIKHOAN, "ID", obj.ID.ToString()));
+            return (DBFunctions.Delete(DBFunctions.TableName.dm_taikhoan, "ID", obj.ID.ToString()));
         }
         public static dm_taikhoan GetByGuid(string GUID)
         {

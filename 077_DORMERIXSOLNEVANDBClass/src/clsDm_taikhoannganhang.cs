@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using DORMERIX.SOLNEVAN.DBConnect;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.SOLNEVAN.DBClass
 {
@@ -24,7 +24,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // it is saved.
             obj.GUID_CONGTY = BaseParam.ActiveID;
 
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.DM_TAIKHOANNGANHANG, incre, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_taikhoannganhang, incre, "ID", obj.GUID);
         }
         #region Update
         public static string Update(dm_taikhoannganhang obj)
@@ -33,7 +33,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 "ID"
             };
-            if (DBFunctions.Update(obj, DBFunctions.TableName.DM_TAIKHOANNGANHANG, props))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.dm_taikhoannganhang, props))
                 return obj.ID;
             else
                 return "";
@@ -69,7 +69,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // Throws if obj.ID is null, because ToString is called on it; nothing here catches
             // that.
-            return DBFunctions.Delete(DBFunctions.TableName.DM_TAIKHOANNGANHANG, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.dm_taikhoannganhang, "ID", obj.ID.ToString());
         }
         #endregion
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using DORMERIX.SOLNEVAN.DBConnect;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.SOLNEVAN.DBClass
 {
@@ -20,7 +20,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
             obj.GUID_CONGTY = BaseParam.ActiveID;
 
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.DM_THEKH, incre, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.dm_thekh, incre, "ID", obj.GUID);
         }
         #region Update
         public static string Update(dm_thekh obj)
@@ -29,7 +29,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 "ID"
             };
-            if (DBFunctions.Update(obj, DBFunctions.TableName.DM_THEKH, props))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.dm_thekh, props))
                 return obj.ID;
             else
                 return "";
@@ -62,7 +62,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(dm_thekh obj)
         {
             // A card with a null ID throws here rather than returning false.
-            return DBFunctions.Delete(DBFunctions.TableName.DM_THEKH, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.dm_thekh, "ID", obj.ID.ToString());
         }
         #endregion
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using DORMERIX.SOLNEVAN.DBConnect;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.SOLNEVAN.DBClass
 {

@@ -4,7 +4,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
     using System.Collections.Generic;
     using System.Data;
     using System.Linq;
-    using CALDERIO.BaseMethod;
+    using DORMERIX.TO.BaseMethod;
     using DORMERIX.SOLNEVAN.DBConnect;
 
     public class clsHh_dathangbanct

@@ -12,14 +12,14 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             string[] order_by = { };
             obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
-            obj.GUID_CONGTY = HD.BaseMethod.BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.hh_dathangmuact_TABLE, order_by, "ID", obj.ID);
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.hh_dathangmuact, order_by, "ID", obj.ID);
         }
         public static string Update(hh_dathangmuact obj)
         {
             string[] order_by = { "ID" };
 
-            return DBFunctions.Update(obj, DBFunctions.TableName.hh_dathangmuact_TABLE, order_by) ? obj.ID: "";
+            return DBFunctions.Update(obj, DBFunctions.TableName.hh_dathangmuact, order_by) ? obj.ID: "";
         }
         public static string InsertorUpdate(hh_dathangmuact obj)
         {
@@ -41,7 +41,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         }
         public static Boolean Delete(hh_dathangmuact obj)
         {
-            return DBFunctions.Delete(DBFunctions.TableName.hh_dathangmuact_TABLE, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.hh_dathangmuact, "ID", obj.ID.ToString());
         }
         public static hh_dathangmuact GetByGuid(string GUID)
         {
@@ -129,7 +129,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<hh_dathangmuact> lst = new List<hh_dathangmuact>();
             try
             {
-                DataTable dt = DBFunctions.SelectData("Select * From hh_dathangmuact Where GUID_CONGTY = '" + HD.BaseMethod.BaseParam.ActiveID + "'");
+                DataTable dt = DBFunctions.SelectData("Select * From hh_dathangmuact Where GUID_CONGTY = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'");
                 foreach (DataRow dr in dt.Rows)
                 {
                     hh_dathangmuact obj = new hh_dathangmuact();
@@ -173,7 +173,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             try
             {
-                DataTable dt = DBFunctions.SelectData("Select * From hh_dathangmuact Where GUID_CONGTY = '" + HD.BaseMethod.BaseParam.ActiveID + "'");
+                DataTable dt = DBFunctions.SelectData("Select * From hh_dathangmuact Where GUID_CONGTY = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'");
                 return dt;
             }
             catch
@@ -213,7 +213,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 if (string.IsNullOrEmpty(sWhereGuids))
                     return lst;
 
-                DataTable dt = DBFunctions.SelectData("Select * From hh_dathangmuact Where GUID_CONGTY = '" + HD.BaseMethod.BaseParam.ActiveID + "' AND GUID IN ("+ sWhereGuids +")");
+                DataTable dt = DBFunctions.SelectData("Select * From hh_dathangmuact Where GUID_CONGTY = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "' AND GUID IN ("+ sWhereGuids +")");
                 foreach (DataRow dr in dt.Rows)
                 {
                     hh_dathangmuact obj = new hh_dathangmuact();

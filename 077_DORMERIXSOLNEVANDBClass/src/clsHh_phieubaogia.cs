@@ -1,6 +1,6 @@
 namespace DORMERIX.SOLNEVAN.DBClass
 {
-    using CALDERIO.BaseMethod;
+    using DORMERIX.TO.BaseMethod;
     using DORMERIX.SOLNEVAN.DBConnect;
     using System;
     using System.Data;
@@ -22,7 +22,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
             obj.GUID_CONGTY = BaseParam.ActiveID;
 
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.HH_PHIEUBAOGIA, columnNotParam, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.hh_phieubaogia, columnNotParam, "ID", obj.GUID);
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             string[] columnNotParam = new string[] { "ID" };
 
-            if (DBFunctions.Update(obj, DBFunctions.TableName.HH_PHIEUBAOGIA, columnNotParam))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.hh_phieubaogia, columnNotParam))
                 return obj.ID;
             else
                 return "";
@@ -74,7 +74,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool Delete(hh_phieubaogia obj)
         {
-            return DBFunctions.Delete(DBFunctions.TableName.HH_PHIEUBAOGIA, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.hh_phieubaogia, "ID", obj.ID.ToString());
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
-using CALDERIO.BaseMethod;
-using DORMERIX.Log;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.SOLNEVAN.DBConnect;
 using System;
 using System.Collections.Generic;
@@ -34,7 +33,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // The company is always overwritten with the active one, whatever the caller set. A
             // voucher saved here is therefore listed by GetAll for that company only.
             obj.GUID_CONGTY = BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.hh_phieunhap_table,
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.hh_phieunhap,
                 reserverWords, "ID", obj.GUID);
         }
 
@@ -45,7 +44,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // Update returns an empty string rather than throwing when DBFunctions.Update reports
             // false.
             string[] reserverWords = new string[] { "ID" };
-            if (DBFunctions.Update(obj, DBFunctions.TableName.hh_phieunhap_table, reserverWords))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.hh_phieunhap, reserverWords))
                 return obj.ID;
             else
                 return "";
@@ -74,7 +73,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool Delete(hh_phieunhap obj)
         {
-            return DBFunctions.Delete(DBFunctions.TableName.hh_phieunhap_table, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.hh_phieunhap, "ID", obj.ID.ToString());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

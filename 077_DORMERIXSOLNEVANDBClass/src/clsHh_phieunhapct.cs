@@ -4,7 +4,7 @@ using System.Data;
 using DORMERIX.SOLNEVAN.DBConnect;
 using System.Linq;
 using DORMERIX.SOLNEVAN.DBClass;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Runtime.CompilerServices;
 
 namespace DORMERIX.SOLNEVAN.DBClass
@@ -25,7 +25,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
             // The insert is keyed on the "ID" column with the GUID just generated, which is the
             // same value that was written to ID.
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.HH_PHIEUNHAPCT, arrNotPermitColumn, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.hh_phieunhapct, arrNotPermitColumn, "ID", obj.GUID);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -34,7 +34,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // ID is excluded from the updated columns because it identifies the row, so an update
             // can never change an item's key.
             var arrNotPermitColumn = new string[] { "ID" };
-            if (DBFunctions.Update(obj, DBFunctions.TableName.HH_PHIEUNHAPCT, arrNotPermitColumn))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.hh_phieunhapct, arrNotPermitColumn))
                 return obj.ID;
             else
                 return "";
@@ -70,7 +70,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // Deletes by ID only, with no company filter. A null ID throws here, because ToString
             // is called on it.
-            return DBFunctions.Delete(DBFunctions.TableName.HH_PHIEUNHAPCT, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.hh_phieunhapct, "ID", obj.ID.ToString());
         }
 
         private static string SqlSafe(string value)

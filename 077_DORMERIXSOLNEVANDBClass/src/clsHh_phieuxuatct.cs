@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using DORMERIX.SOLNEVAN.DBConnect;
 using DORMERIX.SOLNEVAN.DBClass;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.SOLNEVAN.Commons;
 namespace DORMERIX.SOLNEVAN.DBClass
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DORMERIX.SOLNEVAN.DBConnect;
 using System.Data;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.SOLNEVAN.DBClass
 {

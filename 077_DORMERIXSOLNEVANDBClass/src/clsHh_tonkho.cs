@@ -2,10 +2,9 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using DORMERIX.SOLNEVAN.DBConnect;
-using Log;
 using System.Collections.Generic;
 using System.Linq;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Runtime.CompilerServices;
 
 namespace DORMERIX.SOLNEVAN.DBClass
@@ -51,14 +50,14 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // GetAll filters on the same value, so every record inserted here shows up there while
             // that company stays active.
             obj.GUID_CONGTY = BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj ,DBFunctions.TableName.HH_TONKHO, key, "ID",obj.GUID);
+            return DBFunctions.InsertGUID(obj ,DBFunctions.TableName.hh_tonkho, key, "ID",obj.GUID);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string Update(hh_tonkho obj)
         {
             string[] key = { "ID" };
-            if (DBFunctions.Update(obj, DBFunctions.TableName.HH_TONKHO, key))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.hh_tonkho, key))
                 return obj.ID;
             return "";
         }
@@ -86,7 +85,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // obj.ID.ToString() throws when ID is null, and this method does not catch that
             // exception.
-            return DBFunctions.Delete(DBFunctions.TableName.HH_TONKHO, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.hh_tonkho, "ID", obj.ID.ToString());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -253,8 +252,6 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
             try
             {
-                // This value is what gets returned. The figures read below are stored only in the
-                // local obj.
                 double kq = 0.0;
                 DataTable dt = DBFunctions.SelectData("SELECT * from VW_TONKHO "
                     + " WHERE (GUID_HANGHOA=" + "'" + EscapeSql(GUID) + "'" + ") and GUID_KHO in ('" + BaseParam.GuidKhoUser + "')");
@@ -270,6 +267,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 obj.SOLUONGCK = Helper.GetDoubleValue(myRow, "SOLUONGCK");
                 obj.THANHTIENCK = Helper.GetDoubleValue(myRow, "THANHTIENCK");
                 obj.HUY = Helper.GetIntValue(myRow, "HUY");
+                kq = obj.SOLUONGCK ?? 0.0;
                 return kq;
             }
             catch { return 0.0; }

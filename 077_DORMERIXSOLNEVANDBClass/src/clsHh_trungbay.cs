@@ -4,7 +4,7 @@ using System.Linq;
 using System.Data;
 
 using System.Data.SqlClient;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.SOLNEVAN.DBConnect;
 
 

@@ -4,10 +4,9 @@ using System.Linq;
 using System.Data;
 using DORMERIX.SOLNEVAN.DBConnect;
 using DORMERIX.SOLNEVAN.Commons;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Security.Cryptography.X509Certificates;
 using DORMERIX.PririVex;
-using DORMERIX.QLNhanVien.DBClass;
 
 namespace DORMERIX.SOLNEVAN.DBClass
 {
@@ -18,12 +17,12 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] o_not_include_fields = { };
             obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
             obj.GUID_CONGTY = BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.hh_yeucaumuahang_TABLE, o_not_include_fields, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.hh_yeucaumuahang, o_not_include_fields, "ID", obj.GUID);
         }
         public static string Update(hh_yeucaumuahang obj)
         {
             string[] o_not_include_fields = { "ID" };
-            if (DBFunctions.Update(obj, DBFunctions.TableName.hh_yeucaumuahang_TABLE, o_not_include_fields))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.hh_yeucaumuahang, o_not_include_fields))
                 return obj.ID;
             return "";
         }
@@ -47,7 +46,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         }
         public static bool Delete(hh_yeucaumuahang obj)
         {
-            return DBFunctions.Delete(DBFunctions.TableName.hh_yeucaumuahang_TABLE, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.hh_yeucaumuahang, "ID", obj.ID.ToString());
         }
         public static hh_yeucaumuahang GetByGuid(string GUID)
         {

@@ -5,9 +5,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using CALDERIO.BaseMethod;
-using DORMERIX.QLNhanVien;
-using SOLNEVAN.DB.Class;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.SOLNEVAN.DBConnect;
 
 #endregion

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.SOLNEVAN.DBConnect;
 using System.Linq;
 using System;
@@ -24,7 +24,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // put in GUID_CONGTY. GetAll filters on this same value, so a row saved under another
             // active company will not appear in that list.
             obj.GUID_CONGTY = BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.HT_CAUHINH, ColNames, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.ht_cauhinh, ColNames, "ID", obj.GUID);
         }
 
         public static string Update(ht_cauhinh obj)
@@ -32,7 +32,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // The row to change is located by ID alone. The company column is written from
             // whatever the object holds, so it should come from a prior read.
             string[] ColNames = { "ID" };
-            if (DBFunctions.Update(obj, DBFunctions.TableName.HT_CAUHINH, ColNames))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.ht_cauhinh, ColNames))
                 return obj.ID;
             // An empty string means the update reported failure. Callers cannot tell this apart
             // from the exception case in InsertorUpdate.
@@ -66,7 +66,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // This throws NullReferenceException when obj.ID is null. Nothing is caught here,
             // unlike the read and save methods.
-            return DBFunctions.Delete(DBFunctions.TableName.HT_CAUHINH, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.ht_cauhinh, "ID", obj.ID.ToString());
         }
 
         private static string SqlEscape(string value)

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.SOLNEVAN.DBConnect;
 using DORMERIX.SOLNEVAN.Commons;
 
@@ -32,7 +32,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.GUID_CONGTY = BaseParam.ActiveID;
             // Nothing is excluded from the insert, so the freshly set ID and GUID are written with
             // the row.
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.HT_CAUHINHFTP, arrItemIgnore, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.ht_cauhinhftp, arrItemIgnore, "ID", obj.GUID);
         }
 
         /// <summary>  
@@ -47,7 +47,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] arrItemIgnore = {"ID"};
             // A failed update returns an empty string rather than the ID, the same value
             // InsertorUpdate gives on an exception.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.HT_CAUHINHFTP, arrItemIgnore)) 
+            if (DBFunctions.Update(obj, DBFunctions.TableName.ht_cauhinhftp, arrItemIgnore)) 
                 return obj.ID;
             else return "";
         }
@@ -89,7 +89,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // Throws on a null ID, since ToString is called on it and nothing here catches the
             // exception.
-            return DBFunctions.Delete(DBFunctions.TableName.HT_CAUHINHFTP, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.ht_cauhinhftp, "ID", obj.ID.ToString());
         }
 
         /// <summary>  

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.SOLNEVAN.DBConnect;
 using DORMERIX.SOLNEVAN.Commons;
 
@@ -32,7 +32,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.GUID_CONGTY = BaseParam.ActiveID;
             // The ignore list is empty, so every property, including the new ID and GUID, is
             // written.
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.HT_KICHHOAT, arrItemIgnore, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.ht_kichhoat, arrItemIgnore, "ID", obj.GUID);
         }
 
         /// <summary>  
@@ -48,7 +48,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] arrItemIgnore = {"ID"};
             // An empty return means the update reported failure, and the caller cannot tell that
             // apart from an exception in InsertorUpdate.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.HT_KICHHOAT, arrItemIgnore)) 
+            if (DBFunctions.Update(obj, DBFunctions.TableName.ht_kichhoat, arrItemIgnore)) 
                 return obj.ID;
             else return "";
         }
@@ -90,7 +90,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // ToString on a null ID throws here, and the exception reaches the caller, unlike in
             // InsertorUpdate.
-            return DBFunctions.Delete(DBFunctions.TableName.HT_KICHHOAT, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.ht_kichhoat, "ID", obj.ID.ToString());
         }
 
         /// <summary>  

@@ -12,7 +12,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 		{
 			string[] objParams = { };
 		    obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
-		    obj.GUID_CONGTY = CALDERIO.BaseMethod.BaseParam.ActiveID;
+		    obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
 			return DBFunctions.InsertGUID(obj, DBFunctions.TableName.ht_phanquyenkho, objParams, "ID",obj.GUID);
 		}
 
@@ -65,7 +65,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             ht_phanquyenkho obj = new ht_phanquyenkho();
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM tbl_ht_phanquyenkho WHERE GUID like '%" + EscapeLike(GUID) + "%' ESCAPE '!' AND GUID_CONGTY='" + EscapeSql(CALDERIO.BaseMethod.BaseParam.ActiveID) + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM tbl_ht_phanquyenkho WHERE GUID like '%" + EscapeLike(GUID) + "%' ESCAPE '!' AND GUID_CONGTY='" + EscapeSql(DORMERIX.TO.BaseMethod.BaseParam.ActiveID) + "'");
                 DataRow dr = dt.Rows[0];
                 obj.ID = Helper.GetStringValue(dr, "ID");
                 obj.GUID = Helper.GetStringValue(dr, "GUID");
@@ -90,7 +90,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             ht_phanquyenkho obj = new ht_phanquyenkho();
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM tbl_ht_phanquyenkho WHERE ID like '%" + EscapeLike(ID) + "%' ESCAPE '!' AND GUID_CONGTY='" + EscapeSql(CALDERIO.BaseMethod.BaseParam.ActiveID) + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM tbl_ht_phanquyenkho WHERE ID like '%" + EscapeLike(ID) + "%' ESCAPE '!' AND GUID_CONGTY='" + EscapeSql(DORMERIX.TO.BaseMethod.BaseParam.ActiveID) + "'");
                 DataRow dr = dt.Rows[0];
                 obj.ID = Helper.GetStringValue(dr, "ID");
                 obj.GUID = Helper.GetStringValue(dr, "GUID");
@@ -115,7 +115,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<ht_phanquyenkho> lstObj = new List<ht_phanquyenkho>();
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM tbl_ht_phanquyenkho WHERE GUID_CONGTY='" + EscapeSql(CALDERIO.BaseMethod.BaseParam.ActiveID) + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM tbl_ht_phanquyenkho WHERE GUID_CONGTY='" + EscapeSql(DORMERIX.TO.BaseMethod.BaseParam.ActiveID) + "'");
                 foreach (DataRow dr in dt.Rows)
                 {
                     ht_phanquyenkho obj = new ht_phanquyenkho();

@@ -15,8 +15,8 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID = obj.GUID = System.Guid.NewGuid().ToString().ToUpper();
             // The owning company is always taken from the active session on insert, overwriting
             // any GUID_CONGTY the caller set.
-            obj.GUID_CONGTY = HD.BaseMethod.BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.ht_thongtincongtydkkm_, lstColNotNeed, "ID", obj.GUID);
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.ht_thongtincongtydkkm, lstColNotNeed, "ID", obj.GUID);
         }
 
         public static string Update(ht_thongtincongtydkkm obj)
@@ -26,7 +26,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] lstColNotNeed = new string[] { "GUID" };
             // On success the object's own GUID is returned; a failed update returns an empty
             // string, the same value InsertorUpdate returns on an exception.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.ht_thongtincongtydkkm_, lstColNotNeed))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.ht_thongtincongtydkkm, lstColNotNeed))
                 return obj.GUID;
             else
                 return "";
@@ -60,7 +60,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // Calling ToString on obj.GUID throws if GUID is null, and this method has no catch,
             // so the exception reaches the caller.
-            return DBFunctions.Delete(DBFunctions.TableName.ht_thongtincongtydkkm_, "GUID", obj.GUID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.ht_thongtincongtydkkm, "GUID", obj.GUID.ToString());
         }
 
         public static ht_thongtincongtydkkm GetByGuid(string GUID)
@@ -181,7 +181,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // The active company identifier is inserted into the SQL text without the quote
                 // doubling used in GetByGuid.
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM ht_thongtincongtydkkm WHERE GUID_CONGTY='" + HD.BaseMethod.BaseParam.ActiveID + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM ht_thongtincongtydkkm WHERE GUID_CONGTY='" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'");
                 foreach (DataRow dr in dt.Rows)
                 {
                     ht_thongtincongtydkkm _ht_thongtincongtydkkm = new ht_thongtincongtydkkm();

@@ -20,11 +20,11 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
             // New records always belong to the company active at insert time, whatever the caller
             // set.
-            obj.GUID_CONGTY = CALDERIO.BaseMethod.BaseParam.ActiveID;
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
 
             // The generated GUID is passed as the key value; the return value comes from
             // InsertGUID.
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.KT_CONGNOPTHUTHEOCTUPS_NAM, ignore, "ID",
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.kt_congnopthutheoctups, ignore, "ID",
 
             obj.GUID
             );
@@ -39,7 +39,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] ignore = new string[] { "ID" };
             // A failed update yields an empty string instead of the ID, which callers can test
             // for.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.KT_CONGNOPTHUTHEOCTUPS_NAM, ignore))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.kt_congnopthutheoctups, ignore))
                 return obj.ID;
             else return "";
         }
@@ -75,7 +75,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // Calling ToString on a null ID throws a NullReferenceException here, which this
             // method does not catch.
-            return DBFunctions.Delete(DBFunctions.TableName.KT_CONGNOPTHUTHEOCTUPS_NAM, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.kt_congnopthutheoctups, "ID", obj.ID.ToString());
         }
 
 
@@ -187,7 +187,7 @@ public static List<kt_congnopthutheoctups> GetAll()
    {
             // Only rows of the active company are returned, matching the company that Insert
             // stamps on new records.
-            var dt = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("SELECT * FROM [KT_CONGNOPTHUTHEOCTUPS] where [GUID_CONGTY]='" + CALDERIO.BaseMethod.BaseParam.ActiveID + "'");
+            var dt = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("SELECT * FROM [KT_CONGNOPTHUTHEOCTUPS] where [GUID_CONGTY]='" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'");
             foreach (DataRow data in dt.Rows)
             {
                 kt_congnopthutheoctups info = new kt_congnopthutheoctups();

@@ -1,4 +1,4 @@
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System;
 using System.Collections.Generic;
 using System.Linq;

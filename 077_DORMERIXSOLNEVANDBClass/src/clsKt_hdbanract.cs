@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using DORMERIX.SOLNEVAN.DBConnect;
 using System.Data;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Linq;
 namespace DORMERIX.SOLNEVAN.DBClass
 {
@@ -20,13 +20,13 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
             // Every new line is stamped with the active company, which is what GetAll filters on.
             obj.GUID_CONGTY = BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.KT_HDBANRACT, fieldIgnores, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.kt_hdbanract, fieldIgnores, "ID", obj.GUID);
         }
         public static string Update(kt_hdbanract obj)
         {
             // ID is left out of the written columns because it is the key used to find the row.
             String[] fieldIgnores = new String[] { "ID" };
-            if (DBFunctions.Update(obj, DBFunctions.TableName.KT_HDBANRACT, fieldIgnores))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.kt_hdbanract, fieldIgnores))
                 return obj.ID;
             else
                 return "";
@@ -55,7 +55,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // Throws if obj.ID is null, since ToString is called on it; unlike InsertorUpdate, no
             // exception is caught here.
-            return DBFunctions.Delete(DBFunctions.TableName.KT_HDBANRACT, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.kt_hdbanract, "ID", obj.ID.ToString());
         }
         public static kt_hdbanract GetByGuid(string GUID)
         {

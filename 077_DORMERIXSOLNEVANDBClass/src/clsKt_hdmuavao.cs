@@ -4,7 +4,7 @@ using System.Linq;
 using System.Runtime;
 using System.Data;
 using DORMERIX.SOLNEVAN.DBConnect;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.SOLNEVAN.DBClass
 {

@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using DORMERIX.SOLNEVAN.DBConnect;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 namespace DORMERIX.SOLNEVAN.DBClass
 {
     public class clsKt_hdmuavaoct

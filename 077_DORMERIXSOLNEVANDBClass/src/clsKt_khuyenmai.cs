@@ -1,8 +1,9 @@
 using System.Linq;
 using System;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.PririVex.REST;
 using DORMERIX.SOLNEVAN.Commons;
+using Log = DORMERIX.TO.Commons.Log;
 using DORMERIX.SOLNEVAN.DBConnect;
 using System.Data;
 using System.Collections.Generic;

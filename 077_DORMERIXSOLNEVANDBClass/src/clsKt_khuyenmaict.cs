@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using DORMERIX.SOLNEVAN.DBConnect;
 using System.Collections.Generic;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 namespace DORMERIX.SOLNEVAN.DBClass
 {
 
@@ -43,7 +43,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // company is active.
             obj.GUID_CONGTY = BaseParam.ActiveID;
             obj.GUID_CUAHANG = BaseParam.GuidCuaHangUser;
-            return DBFunctions.InsertGUID(obj,DBFunctions.TableName.kt_khuyenmaict_TABLE, columnAdd, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj,DBFunctions.TableName.kt_khuyenmaict, columnAdd, "ID", obj.GUID);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string Update(kt_khuyenmaict obj)
@@ -56,7 +56,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // already on the object, so an object loaded under one company keeps that company when
             // it is saved.
             obj.GUID_CUAHANG = BaseParam.GuidCuaHangUser;
-            if (DBFunctions.Update(obj, DBFunctions.TableName.kt_khuyenmaict_TABLE, columnAdd))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.kt_khuyenmaict, columnAdd))
                 return obj.ID;
             else
                 return "";
@@ -86,7 +86,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // The ID is required: a null obj or a null obj.ID throws NullReferenceException here,
             // because this method has no catch. The result is whatever DBFunctions.Delete reports
             // for the ID column match.
-            return DBFunctions.Delete(DBFunctions.TableName.kt_khuyenmaict_TABLE, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.kt_khuyenmaict, "ID", obj.ID.ToString());
         }
 
 
@@ -99,7 +99,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 // If no row matches, Rows[0] throws, the catch returns null, and so null means
                 // both "not found" and "query failed". If several rows share the GUID, only the
                 // first row returned is read.
-                System.Data.DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.kt_khuyenmaict_TABLE + " WHERE GUID =\"" + EscapeSqlValue(GUID) + "\"");
+                System.Data.DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.kt_khuyenmaict + " WHERE GUID =\"" + EscapeSqlValue(GUID) + "\"");
                 System.Data.DataRow dr = dt.Rows[0];
                 // This field list is repeated in every reader in this class, so changes to the
                 // columns must be made in each copy.
@@ -190,7 +190,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // This has the same lookup rules as GetByGuid, keyed on ID. No row or an error
                 // gives null, and only the first matching row is used.
-                System.Data.DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.kt_khuyenmaict_TABLE + " WHERE ID =\"" + EscapeSqlValue(ID) + "\"");
+                System.Data.DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.kt_khuyenmaict + " WHERE ID =\"" + EscapeSqlValue(ID) + "\"");
                 System.Data.DataRow dr = dt.Rows[0];
                 temp.ID = Helper.GetStringValue(dr, "ID");
                 temp.GUID = Helper.GetStringValue(dr, "GUID");
@@ -277,7 +277,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Only rows of the active company are loaded. Other companies' details never
                 // appear, even though GetById and GetByGuid read any company's rows.
-                System.Data.DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.kt_khuyenmaict_TABLE + " WHERE GUID_CONGTY =\"" + CALDERIO.BaseMethod.BaseParam.ActiveID + "\"");
+                System.Data.DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.kt_khuyenmaict + " WHERE GUID_CONGTY =\"" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "\"");
                 foreach (System.Data.DataRow dr in dt.Rows)
                 {
                     // Each row is copied field by field into a new object. A column added to the
@@ -393,7 +393,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 // The results are restricted to the active company as well as to the given GUIDs.
                 // A GUID belonging to another company is silently dropped from the result rather
                 // than causing an error.
-                System.Data.DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.kt_khuyenmaict_TABLE + " WHERE GUID_CONGTY =\"" + CALDERIO.BaseMethod.BaseParam.ActiveID + "\" AND GUID IN (" + sGuids + ");");
+                System.Data.DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.kt_khuyenmaict + " WHERE GUID_CONGTY =\"" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "\" AND GUID IN (" + sGuids + ");");
                 foreach (System.Data.DataRow dr in dt.Rows)
                 {
                     kt_khuyenmaict temp = new kt_khuyenmaict();
@@ -508,7 +508,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                     return list;
                 // This matches on the parent column GUID_KHUYENMAI, not on the detail GUID. It
                 // returns every detail line of each listed promotion within the active company.
-                System.Data.DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.kt_khuyenmaict_TABLE + " WHERE GUID_CONGTY =\"" + CALDERIO.BaseMethod.BaseParam.ActiveID + "\" AND GUID_KHUYENMAI IN (" + sGuids + ");");
+                System.Data.DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.kt_khuyenmaict + " WHERE GUID_CONGTY =\"" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "\" AND GUID_KHUYENMAI IN (" + sGuids + ");");
                 foreach (System.Data.DataRow dr in dt.Rows)
                 {
                     kt_khuyenmaict temp = new kt_khuyenmaict();

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.SOLNEVAN.DBConnect;
 
 
@@ -24,7 +24,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.GUID = obj.ID;
             // New records are stamped with the active company, which is what GetAll filters on.
             obj.GUID_CONGTY = BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.KT_THANHTOANDONHANG, colplus, "ID", obj.GUID).ToString();
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.kt_thanhtoandonhang, colplus, "ID", obj.GUID).ToString();
         }
 #endregion
 #region Update
@@ -34,7 +34,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] colplus = new string[] { "ID" };
             // Returns the record's ID on success and "" on failure, the same contract Insert's
             // returned string follows.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.KT_THANHTOANDONHANG, colplus) == true)
+            if (DBFunctions.Update(obj, DBFunctions.TableName.kt_thanhtoandonhang, colplus) == true)
                 return obj.ID;
             else
                 return "";
@@ -67,7 +67,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // Throws if obj.ID is null, since ToString is called on it; deletion is by ID, not by
             // GUID or company.
-            return DBFunctions.Delete(DBFunctions.TableName.KT_THANHTOANDONHANG, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.kt_thanhtoandonhang, "ID", obj.ID.ToString());
         }
 #endregion
 #region SELECT

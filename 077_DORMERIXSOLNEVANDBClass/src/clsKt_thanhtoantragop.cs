@@ -13,7 +13,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 			obj.ID = (obj.GUID = Guid.NewGuid().ToString().ToUpper());
 			// The entry always belongs to the company active at insert time, overwriting whatever
 			// GUID_CONGTY the caller set.
-			obj.GUID_CONGTY = HD.BaseMethod.BaseParam.ActiveID;
+			obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
 			// The empty array means no columns are excluded from the insert; the row is keyed on
 			// ID with the freshly generated GUID.
 			return DBConnect.DBFunctions.InsertGUID(obj, DBConnect.DBFunctions.TableName.kt_thanhtoantragop, empty, "ID", obj.GUID);
@@ -180,7 +180,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 				// Only rows of the active company are read, the same company value that Insert
 				// stamps into GUID_CONGTY, so entries saved under one company never show up while
 				// another is active.
-				System.Data.DataTable dataTable = DBConnect.DBFunctions.SelectData("SELECT * FROM kt_thanhtoantragop WHERE GUID_CONGTY = '" + (HD.BaseMethod.BaseParam.ActiveID ?? "").Replace("'", "''") + "'");
+				System.Data.DataTable dataTable = DBConnect.DBFunctions.SelectData("SELECT * FROM kt_thanhtoantragop WHERE GUID_CONGTY = '" + (DORMERIX.TO.BaseMethod.BaseParam.ActiveID ?? "").Replace("'", "''") + "'");
 				foreach (System.Data.DataRow row in dataTable.Rows)
 				{
 					kt_thanhtoantragop kt_thanhtoantragop2 = new kt_thanhtoantragop();

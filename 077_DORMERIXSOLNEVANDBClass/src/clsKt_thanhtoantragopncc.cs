@@ -21,7 +21,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
             // The record is always stamped with the active company, whatever the caller set, so
             // GetAll for that company will list it.
-            obj.GUID_CONGTY = HD.BaseMethod.BaseParam.ActiveID;
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
             return DBConnect.DBFunctions.InsertGUID(obj, DBConnect.DBFunctions.TableName.kt_thanhtoantragopncc, fKey, "ID", obj.GUID);
         }
         public static string Update(kt_thanhtoantragopncc obj)
@@ -195,7 +195,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<kt_thanhtoantragopncc> list = new List<kt_thanhtoantragopncc>();
             try
             {
-                var tbl = DBConnect.DBFunctions.SelectData("Select * from kt_thanhtoantragopncc where GUID_CONGTY='" + EscapeSql(HD.BaseMethod.BaseParam.ActiveID) + "'");
+                var tbl = DBConnect.DBFunctions.SelectData("Select * from kt_thanhtoantragopncc where GUID_CONGTY='" + EscapeSql(DORMERIX.TO.BaseMethod.BaseParam.ActiveID) + "'");
                 foreach (System.Data.DataRow row in tbl.Rows)
                 {
                     kt_thanhtoantragopncc clsObj = new kt_thanhtoantragopncc();

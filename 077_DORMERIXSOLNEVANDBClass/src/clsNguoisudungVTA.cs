@@ -30,7 +30,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.GUID = obj.ID = Guid.NewGuid().ToString().ToUpper();
             // The row is stamped with the active company here, so a caller cannot insert into
             // another company.
-            obj.GUID_CONGTY = (CALDERIO.BaseMethod.BaseParam.ActiveID);
+            obj.GUID_CONGTY = (DORMERIX.TO.BaseMethod.BaseParam.ActiveID);
             return DBFunctions.InsertGUID(obj, DBFunctions.TableName.QUANLYCONGTY_NGUOISUDUNGVTA, autocolumns, "ID", obj.GUID);
         }
 

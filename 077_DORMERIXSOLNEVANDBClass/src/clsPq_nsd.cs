@@ -4,12 +4,10 @@ using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
-using CALDERIO.BaseMethod;
-using DORMERIX.QLNhanVien.Commons;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.Commons;
 using DORMERIX.SOLNEVAN.DBConnect;
 using DORMERIX.TO.BaseMethod;
-using DORMERIX.TO.DBClass;
 namespace DORMERIX.SOLNEVAN.DBClass
 {
     public   class clsPq_nsd 
@@ -33,10 +31,10 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
             // Stamps the active company so that GetAll and GetByWhere, which filter on
             // GUID_CONGTY, return this row later.
-            obj.GUID_CONGTY = CALDERIO.BaseMethod.BaseParam.ActiveID;
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
 
             // Returns whatever InsertGUID returns, keyed on the GUID generated above.
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.PQ_NSD, pa, Properties.Resources.ID, obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.pq_nsd, pa, Properties.Resources.ID, obj.GUID);
         }
         /// <summary>
         /// Update
@@ -46,7 +44,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // ID is the key column for the update, so obj.ID must hold an existing row's key.
             string[] pa = new string[] {Properties.Resources.ID };
-            if (DBFunctions.Update(obj, DBFunctions.TableName.PQ_NSD, pa))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.pq_nsd, pa))
                 return obj.ID  ;
             // An empty string means the update did not succeed. Callers compare against it instead
             // of catching an exception.
@@ -82,7 +80,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(pq_nsd obj)
         {
             // obj.ID.ToString() throws when ID is null. That exception is not caught here.
-            return DBFunctions.Delete(DBFunctions.TableName.PQ_NSD, Properties.Resources.ID, obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.pq_nsd, Properties.Resources.ID, obj.ID.ToString());
         }
 
         /// <summary>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using DORMERIX.SOLNEVAN.DBConnect;
 using System.Data;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Linq;
 
 namespace DORMERIX.SOLNEVAN.DBClass

@@ -29,15 +29,15 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.GUID = obj.ID = Guid.NewGuid().ToString().ToUpper();
             // The active company is written on every insert; Update does not reset it, so an
             // updated row keeps whatever GUID_CONGTY the object carries.
-            obj.GUID_CONGTY = (CALDERIO.BaseMethod.BaseParam.ActiveID);
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.QL_CALAMVIEC, autocolumns, "ID", obj.GUID);
+            obj.GUID_CONGTY = (DORMERIX.TO.BaseMethod.BaseParam.ActiveID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.ql_calamviec, autocolumns, "ID", obj.GUID);
         }
 
         public static string Update(ql_calamviec obj)
         {
             // The WHERE clause uses only ID; a false result from DBFunctions.Update comes back as
             // "".
-            if (DBFunctions.Update(obj, DBFunctions.TableName.QL_CALAMVIEC, new string[] { "ID" }))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.ql_calamviec, new string[] { "ID" }))
                 return obj.ID;
             else return "";
         }
@@ -67,7 +67,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // obj.ID.ToString() throws on a null ID, and this method has no catch, so the
             // exception reaches the caller.
-            return DBFunctions.Delete(DBFunctions.TableName.QL_CALAMVIEC, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.ql_calamviec, "ID", obj.ID.ToString());
         }
 
         public static ql_calamviec GetByGuid(string GUID)
@@ -170,7 +170,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Only shifts of the active company are read, and the TOP 1000 cap is applied
                 // before sorting, so which 1000 rows come back is up to the database.
-                var data = DBFunctions.SelectData("SELECT TOP 1000 * FROM QL_CALAMVIEC WHERE GUID_CONGTY='" + SqlText(CALDERIO.BaseMethod.BaseParam.ActiveID) + "'");
+                var data = DBFunctions.SelectData("SELECT TOP 1000 * FROM QL_CALAMVIEC WHERE GUID_CONGTY='" + SqlText(DORMERIX.TO.BaseMethod.BaseParam.ActiveID) + "'");
                 foreach (DataRow dr in data.Rows)
                 {
                     ql_calamviec obj = new ql_calamviec();

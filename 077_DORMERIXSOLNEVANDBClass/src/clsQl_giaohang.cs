@@ -22,10 +22,10 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.GUID = obj.ID = Guid.NewGuid().ToString().ToUpper();
             // The company is always taken from the active session, so a caller cannot insert a job
             // for another company.
-            obj.GUID_CONGTY = CALDERIO.BaseMethod.BaseParam.ActiveID;
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
             // The generated GUID is passed as the value of the "ID" key column. The return value
             // comes straight from InsertGUID.
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.QL_GIAOHANG, IgnoreList, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.ql_giaohang, IgnoreList, "ID", obj.GUID);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -35,7 +35,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // matched on ID, so obj.ID must already hold an existing value.
             string[] IgnoreList = new string[] { "ID" };
             // Returns the job ID on success and an empty string when the update reports failure.
-            return DBFunctions.Update(obj, DBFunctions.TableName.QL_GIAOHANG, IgnoreList) ? obj.ID : "";
+            return DBFunctions.Update(obj, DBFunctions.TableName.ql_giaohang, IgnoreList) ? obj.ID : "";
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -69,7 +69,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // obj.ID must not be null, or ToString throws before the delete runs. Unlike the
             // lookups, no exception is caught here.
-            return DBFunctions.Delete(DBFunctions.TableName.QL_GIAOHANG, "ID",obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.ql_giaohang, "ID",obj.ID.ToString());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -239,7 +239,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Only jobs of the currently active company are listed, which matches the company
                 // Insert stamps on every new row.
-                DataTable dt = DBFunctions.SelectData("select * from QL_GIAOHANG where GUID_CONGTY = '" + CALDERIO.BaseMethod.BaseParam.ActiveID + "'");
+                DataTable dt = DBFunctions.SelectData("select * from QL_GIAOHANG where GUID_CONGTY = '" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID + "'");
                 foreach (DataRow dr in dt.Rows)
                 {
                     ql_giaohang obj = new ql_giaohang();

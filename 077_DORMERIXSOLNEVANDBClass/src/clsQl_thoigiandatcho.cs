@@ -19,8 +19,8 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID = obj.GUID = System.Guid.NewGuid().ToString().ToUpper();
             // Stamping the active company is what makes the slot appear in GetAll, which filters
             // on GUID_CONGTY.
-            obj.GUID_CONGTY = CALDERIO.BaseMethod.BaseParam.ActiveID;
-            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID(obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.QL_THOIGIANDATCHO_TBL, keys, "ID", obj.GUID);
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
+            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID(obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.ql_thoigiandatcho, keys, "ID", obj.GUID);
         }
 
         //Update vào bảng Ql_thoigiandatchos
@@ -28,7 +28,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static string Update(ql_thoigiandatcho obj)
         {
             string[] keys = { "ID" };
-            if (DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Update(obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.QL_THOIGIANDATCHO_TBL, keys))
+            if (DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Update(obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.ql_thoigiandatcho, keys))
                 return obj.ID;
             // An empty string signals that the update returned false; on success the unchanged ID
             // is returned.
@@ -65,7 +65,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(ql_thoigiandatcho obj)
         {
             // A null ID raises an exception here, since nothing catches it in this method.
-            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Delete(DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.QL_THOIGIANDATCHO_TBL, "ID", obj.ID.ToString());
+            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Delete(DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.ql_thoigiandatcho, "ID", obj.ID.ToString());
         }
 
         //Lấy theo GUID trong bảng  ql_thoigiandatcho
@@ -149,7 +149,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Only slots whose GUID_CONGTY equals the active company are listed. The company
                 // value is escaped the same way as the lookup keys.
-                DataTable dt = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("SELECT * FROM ql_thoigiandatchos WHERE GUID_CONGTY = '" + EscapeSql(CALDERIO.BaseMethod.BaseParam.ActiveID) + "' ");
+                DataTable dt = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("SELECT * FROM ql_thoigiandatchos WHERE GUID_CONGTY = '" + EscapeSql(DORMERIX.TO.BaseMethod.BaseParam.ActiveID) + "' ");
                 foreach (DataRow dr in dt.Rows)
                 {
                     ql_thoigiandatcho obj = new ql_thoigiandatcho();

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using DORMERIX.SOLNEVAN.DBConnect;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 
 namespace DORMERIX.SOLNEVAN.DBClass
 {
@@ -32,13 +32,13 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.GUID_CONGTY = BaseParam.ActiveID;
 
 
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.QL_THOIGIANGIAOHANG, columnCode, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.ql_thoigiangiaohang, columnCode, "ID", obj.GUID);
         }
         public static string Update(ql_thoigiangiaohang obj)
         {
             string[] columnCode = { "ID" };
             // Update matches on ID only and reports failure as an empty string.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.QL_THOIGIANGIAOHANG, columnCode))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.ql_thoigiangiaohang, columnCode))
                 return obj.ID;
             else
                 return "";
@@ -69,7 +69,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(ql_thoigiangiaohang obj)
         {
             // Throws if obj.ID is null, since ToString is called on it.
-            return DBFunctions.Delete(DBFunctions.TableName.QL_THOIGIANGIAOHANG, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.ql_thoigiangiaohang, "ID", obj.ID.ToString());
         }
         public static ql_thoigiangiaohang GetByGuid(string GUID)
         {

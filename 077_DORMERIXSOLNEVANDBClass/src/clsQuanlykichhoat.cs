@@ -2,9 +2,8 @@ using System.Data;
 using System.Collections.Generic;
 using System.Linq;
 using DORMERIX.SOLNEVAN.DBConnect;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System;
-using QLNhanVien;
 namespace DORMERIX.SOLNEVAN.DBClass
 {
     /// <summary>
@@ -37,7 +36,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID = obj.GUID = System.Guid.NewGuid().ToString().ToUpper();
             // Ties the record to the active company so that GetAll lists it for that company.
             obj.GUID_CONGTY = BaseParam.ActiveID;
-            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID(obj, DBFunctions.TableName.T_QUANLYKICHHOAT,arrIgnoreFields, "ID", obj.GUID);   
+            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID(obj, DBFunctions.TableName.quanlykichhoat,arrIgnoreFields, "ID", obj.GUID);   
         }
      
         public static string Update(quanlykichhoat obj)
@@ -45,7 +44,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // ID is the key of the row, so it is left out of the written columns. GUID_CONGTY is
             // not reset here and keeps whatever the object holds.
             string[] arrIgnoreFields = new string[] { "ID" };
-            if (DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Update(obj, DBFunctions.TableName.T_QUANLYKICHHOAT,arrIgnoreFields))
+            if (DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Update(obj, DBFunctions.TableName.quanlykichhoat,arrIgnoreFields))
                 return obj.ID;
             else
                 return "";
@@ -77,7 +76,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(quanlykichhoat obj)
         {
             // Throws if obj.ID is null. No exception handling wraps this call.
-            return DBFunctions.Delete(DBFunctions.TableName.T_QUANLYKICHHOAT, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.quanlykichhoat, "ID", obj.ID.ToString());
         }
        
         /// <summary>
@@ -89,7 +88,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             quanlykichhoat obj = new quanlykichhoat();
             try
             {
-                DataTable table = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.T_QUANLYKICHHOAT.ToString() + " WHERE GUID='" + SqlEscape(GUID) + "' ");
+                DataTable table = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.quanlykichhoat.ToString() + " WHERE GUID='" + SqlEscape(GUID) + "' ");
                 DataRow r = table.Rows[0];
                 obj.ID = Helper.GetStringValue(r, "ID");
                 obj.TenDangNhap = Helper.GetStringValue(r, "TenDangNhap");
@@ -121,7 +120,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             quanlykichhoat obj = new quanlykichhoat();
             try
             {
-                DataTable table = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.T_QUANLYKICHHOAT.ToString() + " WHERE ID='" + SqlEscape(ID) + "' ");
+                DataTable table = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.quanlykichhoat.ToString() + " WHERE ID='" + SqlEscape(ID) + "' ");
                 DataRow r = table.Rows[0];
                 obj.ID = Helper.GetStringValue(r, "ID");
                 obj.TenDangNhap = Helper.GetStringValue(r, "TenDangNhap");
@@ -154,7 +153,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<quanlykichhoat> ListAll = new List<quanlykichhoat>();
             try
             {
-                DataTable table = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.T_QUANLYKICHHOAT.ToString() + " WHERE GUID_CONGTY='" + BaseParam.ActiveID + "' ");
+                DataTable table = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.quanlykichhoat.ToString() + " WHERE GUID_CONGTY='" + BaseParam.ActiveID + "' ");
                 foreach (DataRow r in table.Rows)
                 {
                     quanlykichhoat obj = new quanlykichhoat();

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.SOLNEVAN.DBConnect;
 
 namespace DORMERIX.SOLNEVAN.DBClass
@@ -26,7 +26,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
             // The empty field list and the "ID" key name are passed straight to InsertGUID; the
             // returned string is handed back unchanged.
-            string transGUID = DBFunctions.InsertGUID(obj, DBFunctions.TableName.SDDK_NGOAITE, NPPFields, "ID", obj.GUID);
+            string transGUID = DBFunctions.InsertGUID(obj, DBFunctions.TableName.sddk_ngoaite, NPPFields, "ID", obj.GUID);
             return transGUID;
         }
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -35,7 +35,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] NPPKeyFields = { "ID" };
             // Returns the ID on success and an empty string on failure, so callers must check for
             // "" rather than null.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.SDDK_NGOAITE, NPPKeyFields) == true)
+            if (DBFunctions.Update(obj, DBFunctions.TableName.sddk_ngoaite, NPPKeyFields) == true)
                 return obj.ID;
             else
                 return "";
@@ -64,7 +64,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(sddk_ngoaite obj)
         {
             // Throws NullReferenceException when obj.ID is null; nothing here catches it.
-            return DBFunctions.Delete(DBFunctions.TableName.SDDK_NGOAITE, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.sddk_ngoaite, "ID", obj.ID.ToString());
         }
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static sddk_ngoaite GetByGuid(string GUID)

@@ -20,14 +20,14 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
             // The key value passed is the new ID itself, so the returned string is expected to
             // match obj.ID.
-            string transGUID = DBFunctions.InsertGUID(obj, DBFunctions.TableName.SOLNEVAN_TAIKHOAN_DAILY, NPPFields, "ID", obj.ID);
+            string transGUID = DBFunctions.InsertGUID(obj, DBFunctions.TableName.solnevan_taikhoan_daily, NPPFields, "ID", obj.ID);
             return transGUID;
         }
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string Update(solnevan_taikhoan_daily obj)
         {
             string[] NPPKeyFields = { "ID" };
-            if (DBFunctions.Update(obj, DBFunctions.TableName.SOLNEVAN_TAIKHOAN_DAILY, NPPKeyFields) == true)
+            if (DBFunctions.Update(obj, DBFunctions.TableName.solnevan_taikhoan_daily, NPPKeyFields) == true)
                 return obj.ID;
             else
                 return "";
@@ -55,7 +55,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(solnevan_taikhoan_daily obj)
         {
             // A null ID throws here instead of returning false.
-            return DBFunctions.Delete(DBFunctions.TableName.SOLNEVAN_TAIKHOAN_DAILY, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.solnevan_taikhoan_daily, "ID", obj.ID.ToString());
         }
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static solnevan_taikhoan_daily GetById(string ID)

@@ -2,9 +2,8 @@ using System.Data;
 using System.Collections.Generic;
 using System.Linq;
 using DORMERIX.SOLNEVAN.DBConnect;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System;
-using QLNhanVien;
 namespace DORMERIX.SOLNEVAN.DBClass
 {
     /// <summary>
@@ -37,7 +36,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // Forces the active company so the balance appears in this company's GetAll and in no
             // other company's.
             obj.GUID_CONGTY = BaseParam.ActiveID;
-            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID(obj, DBFunctions.TableName.T_SDDK_CONGNOPTHUTHEOCTU,arrIgnoreFields, "ID", obj.GUID);   
+            return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID(obj, DBFunctions.TableName.sddk_congnopthutheoctu,arrIgnoreFields, "ID", obj.GUID);   
         }
      
         public static string Update(sddk_congnopthutheoctu obj)
@@ -45,7 +44,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // ID identifies the row and is not written. The customer link, amounts and dates are
             // written as the object holds them, including GUID_CONGTY.
             string[] arrIgnoreFields = new string[] { "ID" };
-            if (DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Update(obj, DBFunctions.TableName.T_SDDK_CONGNOPTHUTHEOCTU,arrIgnoreFields))
+            if (DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Update(obj, DBFunctions.TableName.sddk_congnopthutheoctu,arrIgnoreFields))
                 return obj.ID;
             else
                 return "";
@@ -79,7 +78,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // obj.ID must be non-null, or this throws a NullReferenceException. The exception is
             // not caught here.
-            return DBFunctions.Delete(DBFunctions.TableName.T_SDDK_CONGNOPTHUTHEOCTU, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.sddk_congnopthutheoctu, "ID", obj.ID.ToString());
         }
        
         /// <summary>
@@ -91,7 +90,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             sddk_congnopthutheoctu obj = new sddk_congnopthutheoctu();
             try
             {
-                DataTable table = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.T_SDDK_CONGNOPTHUTHEOCTU.ToString() + " WHERE GUID='" + SqlEscape(GUID) + "' ");
+                DataTable table = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.sddk_congnopthutheoctu.ToString() + " WHERE GUID='" + SqlEscape(GUID) + "' ");
                 DataRow r = table.Rows[0];
                 obj.ID = Helper.GetStringValue(r, "ID");
                 obj.GUID = Helper.GetStringValue(r, "GUID");
@@ -134,7 +133,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             sddk_congnopthutheoctu obj = new sddk_congnopthutheoctu();
             try
             {
-                DataTable table = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.T_SDDK_CONGNOPTHUTHEOCTU.ToString() + " WHERE ID='" + SqlEscape(ID) + "' ");
+                DataTable table = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.sddk_congnopthutheoctu.ToString() + " WHERE ID='" + SqlEscape(ID) + "' ");
                 DataRow r = table.Rows[0];
                 obj.ID = Helper.GetStringValue(r, "ID");
                 obj.GUID = Helper.GetStringValue(r, "GUID");
@@ -178,7 +177,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<sddk_congnopthutheoctu> ListAll = new List<sddk_congnopthutheoctu>();
             try
             {
-                DataTable table = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.T_SDDK_CONGNOPTHUTHEOCTU.ToString() + " WHERE GUID_CONGTY='" + BaseParam.ActiveID + "' ");
+                DataTable table = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.sddk_congnopthutheoctu.ToString() + " WHERE GUID_CONGTY='" + BaseParam.ActiveID + "' ");
                 foreach (DataRow r in table.Rows)
                 {
                     sddk_congnopthutheoctu obj = new sddk_congnopthutheoctu();

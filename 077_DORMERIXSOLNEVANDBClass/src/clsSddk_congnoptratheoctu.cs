@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using DORMERIX.SOLNEVAN.DBConnect;
 using DORMERIX.SOLNEVAN.DBClass;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.SOLNEVAN.Commons;
 using System.Runtime.CompilerServices;
 
@@ -25,7 +25,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 			obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
 			// Every new record is tied to the active company, so GetAll for that company lists it.
 			obj.GUID_CONGTY = BaseParam.ActiveID;
-			return (string)DBFunctions.InsertGUID(obj, DBFunctions.TableName.SDDK_CONGNOPTRATHEOCTU, param, "ID", obj.GUID);
+			return (string)DBFunctions.InsertGUID(obj, DBFunctions.TableName.sddk_congnoptratheoctu, param, "ID", obj.GUID);
 		}
 
 
@@ -37,7 +37,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 		public static string Update(sddk_congnoptratheoctu obj)
 		{
 			string[] param = new string[] { "ID" };
-			if (DBFunctions.Update(obj, DBFunctions.TableName.SDDK_CONGNOPTRATHEOCTU, param))
+			if (DBFunctions.Update(obj, DBFunctions.TableName.sddk_congnoptratheoctu, param))
 				return obj.ID;
 			else
 				return "";
@@ -72,7 +72,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 		public static bool Delete(sddk_congnoptratheoctu obj)
 		{
 			// Throws if obj.ID is null, since ToString is called on it.
-			return DBFunctions.Delete(DBFunctions.TableName.SDDK_CONGNOPTRATHEOCTU, "ID", obj.ID.ToString());
+			return DBFunctions.Delete(DBFunctions.TableName.sddk_congnoptratheoctu, "ID", obj.ID.ToString());
 		}
 
 		#region Các hàm dùng chung

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.SOLNEVAN.DBConnect;
 using System.Runtime.CompilerServices;
 namespace DORMERIX.SOLNEVAN.DBClass
@@ -29,14 +29,14 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.GUID_CONGTY = BaseParam.ActiveID;
             // The new GUID is passed as the key value together with "ID" as the key column. The
             // returned string comes from DBFunctions.InsertGUID.
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.SDDK_HANGHOA, new string[] { }, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.sddk_hanghoa, new string[] { }, "ID", obj.GUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string Update(sddk_hanghoa obj)
         {
             // Rows are matched on ID alone. When DBFunctions.Update reports failure, the empty
             // string is the failure signal, the same one InsertorUpdate uses.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.SDDK_HANGHOA, new  string[] { "ID" })) return obj.ID;
+            if (DBFunctions.Update(obj, DBFunctions.TableName.sddk_hanghoa, new  string[] { "ID" })) return obj.ID;
             return "";
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +67,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // obj.ID must be non-null, or ToString throws a NullReferenceException here. This
             // method has no catch, so that exception reaches the caller.
-            return DBFunctions.Delete(DBFunctions.TableName.SDDK_HANGHOA, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.sddk_hanghoa, "ID", obj.ID.ToString());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static sddk_hanghoa GetByGuid(string GUID)

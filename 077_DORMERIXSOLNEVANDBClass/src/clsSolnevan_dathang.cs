@@ -12,7 +12,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 		{
 			string[] objParams = { };
 		    obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
-		    obj.GUID_CONGTY = CALDERIO.BaseMethod.BaseParam.ActiveID;
+		    obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
 			return DBFunctions.InsertGUID(obj, DBFunctions.TableName.solnevan_dathang, objParams, "ID",obj.GUID);
 		}
 
@@ -65,7 +65,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             solnevan_dathang obj = new solnevan_dathang();
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM tbl_solnevan_dathang WHERE GUID like '%" + EscapeLike(GUID) + "%' ESCAPE '!' AND GUID_CONGTY='" + EscapeSql(CALDERIO.BaseMethod.BaseParam.ActiveID) + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM tbl_solnevan_dathang WHERE GUID like '%" + EscapeLike(GUID) + "%' ESCAPE '!' AND GUID_CONGTY='" + EscapeSql(DORMERIX.TO.BaseMethod.BaseParam.ActiveID) + "'");
                 DataRow dr = dt.Rows[0];
                 obj.ID = Helper.GetStringValue(dr, "ID");
                 obj.GUID = Helper.GetStringValue(dr, "GUID");
@@ -105,7 +105,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             solnevan_dathang obj = new solnevan_dathang();
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM tbl_solnevan_dathang WHERE ID like '%" + EscapeLike(ID) + "%' ESCAPE '!' AND GUID_CONGTY='" + EscapeSql(CALDERIO.BaseMethod.BaseParam.ActiveID) + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM tbl_solnevan_dathang WHERE ID like '%" + EscapeLike(ID) + "%' ESCAPE '!' AND GUID_CONGTY='" + EscapeSql(DORMERIX.TO.BaseMethod.BaseParam.ActiveID) + "'");
                 DataRow dr = dt.Rows[0];
                 obj.ID = Helper.GetStringValue(dr, "ID");
                 obj.GUID = Helper.GetStringValue(dr, "GUID");
@@ -145,7 +145,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<solnevan_dathang> lstObj = new List<solnevan_dathang>();
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM tbl_solnevan_dathang WHERE GUID_CONGTY='" + EscapeSql(CALDERIO.BaseMethod.BaseParam.ActiveID) + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM tbl_solnevan_dathang WHERE GUID_CONGTY='" + EscapeSql(DORMERIX.TO.BaseMethod.BaseParam.ActiveID) + "'");
                 foreach (DataRow dr in dt.Rows)
                 {
                     solnevan_dathang obj = new solnevan_dathang();

@@ -25,7 +25,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.GUID = obj.ID;
             // New rows are always stamped with the active company, which is the only company
             // GetAll reads; a caller's GUID_CONGTY is overwritten.
-            obj.GUID_CONGTY = CALDERIO.BaseMethod.BaseParam.ActiveID;
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
 
             // Returns whatever InsertGUID returns for the row keyed by the new GUID.
             return InsertGUID(obj, DBFunctions.TableName.solnevan_hopdong, IDfields, "ID", obj.GUID);
@@ -181,7 +181,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Only rows for the active company are read, matching what Insert stamps. The
                 // literal has no N prefix, unlike the lookups by ID and GUID.
-                string lsSQL = "Select * from solnevan_hopdong where GUID_CONGTY='" + HD.BaseMethod.BaseParam.ActiveID?.Replace("'", "''") + "'";
+                string lsSQL = "Select * from solnevan_hopdong where GUID_CONGTY='" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID?.Replace("'", "''") + "'";
                 DataTable lsTable = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(lsSQL);
 
                 foreach (DataRow dr in lsTable.Rows)

@@ -19,14 +19,14 @@ namespace DORMERIX.SOLNEVAN.DBClass
             obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
             // The company is always overwritten with the active one, so any GUID_CONGTY set by the
             // caller is ignored on insert.
-            obj.GUID_CONGTY = CALDERIO.BaseMethod.BaseParam.ActiveID;
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
 
             // An empty list means every property of obj, including ID, is written as a column.
             string[] ignoreFields = new string[0];
 
             // The returned string is whatever InsertGUID gives back for the new row; the GUID is
             // passed as its key value.
-            return DBConnect.DBFunctions.InsertGUID(obj, DBConnect.DBFunctions.TableName.THAMSOHETHONG_SOLNEVAN, ignoreFields, DBColumns.ID, obj.GUID);
+            return DBConnect.DBFunctions.InsertGUID(obj, DBConnect.DBFunctions.TableName.thamsohethong_solnevan, ignoreFields, DBColumns.ID, obj.GUID);
         }
 
         public static string Update(thamsohethong_solnevan obj)
@@ -36,7 +36,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] ignoreFields = new string[] { DBColumns.ID };
             // Returns the record's ID when the update reports success and an empty string
             // otherwise, matching the empty-string failure value of InsertorUpdate.
-            if (DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Update(obj, DBConnect.DBFunctions.TableName.THAMSOHETHONG_SOLNEVAN, ignoreFields))
+            if (DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Update(obj, DBConnect.DBFunctions.TableName.thamsohethong_solnevan, ignoreFields))
                 return obj.ID;
             else
                 return "";
@@ -71,7 +71,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // Throws a NullReferenceException when obj.ID is null, since ToString is called on it
             // before the delete runs.
-            return DBConnect.DBFunctions.Delete(DBConnect.DBFunctions.TableName.THAMSOHETHONG_SOLNEVAN, DBColumns.ID, obj.ID.ToString());
+            return DBConnect.DBFunctions.Delete(DBConnect.DBFunctions.TableName.thamsohethong_solnevan, DBColumns.ID, obj.ID.ToString());
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // The GUID is escaped and quoted into the statement text, since SelectData takes a
                 // plain SQL string.
-                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM " + DBConnect.DBFunctions.TableName.THAMSOHETHONG_SOLNEVAN + " WHERE GUID = '" + EscapeSql(GUID) + "'");
+                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM " + DBConnect.DBFunctions.TableName.thamsohethong_solnevan + " WHERE GUID = '" + EscapeSql(GUID) + "'");
                 DataRow row = dt.Rows[0];
 
                 obj.ID = Helper.GetStringValue(row, DBColumns.ID);
@@ -152,7 +152,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             thamsohethong_solnevan obj = new thamsohethong_solnevan();
             try
             {
-                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM " + DBConnect.DBFunctions.TableName.THAMSOHETHONG_SOLNEVAN + " WHERE ID = '" + EscapeSql(ID) + "'");
+                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM " + DBConnect.DBFunctions.TableName.thamsohethong_solnevan + " WHERE ID = '" + EscapeSql(ID) + "'");
                 DataRow row = dt.Rows[0];
 
                 obj.ID = Helper.GetStringValue(row, DBColumns.ID);
@@ -207,7 +207,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
             try
             {
-                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM " + DBConnect.DBFunctions.TableName.THAMSOHETHONG_SOLNEVAN + "");
+                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM " + DBConnect.DBFunctions.TableName.thamsohethong_solnevan + "");
                 foreach (DataRow row in dt.Rows)
                 {
                     thamsohethong_solnevan obj = new thamsohethong_solnevan();

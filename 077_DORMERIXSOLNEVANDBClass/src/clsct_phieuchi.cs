@@ -23,8 +23,8 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // Each new row is stamped with the active company, which is what GetAll filters on. A
             // row inserted while a different company is active will not show up in that company's
             // list.
-            obj.GUID_CONGTY = HD.BaseMethod.BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.CT_PHIEUCHI, keys, "ID", obj.GUID);
+            obj.GUID_CONGTY = DORMERIX.TO.BaseMethod.BaseParam.ActiveID;
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.ct_phieuchi, keys, "ID", obj.GUID);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string Update(ct_phieuchi obj)
@@ -32,7 +32,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] keys = { "ID" };
             // The row is matched on ID only. An empty string comes back both when
             // DBFunctions.Update reports false and, through InsertorUpdate, when it throws.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.CT_PHIEUCHI, keys))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.ct_phieuchi, keys))
             return obj.ID;
             return "";
         }
@@ -54,7 +54,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // A null ID throws NullReferenceException here, because unlike the other methods
             // Delete has no try/catch.
-            return DBFunctions.Delete(DBFunctions.TableName.CT_PHIEUCHI, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.ct_phieuchi, "ID", obj.ID.ToString());
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static ct_phieuchi GetByGuid(string GUID)
@@ -144,7 +144,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                  // Only rows belonging to the currently active company are listed. A null ActiveID
                  // becomes an empty string, which matches no row unless some row actually stores
                  // an empty company value.
-                 DataTable tbl = DBFunctions.SelectData("select * from ct_phieuchi where GUID_CONGTY = N'" + (HD.BaseMethod.BaseParam.ActiveID ?? "").Replace("'", "''") + "'");
+                 DataTable tbl = DBFunctions.SelectData("select * from ct_phieuchi where GUID_CONGTY = N'" + (DORMERIX.TO.BaseMethod.BaseParam.ActiveID ?? "").Replace("'", "''") + "'");
                 foreach (DataRow dr in tbl.Rows)
                 {
                     ct_phieuchi obj = new ct_phieuchi();

@@ -1,6 +1,6 @@
 using System;
 using DORMERIX.SOLNEVAN.DBConnect;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Data;
 using System.Collections.Generic;
 using System.Linq;
@@ -39,7 +39,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // The record is always stamped with the active company, whatever GUID_CONGTY the
             // caller set, so GetAll will list it for that company.
             obj.GUID_CONGTY = BaseParam.ActiveID;
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.PQ_PHONGBAN, exceptField, "ID", obj.GUID);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.pq_phongban, exceptField, "ID", obj.GUID);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -47,7 +47,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // ID is left out of the updated fields because it is the key the row is matched on.
             string[] exceptField = new string[] { "ID" };
-            if (DBFunctions.Update(obj, DBFunctions.TableName.PQ_PHONGBAN, exceptField))
+            if (DBFunctions.Update(obj, DBFunctions.TableName.pq_phongban, exceptField))
             {
                 return obj.ID;
             }
@@ -78,7 +78,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static bool Delete(pq_phongban obj)
         {
             // obj.ID must be non-null; ToString is called on it directly.
-            return DBFunctions.Delete(DBFunctions.TableName.PQ_PHONGBAN, "ID", obj.ID.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.pq_phongban, "ID", obj.ID.ToString());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -88,7 +88,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.PQ_PHONGBAN + " WHERE GUID = '" + EscapeSql(GUID) + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.pq_phongban + " WHERE GUID = '" + EscapeSql(GUID) + "'");
                 
                 // An unknown key leaves the table empty, and Rows[0] then throws; the catch turns
                 // this into a null return, as it does for any query failure.
@@ -129,7 +129,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Looks up by ID, while GetByGuid looks up by GUID; both hold the same value for
                 // rows made by Insert.
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.PQ_PHONGBAN + " WHERE ID = '" + EscapeSql(ID) + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.pq_phongban + " WHERE ID = '" + EscapeSql(ID) + "'");
 
                 DataRow d = dt.Rows[0];
                 obj.ID = Helper.GetStringValue(d, "ID");
@@ -166,7 +166,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Only rows of the active company are read; records of other companies never
                 // appear in this list.
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.PQ_PHONGBAN + " WHERE GUID_CONGTY = '"+EscapeSql(BaseParam.ActiveID)+"'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM " + DBFunctions.TableName.pq_phongban + " WHERE GUID_CONGTY = '"+EscapeSql(BaseParam.ActiveID)+"'");
                 foreach (DataRow d in dt.Rows)
                 {
                     pq_phongban obj = new pq_phongban();

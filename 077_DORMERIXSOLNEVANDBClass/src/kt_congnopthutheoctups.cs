@@ -1,7 +1,6 @@
-using Log;
 using System.Data.SqlClient;
 using System;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using DORMERIX.SOLNEVAN.DBClass;
 /// <summary>
 /// THIẾT KẾ TỰ ĐỘNG TỪ BẢNG

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using DORMERIX.SOLNEVAN.DBConnect;
-using CALDERIO.BaseMethod;
+using DORMERIX.TO.BaseMethod;
 using System.Runtime.CompilerServices;
 
 namespace DORMERIX.SOLNEVAN.DBClass
@@ -25,7 +25,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // becomes the stored key.
             if (string.IsNullOrEmpty(obj.idlinked))
                 obj.id = Guid.NewGuid().ToString().ToUpper();
-            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.kt_hdmvao_lienket_TBL, keys, "id", obj.id);
+            return DBFunctions.InsertGUID(obj, DBFunctions.TableName.kt_hdmvao_lienket, keys, "id", obj.id);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -34,7 +34,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             var keys = new string[] { "id" };
             // Update matches on the id column only. Callers get the id on success and an empty
             // string on failure.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.kt_hdmvao_lienket_TBL, keys)) return obj.id;
+            if (DBFunctions.Update(obj, DBFunctions.TableName.kt_hdmvao_lienket, keys)) return obj.id;
             return "";
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -64,13 +64,13 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // An object with a null id throws NullReferenceException here instead of returning
             // false.
-            return DBFunctions.Delete(DBFunctions.TableName.kt_hdmvao_lienket_TBL, "id", obj.id.ToString());
+            return DBFunctions.Delete(DBFunctions.TableName.kt_hdmvao_lienket, "id", obj.id.ToString());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool Delete(string id)
         {
-            return DBFunctions.Delete(DBFunctions.TableName.kt_hdmvao_lienket_TBL, "id", id);
+            return DBFunctions.Delete(DBFunctions.TableName.kt_hdmvao_lienket, "id", id);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -80,7 +80,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             try
             {
                 // An empty result makes Rows[0] throw, and the catch then returns null.
-                DataTable dt = DBFunctions.SelectData("Select * from " + DBFunctions.TableName.kt_hdmvao_lienket_TBL + " where id='" + EscapeSql(GUID) + "'");
+                DataTable dt = DBFunctions.SelectData("Select * from " + DBFunctions.TableName.kt_hdmvao_lienket + " where id='" + EscapeSql(GUID) + "'");
                 // Only the first matching row is used.
                 DataRow dr = dt.Rows[0];
                 model.id = Helper.GetStringValue(dr, "id");
@@ -100,7 +100,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             var model = new kt_hdmvao_lienket();
             try
             {
-                DataTable dt = DBFunctions.SelectData("Select * from " + DBFunctions.TableName.kt_hdmvao_lienket_TBL + " where id='" + EscapeSql(id) + "'");
+                DataTable dt = DBFunctions.SelectData("Select * from " + DBFunctions.TableName.kt_hdmvao_lienket + " where id='" + EscapeSql(id) + "'");
                 DataRow dr = dt.Rows[0];
                 model.id = Helper.GetStringValue(dr, "id");
                 model.idlinked = Helper.GetStringValue(dr, "idlinked");
@@ -121,7 +121,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // This can return several rows when id is not unique, and an empty list when none
                 // match.
-                DataTable dt = DBFunctions.SelectData("Select * from " + DBFunctions.TableName.kt_hdmvao_lienket_TBL + " where id='" + EscapeSql(id) + "'");
+                DataTable dt = DBFunctions.SelectData("Select * from " + DBFunctions.TableName.kt_hdmvao_lienket + " where id='" + EscapeSql(id) + "'");
                 foreach (DataRow dr in dt.Rows)
                 {
                     var model = new kt_hdmvao_lienket();
@@ -146,7 +146,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             try
             {
                 // Only direct children of the given parent link are loaded.
-                DataTable dt = DBFunctions.SelectData("Select * from " + DBFunctions.TableName.kt_hdmvao_lienket_TBL + " where idlinkedparent='" + EscapeSql(idlinkedparent) + "'");
+                DataTable dt = DBFunctions.SelectData("Select * from " + DBFunctions.TableName.kt_hdmvao_lienket + " where idlinkedparent='" + EscapeSql(idlinkedparent) + "'");
                 foreach (DataRow dr in dt.Rows)
                 {
                     var model = new kt_hdmvao_lienket();
@@ -173,7 +173,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             var lst = new System.Collections.Generic.List<kt_hdmvao_lienket>();
             try
             {
-                DataTable dt = DBFunctions.SelectData("Select * from " + DBFunctions.TableName.kt_hdmvao_lienket_TBL + " where idshop ='"+EscapeSql(Convert.ToString(BaseParam.ActiveID))+"'");
+                DataTable dt = DBFunctions.SelectData("Select * from " + DBFunctions.TableName.kt_hdmvao_lienket + " where idshop ='"+EscapeSql(Convert.ToString(BaseParam.ActiveID))+"'");
                 foreach (DataRow dr in dt.Rows)
                 {
                     var model = new kt_hdmvao_lienket();

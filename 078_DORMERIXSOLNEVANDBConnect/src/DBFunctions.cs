@@ -8,7 +8,7 @@ using DORMERIX.TO.Commons;
 
 namespace DORMERIX.SOLNEVAN.DBConnect
 {
-    public class DBFunctions
+    public partial class DBFunctions
     {
         public enum TableName
         {
@@ -116,7 +116,11 @@ namespace DORMERIX.SOLNEVAN.DBConnect
             kt_hdbanra_lienket,
             kt_hdmvao_lienket,
             dm_hanghoa_nvl,
-            thamsohethong_solnevan
+            thamsohethong_solnevan,
+            CUA_HANG_DANH_MUC_DON_GIA_CHUNG,
+            tbl_phieuxuat,
+            tblthongtincongty,
+            QUANLYCONGTY_NGUOISUDUNGVTA
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -9,7 +9,7 @@ using System.Data.SqlClient;
 
 namespace CompanyRecords
 {
-    class EnterpriseRecord : BaseDataClass
+    partial class EnterpriseRecord : BaseDataClass
     {
         #region Property
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -12,7 +12,7 @@ using DORMERIX.PririVex;
 namespace DORMERIX.QLNhanVien.DB
 {
 	[Serializable]
-	public class ConfigOdoo : IDDataClass
+	public partial class ConfigOdoo : IDDataClass
 	{
 		public delegate void SendKeyCreate(int iKey);
 

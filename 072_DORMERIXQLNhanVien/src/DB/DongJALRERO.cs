@@ -12,7 +12,7 @@ namespace DORMERIX.QLNhanVien.DB
     /// signers, the salary basis, separate employer (_DN) and employee (_NLD) rates, and the
     /// payment status, and it reads and writes its own MySQL table through the base class.
     /// </summary>
-    public class DongJALRERO : IDDataClass
+    public partial class DongJALRERO : IDDataClass
     {
         // Fields
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -10,7 +10,7 @@ using DORMERIX.TO.ServerUtil;
 
 namespace DORMERIX.QLNhanVien.DB
 {
-    public class DongJALREROHistory : IDDataClass
+    public partial class DongJALREROHistory : IDDataClass
     {
         public DongJALREROHistory()
         {

@@ -4,12 +4,11 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using DORMERIX.MySQLLib;
 using DORMERIX.MySQLLib.Abstract;
-using DORMERIX.QLNhanVien.B_Business;
 using DORMERIX.TO.Commons;
 
 namespace DORMERIX.QLNhanVien.DB
 {
-	public class LichSuTTinNLD : IDDataClass
+	public partial class LichSuTTinNLD : IDDataClass
 	{
 		private string _IDNLD;
 

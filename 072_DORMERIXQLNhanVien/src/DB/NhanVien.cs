@@ -8,12 +8,10 @@ using System.ComponentModel;
 using DORMERIX.MySQLLib;
 using System.Data.SqlClient;
 using DORMERIX.TO.Commons;
-using DORMERIX.General.DB;
-using DORMERIX.QLNhanVien.Library;
 
 namespace DORMERIX.QLNhanVien.DB
 {
-    public class NhanVien : IDDataClass
+    public partial class NhanVien : IDDataClass
     {
         public event RunWorkerCompletedEventHandler EventOnSaveCompleted;
         public string HoTen { get; set; }

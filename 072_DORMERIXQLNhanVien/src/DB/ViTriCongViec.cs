@@ -1,6 +1,3 @@
-using Log;
-using MISA.THT.Base;
-using RestSharp;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -18,7 +15,7 @@ namespace DORMERIX.QLNhanVien.DB
     /// Position record mapped to one MySQL table; setters below cross-clear fields so a position is
     /// paid either by the day or by the hour, never both.
     /// </summary>
-    public class ViTriCongViec : IDDataClass
+    public partial class ViTriCongViec : IDDataClass
     {
         public delegate void SendKeyCreate(string Key);
         public SendKeyCreate KeySend;

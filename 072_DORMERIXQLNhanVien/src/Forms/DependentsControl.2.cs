@@ -118,41 +118,41 @@ namespace DORMERIX.QLNhanVien.Forms
                         // When CT12 is "1" they take the stored province, district and ward codes;
                         // otherwise they are cleared so the user picks them again.
                         case "CT12":
-                            if (dr.CT12 == "1")
+                            if (dr.Column12 == "1")
                             {
-                                dr.CT13 = provinceCode;
-                                dr.CT14 = districtCode;
-                                dr.CT15 = wardCode;
+                                dr.Column13 = provinceCode;
+                                dr.Column14 = districtCode;
+                                dr.Column15 = wardCode;
                             }
                             else
                             {
-                                dr.CT13 = "";
-                                dr.CT14 = "";
-                                dr.CT15 = "";
+                                dr.Column13 = "";
+                                dr.Column14 = "";
+                                dr.Column15 = "";
                             }
                             break;
 
                         case "CT13":
-                            if (dr.CT12 == "1")
+                            if (dr.Column12 == "1")
                             {
-                                dr.CT14 = districtCode;
-                                dr.CT15 = wardCode;
+                                dr.Column14 = districtCode;
+                                dr.Column15 = wardCode;
                             }
                             else
                             {
-                                dr.CT14 = "";
-                                dr.CT15 = "";
+                                dr.Column14 = "";
+                                dr.Column15 = "";
                             }
                             break;
 
                         case "CT14":
-                            if (dr.CT12 == "1")
+                            if (dr.Column12 == "1")
                             {
-                                dr.CT15 = wardCode;
+                                dr.Column15 = wardCode;
                             }
                             else
                             {
-                                dr.CT15 = "";
+                                dr.Column15 = "";
                             }
                             break;
 
@@ -190,7 +190,7 @@ namespace DORMERIX.QLNhanVien.Forms
                             {
                                 // If CT12 is null, ToString throws. The inner catch then leaves
                                 // the cell with its default editor and no pick-list.
-                                CT12VALUE = dr.CT12.ToString();
+                                CT12VALUE = dr.Column12.ToString();
                                 RepositoryItemSearchLookUpEdit cbotinh = new RepositoryItemSearchLookUpEdit();
                                 cbotinh.NullText = "";
                                 cbotinh.ValueMember = "MaTinh";
@@ -224,8 +224,8 @@ namespace DORMERIX.QLNhanVien.Forms
                             #region ComboBox Huyện/Quận
                             try
                             {
-                                CT12VALUE = dr.CT12.ToString();
-                                CT13VALUE = dr.CT13.ToString();
+                                CT12VALUE = dr.Column12.ToString();
+                                CT13VALUE = dr.Column13.ToString();
                                 RepositoryItemSearchLookUpEdit cboHuyen = new RepositoryItemSearchLookUpEdit();
                                 cboHuyen.NullText = "";
                                 cboHuyen.ValueMember = "MaQuanHuyen";
@@ -248,7 +248,7 @@ namespace DORMERIX.QLNhanVien.Forms
                                         // CT13 shows every district that passes the first filter.
                                         if (!String.IsNullOrEmpty(CT13VALUE))
                                         {
-                                            dt = dt.Where(a => a.MaTinh == CT13VALUE).ToList();
+                                            dt = dt.Where(a => a.MATINH == CT13VALUE).ToList();
                                         }
                                     }
                                 }
@@ -266,8 +266,8 @@ namespace DORMERIX.QLNhanVien.Forms
                             #region ComboBox Xã/Phường
                             try
                             {
-                                CT12VALUE = dr.CT12.ToString();
-                                CT14VALUE = dr.CT14.ToString();
+                                CT12VALUE = dr.Column12.ToString();
+                                CT14VALUE = dr.Column14.ToString();
                                 RepositoryItemSearchLookUpEdit cbophuongxa = new RepositoryItemSearchLookUpEdit();                               
                                 cbophuongxa.View = new GridView();
                                 cbophuongxa.View.Columns.Add(new GridColumn() { Visible = true, Caption = "Mã", FieldName = "MaPhuongXa" });
@@ -348,14 +348,14 @@ namespace DORMERIX.QLNhanVien.Forms
                 List<string> ColsName = new List<string>() {"STT", "CT02", "CT03", "CT04", "CT05", "CT06", "CT07", "CT08", "CT09", "CT10", "CT11", "CT12", "CT13", "CT14", "CT15", "CT16", "CT17"};
                 foreach (string colName in ColsName)
                 {
-                    if ((dr.CT02 != null && dr.CT02.ToString().Trim() != "") || (dr.CT03 != null && dr.CT03.ToString().Trim() != "")
-                        || (dr.CT04 != null && dr.CT04.ToString().Trim() != "") || (dr.CT05 != null && dr.CT05.ToString().Trim() != "")
-                        || (dr.CT06 != null && dr.CT06.ToString().Trim() != "") || (dr.CT07 != null && dr.CT07.ToString().Trim() != "")
-                        || (dr.CT08 != null && dr.CT08.ToString().Trim() != "") || (dr.CT09 != null && dr.CT09.ToString().Trim() != "")
-                        || (dr.CT10 != null && dr.CT10.ToString().Trim() != "") || (dr.CT11 != null && dr.CT11.ToString().Trim() != "")
-                        || (dr.CT12 != null && dr.CT12.ToString().Trim() != "") || (dr.CT13 != null && dr.CT13.ToString().Trim() != "")
-                        || (dr.CT14 != null && dr.CT14.ToString().Trim() != "") || (dr.CT15 != null && dr.CT15.ToString().Trim() != "")
-                        || (dr.CT16 != null && dr.CT16.ToString().Trim() != "") || (dr.CT17 != null && dr.CT17.ToString().Trim() != ""))
+                    if ((dr.Column02 != null && dr.Column02.ToString().Trim() != "") || (dr.Column03 != null && dr.Column03.ToString().Trim() != "")
+                        || (dr.Column04 != null && dr.Column04.ToString().Trim() != "") || (dr.Column05 != null && dr.Column05.ToString().Trim() != "")
+                        || (dr.Column06 != null && dr.Column06.ToString().Trim() != "") || (dr.Column07 != null && dr.Column07.ToString().Trim() != "")
+                        || (dr.Column08 != null && dr.Column08.ToString().Trim() != "") || (dr.Column09 != null && dr.Column09.ToString().Trim() != "")
+                        || (dr.Column10 != null && dr.Column10.ToString().Trim() != "") || (dr.Column11 != null && dr.Column11.ToString().Trim() != "")
+                        || (dr.Column12 != null && dr.Column12.ToString().Trim() != "") || (dr.Column13 != null && dr.Column13.ToString().Trim() != "")
+                        || (dr.Column14 != null && dr.Column14.ToString().Trim() != "") || (dr.Column15 != null && dr.Column15.ToString().Trim() != "")
+                        || (dr.Column16 != null && dr.Column16.ToString().Trim() != "") || (dr.Column17 != null && dr.Column17.ToString().Trim() != ""))
                     {
                         return false;
                     }

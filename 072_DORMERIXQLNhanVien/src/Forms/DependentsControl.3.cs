@@ -6,11 +6,9 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DORMERIX.TO.Commons;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraSplashScreen;
 using DevExpress.XtraGrid.Views.Base;
 using DORMERIX.QLNhanVien.View;
 using DORMERIX.TO.ServerUtil;
-using DORMERIX.QLNhanVien.Commons;
 
 namespace DORMERIX.QLNhanVien.Forms
 {

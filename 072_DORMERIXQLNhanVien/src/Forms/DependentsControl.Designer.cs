@@ -1404,7 +1404,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.Controls.Add(this.optionsPanel);
             this.Name = "DependentsControl";
             this.Size = new System.Drawing.Size(949, 540);
-            this.Load += new System.EventHandler(this.DependentsControl_Load);
+            this.Load += new System.EventHandler(this.OnOptionsShown);
             ((System.ComponentModel.ISupportInitialize)(this.MainGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoEditRepository)).EndInit();

@@ -1,4 +1,3 @@
-using DevExpress.BonusSkins;
 using DevExpress.Skins;
 using DevExpress.UserSkins;
 using DevExpress.Utils;
@@ -13,7 +12,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Commons.Controls;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Reflection;
@@ -21,9 +19,6 @@ using DORMERIX.QLNhanVien.View;
 using System.IO;
 using DORMERIX.QLNhanVien.DB;
 using System.ComponentModel;
-using DORMERIX.TO.MDatabase;
-using DORMERIX.QLNhanVien.DB.View;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Views.Grid;
 namespace DORMERIX.QLNhanVien.Forms
 {

@@ -1,17 +1,16 @@
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Tile;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DORMERIX.QLNhanVien.Class;
 using DORMERIX.QLNhanVien.DB;
 using DORMERIX.QLNhanVien.View;
+using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.MControl;
+using DORMERIX.TOT.Excel;
 
 namespace DORMERIX.QLNhanVien.Forms
 {
@@ -251,7 +250,7 @@ namespace DORMERIX.QLNhanVien.Forms
                             {
                                 // On failure the error is only logged, and no message box is
                                 // shown.
-                                Log.WriteLog(rs.Description, null, null, rs.Code);
+                                Log.WriteLog(rs.Description, null, null, rs.Code.ToString());
                             }
                         }
                     };

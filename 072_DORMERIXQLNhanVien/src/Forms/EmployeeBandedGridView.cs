@@ -10,17 +10,11 @@ using System.Reflection;
 using System.Windows.Forms;
 using DORMERIX.QLNhanVien.View;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Commons.Const;
 using DORMERIX.TO.Commons.MControl;
-using DORMERIX.TO.Commons.Taxcode;
-using DORMERIX.TO.Commons.UserItem;
-using static DORMERIX.TO.Commons.MDefdata;
 using DORMERIX.QLNhanVien.DB;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.CodeDom;
-using DORMERIX.QLNhanVien.Custom;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.Spreadsheet;
 using System.Diagnostics;
 
 namespace DORMERIX.QLNhanVien.Forms

@@ -7,7 +7,6 @@ using System.Threading;
 using System.Windows.Forms;
 using DORMERIX.MySQLLib;
 using DORMERIX.QLNhanVien.DB;
-using DORMERIX.QLNhanVien.Forms.Forms;
 using DORMERIX.TO.Commons;
 using DORMERIX.TOT.Excel;
 using DevExpress.XtraEditors.Repository;
@@ -16,7 +15,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DORMERIX.QLNhanVien.Imp;
 using DORMERIX.QLNhanVien.View;
-using DORMERIX.QLNhanVien.Model;
 using StringResources;
 
 namespace DORMERIX.QLNhanVien.Forms
@@ -36,7 +34,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 // it and leads the next save to delete rows.
                 Owner.employeeViewers = null;
                 var sheet = sheets.AllSheets.First();
-                Common.WaitDialog(Forms.Language.DangXuLyDLieu);
+                Common.WaitDialog(Language.DangXuLyDLieu);
 
                 Owner.ProgressBar.Visible = true;
                 Owner.ProgressBar.EditValue = 0;
@@ -138,7 +136,7 @@ namespace DORMERIX.QLNhanVien.Forms
                                 case frmImpOptNLD.ImpOpt.Append:
                                     var addScope = new EmployeeAddScope();
                                     addScope.Employees = Owner.Source;
-                                    result.Employees.ForEach(addScope.R9RnKFooI3);
+                                    result.Employees.ForEach(addScope.AddAndSyncSalary);
                                     Owner.MainGrid.RefreshDataSource();
                                     break;
                                 case frmImpOptNLD.ImpOpt.Update:
@@ -147,7 +145,7 @@ namespace DORMERIX.QLNhanVien.Forms
                                     // Update copies only the properties the user picked in the
                                     // options form onto the rows that are already there.
                                     copyScope.CopyFields = ImportOptions.PropertiesSelected;
-                                    Owner.Source.ForEach(copyScope.cLUnhHrok4);
+                                    Owner.Source.ForEach(copyScope.CopyFromImported);
                                     Owner.MainGrid.RefreshDataSource();
                                     break;
                                 case frmImpOptNLD.ImpOpt.NPTOnly:
@@ -198,13 +196,13 @@ namespace DORMERIX.QLNhanVien.Forms
                     // delete and 10 new rows in batch mode, _count is 3 + 10 + 1 = 14, and after 7
                     // adds it reports 7 * 100 / 14 = 50. Integer division rounds down.
                     var percentComplete = (_biding.Count) * 100 / _count;
-                    D1fCPSfewD.ReportProgress(percentComplete);
+                    Worker.ReportProgress(percentComplete);
                 }
             }
 
             internal void RunImport(object sender, DoWorkEventArgs h)
             {
-                jAKCtefjrS.Form.isInitialized = true;
+                Form.isInitialized = true;
                 try
                 {
                     List<NhanVienViewer> source = Employees;
@@ -215,7 +213,7 @@ namespace DORMERIX.QLNhanVien.Forms
                         // Answering Yes carries on with all rows.
                         if (string.IsNullOrEmpty(viewer.MANV))
                         {
-                            if (Common.ShowMsgBox(jAKCtefjrS.Form, MessageBoxButtons.YesNo, MessageBoxIcon.Warning,
+                            if (Common.ShowMsgBox(Form, MessageBoxButtons.YesNo, MessageBoxIcon.Warning,
                                     StringLookup.BpI4bsbttQh(73318)) == DialogResult.No) return;
                             break;
                         }
@@ -224,7 +222,7 @@ namespace DORMERIX.QLNhanVien.Forms
                     #region ViTriCongViec
 
                     #region SaveViTriCongViec
-                    if (jAKCtefjrS.Form.HasLocation)
+                    if (Form.HasLocation)
                     {
                         // Rows are grouped by the snapshot from PredicateCache, so each job
                         // position with the same salary values is saved once for its whole group.
@@ -239,13 +237,13 @@ namespace DORMERIX.QLNhanVien.Forms
                                 maVung = item.First().CMND;
                             // First() throws when no position in the form source has the group's
                             // ID, and the catch then turns the whole save into a failed result.
-                            var viTri = jAKCtefjrS.Form.Source.ToList().Where(e => e.ID == item.Key.ID).First();
+                            var viTri = Form.Source.ToList().Where(e => e.ID == item.Key.ID).First();
                             viTri.MaViTri = maVung;
 
-                            var objViTri = new ViTriCongViec(jAKCtefjrS.Form.GetSelectedUnit().HostMayCon)
+                            var objViTri = new ViTriCongViec(Form.GetSelectedUnit().HostMayCon)
                             {
                                 HeSo = item.Key.HeSo,
-                                MaSoThueDVi = jAKCtefjrS.Form.MaSoThueDVi,
+                                MaSoThueDVi = Form.MaSoThueDVi,
                                 MaViTri = maVung,
                                 MucLuongJALRERO = item.Key.MucLuongJALRERO,
                                 Vung = item.First().Vung,
@@ -259,9 +257,9 @@ namespace DORMERIX.QLNhanVien.Forms
                                 TinhTrang = true
                             };
 
-                            var model = new ViTriCongViec(jAKCtefjrS.Form.GetSelectedUnit().HostMayCon);
+                            var model = new ViTriCongViec(Form.GetSelectedUnit().HostMayCon);
                             model.ClearData();
-                            model.MaSoThueDVi = jAKCtefjrS.Form.MaSoThueDVi;
+                            model.MaSoThueDVi = Form.MaSoThueDVi;
                             var lstVTCongViec =
                                 model.GetDataList<ViTriCongViecViewer>(new[] { ViTriCongViec.FIELD_HOTEN });
                             // When the unit has no positions yet, the new position is saved and
@@ -338,10 +336,10 @@ namespace DORMERIX.QLNhanVien.Forms
                     // employeeViewers is filled only by a Replace All import, which copies in the
                     // rows shown before the import. Those rows are deleted from the database
                     // before the new list is saved, and each one counts toward _count.
-                    if (jAKCtefjrS.Form.employeeViewers != null && jAKCtefjrS.Form.employeeViewers.Count > 0)
+                    if (Form.employeeViewers != null && Form.employeeViewers.Count > 0)
                     {
-                        _count = jAKCtefjrS.Form.employeeViewers.Count;
-                        foreach (var viewer in jAKCtefjrS.Form.employeeViewers)
+                        _count = Form.employeeViewers.Count;
+                        foreach (var viewer in Form.employeeViewers)
                         {
                             viewer.DeleteBy();
                         }
@@ -351,9 +349,9 @@ namespace DORMERIX.QLNhanVien.Forms
 
                     string mess = null;
                     string messMaNV = null;
-                    if (jAKCtefjrS.Form.CheckValidNullMaNV(source, ref messMaNV)) r.SetText(messMaNV);
+                    if (Form.CheckValidNullMaNV(source, ref messMaNV)) r.SetText(messMaNV);
 
-                    if (jAKCtefjrS.Form.CheckValid(source, ref mess, IncludeInactive))
+                    if (Form.CheckValid(source, ref mess, IncludeInactive))
                     {
                         r.SetText(mess);
                         _count = _count + source.Count();
@@ -372,8 +370,8 @@ namespace DORMERIX.QLNhanVien.Forms
                             int row = 0;
                             foreach (var viewer in source)
                             {
-                                if (!string.IsNullOrEmpty(jAKCtefjrS.Form.GetSelectedUnit().HostMayCon))
-                                    viewer.Cmd.ConInfo.Host = jAKCtefjrS.Form.GetSelectedUnit().HostMayCon;
+                                if (!string.IsNullOrEmpty(Form.GetSelectedUnit().HostMayCon))
+                                    viewer.Cmd.ConInfo.Host = Form.GetSelectedUnit().HostMayCon;
                                 #region Validate
 
                                 // Rows with no name are skipped. They do not add to _biding, so
@@ -384,7 +382,7 @@ namespace DORMERIX.QLNhanVien.Forms
                                 // set.
                                 if (viewer.AutoIndex <= 0) viewer.AutoIndex = ++row; else ++row;
 
-                                viewer.MaSoThueDVi = jAKCtefjrS.Form.MaSoThueDVi;
+                                viewer.MaSoThueDVi = Form.MaSoThueDVi;
                                 if (viewer.UserIData == null) viewer.UserIData = "";
                                 if (string.IsNullOrEmpty(viewer.ID)) viewer.ID = Guid.NewGuid().ToString();
                                 #endregion
@@ -406,7 +404,7 @@ namespace DORMERIX.QLNhanVien.Forms
                             }
                             if (lstCol.Count > 0)
                             {
-                                var model = new NhanVien(jAKCtefjrS.Form.GetSelectedUnit().HostMayCon);
+                                var model = new NhanVien(Form.GetSelectedUnit().HostMayCon);
                                 r.SetNumber(model.SaveInsert(lstCol.ToArray()));
                                 // In batch mode, IsModify is cleared on every row, including
                                 // skipped ones, but only when SaveInsert reports that it wrote
@@ -430,7 +428,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 }
                 catch (Exception e)
                 {
-                    Log.WriteLog(jAKCtefjrS.Form, MethodBase.GetCurrentMethod().Name, e.Message);
+                    Log.WriteLog(Form, MethodBase.GetCurrentMethod().Name, e.Message);
                     var r = new TextNumberHolder();
                     r.SetText(e.Message);
                     // A result of -1 together with the exception text marks the run as failed for
@@ -444,29 +442,29 @@ namespace DORMERIX.QLNhanVien.Forms
             {
                 //tắt dialog
                 Common.CloseWaitDialog();
-                jAKCtefjrS.Form.ProgressBar.Visible = false;
+                Form.ProgressBar.Visible = false;
                 var r = h.Result as TextNumberHolder;
                 if (r == null) return;
                 // In this branch the result counts as a success. Any other value shows the stored
                 // text and moves the grid to the first row that has an error.
-                if (r.f0U0pinpXu() != true)
+                if (r.HasText() != true)
                 {
-                    if (jAKCtefjrS.IncludeInactive)
+                    if (IncludeInactive)
                         Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Information, Language.ThongBao_LuuThanhCong);
                     // After a batch save that wrote rows, the list is loaded again from the
                     // database. A save done row by row keeps the grid as it is.
                     if (r.GetNumber() > 0 && IncludeInactive == false)
-                        jAKCtefjrS.Form.OnLoadData(jAKCtefjrS.Form.LoadDataCheck.Checked);
+                        Form.OnLoadData(Form.LoadDataCheck.Checked);
                 }
                 else
                 {
-                    if (jAKCtefjrS.IncludeInactive)
+                    if (IncludeInactive)
                         Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, r.GetText());
-                    jAKCtefjrS.Form.MainGrid.TopRowError();
+                    Form.MainGrid.TopRowError();
                 }
                 // isInitialized is set during the save and cleared here. It is not cleared when
                 // Result is not a TextNumberHolder.
-                jAKCtefjrS.Form.isInitialized = false;
+                Form.isInitialized = false;
             }
         }
         #endregion

@@ -8,20 +8,13 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using DORMERIX.QLNhanVien.ThongTinChungIVAN;
-using TPAdminControl16.Datetime;
-using TPAdminControl16.Interface;
+using static DORMERIX.QLNhanVien.ThongTinChungIVAN;
 using DORMERIX.QLNhanVien.DB;
-using DORMERIX.QLNhanVien.Stored;
 using DORMERIX.QLNhanVien.View;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Commons.ExportXML;
 using DORMERIX.TO.Commons.MControl;
-using DORMERIX.TO.Interface;
-using DORMERIX.TO.ServerUtility;
 using DORMERIX.TOT.Excel;
-using DORMERIX.TOT.Excel.Config;
-using DORMERIX.TOT.Excel.Util;
+using static DORMERIX.TOT.Excel.Util;
 
 namespace DORMERIX.QLNhanVien.Forms
 {

@@ -43,7 +43,7 @@ namespace DORMERIX.QLNhanVien.Forms
 					FieldName = "MaMaiNgonQuocGia",
 					Caption = "Mã mã ngôn"
 				});
-				repositoryItemSearchLookUpEdit.EditValueChanged += OnNationalityChanged;
+				repositoryItemSearchLookUpEdit.EditValueChanged += TenQuocTich_EditValueChanged;
 				// The editor stores "MaMaiNgonQuocGia" but is bound to the column "MaNgonQuocGia".
 				// If the column is not found, the editor is built and then dropped.
 				BandedGridColumn bandedGridColumn = BandedView.Columns.ColumnByFieldName("MaNgonQuocGia");
@@ -151,15 +151,15 @@ namespace DORMERIX.QLNhanVien.Forms
 				// its previous editor.
 				if (departmentSelectionHandler.Departments == null || departmentSelectionHandler.Departments.Count == 0)
 				{
-					DJVepyDx8k.Visible = false;
+					departmentTree.Visible = false;
 					dockPanelMain.Visibility = DockVisibility.Hidden;
 					return;
 				}
-				DJVepyDx8k.Visible = true;
+				departmentTree.Visible = true;
 				dockPanelMain.Visibility = DockVisibility.AutoHide;
 				// The department list is kept in the panel's Tag and, further down, in the
 				// column's Tag, so other code can read the list without querying it again.
-				DJVepyDx8k.Tag = departmentSelectionHandler.Departments;
+				departmentTree.Tag = departmentSelectionHandler.Departments;
 				repositoryItemSearchLookUpEdit.DisplayMember = "Ten";
 				repositoryItemSearchLookUpEdit.ValueMember = "Ma";
 				repositoryItemSearchLookUpEdit.DataSource = departmentSelectionHandler.Departments;

@@ -50,7 +50,7 @@ namespace DORMERIX.QLNhanVien.Forms
                                 {
                                     Source.ForEach(s =>
                                     {
-                                        if (x.IsAddNew && s.IsAddNew && x.MaNV == s.MaNV)
+                                        if (x.IsAddNew && s.IsAddNew && x.MANV == s.MANV)
                                         {
                                             x.IsAddNew = false;
                                         }
@@ -321,7 +321,7 @@ namespace DORMERIX.QLNhanVien.Forms
                     if (!dca.CheckValid()) cnt++;
                 }
                 var outQuery = from dca in src
-                               group dca by dca.MaNV into g
+                               group dca by dca.MANV into g
                                select g;
 
                 foreach (var group in outQuery)
@@ -370,7 +370,7 @@ namespace DORMERIX.QLNhanVien.Forms
                     
                 }
                 var _outQuery = from dca in src
-                               where string.IsNullOrEmpty(dca.MaNV)
+                               where string.IsNullOrEmpty(dca.MANV)
                                select dca;
                    
 
@@ -474,7 +474,7 @@ namespace DORMERIX.QLNhanVien.Forms
                                  // INPT_AddNew, and only when KiemTraTonTai returns true for the
                                  // row's unit code and MaNV. The flags are cleared only after that
                                  // save.
-                                 if (new DB.NguoiPhuThuoc(Common.constr).KiemTraTonTai(row.MaSoThueDVi, row.MaNV))
+                                 if (new DB.NguoiPhuThuoc(Common.constr).KiemTraTonTai(row.MaSoThueDVi, row.MANV))
                                  {
                                      n += row.Save(objNPT) ? 1 : 0;
                                      row.INPT_UpdateOnly = false;
@@ -506,9 +506,9 @@ namespace DORMERIX.QLNhanVien.Forms
                                 {
                                     // Rows without a code or a name are skipped. A row is queued
                                     // only if DBGetNXCanBo also returns a code.
-                                    if (string.IsNullOrEmpty(item.MaNV) || string.IsNullOrEmpty(item.HoTen)) continue;
+                                    if (string.IsNullOrEmpty(item.MANV) || string.IsNullOrEmpty(item.HoTen)) continue;
                                     DongBo.ElementDongBo can = new DongBo.ElementDongBo();
-                                    can.MaNV = item.MaNV;
+                                    can.MaNV = item.MANV;
                                     can.MaSoThueDVi = MaSoThueDVi;
                                     can.NLD = item.DBGetNXCanBo();
 
@@ -585,7 +585,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 }
                 // Every row that is not deleted for this unit is deleted one by one. Any exception
                 // makes the method return false without logging.
-                foreach (var item in res.ToList()) item.DeleteBy(null);
+                foreach (var item in res.ToList()) item.DeleteBy((string[])null);
                 return true;
             }
             catch
@@ -656,9 +656,9 @@ namespace DORMERIX.QLNhanVien.Forms
                 {
                     var form = new TOT.Excel.frmImport() { HThiChonLoaiNDL = false };
                     form.ExportByAspose = true;
-                    // The grid is filled from Event_ReadNPTComplete after reading finishes, not in
+                    // The grid is filled from ExcelImportContext.StartImport after reading finishes, not in
                     // this method.
-                    form.EventReadComplete += Event_ReadNPTComplete;
+                    form.EventReadComplete += new ExcelImportContext { ImportOptions = frm, Owner = this }.StartImport;
                     form.SheetForRead = new List<SheetRead>();
                     // Sheet "dulieu" is read with the arguments 3, 0, 57 and sheet "NguoiPhuThuoc"
                     // with 1, 0, 15. These must match the layout of the templates handed out by

@@ -15,12 +15,9 @@ using System.Windows.Forms;
 using DORMERIX.QLNhanVien.Config;
 using DORMERIX.QLNhanVien.DB;
 using DORMERIX.QLNhanVien.DB.PRO;
-using DORMERIX.QLNhanVien.Forms.Popup;
 using DORMERIX.QLNhanVien.Properties;
-using DORMERIX.QLNhanVien.Report;
 using DORMERIX.QLNhanVien.View;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Commons.Clss;
 using DORMERIX.TO.Commons.MControl;
 
 
@@ -73,16 +70,16 @@ namespace DORMERIX.QLNhanVien.Forms
                 // is empty.
                 if (listPB.Count == 0)
                 {
-                    DJVepyDx8k.Visible = false;
+                    departmentTree.Visible = false;
                     dockPanelMain.Visibility = DockVisibility.Hidden;
                     return;
                 }
 
-                DJVepyDx8k.Visible = true;
+                departmentTree.Visible = true;
                 dockPanelMain.Visibility = DockVisibility.AutoHide;
-                DJVepyDx8k.DataSource = listPB;
-                DJVepyDx8k.RefreshDataSource();
-                DJVepyDx8k.ExpandAll();
+                departmentTree.DataSource = listPB;
+                departmentTree.RefreshDataSource();
+                departmentTree.ExpandAll();
             }
             catch (Exception ex)
             {
@@ -98,12 +95,12 @@ namespace DORMERIX.QLNhanVien.Forms
                     {
                         // Only the direct children of the first root are searched. A department
                         // under another unit, or deeper in the tree, is not refocused.
-                        foreach (TreeListNode node in DJVepyDx8k.Nodes[0].Nodes)
+                        foreach (TreeListNode node in departmentTree.Nodes[0].Nodes)
                         {
                             PhongBan pb = node.Tag as PhongBan;
                             if (pb != null && pb.ID == IDPhongBan)
                             {
-                                DJVepyDx8k.FocusedNode = node;
+                                departmentTree.FocusedNode = node;
                                 break;
                             }
                         }
@@ -117,7 +114,7 @@ namespace DORMERIX.QLNhanVien.Forms
 
         private void BindEvents()
         {
-            DJVepyDx8k.FocusedNodeChanged += OnDepartmentNodeChanged;
+            departmentTree.FocusedNodeChanged += OnDepartmentNodeChanged;
             actionButtonB.Click += OnAddDepartment;
             actionButtonA.Click += OnDeleteDepartment;
             refreshButton.Click += OnAddPosition;

@@ -6,17 +6,14 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using DORMERIX.QLNhanVien.View;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using DORMERIX.QLNhanVien.Forms;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.MControl;
-using DORMERIX.TOT.Excel.Util;
-using DORMERIX.QLNhanVien.ThongTinChungIVAN;
-using DORMERIX.TO.Commons.Web.Json.StudentInformation;
-using static DORMERIX.QLNhanVien.Forms.NTDT;
+using static DORMERIX.TOT.Excel.Util;
+using static DORMERIX.QLNhanVien.ThongTinChungIVAN;
 
 namespace DORMERIX.QLNhanVien.Forms
 {
@@ -122,14 +119,14 @@ namespace DORMERIX.QLNhanVien.Forms
                             if (!string.IsNullOrEmpty(dantoc))
                             {
                                 // Takes the first match if several entries share the same name.
-                                IEnumerable<Ethnicity> module = from Ethnicity priv in IVanUtil.Ethnicities where priv.DANTOC == dantoc select priv;
+                                IEnumerable<Ethnicity> module = from Ethnicity priv in IVanUtil.Ethnicities where priv.TENDANTOC == dantoc select priv;
                                 if (module != null)
                                     if (module.Count() > 0)
                                         dantoc = module.First().MADANTOC;
                             }
                             if (!string.IsNullOrEmpty(quocgia))
                             {
-                                IEnumerable<Country> module = from Country priv in IVanUtil.qgias where priv.QG == quocgia select priv;
+                                IEnumerable<Country> module = from Country priv in IVanUtil.qgias where priv.TENQG == quocgia select priv;
                                 if (module != null)
                                     if (module.Count() > 0)
                                         quocgia = module.First().CountryCode;
@@ -138,7 +135,7 @@ namespace DORMERIX.QLNhanVien.Forms
                             // which they were read.
                             row[j++] = quocgia;
                             row[j++] = dantoc;
-                            row[j++] = c.HKLorleriaChi;
+                            row[j++] = c.HKDiaChi;
                             xa = c.HKXaPhuong;
                             qh = c.HKQuanHuyen;
                             if (!string.IsNullOrEmpty(xa) && xa.Contains("#"))
@@ -149,7 +146,7 @@ namespace DORMERIX.QLNhanVien.Forms
                                 qh = qh.Split('#')[1];
                             row[j++] = qh;
                             row[j++] = c.HKTinhTP;
-                            row[j++] = c.LHLorleriaChi;
+                            row[j++] = c.LHDiaChi;
                             xa = c.LHXaPhuong;
                             qh = c.LHQuanHuyen;
                             if (!string.IsNullOrEmpty(xa) && xa.Contains("#"))
@@ -244,21 +241,21 @@ namespace DORMERIX.QLNhanVien.Forms
                             var quocgia = c.QuocTich;
                             if (!string.IsNullOrEmpty(dantoc))
                             {
-                                IEnumerable<Ethnicity> module = from Ethnicity priv in IVanUtil.Ethnicities where priv.DANTOC == dantoc select priv;
+                                IEnumerable<Ethnicity> module = from Ethnicity priv in IVanUtil.Ethnicities where priv.TENDANTOC == dantoc select priv;
                                 if (module != null)
                                     if (module.Count() > 0)
                                         dantoc = module.First().MADANTOC;
                             }
                             if (!string.IsNullOrEmpty(quocgia))
                             {
-                                IEnumerable<Country> module = from Country priv in IVanUtil.qgias where priv.QG == quocgia select priv;
+                                IEnumerable<Country> module = from Country priv in IVanUtil.qgias where priv.TENQG == quocgia select priv;
                                 if (module != null)
                                     if (module.Count() > 0)
                                         quocgia = module.First().CountryCode;
                             }
                             row[j++] = quocgia;
                             row[j++] = dantoc;
-                            row[j++] = c.HKLorleriaChi;
+                            row[j++] = c.HKDiaChi;
                             xa = c.HKXaPhuong;
                             qh = c.HKQuanHuyen;                            
                             if (!string.IsNullOrEmpty(xa) && xa.Contains("#"))
@@ -269,7 +266,7 @@ namespace DORMERIX.QLNhanVien.Forms
                                 qh = qh.Split('#')[1];
                             row[j++] = qh;
                             row[j++] = c.HKTinhTP;
-                            row[j++] = c.LHLorleriaChi;
+                            row[j++] = c.LHDiaChi;
                             xa = c.LHXaPhuong;
                             qh = c.LHQuanHuyen;
                             if (!string.IsNullOrEmpty(xa) && xa.Contains("#"))

@@ -8,7 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors.Repository;
 using DORMERIX.QLNhanVien.View;
-using DORMERIX.QLNhanVien.ThongTinChungIVAN;
+using static DORMERIX.QLNhanVien.ThongTinChungIVAN;
 using LogOut = DORMERIX.TO.Commons.Log;
 
 namespace DORMERIX.QLNhanVien.Forms

@@ -236,11 +236,11 @@ namespace DORMERIX.QLNhanVien.Forms
             {
                 // Skipped while the tree is loading so that focus changes raised during population
                 // do not start a database query for each node.
-                if (DJVepyDx8k.IsLoading) return;
+                if (departmentTree.IsLoading) return;
                 // Cleared first so that a node without a PhongBanViewer record leaves no
                 // department selected, although the grid keeps its previous data source.
                 IDPhongBan = null;
-                var pBan = (DJVepyDx8k.GetDataRecordByNode(e.Node) as PhongBanViewer);
+                var pBan = (departmentTree.GetDataRecordByNode(e.Node) as PhongBanViewer);
                 if (pBan != null)
                 {
                     IDPhongBan = pBan.MaPhongBan;
@@ -375,7 +375,7 @@ namespace DORMERIX.QLNhanVien.Forms
 
         private void OnDeleteDepartment(object sender, EventArgs e)
         {
-            DB.PhongBan pBan = this.DJVepyDx8k.FocusedNode.Tag as DB.PhongBan;
+            DB.PhongBan pBan = this.departmentTree.FocusedNode.Tag as DB.PhongBan;
             if (pBan != null)
             {
                 if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, "Bạn chắc chắn muốn xóa đơn vị này..?") == System.Windows.Forms.DialogResult.No)

@@ -271,7 +271,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 int count = 0;
                 if (Form.CallSOLNEVAN)
                 {
-                    foreach (MControl.ColumnField field in Form.MainGrid.Fields)
+                    foreach (DORMERIX.TO.Commons.MControl.ColumnField field in Form.MainGrid.Fields)
                     {
                         string name = field.FieldName;
                         // Fields matching one of these names, or with an empty name, are skipped
@@ -338,6 +338,7 @@ namespace DORMERIX.QLNhanVien.Forms
 
         private sealed partial class ImportWorkContext
         {
+            public EmployeeListControl Form;
             public List<NhanVienViewer> Employees;
             public BackgroundWorker Worker;
             public bool IncludeInactive;

@@ -70,8 +70,8 @@ namespace DORMERIX.QLNhanVien.Forms
 			this.LoadProvinceLookup();
 			this.LoadDistrictLookup();
 			this.LoadWardLookup();
-			this.InitRemainingLookups();
-			this.HDsSEObBUF.OpenLink += this.OnHyperlinkOpenLink;
+			this.AttachUnitLookupHandler();
+			this.helpLinkEdit.OpenLink += this.SaveTemplate;
 			this.MainGrid.EventBeforeDeleteRow += this.ConfirmDeleteRow;
 		}
 
@@ -93,7 +93,7 @@ namespace DORMERIX.QLNhanVien.Forms
 				if (nhanVienViewer != null)
 				{
 					// Only a negative result from DeleteBy blocks the removal.
-					result = (nhanVienViewer.DeleteBy(null) >= 0);
+					result = (nhanVienViewer.DeleteBy((string[])null) >= 0);
 				}
 				else
 				{

@@ -11,8 +11,9 @@ using Reporting;
 using DORMERIX.JALRERO.IService;
 using DORMERIX.QLNhanVien.View;
 using DORMERIX.TO.Commons;
+using DORMERIX.TO.Commons.MControl;
 using DORMERIX.TOT.Excel;
-using DORMERIX.TOT.Excel.Util;
+using static DORMERIX.TOT.Excel.Util;
 
 namespace DORMERIX.QLNhanVien.Forms
 {
@@ -20,7 +21,7 @@ namespace DORMERIX.QLNhanVien.Forms
     {
         public void OnExport()
         {
-            if (ReadViewer() != null && ReadViewer().CTGia != null && ReadViewer().CTGia.Count > 0)
+            if (ReadViewer() != null && ReadViewer().RateDetails != null && ReadViewer().RateDetails.Count > 0)
             {
                 var lstEmp = ReadViewer().Split();
                 // With a single employee the user picks one file. Otherwise a folder is chosen,
@@ -130,7 +131,7 @@ namespace DORMERIX.QLNhanVien.Forms
 
         private void BindLinkEvents()
         {
-            hyperLink.OpenLink += SaveTemplateFile;
+            hyperLink.OpenLink += Handlers.Instance.SaveTemplateFile;
         }
 
         public void OnImport()

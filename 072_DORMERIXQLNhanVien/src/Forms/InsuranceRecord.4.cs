@@ -8,7 +8,7 @@ using System.ComponentModel;
 using DORMERIX.QLNhanVien.View;
 using System.Reflection;
 using DORMERIX.TOT.Excel;
-using DORMERIX.TOT.Excel.Util;
+using static DORMERIX.TOT.Excel.Util;
 using System.IO;
 using System.Diagnostics;
 

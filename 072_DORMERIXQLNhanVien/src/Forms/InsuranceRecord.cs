@@ -522,7 +522,7 @@ namespace DORMERIX.QLNhanVien.Forms
             // the worker's progress and completion handlers, which run on the UI thread.
             DataLoadContext loadContext = new DataLoadContext();
             loadContext.Owner = this;
-            loadContext.Viewer = tgia;
+            loadContext.Header = tgia;
             loadContext.ShowErrorMessage = showmsg;
             try
             {

@@ -10,13 +10,12 @@ using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.MControl;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.QLNhanVien.View;
-using static DORMERIX.TO.ServerUtil.ServerCommon;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 
 namespace DORMERIX.QLNhanVien.Forms
 {
-    public class JobPositionHelper : XtraUserControl
+    public partial class JobPositionHelper : XtraUserControl
     {
         public delegate void AddRemoveHandle(ViTriCongViecViewer obj);
         public event AddRemoveHandle EventAddRemoveHandle;

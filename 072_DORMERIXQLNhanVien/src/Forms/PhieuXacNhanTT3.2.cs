@@ -37,8 +37,8 @@ namespace DORMERIX.QLNhanVien.Forms
 
                 RepositoryItemSearchLookUpEdit rpsluTinhTP = new RepositoryItemSearchLookUpEdit()
                 {
-                    DisplayMember = nameof(TinhTP.TenTinh),
-                    ValueMember = nameof(TinhTP.MaTinh),
+                    DisplayMember = nameof(TinhTP.TENTINH),
+                    ValueMember = nameof(TinhTP.MATINH),
                     DataSource = lstTinhTP,
                     NullText = "",
                     View = new GridView()
@@ -48,13 +48,13 @@ namespace DORMERIX.QLNhanVien.Forms
                             new GridColumn()
                             {
                                 Visible = true,
-                                FieldName = nameof(TinhTP.MaTinh),
+                                FieldName = nameof(TinhTP.MATINH),
                                 Caption = "Mã tỉnh"
                             },
                             new GridColumn()
                             {
                                 Visible = true,
-                                FieldName = nameof(TinhTP.TenTinh),
+                                FieldName = nameof(TinhTP.TENTINH),
                                 Caption = "Tên tỉnh"
                             }
                         }

@@ -1,4 +1,3 @@
-using DevExpress.XtraSplashScreen;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -6,38 +5,12 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using DORMERIX.JALRERO.IService.Common;
-using DORMERIX.PririVex.Business;
-using DORMERIX.TO.AppData.Business;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.EForm;
-using DORMERIX.TO.EForm.View;
-using DORMERIX.TO.GridViewExport;
-using DORMERIX.TO.IService.Business;
-using DORMERIX.TO.MysqlLibrary;
 using DORMERIX.TO.ServerUtil;
-using DORMERIX.TO.TOLib;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using DORMERIX.QLNhanVien.Authentication;
 using DORMERIX.QLNhanVien.DB;
-using DORMERIX.QLNhanVien.Helpers;
-using DORMERIX.QLNhanVien.Methods;
-using DORMERIX.QLNhanVien.Services.KeKhaiDienTu;
-using DORMERIX.QLNhanVien.Services.TuyenDung;
 using DORMERIX.QLNhanVien.View;
-using DORMERIX.TO.CMS.Business.DetailView;
-using DORMERIX.TO.Commons.Helpers;
-using DORMERIX.TO.Commons.Helpers.DevExpress;
-using DORMERIX.TO.Commons.Helpers.DevExpress.Data;
-using DORMERIX.TO.DevXFormatter;
-using DORMERIX.TO.IService.Business.Standard;
-using DORMERIX.TO.MysqlLibrary.DbSaves;
-using DORMERIX.TOT.Excel.Common;
-using DORMERIX.VideoHDan.Common;
-using DORMERIX.QLNhanVien.Constants;
-using static DORMERIX.QLNhanVien.JALRERO.TKhaiBH.TK1TS.LoadDataTK1TS;
-using static DORMERIX.QLNhanVien.Constants.ConstApp;
 
 namespace DORMERIX.QLNhanVien.Forms
 {

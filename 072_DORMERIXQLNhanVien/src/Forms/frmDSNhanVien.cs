@@ -8,7 +8,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
@@ -16,8 +15,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.Forms;
@@ -104,6 +101,7 @@ namespace DORMERIX.QLNhanVien.Forms
         private void frmDSNhanVien_Load(object sender, EventArgs e)
         {
             dSNhanVien1.Logo = this.Logo;
+            OnLoad();
 
         }
         public override bool OnLoad()
@@ -310,7 +308,7 @@ namespace DORMERIX.QLNhanVien.Forms
                     List<NhanVienViewer> listNVImport = objOdooRest.ParseEmployees(arrNhanVien, arrNhanVienSua, arrHopDong);
                     // Order matters: existing data is filled in first, then employees already in
                     // the grid are removed, and only the rest are appended.
-                    objOdooRest.GetInfoNV(listNVImport, dSNhanVien1.LoadList_NhanVien());
+                    objOdooRest.MappingNhanVien(listNVImport, dSNhanVien1.LoadList_NhanVien());
                     objOdooRest.RemoveExistingEmployees(listNVImport, dSNhanVien1.Source);
                     if (listNVImport != null && listNVImport.Count > 0) listNVImport.ForEach(delegate (NhanVienViewer entryViewer) 
                     {

@@ -130,14 +130,14 @@ namespace DORMERIX.QLNhanVien.Forms
 
                 // The header summary is created only once; later reloads reuse the same object and
                 // only reset its month, year and totals.
-                if (DauMucDongBH == null)
+                if (insuranceSummary == null)
                 {
                     Security2.SocialInsuranceSummary summary = new Security2.SocialInsuranceSummary();
                     summary.SetCompanyCode(UnitCode);
                     summary.SetMonth(ThangKeKhai);
                     summary.SetYear(DeclarationYear);
                     summary.SetRegionCode(CoQuanQLy);
-                    DauMucDongBH = summary;
+                    insuranceSummary = summary;
                 }
                 // When the chosen month has no saved declaration rows, a fresh calculation is
                 // started instead, and its result becomes the result of the load.
@@ -161,13 +161,13 @@ namespace DORMERIX.QLNhanVien.Forms
         private void ShowContributionRates()
         {
             TyLeThu tyLeThu = new QLNhanVien.DB.TyLeThu();
-            TyLeThu tyLeThuViewer = tyLeThu.GetTyLe(UtilCommon.Nam_TLD(ThangKeKhai, DeclarationYear));
+            TyLeThu tyLeThuViewer = tyLeThu.GetTyLe(UtilCommon.ResolveYearLabel(ThangKeKhai, DeclarationYear));
             // Each caption part shows the combined rate followed by the employer (DN) and employee
             // (NLĐ) shares; for example, DN 17.5 and NLĐ 8 display as "JALRERO:25.5%(DN:17.5.NLĐ:8)".
-            this.lblCaption.Text = "Tỷ lệ đăng ký: JALRERO:" + (tyLeThuViewer.SocialInsurance.DN + tyLeThuViewer.SocialInsurance.NLD).ToString() + "%(" + "DN:" + tyLeThuViewer.SocialInsurance.DN.ToString() + ".NLĐ:" + tyLeThuViewer.SocialInsurance.NLD.ToString() + ") -";
-            lblCaption.Text += "BHYT:" + (tyLeThuViewer.HealthInsurance.DN + tyLeThuViewer.HealthInsurance.NLD).ToString() + "%(" + "DN:" + tyLeThuViewer.HealthInsurance.DN + ".NLĐ:" + tyLeThuViewer.HealthInsurance.NLD.ToString() + ")-";
-            lblCaption.Text += "BHTN:" + (tyLeThuViewer.UnemploymentInsurance.DN + tyLeThuViewer.UnemploymentInsurance.NLD).ToString() + "%(" + "DN:" + tyLeThuViewer.UnemploymentInsurance.DN.ToString() + ".NLĐ:" + tyLeThuViewer.UnemploymentInsurance.NLD.ToString() + ")-";
-            lblCaption.Text += "KPCĐ:" + (tyLeThuViewer.Allowance.DN + tyLeThuViewer.Allowance.NLD).ToString() + "%(" + "DN:" + tyLeThuViewer.Allowance.DN.ToString() + ".NLĐ:" + tyLeThuViewer.Allowance.NLD.ToString() + ")";
+            this.lblCaption.Text = "Tỷ lệ đăng ký: JALRERO:" + (tyLeThuViewer.SocialInsurance.Employer + tyLeThuViewer.SocialInsurance.Employee).ToString() + "%(" + "DN:" + tyLeThuViewer.SocialInsurance.Employer.ToString() + ".NLĐ:" + tyLeThuViewer.SocialInsurance.Employee.ToString() + ") -";
+            lblCaption.Text += "BHYT:" + (tyLeThuViewer.HealthInsurance.Employer + tyLeThuViewer.HealthInsurance.Employee).ToString() + "%(" + "DN:" + tyLeThuViewer.HealthInsurance.Employer + ".NLĐ:" + tyLeThuViewer.HealthInsurance.Employee.ToString() + ")-";
+            lblCaption.Text += "BHTN:" + (tyLeThuViewer.UnemploymentInsurance.Employer + tyLeThuViewer.UnemploymentInsurance.Employee).ToString() + "%(" + "DN:" + tyLeThuViewer.UnemploymentInsurance.Employer.ToString() + ".NLĐ:" + tyLeThuViewer.UnemploymentInsurance.Employee.ToString() + ")-";
+            lblCaption.Text += "KPCĐ:" + (tyLeThuViewer.Allowance.Employer + tyLeThuViewer.Allowance.Employee).ToString() + "%(" + "DN:" + tyLeThuViewer.Allowance.Employer.ToString() + ".NLĐ:" + tyLeThuViewer.Allowance.Employee.ToString() + ")";
         }
         private bool LoadContributionData()
         {
@@ -225,18 +225,18 @@ namespace DORMERIX.QLNhanVien.Forms
             }
             // Union fee rates and the amount from the insurance agency are zeroed first, so if no
             // earlier declaration is found, no values from a previous month remain.
-            DauMucDongBH.TyLePhiCD_DN = 0;
-            DauMucDongBH.TyLePhiCD_NLD = 0;
-            DauMucDongBH.TongTienTuCQBHXH = 0;
+            insuranceSummary.TyLePhiCD_DN = 0;
+            insuranceSummary.TyLePhiCD_NLD = 0;
+            insuranceSummary.TongTienTuCQBHXH = 0;
             LoadLatestSignatureInfo();
-            DauMucDongBH.SetYear(DeclarationYear);
-            DauMucDongBH.SetMonth(ThangKeKhai);
+            insuranceSummary.SetYear(DeclarationYear);
+            insuranceSummary.SetMonth(ThangKeKhai);
 
             // An empty list gets one blank row so the grid and the header bindings always have a
             // current item to edit.
             if (dsDataOld.Count == 0) dsDataOld.Add(new DongJALREROViewer());
 
-            DauMucDongBH.Source = dsDataOld;
+            insuranceSummary.Source = dsDataOld;
             // Bindings are created only on the first bind. Adding them again would throw on
             // duplicate property bindings, so later calls just refresh the existing ones.
             if (txtSearch.DataBindings.Count == 0)
@@ -245,7 +245,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 bindingsDV.Add(new BindingControl(txtSearch, DongJALREROViewer.colDataResource, DongJALREROViewer.colCoQuanJALRERO));
                 bindingsDV.Add(new BindingControl(txtPosition, DongJALREROViewer.colDataResource, DongJALREROViewer.colTTienTuCQBHXH));
                 bindingsDV.Add(new BindingControl(txtManagingAgency, DongJALREROViewer.colDataResource, DongJALREROViewer.colTyLePhiCD_DN));
-                Common.DataBindingSetControl(bindingsDV, DauMucDongBH);
+                Common.DataBindingSetControl(bindingsDV, insuranceSummary);
             }
             else
             {
@@ -271,9 +271,9 @@ namespace DORMERIX.QLNhanVien.Forms
                 DongJALREROViewer dsDataViewer = db.GetTTinDongJALREROGanNhat<DongJALREROViewer>();
                 if (dsDataViewer == null)
                     return;
-                DauMucDongBH.TyLePhiCD_DN = dsDataViewer.TyLePhiCD_DN;
-                DauMucDongBH.TyLePhiCD_NLD = dsDataViewer.TyLePhiCD_NLD;
-                DauMucDongBH.TongTienTuCQBHXH = dsDataViewer.TTienTuCQBHXH;
+                insuranceSummary.TyLePhiCD_DN = dsDataViewer.TyLePhiCD_DN;
+                insuranceSummary.TyLePhiCD_NLD = dsDataViewer.TyLePhiCD_NLD;
+                insuranceSummary.TongTienTuCQBHXH = dsDataViewer.TTienTuCQBHXH;
 
                 // NgayLap is a numeric date, and 0 or less means it was never set; today's date is
                 // used in that case.
@@ -296,9 +296,9 @@ namespace DORMERIX.QLNhanVien.Forms
         }
         private void ApplyFirstRecordAndBind(List<DongJALREROViewer> dsDataOld)
         {
-            DauMucDongBH.TyLePhiCD_DN = 0;
-            DauMucDongBH.TyLePhiCD_NLD = 0;
-            DauMucDongBH.TongTienTuCQBHXH = 0;
+            insuranceSummary.TyLePhiCD_DN = 0;
+            insuranceSummary.TyLePhiCD_NLD = 0;
+            insuranceSummary.TongTienTuCQBHXH = 0;
 
             // Values taken from the first row are then overwritten by LoadLatestSignatureInfo
             // whenever a latest declaration exists, so the first row only decides the result when
@@ -306,9 +306,9 @@ namespace DORMERIX.QLNhanVien.Forms
             if (dsDataOld.Count > 0)
             {
                 DongJALREROViewer an = dsDataOld.First();
-                DauMucDongBH.TyLePhiCD_DN = an.TyLePhiCD_DN;
-                DauMucDongBH.TyLePhiCD_NLD = an.TyLePhiCD_NLD;
-                DauMucDongBH.TongTienTuCQBHXH = an.TTienTuCQBHXH;
+                insuranceSummary.TyLePhiCD_DN = an.TyLePhiCD_DN;
+                insuranceSummary.TyLePhiCD_NLD = an.TyLePhiCD_NLD;
+                insuranceSummary.TongTienTuCQBHXH = an.TTienTuCQBHXH;
 
                 if (an.NgayLap > 0) txtAddress2.Text = Common.ConvertDatetime(an.NgayLap).ToString("dd-MM-yyyy");
                 else txtAddress2.Text = DateTime.Now.ToString("dd-MM-yyyy");
@@ -320,21 +320,21 @@ namespace DORMERIX.QLNhanVien.Forms
                 if (!string.IsNullOrEmpty(an.ChucVuNTKy)) txtPhone.Text = an.ChucVuNTKy;
             }
             LoadLatestSignatureInfo();
-            DauMucDongBH.SetYear(DeclarationYear);
-            DauMucDongBH.SetMonth(ThangKeKhai);
+            insuranceSummary.SetYear(DeclarationYear);
+            insuranceSummary.SetMonth(ThangKeKhai);
 
             // Unlike BindDataSource, this method does not accept null: the Count check above runs
             // before any null handling.
             if (dsDataOld.Count == 0) dsDataOld.Add(new DongJALREROViewer());
 
-            DauMucDongBH.Source = dsDataOld;
+            insuranceSummary.Source = dsDataOld;
             if (txtSearch.DataBindings.Count == 0)
             {
                 List<BindingControl> bindingsDV = new List<BindingControl>();
                 bindingsDV.Add(new BindingControl(txtSearch, DongJALREROViewer.colDataResource, DongJALREROViewer.colCoQuanJALRERO));
                 bindingsDV.Add(new BindingControl(txtPosition, DongJALREROViewer.colDataResource, DongJALREROViewer.colTTienTuCQBHXH));
                 bindingsDV.Add(new BindingControl(txtManagingAgency, DongJALREROViewer.colDataResource, DongJALREROViewer.colTyLePhiCD_DN));
-                Common.DataBindingSetControl(bindingsDV, DauMucDongBH);
+                Common.DataBindingSetControl(bindingsDV, insuranceSummary);
             }
             else
             {
@@ -476,7 +476,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 OnClear();
                 return;
             }
-            if (sender.Equals(btnExit))
+            if (sender.Equals(btnCancel))
             {
                 Close();
                 return;

@@ -84,7 +84,7 @@ namespace DORMERIX.QLNhanVien.Forms
                         // When old rows are kept, any existing row whose MaNV matches an imported
                         // row is dropped first, so the imported row replaces it rather than
                         // appearing twice.
-                        oldSource.RemoveAll(x => Source.Any(y => y.MaNV == x.MaNV));
+                        oldSource.RemoveAll(x => Source.Any(y => y.MANV == x.MANV));
                         oldSource.AddRange(Source);
                         BindDataSource(oldSource);
                     }
@@ -111,12 +111,12 @@ namespace DORMERIX.QLNhanVien.Forms
                     // A row matches on MaNV or MaChungTu, compared without case. The first match
                     // in the employee list wins, and a null key on the imported row skips that
                     // comparison.
-                    var nv = lstNhanVien.FirstOrDefault(y => (x.MaNV != null && y.MaNV.ToLower() == x.MaNV.ToLower()) || (x.MaChungTu != null && y.MaChungTu.ToLower() == x.MaChungTu.ToLower()));
+                    var nv = lstNhanVien.FirstOrDefault(y => (x.MANV != null && y.MANV.ToLower() == x.MANV.ToLower()) || (x.MaChungTu != null && y.MaChungTu.ToLower() == x.MaChungTu.ToLower()));
                     if (nv != null)
                     {
                         // The key values are copied back from the employee record, so case
                         // differences from the spreadsheet are replaced with the stored values.
-                        x.MaNV = nv.MaNV;
+                        x.MANV = nv.MaNV;
                         x.MaChungTu = nv.MaChungTu;
                         x.NgaySinhClone = nv.NgaySinh;
                         x.TinhTrangHDClone = nv.TrangThai;
@@ -348,7 +348,7 @@ namespace DORMERIX.QLNhanVien.Forms
                     Common.UpdateWaitDialog("Đồng bộ dữ liệu JALRERO <" + vcount + ">");
                     // Each declaration row is written back keyed by tax code, card number, month
                     // and year, using the columns listed below.
-                    DBH = new DongJALRERO(Accounts.HostMayCon)
+                    DBH = new DongJALRERO(GetChildUnit().HostMayCon)
                     {
                         MaSoThueDVi = x.MaSoThueDVi,
                         MaThe = x.MaThe,
@@ -373,7 +373,7 @@ namespace DORMERIX.QLNhanVien.Forms
                         DongJALREROHistory.Key.SangTuDN});
                     // One history row is written for each declaration row, and all of them carry
                     // the same run number.
-                    DBHHisory = new DongJALREROHistory(Accounts.HostMayCon)
+                    DBHHisory = new DongJALREROHistory(GetChildUnit().HostMayCon)
                     {
                         NgayDongBH = DateTime.Now,
                         MaSoThueDVi = x.MaSoThueDVi,
@@ -419,7 +419,7 @@ namespace DORMERIX.QLNhanVien.Forms
                         break;
                     case 1:
                         data = Source
-                            .OrderBy(x => x.MaNV)
+                            .OrderBy(x => x.MANV)
                             .ToList();
                         break;
                     case 2:
@@ -516,7 +516,7 @@ namespace DORMERIX.QLNhanVien.Forms
             {
                 if (string.IsNullOrEmpty(ctr.Text))
                 {
-                    (ctr as BaseEdit).ErrorText = "Không được để trống";
+                    (ctr as TextEdit).ErrorText = "Không được để trống";
                     infoValid = false;
                 }
             }
@@ -527,7 +527,7 @@ namespace DORMERIX.QLNhanVien.Forms
             }
             // Every row after the first in each MaNV group is marked as a duplicate, so the first
             // row of each group stays unmarked.
-            var vdataChkM = this.Source.GroupBy(x => x.MaNV).SelectMany(x => x.Skip(1));
+            var vdataChkM = this.Source.GroupBy(x => x.MANV).SelectMany(x => x.Skip(1));
             if (vdataChkM.Count() > 0)
             {
                 foreach (var x1 in vdataChkM)

@@ -14,7 +14,6 @@ using DORMERIX.TO.Commons.MControl;
 
 
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DORMERIX.TO.Commons.CustomDataControl;
 using Newtonsoft.Json.Linq;
 using DORMERIX.QLNhanVien.View;
 using PayrollSync;
@@ -97,7 +96,7 @@ namespace DORMERIX.QLNhanVien.Forms
                     JArray aCompany = objNV.GetOdooRecords("res.company", fields_Company, employees);
                     // Trim(',') strips only commas at the ends, so the " và " joiner built above
                     // is left untouched.
-                    JArray aLuong = objNV.wLIFRfisE("hr.bangluong.luong_chitiet", strCompanyID, "", strFillter.Trim(','));
+                    JArray aLuong = objNV.GetDataFromOdoo("hr.bangluong.luong_chitiet", strCompanyID, "", strFillter.Trim(','));
                     JArray aHr_salary_Payroll = objNV.GetOdooRecords(StringResources.StringLookup.BpI4bsbttQh(43814), fields_Company, fields_Payroll);
                     // This null check runs only after the salary and payroll fetches have already
                     // been made with the same company id.

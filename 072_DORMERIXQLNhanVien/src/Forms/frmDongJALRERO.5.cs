@@ -192,7 +192,7 @@ namespace DORMERIX.QLNhanVien.Forms
             // isDataLoaded stays true for the whole background import and is cleared in
             // OnBackgroundWorkCompleted.
             isDataLoaded = true;
-            A2mfmDKEEG.ImportReportedTotal();
+            insuranceSummary.ImportReportedTotal();
         }
 
         private void OnBackgroundWorkCompleted(object sender, RunWorkerCompletedEventArgs e)

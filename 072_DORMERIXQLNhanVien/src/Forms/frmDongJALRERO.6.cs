@@ -21,7 +21,7 @@ namespace DORMERIX.QLNhanVien.Forms
 			{
 				DongJALRERO DB = new DongJALRERO(Form.GetChildUnit().HostMayCon)
 				{
-					MaSoThueDVi = ((FormBasic)Form).MaSoThueDVi,
+					MaSoThueDVi = Form.MaSoThueDVi,
 					Thang = Form.ThangKeKhai,
 					Nam = Form.DeclarationYear
 				};
@@ -42,9 +42,9 @@ namespace DORMERIX.QLNhanVien.Forms
 					// NgayInsert holds the 1-based position of the row in the grid, so saved rows
 					// keep the on-screen order.
 					item.NgayInsert = ++num;
-					item.MaSoThueDVi = ((FormBasic)Form).MaSoThueDVi;
-					item.Thang = Form.declarationInfo.GetMonth();
-					item.Nam = Form.declarationInfo.GetYear();
+					item.MaSoThueDVi = Form.MaSoThueDVi;
+					item.Thang = Form.insuranceSummary.GetMonth();
+					item.Nam = Form.insuranceSummary.GetYear();
 					// The date text must be in dd/MM/yyyy form; it is stored as an OLE Automation
 					// date number.
 					item.NgayLap = Common.ConvertDatetime(Form.txtAddress2.Text, "dd/MM/yyyy").ToOADate();
@@ -53,7 +53,7 @@ namespace DORMERIX.QLNhanVien.Forms
 					item.NguoiLap = Form.txtTaxCode.Text;
 					item.ChucVuNKy = Form.txtSigner.Text;
 					item.ChucVuNTKy = Form.txtPhone.Text;
-					item.TTienTuCQBHXH = Form.declarationInfo.TongTienTuCQBHXH;
+					item.TTienTuCQBHXH = Form.insuranceSummary.TongTienTuCQBHXH;
 					// The loop stops at the first row whose save returns zero, and the worker
 					// result reflects only that last attempt; an empty list yields false.
 					saved = item.OnSave(null) > 0;

@@ -357,7 +357,7 @@ namespace DORMERIX.QLNhanVien.Forms
                         baocao.SoLan = solan;
                         // The existing rows of this submission are deleted before the new rows are
                         // written, so an overwrite replaces the set instead of adding to it.
-                        baocao.DeleteBy("MaSoThueDVi", "Thang", "Nam", "SoLan");
+                        baocao.DeleteBy(new[] { "MaSoThueDVi", "Thang", "Nam", "SoLan" });
                     }
                     else
                         solan = solan + 1;
@@ -439,7 +439,7 @@ namespace DORMERIX.QLNhanVien.Forms
 
                 foreach (DongJALREROHistoryViewer viewer in selectedRows)
                 {
-                    viewer.DeleteBy("chon");
+                    viewer.DeleteBy(new[] { "chon" });
                 }
 
                 // After the database deletes, the same rows are removed from the bound list so
@@ -459,13 +459,13 @@ namespace DORMERIX.QLNhanVien.Forms
         private void OnToolbarClick(object sender, EventArgs e)
         {
             // Each button is matched by identity, and the action depends on the branch it matches,
-            // not on the button's name. refreshButton saves, Loadbtn imports, clearButton does
+            // not on the button's name. refreshButton saves, copyButton imports, clearButton does
             // nothing, deleteButton deletes, editButton reloads and addButton closes the form.
             if (sender.Equals(refreshButton))
             {
                 OnSave();
             }
-            else if (sender.Equals(Loadbtn))
+            else if (sender.Equals(copyButton))
             {
                 OnImport();
             }

@@ -56,7 +56,7 @@ namespace DORMERIX.QLNhanVien.Forms
             // A null list does nothing. Otherwise every viewer gets the same year.
             viewers?.ForEach(delegate(DongJALREROHistoryViewer viewer)
             {
-                viewer.BPA4bsbttQ = year;
+                viewer.Nam = year;
             });
         }
 
@@ -89,11 +89,11 @@ namespace DORMERIX.QLNhanVien.Forms
                 Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringLookup.BpI4bsbttQh(32552));
                 return false;
             }
-            // Groups rows by HBulZ33GGY and skips the first row of each group, so only repeats are
+            // Groups rows by MANV and skips the first row of each group, so only repeats are
             // flagged. Three rows sharing one key give two flagged rows, and the first stays
             // unmarked.
             IEnumerable<DongJALREROHistoryViewer> enumerable = Source
-                .GroupBy(viewer => viewer.HBulZ33GGY)
+                .GroupBy(viewer => viewer.MANV)
                 .SelectMany(group => group.Skip(1));
             // Flags every repeated row before the single message, so the user sees all the
             // conflicts at once.
@@ -214,10 +214,10 @@ namespace DORMERIX.QLNhanVien.Forms
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-            // Base disposal runs whether or not gD3hlN9Url is present.
-            if (disposing && gD3hlN9Url != null)
+            // Base disposal runs whether or not components is present.
+            if (disposing && components != null)
             {
-                gD3hlN9Url.Dispose();
+                components.Dispose();
             }
 
             base.Dispose(disposing);

@@ -1,4 +1,3 @@
-using DevExpress.XtraToolTip;
 namespace DORMERIX.QLNhanVien.Forms
 {
     partial class frmLSDongJALRERO

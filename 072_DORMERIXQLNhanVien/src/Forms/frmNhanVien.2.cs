@@ -8,7 +8,7 @@ using System.Reflection;
 using DORMERIX.QLNhanVien.View;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.Forms;
-using ThongTinChungIVAN;
+using static DORMERIX.QLNhanVien.ThongTinChungIVAN;
 using DORMERIX.QLNhanVien.DB;
 using StringResources;
 using Startup;

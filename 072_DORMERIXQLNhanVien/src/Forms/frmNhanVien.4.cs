@@ -13,7 +13,6 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DORMERIX.QLNhanVien.DB;
-using DORMERIX.QLNhanVien.Utilities;
 using DORMERIX.QLNhanVien.View;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.Forms;
@@ -155,9 +154,9 @@ namespace DORMERIX.QLNhanVien.Forms
                 {
                     foreach (Control control in ctr.Controls)
                     {
-                        if (control is BaseEdit)
+                        if (control is TextEdit)
                         {
-                            BaseEdit edit = control as BaseEdit;
+                            TextEdit edit = control as TextEdit;
                             edit.Properties.ReadOnly = value;
                         }
                         ReadOnly(control, value);
@@ -374,7 +373,7 @@ namespace DORMERIX.QLNhanVien.Forms
 
                 if (lstPB == null) return;
 
-                var result = lstPB.Where(p => p.MaPB == provinceCode);
+                var result = lstPB.Where(p => p.MaTinh == provinceCode);
 
                 if (result.Count() == 0) return;
 
@@ -545,7 +544,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 var dlg = new frmViTri();
                 dlg.ShowDialog(this);
                 // Reloads the positions after the dialog closes, whether or not anything changed.
-                fVcAGPRtip();
+                LoadLookUpViTriNoiLamViec();
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -568,7 +567,7 @@ namespace DORMERIX.QLNhanVien.Forms
             PhongBanViewer pbViewer = new PhongBanViewer { MaSoThueDVi = this.MaSoThueDVi };
             List<PhongBanViewer> lstView = pbViewer.GetDataList<PhongBanViewer>(new string[] { ConstName.PBAN_GetLst_PhongBan_GanCongTy }, null);
 
-            q6O9otRXTY.DataSource = lstView;
+            AvailableDepartmentGrid.DataSource = lstView;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void WireEvents()
@@ -577,7 +576,7 @@ namespace DORMERIX.QLNhanVien.Forms
             // The cell handler is created once and cached in a static field, so every form shares
             // one delegate instance.
             DepartmentView.CellValueChanged += frmNhanVien.CellEventHandlers.CellValueChanged ?? (frmNhanVien.CellEventHandlers.CellValueChanged = new CellValueChangedEventHandler(frmNhanVien.CellEventHandlers.Instance.OnCellValueChanged));
-            button5.Click += nFAdeOFYBE;
+            button5.Click += AddPhongBanCTac_Click;
             button4.Click += DeleteDepartment;
             DepartmentView.CustomRowCellEdit += ShowCheckEditor;
             DepartmentView.CustomDrawCell += HighlightErrorCell;

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TOT.Excel;
-using DORMERIX.TO.Commons.CustomContols;
 
 namespace DORMERIX.QLNhanVien.Forms
 {
@@ -121,12 +120,12 @@ namespace DORMERIX.QLNhanVien.Forms
                     }
                 }
 
-                if (sender.Equals(UY39FANEOS))
+                if (sender.Equals(GrandChildLookUp))
                 {
                     sKey = Convert.ToString(ChildLookUp.EditValue);
                     if (!string.IsNullOrEmpty(sKey))
                     {
-                        UY39FANEOS.Properties.DataSource = FilterWards(sKey.Split('#')[0], sKey.Split('#')[1]);
+                        GrandChildLookUp.Properties.DataSource = FilterWards(sKey.Split('#')[0], sKey.Split('#')[1]);
                     }
                 }
             }
@@ -184,7 +183,7 @@ namespace DORMERIX.QLNhanVien.Forms
         {
             if (e.Page.Name == "xtpQuaTrinhThamGiaBaoHiem" || e.Page.Name=="xtpQuaTrinhThayDoiThongTin")
             {
-                wnV9TevamM.Visible = true;
+                button6.Visible = true;
                 ImportButton.Visible = true;
                 // Recalculate applies only to the insurance participation history, so it stays
                 // hidden on the change-history tab.
@@ -193,7 +192,7 @@ namespace DORMERIX.QLNhanVien.Forms
             else
             {
                
-                wnV9TevamM.Visible = false;
+                button6.Visible = false;
                 ImportButton.Visible = false;
                 RecalculateButton.Visible = false;
             }

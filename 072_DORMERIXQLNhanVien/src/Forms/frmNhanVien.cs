@@ -312,7 +312,7 @@ namespace DORMERIX.QLNhanVien.Forms
             try
             {
                 var qhs = IVanUtil.Districts;
-                if (!string.IsNullOrEmpty(qh_ma)) return qhs.Where(n => n.qh_ma == qh_ma).ToList();
+                if (!string.IsNullOrEmpty(qh_ma)) return qhs.Where(n => n.ma_tinh == qh_ma).ToList();
                 return qhs;
             }
             catch (System.Exception ex)
@@ -332,7 +332,7 @@ namespace DORMERIX.QLNhanVien.Forms
             {
                 var pxas = IVanUtil.Wards;
                 if (!string.IsNullOrEmpty(qh_ma) && !string.IsNullOrEmpty(qh_xaphuong))
-                    return pxas.Where(n => n.qh_ma == qh_ma && n.qh_xaphuong == qh_xaphuong).ToList();
+                    return pxas.Where(n => n.ma_tinh == qh_ma && n.ma_huyen == qh_xaphuong).ToList();
                 return pxas;
             }
             catch (System.Exception ex)

@@ -157,7 +157,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 // above. Typed values that are not in the list are not rejected by a combo box.
                 lstTinh.ForEach(x =>
                 {
-                    rscbPhuongXa.Items.Add(x.MA_TINH_TP);
+                    rscbPhuongXa.Items.Add(x.MATINH);
                 });
 
                 string[] fieldPhuongXa = { "DC_HTAI_PHUONGXA", "DC_PHUONGXA", "HK_TTR_DCHI_PHUONGXA" };

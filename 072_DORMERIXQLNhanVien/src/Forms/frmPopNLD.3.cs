@@ -19,7 +19,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.QLNhanVien.DB;
-using DORMERIX.QLNhanVien.Objects;
 
 namespace DORMERIX.QLNhanVien.Forms
 {
@@ -134,7 +133,7 @@ namespace DORMERIX.QLNhanVien.Forms
                         {
                             var PhongBanInfo = DataList.Find(
                                    delegate (PhongBanViewer L)
-                                   { return L.MaPB == bandedView.GetFocusedRowCellValue("MaPhongBan").ToString(); }
+                                   { return L.MaPhongBan == bandedView.GetFocusedRowCellValue("MaPhongBan").ToString(); }
                                    );
                             break;
                         }
@@ -177,7 +176,7 @@ namespace DORMERIX.QLNhanVien.Forms
                         {
                             var PhongBanInfo = DataList.Find(
                                    delegate (ViTriCongViecViewer L)
-                                   { return L.MaVTCViec == bandedView.GetFocusedRowCellValue("MaViTri").ToString(); }
+                                   { return L.MaViTri == bandedView.GetFocusedRowCellValue("MaViTri").ToString(); }
                                    );
                             break;
                         }
@@ -368,7 +367,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 // column editors set during setup.
                 bandedView.CustomRowCellEditForEditing += OnCustomRowCellEdit;
                 bandedView.DoubleClick += OnReloadRequested;
-                bandedView.CustomDrawCell += gridView_CustomDrawCell;
+                bandedView.CustomDrawCell += OnCustomDrawCell;
                 bandedView.CellValueChanged += OnCellValueChanged;
             }
             catch (Exception ex)
@@ -409,17 +408,17 @@ namespace DORMERIX.QLNhanVien.Forms
 
         public string[] FieldNameInVisible
         {
-            get { return AEsaf2kGcL; }
+            get { return hiddenFieldNames; }
             set
             {
                 // Store the list first, because showing everything and then hiding reads from it.
                 // The order matters: all columns are shown before the listed ones are hidden, so
                 // columns hidden by an earlier assignment come back. Assigning null or an empty
                 // array ends with every matching column visible.
-                AEsaf2kGcL = value;
+                hiddenFieldNames = value;
                 // xét hiển thị tất cả trước khi ẩn những trường cần ẩn
                 ShowAllEmployeeColumns();
-                VisibleColumn(AEsaf2kGcL, false);
+                VisibleColumn(hiddenFieldNames, false);
             }
         }
         // xét hiển thị tất cả

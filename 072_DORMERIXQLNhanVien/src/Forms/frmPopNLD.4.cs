@@ -13,7 +13,7 @@ namespace DORMERIX.QLNhanVien.Forms
     using DORMERIX.TO.Commons;
     using DORMERIX.TO.Commons.MControl;
     using DORMERIX.TOT.Excel;
-    using DORMERIX.TOT.Excel.Util;
+    using static DORMERIX.TOT.Excel.Util;
 
     public partial class frmPopNLD : XtraForm
     {

@@ -14,12 +14,10 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Startup;
 using DORMERIX.QLNhanVien.DB;
-using DORMERIX.QLNhanVien.Logic;
 using DORMERIX.QLNhanVien.View;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.MControl;
 using DORMERIX.TO.ServerUtil;
-using TSMath = DORMERIX.TO.Commons.MString.TSMath;
 
 namespace DORMERIX.QLNhanVien.Forms
 {

@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 
 using DORMERIX.TO.Commons;
-using DORMERIX.QLNhanVien.Const;
 using DORMERIX.QLNhanVien.View;
 using DORMERIX.TOT.Excel;
 using System.Text;

@@ -1,4 +1,3 @@
-using DevExpress.XtraSplashScreen;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;
@@ -14,7 +13,7 @@ using DORMERIX.TO.Commons;
 
 namespace PayrollSync
 {
-    class OdooSyncService
+    partial class OdooSyncService
     {
         public string PendingMessage;
 

@@ -14,7 +14,7 @@ using DORMERIX.QLNhanVien.View;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TOT.Excel;
-using DORMERIX.TOT.Excel.Util;
+using static DORMERIX.TOT.Excel.Util;
 
 namespace Reporting
 {
@@ -410,7 +410,7 @@ namespace Reporting
 
                                 if (contents != null && contents.Count > 0)
                                 {
-                                    result = excel.Write(excel_stream, true, pathFile, contents.ToArray(), sortRowForMerge: true);
+                                    result = excel.Write(excel_stream, true, pathFile, contents.ToArray());
                                 }
 
                                 args.Result = result;

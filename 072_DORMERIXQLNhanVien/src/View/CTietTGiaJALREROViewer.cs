@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using DORMERIX.QLNhanVien.DB;
-using DORMERIX.QLNhanVien.Utils;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.DB;
-using static DORMERIX.QLNhanVien.Utils.Enums;
 
 namespace DORMERIX.QLNhanVien.View
 {
-    public class CTietTGiaJALREROViewer
+    public partial class CTietTGiaJALREROViewer
     {
         private List<DongJALREROHistoryViewer> _jalreroRows;
         public List<DongJALREROHistoryViewer> JalreroRows
@@ -170,7 +167,7 @@ namespace DORMERIX.QLNhanVien.View
                         DongJALREROHistory del = new DongJALREROHistory() { MaSoThueDVi = item.MaSoThueDVi, MANV = item.MANV };
                         // If the delete removes no rows, nothing is inserted and the save reports
                         // failure. This also happens when the employee had no earlier records.
-                        var d = del.DeleteBy("MaSoThueDVi", "MANV");
+                        var d = del.DeleteBy(new[] { "MaSoThueDVi", "MANV" });
                         if (d <= 0) { return false; }
                         daXoa = true;
                     }
@@ -223,7 +220,7 @@ namespace DORMERIX.QLNhanVien.View
                     else
                     {
                         DongJALREROHistory del = new DongJALREROHistory() { Thang = item.Thang, Nam = item.Nam, SoJALRERO = item.SoJALRERO, KhacDVi = true };
-                        var d = del.DeleteBy("Thang", "Nam", "SoJALRERO", "KhacDVi");
+                        var d = del.DeleteBy(new[] { "Thang", "Nam", "SoJALRERO", "KhacDVi" });
                         item.KhacDVi = true;
                     }
                     if (item.ToBase().SaveInsert() > 0)

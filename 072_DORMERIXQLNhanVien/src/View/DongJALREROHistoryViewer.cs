@@ -9,7 +9,7 @@ using DORMERIX.TO.Commons;
 
 namespace DORMERIX.QLNhanVien.View
 {
-    public class DongJALREROHistoryViewer : DongJALREROHistory
+    public partial class DongJALREROHistoryViewer : DongJALREROHistory
     {
         public DongJALREROHistoryViewer() { }
 

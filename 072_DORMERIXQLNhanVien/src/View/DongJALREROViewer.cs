@@ -8,7 +8,7 @@ using DORMERIX.TO.Commons;
 
 namespace DORMERIX.QLNhanVien.View
 {
-    public class DongJALREROViewer : DongJALRERO
+    public partial class DongJALREROViewer : DongJALRERO
     {
         public int STT { get; set; }
         public bool Chon { get; set; } = false;
@@ -351,7 +351,7 @@ namespace DORMERIX.QLNhanVien.View
             try
             {
                 TyLeThu ti = new TyLeThu();
-                TyLeThu t = ti.GetTyLe(UtilCommon.Nam_TLD(Thang, Nam));
+                TyLeThu t = ti.GetTyLe(UtilCommon.ResolveYearLabel(Thang, Nam));
                 // Without a rate table or an employee record nothing is changed, so earlier rates
                 // stay in place.
                 if (t == null) return;
@@ -363,30 +363,30 @@ namespace DORMERIX.QLNhanVien.View
                 switch (dtg)
                 {
                     case "NLD":
-                        TyLeBHTN_DN = t.UnemploymentInsurance.DN;
-                        TyLeBHTN_NLD = t.UnemploymentInsurance.NLD;
-                        TyLeJALRERO_DN = t.SocialInsurance.DN;
-                        TyLeJALRERO_NLD = t.SocialInsurance.NLD;
-                        TyLeBHYT_DN = t.HealthInsurance.DN;
-                        TyLeBHYT_NLD = t.HealthInsurance.NLD;
+                        TyLeBHTN_DN = t.UnemploymentInsurance.Employer;
+                        TyLeBHTN_NLD = t.UnemploymentInsurance.Employee;
+                        TyLeJALRERO_DN = t.SocialInsurance.Employer;
+                        TyLeJALRERO_NLD = t.SocialInsurance.Employee;
+                        TyLeBHYT_DN = t.HealthInsurance.Employer;
+                        TyLeBHYT_NLD = t.HealthInsurance.Employee;
                         
 
                         break;
                     case "NLD (Không bắt buộc BHTN)":
                         TyLeBHTN_DN  =0;
                         TyLeBHTN_NLD =0;
-                        TyLeJALRERO_DN  = t.SocialInsurance.DN;
-                        TyLeJALRERO_NLD = t.SocialInsurance.NLD;
-                        TyLeBHYT_DN  = t.HealthInsurance.DN;
-                        TyLeBHYT_NLD = t.HealthInsurance.NLD;
+                        TyLeJALRERO_DN  = t.SocialInsurance.Employer;
+                        TyLeJALRERO_NLD = t.SocialInsurance.Employee;
+                        TyLeBHYT_DN  = t.HealthInsurance.Employer;
+                        TyLeBHYT_NLD = t.HealthInsurance.Employee;
                      
                       
                         break;
                     case "NLD (Không bắt buộc BHTN & BHYT)":
                         TyLeBHTN_DN = 0;
                         TyLeBHTN_NLD = 0;
-                        TyLeJALRERO_DN = t.SocialInsurance.DN;
-                        TyLeJALRERO_NLD = t.SocialInsurance.NLD;
+                        TyLeJALRERO_DN = t.SocialInsurance.Employer;
+                        TyLeJALRERO_NLD = t.SocialInsurance.Employee;
                         TyLeBHYT_DN = 0;
                         TyLeBHYT_NLD = 0;
                        
@@ -396,8 +396,8 @@ namespace DORMERIX.QLNhanVien.View
                         TyLeBHTN_NLD = 0;
                         TyLeJALRERO_DN = 0;
                         TyLeJALRERO_NLD = 0;
-                        TyLeBHYT_DN = t.HealthInsurance.DN;
-                        TyLeBHYT_NLD = t.HealthInsurance.NLD;
+                        TyLeBHYT_DN = t.HealthInsurance.Employer;
+                        TyLeBHYT_NLD = t.HealthInsurance.Employee;
                         break;
                 }
                 // Both dates are built as day/month/year text, so Thang and Nam must parse under
@@ -426,11 +426,11 @@ namespace DORMERIX.QLNhanVien.View
                 }
                 switch (traCTac)
                 {
-                    case TTrangCTac.ConNguoi:
-                    case TTrangCTac.NNVNghi:
-                    case TTrangCTac.TNVNghi:
-                        TyLePhiCD_DN = t.Allowance.DN;
-                        TyLePhiCD_NLD = t.Allowance.NLD;
+                    case TTrangCTac.DangLViec:
+                    case TTrangCTac.NghiBenh:
+                    case TTrangCTac.NghiSinh:
+                        TyLePhiCD_DN = t.Allowance.Employer;
+                        TyLePhiCD_NLD = t.Allowance.Employee;
                         break;
                     default:
                         TyLePhiCD_DN = TyLePhiCD_NLD = 0;

@@ -14,7 +14,7 @@ namespace DORMERIX.QLNhanVien.View
     /// Display wrapper over a contract and salary history entry. Its effective-end date is read
     /// from the following entry, and its total salary is computed from base pay and allowances.
     /// </summary>
-    public class LichSuNLDViewer : LichSuTTinNLD
+    public partial class LichSuNLDViewer : LichSuTTinNLD
     {
         private double sort;
 

@@ -10,7 +10,7 @@ namespace DORMERIX.QLNhanVien.View
     using System.Reflection;
     using TO.Commons;
 
-    public class NhanVienViewer : NhanVien
+    public partial class NhanVienViewer : NhanVien
     {
         private Image _hinhanh;
         private bool _checked = false;
@@ -55,7 +55,7 @@ namespace DORMERIX.QLNhanVien.View
                     if (!string.IsNullOrEmpty(MaSoThue))
                     {
                         NguoiPThuoc n2 = new NguoiPThuoc(this.Cmd.ConInfo.Host) { Column03 = this.MaSoThue };
-                        n2.DeleteBy("CT03");
+                        n2.DeleteBy(new[] { "CT03" });
                         // Reading NPT here may load it from the database, when it was never
                         // assigned. It also stamps every item with the current MaSoThue.
                         if (NPT != null && NPT.Count > 0)
@@ -84,7 +84,7 @@ namespace DORMERIX.QLNhanVien.View
                     LichSuTTinNLD lsnld = new LichSuTTinNLD(this.Cmd.ConInfo.Host) { MaSoThueDVi = t.MaSoThueDVi, IDNLD = t.IDNLD, NgayHieuLucHD = t.NgayHieuLucHD };
                     // Only one history row is kept per unit, employee and contract effective date.
                     // Any row with the same key is deleted before the new snapshot is saved.
-                    lsnld.DeleteBy("MaSoThueDVi", "IDNLD", "NgayHieuLucHD");
+                    lsnld.DeleteBy(new[] { "MaSoThueDVi", "IDNLD", "NgayHieuLucHD" });
                     if (t != null)
                         t.OnSave<LichSuTTinNLD>();
                 }
@@ -656,7 +656,7 @@ namespace DORMERIX.QLNhanVien.View
                     if (v.GetInfor("MaViTri"))
                     {
                         ViTriCongViec v1 = new ViTriCongViec(this.Cmd.ConInfo.Host) { MaViTri = this.MaViTri, MucLuongJALRERO = this.MucLuongJALRERO };
-                        var l = v1.GetDataList<ViTriCongViecViewer>("MaViTri", "MucLuongJALRERO");
+                        var l = v1.GetDataList<ViTriCongViecViewer>(new[] { "MaViTri", "MucLuongJALRERO" });
                         if (l != null && l.Count > 0)
                         {
                             _vtri = l.First();
@@ -676,7 +676,7 @@ namespace DORMERIX.QLNhanVien.View
                         if (!string.IsNullOrEmpty(MaViTri))
                         {
                             v = new ViTriCongViec(this.Cmd.ConInfo.Host) { MaViTri = this.MaViTri, MaSoThueDVi = this.MaSoThueDVi };
-                            var l = v.GetDataList<ViTriCongViecViewer>("MaViTri", "MaSoThueDVi");
+                            var l = v.GetDataList<ViTriCongViecViewer>(new[] { "MaViTri", "MaSoThueDVi" });
                             if (l != null && l.Count > 0)
                             {
                                 _vtri = l.First();
@@ -922,7 +922,7 @@ namespace DORMERIX.QLNhanVien.View
                         if (!string.IsNullOrEmpty(MaPhongBan))
                         {
                             p = new PhongBan(this.Cmd.ConInfo.Host) { MaPhongBan = this.MaPhongBan, MaSoThueDVi = MaSoThueDVi };
-                            var l = p.GetDataList<PhongBanViewer>("MaPhongBan", "MaSoThueDVi");
+                            var l = p.GetDataList<PhongBanViewer>(new[] { "MaPhongBan", "MaSoThueDVi" });
                             if (l != null && l.Count > 0)
                             {
                                 _pBan = l.First();
@@ -1091,7 +1091,7 @@ namespace DORMERIX.QLNhanVien.View
                 {
                     _NPT = new List<NguoiPThuocViewer>();
                     NguoiPThuoc n = new NguoiPThuoc(this.Cmd.ConInfo.Host) { Column03 = this.MaSoThue };
-                    _NPT = n.GetDataList<NguoiPThuocViewer>("CT03");
+                    _NPT = n.GetDataList<NguoiPThuocViewer>(new[] { "CT03" });
                 }
                 if (_NPT == null)
                     _NPT = new List<NguoiPThuocViewer>();

@@ -7,7 +7,7 @@ using DORMERIX.TO.Commons;
 
 namespace DORMERIX.QLNhanVien.View
 {
-    public class PhieuXNhanTDoiThongTinViewer : PhieuXNhanTDoiThongTin
+    public partial class PhieuXNhanTDoiThongTinViewer : PhieuXNhanTDoiThongTin
     {
         #region For GUI
 

@@ -5,7 +5,7 @@ using System.Reflection;
 
 namespace DORMERIX.QLNhanVien.View
 {
-    public class PhongBanViewer : DB.PhongBan
+    public partial class PhongBanViewer : DB.PhongBan
     {
         public string IPHost { get; set; }
 

@@ -2,14 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using TSLib.DB_Helper;
-using DORMERIX.QLNhanVien.Common;
 using DORMERIX.QLNhanVien.DB;
 using DORMERIX.TO.Commons;
 using DORMERIX.MySQLLib;
 using DORMERIX.MySQLLib.Abstract;
 using System.Windows.Forms;
-using AlretroDataProcess;
 
 namespace DORMERIX.QLNhanVien.View
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DORMERIX.PririVex.Client;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Commons.Collection;
 using DORMERIX.TO.ServerUtil;
 using System.ComponentModel;
 using Microsoft.CSharp.RuntimeBinder;
@@ -11,7 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace DORMERIX.QLNhanVien.View
 {
-    public class TGiaJALREROViewer
+    public partial class TGiaJALREROViewer
     {
         public event ProgressChangedEventHandler ProgressChanged;
         public string DepartmentId { get; set; }

@@ -55,7 +55,7 @@ namespace DORMERIX.QLNhanVien.View
         }
         #endregion
     }
-    public class ViTriCongViecViewer : DB.ViTriCongViec
+    public partial class ViTriCongViecViewer : DB.ViTriCongViec
     {
         #region Properties
 

@@ -7,7 +7,6 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.Data.Utils;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;

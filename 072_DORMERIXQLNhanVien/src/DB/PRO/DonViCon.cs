@@ -1,7 +1,5 @@
 using DORMERIX.MySQLLib.Abstract;
-using DORMERIX.MySQLLib.Interface;
 using DORMERIX.MySQLLib;
-using DORMERIX.TO.CommonUlti;
 
 namespace DORMERIX.QLNhanVien.DB.PRO
 {

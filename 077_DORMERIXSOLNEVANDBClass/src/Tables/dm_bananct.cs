@@ -1,0 +1,23 @@
+using System;
+
+namespace DORMERIX.SOLNEVAN.DBClass
+{
+    /// <summary>
+    /// Row of the dm_bananct table. Not in the first commit: written for this build with the columns its
+    /// callers in this part use; DBFunctions writes each property as the column of its name.
+    /// </summary>
+    public class dm_bananct
+    {
+        public string GUID { get; set; }
+        public string GUID_BANAN { get; set; }
+        public string GUID_CONGTY { get; set; }
+        public string GUID_DVT { get; set; }
+        public string GUID_HH { get; set; }
+        public string ID { get; set; }
+        public string MADVT { get; set; }
+        public DateTime? NGAYTHUCHIEN { get; set; }
+        public string NGUOITHUCHIEN { get; set; }
+        public double? SOLUONG { get; set; }
+        public int? TINHTRANGSD { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+
+namespace DORMERIX.SOLNEVAN.DBClass
+{
+    /// <summary>
+    /// Row of the dm_cuahang table. Not in the first commit: written for this build with the columns its
+    /// callers in this part use; DBFunctions writes each property as the column of its name.
+    /// </summary>
+    public class dm_cuahang
+    {
+        public string DIACHI { get; set; }
+        public string DIENTHOAI { get; set; }
+        public string GHICHU { get; set; }
+        public string GUID { get; set; }
+        public string GUID_CONGTY { get; set; }
+        public string ID { get; set; }
+        public DateTime? NGAYTHUCHIEN { get; set; }
+        public string NGUOITHUCHIEN { get; set; }
+        public string TENCUAHANG { get; set; }
+        public int? TINHTRANG { get; set; }
+    }
+}
