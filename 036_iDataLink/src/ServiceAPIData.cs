@@ -30,7 +30,10 @@ namespace iDataLink
         Thang,
         TuNgayDenNgay,
         Ngay,
-        None
+        None,
+        A,
+        B,
+        C
     }
 
     /// <summary>
@@ -64,7 +67,18 @@ namespace iDataLink
         QuanLyDiemDanh,
         QLHC,
         ECustom,
-        VAT_MTT_MT_HT
+        VAT_MTT_MT_HT,
+        TLN,
+        HDDT,
+        TVG,
+        BAOTHUE,
+        BAOCAOSUDUNG,
+        TKTHUE,
+        iAccounting,
+        iCash,
+        iSale,
+        iDude,
+        iReport
     }
 
     #region Common Struct
@@ -197,7 +211,8 @@ namespace iDataLink
         tokhaihaiquan,
         tokhaiGTGT,
         taikhoants24,
-        tbPHATHANHHOADON_All
+        tbPHATHANHHOADON_All,
+        DSMayTram
     }
 
     /// <summary>

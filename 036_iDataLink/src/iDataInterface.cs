@@ -361,6 +361,8 @@ namespace iDataLink
 	{
 		Insert,
 		Update,
-		Delete
+		Delete,
+		Create,
+		PlusOne
 	}
 }

@@ -11,6 +11,8 @@ using DORMERIX.TO.Commons;
 namespace CALDERIO.Services
 
 {
+    // The service reference this file imports: its types come before the joins in ServiceTypeJoins.cs.
+    using CALDERIO.Services.wsHoaDonDowload;
     /// <summary>
     /// Fetches optional invoice templates and searches minutes through HDWS. Each instance owns its
     /// own proxy.
@@ -80,7 +82,7 @@ namespace CALDERIO.Services
         /// <param name="program"></param>
         /// <param name="MST"></param>
         /// <returns></returns>
-        public CALDERIO.Services.Xuat.objMauHoaDonResponse getMauHoaDonTuyChon(string maMauHoaDon, string serviceID, string licenseKey, string tenDN, string pass, string program, string MST)
+        public CALDERIO.Services.wsHoaDonDowload.objMauHoaDonResponse getMauHoaDonTuyChon(string maMauHoaDon, string serviceID, string licenseKey, string tenDN, string pass, string program, string MST)
         {
             try
             {
@@ -112,7 +114,7 @@ namespace CALDERIO.Services
         /// </summary>
         /// <param name="objSearch"></param>
         /// <returns></returns>
-        public CALDERIO.Services.TruyenNhanThongDiep.objReturnTraCuuBienBan searchBienBan(inputSearchBBan objSearch)
+        public CALDERIO.Services.wsHoaDonDowload.objReturnTraCuuBienBan searchBienBan(inputSearchBBan objSearch)
         {
             try
             {

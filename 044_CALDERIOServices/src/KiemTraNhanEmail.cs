@@ -11,6 +11,8 @@ using DORMERIX.TO.Commons;
 
 namespace CALDERIO.Services
 {
+    // The service reference this file imports: its types come before the joins in ServiceTypeJoins.cs.
+    using CALDERIO.Services.WS_CheckEmail;
     /// <summary>
     /// Lists invoices waiting to be e-mailed through the WS_CheckEmail HDWS service. Each instance
     /// owns its proxy.

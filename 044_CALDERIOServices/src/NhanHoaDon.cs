@@ -11,6 +11,8 @@ using System.Net.Http;
 
 namespace CALDERIO.Services
 {
+    // The service reference this file imports: its types come before the joins in ServiceTypeJoins.cs.
+    using CALDERIO.Services.Nhan;
     public class NhanHoaDon
     {
         private bool isDisposed;

@@ -6,7 +6,7 @@ using DORMERIX.TO.Commons;
 
 namespace DORMERIX.iData.Business
 {
-    public class Backup_log
+    public partial class Backup_log
     {
 
         #region Properties

@@ -9,7 +9,7 @@ using DORMERIX.TO.Commons;
 
 namespace DORMERIX.iData.Business
 {
-    public class BanRa
+    public partial class BanRa
     {
         #region Khai bao thuoc tinh
         public MySQLUtilities mysql = new MySQLUtilities();

@@ -5,7 +5,7 @@ using DORMERIX.MySQLLib;
 using DORMERIX.TO.Commons;
 namespace DORMERIX.iData.Business
 {
-    public class DMHangHoa
+    public partial class DMHangHoa
     {
         public MySQLUtilities mysql;
         public ConnectionInfo Connection { get; set; }

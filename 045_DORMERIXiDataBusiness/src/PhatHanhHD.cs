@@ -7,7 +7,7 @@ using DORMERIX.TO.Commons;
 namespace DORMERIX.iData.Business
 {
     #region "Danh sách hóa đơn phát hành"
-    public class PhatHanhHD
+    public partial class PhatHanhHD
     {
         #region Khai báo thông số
 

@@ -9,7 +9,7 @@ using System.Data;
 
 namespace DORMERIX.iData.Business
 {
-    public class PurchaseInvoice
+    public partial class PurchaseInvoice
     {
         public MySQLUtilities mysql;
 

@@ -7,7 +7,7 @@ using DORMERIX.IDAuthorities;
 
 namespace DORMERIX.iData.Business
 {
-    public class ToKhaiGTGT
+    public partial class ToKhaiGTGT
     {
         public MySQLUtilities mysql;
         public ConnectionInfo Connection { get; set; }

@@ -7,7 +7,7 @@ using DORMERIX.IDAuthorities;
 
 namespace DORMERIX.iData.Business
 {
-    public class ToKhaiHaiQuan
+    public partial class ToKhaiHaiQuan
     {
         public MySQLUtilities mysql;
         public ConnectionInfo Connection { get; set; }

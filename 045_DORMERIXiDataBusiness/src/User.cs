@@ -7,7 +7,7 @@ using DORMERIX.iData.DBU;
 using DORMERIX.IDAuthorities.REST;
 namespace DORMERIX.iData.Business
 {
-    public class User:IDDataClass
+    public partial class User:IDDataClass
     {
         private string _userName;
         public string UserName

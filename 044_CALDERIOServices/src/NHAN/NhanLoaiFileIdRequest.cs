@@ -10,25 +10,25 @@ using System.Net.Http;
 namespace CALDERIO.Services.NHAN
 {
 	/// <summary>
-	/// Wraps CALDERIO.Services.Xuat.loaiFileIdRequest so callers can work with a local type and convert back before a
+	/// Wraps Nhan.loaiFileIdRequest so callers can work with a local type and convert back before a
 	/// call.
 	/// </summary>
-	public class NhanLoaiFileIdRequest : CALDERIO.Services.Xuat.loaiFileIdRequest
+	public class NhanLoaiFileIdRequest : Nhan.loaiFileIdRequest
 	{
 		public NhanLoaiFileIdRequest()
 		{
 
 		}
-		public NhanLoaiFileIdRequest(CALDERIO.Services.Xuat.loaiFileIdRequest t)
+		public NhanLoaiFileIdRequest(Nhan.loaiFileIdRequest t)
 		{
 			Util.TranferProperies(t, this);
 		}
 		/// <summary>
 		/// Returns a fresh base instance, so later edits to this wrapper do not change it.
 		/// </summary>
-		public CALDERIO.Services.Xuat.loaiFileIdRequest ToBase()
+		public Nhan.loaiFileIdRequest ToBase()
         {
-			CALDERIO.Services.Xuat.loaiFileIdRequest t = new CALDERIO.Services.Xuat.loaiFileIdRequest();
+			Nhan.loaiFileIdRequest t = new Nhan.loaiFileIdRequest();
 			Util.TranferProperies(this, t);
 			return t;
         }

@@ -8,7 +8,7 @@ namespace CALDERIO.Services.XACTHUC
 	/// ToBase returns a plain base instance, presumably because the service's serializer expects
 	/// the exact base type rather than a subclass.
 	/// </summary>
-	public class XacThucObjHDDTSearch : CALDERIO.Services.Xuat.objHDSearch
+	public class XacThucObjHDDTSearch : CALDERIO.Services.XacThuc.objHDSearch
     {
         public XacThucObjHDDTSearch() { }
         /// <summary>
@@ -18,9 +18,9 @@ namespace CALDERIO.Services.XACTHUC
         {
             Util.TranferProperies(t, this);
         }
-        public CALDERIO.Services.Xuat.objHDSearch ToBase()
+        public CALDERIO.Services.XacThuc.objHDSearch ToBase()
         {
-            CALDERIO.Services.Xuat.objHDSearch n = new CALDERIO.Services.Xuat.objHDSearch();
+            CALDERIO.Services.XacThuc.objHDSearch n = new CALDERIO.Services.XacThuc.objHDSearch();
             // Copies into a fresh base object, so the returned filter does not share this
             // wrapper's identity.
             Util.TranferProperies(this, n);
@@ -44,16 +44,16 @@ namespace CALDERIO.Services.XACTHUC
             return n;
         }
     }
-    public class XacThucResponse : CALDERIO.Services.Nhan.objResponse
+    public class XacThucResponse : XacThuc.objResponse
     {
         public XacThucResponse() { }
-        public XacThucResponse(CALDERIO.Services.Nhan.objResponse t)
+        public XacThucResponse(XacThuc.objResponse t)
         {
             Util.TranferProperies(t, this);
         }
-        public CALDERIO.Services.Nhan.objResponse ToBase()
+        public XacThuc.objResponse ToBase()
         {
-            CALDERIO.Services.Nhan.objResponse n = new CALDERIO.Services.Nhan.objResponse();
+            XacThuc.objResponse n = new XacThuc.objResponse();
             Util.TranferProperies(this, n);
             return n;
         }

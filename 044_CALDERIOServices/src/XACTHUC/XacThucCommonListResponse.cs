@@ -10,26 +10,26 @@ using System.Net.Http;
 namespace CALDERIO.Services.XACTHUC
 {
 	/// <summary>
-	/// Wraps CALDERIO.Services.Nhan.commonListResponse, the list reply of the verifying service.
+	/// Wraps XacThuc.commonListResponse, the list reply of the verifying service.
 	/// </summary>
-	public class XacThucCommonListResponse : CALDERIO.Services.Nhan.commonListResponse
+	public class XacThucCommonListResponse : XacThuc.commonListResponse
 	{
 		public XacThucCommonListResponse()
         {
 
         }
-		public XacThucCommonListResponse(CALDERIO.Services.Nhan.commonListResponse t)
+		public XacThucCommonListResponse(XacThuc.commonListResponse t)
 		{
 			Util.TranferProperies(t, this);
 		}
 
 		/// <summary>
-		/// Returns a new CALDERIO.Services.Nhan.commonListResponse filled from this wrapper, keeping the service
+		/// Returns a new XacThuc.commonListResponse filled from this wrapper, keeping the service
 		/// type plain.
 		/// </summary>
-		public CALDERIO.Services.Nhan.commonListResponse ToBase()
+		public XacThuc.commonListResponse ToBase()
 		{
-			CALDERIO.Services.Nhan.commonListResponse t = new CALDERIO.Services.Nhan.commonListResponse();
+			XacThuc.commonListResponse t = new XacThuc.commonListResponse();
 			Util.TranferProperies(this, t);
 			return t;
 		}

@@ -10,25 +10,25 @@ using System.Net.Http;
 namespace CALDERIO.Services.XACTHUC
 {
 	/// <summary>
-	/// Wraps CALDERIO.Services.Xuat.objIDRequest for the verifying service, though the class name says ListHDon.
+	/// Wraps XacThuc.objIDRequest for the verifying service, though the class name says ListHDon.
 	/// </summary>
-	public class XacThucListHDonRequest : CALDERIO.Services.Xuat.objIDRequest
+	public class XacThucListHDonRequest : XacThuc.objIDRequest
 	{
 		public XacThucListHDonRequest()
 		{
 
 		}
-		public XacThucListHDonRequest(CALDERIO.Services.Xuat.objIDRequest t)
+		public XacThucListHDonRequest(XacThuc.objIDRequest t)
 		{
 			Util.TranferProperies(t, this);
 		}
 
 		/// <summary>
-		/// Creates a fresh CALDERIO.Services.Xuat.objIDRequest from this wrapper for the service call.
+		/// Creates a fresh XacThuc.objIDRequest from this wrapper for the service call.
 		/// </summary>
-		public CALDERIO.Services.Xuat.objIDRequest ToBase()
+		public XacThuc.objIDRequest ToBase()
 		{
-			CALDERIO.Services.Xuat.objIDRequest t = new CALDERIO.Services.Xuat.objIDRequest();
+			XacThuc.objIDRequest t = new XacThuc.objIDRequest();
 			Util.TranferProperies(this, t);
 			return t;
 		}

@@ -10,25 +10,25 @@ using System.Net.Http;
 namespace CALDERIO.Services.XACTHUC
 {
 	/// <summary>
-	/// Wraps CALDERIO.Services.Xuat.loaiFileIdRequest; it is a separate type from the Nhan and Xuat versions.
+	/// Wraps XacThuc.loaiFileIdRequest; it is a separate type from the Nhan and Xuat versions.
 	/// </summary>
-	public class XacThucLoaiFileIdRequest : CALDERIO.Services.Xuat.loaiFileIdRequest
+	public class XacThucLoaiFileIdRequest : XacThuc.loaiFileIdRequest
 	{
 		public XacThucLoaiFileIdRequest()
 		{
 
 		}
-		public XacThucLoaiFileIdRequest(CALDERIO.Services.Xuat.loaiFileIdRequest t)
+		public XacThucLoaiFileIdRequest(XacThuc.loaiFileIdRequest t)
 		{
 			Util.TranferProperies(t, this);
 		}
 
 		/// <summary>
-		/// Returns a new CALDERIO.Services.Xuat.loaiFileIdRequest filled through Util.TranferProperies.
+		/// Returns a new XacThuc.loaiFileIdRequest filled through Util.TranferProperies.
 		/// </summary>
-		public CALDERIO.Services.Xuat.loaiFileIdRequest ToBase()
+		public XacThuc.loaiFileIdRequest ToBase()
 		{
-			CALDERIO.Services.Xuat.loaiFileIdRequest t = new CALDERIO.Services.Xuat.loaiFileIdRequest();
+			XacThuc.loaiFileIdRequest t = new XacThuc.loaiFileIdRequest();
 			Util.TranferProperies(this, t);
 			return t;
 		}

@@ -10,27 +10,27 @@ using System.Net.Http;
 namespace CALDERIO.Services.XACTHUC
 {
 	/// <summary>
-	/// Wraps CALDERIO.Services.Nhan.loaiFileIdStatusRequest; the constructor and ToBase both go through
+	/// Wraps XacThuc.loaiFileIdStatusRequest; the constructor and ToBase both go through
 	/// Util.TranferProperies.
 	/// </summary>
-	public class XacThucLoaiFileIdStatusRequest : CALDERIO.Services.Nhan.loaiFileIdStatusRequest
+	public class XacThucLoaiFileIdStatusRequest : XacThuc.loaiFileIdStatusRequest
 	{
 		public XacThucLoaiFileIdStatusRequest()
 		{
 
 		}
-		public XacThucLoaiFileIdStatusRequest(CALDERIO.Services.Nhan.loaiFileIdStatusRequest t)
+		public XacThucLoaiFileIdStatusRequest(XacThuc.loaiFileIdStatusRequest t)
 		{
 			Util.TranferProperies(t, this);
 		}
 
 		/// <summary>
-		/// Builds a separate CALDERIO.Services.Nhan.loaiFileIdStatusRequest, so later changes to the wrapper do
+		/// Builds a separate XacThuc.loaiFileIdStatusRequest, so later changes to the wrapper do
 		/// not reach it.
 		/// </summary>
-		public CALDERIO.Services.Nhan.loaiFileIdStatusRequest ToBase()
+		public XacThuc.loaiFileIdStatusRequest ToBase()
 		{
-			CALDERIO.Services.Nhan.loaiFileIdStatusRequest t = new CALDERIO.Services.Nhan.loaiFileIdStatusRequest();
+			XacThuc.loaiFileIdStatusRequest t = new XacThuc.loaiFileIdStatusRequest();
 			Util.TranferProperies(this, t);
 			return t;
 		}

@@ -30,7 +30,7 @@ namespace CALDERIO.Services.Xuat {
         }
         
         /// <remarks/>
-        public CALDERIO.Services.TruyenNhanThongDiep.reponseInvoiceSearch Result {
+        public CALDERIO.Services.Xuat.reponseInvoiceSearch Result {
             get {
                 // This check must come before results[0] is read. After a failed or cancelled call
                 // the results array may not hold a usable value. Reading first could then surface
@@ -41,7 +41,7 @@ namespace CALDERIO.Services.Xuat {
                 // Only the first element is read, so any further entries in the array are ignored.
                 // A null element comes back as a null reference rather than throwing. An element
                 // of another type throws an InvalidCastException at this point.
-                return ((CALDERIO.Services.TruyenNhanThongDiep.reponseInvoiceSearch)(this.results[0]));
+                return ((CALDERIO.Services.Xuat.reponseInvoiceSearch)(this.results[0]));
             }
         }
     }
@@ -64,12 +64,12 @@ namespace CALDERIO.Services.Xuat {
         }
         
         /// <remarks/>
-        public CALDERIO.Services.TruyenNhanThongDiep.reponseDKPhathanh Result {
+        public CALDERIO.Services.Xuat.reponseDKPhathanh Result {
             get {
                 // Reading Result on a cancelled or failed call always throws before any value is
                 // touched. Check Cancelled and Error first to branch without catching.
                 this.RaiseExceptionIfNecessary();
-                return ((CALDERIO.Services.TruyenNhanThongDiep.reponseDKPhathanh)(this.results[0]));
+                return ((CALDERIO.Services.Xuat.reponseDKPhathanh)(this.results[0]));
             }
         }
     }
@@ -137,12 +137,12 @@ namespace CALDERIO.Services.Xuat {
         }
         
         /// <remarks/>
-        public CALDERIO.Services.Nhan.commonListResponse Result {
+        public CALDERIO.Services.Xuat.commonListResponse Result {
             get {
                 // The list response is returned as sent. An empty list is a successful outcome,
                 // not an error. Failures only show up through the exception thrown by this check.
                 this.RaiseExceptionIfNecessary();
-                return ((CALDERIO.Services.Nhan.commonListResponse)(this.results[0]));
+                return ((CALDERIO.Services.Xuat.commonListResponse)(this.results[0]));
             }
         }
     }
@@ -183,12 +183,12 @@ namespace CALDERIO.Services.Xuat {
         }
         
         /// <remarks/>
-        public CALDERIO.Services.TruyenNhanThongDiep.reponseDKPhathanh Result {
+        public CALDERIO.Services.Xuat.reponseDKPhathanh Result {
             get {
                 // Same guard-then-cast order as the other issuance-notice result. Keep both in
                 // step if either changes.
                 this.RaiseExceptionIfNecessary();
-                return ((CALDERIO.Services.TruyenNhanThongDiep.reponseDKPhathanh)(this.results[0]));
+                return ((CALDERIO.Services.Xuat.reponseDKPhathanh)(this.results[0]));
             }
         }
     }
@@ -207,10 +207,10 @@ namespace CALDERIO.Services.Xuat {
         }
         
         /// <remarks/>
-        public CALDERIO.Services.TruyenNhanThongDiep.objReturnTraCuuHDDTBanNhan Result {
+        public CALDERIO.Services.Xuat.objReturnTraCuuHDDTBanNhan Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((CALDERIO.Services.TruyenNhanThongDiep.objReturnTraCuuHDDTBanNhan)(this.results[0]));
+                return ((CALDERIO.Services.Xuat.objReturnTraCuuHDDTBanNhan)(this.results[0]));
             }
         }
     }
@@ -229,10 +229,10 @@ namespace CALDERIO.Services.Xuat {
         }
         
         /// <remarks/>
-        public CALDERIO.Services.Nhan.commonListResponse Result {
+        public CALDERIO.Services.Xuat.commonListResponse Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((CALDERIO.Services.Nhan.commonListResponse)(this.results[0]));
+                return ((CALDERIO.Services.Xuat.commonListResponse)(this.results[0]));
             }
         }
     }
@@ -275,12 +275,12 @@ namespace CALDERIO.Services.Xuat {
         }
         
         /// <remarks/>
-        public CALDERIO.Services.TruyenNhanThongDiep.objReturnThongKeHDDT Result {
+        public CALDERIO.Services.Xuat.objReturnThongKeHDDT Result {
             get {
                 // Statistics come back as one object, not an array. A null here means the response
                 // carried no value, not that the call failed.
                 this.RaiseExceptionIfNecessary();
-                return ((CALDERIO.Services.TruyenNhanThongDiep.objReturnThongKeHDDT)(this.results[0]));
+                return ((CALDERIO.Services.Xuat.objReturnThongKeHDDT)(this.results[0]));
             }
         }
     }
@@ -302,12 +302,12 @@ namespace CALDERIO.Services.Xuat {
         }
         
         /// <remarks/>
-        public CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel[] Result {
+        public CALDERIO.Services.Xuat.hoaDonModel[] Result {
             get {
                 // An empty array and a null reference are both possible outcomes of a successful
                 // call. Callers should handle both before iterating.
                 this.RaiseExceptionIfNecessary();
-                return ((CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel[])(this.results[0]));
+                return ((CALDERIO.Services.Xuat.hoaDonModel[])(this.results[0]));
             }
         }
     }
@@ -326,10 +326,10 @@ namespace CALDERIO.Services.Xuat {
         }
         
         /// <remarks/>
-        public CALDERIO.Services.Nhan.commonListResponse Result {
+        public CALDERIO.Services.Xuat.commonListResponse Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((CALDERIO.Services.Nhan.commonListResponse)(this.results[0]));
+                return ((CALDERIO.Services.Xuat.commonListResponse)(this.results[0]));
             }
         }
     }
@@ -392,12 +392,12 @@ namespace CALDERIO.Services.Xuat {
         }
         
         /// <remarks/>
-        public CALDERIO.Services.TruyenNhanThongDiep.caiDatHoaDon[] Result {
+        public CALDERIO.Services.Xuat.caiDatHoaDon[] Result {
             get {
                 // As with the invoice list, the settings come back as an array that may be empty
                 // or null on success. Only a thrown exception signals a failed call.
                 this.RaiseExceptionIfNecessary();
-                return ((CALDERIO.Services.TruyenNhanThongDiep.caiDatHoaDon[])(this.results[0]));
+                return ((CALDERIO.Services.Xuat.caiDatHoaDon[])(this.results[0]));
             }
         }
     }
@@ -440,12 +440,12 @@ namespace CALDERIO.Services.Xuat {
         }
         
         /// <remarks/>
-        public CALDERIO.Services.Nhan.commonListResponse Result {
+        public CALDERIO.Services.Xuat.commonListResponse Result {
             get {
                 // A deletion reports its outcome as a list response. Per-item outcomes, if
                 // present, sit inside that object rather than in the exception.
                 this.RaiseExceptionIfNecessary();
-                return ((CALDERIO.Services.Nhan.commonListResponse)(this.results[0]));
+                return ((CALDERIO.Services.Xuat.commonListResponse)(this.results[0]));
             }
         }
     }
@@ -464,10 +464,10 @@ namespace CALDERIO.Services.Xuat {
         }
         
         /// <remarks/>
-        public CALDERIO.Services.Nhan.commonListResponse Result {
+        public CALDERIO.Services.Xuat.commonListResponse Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((CALDERIO.Services.Nhan.commonListResponse)(this.results[0]));
+                return ((CALDERIO.Services.Xuat.commonListResponse)(this.results[0]));
             }
         }
     }
@@ -658,12 +658,12 @@ namespace CALDERIO.Services.Xuat {
         }
         
         /// <remarks/>
-        public CALDERIO.Services.Nhan.commonListResponse Result {
+        public CALDERIO.Services.Xuat.commonListResponse Result {
             get {
                 // Shares the list response type with the other resend and registration results.
                 // The list is only meaningful after the check above has passed.
                 this.RaiseExceptionIfNecessary();
-                return ((CALDERIO.Services.Nhan.commonListResponse)(this.results[0]));
+                return ((CALDERIO.Services.Xuat.commonListResponse)(this.results[0]));
             }
         }
     }
@@ -682,12 +682,12 @@ namespace CALDERIO.Services.Xuat {
         }
         
         /// <remarks/>
-        public CALDERIO.Services.Nhan.commonListResponse Result {
+        public CALDERIO.Services.Xuat.commonListResponse Result {
             get {
                 // Same list response type and same guard order as the other list registrations in
                 // this file.
                 this.RaiseExceptionIfNecessary();
-                return ((CALDERIO.Services.Nhan.commonListResponse)(this.results[0]));
+                return ((CALDERIO.Services.Xuat.commonListResponse)(this.results[0]));
             }
         }
     }

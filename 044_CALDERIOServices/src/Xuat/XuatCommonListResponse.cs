@@ -10,27 +10,27 @@ using System.Net.Http;
 namespace CALDERIO.Services.XUAT
 {
 	/// <summary>
-	/// Wraps CALDERIO.Services.Nhan.commonListResponse for the issuing service; it is distinct from the Nhan and
+	/// Wraps Xuat.commonListResponse for the issuing service; it is distinct from the Nhan and
 	/// XacThuc list responses.
 	/// </summary>
-	public class XuatCommonListResponse : CALDERIO.Services.Nhan.commonListResponse
+	public class XuatCommonListResponse : Xuat.commonListResponse
 	{
 
 		public XuatCommonListResponse()
 		{
 
 		}
-		public XuatCommonListResponse(CALDERIO.Services.Nhan.commonListResponse t )
+		public XuatCommonListResponse(Xuat.commonListResponse t )
 		{
 			Util.TranferProperies(t, this);
 		}
 
 		/// <summary>
-		/// Creates a fresh CALDERIO.Services.Nhan.commonListResponse and fills it through Util.TranferProperies.
+		/// Creates a fresh Xuat.commonListResponse and fills it through Util.TranferProperies.
 		/// </summary>
-		public CALDERIO.Services.Nhan.commonListResponse ToBase()
+		public Xuat.commonListResponse ToBase()
 		{
-			CALDERIO.Services.Nhan.commonListResponse t = new CALDERIO.Services.Nhan.commonListResponse();
+			Xuat.commonListResponse t = new Xuat.commonListResponse();
 			Util.TranferProperies(this, t);
 			return t;
 		}

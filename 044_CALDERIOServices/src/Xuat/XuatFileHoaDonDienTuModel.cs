@@ -10,24 +10,24 @@ using System.Net.Http;
 namespace CALDERIO.Services.XUAT
 {
 	/// <summary>
-	/// Wraps CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel, the invoice model of the issuing service, under a FileHoaDonDienTu
+	/// Wraps Xuat.hoaDonModel, the invoice model of the issuing service, under a FileHoaDonDienTu
 	/// name.
 	/// </summary>
-	public class XuatFileHoaDonDienTuModel: CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel
+	public class XuatFileHoaDonDienTuModel: Xuat.hoaDonModel
 	{
 		public XuatFileHoaDonDienTuModel()
         {
 		}
-		public XuatFileHoaDonDienTuModel(CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel t)
+		public XuatFileHoaDonDienTuModel(Xuat.hoaDonModel t)
 		{
 			Util.TranferProperies(t, this );
 		}
 		/// <summary>
-		/// Builds a separate CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel, so the caller gets the plain base type.
+		/// Builds a separate Xuat.hoaDonModel, so the caller gets the plain base type.
 		/// </summary>
-		public CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel ToBase()
+		public Xuat.hoaDonModel ToBase()
         {
-			CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel t = new CALDERIO.Services.TruyenNhanThongDiep.hoaDonModel();
+			Xuat.hoaDonModel t = new Xuat.hoaDonModel();
 			Util.TranferProperies(this, t );
 			return t;
         }

@@ -2,7 +2,7 @@
 // it for nothing, so it holds no members.
 namespace SBHTTPTSPClient
 {
-    public class TElHTTPTSPClient
+    public partial class TElHTTPTSPClient
     {
     }
 }

@@ -2,7 +2,7 @@
 // no key and SetLicenseKey only records the value it is given.
 namespace SBUtils
 {
-    public static class __Global
+    public static partial class __Global
     {
         public static string LicenseKey { get; private set; }
 

@@ -9,7 +9,7 @@ using SBX509Ext;
 
 namespace SBX509
 {
-    public class TElX509Certificate
+    public partial class TElX509Certificate
     {
         private X509Certificate2 _cert;
 

@@ -6,7 +6,7 @@ using System.Xml;
 
 namespace SBXMLCore
 {
-    public class TElXMLDOMDocument : TElXMLDOMNode
+    public partial class TElXMLDOMDocument : TElXMLDOMNode
     {
         public TElXMLDOMDocument() : base(new XmlDocument { PreserveWhitespace = true }) { }
 

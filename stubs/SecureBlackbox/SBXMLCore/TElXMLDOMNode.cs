@@ -3,7 +3,7 @@ using System.Xml;
 
 namespace SBXMLCore
 {
-    public class TElXMLDOMNode
+    public partial class TElXMLDOMNode
     {
         protected internal XmlNode Node;
 

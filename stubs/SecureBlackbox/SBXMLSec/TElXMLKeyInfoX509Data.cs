@@ -8,7 +8,7 @@ using SBX509;
 
 namespace SBXMLSec
 {
-    public class TElXMLKeyInfoX509Data
+    public partial class TElXMLKeyInfoX509Data
     {
         public TElXMLKeyInfoX509Data(bool ownCertificate) { }
 

@@ -15,7 +15,7 @@ using SBXMLTransform;
 
 namespace SBXMLSig
 {
-    public class TElXMLSigner
+    public partial class TElXMLSigner
     {
         private bool _signed;
 
@@ -60,6 +60,7 @@ namespace SBXMLSig
             }
             if (IncludeKey) signedXml.KeyInfo = KeyData.ToKeyInfo();
             signedXml.ComputeSignature();
+            Signature.SignatureValue.Value = signedXml.SignatureValue;
             XmlElement signature = (XmlElement)doc.ImportNode(signedXml.GetXml(), true);
             Format(signature, 0, "");
             node.XmlNode.AppendChild(signature);

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Windows.Forms;
-using Services.iData.Server.Class;
+using DORMERIX.iData.Server.Class;
 
 namespace App.Credentials
 {
@@ -40,7 +40,7 @@ namespace App.Credentials
             }
         }
 
-        public bool TryAdd(CredentialEntry entry)
+        public bool TryAdd(UserDatas entry)
         {
             if (!HasCredential(entry.GetUserName(), entry.GetPassword()))
             {
@@ -55,7 +55,7 @@ namespace App.Credentials
 
         public bool HasCredential(string userName, string password)
         {
-            foreach (CredentialEntry entry in entries)
+            foreach (UserDatas entry in entries)
             {
                 if (entry.GetUserName() == userName && EncryptorDecryptor.Decrypt(entry.GetPassword()) == password)
                 {
@@ -68,7 +68,7 @@ namespace App.Credentials
 
         public bool Remove(string userName)
         {
-            foreach (CredentialEntry entry in entries)
+            foreach (UserDatas entry in entries)
             {
                 if (entry.GetUserName() == userName)
                 {

@@ -1,12 +1,12 @@
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
-using Services.TO.WellCome;
-using Services.iData.DBU;
-using Services.iData.Business;
-using Services.TO.Commons;
-using Services.MySQLLib;
-using Services.iData.Server;
+using DORMERIX.TO.WellCome;
+using DORMERIX.iData.DBU;
+using DORMERIX.iData.Business;
+using DORMERIX.TO.Commons;
+using DORMERIX.MySQLLib;
+using DORMERIX.iData.Server;
 
 namespace App.Launcher
 {
@@ -115,7 +115,7 @@ namespace App.Launcher
 
             if (flag == false)
             {
-                Services.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "ĐỊA CHỈ BẠN TRUY CẬP KHÔNG ĐƯỢC PHÉP.\nNhấn OK để đóng chương trình.");
+                DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "ĐỊA CHỈ BẠN TRUY CẬP KHÔNG ĐƯỢC PHÉP.\nNhấn OK để đóng chương trình.");
             }
 
             return flag;

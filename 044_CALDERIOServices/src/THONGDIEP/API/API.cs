@@ -9,6 +9,8 @@ using BaseMethod = DORMERIX.TO.BaseMethod;
 
 namespace CALDERIO.Services.THONGDIEP.API
 {
+    // The service reference this file imports: its types come before the joins in ServiceTypeJoins.cs.
+    using CALDERIO.Services.TruyenNhanThongDiep;
     public class Api
     {
         public string PBan = "Pha_ban_1.0.0";

@@ -2,7 +2,7 @@
 // OptionsMenu, OptionsView, OptionsSelection): plain settings that the stand-in keeps.
 namespace DevExpress.XtraTreeList
 {
-    public class TreeListOptions
+    public partial class TreeListOptions
     {
         public bool EnableAppearanceFocusedRow { get; set; } = true;
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DORMERIX.iData.Server;
-using DevExpress.XtraTabbedMdi;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
 using DORMERIX.TO.Commons;
@@ -10,7 +9,7 @@ using System.Drawing.Drawing2D;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DORMERIX.iData.BKupRestore;
+using DORMERIX.TOT.BKupRestore;
 using DORMERIX.TO.ServerUtil;
 namespace DORMERIX.iData.Server
 {

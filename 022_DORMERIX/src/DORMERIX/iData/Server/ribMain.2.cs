@@ -37,8 +37,8 @@ namespace DORMERIX.iData.Server
                     // result itself is not checked.
                     if (frmVelrilinDatabase.Valid)
                     {
-                        PRO.TTDVI.V2016.frmTTCty2016 frmTTCty = PRO.TTDVI.V2016.frmTTCty2016.GetInstance(AppType.HaiQuan);
-                        frmTTCty.ProgramType = AppType.HaiQuan;
+                        PRO.TTDVI.V2016.frmTTCty2016 frmTTCty = PRO.TTDVI.V2016.frmTTCty2016.GetInstance(AppType.HAIQ);
+                        frmTTCty.ProgramType = AppType.HAIQ;
                         frmTTCty.StartPosition = FormStartPosition.CenterScreen;
                         frmTTCty.OnLoad();
                         fncCallForm(frmTTCty, true);
@@ -153,11 +153,11 @@ namespace DORMERIX.iData.Server
                     break;
 
                 case "itembtn_Backup_iData":
-                    BKupRestore.Backup dial = new BKupRestore.Backup();
+                    DORMERIX.TOT.BKupRestore.Backup dial = new DORMERIX.TOT.BKupRestore.Backup(DORMERIX.TOT.BKupRestore.PgType.typeProgram.iDATA);
                     fncCallDialog(dial);
                     break;
                 case "itembtn_Restore_iData":
-                    BKupRestore.Restore frmRestore = new BKupRestore.Restore();
+                    DORMERIX.TOT.BKupRestore.Restore frmRestore = new DORMERIX.TOT.BKupRestore.Restore(DORMERIX.TOT.BKupRestore.PgType.typeProgram.iDATA);
 
                     if (fncCallDialog(frmRestore) == DialogResult.OK)
                     {
@@ -493,14 +493,14 @@ namespace DORMERIX.iData.Server
             {
                 // The account list must contain a row whose user name is "ID" in any case with
                 // password "CP". Only then is the configured account checked.
-                var query = oList.Where(i => (i.UserName.ToUpper() == "ID" && i.Password == "CP"));
+                var query = oList.Where(i => (i.UserName.ToUpper() == "ID" && i.Pass == "CP"));
 
                 if (query != null && query.Count() > 0)
                 {
                     
                     // The narrowed query is true only when the configured account is that same
                     // row, so isAdmin is set only when the configured account equals "ID"/"CP".
-                    query = query.Where(i => (i.UserName.ToUpper() == zenleTec.Config.Default.iDTaiKhoan.ToUpper() && i.Password == zenleTec.Config.Default.jalneTixKhau));
+                    query = query.Where(i => (i.UserName.ToUpper() == zenleTec.Config.Default.iDTaiKhoan.ToUpper() && i.Pass == zenleTec.Config.Default.jalneTixKhau));
 
 
                     if (query != null && query.Count() > 0)

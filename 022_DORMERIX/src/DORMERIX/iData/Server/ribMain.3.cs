@@ -18,8 +18,6 @@ namespace DORMERIX.iData.Server {
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using DevExpress.XtraTreeList;
-    using SecureBlackbox.PGP;
-    using SecureBlackbox.XMLSecurity;
     using DORMERIX.iData.Business;
     using DORMERIX.iData.DBU;
     using DORMERIX.iData.Server.Class;
@@ -27,15 +25,13 @@ namespace DORMERIX.iData.Server {
     using DORMERIX.iData.TaiKhoan.Forms;
     using DORMERIX.iHQ.HinhThucKy;
     using DORMERIX.MySQLLib;
-    using DORMERIX.MySQLUtilities;
+    using DORMERIX.MySQLLib;
     using DORMERIX.TO.Commons;
-    using DORMERIX.TO.Commons.wait;
     using DORMERIX.TO.ServerUtil;
     using DORMERIX.TO.WellCome;
     using System.Reflection;
     using DORMERIX.TO.Commons.Forms;
-    using DORMERIX.TO.Commons.Classes;
-    using DORMERIX.iData.BKupRestore;
+    using DORMERIX.TOT.BKupRestore;
     using static DORMERIX.TO.WellCome.CUpdate;
     using DORMERIX.iData.Server.Properties;
 
@@ -105,7 +101,7 @@ namespace DORMERIX.iData.Server {
         public void GetLocalDrives() {
             try {
                 drives.Clear();
-                ((CollectionBase)itemCboDrive.Items).Clear();
+                itemCboDrive.Items.Clear();
                 DriveInfo[] allDrives = DriveInfo.GetDrives();
                 foreach (DriveInfo drive in allDrives) {
                     HDD hd;
@@ -162,7 +158,7 @@ namespace DORMERIX.iData.Server {
                 try {
                     // The wait dialog is closed on both the success and the failure path, so it
                     // never stays open.
-                    Common.WaitDialog(Common.Proccessing.LoadData);
+                    Common.WaitDialog(Common.Proccessing.Loading);
                     fncOnloadDataDetail();
                     Common.CloseWaitDialog();
                 } catch {
@@ -277,7 +273,7 @@ namespace DORMERIX.iData.Server {
             ToolStripMenuItem btn = (ToolStripMenuItem)sender;
             if (btn.Equals(cms_btn_RefreshFile)) {
                 try {
-                    Common.WaitDialog(Common.Proccessing.LoadData);
+                    Common.WaitDialog(Common.Proccessing.Loading);
                     fncOnloadDataDetail();
                     Common.CloseWaitDialog();
                 } catch {
@@ -573,7 +569,7 @@ namespace DORMERIX.iData.Server {
             // timer.
             timerAutoGGmail.Stop();
             timerAutoGGmail.Enabled = false;
-            DORMERIX.iData.BKupRestore.GoogleSync Gsync = new DORMERIX.iData.BKupRestore.GoogleSync();
+            DORMERIX.TOT.BKupRestore.GoogleSync Gsync = new DORMERIX.TOT.BKupRestore.GoogleSync(DORMERIX.TOT.BKupRestore.PgType.typeProgram.iDATA);
             Gsync.OnBackupSyncGoogle();
 
         }

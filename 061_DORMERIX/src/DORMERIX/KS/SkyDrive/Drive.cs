@@ -3,7 +3,7 @@
 // files, and download and upload answer -1 (failed). No progress events are raised.
 namespace DORMERIX.KS.SkyDrive
 {
-    public class Drive
+    public partial class Drive
     {
         /// <summary>Progress of a download, in percent of the file.</summary>
         public class DownloadResult

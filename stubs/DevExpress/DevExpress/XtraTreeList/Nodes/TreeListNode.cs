@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace DevExpress.XtraTreeList.Nodes
 {
-    public class TreeListNode : System.Windows.Forms.TreeNode
+    public partial class TreeListNode : System.Windows.Forms.TreeNode
     {
         private readonly Dictionary<string, object> values = new Dictionary<string, object>();
 

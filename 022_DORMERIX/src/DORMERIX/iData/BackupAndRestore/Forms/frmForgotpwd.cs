@@ -79,7 +79,7 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
                                 {
                                     EmailManager.Email email = new EmailManager.Email
                                     {
-                                        To = this.txtEmail.Text,
+                                        ToAddress2 = this.txtEmail.Text,
                                         Subject = "Reset Password Tool DataServer",
                                         Body = this.GetStringResetPwd(this.txtUser.Text, newPass.ToString())
                                     };

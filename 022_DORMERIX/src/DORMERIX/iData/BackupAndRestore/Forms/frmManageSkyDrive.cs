@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DORMERIX.iData.Server.Class;
-using DORMERIX.SkyDrive;
+using DORMERIX.KS.SkyDrive;
 using DevExpress.XtraEditors;
 using DORMERIX.TO.Commons;
 using DevExpress.XtraLayout;

@@ -4,7 +4,6 @@ namespace DORMERIX.iData.Server.Class
 	using SBX509;
 	using SBXMLSec;
 	using SBXMLSig;
-	using SBXMLSigDefs;
 	
 	
 	/// <summary>

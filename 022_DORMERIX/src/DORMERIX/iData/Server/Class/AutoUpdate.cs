@@ -98,7 +98,7 @@ namespace DORMERIX.iData.Server.Class
                 {
                     DirectoryInfo df = new DirectoryInfo(ProgramPath);
                     int rs_count = 0;
-                    Utilities _utilities = new Utilities();
+                    DORMERIX.TO.ServerUtil.Utilities _utilities = new DORMERIX.TO.ServerUtil.Utilities();
                     worker.ReportProgress(0, "Đang lấy thông tin yêu cầu cập nhật");
                     Programversion[] rs_data = _utilities.AllUpdateFiles(PrgramID, Year, ref rs_count);
                     if (rs_data != null && rs_data.Length > 0)

@@ -13,7 +13,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using iDataLink;
-using myCommon;
 using DORMERIX.iData.Business;
 using DORMERIX.MySQLLib;
 using DORMERIX.TO.Commons;
@@ -305,10 +304,10 @@ namespace DORMERIX.iData.Server.Class
                     }
                     switch (ufile[i].typePHHD)
                     {
-                        case sTypePHHD.DINHKEM:
+                        case sTypePHHD.DinhKem:
                             spawType = "DINHKEM";
                             break;
-                        case sTypePHHD.QUYETDINH:
+                        case sTypePHHD.QuyetDinh:
                             spawType = "QUYETDINH";
                             break;
 
@@ -328,11 +327,11 @@ namespace DORMERIX.iData.Server.Class
 
                     switch (ufile[i].typePHHD)
                     {
-                        case sTypePHHD.DINHKEM:
+                        case sTypePHHD.DinhKem:
                             phhd.PATHNOTROOTDINHKEM = sPathFile.Replace(BaseParam.SavePath, "") + @"\" + sPath;
                             phhd.DINHKEM = sPathFileLocal;
                             break;
-                        case sTypePHHD.QUYETDINH:
+                        case sTypePHHD.QuyetDinh:
                             phhd.PATHNOTROOTQUYETDINH = sPathFile.Replace(BaseParam.SavePath, "") + @"\" + sPath;
                             phhd.QUYETDINH = sPathFileLocal;
                             break;
@@ -496,7 +495,7 @@ namespace DORMERIX.iData.Server.Class
                 string sWhere = string.Empty;
                 string sClause = string.Empty;
                 bool bResult = false;
-                DORMERIX.iData.Business.MuaVao objRow = new DORMERIX.iData.Business.MuaVao();
+                DORMERIX.iData.Business.PurchaseInvoice objRow = new DORMERIX.iData.Business.PurchaseInvoice();
                 #region Create condition
                 switch (sOCondition)
                 {
@@ -802,7 +801,7 @@ namespace DORMERIX.iData.Server.Class
                     DORMERIX.iData.Business.ToKhaiGTGT objRow = new DORMERIX.iData.Business.ToKhaiGTGT();
                     UtilCommon.fncSetValueFromStructToClass(fr, objRow);
                     string[] arrfield = new[] { "THANGTINHTHUE", "NAMTINHTHUE", "MASOTHUECTY", "PROID" };
-                    sCondition = UtilCommon.fncGetCondition(objRow, arrfield);
+                    sCondition = DORMERIX.iData.Business.UtilCommon.fncGetCondition(objRow, arrfield);
                     sClause = " WHERE " + sCondition;
                     sWhere = "SELECT * FROM " + objRow.TableName + sClause;
                     DataTable dt = objRow.DocBang(sWhere);

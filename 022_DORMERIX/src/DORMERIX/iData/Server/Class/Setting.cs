@@ -7,7 +7,7 @@ using System.Reflection;
 using DORMERIX.MySQLLib;
 using System.Data.SqlClient;
 using DORMERIX.TO.Commons;
-using DORMERIX.MySQLUtilities;
+using DORMERIX.MySQLLib;
 using DORMERIX.iData.Server.Class;
 
 namespace DORMERIX.iData.Server.Class

@@ -11,7 +11,7 @@ namespace DORMERIX.iData.Server.Class
 {
     public class UtilCommon
     {
-        public static TaiKhoan OnKiemTraKichHoat(string tendn, string mkhau, string mst,string progid)
+        public static DORMERIX.TO.ServerUtil.TaiKhoan OnKiemTraKichHoat(string tendn, string mkhau, string mst,string progid)
         {
             try
             {

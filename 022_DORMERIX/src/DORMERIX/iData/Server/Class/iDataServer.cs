@@ -21,14 +21,13 @@ using DORMERIX.PRO.DB;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.WellCome;
-using DORMERIX.iData.BKupRestore;
-using DORMERIX.iData.DAO;
+using DORMERIX.TOT.BKupRestore;
 using iDataLink;
 using DORMERIX.iData.Business;
 
 namespace DORMERIX.iData.Server.Class
 {
-    public class iDataServer : MarshalByRefObject, IiDataLink
+    public partial class iDataServer : MarshalByRefObject, IiDataLink
     {
         public MySQLUtilities mysql;
 
@@ -52,7 +51,7 @@ namespace DORMERIX.iData.Server.Class
         private void Init()
         {
             if (Connection == null)
-                Connection = Util.GetConnectInfo();
+                Connection = DORMERIX.MySQLLib.Util.GetConnectInfo();
             mysql = new MySQLUtilities();
             mysql.ConInfo = Connection;
         }
@@ -346,7 +345,7 @@ namespace DORMERIX.iData.Server.Class
         public List<iDataLink.ToKhaiSolbeVel> OnGetTKSolbeVel(string _MaSoThue, string _KyTinh)
         {
             CommandServer cmdsrv = new CommandServer();
-            List<iDataLink.ToKhaiSolbeVel> arrToKhai = new List<ToKhaiSolbeVel>();
+            List<iDataLink.ToKhaiSolbeVel> arrToKhai = new List<iDataLink.ToKhaiSolbeVel>();
             try
             {
                 string strCondition = string.Empty;
@@ -372,7 +371,7 @@ namespace DORMERIX.iData.Server.Class
                     {
                         if (!File.Exists(dr["FileCoSoSolbeVel"].ToString()) && !File.Exists(dr["FilePhuBTSolbeVel"].ToString()) && !File.Exists(dr["FileErrorSolbeVel"].ToString()) && !File.Exists(dr["FileResponseSolbeVel"].ToString()) && !File.Exists(dr["FileErrorSolbeVel"].ToString()))
                             continue;
-                        iDataLink.ToKhaiSolbeVel obj = new ToKhaiSolbeVel();                        
+                        iDataLink.ToKhaiSolbeVel obj = new iDataLink.ToKhaiSolbeVel();                        
                         obj.UserName = dr["UserProgram"].ToString().Trim();
                         obj.MaSoThue = dr["MaSoThue"].ToString().Trim();
                         obj.MaToKhai = dr["MaToKhai"].ToString().Trim();
@@ -700,15 +699,15 @@ namespace DORMERIX.iData.Server.Class
             {
                 String SQL = String.Empty;
                 String sCondition = String.Empty;
-                List<iDataLink.BanRa> ar = new List<BanRa>();
-                iDataLink.BanRa obj = new BanRa();
+                List<iDataLink.BanRa> ar = new List<iDataLink.BanRa>();
+                iDataLink.BanRa obj = new iDataLink.BanRa();
 
                 switch (_OptionCondition)
                 {
                     case OptionCondition.None:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND thangtinhthue = " + _KyTinhThue.ThangTinhThue + " AND namtinhthue = " + _KyTinhThue.NamTinhThue + " ";
                         break;
-                    case OptionCondition.FromDateAndToDate:
+                    case OptionCondition.TuNgayDenNgay:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND ngayhd BETWEEN '" + Common.FomatDate(_KyTinhThue.TuNgay).ToString("yyyy/MM/dd") + "' AND '" + Common.FomatDate(_KyTinhThue.DenNgay).ToString("yyyy/MM/dd") + "' ";
                         break;
                 }
@@ -720,7 +719,7 @@ namespace DORMERIX.iData.Server.Class
                 {
                     foreach (DataRow br_ in br.Rows)
                     {
-                        obj = new BanRa();
+                        obj = new iDataLink.BanRa();
 
                         obj = (iDataLink.BanRa)UtilCommon.fncSetValueToVariable(obj, br_);
 
@@ -750,7 +749,7 @@ namespace DORMERIX.iData.Server.Class
                     case OptionCondition.None:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND thangtinhthue = " + _KyTinhThue.ThangTinhThue + " AND namtinhthue = " + _KyTinhThue.NamTinhThue + " ";
                         break;
-                    case OptionCondition.FromDateAndToDate:
+                    case OptionCondition.TuNgayDenNgay:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND ngayhd BETWEEN '" + Common.FomatDate(_KyTinhThue.TuNgay).ToString("yyyy/MM/dd") + "' AND '" + Common.FomatDate(_KyTinhThue.DenNgay).ToString("yyyy/MM/dd") + "' ";
                         break;
                 }
@@ -783,7 +782,7 @@ namespace DORMERIX.iData.Server.Class
                     case OptionCondition.None:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND thangtinhthue = " + _KyTinhThue.ThangTinhThue + " AND namtinhthue = " + _KyTinhThue.NamTinhThue + " ";
                         break;
-                    case OptionCondition.FromDateAndToDate:
+                    case OptionCondition.TuNgayDenNgay:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND ngayhd BETWEEN '" + Common.FomatDate(_KyTinhThue.TuNgay).ToString("yyyy/MM/dd") + "' AND '" + Common.FomatDate(_KyTinhThue.DenNgay).ToString("yyyy/MM/dd") + "' ";
                         break;
                 }
@@ -826,7 +825,7 @@ namespace DORMERIX.iData.Server.Class
                     case OptionCondition.None:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND thangtinhthue = " + _KyTinhThue.ThangTinhThue + " AND namtinhthue = " + _KyTinhThue.NamTinhThue + " ";
                         break;
-                    case OptionCondition.FromDateAndToDate:
+                    case OptionCondition.TuNgayDenNgay:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND ngayhd BETWEEN '" + Common.FomatDate(_KyTinhThue.TuNgay).ToString("yyyy/MM/dd") + "' AND '" + Common.FomatDate(_KyTinhThue.DenNgay).ToString("yyyy/MM/dd") + "' ";
                         break;
                 }
@@ -851,14 +850,14 @@ namespace DORMERIX.iData.Server.Class
                 String SQL = String.Empty;
                 String sCondition = String.Empty;
 
-                List<PhatHanhHD> ar = new List<PhatHanhHD>();
+                List<iDataLink.PhatHanhHD> ar = new List<iDataLink.PhatHanhHD>();
 
                 switch (_OptionCondition)
                 {
                     case OptionCondition.None:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND thangtinhthue = " + _KyTinhThue.ThangTinhThue + " AND namtinhthue = " + _KyTinhThue.NamTinhThue + " ";
                         break;
-                    case OptionCondition.FromDateAndToDate:
+                    case OptionCondition.TuNgayDenNgay:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND ngaybatdausd BETWEEN '" + Common.FomatDate(_KyTinhThue.TuNgay).ToString("yyyy/MM/dd") + "' AND '" + Common.FomatDate(_KyTinhThue.DenNgay).ToString("yyyy/MM/dd") + "' ";
                         break;
                 }
@@ -872,7 +871,7 @@ namespace DORMERIX.iData.Server.Class
                 {
                     foreach (DataRow br_ in br.Rows)
                     {
-                        obj = new PhatHanhHD();
+                        obj = new iDataLink.PhatHanhHD();
 
                         obj = (iDataLink.PhatHanhHD)UtilCommon.fncSetValueToVariable(obj, br_);
 
@@ -901,7 +900,7 @@ namespace DORMERIX.iData.Server.Class
                     case OptionCondition.None:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND thangtinhthue = " + _KyTinhThue.ThangTinhThue + " AND namtinhthue = " + _KyTinhThue.NamTinhThue + " ";
                         break;
-                    case OptionCondition.FromDateAndToDate:
+                    case OptionCondition.TuNgayDenNgay:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND ngaybatdausd BETWEEN '" + Common.FomatDate(_KyTinhThue.TuNgay).ToString("yyyy/MM/dd") + "' AND '" + Common.FomatDate(_KyTinhThue.DenNgay).ToString("yyyy/MM/dd") + "' ";
                         break;
                 }
@@ -926,14 +925,14 @@ namespace DORMERIX.iData.Server.Class
                 String SQL = String.Empty;
                 String sCondition = String.Empty;
 
-                List<ToKhaiHaiQuan> ar = new List<ToKhaiHaiQuan>();
+                List<iDataLink.ToKhaiHaiQuan> ar = new List<iDataLink.ToKhaiHaiQuan>();
 
                 switch (_OptionCondition)
                 {
                     case OptionCondition.None:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND thang = " + _KyTinhThue.ThangTinhThue + " AND nam = " + _KyTinhThue.NamTinhThue + " ";
                         break;
-                    case OptionCondition.FromDateAndToDate:
+                    case OptionCondition.TuNgayDenNgay:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND ngayhd BETWEEN '" + Common.FomatDate(_KyTinhThue.TuNgay).ToString("yyyy/MM/dd") + "' AND '" + Common.FomatDate(_KyTinhThue.DenNgay).ToString("yyyy/MM/dd") + "' ";
                         break;
                 }
@@ -947,7 +946,7 @@ namespace DORMERIX.iData.Server.Class
                 {
                     foreach (DataRow br_ in br.Rows)
                     {
-                        obj = new ToKhaiHaiQuan();
+                        obj = new iDataLink.ToKhaiHaiQuan();
 
                         obj = (iDataLink.ToKhaiHaiQuan)UtilCommon.fncSetValueToVariable(obj, br_);
 
@@ -976,7 +975,7 @@ namespace DORMERIX.iData.Server.Class
                     case OptionCondition.None:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND thang = " + _KyTinhThue.ThangTinhThue + " AND nam = " + _KyTinhThue.NamTinhThue + " ";
                         break;
-                    case OptionCondition.FromDateAndToDate:
+                    case OptionCondition.TuNgayDenNgay:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND ngayhd BETWEEN '" + Common.FomatDate(_KyTinhThue.TuNgay).ToString("yyyy/MM/dd") + "' AND '" + Common.FomatDate(_KyTinhThue.DenNgay).ToString("yyyy/MM/dd") + "' ";
                         break;
                 }
@@ -1300,7 +1299,7 @@ namespace DORMERIX.iData.Server.Class
                     case OptionCondition.None:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND thangtinhthue = " + _KyTinhThue.ThangTinhThue + " AND namtinhthue = " + _KyTinhThue.NamTinhThue + " ";
                         break;
-                    case OptionCondition.FromDateAndToDate:
+                    case OptionCondition.TuNgayDenNgay:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND ngayhd BETWEEN '" + Common.FomatDate(_KyTinhThue.TuNgay).ToString("yyyy/MM/dd") + "' AND '" + Common.FomatDate(_KyTinhThue.DenNgay).ToString("yyyy/MM/dd") + "' ";
                         break;
                 }
@@ -1389,7 +1388,7 @@ namespace DORMERIX.iData.Server.Class
                     case OptionCondition.None:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND thang2 = " + _KyTinhThue.ThangTinhThue + " AND nam = " + _KyTinhThue.NamTinhThue + " ";
                         break;
-                    case OptionCondition.FromDateAndToDate:
+                    case OptionCondition.TuNgayDenNgay:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND c.ngayhd BETWEEN '" + Common.FomatDate(_KyTinhThue.TuNgay).ToString("yyyy/MM/dd") + "' AND '" + Common.FomatDate(_KyTinhThue.DenNgay).ToString("yyyy/MM/dd") + "' ";
                         break;
                 }
@@ -1477,7 +1476,7 @@ namespace DORMERIX.iData.Server.Class
                     case OptionCondition.None:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND thangtinhthue = " + _KyTinhThue.ThangTinhThue + " AND namtinhthue = " + _KyTinhThue.NamTinhThue + " ";
                         break;
-                    case OptionCondition.FromDateAndToDate:
+                    case OptionCondition.TuNgayDenNgay:
                         sCondition = " WHERE macongty = '" + SqlText(_KyTinhThue.MaSoThue) + "' AND ngaybatdausd BETWEEN '" + Common.FomatDate(_KyTinhThue.TuNgay).ToString("yyyy/MM/dd") + "' AND '" + Common.FomatDate(_KyTinhThue.DenNgay).ToString("yyyy/MM/dd") + "' ";
                         break;
                 }

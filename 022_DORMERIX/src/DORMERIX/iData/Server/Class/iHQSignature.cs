@@ -4,30 +4,11 @@ namespace DORMERIX.iData.Server.Class
 	using System.Windows.Forms;
 	using System.IO;
 	using SBXMLCore;
-	using SBXMLDefs;
 	using SBXMLSec;
 	using SBXMLSig;
-	using SBXMLSigDefs;
 	using SBX509;
 	using SBHTTPTSPClient;
-	using SBHTTP;
 	using SBWinCertStorage;
-	using SBX509Extensions;
-	using SBAppTypes;
-	using SBRTFReporter;
-	using SBStringUtils;
-	using SBConstants;
-	using SBXMLSecDefs;
-	using SBASN1Tree;
-	using SBMessageDigest;
-	using SBX509Util;
-	using SBPublicKeyCrypto;
-	using SBRSA;
-	using SBSHA1;
-	using SBMD5;
-	using SBMD2;
-	using SBMD4;
-	using SBRIPEMD;
 	using SBUtils;
 	
 	/// <summary>
@@ -384,7 +365,7 @@ namespace DORMERIX.iData.Server.Class
             try
             {
                 // Detection reads from the stream, which is why it is rewound before loading.
-                Format = SBX509.TElX509Certificate.DetectCertFileFormat(F);
+                Format = (SBX509.TSBCertificateFileFormat)SBX509.TElX509Certificate.DetectCertFileFormat(F);
                 F.Position = 0;
                 switch (Format)
                 {

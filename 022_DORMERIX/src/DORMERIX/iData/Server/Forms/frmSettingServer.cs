@@ -3,7 +3,7 @@ using DORMERIX.iData.Server.Class;
 using System.Windows.Forms;
 using System.IO;
 using System.Drawing;
-using DORMERIX.SkyDrive;
+using DORMERIX.KS.SkyDrive;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using DORMERIX.TO.Commons;

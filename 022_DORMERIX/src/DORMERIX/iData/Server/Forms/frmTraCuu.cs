@@ -9,7 +9,6 @@ namespace DORMERIX.iData.Server.Forms
 	using System.Windows.Forms;
 
 	using DevExpress.Utils;
-	using DevExpress.Utils.Menu;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Controls;
 	using DevExpress.XtraGrid.Columns;
@@ -61,8 +60,8 @@ namespace DORMERIX.iData.Server.Forms
             Common.FormatControl(this);
             // Defaults the range to the current month. The true and false arguments give its first
             // and last day, e.g. in March 2024, 01/03/2024 and 31/03/2024.
-            date_TuNgay.DateTime = UtilCommon.fncGetDateFromMonth(DateTime.Now.Month, DateTime.Now.Year, true);
-            date_DenNgay.DateTime = UtilCommon.fncGetDateFromMonth(DateTime.Now.Month, DateTime.Now.Year, false);
+            date_TuNgay.DateTime = DORMERIX.iData.Server.Class.UtilCommon.fncGetDateFromMonth(DateTime.Now.Month, DateTime.Now.Year, true);
+            date_DenNgay.DateTime = DORMERIX.iData.Server.Class.UtilCommon.fncGetDateFromMonth(DateTime.Now.Month, DateTime.Now.Year, false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -164,28 +163,28 @@ namespace DORMERIX.iData.Server.Forms
                         }
                         break;
                     case TableName.MuaVao:
-                        MuaVao mv = new MuaVao();
+                        PurchaseInvoice mv = new PurchaseInvoice();
                         dtData = mv.DocBang();
                         switch (stringFilter.ToUpper())
                         {
                             case "MÃ":
                                 {
-                                    sCol = MuaVao.MaMua;
+                                    sCol = PurchaseInvoice.MaMua;
                                     break;
                                 }
                             case "TÊN":
                                 {
-                                    sCol = MuaVao.TenNguoiBan;
+                                    sCol = PurchaseInvoice.TenNguoiBan;
                                     break;
                                 }
                             case "MST":
                                 {
-                                    sCol = MuaVao.MST;
+                                    sCol = PurchaseInvoice.MST;
                                     break;
                                 }
                             case "SỐ HĐ":
                                 {
-                                    sCol = MuaVao.SoHD;
+                                    sCol = PurchaseInvoice.SoHD;
                                     break;
                                 }
                         }
@@ -271,7 +270,7 @@ namespace DORMERIX.iData.Server.Forms
                 // The wait dialog opens only after validation passes. The caller closes it after
                 // this method returns, including on the early return and after a swallowed
                 // exception.
-                Common.WaitDialog(Common.Proccessing.IsProccessing);
+                Common.WaitDialog(Common.Proccessing.Default);
 
                 switch (tn)
                 {
@@ -350,7 +349,7 @@ namespace DORMERIX.iData.Server.Forms
                         break;
                     case TableName.MuaVao:
                         sSqlCondition = "Select * from MuaVao where ";
-                        DORMERIX.iData.Business.MuaVao mv = new DORMERIX.iData.Business.MuaVao();
+                        DORMERIX.iData.Business.PurchaseInvoice mv = new DORMERIX.iData.Business.PurchaseInvoice();
                         // This full-table read is replaced by every case below. It stands only if
                         // the filter text matches no case.
                         dtSource = mv.DocBang();
@@ -516,12 +515,12 @@ namespace DORMERIX.iData.Server.Forms
                     case TableName.MuaVao:
                         this.gridView.OptionsView.ColumnAutoWidth = false;
                         this.gridView.ColumnPanelRowHeight = 40;
-                        arr = new string[] { "STT",DORMERIX.iData.Business.MuaVao.KiHieuHDGDCC,DORMERIX.iData.Business.MuaVao.KiHieu
-                        ,DORMERIX.iData.Business.MuaVao.TenNguoiBan,DORMERIX.iData.Business.MuaVao.MST,DORMERIX.iData.Business.MuaVao.NgayHD,DORMERIX.iData.Business.MuaVao.SoHD
-                        ,DORMERIX.iData.Business.MuaVao.HangHoaDV,DORMERIX.iData.Business.MuaVao.DonVi
-                        ,DORMERIX.iData.Business.MuaVao.SoLuong,DORMERIX.iData.Business.MuaVao.DonGia,DORMERIX.iData.Business.MuaVao.ThanhTien,DORMERIX.iData.Business.MuaVao.MaMua
-                        ,DORMERIX.iData.Business.MuaVao.TienThue,DORMERIX.iData.Business.MuaVao.TongCong,DORMERIX.iData.Business.MuaVao.ThanhToan
-                        ,DORMERIX.iData.Business.MuaVao.XuLyHD};
+                        arr = new string[] { "STT",DORMERIX.iData.Business.PurchaseInvoice.KiHieuHDGDCC,DORMERIX.iData.Business.PurchaseInvoice.KiHieu
+                        ,DORMERIX.iData.Business.PurchaseInvoice.TenNguoiBan,DORMERIX.iData.Business.PurchaseInvoice.MST,DORMERIX.iData.Business.PurchaseInvoice.NgayHD,DORMERIX.iData.Business.PurchaseInvoice.SoHD
+                        ,DORMERIX.iData.Business.PurchaseInvoice.HangHoaDV,DORMERIX.iData.Business.PurchaseInvoice.DonVi
+                        ,DORMERIX.iData.Business.PurchaseInvoice.SoLuong,DORMERIX.iData.Business.PurchaseInvoice.DonGia,DORMERIX.iData.Business.PurchaseInvoice.ThanhTien,DORMERIX.iData.Business.PurchaseInvoice.MaMua
+                        ,DORMERIX.iData.Business.PurchaseInvoice.TienThue,DORMERIX.iData.Business.PurchaseInvoice.TongCong,DORMERIX.iData.Business.PurchaseInvoice.ThanhToan
+                        ,DORMERIX.iData.Business.PurchaseInvoice.XuLyHD};
                         arrcaption = new string[] { "STT","Ký Hiệu HĐ GDCC","Ký Hiệu","Tên người Bán","MST","Ngày HĐ","Số HĐ"
                         ,"Hàng Hóa - Dịch Vụ",
                         "ĐVT","Số Lượng","Đơn Giá","Thành Tiền","Mã","Tiền Thuế","Tổng Cộng","Thanh Toán"

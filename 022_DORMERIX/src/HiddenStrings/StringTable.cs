@@ -1,0 +1,12 @@
+// Stand-in for the hidden string table that the server's start (Program) reads by number; the table
+// is not in the first commit and is not decoded here: each lookup returns the key's number as text.
+namespace DORMERIX.iData.Server
+{
+    internal static class StringTable
+    {
+        public static string Get(int id)
+        {
+            return id.ToString();
+        }
+    }
+}

@@ -1,0 +1,7 @@
+// This reference's own copy of layDanhSachThongTinHDDTCompletedEventHandler (as the Xuat reference has it), so that its async calls hand back
+// this reference's own types.
+
+namespace CALDERIO.Services.Test_Upload
+{
+    public delegate void layDanhSachThongTinHDDTCompletedEventHandler(object sender, layDanhSachThongTinHDDTCompletedEventArgs e);
+}

@@ -1,0 +1,7 @@
+// This reference's own copy of dangKyDanhSachXuatHoaDonCompletedEventHandler (as the Xuat reference has it), so that its async calls hand back
+// this reference's own types.
+
+namespace CALDERIO.Services.TruyenNhanThongDiep
+{
+    public delegate void dangKyDanhSachXuatHoaDonCompletedEventHandler(object sender, dangKyDanhSachXuatHoaDonCompletedEventArgs e);
+}

@@ -1,0 +1,9 @@
+// This reference's own copy of the service type getListInvoice (the same WSDL type as Xuat.getListInvoice), so that the proxy
+// serializes one consistent set of its own types.
+
+namespace CALDERIO.Services.TruyenNhanThongDiep
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
+    public partial class getListInvoice {
+    }
+}

@@ -1,0 +1,34 @@
+// This reference's own copy of searchInvoiceEmailCompletedEventArgs (as the WS_CheckEmail reference has it), so that its async calls hand back
+// this reference's own types.
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Web.Services;
+using System.Xml.Serialization;
+using System;
+
+namespace CALDERIO.Services.TruyenNhanThongDiep
+{
+    [GeneratedCode("System.Web.Services", "4.8.3752.0"), DesignerCategory("code"), DebuggerStepThrough]
+    public class searchInvoiceEmailCompletedEventArgs : AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal searchInvoiceEmailCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public objReturnTraCuuHDDTEmail Result
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                base.RaiseExceptionIfNecessary();
+                return (objReturnTraCuuHDDTEmail)this.results[0];
+            }
+        }
+    }
+}

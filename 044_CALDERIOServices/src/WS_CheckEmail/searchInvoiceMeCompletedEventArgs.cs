@@ -1,0 +1,36 @@
+// This reference's own copy of searchInvoiceMeCompletedEventArgs (as the Xuat reference has it), so that its async calls hand back
+// this reference's own types.
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Web.Services.Protocols;
+using System.Web.Services;
+using System.Xml.Serialization;
+using System;
+
+namespace CALDERIO.Services.WS_CheckEmail
+{
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class searchInvoiceMeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal searchInvoiceMeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public objReturnTraCuuMe Result {
+            get {
+                // The search for this result shares its result type with searchPhathanhMe. Callers
+                // that switch on the result type alone cannot tell the two calls apart. Use the
+                // event or the user state instead.
+                this.RaiseExceptionIfNecessary();
+                return ((objReturnTraCuuMe)(this.results[0]));
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+// This reference's own copy of sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler (as the Xuat reference has it), so that its async calls hand back
+// this reference's own types.
+
+namespace CALDERIO.Services.WS_CheckEmail
+{
+    public delegate void sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler(object sender, sendMailByIdHoaDonCheckNewHDDTCompletedEventArgs e);
+}

@@ -1,0 +1,31 @@
+// This reference's own copy of the service type layDSachFileHoaDonByIdLoaiResponse (the same WSDL type as Xuat.layDSachFileHoaDonByIdLoaiResponse), so that the proxy
+// serializes one consistent set of its own types.
+using System.Web.Services.Protocols;
+using System.Web.Services;
+using System.Xml.Serialization;
+using System;
+
+namespace CALDERIO.Services.XacThuc
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
+    public partial class layDSachFileHoaDonByIdLoaiResponse {
+        
+        private commonListResponse returnField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public commonListResponse @return {
+            get {
+                return this.returnField;
+            }
+            set {
+                this.returnField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+// This reference's own copy of updateTinhTrangHoaDonByIdCompletedEventHandler (as the Xuat reference has it), so that its async calls hand back
+// this reference's own types.
+
+namespace CALDERIO.Services.XacThuc
+{
+    public delegate void updateTinhTrangHoaDonByIdCompletedEventHandler(object sender, updateTinhTrangHoaDonByIdCompletedEventArgs e);
+}

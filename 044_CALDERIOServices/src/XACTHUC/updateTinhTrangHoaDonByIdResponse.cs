@@ -1,0 +1,28 @@
+// This reference's own copy of the service type updateTinhTrangHoaDonByIdResponse (the same WSDL type as TruyenNhanThongDiep.updateTinhTrangHoaDonByIdResponse), so that the proxy
+// serializes one consistent set of its own types.
+
+namespace CALDERIO.Services.XacThuc
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
+    public class updateTinhTrangHoaDonByIdResponse
+    {
+        
+        private bool returnField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool @return {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get {
+                return this.returnField;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set {
+                this.returnField = value;
+            }
+        }
+    }
+}

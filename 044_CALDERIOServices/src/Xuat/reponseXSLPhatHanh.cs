@@ -1,0 +1,9 @@
+// This reference's own copy of the service type reponseXSLPhatHanh (the same WSDL type as TruyenNhanThongDiep.reponseXSLPhatHanh), so that the proxy
+// serializes one consistent set of its own types.
+
+namespace CALDERIO.Services.Xuat
+{
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]
+    public partial class reponseXSLPhatHanh : objResponse {
+    }
+}

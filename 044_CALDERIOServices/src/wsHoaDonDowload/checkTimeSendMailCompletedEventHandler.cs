@@ -1,0 +1,7 @@
+// This reference's own copy of checkTimeSendMailCompletedEventHandler (as the Xuat reference has it), so that its async calls hand back
+// this reference's own types.
+
+namespace CALDERIO.Services.wsHoaDonDowload
+{
+    public delegate void checkTimeSendMailCompletedEventHandler(object sender, checkTimeSendMailCompletedEventArgs e);
+}

@@ -1,0 +1,35 @@
+// This reference's own copy of getMauHoaDonTuyChonCompletedEventArgs (as the Xuat reference has it), so that its async calls hand back
+// this reference's own types.
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Web.Services.Protocols;
+using System.Web.Services;
+using System.Xml.Serialization;
+using System;
+
+namespace CALDERIO.Services.wsHoaDonDowload
+{
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class getMauHoaDonTuyChonCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal getMauHoaDonTuyChonCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public objMauHoaDonResponse Result {
+            get {
+                // The template response is passed back as received. A null reference is returned,
+                // not thrown, when the response holds no value.
+                this.RaiseExceptionIfNecessary();
+                return ((objMauHoaDonResponse)(this.results[0]));
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+// This reference's own copy of layDanhSachThongTinCaiDatHoaDonCompletedEventArgs (as the Xuat reference has it), so that its async calls hand back
+// this reference's own types.
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Web.Services.Protocols;
+using System.Web.Services;
+using System.Xml.Serialization;
+using System;
+
+namespace CALDERIO.Services.wsHoaDonDowload
+{
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class layDanhSachThongTinCaiDatHoaDonCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal layDanhSachThongTinCaiDatHoaDonCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public caiDatHoaDon[] Result {
+            get {
+                // As with the invoice list, the settings come back as an array that may be empty
+                // or null on success. Only a thrown exception signals a failed call.
+                this.RaiseExceptionIfNecessary();
+                return ((caiDatHoaDon[])(this.results[0]));
+            }
+        }
+    }
+}
