@@ -16,7 +16,7 @@ using DORMERIX.TO.Security;
 
 namespace DORMERIX.iData.TaiKhoan.Class
 {
-    public class ThongTinCongTy : IDDataClass
+    public partial class ThongTinCongTy : IDDataClass
     {
         private string _tinhThanhPho;
 

@@ -298,7 +298,7 @@ namespace DORMERIX.iData.TaiKhoan.Forms
         {
             try
             {
-                GetDataAssembly(DORMERIX.TO.ServerUtil.Util.StringToEnum<ProductType>(proid), rules);
+                GetDataAssembly(DORMERIX.TO.Commons.Common.StringToEnum<ProductType>(proid), rules);
                 return true;
             }
             catch (Exception ex)

@@ -9,6 +9,7 @@ using DORMERIX.ILicense;
 using DORMERIX.iData.Business;
 using DORMERIX.TO.Commons;
 using DORMERIX.ILicense.IKH;
+using DORMERIX.iData.TaiKhoan.Forms;
 
 namespace DORMERIX.iData.TaiKhoan.View
 {

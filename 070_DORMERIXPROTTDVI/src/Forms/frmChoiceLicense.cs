@@ -13,7 +13,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
     using PArgument;
     using System.Windows.Forms;
 
-    public class frmChoiceLicense : FormBasic
+    public partial class frmChoiceLicense : FormBasic
     {
         /// <summary>
         /// Sự kiện kiểm tra key trước khi xác thực
