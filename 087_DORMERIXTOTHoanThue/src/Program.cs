@@ -16,6 +16,7 @@ namespace DORMERIX.TOT.HoanThue
             // Must run before any window or control is created, or Windows Forms throws
             // InvalidOperationException.
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new frmMain());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
