@@ -45,7 +45,7 @@ namespace DORMERIX.iData.TaiKhoan.Forms
                 return true;
             // Deletes the row's record before the grid removes it; a negative result keeps the row
             // in the grid.
-            return view.DeleteBy(null) >= 0;
+            return view.DeleteBy((string[])null) >= 0;
         }
 
         private void SetReposity1()

@@ -118,6 +118,8 @@ namespace DORMERIX.PRO.TTDVI.Forms
         private void AcitveKey()
         {
             TTinCongTyView2016 CongTy = GetFocusCty();
+            if (CongTy == null && ChosenForAccount())
+                return;
             if (CongTy == null)
                 throw new Exception("Chưa chọn chương trình");
             string tempMaDichVu = CongTy.MaDichVu;
@@ -202,7 +204,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
         {
             var congTy = GetFocusCty();
             if (congTy == null)
-                return null;
+                return QueryForAccount();
             var param = new QueryLicenseParam()
             {
                 MaSoThue = congTy.MaSoThue,

@@ -13,7 +13,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
     using global::DORMERIX.TO.Commons.Forms;
     using Properties;
 
-    public class frmConfirmActiveLicense : FormBasic
+    public partial class frmConfirmActiveLicense : FormBasic
     {
         /// <summary>
         /// Hidden from the debugger's variable windows; the value is only stored and returned

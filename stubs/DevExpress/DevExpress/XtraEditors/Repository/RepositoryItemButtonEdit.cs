@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit: a button editor's settings.
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    public partial class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         /// <summary>Raised when one of the editor's buttons is pressed.</summary>
         public event Controls.ButtonPressedEventHandler ButtonClick;
