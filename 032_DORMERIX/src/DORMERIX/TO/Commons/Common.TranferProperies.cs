@@ -1,6 +1,3 @@
-using System;
-using System.Reflection;
-
 namespace DORMERIX.TO.Commons
 {
     public partial class Common
@@ -13,29 +10,7 @@ namespace DORMERIX.TO.Commons
         /// </summary>
         public static void TranferProperies(object source, object destination)
         {
-            if (source == null || destination == null) return;
-            foreach (PropertyInfo sourceProperty in source.GetType().GetProperties())
-            {
-                if (!sourceProperty.CanRead || sourceProperty.GetIndexParameters().Length > 0) continue;
-                PropertyInfo destinationProperty = destination.GetType().GetProperty(sourceProperty.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-                if (destinationProperty == null || !destinationProperty.CanWrite || destinationProperty.GetIndexParameters().Length > 0) continue;
-                try
-                {
-                    object value = sourceProperty.GetValue(source, null);
-                    if (value == null) continue;
-                    Type target = Nullable.GetUnderlyingType(destinationProperty.PropertyType) ?? destinationProperty.PropertyType;
-                    if (target.IsInstanceOfType(value))
-                        destinationProperty.SetValue(destination, value, null);
-                    else if (target == typeof(string))
-                        destinationProperty.SetValue(destination, value.ToString(), null);
-                    else
-                        destinationProperty.SetValue(destination, Convert.ChangeType(value, target), null);
-                }
-                catch (Exception ex)
-                {
-                    Log.WriteLog(typeof(Common), MethodBase.GetCurrentMethod().Name, ex.Message);
-                }
-            }
+            TranferProperies(source, destination, null, true);
         }
     }
 }
