@@ -20,6 +20,18 @@ namespace DORMERIX.PRO.TTDVI
         SOLNEVAN,
         PA24,
         IHMR,
-        HETHONG
+        HETHONG,
+        // The products below are named by the company forms (frmTTCty) and the shell (027); they come
+        // after the first commit's members so those keep their values.
+        ProGram,
+        GDTT,
+        TTDVI,
+        HKD,
+        TTDT,
+        HQA,
+        TCMP,
+        ABKED,
+        ABIV,
+        VNTAX
     }
 }

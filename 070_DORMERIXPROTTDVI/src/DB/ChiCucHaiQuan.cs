@@ -76,6 +76,10 @@ namespace DORMERIX.PRO.TTDVI.DB
       [MethodImpl(MethodImplOptions.NoInlining)] set => this.tinhtrangValue = value;
     }
 
+    /// <summary>The branch's column naming the import-export businesses it serves (the company form lists only
+    /// branches that have it).</summary>
+    public string DOANHNGHIEPXUATNHAPKHAU { get; set; }
+
     [MethodImpl(MethodImplOptions.NoInlining)]
     public ChiCucHaiQuan[] GetAllInfo()
     {

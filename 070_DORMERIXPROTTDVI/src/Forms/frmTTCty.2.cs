@@ -21,11 +21,13 @@ namespace DORMERIX.PRO.TTDVI.Forms
             {
                 try
                 {
+                    // The record shown is the one the rest of the form reads and saves.
+                    this.cty = cty;
 
                     // This runs with the social-insurance unit code and the tax code before any
                     // binding is built. It therefore sees the values as loaded, not as edited on
                     // the form.
-                    lblDistrict(cty.MaDVBHXH, cty.MaSoThue);
+                    GetDMBHXH(cty.MaDVBHXH, cty.MaSoThue);
 
                     // The list holds one entry per control, in the order added. All entries are
                     // handed over together, at the end, in a single call.

@@ -32,7 +32,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             // Only the "Thành phố" prefix is removed. The match below is an exact string
             // comparison, so any extra spacing or different wording gives null.
             if (!string.IsNullOrEmpty(tentinh)) tentinh = tentinh.Replace("Thành phố", "");
-            Utilities u = new Utilities();
+            DORMERIX.TO.ServerUtil.Utilities u = new DORMERIX.TO.ServerUtil.Utilities();
             QuanHuyen[] listQH = u.AllQuanHuyenColect();
             // The match is on tentinh only; tencs plays no part in it. When several districts
             // share the name, the first one wins.
@@ -121,7 +121,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
         {
             try
             {
-                Utilities u = new Utilities();
+                DORMERIX.TO.ServerUtil.Utilities u = new DORMERIX.TO.ServerUtil.Utilities();
                 CoQuanThue[] lst = u.GetAllCoQuanThue();
                 return lst.ToList<CoQuanThue>();
                 
@@ -143,7 +143,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             cTf7g1ZikZ.Properties.ValueMember = "MAHQ";
             // Tax offices without a display name are left out of this second lookup. Both lookups
             // share the same cached list.
-            cTf7g1ZikZ.Properties.DataSource = data.Where(r=>!string.IsNullOrEmpty(r.TENHIENTHI)).ToList();
+            cTf7g1ZikZ.Properties.DataSource = data.Where(r=>!string.IsNullOrEmpty(r.TenCoQuanThue)).ToList();
         }
 
         public void ReadTinh()
@@ -262,7 +262,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                     // it.
                     empty.MaSoThue = empty.TenCongTy = empty.ID = "";
                     list.Add(empty);
-                    CnHXiVwVGE.Properties.DataSource = list.Where(ut1BYOO6ju).ToList();
+                    CnHXiVwVGE.Properties.DataSource = list.Where(FilterMethodByIDTree).ToList();
                 }
             }
             catch
@@ -337,7 +337,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                     // Modes: 1 is add, 2 is edit, 3 and 4 are other view states, and any other
                     // value is read-only. Add and edit share the same control states, and only add
                     // clears the form.
-                    JhVocKHwlH(false, false, false, false, true, true, true, false);
+                    SetControlsState(false, false, false, false, true, true, true, false);
                     eGO7HYSvci.Focus();
                     // The form is cleared after focus is set, so the first field is focused while
                     // it is empty.
@@ -345,19 +345,19 @@ namespace DORMERIX.PRO.TTDVI.Forms
                     break;
                 // sửa
                 case 2:
-                    JhVocKHwlH(false, false, false, false, true, true, true, false);
+                    SetControlsState(false, false, false, false, true, true, true, false);
                     eGO7HYSvci.Focus();
                     break;
                 case 3:
-                    JhVocKHwlH(true, false, true, true, false, true, false, true);
+                    SetControlsState(true, false, true, true, false, true, false, true);
                     eGO7HYSvci.Focus();
                     break;
                 case 4:
-                    JhVocKHwlH(true, true, false, false, false, true, false, false);
+                    SetControlsState(true, true, false, false, false, true, false, false);
                     eGO7HYSvci.Focus();
                     break;
                 default:
-                    JhVocKHwlH(true, false, false, false, false, false, false, false);
+                    SetControlsState(true, false, false, false, false, false, false, false);
                     eGO7HYSvci.Focus();
                     break;
             }

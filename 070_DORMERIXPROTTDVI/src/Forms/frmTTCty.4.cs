@@ -134,7 +134,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                 return false;
 
             ShowEditObject();
-            SetReadOnlyObject(2);
+            MethodMode(2);
             return true;
         }
 
@@ -219,7 +219,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                     // stops the save.
                     if (!cty.ValidAccount(ref message, true))
                     {
-                        if (cty.TTinTKhoanKhoat != null && ((objResponseTaiKhoan)cty.TTinTKhoanKhoat).maCode == MaCodeTaiKhoanChuaKichHoat)
+                        if (cty.TTinTKhoanKhoat != null && cty.TTinTKhoanKhoat.maCode == MaCodeTaiKhoanChuaKichHoat)
                         {
                             if (!cty.ActiveAccount(ref message, true))
                             {
@@ -236,7 +236,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                 }
 
                 #endregion
-                result = SaveData();
+                result = _Save();
                 return result;
             }
             catch (Exception exc)
@@ -355,7 +355,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                     {
                         // A missing value is counted only when a control bound to that property is
                         // found, so an empty field with no bound control does not block saving.
-                        Control c = _FindControlByDataBinding(this.Controls, property);
+                        Control c = FindControlByBindingField(this.Controls, property);
                         if (c != null)
                         {
                             _SetError(c, err);
@@ -372,11 +372,11 @@ namespace DORMERIX.PRO.TTDVI.Forms
                                 // state budget code instead.
                                 if (!cty.KoSuDungMST)
                                 {
-                                    if (!Common.Numberic(val) || !Common.CheckTaxID(val.ToString()))
+                                    if (!Common.Numberic(val.ToString()) || !Common.CheckTaxID(val.ToString()))
                                     {
                                         // Unlike the empty-value branch, the control here is not
                                         // checked for null before the error is set.
-                                        Control c = _FindControlByDataBinding(this.Controls, property);
+                                        Control c = FindControlByBindingField(this.Controls, property);
                                         _SetError(c, CommonConstants.Ts24ErrMess010);
                                         count++;
                                     }
@@ -385,7 +385,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                                 {
                                     if (!Common.IsValidNSNN(val.ToString()))
                                     {
-                                        Control c = _FindControlByDataBinding(this.Controls, property);
+                                        Control c = FindControlByBindingField(this.Controls, property);
                                         _SetError(c, "Hướng dẫn nhập: Mã số Ngân sách Nhà nước gồm 7 số.");
                                         count++;
                                     }
@@ -397,7 +397,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                                 // not be empty" message.
                                 if (Common.ConvertDouble(val) <= 0)
                                 {
-                                    Control c = _FindControlByDataBinding(this.Controls, property);
+                                    Control c = FindControlByBindingField(this.Controls, property);
                                     _SetError(c, err);
                                     count++;
                                 }

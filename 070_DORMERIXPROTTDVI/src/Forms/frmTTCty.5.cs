@@ -214,7 +214,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             List<PhuongXa> dsPhuongXa = PhuongXa.Init();
             // Both district and ward must match exactly; the first match wins and null means no
             // ward was found.
-            var dt = dsPhuongXa.Where(x => x.HUYEN == qhuyen && x.PHUONGXA == pxa);
+            var dt = dsPhuongXa.Where(x => x.MaQuanHuyen == qhuyen && x.TEN == pxa);
             if (dt.Count() > 0)
                 return dt.First().MA;
             return null;
@@ -324,7 +324,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                             QuanHuyen[] dsquanhuyen = ut.AllQuanHuyenColect();
                             // The partner's district value is matched against district codes to
                             // fill the province name used for insurance signing.
-                            var listdsquanhuyen = dsquanhuyen.Where(a => a.MA == cttvan.quanHuyen);
+                            var listdsquanhuyen = dsquanhuyen.Where(a => a.MAQH == cttvan.quanHuyen);
                             if (listdsquanhuyen.Count() > 0)
                             {
                                 txtTinhTPKyJALRERO.Text = listdsquanhuyen.First().QUANHUYEN;
@@ -586,7 +586,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                     Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, "Không đúng format dữ liệu, không chuyển đổi được!");
                 frmThayDoiTTTK f = new frmThayDoiTTTK();
                 f.View(new TaiKhoanView(cty.TTinTKhoanKhoat));
-                f.EventCreateCompleteHandle += new frmThayDoiTTTK.CreateCompleteHandle(TTTaiKhoan_EventCreateCompleteHandle);
+                f.EventCreateCompleteHandle += new frmThayDoiTTTK.CreateCompleteHandle(CopyTaiKhoanKhoat);
                 f.ShowDialog(this);
             }
             else

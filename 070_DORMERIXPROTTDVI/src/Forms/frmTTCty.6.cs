@@ -32,7 +32,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
 
         private void RegisterEvents()
         {
-            FjJXZLLhhR.Validated += fnvBrrS0Uw;
+            FjJXZLLhhR.Validated += txtMST_EditValueChanged;
             RegisterLookupEvents();
             RegisterOptionEvents();
             RegisterProvinceEvents();
@@ -44,59 +44,59 @@ namespace DORMERIX.PRO.TTDVI.Forms
 
         private void RegisterTextValidatedEvent()
         {
-            QJk7PcjgqP.Validated += FiyByksmEL;
+            QJk7PcjgqP.Validated += txtTenKH_EditValueChanged;
         }
 
         private void RegisterTreeEvents()
         {
-            SphYT9fQv4.FocusedNodeChanged += L48BWqa7u3;
-            SphYT9fQv4.DoubleClick += pRWBZx5CXx;
+            SphYT9fQv4.FocusedNodeChanged += trlCompany_FocusedNodeChanged;
+            SphYT9fQv4.DoubleClick += trlCompany_DoubleClick;
         }
 
         private void RegisterAddressEvents()
         {
-            lTj7p4EHEo.Validated += YKEBAQCh57;
-            AEW71Do0QD.SelectedIndexChanged += kwfBxZpt7v;
-            RPL7sCeKie.SelectedIndexChanged += yObBQnxPfZ;
+            lTj7p4EHEo.Validated += cboXaPhuong_SelectedValueChanged;
+            AEW71Do0QD.SelectedIndexChanged += (s, e) => cbeQuanHQ_SelectedIndexChanged();
+            RPL7sCeKie.SelectedIndexChanged += cboTinh_SelectedValueChanged;
         }
 
         private void RegisterLookupEvents()
         {
-            FuQ70Qjdfi.QueryPopUp += YGkBMND64c;
-            cTf7g1ZikZ.EditValueChanged += HgyBD9vmag;
+            FuQ70Qjdfi.QueryPopUp += cboQuanhuyen_ClosePopup;
+            cTf7g1ZikZ.EditValueChanged += cboChiCucThue_SelectedIndexChanged;
         }
 
         private void RegisterOptionEvents()
         {
-            MLD7vBpUx1.CheckedChanged += lcHBwwL36a;
-            gLq7EQGHn3.EditValueChanged += ubTBV1nUDj;
-            bOk7UnboUb.OpenLink += hj1BhY5miW;
+            MLD7vBpUx1.CheckedChanged += chk_KyNgayJALRERO_CheckedChanged;
+            gLq7EQGHn3.EditValueChanged += cboLoaiUyNhiem_EditValueChanged;
+            bOk7UnboUb.OpenLink += txtChonDaiLyThue_OpenLink;
         }
 
         private void RegisterProvinceEvents()
         {
-            PFp79RtwtC.EditValueChanged += YQRBjwjlOB;
-            i4D7iNtPhr.SelectedIndexChanged += WiSB9jHyYt;
-            i4D7iNtPhr.EditValueChanged += D6kBfXruPx;
+            PFp79RtwtC.EditValueChanged += cboChiNhanhNhanUTEmail_SelectedIndexChanged;
+            i4D7iNtPhr.SelectedIndexChanged += cboTinhSpayByDRALAVO_SelectedIndexChanged;
+            i4D7iNtPhr.EditValueChanged += chk_NopThayTienMuaBHXNDuChung_CheckedChanged;
         }
 
         private void RegisterCheckEvents()
         {
-            bSX7mqDFJf.CheckedChanged += Xn0BKKBGyK;
-            LB87e9KM0e.CheckedChanged += XZcBJPd5eM;
-            zqA7lsvFl5.OpenLink += f4tBOqIZJl;
+            chckTaiKhoanKyKho.CheckedChanged += (s, e) => chckTaiKhoanKyKho_CheckedChanged();
+            chuakynopThue.CheckedChanged += (s, e) => chuakynopThue_CheckedChanged();
+            zqA7lsvFl5.OpenLink += txtDviCapTren_OpenLink;
         }
 
         private void RegisterComboEvents()
         {
-            LnXXYNesq4.EditValueChanged += ItcBdpACre;
-            dcy7rCLasd.CheckedChanged += PaqBcvTK3V;
+            LnXXYNesq4.EditValueChanged += cboLoaiDNghiUT_SelectedIndexChanged;
+            dcy7rCLasd.CheckedChanged += chk_PhanBoTheoKy_CheckedChanged;
         }
 
         private void RegisterOptionCheckEvents()
         {
-            Q9eXp0ZYpF.CheckedChanged += l4xBUh965g;
-            w2HXstCqef.CheckedChanged += XOwBvcKkHN;
+            Q9eXp0ZYpF.CheckedChanged += chkPhuongPhapTinhThue2_CheckedChanged;
+            w2HXstCqef.CheckedChanged += chkPhuongPhapTinhThue1_CheckedChanged;
         }
 
         private void RegisterButtonEvents()
@@ -105,7 +105,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             // loads.
             try
             {
-                OKG7O0IUCF.Properties.ButtonClick += OrVBEjV6H4;
+                OKG7O0IUCF.Properties.ButtonClick += txtSelectedPersonUtQuyen_ButtonClick;
             }
             catch
             {
@@ -114,7 +114,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
 
         private void RegisterLinkEvents()
         {
-            TqSyGoDioq.OpenLink += LoBB2a1hQa;
+            TqSyGoDioq.OpenLink += txtHTPT_OpenLink;
         }
 
         #endregion
@@ -213,20 +213,20 @@ namespace DORMERIX.PRO.TTDVI.Forms
         {
             try
             {
-                FTlXj8mIHs.MaSoThue = cty.MaSoThue;
-                OcIXKY4nZs.MaSoThue = cty.MaSoThue;
-                OcIXKY4nZs.MSTTS24 = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23614);
-                OcIXKY4nZs.DefaultPath = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23638);
+                nbProxy.MaSoThue = cty.MaSoThue;
+                nbDICHVUKYSO.MaSoThue = cty.MaSoThue;
+                nbDICHVUKYSO.MSTTS24 = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23614);
+                nbDICHVUKYSO.DefaultPath = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23638);
                 // The default path is created up front so LoadData can rely on the folder being
                 // there.
-                if (!Directory.Exists(OcIXKY4nZs.DefaultPath)) Directory.CreateDirectory(OcIXKY4nZs.DefaultPath);
+                if (!Directory.Exists(nbDICHVUKYSO.DefaultPath)) Directory.CreateDirectory(nbDICHVUKYSO.DefaultPath);
                 // An empty activation account leaves the viewer's current account value unchanged.
-                if (!string.IsNullOrEmpty(cty.TaiKhoanKichHoat)) OcIXKY4nZs.TaiKhoanDORMERIX = cty.TaiKhoanKichHoat;
+                if (!string.IsNullOrEmpty(cty.TaiKhoanKichHoat)) nbDICHVUKYSO.TaiKhoanDORMERIX = cty.TaiKhoanKichHoat;
                 // A null signer yields a null signer name instead of throwing.
-                OcIXKY4nZs.NguoiKy = cty.NguoiKy != null ? cty.NguoiKy.HoTen : null;
-                OcIXKY4nZs.EmailNguoiKy = cty.MaSoThue;
-                OcIXKY4nZs.TenCongTy = cty.TenCongTy;
-                OcIXKY4nZs.LoadData();
+                nbDICHVUKYSO.NguoiKy = cty.NguoiKy != null ? cty.NguoiKy.HoTen : null;
+                nbDICHVUKYSO.EmailNguoiKy = cty.MaSoThue;
+                nbDICHVUKYSO.TenCongTy = cty.TenCongTy;
+                nbDICHVUKYSO.LoadData();
             }
             catch
             {

@@ -25,12 +25,12 @@ namespace DORMERIX.PRO.TTDVI.Forms
             // current values instead of what was loaded earlier.
             if (e.Page.Equals(nbOXPAEbI0))
             {
-                LoadDataUyQuyen();
+                LoadContractInfo();
             }
 
             if (e.Page.Equals(O2gXf3bVOn))
             {
-                LoadDataUyQuyen();
+                LoadContractInfo();
             }
         }
       
@@ -55,9 +55,9 @@ namespace DORMERIX.PRO.TTDVI.Forms
         private void txtMST_EditValueChanged(object sender, EventArgs e)
         {
             // The tax-code lookup starts only once the text reaches 10 characters; shorter partial
-            // input never triggers LoadlDataMST.
+            // input never triggers TimThongTinDN.
             if (FjJXZLLhhR.Text.Length < 10) return;
-            LoadlDataMST(true);
+            TimThongTinDN(true);
         }
        
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -68,7 +68,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             // code never starts SearchInfoCompanyByMST.
             if (IsLoading||KhongSuDungTKhoan) return;
             if (QJk7PcjgqP.Properties.ReadOnly) return;
-            SearchInfoCompanyByMST();
+            TimThongTinDN(false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -140,7 +140,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             // code is then cleared so a code from the previous province is not saved.
             PFp79RtwtC.Text = i4D7iNtPhr.Text = RPL7sCeKie.Text;
             LoadComboCoQuanJALRERO();
-            LoadComboCoQuanThue();
+            InitCoQuanThue();
             cty.MaChiCuc = null;
         }
 
@@ -152,7 +152,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             // A closed popup with nothing picked leaves the district state alone.
             if (cTf7g1ZikZ.EditValue != null)
             {
-                OnQuanHuyenSelected();
+                cbeQuanHQ_EditValueChanged();
             }
         }
 
@@ -205,7 +205,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void frmDaiLyThue_SaveDataComplete()
         {
-            LoadDataDailyThueCTY();
+            LoadCanHanDaiLy();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -246,7 +246,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             // tax-code field also stop the search.
             if (IsLoading || KhongSuDungTKhoan) return;
             if (QJk7PcjgqP.Properties.ReadOnly) return;
-            SearchInfoCompanyByMST();
+            TimThongTinDN(false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

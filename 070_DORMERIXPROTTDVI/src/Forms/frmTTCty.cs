@@ -111,7 +111,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             OnCreateEventData();
             OnCreatePropertyData();
             OnCreateMeaningData();
-            this.tab.SelectedPageChanged += this.SelectChangedTabPage;
+            this.tab.SelectedPageChanged += this.xtabcTTcongty_SelectedPageChanged;
             OnAddfmCTietKySo();
             OnLoadDanhMucDV();
             OnLoadFmSML();
@@ -342,7 +342,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                     txtMatKhau.Text = this.Login.Username != "nguoidung1 " ? this.Login.Password : "";
                     DORMERIX.PRO.TTDVI.Viewer.TTinCongTyViewer c = new DORMERIX.PRO.TTDVI.Viewer.TTinCongTyViewer { UngDung = this.ProgramType.ToString(), TaiKhoanKichHoat = this.Login.Username, MatKhauTKKichHoat = this.Login.Password };
                     this.OnSetValueControl(c);
-                    this.EnableControl(2);
+                    this.MethodMode(2);
                     if (Login.TypeOfLogin == AccessType.Extranet)
                     {
                         chkInternet.Checked = false;
@@ -516,7 +516,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                     DORMERIX.PRO.TTDVI.Viewer.TTinCongTyViewer v = new DORMERIX.PRO.TTDVI.Viewer.TTinCongTyViewer { UngDung = this.ProgramType.ToString(), TaiKhoanKichHoat = this.Login.Username, MatKhauTKKichHoat = this.Login.Password };
                     SetEventNewTTinCtyView(v);
                     this.OnSetValueControl(v);
-                    this.EnableControl(2);
+                    this.MethodMode(2);
                     if (Login.TypeOfLogin == AccessType.Extranet)
                     {
                         chkInternet.Checked = false;
@@ -583,7 +583,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                     this.OnInsert();
                     return true;
                 }
-                this.EnableControl(3);
+                this.MethodMode(3);
                 string msg = null;
                 // EnableEdit ends up true when the account check fails, which forces edit mode
                 // below so the user can correct the login details.

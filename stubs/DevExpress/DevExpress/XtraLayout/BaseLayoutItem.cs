@@ -5,7 +5,7 @@ using System.Drawing;
 
 namespace DevExpress.XtraLayout
 {
-    public abstract class BaseLayoutItem : Component, ISupportInitialize
+    public abstract partial class BaseLayoutItem : Component, ISupportInitialize
     {
         public string Name { get; set; }
 

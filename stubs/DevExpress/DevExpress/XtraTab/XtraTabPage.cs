@@ -2,7 +2,7 @@
 // PageVisible is false stays in its control's page list but shows no tab.
 namespace DevExpress.XtraTab
 {
-    public class XtraTabPage : System.Windows.Forms.TabPage
+    public partial class XtraTabPage : System.Windows.Forms.TabPage
     {
         private bool pageVisible = true;
 
