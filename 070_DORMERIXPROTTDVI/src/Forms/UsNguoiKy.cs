@@ -92,12 +92,12 @@ namespace DORMERIX.PRO.TTDVI.Forms
             // their loaded values. After Clear a fresh viewer is created instead.
             if (NguoiKyViewer == null) NguoiKyViewer = new DORMERIX.PRO.TTDVI.Viewer.TTinNguoiKyViewer();
             // An UngDung of 0 falls back to AppTypeCurrent. Any non-zero value is kept as it is.
-            NguoiKyViewer.ungdung = (v.UngDung == 0?v.AppTypeCurrent:v.UngDung);
+            NguoiKyViewer.ungdung = (v.UngDung == "0"?v.AppTypeCurrent:v.UngDung);
             NguoiKyViewer.HoTen = UHoTen;
             NguoiKyViewer.Email = UEmail;
             NguoiKyViewer.MaSoThue = v.MaSoThue;
             // KyDuyet follows the visibility of the link: 1 when it is shown, 0 when it is hidden.
-            NguoiKyViewer.KyDuyet = UKyTat ? 1 : 0;
+            NguoiKyViewer.KyDuyet = UKyTat ? "1" : "0";
             NguoiKyViewer.ChucDanh = txtChucDanh.Text;
             return NguoiKyViewer;
         }

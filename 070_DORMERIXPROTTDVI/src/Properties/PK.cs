@@ -14,7 +14,7 @@ namespace DORMERIX.PRO.TTDVI.Properties
 {
     [DebuggerNonUserCode]
     [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
-    internal class Resources
+    internal partial class Resources
     {
         private static ResourceManager resourceMan;
 
