@@ -1,0 +1,76 @@
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DORMERIX.PRO.TTDVI;
+using DORMERIX.PRO.TTDVI.Forms;
+using DORMERIX.PRO.TTDVI.Viewer;
+using Xunit;
+
+namespace Tests.P070_DORMERIXPROTTDVI
+{
+    // 070's company form (frmTTCty) as 027's shell opens it: the shared instance, for a program that
+    // runs without an online account.
+    public class CompanyFormTests
+    {
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return form.Controls.Find(name, true).OfType<T>().Single();
+        }
+
+        [Fact]
+        public void LoadedCompanyShowsInItsBoxesAndEditsGoBackToTheRecord()
+        {
+            frmTTCty form = frmTTCty.GetInstance();
+            try
+            {
+                Assert.Same(form, frmTTCty.GetInstance());
+                form.KhongSuDungTKhoan = true;
+                form.ProgramType = AppType.ProGram;
+                form.Show();
+                Application.DoEvents();
+                var company = new TTinCongTyViewer { ID = "cty-1", MaSoThue = "0101234567", MaDVBHXH = "TA1234A", SoTaiKhoan = "0011001234567" };
+
+                Assert.True(form.OnLoad(company));
+
+                TextEdit unit = Find<TextEdit>(form, "ControlMaJALRERO");
+                TextEdit account = Find<TextEdit>(form, "ControlSoTKNH");
+                Assert.Equal("TA1234A", unit.Text);
+                Assert.Equal("0011001234567", account.Text);
+                account.EditValue = "0011009999999";
+                Assert.Equal("0011009999999", company.SoTaiKhoan);
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+            }
+            Assert.NotSame(form, frmTTCty.GetInstance());
+            frmTTCty.GetInstance().Dispose();
+        }
+
+        [Fact]
+        public void EachProductShowsOnlyItsOwnSections()
+        {
+            using (frmTTCty form = frmTTCty.GetInstance(AppType.IHMR))
+            {
+                form.KhongSuDungTKhoan = true;
+                form.Show();
+                Application.DoEvents();
+                // IHMR is the one product with two sections: tax and insurance.
+                Assert.True(form.Tax2014);
+                Assert.True(form.JALRERO);
+                Assert.False(form.HaiQuan || form.ThongKe || form.KeToan || form.VALRINOR);
+
+                form.ProgramType = AppType.HAIQ;
+                Assert.True(form.HaiQuan);
+                Assert.False(form.Tax2014 || form.JALRERO || form.ThongKe || form.KeToan || form.VALRINOR);
+
+                // SOLNEVAN shows no section and hides the social-insurance page as well.
+                form.ProgramType = AppType.SOLNEVAN;
+                Assert.False(form.Tax2014 || form.JALRERO || form.HaiQuan || form.ThongKe || form.KeToan || form.VALRINOR);
+                Assert.False(Find<Control>(form, "tabSocial") is DevExpress.XtraTab.XtraTabPage page && page.PageVisible);
+                form.Close();
+            }
+        }
+    }
+}
