@@ -17,7 +17,8 @@ namespace DORMERIX.PArgument
             Idata,
             LicenseKey,
             EconAccount,
-            TaxDeclara
+            TaxDeclara,
+            Online
         }
         public AppUpdateInfo InfoUpdate { get; set; } = null;
         public UserProfile User { get; set; } = new UserProfile();

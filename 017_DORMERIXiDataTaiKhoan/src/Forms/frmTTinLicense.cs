@@ -35,5 +35,18 @@ namespace DORMERIX.iData.TaiKhoan.Forms
                 "Gói: " + view.MaGoiSp + " " + view.TenGoiSp
             });
         }
+
+        /// <summary>The licence of a company of 070's company form (UNLicense's details button).</summary>
+        public void GetTTinLicense(DORMERIX.PRO.TTDVI.V2016.TTinCongTyView2016 view)
+        {
+            if (view == null) return;
+            txtInfo.Text = string.Join("\r\n", new[]
+            {
+                "Mã số thuế: " + view.MaSoThue,
+                "Ứng dụng: " + view.UngDung,
+                "Mã dịch vụ: " + view.MaDichVu,
+                "Khóa: " + view.LicenseKey
+            });
+        }
     }
 }

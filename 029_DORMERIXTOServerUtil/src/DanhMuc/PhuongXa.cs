@@ -14,7 +14,7 @@ namespace DORMERIX.TO.ServerUtil
         /// <summary>
         /// The list, from XML/PHUONG_XA.XML beside the program.
         /// </summary>
-        public static IEnumerable<PhuongXa> Init()
+        public static List<PhuongXa> Init()
         {
             return CatalogFile.Load<PhuongXa>("PHUONG_XA");
         }

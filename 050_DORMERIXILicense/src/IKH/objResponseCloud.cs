@@ -15,5 +15,12 @@ namespace DORMERIX.ILicense.IKH
 	[XmlType(Namespace = "http://factory.ws.vn.com.SolbeVel/")]
 	public class objResponseCloud
 	{
+		/// <remarks/>
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string code { get; set; }
+
+		/// <remarks/>
+		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string des { get; set; }
 	}
 }

@@ -8,6 +8,8 @@ using DORMERIX.PRO.TTDVI.DB;
 using DORMERIX.ILicense;
 using DORMERIX.PArgument;
 using DORMERIX.TO.Commons;
+using IKH = DORMERIX.ILicense.IKH;
+using DORMERIX.iData.TaiKhoan.Forms;
 namespace DORMERIX.PRO.TTDVI.V2016
 {
     public partial class UNLicense : XtraUserControl

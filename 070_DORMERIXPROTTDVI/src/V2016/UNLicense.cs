@@ -9,6 +9,7 @@ using DORMERIX.ILicense;
 using System.Reflection;
 using DORMERIX.PArgument;
 using DORMERIX.TO.Commons;
+using IKH = DORMERIX.ILicense.IKH;
 namespace DORMERIX.PRO.TTDVI.V2016
 {
     public partial class UNLicense : XtraUserControl

@@ -22,7 +22,6 @@ using DORMERIX.TO.ServerUtil.NTDT.CT;
 using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
 using DORMERIX.TOT.SynciData;
 using DORMERIX.HDGiaoDichDORMERIX;
-using DORMERIX.HDGiaoDichDORMERIX.Models;
 using System.Drawing;
 
 

@@ -16,7 +16,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
     public partial class frmTTCty2016 : DORMERIX.TO.Commons.Forms.FormBasicInfomation
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private bool OnSave()
+        private bool TaskSave()
         {
             try
             {

@@ -29,7 +29,6 @@ namespace DORMERIX.PRO.TTDVI.V2016
     {
         private static frmTTCty2016 instance;
 
-        private EventReturnInfoHandle eventReturnInfo;
         private SaveCompleteHandle saveComplete;
         private EventReturnGoiSPHandle eventReturnGoiSP;
         private phanquyenCty phanQuyenCty;

@@ -21,10 +21,6 @@ namespace DORMERIX.PRO.TTDVI.V2016
 {
     public partial class frmTTCty2016 : FormBasicInfomation
     {
-        public delegate void EventReturnInfoHandle(TTinCongTyView2016 Info);
-
-        public delegate void EventReturnGoiSPHandle(LicenseLocal c);
-
         private EventReturnInfoHandle eventReturnInfo;
 
         public event EventReturnInfoHandle EventReturnInfo
@@ -41,8 +37,6 @@ namespace DORMERIX.PRO.TTDVI.V2016
                 eventReturnInfo -= value;
             }
         }
-
-        public delegate void SaveCompleteHandle(TTinCongTyView2016 c);
 
         private SaveCompleteHandle eventSaveCompleteArg;
 
@@ -73,8 +67,6 @@ namespace DORMERIX.PRO.TTDVI.V2016
                 eventSelectLicense -= value;
             }
         }
-
-        public delegate void NewTTinCtyViewHandle(TTinCongTyView2016 c);
 
         public event NewTTinCtyViewHandle EventNewTTinCtyView;
 

@@ -17,6 +17,13 @@ namespace DORMERIX.PRO.TTDVI.Viewer
 {
     public class TTinCongTyViewer : ThongTinCongTy
     {
+        /// <summary>
+        /// The UngDung of the combined product, whose entries are matched on AppTypeCurrent (the
+        /// application the save loop is at, as frmTTCty2016's "TONG" save sets it); not in the first
+        /// commit.
+        /// </summary>
+        public const string UngDungTriTue = "TONG";
+
         public delegate bool CheckValidAccountHandle(object sender, string programid, string user, string pass, ref string msgerror);
 
         public event CheckValidAccountHandle EventCheckValidAccount;

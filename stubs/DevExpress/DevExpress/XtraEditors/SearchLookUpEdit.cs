@@ -23,6 +23,12 @@ namespace DevExpress.XtraEditors
             get { return (Repository.RepositoryItemSearchLookUpEdit)base.Properties; }
         }
 
+        /// <summary>The grid view of the drop-down: Properties.View.</summary>
+        public DevExpress.XtraGrid.Views.Grid.GridView View
+        {
+            get { return Properties.View; }
+        }
+
         public event System.ComponentModel.CancelEventHandler QueryPopUp;
 
         /// <summary>The same event as Properties.ParseEditValue.</summary>

@@ -7,6 +7,7 @@ namespace DevExpress.XtraEditors.Controls
         Ellipsis,
         Glyph,
         Delete,
-        Up
+        Up,
+        Plus
     }
 }
