@@ -28,7 +28,7 @@ namespace Tests.P070_DORMERIXPROTTDVI
                 form.ProgramType = AppType.ProGram;
                 form.Show();
                 Application.DoEvents();
-                var company = new TTinCongTyViewer { ID = "cty-1", MaSoThue = "0101234567", MaDVBHXH = "TA1234A", SoTaiKhoan = "0011001234567" };
+                var company = new DORMERIX.PRO.TTDVI.V2016.TTinCongTyView2016 { ID = "cty-1", MaSoThue = "0101234567", MaDVBHXH = "TA1234A", SoTaiKhoan = "0011001234567" };
 
                 Assert.True(form.OnLoad(company));
 
@@ -68,7 +68,8 @@ namespace Tests.P070_DORMERIXPROTTDVI
                 // SOLNEVAN shows no section and hides the social-insurance page as well.
                 form.ProgramType = AppType.SOLNEVAN;
                 Assert.False(form.Tax2014 || form.JALRERO || form.HaiQuan || form.ThongKe || form.KeToan || form.VALRINOR);
-                Assert.False(Find<Control>(form, "tabSocial") is DevExpress.XtraTab.XtraTabPage page && page.PageVisible);
+                var pages = Find<DevExpress.XtraTab.XtraTabControl>(form, "tab").TabPages;
+                Assert.False(pages.Single(p => p.Name == "tabSocial").PageVisible);
                 form.Close();
             }
         }

@@ -19,8 +19,11 @@ namespace DORMERIX.PRO.TTDVI.Forms
 
         private List<CoQuanThue> MpKY8q5KEb;
 
-        /// <summary>The company shown (set by OnSetValueControl), which the form reads and saves.</summary>
-        protected TTinCongTyViewer cty = new TTinCongTyViewer();
+        /// <summary>
+        /// The company shown (set by OnSetValueControl), which the form reads and saves. It starts as
+        /// the 2016 view, the kind the user and signer panels read (they cast it to TTinCongTyView2016).
+        /// </summary>
+        protected TTinCongTyViewer cty = new V2016.TTinCongTyView2016();
 
         private NewTTinCtyViewHandle _GetDataBeforeSave;
 
