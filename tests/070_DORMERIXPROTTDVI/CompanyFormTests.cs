@@ -73,5 +73,24 @@ namespace Tests.P070_DORMERIXPROTTDVI
                 form.Close();
             }
         }
+
+        [Fact]
+        public void TheTwoTaxMethodsExcludeEachOther()
+        {
+            using (frmTTCty form = frmTTCty.GetInstance(AppType.THUE))
+            {
+                form.KhongSuDungTKhoan = true;
+                form.Show();
+                Application.DoEvents();
+                CheckEdit first = Find<CheckEdit>(form, "Q9eXp0ZYpF");
+                CheckEdit second = Find<CheckEdit>(form, "w2HXstCqef");
+                first.Checked = true;
+                second.Checked = true;
+                Assert.False(first.Checked);
+                first.Checked = true;
+                Assert.False(second.Checked);
+                form.Close();
+            }
+        }
     }
 }
