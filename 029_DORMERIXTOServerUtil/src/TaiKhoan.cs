@@ -8,6 +8,8 @@ namespace DORMERIX.TO.ServerUtil
     [System.Xml.Serialization.XmlType(Namespace = "http://factory.ws.vn.com.SolbeVel/")]
     public partial class TaiKhoan
     {
+        // Its id, login, service code, main account and expiry date are wUseraccount's (TaiKhoan.Service.cs).
+
         /// <summary>
         /// Kinds of service an account is registered for.
         /// </summary>
@@ -16,10 +18,6 @@ namespace DORMERIX.TO.ServerUtil
             OFFIWAY,
             VANPHONG_BAN_QUYEN
         }
-
-        public int id { get; set; }
-
-        public string tenDangNhap { get; set; }
 
         public string matKhau { get; set; }
 
@@ -35,20 +33,14 @@ namespace DORMERIX.TO.ServerUtil
 
         public string programId { get; set; }
 
-        public string maDichVu { get; set; }
-
         public string tenDichVu { get; set; }
 
         public LoaiTkhoan LoaiDichVu { get; set; }
-
-        public int maTaiKhoanChinh { get; set; }
 
         /// <summary>0 while the account is not activated.</summary>
         public int tinhTrang { get; set; }
 
         public string ngayBatDau { get; set; }
-
-        public string ngayHetHan { get; set; }
 
         public string maCauHoi { get; set; }
 
