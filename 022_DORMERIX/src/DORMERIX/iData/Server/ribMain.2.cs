@@ -37,10 +37,11 @@ namespace DORMERIX.iData.Server
                     // result itself is not checked.
                     if (frmVelrilinDatabase.Valid)
                     {
-                        PRO.TTDVI.V2016.frmTTCty2016 frmTTCty = PRO.TTDVI.V2016.frmTTCty2016.GetInstance(AppType.HAIQ);
+                        // frmTTCty2016 is left out of 070's build (its designer part is not in the first
+                        // commit); the built version of the company form, frmTTCty, loads on Load itself.
+                        PRO.TTDVI.Forms.frmTTCty frmTTCty = PRO.TTDVI.Forms.frmTTCty.GetInstance(AppType.HAIQ);
                         frmTTCty.ProgramType = AppType.HAIQ;
                         frmTTCty.StartPosition = FormStartPosition.CenterScreen;
-                        frmTTCty.OnLoad();
                         fncCallForm(frmTTCty, true);
                         frmTTCty.Activate();
                     }
