@@ -49,10 +49,10 @@ namespace PritaTix
                 pb.ListDefault = ImageList;
 
                 WireControl();
-                // The indexer throws if "MainScreen.png" is missing or if LoadDefaulImage left
-                // ImageList null. The catch below then skips every later step, including the
-                // browser, the database server, the memory timer and paging.
-                DefaulConfig a = ImageList["MainScreen.png"];
+                // The main screen's picture is DefaulConfig's "btnPictures" entry. The indexer throws
+                // if LoadDefaulImage left ImageList null; the catch below then skips every later step,
+                // including the browser, the database server, the memory timer and paging.
+                DefaulConfig a = ImageList["btnPictures"];
                 MainControlPanel.ContentImage = a.Image;
                 InitAndStartBrowser();
                 InitAndStartMySQL();
@@ -162,23 +162,23 @@ namespace PritaTix
 
         private void InitAndStartBrowser()
         {
-            string url = Enums.MainMeneShow;
+            string url = MainMenuLink.MainMeneShow;
             string time = DateTime.Now.ToString();
             string uri = url;
-            // The signed text is Enums.MainMenu followed by the local time string.
+            // The signed text is MainMenuLink.MainMenu followed by the local time string.
             // DateTime.Now.ToString() follows the current culture, so the server must rebuild
             // exactly the same text.
-            string signature = CreateSignature(Enums.MainMenu, time);
+            string signature = CreateSignature(MainMenuLink.MainMenu, time);
 
             #region Pass Armument to EndPoints URL
 
             DirectAccount a = new DirectAccount();
             string listaccount = a.GetListAccount();
 
-            // The Enums prefixes carry the parameter names, so the values are appended raw and
+            // The MainMenuLink prefixes carry the parameter names, so the values are appended raw and
             // unescaped. The time here must be the same string that was signed above, or the
             // server's signature check cannot match.
-            uri = uri + Enums.userName + time + Enums.TokenData + signature + Enums.Customer + listaccount;
+            uri = uri + MainMenuLink.userName + time + MainMenuLink.TokenData + signature + MainMenuLink.Customer + listaccount;
 
 
             #endregion
@@ -195,7 +195,7 @@ namespace PritaTix
             if (sMethod == null)
                 return null;
             string signString = sMethod + sTime;
-            string signature = calculateHMAC(signString, Enums.EndPointSecretKey);
+            string signature = calculateHMAC(signString, MainMenuLink.EndPointSecretKey);
             return signature;
         }
 
@@ -270,7 +270,7 @@ namespace PritaTix
                     // attaching it twice.
                     frm.FormClosed -= f_FormClosed;
                     frm.FormClosed += f_FormClosed;
-                    frm.ProgramType = AppType.ProGram;
+                    frm.ProgramType = AppType.All;
                     frm.StartPosition = FormStartPosition.CenterScreen;
                     frm.KhongSuDungTKhoan = true;
                     frm.WindowState = FormWindowState.Maximized;
