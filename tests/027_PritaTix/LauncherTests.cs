@@ -6,7 +6,6 @@ namespace Tests.P027_PritaTix
 {
     /// <summary>
     /// The suite's shell (027): where a tile looks for its program, and the login choices it remembers.
-    /// Its main window is not built yet (see its csproj).
     /// </summary>
     public class LauncherTests
     {
