@@ -270,7 +270,7 @@ namespace PritaTix
                     // attaching it twice.
                     frm.FormClosed -= f_FormClosed;
                     frm.FormClosed += f_FormClosed;
-                    frm.ProgramType = AppType.All;
+                    frm.ProgramType = AppType.ProGram;
                     frm.StartPosition = FormStartPosition.CenterScreen;
                     frm.KhongSuDungTKhoan = true;
                     frm.WindowState = FormWindowState.Maximized;
