@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraBars.BarOptions: a bar's layout switches, kept as plain values.
 namespace DevExpress.XtraBars
 {
-    public class BarOptions
+    public partial class BarOptions
     {
         public bool MultiLine { get; set; }
 

@@ -15,6 +15,13 @@ namespace DevExpress.XtraBars
             BeginGroup = beginGroup;
         }
 
+        /// <summary>A link with its own settings (userDefines says which); the stand-in keeps the item and beginGroup.</summary>
+        public LinkPersistInfo(BarLinkUserDefines userDefines, BarItem item, string keyTip, bool beginGroup, bool mostRecentlyUsed, bool visible, int width)
+        {
+            Item = item;
+            BeginGroup = beginGroup;
+        }
+
         public bool BeginGroup { get; private set; }
 
         public BarItem Item { get; private set; }

@@ -5,6 +5,7 @@ namespace DevExpress.XtraEditors
     {
         Default,
         MiddleLeft,
-        MiddleCenter
+        MiddleCenter,
+        TopLeft
     }
 }

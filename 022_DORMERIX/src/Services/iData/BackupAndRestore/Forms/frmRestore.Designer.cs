@@ -1,4 +1,4 @@
-namespace Services.iData.BackupAndRestore.Forms
+namespace DORMERIX.iData.BackupAndRestore.Forms
 {
     partial class frmRestore
     {

@@ -9,17 +9,17 @@ using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 
-using Services.TO.Commons;
-using Services.SharpZipLib;
-using Services.SkyDrive;
-using Services.MySQLLib;
+using DORMERIX.TO.Commons;
+using DORMERIX.SharpZipLib;
+using DORMERIX.KS.SkyDrive;
+using DORMERIX.MySQLLib;
 
-using Services.iData.Server.Class;
+using DORMERIX.iData.Server.Class;
 
-using Services.iData.Business;
+using DORMERIX.iData.Business;
 using SevenzUltilities;
 
-namespace Services.iData.BackupAndRestore.Forms
+namespace DORMERIX.iData.BackupAndRestore.Forms
 {
     public partial class frmRestore : DevExpress.XtraEditors.XtraForm
     {
@@ -30,7 +30,7 @@ namespace Services.iData.BackupAndRestore.Forms
         public InitMain delMain = null;
         #endregion
         private DataTable dtDulieu;
-        private BackupConfig structInfoFrom;
+        private Setting structInfoFrom;
 
         private bool isRestoring = false;
         private string pathBackupInZip = Application.StartupPath + "\\ZipTemp";
@@ -67,8 +67,8 @@ namespace Services.iData.BackupAndRestore.Forms
             fncGetInfomation();
             if (structInfoFrom != null)
             {
-                txtAcc.Text = structInfoFrom.Account;
-                txtPass.Text = structInfoFrom.Password;
+                txtAcc.Text = structInfoFrom.UsernameSky;
+                txtPass.Text = structInfoFrom.PasswordSky;
             }
 
             this.ShowInTaskbar = false;
@@ -186,8 +186,8 @@ namespace Services.iData.BackupAndRestore.Forms
         #region trichxuat file;
         /// <summary>
         /// Reads the whole chosen file as text and hands it to the 7z layer, which writes a zip at
-        /// fncGetPathZip. The zip is then extracted into BackupPath. The order matters because
-        /// BackupPath is emptied only after the first decode works, so an unreadable file leaves
+        /// fncGetPathZip. The zip is then extracted into SavePath. The order matters because
+        /// SavePath is emptied only after the first decode works, so an unreadable file leaves
         /// the old contents in place.
         /// </summary>
         private bool pro_Unzipzip(string txtInFile)
@@ -205,16 +205,16 @@ namespace Services.iData.BackupAndRestore.Forms
                 {
                     // The target folder is emptied first so no file from an earlier backup sits
                     // beside the newly extracted dump.
-                    if (Directory.Exists(structInfoFrom.BackupPath))
+                    if (Directory.Exists(structInfoFrom.SavePath))
                     {
-                        ClearDirectory(structInfoFrom.BackupPath);
+                        ClearDirectory(structInfoFrom.SavePath);
                     }
                     else
                     {
-                        Directory.CreateDirectory(structInfoFrom.BackupPath);
+                        Directory.CreateDirectory(structInfoFrom.SavePath);
                     }
 
-                    if (Services.SharpZipLib.ZipManager.Unzip(pathToZip, structInfoFrom.BackupPath))
+                    if (DORMERIX.SharpZipLib.ZipManager.Unzip(pathToZip, structInfoFrom.SavePath))
                     {
                         // The intermediate zip is deleted on both success and failure, so the next
                         // run always starts without it.
@@ -521,10 +521,10 @@ namespace Services.iData.BackupAndRestore.Forms
         /// </summary>
         public void fncGetInfomation()
         {
-            structInfoFrom = BackupConfig.Load();
+            structInfoFrom = Setting.Init();
         }
         /// <summary>
-        /// The result is BackupPath\WelviNiaDB_backup\&lt;current year&gt;\colPATHBACKUP.sql. The
+        /// The result is SavePath\WelviNiaDB_backup\&lt;current year&gt;\colPATHBACKUP.sql. The
         /// year is taken at call time, so the dump has to sit under the current year's folder.
         /// Returns null if the config is not loaded.
         /// </summary>
@@ -532,21 +532,21 @@ namespace Services.iData.BackupAndRestore.Forms
         {
             try
             {
-                return structInfoFrom.BackupPath + "\\WelviNiaDB_backup\\" + DateTime.Now.Year + "\\" + fileBackupName + ".sql";
+                return structInfoFrom.SavePath + "\\WelviNiaDB_backup\\" + DateTime.Now.Year + "\\" + fileBackupName + ".sql";
             }
             catch (Exception) { return null; }
         }
         /// <summary>
-        /// Makes sure both BackupPath and the ZipTemp folder under the startup path exist. Returns
+        /// Makes sure both SavePath and the ZipTemp folder under the startup path exist. Returns
         /// a fixed name, ZipTemp\SQL_colPATHBACKUP.7Z, so every run reuses the same file.
         /// </summary>
         public String fncGetPathZip()
         {
             try
             {
-                if (!Directory.Exists(structInfoFrom.BackupPath))
+                if (!Directory.Exists(structInfoFrom.SavePath))
                 {
-                    Directory.CreateDirectory(structInfoFrom.BackupPath);
+                    Directory.CreateDirectory(structInfoFrom.SavePath);
                 }
                 String pathZipTemp = Application.StartupPath + "\\ZipTemp";
                 if (!Directory.Exists(pathZipTemp))
@@ -792,7 +792,7 @@ namespace Services.iData.BackupAndRestore.Forms
         }
 
         /// <summary>
-        /// Adds the current BackupPath in front of the relative paths stored in the backup log and
+        /// Adds the current SavePath in front of the relative paths stored in the backup log and
         /// in the PhatHanhHD attachments. A failure on one row is ignored and the loop moves to the
         /// next row.
         /// </summary>
@@ -814,7 +814,7 @@ namespace Services.iData.BackupAndRestore.Forms
                         DataRow dr = dtBackup.Rows[i];
                         dnBackup.ID = dr["ID"].ToString();
 
-                        dnBackup.FILEPATH = structInfoFrom.BackupPath + dr["FILEPATH"].ToString();
+                        dnBackup.FILEPATH = structInfoFrom.SavePath + dr["FILEPATH"].ToString();
                         try { dnBackup.Update(); }
                         catch { }
                     }
@@ -833,12 +833,12 @@ namespace Services.iData.BackupAndRestore.Forms
                         dnPhatHanhHD.ID = dr["ID"].ToString();
 
                         // Empty attachment fields are left as they are, so they do not become a
-                        // bare BackupPath.
+                        // bare SavePath.
                         if (!string.IsNullOrEmpty(dr["DINHKEM"].ToString()))
-                            dnPhatHanhHD.DINHKEM = structInfoFrom.BackupPath + dr["DINHKEM"].ToString();
+                            dnPhatHanhHD.DINHKEM = structInfoFrom.SavePath + dr["DINHKEM"].ToString();
 
                         if (!string.IsNullOrEmpty(dr["QUYETDINH"].ToString()))
-                            dnPhatHanhHD.QUYETDINH = structInfoFrom.BackupPath + dr["QUYETDINH"].ToString();
+                            dnPhatHanhHD.QUYETDINH = structInfoFrom.SavePath + dr["QUYETDINH"].ToString();
 
                         try
                         {
@@ -905,7 +905,7 @@ namespace Services.iData.BackupAndRestore.Forms
         #endregion
 
         #region mysql
-        public Services.MySQLLib.ConnectionInfo Connection { get; set; }
+        public DORMERIX.MySQLLib.ConnectionInfo Connection { get; set; }
         /// <summary>
         /// Reads the connection from MySQLLib.Util only when no Connection was set before the form
         /// was built.

@@ -7,14 +7,14 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Services.iData.Business;
-using Services.iData.BackupAndRestore.Forms;
-using Services.iData.Server.Properties;
-using Services.TO.Commons;
-using Services.TO.Commons.Controls;
-using Services.TO.WellCome;
+using DORMERIX.iData.Business;
+using DORMERIX.iData.BackupAndRestore.Forms;
+using DORMERIX.iData.Server.Properties;
+using DORMERIX.TO.Commons;
+using DORMERIX.TO.Commons.MControl;
+using DORMERIX.TO.WellCome;
 
-namespace Services.iData.Server.Forms
+namespace DORMERIX.iData.Server.Forms
 {
     /// <summary>
     /// Form dang nhap
@@ -46,7 +46,7 @@ namespace Services.iData.Server.Forms
             InitializeComponent();
             FormCallActive = false;
             Text = @"Login";
-            _patient = Resources.logo2;
+            _patient = Properties.Resources.logo2;
         }
 
         private void PanelControl1_MouseDown(object sender, MouseEventArgs e)
@@ -106,7 +106,7 @@ namespace Services.iData.Server.Forms
                 fconfig.ShowInTaskbar = false;
                 if (fconfig.ShowDialog() == DialogResult.OK)
                 {
-                    Services.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Information, "Lưu Thiết lập thành công");
+                    DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Information, "Lưu Thiết lập thành công");
                 }
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -137,7 +137,7 @@ namespace Services.iData.Server.Forms
             }
             catch (Exception ex)
             {
-                Services.TO.Commons.Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
+                DORMERIX.TO.Commons.Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
             }
         }
 
@@ -320,7 +320,7 @@ namespace Services.iData.Server.Forms
 
         private void lnkConfig_OpenLink(object sender, OpenLinkEventArgs e)
         {
-            frmConfig frmConfiguration = new frmConfig();
+            DORMERIX.MySQLLib.frmConnectionConfig frmConfiguration = new DORMERIX.MySQLLib.frmConnectionConfig();
             frmConfiguration.ShowDialog(this);
         }
 
@@ -422,7 +422,7 @@ namespace Services.iData.Server.Forms
             btnQuit.Appearance.ForeColor = SystemColors.Highlight;
             btnQuit.Appearance.Options.UseFont = true;
             btnQuit.Appearance.Options.UseForeColor = true;
-            btnQuit.Image = Resources.close;
+            btnQuit.Image = Properties.Resources.close;
             btnQuit.ImageLocation = ImageLocation.TopLeft;
             btnQuit.Location = new Point(238, 139);
             btnQuit.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
@@ -435,7 +435,7 @@ namespace Services.iData.Server.Forms
             btnLogin.Appearance.ForeColor = SystemColors.Highlight;
             btnLogin.Appearance.Options.UseFont = true;
             btnLogin.Appearance.Options.UseForeColor = true;
-            btnLogin.Image = Resources.login;
+            btnLogin.Image = Properties.Resources.login;
             btnLogin.ImageLocation = ImageLocation.TopLeft;
             btnLogin.Location = new Point(126, 139);
             btnLogin.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
@@ -464,7 +464,7 @@ namespace Services.iData.Server.Forms
             // frmLogin
             Appearance.BackColor = Color.Transparent;
             Appearance.Font = new Font(defaultFamily, 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            Appearance.Image = Resources.logo2;
+            Appearance.Image = Properties.Resources.logo2;
             Appearance.Options.UseBackColor = true;
             Appearance.Options.UseFont = true;
             Appearance.Options.UseImage = true;
@@ -473,7 +473,7 @@ namespace Services.iData.Server.Forms
             AutoScaleDimensions = new SizeF(7f, 16f);
             AutoScaleMode = AutoScaleMode.Font;
             BackgroundImageLayoutStore = ImageLayout.Tile;
-            BackgroundImageStore = Resources.logo2;
+            BackgroundImageStore = Properties.Resources.logo2;
             ClientSize = new Size(435, 235);
             Controls.Add(chkSaveUsername);
             Controls.Add(lnkConfig);

@@ -1,0 +1,11 @@
+// Stand-in members of DevExpress.XtraBars.BarItem: the start of an update bracket. The stand-in
+// bars draw nothing, so there is no repaint to hold back.
+namespace DevExpress.XtraBars
+{
+    public partial class BarItem
+    {
+        public void BeginUpdate()
+        {
+        }
+    }
+}
