@@ -53,7 +53,15 @@ namespace DevExpress.Utils
         public System.Drawing.Color BackColor
         {
             get { return backColor; }
-            set { backColor = value; if (owner != null && !value.IsEmpty) owner.BackColor = value; }
+            set
+            {
+                backColor = value;
+                if (owner == null || value.IsEmpty) return;
+                // A see-through colour on a control that takes none (a form) is kept only, as the
+                // stand-in paints no skin behind it.
+                if (value.A < 255 && owner is System.Windows.Forms.Form) return;
+                owner.BackColor = value;
+            }
         }
 
     }
