@@ -26,7 +26,7 @@ namespace DORMERIX.TOT.HoanThue
     /// <summary>
     /// lớp chứa những phương thức dùng chung cho toàn bộ form
     /// </summary>
-    public class UtilCommon
+    public partial class UtilCommon
     {
         private static string[] ArrTinhTien = new string[] { "DIGIT_0", "DIGIT_1", "DIGIT_2", "DIGIT_3", "DIGIT_4", "DIGIT_5", "DIGIT_6", "DIGIT_7", "DIGIT_8", "DIGIT_9" };
         private static string[] strTailNum = new string[] { "", "UNIT_1", "UNIT_2", "UNIT_3", "UNIT_4", "UNIT_5" };

@@ -23,7 +23,7 @@ using DORMERIX.TOT.HoanThue.DB;
 using DORMERIX.TOT.HoanThue.Forms;
 using DORMERIX.TOT.HoanThue.UserControls;
 using DORMERIX.TOT.XMLViewer;
-using DORMERIX.XML.TTinChung;
+using DORMERIX.JALRERO.XML;
 
 namespace DORMERIX.TOT.HoanThue
 {

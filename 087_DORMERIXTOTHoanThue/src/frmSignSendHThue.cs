@@ -14,7 +14,7 @@ using DORMERIX.TO.Commons.Forms;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TOT.HoanThue.Class;
 using DORMERIX.TOT.Reports;
-using DORMERIX.TOT.SendDocument;
+using DORMERIX.KS.SkyDrive;
 using XMLViewver = DORMERIX.TOT.XMLViewer;
 
 namespace DORMERIX.TOT.HoanThue

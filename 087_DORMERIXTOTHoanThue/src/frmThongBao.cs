@@ -12,7 +12,7 @@ using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.SendTvan;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using DORMERIX.TOT.HoanThue.Class.DanhMuc;
+using DORMERIX.SOLTEVEX.LSGDNopThueDT.Class.DanhMuc;
 using DORMERIX.TOT.XMLViewer;
 using System.IO;
 using DORMERIX.TOT.HoanThue.Properties;

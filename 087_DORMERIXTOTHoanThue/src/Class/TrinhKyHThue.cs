@@ -13,7 +13,7 @@ using DORMERIX.TO.Commons.Enums;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.KYSO;
 using DORMERIX.TOT.Reports;
-using DORMERIX.TOT.SendDocument;
+using DORMERIX.KS.SkyDrive;
 using DORMERIX.TOT.SynciData;
 using DORMERIX.TOT.SynciData.CLS;
 using DORMERIX.TOT.XMLViewer.Component;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using DORMERIX.XML.TTinChung;
+using DORMERIX.JALRERO.XML;
 using DORMERIX.TO.Commons;
 namespace DORMERIX.TOT.HoanThue.Export
 {

@@ -7,11 +7,9 @@ using DevExpress.XtraGrid.Columns;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Configs;
 using System.Xml.Serialization;
 using System.IO;
 using DORMERIX.TOT.HoanThue.Properties;
-using DevExpress.Utils.Paint;
 using DORMERIX.TO.BaseMethod;
 using DevExpress.XtraGrid.Views.Base;
 
@@ -21,23 +19,16 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
-using DORMERIX.SignDocument.View;
 using DORMERIX.TO.Commons.Forms;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TOT.Reports;
-using DORMERIX.TOT.Reports.UltilityHelper;
 using DORMERIX.TOT.XMLViewer;
-using DORMERIX.TOT.XMLViewer.XMLDataStructure;
-using DORMERIX.TO.BaseMethod.Windows;
-using TotXmlGateWay;
-using TotXmlGateWay.HTHeThong;
+using DORMERIX.TOT.XMLViewer;
 using DORMERIX.TOT.HoanThue.ServerModel;
 using DORMERIX.TOT.HoanThue.Viewer;
 using DORMERIX.TOT.MailSkyConfig;
-using DORMERIX.TOT.SendDocument.Configs;
 using System.Web.Services;
 using DORMERIX.TOT.SynciData;
-using Microsoft.Web.Services3.Design;
 using System.Security;
 
 namespace DORMERIX.TOT.HoanThue.UserControls

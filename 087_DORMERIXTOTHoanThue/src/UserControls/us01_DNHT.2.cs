@@ -17,10 +17,10 @@ using DORMERIX.TOT.HoanThue.Viewer;
 using DevExpress.XtraTreeList;
 using DORMERIX.TOT.HoanThue.DB;
 using DORMERIX.TO.Commons.MControl;
-using DORMERIX.TO.ModifiedControl;
+using ModifiedControl;
 using DevExpress.XtraEditors.Repository;
 using DORMERIX.TOT.HoanThue.Class.DanhMuc;
-using DORMERIX.TO.ServerUtil.NTDT.CT.Common;
+using DORMERIX.TO.ServerUtil.NTDT.CT;
 
 namespace DORMERIX.TOT.HoanThue.UserControls
 {

@@ -5,22 +5,20 @@ using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.Commons.Forms;
 using System.Windows.Forms;
 using DORMERIX.TO.Commons;
-using DORMERIX.TO.Commons.Config;
+using DORMERIX.TO.Commons;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DORMERIX.TO.ServerUtil.NTDT.CT;
-using DevExpress.Utils.Menu;
 using DORMERIX.MySQLLib;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
 using DORMERIX.TOT.HoanThue.Forms;
 using DORMERIX.TOT.HoanThue.Reports;
-using DORMERIX.XML.TTChung.v1_DanhMuc;
-using DORMERIX.XML.TTinChung.v1_TTDuLieu;
+using DORMERIX.JALRERO.XML;
+using DORMERIX.JALRERO.XML;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Menu;
 
 namespace DORMERIX.TOT.HoanThue.UserControls
 {

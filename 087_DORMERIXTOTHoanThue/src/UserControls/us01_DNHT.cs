@@ -18,18 +18,18 @@ using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.Forms;
 using DORMERIX.TO.Commons.MControl;
-using DORMERIX.TO.Commons.ServerAccess;
+using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil;
-using DORMERIX.TO.ServerUtil.Common;
+using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.NTDT.CT;
 using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
-using DORMERIX.TO.ServerUtil.NTDT.CT.HoSoThanhToan;
-using DORMERIX.TO.ServerUtil.NTDT.CT.ToKhaiHaiQuan;
-using DORMERIX.TO.ServerUtil.NTDT.CT.ToKhaiTriGia;
+using DORMERIX.TO.ServerUtil.NTDT.CT;
+using DORMERIX.TO.ServerUtil.NTDT.CT;
+using DORMERIX.TO.ServerUtil.NTDT.CT;
 using DORMERIX.TOT.HoanThue.Entity;
 using DORMERIX.TOT.HoanThue.Service;
 using DORMERIX.TOT.HoanThue.Viewer;
-using DORMERIX.XML.TTinChung;
+using DORMERIX.JALRERO.XML;
 using Log = DORMERIX.TO.Commons.Log;
 
 namespace DORMERIX.TOT.HoanThue.UserControls

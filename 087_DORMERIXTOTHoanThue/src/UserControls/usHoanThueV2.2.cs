@@ -1,5 +1,4 @@
 using DevExpress.Utils;
-using DevExpress.Utils.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
@@ -17,13 +16,10 @@ using System.Windows.Forms;
 using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.Forms;
-using DORMERIX.TO.Controls.Controls;
-using DORMERIX.TO.Controls.Interface;
-using DORMERIX.TO.Controls.ViewModel;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TOT.HoanThue.DB;
 using DORMERIX.TOT.HoanThue.Viewer;
-using DORMERIX.XML.TTinChung;
+using DORMERIX.JALRERO.XML;
 
 namespace DORMERIX.TOT.HoanThue.UserControls
 {

@@ -15,13 +15,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DORMERIX.Controller;
 using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
-using TS24MoTa;
-using DORMERIX.TO.Commons.Validation;
+using DORMERIX.TO.Commons;
 using DevExpress.XtraEditors.Repository;
-using DORMERIX.MailSkyConfig;
-using DORMERIX.TO.Commons.Net;
+using DORMERIX.TO.Commons;
 using DORMERIX.TOT.SynciData;
 using DevExpress.XtraGrid.Views.Grid;
 

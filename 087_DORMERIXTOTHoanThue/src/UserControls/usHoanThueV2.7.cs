@@ -17,31 +17,22 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTreeList;
-using TotXmlGateWay;
-using TotXmlGateWay.HTHeThong;
-using Microsoft.Web.Services3.Design;
 using DORMERIX.MySQLLib;
 using DORMERIX.TO.BaseMethod;
-using DORMERIX.TO.BaseMethod.Windows;
-using DORMERIX.SignDocument.View;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.Forms;
-using DORMERIX.TO.Configs;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TOT.HoanThue.Properties;
 using DORMERIX.TOT.HoanThue.ServerModel;
 using DORMERIX.TOT.HoanThue.Viewer;
 using DORMERIX.TOT.MailSkyConfig;
 using DORMERIX.TOT.Reports;
-using DORMERIX.TOT.Reports.UltilityHelper;
-using DORMERIX.TOT.SendDocument.Configs;
 using DORMERIX.TOT.SynciData;
 using DORMERIX.TOT.XMLViewer;
-using DORMERIX.TOT.XMLViewer.XMLDataStructure;
+using DORMERIX.TOT.XMLViewer;
 using DataColumn = System.Data.DataColumn;
-using DORMERIX.XML.TTinChung.Model;
+using DORMERIX.JALRERO.XML;
 
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using XYBJ1W0GPcK7ebjY0K3;
 using DORMERIX.MySQLLib.Abstract;
 using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.Commons;
@@ -11,9 +10,8 @@ using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
 using DORMERIX.TOT.HoanThue.Class.DanhMuc;
 using DORMERIX.TOT.HoanThue.DB;
-using DORMERIX.TOT.HoanThue.Export.XML_01_DNHT;
 using DORMERIX.TOT.HoanThue.UserControls;
-using DORMERIX.XML.TTinChung;
+using DORMERIX.JALRERO.XML;
 
 namespace DORMERIX.TOT.HoanThue.Viewer
 {

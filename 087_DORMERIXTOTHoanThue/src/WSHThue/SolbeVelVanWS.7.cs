@@ -5,7 +5,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using DORMERIX.TOT.HoanThue;
-    using DORMERIX.XML.TTinChung;
+    using DORMERIX.JALRERO.XML;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]

@@ -1,4 +1,3 @@
-using Microsoft.Web.Services3.Design;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
