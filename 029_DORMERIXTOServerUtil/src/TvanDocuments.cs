@@ -13,7 +13,7 @@ namespace DORMERIX.TO.ServerUtil
     /// file of a filing.
     /// </summary>
     [WebServiceBinding(Name = "TvanDocumentWSPortBinding", Namespace = Ns)]
-    public class TvanDocuments : SoapHttpClientProtocol
+    public partial class TvanDocuments : SoapHttpClientProtocol
     {
         private const string Ns = "http://factory.ws.vn.com.SolbeVel/";
 

@@ -8,7 +8,7 @@ namespace DORMERIX.TOT.HoanThue
         /// Each read queries the database again and builds a new list, so callers should keep the
         /// result rather than read it repeatedly.
         /// </summary>
-        public static List<SendDocument.ItemSky> Account
+        public static List<KS.SkyDrive.ItemSky> Account
         {
             get
             {
@@ -20,10 +20,10 @@ namespace DORMERIX.TOT.HoanThue
                 if (dt == null || dt.Rows.Count == 0)
                     return null;
 
-                List<SendDocument.ItemSky> lstSky = new List<SendDocument.ItemSky>();
+                List<KS.SkyDrive.ItemSky> lstSky = new List<KS.SkyDrive.ItemSky>();
                 foreach (System.Data.DataRow r in dt.Rows)
                 {
-                    SendDocument.ItemSky itSky = new SendDocument.ItemSky();
+                    KS.SkyDrive.ItemSky itSky = new KS.SkyDrive.ItemSky();
                     itSky.PublicName = r[MailSkyConfig.DB.SkyConfig.SkyUsername].ToString();
                     itSky.Pwd = r[MailSkyConfig.DB.SkyConfig.SkyPassword].ToString();
                     itSky.UserName = r[MailSkyConfig.DB.SkyConfig.SkyName].ToString();

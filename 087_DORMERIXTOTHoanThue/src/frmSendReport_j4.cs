@@ -10,6 +10,7 @@ using DevExpress.Skins;
 using DevExpress.UserSkins;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil;
+using DORMERIX.TO.ServerUtil.DORMERIX.Server.SendTvan;
 using DORMERIX.SignDocument;
 using System.Linq;
 

@@ -14,6 +14,7 @@ using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.KYSO;
 using DORMERIX.TOT.Reports;
 using DORMERIX.KS.SkyDrive;
+using DORMERIX.KS.PAY24V1.Class;
 using DORMERIX.TOT.SynciData;
 using DORMERIX.TOT.SynciData.CLS;
 using DORMERIX.TOT.XMLViewer.Component;

@@ -26,7 +26,7 @@ using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.Enums;
 using DORMERIX.TO.BaseMethod;
 using DORMERIX.KS.SkyDrive;
-using DORMERIX.TOT.MailSkyConfig;
+using DORMERIX.KS.PAY24V1.Class;
 using DORMERIX.TOT.HoanThue.Class;
 using DORMERIX.TOT.SynciData;
 using DORMERIX.TOT.HoanThue.Viewer;
@@ -1151,7 +1151,7 @@ public class frmBoSungDNHT : FormInformation
     {
         try
         {
-            DORMERIX.TOT.SendDocument.frmSendSkyDrive thisFrm = new DORMERIX.TOT.SendDocument.frmSendSkyDrive();
+            DORMERIX.KS.SkyDrive.frmSendSkyDrive thisFrm = new DORMERIX.KS.SkyDrive.frmSendSkyDrive();
             thisFrm.SkyUser = itsky;
             thisFrm.PathFile = pdfPath;
             if (thisFrm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -1235,7 +1235,7 @@ public class frmBoSungDNHT : FormInformation
         marqueeProgressBarControl1.Visible = true;
 
         string mailTo = "";
-        DORMERIX.TOT.SendDocument.EmailBC eml = new DORMERIX.TOT.SendDocument.EmailBC();
+        DORMERIX.KS.PAY24V1.Class.EmailBC eml = new DORMERIX.KS.PAY24V1.Class.EmailBC();
         foreach (EmailParameter e in emPara)
         {
             if (mailTo != "") mailTo += "; ";

@@ -15,7 +15,6 @@ using DORMERIX.MySQLLib;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
 using DORMERIX.TOT.HoanThue.Forms;
-using DORMERIX.TOT.HoanThue.Reports;
 using DORMERIX.JALRERO.XML;
 using DORMERIX.JALRERO.XML;
 using DevExpress.XtraGrid;

@@ -26,8 +26,6 @@ using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
 using DORMERIX.TO.ServerUtil.NTDT.CT;
 using DORMERIX.TO.ServerUtil.NTDT.CT;
 using DORMERIX.TO.ServerUtil.NTDT.CT;
-using DORMERIX.TOT.HoanThue.Entity;
-using DORMERIX.TOT.HoanThue.Service;
 using DORMERIX.TOT.HoanThue.Viewer;
 using DORMERIX.JALRERO.XML;
 using Log = DORMERIX.TO.Commons.Log;
