@@ -312,7 +312,6 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         #endregion
 
         #region Controls
-        private System.ComponentModel.IContainer components;
         private GroupControl groupControl1;
         private CheckEdit cboTT_mtdc_SogiayDK_pl_qdth;
         private CheckEdit cboTT_mtmstll_mlll;
@@ -320,7 +319,6 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         private LabelControl labelControl1;
         private LabelControl labelControl2;
         private XtraScrollableControl xtraScrollableControl1;
-        private PanelControl panelControl1;
         private PanelControl panelControl2;
         private LabelControl labelControl3;
         private PanelControl panelControl3;
@@ -333,7 +331,6 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         private CheckEdit cboTT_ptktcshqhb_nmsl;
         private PanelControl panelControl4;
         private LabelControl labelControl5;
-        public TSGridControl MainGrid_BuTru;
         private BandedGridView gvBuTru;
         private BandedGridColumn MTO1391;
         private BandedGridColumn bandedGridColumn1;
@@ -354,11 +351,9 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         private LabelControl labelControl9;
         private LabelControl labelControl10;
         private LabelControl labelControl11;
-        public TSGridControl MainGrid_KThu;
         private BandedGridView gvTTKT;
         private BandedGridColumn bandedGridColumn9;
         private BandedGridColumn bandedGridColumn10;
-        private RepositoryItemTextEdit repositoryItemTextEdit1;
         private BandedGridColumn bandedGridColumn11;
         private BandedGridColumn bandedGridColumn12;
         private RepositoryItemTextEdit mheSoDienThoai;
@@ -371,20 +366,14 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         private BandedGridColumn bandedGridColumn18;
         private PanelControl panelControl7;
         private LabelControl labelControl12;
-        private PanelControl panelControl8;
-        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider1;
         private RepositoryItemSearchLookUpEdit mslhDviThuStaNHang;
         private GridView gridView1;
         private RepositoryItemSearchLookUpEdit repositoryItemSearchLookUpEdit1;
-        private GridView gridView2;
         private RepositoryItemSearchLookUpEdit repositoryItemSearchLookUpEdit2;
-        private GridView gridView3;
         private RepositoryItemSearchLookUpEdit repositoryItemSearchLookUpEdit3;
         private GridView gridView4;
         private RepositoryItemSearchLookUpEdit repositoryItemSearchLookUpEdit4;
         private GridView gridView5;
-        private RepositoryItemTextEdit repositoryItemTextEdit2;
-        private RepositoryItemTextEdit repositoryItemTextEdit3;
         private RepositoryItemTextEdit repositoryItemTextEdit4;
         private RepositoryItemTextEdit repositoryItemTextEdit5;
         private RepositoryItemTextEdit repositoryItemTextEdit6;
@@ -418,7 +407,6 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         private GridBand gridBand25;
         private RepositoryItemSearchLookUpEdit repositoryItemSearchLookUpEdit5;
         private GridView gridView6;
-        public TSGridControl MainGrid_DKem;
         private BandedGridView gvDinhKem;
         private GridBand gridBand26;
         private BandedGridColumn bandedGridColumn21;

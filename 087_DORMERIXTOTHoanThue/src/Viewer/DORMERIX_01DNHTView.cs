@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using XYBJ1W0GPcK7ebjY0K3;
 using DORMERIX.MySQLLib.Abstract;
 using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.Commons;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using DevExpress.XtraEditors;
 
 namespace DORMERIX.TO.Commons.Forms
@@ -12,5 +13,18 @@ namespace DORMERIX.TO.Commons.Forms
         public string MaCongTy { get; set; }
 
         public TTinChungKKhai TTinKKhai { get; set; }
+
+        /// <summary>
+        /// The reports the window made for its declaration; a window keeps its own list.
+        /// </summary>
+        public virtual List<ReportDefine> Reports { get; set; }
+
+        /// <summary>
+        /// Makes the declaration's files; a window that exports overrides it. False: nothing made.
+        /// </summary>
+        public virtual bool ExportXML()
+        {
+            return false;
+        }
     }
 }
