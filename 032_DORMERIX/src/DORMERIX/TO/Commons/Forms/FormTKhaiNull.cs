@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using DevExpress.XtraEditors;
 
 namespace DORMERIX.TO.Commons.Forms
@@ -10,6 +11,18 @@ namespace DORMERIX.TO.Commons.Forms
     /// </summary>
     public class FormTKhaiNull : XtraForm
     {
+        /// <summary>
+        /// The window's button bar, which the window fills in its designer.
+        /// </summary>
+        protected PanelControl pnlButton = new PanelControl();
+
+        /// <summary>
+        /// The path of the declaration's report file; its folder holds the files made.
+        /// </summary>
+        public string FilePath { get; set; }
+
+        public Image Logo { get; set; }
+
         public string MaCongTy { get; set; }
 
         public TTinChungKKhai TTinKKhai { get; set; }
