@@ -13,7 +13,17 @@ namespace DORMERIX.TO.Commons
             EachTimes,
             None,
             TransferOrder,
-            Database
+            Database,
+            // The same periods under the names the tax forms read them by.
+            Thang = Month,
+            Quy = Quarter,
+            Quater = Quarter,
+            Nam = Year,
+            LanPhatSinh,
+            QuyetToan,
+            KTT,
+            PhatSinhHoaDon,
+            FILE
         }
 
         public ReportDefine()
@@ -31,12 +41,12 @@ namespace DORMERIX.TO.Commons
             Year = sY;
         }
 
-        public string RptName { get; private set; }
-        public string RptID { get; private set; }
+        public string RptName { get; set; }
+        public string RptID { get; set; }
         public XtraReport Report { get; private set; }
         public List<string> Barcodes { get; set; }
-        public string QMonth { get; private set; }
-        public string Year { get; private set; }
+        public string QMonth { get; set; }
+        public string Year { get; set; }
 
         /// <summary>The report's kind of filing, e.g. "UNC" for a payment order.</summary>
         public string LoaiToKhai { get; set; }
