@@ -366,8 +366,8 @@ namespace DORMERIX.TOT.HoanThue
             // tbgv_tt_thongbao
             // 
             this.tbgv_tt_thongbao.AutoHeight = false;
-            viewImageOptions.Image = Resources.xml;
-            saveImageOptions.Image = Resources.Save;
+            viewImageOptions.Image = Properties.Resources.xml;
+            saveImageOptions.Image = Properties.Resources.Save;
             this.tbgv_tt_thongbao.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 50, true, true, false, viewImageOptions, new KeyShortcut(Keys.None), viewAppearance, viewAppearanceHovered, viewAppearancePressed, viewAppearanceDisabled, "Xem thông báo", null, null, ToolTipAnchor.Default),
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", 50, true, true, false, saveImageOptions, new KeyShortcut(Keys.None), saveAppearance, saveAppearanceHovered, saveAppearancePressed, saveAppearanceDisabled, "Lưu thông báo", null, null, ToolTipAnchor.Default)});
@@ -426,7 +426,7 @@ namespace DORMERIX.TOT.HoanThue
                     File.WriteAllBytes(FilePath, objResponseTB.content);
                     if (objResponseTB.code.Contains(".xml"))
                     {
-                        Viewer viewer = new Viewer();
+                        XMLViewer.Viewer viewer = new XMLViewer.Viewer();
                         viewer.FormClosed += delegate
                         {
                             if (File.Exists(FilePath)) File.Delete(FilePath);

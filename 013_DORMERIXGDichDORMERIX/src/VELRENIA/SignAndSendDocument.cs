@@ -12,7 +12,7 @@ using DORMERIX.TO.Commons;
 using System.IO;
 namespace DORMERIX.GDichDORMERIX.VELRENIA
 {
-    public class SignAndSendDocument
+    public partial class SignAndSendDocument
     {
         private ThongTinCtyTvan _ctyTvan;
 
@@ -143,6 +143,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
                             // The result is kept in bSendResult so callers can read the outcome
                             // after the dialogs close.
                             this.bSendResult = this.SendSignedDocument();
+                            this.EventSendCompleted?.Invoke();
                             if (!this.bSendResult)
                             {
                                 // A pending result already showed its message in SendRegistration,

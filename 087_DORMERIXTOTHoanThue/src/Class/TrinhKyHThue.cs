@@ -15,6 +15,8 @@ using DORMERIX.TO.ServerUtil.KYSO;
 using DORMERIX.TOT.Reports;
 using DORMERIX.KS.SkyDrive;
 using DORMERIX.KS.PAY24V1.Class;
+using DORMERIX.KS.TSCloud;
+using DORMERIX.GDichDORMERIX.VELRENIA;
 using DORMERIX.TOT.SynciData;
 using DORMERIX.TOT.SynciData.CLS;
 using DORMERIX.TOT.XMLViewer.Component;

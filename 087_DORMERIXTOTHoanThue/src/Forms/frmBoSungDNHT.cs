@@ -27,6 +27,8 @@ using DORMERIX.TO.Commons.Enums;
 using DORMERIX.TO.BaseMethod;
 using DORMERIX.KS.SkyDrive;
 using DORMERIX.KS.PAY24V1.Class;
+using DORMERIX.KS.TSCloud;
+using DORMERIX.GDichDORMERIX.VELRENIA;
 using DORMERIX.TOT.HoanThue.Class;
 using DORMERIX.TOT.SynciData;
 using DORMERIX.TOT.HoanThue.Viewer;
@@ -1836,18 +1838,18 @@ public class frmBoSungDNHT : FormInformation
                  switch (ext)
                  {
                      case ".xml":
-                         im = (Bitmap)Resources.XML_16x16;
+                         im = (Bitmap)Properties.Resources.XML_16x16;
                          break;
                      case ".pdf":
-                         im = (Bitmap)Resources.PDF_16x16;
+                         im = (Bitmap)Properties.Resources.PDF_16x16;
                          break;
                      case ".doc":
                      case ".docx":
-                         im = (Bitmap)Resources.Word_16x16;
+                         im = (Bitmap)Properties.Resources.Word_16x16;
                          break;
                      case ".xls":
                      case ".xlsx":
-                         im = (Bitmap)Resources.Excel_16x16;
+                         im = (Bitmap)Properties.Resources.Excel_16x16;
                          break;
                  }
                  iconsInfo.Add(ext, im);

@@ -101,13 +101,13 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                     // An extension not listed here gets a null image, but it is still cached, so
                     // it is never looked up again.
                     if (index == ".xml")
-                        image = Resources.XML_16x16;
+                        image = Properties.Resources.XML_16x16;
                     else if (index == ".pdf")
-                        image = Resources.PDF_16x16;
+                        image = Properties.Resources.PDF_16x16;
                     else if (index == ".doc" || index == ".docx")
-                        image = Resources.Word_16x16;
+                        image = Properties.Resources.Word_16x16;
                     else if (index == ".xlsx" || index == ".xls")
-                        image = Resources.Excel_16x16;
+                        image = Properties.Resources.Excel_16x16;
                     this.iconsInfo.Add((object)key, (object)image);
                     RepositoryItemHyperLinkEdit itemHyperLinkEdit = new RepositoryItemHyperLinkEdit()
                     {

@@ -11,6 +11,7 @@ using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
 using DORMERIX.TOT.HoanThue.Class.DanhMuc;
 using DORMERIX.TOT.HoanThue.DB;
+using static DORMERIX.TOT.HoanThue.Export.XML_01_DNHT;
 using DORMERIX.TOT.HoanThue.UserControls;
 using DORMERIX.JALRERO.XML;
 
@@ -959,7 +960,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                     var Filepath = System.IO.Path.Combine(folder, System.IO.Path.GetFileNameWithoutExtension(FilePath) +
                         XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8018) + namTinhThue + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18466) + Lan + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8550));
                     var infor = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18480) + _data.TTC.TuKy + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8018) + _data.TTC.DenKy + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(10004);
-                    DORMERIX.XML.GenerateXML xml = new DORMERIX.XML.GenerateXML();
+                    DORMERIX.JALRERO.XML.GenerateXML xml = new DORMERIX.JALRERO.XML.GenerateXML();
                     xml.ToXML(serialize, ref Filepath);
                     // The report entry is built only when the XML file exists after serialization;
                     // otherwise the result stays empty.

@@ -36,7 +36,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.SendTvan
         public string magiaodich_dtu { get; set; }
 
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
-        public int maketquagiaodich { get; set; }
+        public string maketquagiaodich { get; set; }
 
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
         public string maphuluc { get; set; }
@@ -58,5 +58,9 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.SendTvan
 
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
         public string tenhoso { get; set; }
+
+        /// <summary>1 where the dossier went through the T-VAN service.</summary>
+        [XmlElement(Form = XmlSchemaForm.Unqualified)]
+        public int tvan { get; set; }
     }
 }
