@@ -10,7 +10,7 @@ namespace DORMERIX.TO.ServerUtil
     /// </summary>
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="QuanlyCKSSoapBinding", Namespace="http://service.ws.vn.com.SolbeVel/")]
-    public class KySoSvrUtil : Microsoft.Web.Services3.WebServicesClientProtocol
+    public partial class KySoSvrUtil : Microsoft.Web.Services3.WebServicesClientProtocol
     {
         public KySoSvrUtil()
         {

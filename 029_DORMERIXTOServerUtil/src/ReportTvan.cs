@@ -15,7 +15,7 @@ namespace DORMERIX.TO.ServerUtil
     /// as they do when the service returns none.
     /// </summary>
     [WebServiceBinding(Name = "ReportWSPortBinding", Namespace = Ns)]
-    public class ReportTvan : SoapHttpClientProtocol
+    public partial class ReportTvan : SoapHttpClientProtocol
     {
         private const string Ns = "http://factory.ws.vn.com.SolbeVel/";
 

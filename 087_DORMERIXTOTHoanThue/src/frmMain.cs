@@ -150,7 +150,7 @@ namespace DORMERIX.TOT.HoanThue
 		/// </summary>
 		public void OnViewXML(string Path)
 		{
-			Viewer viewer = new Viewer();
+			XMLViewer.Viewer viewer = new XMLViewer.Viewer();
 			viewer.FormClosed += this.frm_FormClosed;
 			viewer.ViewXMLFile(Path);
 			viewer.ShowIcon = false;

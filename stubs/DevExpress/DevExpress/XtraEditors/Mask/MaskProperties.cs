@@ -10,5 +10,7 @@ namespace DevExpress.XtraEditors.Mask
         public MaskType MaskType { get; set; }
 
         public System.Globalization.CultureInfo Culture { get; set; }
+
+        public bool IgnoreMaskBlank { get; set; } = true;
     }
 }

@@ -23,6 +23,9 @@ namespace DORMERIX.TO.Commons.Forms
 
         public Image Logo { get; set; }
 
+        /// <summary>The year of the declaration's period.</summary>
+        public string NamTinhThue { get; set; }
+
         public string MaCongTy { get; set; }
 
         public TTinChungKKhai TTinKKhai { get; set; }

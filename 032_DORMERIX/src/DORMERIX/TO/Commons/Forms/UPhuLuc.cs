@@ -8,7 +8,7 @@ namespace DORMERIX.TO.Commons.Forms
     /// (ID) and company (MaCongTy) it shows, and its title and description labels, which the
     /// panels lay out in their own designers.
     /// </summary>
-    public class UPhuLuc : XtraUserControl
+    public partial class UPhuLuc : XtraUserControl
     {
         protected LabelControl lblTitle = new LabelControl();
 

@@ -6,5 +6,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public bool FixedWidth { get; set; }
+        public bool AllowHotTrack { get; set; } = true;
+        public bool AllowPress { get; set; } = true;
     }
 }

@@ -7,6 +7,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         RowCell,
         Cell = RowCell,
         Column,
-        RowIndicator
+        RowIndicator,
+        ColumnPanel
     }
 }
