@@ -239,7 +239,7 @@ namespace DORMERIX.KS.PAY24V1.Class
         }
     }
 
-    public class EmailParameter
+    public partial class EmailParameter
     {
         public List<string> Listtds { get; set; }
         public bool IsSignedAll { get; set; }

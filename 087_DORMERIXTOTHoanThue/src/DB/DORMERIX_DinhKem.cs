@@ -9,6 +9,12 @@ namespace DORMERIX.TOT.HoanThue.DB
     /// </summary>
     public class DORMERIX_DinhKem : IDDataClass
     {
+        /// <summary>The column names the attachment panel filters and orders by.</summary>
+        public const string M_ID = "ID";
+        public const string M_ID_REF = "IDRef";
+        public const string M_TAX_TYPE = "TaxType";
+        public const string M_KEY = "STT";
+
         public DORMERIX_DinhKem()
         {
             // The table name matches the class name, as DORMERIX_01DNHT_TTC's does.
@@ -29,5 +35,10 @@ namespace DORMERIX.TOT.HoanThue.DB
         public string TenDK { get; set; }
 
         public string PathDK { get; set; }
+
+        /// <summary>The kind of declaration the file is attached to, and its place in the list.</summary>
+        public string TaxType { get; set; }
+
+        public string STT { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace DORMERIX.KS.SkyDrive
     /// private fields directly, so renaming a field changes the saved data shape.
     /// </summary>
     [Serializable]
-    public class ItemSky
+    public partial class ItemSky
     {
         string userName;
         /// <summary>
