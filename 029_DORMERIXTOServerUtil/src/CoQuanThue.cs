@@ -23,6 +23,13 @@ namespace DORMERIX.TO.ServerUtil
 
         public string MaLoai { get; set; }
 
+        /// <summary>The office's code under the name the refund panel reads it by.</summary>
+        [XmlIgnore]
+        public string MaCQThue { get { return MaCoQuanThue; } }
+
+        /// <summary>An office the list added by itself rather than one the tax authority lists.</summary>
+        public bool IsAutoGenerate { get; set; }
+
         /// <summary>
         /// The whole list of tax offices, from the embedded XML resource
         /// "DORMERIX.TO.ServerUtil.CoQuanThue.xml" (an ArrayOfCoQuanThue document); empty when it

@@ -11,7 +11,7 @@ namespace DORMERIX.TO.ServerUtil
 
         public string TENQG { get; set; }
 
-        public static IEnumerable<QuocGia> Init()
+        public static List<QuocGia> Init()
         {
             return CatalogFile.Load<QuocGia>("QUOC_GIA");
         }

@@ -52,5 +52,8 @@ namespace DORMERIX.TOT.HoanThue.DB
         /// strings.
         /// </summary>
         public double SoTien { get; set; }
+
+        /// <summary>The late-payment amount of the current period offset by this line.</summary>
+        public double SoTienPhiNopChamHienHanh { get; set; }
     }
 }

@@ -10,6 +10,10 @@ namespace DORMERIX.TOT.HoanThue.DB
     /// </summary>
     public class DORMERIX_01DNHT_TTKT : IDDataClass
     {
+        /// <summary>The grid columns of the period's start and end.</summary>
+        public const string NameOf_ColumnDauNam = nameof(TuKy);
+        public const string NameOf_ColumnCuoiNam = nameof(DenKy);
+
         public DORMERIX_01DNHT_TTKT()
         {
             // The table name matches the class name, as DORMERIX_01DNHT_TTC's does.
@@ -34,5 +38,8 @@ namespace DORMERIX.TOT.HoanThue.DB
         public double SoThueGTGTChuaKT { get; set; }
 
         public double SoTienDeNghiHoan { get; set; }
+
+        /// <summary>The late-payment amount arising in the current period.</summary>
+        public double SoTienPsPhiNopChamHienHanh { get; set; }
     }
 }

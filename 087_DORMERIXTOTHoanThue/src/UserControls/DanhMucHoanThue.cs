@@ -34,7 +34,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
     /// <summary>
     /// One catalogue entry, made of a code and its refund reason.
     /// </summary>
-    public class DanhMucHoanThue
+    public partial class DanhMucHoanThue
     {
         public string Ma { get; set; }
         public string LyDo { get; set; }

@@ -1,3 +1,4 @@
+using DORMERIX.TOT.HoanThue.DB;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;

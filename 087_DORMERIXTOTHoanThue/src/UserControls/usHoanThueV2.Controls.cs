@@ -28,6 +28,31 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         private BandedGridView FOQJ9gq84U { get { return gridView3; } }
         private System.ComponentModel.IContainer brc7jmyvna { get { return components; } }
 
+        // The request's fields, which OnLoadData fills under these names and Get_ThongTinChung_DB
+        // reads under the others.
+        private TextEdit txtSo { get { return FsPQRh4WYw; } }
+        private TextEdit txtTkS { get { return ab7JQjZGAd; } }
+        private TextEdit txtSoTienHoanTra { get { return Q3jJgxEoc7; } }
+        private TextEdit txtTenChuTaiKhoan { get { return g3jJ7CwBDY; } }
+        private TextEdit txtBangChu { get { return U2WoXlt1YW; } }
+        private TextEdit txtBangChuTh { get { return byqJnSHgtk; } }
+        private TextEdit txtCMND { get { return wWqQ7WWn2g; } }
+        private TextEdit txtNCapCMND { get { return ct9QgIl3kW; } }
+        private TextEdit txtDuAnID { get { return Q9N9PNdSue; } }
+        private TextEdit txtTenDA { get { return dRZ9nq30I8; } }
+        private TextEdit txtDiaChiDA { get { return JZE9big7vh; } }
+        private TextEdit txtTenChuDA { get { return vhn94a4OX6; } }
+        private TextEdit txtMaThueDA { get { return BK7ojoLmo8; } }
+        private TextEdit txtSoVBPD { get { return enyoHpyDa8; } }
+        private TextEdit txtCQCapPDDA { get { return Fpb9IjMRhk; } }
+        private CheckEdit ckbTruoc { get { return v1yQ6cxt64; } }
+        private CheckEdit ckbSau { get { return gNdQWKH9pD; } }
+        private CheckEdit ckbChuyenKhoan { get { return h2aJ2GboIt; } }
+        private CheckEdit ckbTienMat { get { return egAJR7ENXh; } }
+        private ComboBoxEdit cbNganHangTien { get { return qRaoGQ9aV6; } set { qRaoGQ9aV6 = value; } }
+        private DateEdit date_NgayCapCMND { get { return VfbQ9Xx3KX; } }
+        private DateEdit date_NgayKy { get { return TFPoLi6lvW; } }
+
         // The lookups the grids' columns edit with, made when first needed.
         private RepositoryItemSearchLookUpEdit oE0oEsW1pN;
         private RepositoryItemSearchLookUpEdit MCYoZxCBxa;
@@ -50,25 +75,10 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         private TextEdit vhn94a4OX6;
         private TextEdit U2WoXlt1YW;
         private TextEdit byqJnSHgtk;
-        private TextEdit VfbQ9Xx3KX;
+        private DateEdit VfbQ9Xx3KX;
         private TextEdit ct9QgIl3kW;
         private TextEdit wWqQ7WWn2g;
         private TextEdit Q3jJgxEoc7;
-        private TextEdit txtSoTienHoanTra;
-        private TextEdit txtBangChu;
-        private TextEdit txtBangChuTh;
-        private TextEdit txtCMND;
-        private TextEdit txtCQCapPDDA;
-        private TextEdit txtDiaChiDA;
-        private TextEdit txtDuAnID;
-        private TextEdit txtMaThueDA;
-        private TextEdit txtNCapCMND;
-        private TextEdit txtSo;
-        private TextEdit txtSoVBPD;
-        private TextEdit txtTenChuDA;
-        private TextEdit txtTenChuTaiKhoan;
-        private TextEdit txtTenDA;
-        private TextEdit txtTkS;
 
         // Choices: period by month, refund before/after inspection, by transfer or in cash.
         private CheckEdit cTQQPST8Wg;
@@ -76,21 +86,14 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         private CheckEdit gNdQWKH9pD;
         private CheckEdit h2aJ2GboIt;
         private CheckEdit v1yQ6cxt64;
-        private CheckEdit ckbChuyenKhoan;
-        private CheckEdit ckbSau;
-        private CheckEdit ckbTienMat;
-        private CheckEdit ckbTruoc;
         private CheckEdit rdDayFile;
         private SimpleButton AeDoKyhf6U;
 
         private LabelControl J1HQnYNY10;
         private LabelControl VPcQbBvL90;
-        private ComboBoxEdit cbNganHangTien;
         private ComboBoxEdit cbKBNhan;
         private ComboBoxEdit qRaoGQ9aV6;
         private DateEdit TFPoLi6lvW;
-        private DateEdit date_NgayCapCMND;
-        private DateEdit date_NgayKy;
 
         // Values kept between the pieces: today's date, the editors made per filing round, the
         // check results, the cities, and the totals of the late-payment amounts.
