@@ -12,9 +12,16 @@ namespace DORMERIX.TO.Commons.Forms
     public class FormTKhaiNull : XtraForm
     {
         /// <summary>
-        /// The window's button bar, which the window fills in its designer.
+        /// The window's button bar along its bottom edge, which the window fills in its designer.
         /// </summary>
         protected PanelControl pnlButton = new PanelControl();
+
+        public FormTKhaiNull()
+        {
+            pnlButton.Dock = System.Windows.Forms.DockStyle.Bottom;
+            pnlButton.Height = 40;
+            Controls.Add(pnlButton);
+        }
 
         /// <summary>
         /// The path of the declaration's report file; its folder holds the files made.
