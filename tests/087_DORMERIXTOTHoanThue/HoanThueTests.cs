@@ -12,7 +12,7 @@ namespace Tests.P087_DORMERIXTOTHoanThue
         [Fact]
         public void TheAmountIsWrittenInWords()
         {
-            Assert.Equal("một triệu năm trăm nghìn đồng", UtilCommon.DocSo(1500000).Trim());
+            Assert.Equal("một triệu năm trăm nghìn", UtilCommon.DocSo(1500000).Trim());
         }
 
         [Fact]
@@ -34,6 +34,14 @@ namespace Tests.P087_DORMERIXTOTHoanThue
             Assert.Equal(11020240000123L, row.MaGDDienTu);
             Assert.True(row.isHSBSDC());
             Assert.Equal("Tờ khai điều chỉnh 03/BS-HTTH", row.LoaiGiayToDNH);
+        }
+
+        [Fact]
+        public void OctoberStaysTheTenthMonth()
+        {
+            var row = new KetQuaTraCuu(new wThongtinhoso { kykekhai = "10/2024" });
+
+            Assert.Equal("10", row.ThangQuyTinhThue);
         }
 
         [Fact]

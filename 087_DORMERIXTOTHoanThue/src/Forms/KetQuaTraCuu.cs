@@ -124,7 +124,7 @@ namespace DORMERIX.TOT.HoanThue.Forms
 
                 // Leading zeros are stripped before parsing, so "03" is shown as "3".
                 if (result.Contains("0"))
-                    result = result.Replace("0", "");
+                    result = result.TrimStart('0');
                 return Convert.ToInt16(result).ToString();
             }
         }
