@@ -23,7 +23,7 @@ using DORMERIX.TOT.HoanThue.DB;
 using DORMERIX.TOT.HoanThue.Forms;
 using DORMERIX.TOT.HoanThue.UserControls;
 using DORMERIX.TOT.XMLViewer;
-using DORMERIX.XML.TTinChung;
+using DORMERIX.JALRERO.XML;
 
 namespace DORMERIX.TOT.HoanThue
 {
@@ -150,7 +150,7 @@ namespace DORMERIX.TOT.HoanThue
 		/// </summary>
 		public void OnViewXML(string Path)
 		{
-			Viewer viewer = new Viewer();
+			XMLViewer.Viewer viewer = new XMLViewer.Viewer();
 			viewer.FormClosed += this.frm_FormClosed;
 			viewer.ViewXMLFile(Path);
 			viewer.ShowIcon = false;

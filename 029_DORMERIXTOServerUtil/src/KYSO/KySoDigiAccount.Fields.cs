@@ -2,18 +2,26 @@ namespace DORMERIX.TO.ServerUtil.KYSO
 {
     public partial class KySoDigiAccount
     {
-        /// <summary>The signing-service account's user name.</summary>
-        public string username_KySo { get; set; }
-
-        /// <summary>The company's signing login (TKhoanKyso.username) it is linked to.</summary>
-        public string username_Digi { get; set; }
-
-        public string email { get; set; }
-
-        public string hoTenNguoiKy { get; set; }
-
+        /// <summary>The company (tax code, name) and the signer's logins, name, email and protection code.</summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string maSoThue { get; set; }
 
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string tenCongTy { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string username_KySo { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string username_Digi { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string hoTenNguoiKy { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string email { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string codeProtect { get; set; }
     }
 }

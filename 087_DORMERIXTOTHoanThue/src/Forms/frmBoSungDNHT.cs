@@ -25,13 +25,15 @@ using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.Commons.Enums;
 using DORMERIX.TO.BaseMethod;
-using DORMERIX.TOT.SendDocument;
-using DORMERIX.TOT.MailSkyConfig;
+using DORMERIX.KS.SkyDrive;
+using DORMERIX.KS.PAY24V1.Class;
+using DORMERIX.KS.TSCloud;
+using DORMERIX.GDichDORMERIX.VELRENIA;
 using DORMERIX.TOT.HoanThue.Class;
 using DORMERIX.TOT.SynciData;
 using DORMERIX.TOT.HoanThue.Viewer;
 using DORMERIX.TO.Commons.MControl;
-using DORMERIX.XML.TTinChung;
+using DORMERIX.JALRERO.XML;
 using DORMERIX.TOT.HoanThue.Class.DanhMuc;
 using DORMERIX.TOT.HoanThue.UserControls;
 using DORMERIX.TOT.HoanThue.Properties;
@@ -1151,7 +1153,7 @@ public class frmBoSungDNHT : FormInformation
     {
         try
         {
-            DORMERIX.TOT.SendDocument.frmSendSkyDrive thisFrm = new DORMERIX.TOT.SendDocument.frmSendSkyDrive();
+            DORMERIX.KS.SkyDrive.frmSendSkyDrive thisFrm = new DORMERIX.KS.SkyDrive.frmSendSkyDrive();
             thisFrm.SkyUser = itsky;
             thisFrm.PathFile = pdfPath;
             if (thisFrm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -1235,7 +1237,7 @@ public class frmBoSungDNHT : FormInformation
         marqueeProgressBarControl1.Visible = true;
 
         string mailTo = "";
-        DORMERIX.TOT.SendDocument.EmailBC eml = new DORMERIX.TOT.SendDocument.EmailBC();
+        DORMERIX.KS.PAY24V1.Class.EmailBC eml = new DORMERIX.KS.PAY24V1.Class.EmailBC();
         foreach (EmailParameter e in emPara)
         {
             if (mailTo != "") mailTo += "; ";
@@ -1836,18 +1838,18 @@ public class frmBoSungDNHT : FormInformation
                  switch (ext)
                  {
                      case ".xml":
-                         im = (Bitmap)Resources.XML_16x16;
+                         im = (Bitmap)Properties.Resources.XML_16x16;
                          break;
                      case ".pdf":
-                         im = (Bitmap)Resources.PDF_16x16;
+                         im = (Bitmap)Properties.Resources.PDF_16x16;
                          break;
                      case ".doc":
                      case ".docx":
-                         im = (Bitmap)Resources.Word_16x16;
+                         im = (Bitmap)Properties.Resources.Word_16x16;
                          break;
                      case ".xls":
                      case ".xlsx":
-                         im = (Bitmap)Resources.Excel_16x16;
+                         im = (Bitmap)Properties.Resources.Excel_16x16;
                          break;
                  }
                  iconsInfo.Add(ext, im);
