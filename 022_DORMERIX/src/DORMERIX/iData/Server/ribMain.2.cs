@@ -116,11 +116,11 @@ namespace DORMERIX.iData.Server
                 case "itembtn_Stop":
                     OnStopServer();
                     break;
-                case "itembtn_TraCuu":
+                case "itembtn_Tracuu":
                     frmTraCuu _frmTraCuu = new frmTraCuu();
                     fncCallForm(_frmTraCuu, true);
                     break;
-                case "itembtn_BanRa":
+                case "itembtn_Banra":
                     frmBanRa frmBanRa = new frmBanRa();
                     fncCallForm(frmBanRa, true);
                     break;
@@ -138,6 +138,7 @@ namespace DORMERIX.iData.Server
 
                 #region Server Setting
 
+                case "itembtn_CauHinh":
                 case "itembtn_SettingServer":
 
                     frmSettingServer _frmSettingServer = new frmSettingServer();

@@ -293,7 +293,7 @@ namespace DORMERIX.iData.Server.Class
                     index.Add(i);
                 }
             }
-            for (int j = 0; j < index.Count; j++)
+            for (int j = index.Count - 1; j >= 0; j--)
                 this.messages.RemoveAt((int)index[j]);
             return (retmsgs);
         }
