@@ -12,6 +12,11 @@ namespace Tests.P022_DORMERIX
     [Collection("MySQLLib database")]
     public class MainWindowTests
     {
+        private static BarItem Button(ribMain main, string name)
+        {
+            return (BarItem)typeof(ribMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        }
+
         [Fact]
         public void MainWindowComesUpAndItsButtonsScreensConstruct()
         {
@@ -21,6 +26,12 @@ namespace Tests.P022_DORMERIX
                 main.Show();
                 Application.DoEvents();
                 Assert.True(main.Visible);
+                // Loading the window starts the server for the clients; its Stop and Start buttons restart it.
+                Assert.True(DORMERIX.iData.Server.Class.BaseParam.IsServerListening);
+                Button(main, "itembtn_Stop").PerformClick();
+                Assert.False(DORMERIX.iData.Server.Class.BaseParam.IsServerListening);
+                Button(main, "itembtn_Start").PerformClick();
+                Assert.True(DORMERIX.iData.Server.Class.BaseParam.IsServerListening);
 
                 // Ribbon buttons that open a screen inside the window; a screen that fails to come
                 // up is closed again by fncCallForm, so it would not stay among the children.
@@ -31,7 +42,7 @@ namespace Tests.P022_DORMERIX
                     new[] { "itembtn_MuaVao", "frmMuaVao" }, new[] { "itembtn_PhatHanhHD", "frmPhatHanhHD" },
                 })
                 {
-                    var item = (BarItem)typeof(ribMain).GetField(button[0], BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                    var item = Button(main, button[0]);
                     item.PerformClick();
                     Application.DoEvents();
                     Assert.Contains(button[1], main.MdiChildren.Where(f => !f.IsDisposed).Select(f => f.GetType().Name));

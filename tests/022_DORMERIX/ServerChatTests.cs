@@ -1,4 +1,8 @@
 using System.Collections;
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Tcp;
 using DORMERIX.iData.Server.Class;
 using Xunit;
 
@@ -21,6 +25,35 @@ namespace Tests.P022_DORMERIX
             ArrayList got = server.getMessages("giam_doc", "ke_toan");
             Assert.Equal("Da nop to khai", ((iDataLink.Message)Assert.Single(got)).msg);
             Assert.Empty(server.checkNewMgs("giam_doc"));
+        }
+
+        [Fact]
+        public void AClientReachesTheRelayAtTheAddressTheDataClientUses()
+        {
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+
+            // As ribMain's OnStartServer starts it; 046's ServerUtilities asks for tcp://host:port/iDataLink.
+            var server = new iDataServer();
+            BaseParam.IsServerListening = false;
+            string error = null;
+            server.feedBackErrorServer = m => error = m;
+            Assert.True(server.StartServer(port, "iDataLink"), error);
+            var channel = new TcpClientChannel("t022_client", null);
+            ChannelServices.RegisterChannel(channel, false);
+            try
+            {
+                var client = (iDataLink.IiDataLink)System.Activator.GetObject(typeof(iDataLink.IiDataLink), "tcp://127.0.0.1:" + port + "/iDataLink");
+                client.sendMessage("ke_toan", "giam_doc", "Da nop to khai");
+                Assert.Equal(new ArrayList { "ke_toan" }, server.checkNewMgs("giam_doc"));
+            }
+            finally
+            {
+                ChannelServices.UnregisterChannel(channel);
+                server.StopServer();
+            }
         }
 
         [Fact]

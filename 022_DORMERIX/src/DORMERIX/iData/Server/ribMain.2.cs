@@ -623,7 +623,7 @@ namespace DORMERIX.iData.Server
                 // The state is set to Start before the attempt, so a failed StartServer still
                 // leaves sServerStatic at Start.
                 sServerStatic = ServerStatic.Start;
-                if (cmdidata.StartServer(Class.BaseParam.PortServer, "DORMERIX.iData.Server"))
+                if (cmdidata.StartServer(Class.BaseParam.PortServer, "iDataLink"))
                 {
                     itembtn_Start.Glyph = Image32.Images[34];
                     itembtn_Start.LargeGlyph = Image32.Images[34];

@@ -206,7 +206,8 @@ namespace DORMERIX.iData.Server.Class
                 
                 this.chnl = new TcpServerChannel(props, serverProv);
                 ChannelServices.RegisterChannel(this.chnl);
-                RemotingConfiguration.RegisterWellKnownServiceType(typeof(iDataServer), serverURI, WellKnownObjectMode.Singleton);
+                // Marshal below publishes this instance (whose users list ribMain shows) at serverURI; a
+                // well-known type registered under the same URI as well makes Marshal throw "Uri already in use".
 
                 this.internalRef = RemotingServices.Marshal(this, props["name"].ToString());
 
@@ -233,7 +234,7 @@ namespace DORMERIX.iData.Server.Class
                     return true;
                 ChannelServices.UnregisterChannel(this.chnl);
 
-                RemotingServices.Unmarshal(this.internalRef);
+                RemotingServices.Disconnect(this);
 
                 GC.ReRegisterForFinalize(chnl);
 
