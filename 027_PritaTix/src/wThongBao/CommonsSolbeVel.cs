@@ -7,6 +7,8 @@ namespace PritaTix.wThongBao {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
+    using DORMERIX.TO.ServerUtil;
+    using DORMERIX.TO.ServerUtil.DORMERIX.Server.Common;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
