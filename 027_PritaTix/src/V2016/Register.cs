@@ -93,7 +93,7 @@ namespace PritaTix.V2016 {
 
         void Init() {
             QuanHuyen itemObject = new QuanHuyen();
-            List<QuanHuyen> comboBoxCoDauModel = DORMERIX.TO.ServerUtil.QuanHuyen.Init();
+            List<QuanHuyen> comboBoxCoDauModel = DORMERIX.TO.ServerUtil.QuanHuyen.Init().ToList();
             // Province rows are the entries whose LOAI is "Tỉnh"; the same list also holds the
             // districts, told apart only by LOAI.
             List<QuanHuyen> comboBoxCoDau = comboBoxCoDauModel.Where(u => u.LOAI == "Tỉnh").ToList();

@@ -1,0 +1,13 @@
+// Stand-in for the string-table lookup that the original build hid this part's strings behind (the
+// copies in 049 and 063 are internal there). It does not decode anything: it returns the key's number
+// as text.
+namespace j5wkyNJoEQPLa8Rspw
+{
+    internal class HRi1oSK7k1NQfXUmwB
+    {
+        internal static string jaF3pdf1Vb(int key)
+        {
+            return key.ToString();
+        }
+    }
+}
