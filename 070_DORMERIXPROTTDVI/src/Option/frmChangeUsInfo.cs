@@ -497,7 +497,7 @@ namespace DORMERIX.PRO.TTDVI.Option
                 return false;
             }
             this.dxErrorProvider.SetError(this.txtUserNameChange, "");
-            if (Common.Unicoded(this.txtUserNameChange.Text))
+            if (DORMERIX.iData.Commons.Common.Unicoded(this.txtUserNameChange.Text))
             {
                 this.dxErrorProvider.SetError(this.txtUserNameChange, Common.GetErrMessage(ResourceStrings.StringTable.GetString(14462)), ErrorType.Critical);
                 this.txtUserNameChange.Focus();
