@@ -29,7 +29,23 @@ namespace DORMERIX.KS.CheckSignature
         }
 
         #region Sub
-
+        /// <summary>
+        /// A signature passes when its certificate chain passes and so did the document check that
+        /// CheckSignature made (IsVerifyXML for XML files, IsVerify for PDF and Office files); one
+        /// whose document check failed gives that check's message (StrError) as its reason, after
+        /// any reason its certificate chain gives.
+        /// </summary>
+        private void VerifySigns()
+        {
+            foreach (SignatureInfo o in objectCheckSignature.Sign)
+            {
+                bool document = o.IsVerify || o.IsVerifyXML;
+                o.IsVerify = o.Verify() && document;
+                if (document) continue;
+                if (o.SError == null) o.SError = new List<SignatureInfo.Error>();
+                o.SError.Add(new SignatureInfo.Error(string.Empty, objectCheckSignature.StrError));
+            }
+        }
         #endregion
 
       
@@ -105,7 +121,7 @@ namespace DORMERIX.KS.CheckSignature
                     // Each signature is verified again individually so the pass and fail counts
                     // below come from the per-signature flags, not from the overall result in
                     // _IsVerify.
-                    objectCheckSignature.Sign.ToList().ForEach(o => o.IsVerify = o.Verify());
+                    this.VerifySigns();
 
                     StringBuilder s = new StringBuilder();
 
@@ -164,7 +180,7 @@ namespace DORMERIX.KS.CheckSignature
                 // started.
                 if (objectCheckSignature.Sign != null && objectCheckSignature.Sign.Length > 0)
                 {
-                    objectCheckSignature.Sign.ToList().ForEach(o => o.IsVerify = o.Verify());
+                    this.VerifySigns();
 
                     StringBuilder s = new StringBuilder();
 
