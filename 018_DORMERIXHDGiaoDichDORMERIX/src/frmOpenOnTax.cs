@@ -209,8 +209,14 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 		{
 			InitializeComponent();
 			// The rounded region is built once from the size at construction, with a 5-pixel
-			// corner ellipse.
-			base.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, base.Width, base.Height, 5, 5));
+			// corner ellipse. Gdi32 exists on Windows only; elsewhere the form keeps its square outline.
+			try
+			{
+				base.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, base.Width, base.Height, 5, 5));
+			}
+			catch (DllNotFoundException)
+			{
+			}
 			MouseDown += new MouseEventHandler(frmOpenOnTax_MouseDown);
 			MouseMove += new MouseEventHandler(frmOpenOnTax_MouseMove);
 		}
