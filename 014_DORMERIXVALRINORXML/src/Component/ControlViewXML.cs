@@ -228,9 +228,8 @@ namespace DORMERIX.VALRINOR.XML.Component
             {
                 if (lstView != null && lstView.Count > 0)
                 {
-                    // Clearing the tabs also removes the designer page that holds BrowseTTCT.
-                    // Later fallbacks that navigate BrowseTTCT then act on a control that is no
-                    // longer on any tab.
+                    // Clearing the tabs also removes the designer page that holds BrowseTTCT;
+                    // ShowFile puts it back for a later fallback.
                     tabThongTin.TabPages.Clear();
                     string Header = "Thông tin hóa đơn";
                     for (int i = 0; i < lstView.Count; i++)
@@ -339,12 +338,26 @@ namespace DORMERIX.VALRINOR.XML.Component
             {                
                 // PathXML is set only by the file-based entry points. For a direct ViewXML call it
                 // keeps whatever value was last assigned.
-                BrowseTTCT.Navigate(this.PathXML);
+                ShowFile();
             }
             else
             {
                 ViewXMLFile_HTMLView(Result);
             }
+        }
+
+        /// <summary>
+        /// Shows the file at PathXML in BrowseTTCT, first putting its page back in place of the
+        /// views when a render before took it off.
+        /// </summary>
+        private void ShowFile()
+        {
+            if (!tabThongTin.TabPages.Contains(tabPageThongTin))
+            {
+                tabThongTin.TabPages.Clear();
+                tabThongTin.TabPages.Add(tabPageThongTin);
+            }
+            BrowseTTCT.Navigate(this.PathXML);
         }
 
         private void tabThongTin_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
@@ -387,7 +400,7 @@ namespace DORMERIX.VALRINOR.XML.Component
             List<DocumentView> Result = (List<DocumentView>)e.Result;
             if (Result == null || Result.Count == 0)
             {
-                BrowseTTCT.Navigate(this.PathXML);
+                ShowFile();
             }
             else
             {
