@@ -176,6 +176,7 @@ namespace DORMERIX.MySQLLib
                     if (val != null && val.ToString() != "")
                     {
                         if (sbBuilder.Length != 0) sbBuilder.Append(charbeginInSQL); // and : NEU CAC FIELDS KHAC
+                        if (val is string) val = "'" + val.ToString().Replace("\\", "\\\\").Replace("'", "''") + "'";
                         sbBuilder.Append(s + "=" + val.ToString() + "");
                     }
                 }

@@ -323,7 +323,7 @@ namespace DORMERIX.MySQLLib.Abstract
             {
                 string cond = Util.GetStrCondition(this, true, Properties);
                 if (string.IsNullOrEmpty(cond)) cond = "1=1";
-                else
+                else if (!string.IsNullOrEmpty(orderby))
                     cond = cond + " Order By " + orderby;
                 return Command.OnLoadDataTable("SELECT * FROM " + TableName + " WHERE " + cond);
             }
@@ -836,7 +836,7 @@ namespace DORMERIX.MySQLLib.Abstract
                         if (!Auto_increment)
                         {
                             if (!string.IsNullOrEmpty(listColumn)) listColumn += ",";
-                            listColumn += string.Format("[{0}]", pi.Name);
+                            listColumn += string.Format("`{0}`", pi.Name);
 
                             if (!string.IsNullOrEmpty(listOnupdate)) listOnupdate += ",";
                             listOnupdate += string.Format("@{0}", pi.Name);
@@ -900,7 +900,7 @@ namespace DORMERIX.MySQLLib.Abstract
                         if (!Auto_increment)
                         {
                             if (!string.IsNullOrEmpty(listColumn)) listColumn += ",";
-                            listColumn += string.Format("[{0}]", pi.Name);
+                            listColumn += string.Format("`{0}`", pi.Name);
 
                             if (!string.IsNullOrEmpty(listOnupdate)) listOnupdate += ",";
                             listOnupdate += string.Format("@{0}", pi.Name);
