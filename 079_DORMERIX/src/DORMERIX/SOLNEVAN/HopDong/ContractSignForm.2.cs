@@ -60,7 +60,7 @@ namespace DORMERIX.SOLNEVAN.HopDong
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Multiselect = true;
             dialog.RestoreDirectory = true;
-            dialog.Filter = "TKT 24 ||*.exe";
+            dialog.Filter = "TKT 24 |*.exe";
             dialog.Title = "Xin chon file TK 24";
             // A cancelled dialog clears the path rather than keeping the previous one.
             if (dialog.ShowDialog() != DialogResult.OK)

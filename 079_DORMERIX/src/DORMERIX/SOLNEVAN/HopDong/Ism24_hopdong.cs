@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using DORMERIX.MySQLLib.Abstract;
 
 namespace DORMERIX.SOLNEVAN.HopDong
@@ -63,7 +64,9 @@ namespace DORMERIX.SOLNEVAN.HopDong
         public bool Exist()
         {
             if (string.IsNullOrEmpty(ID)) return false;
-            return GetAllInfoProperties<Ism24_hopdong>(new string[] { "ID" }) != null;
+            bool existed;
+            Existed(new Dictionary<string, object> { { "ID", ID } }, out existed);
+            return existed;
         }
     }
 }
