@@ -1,5 +1,6 @@
 -- Schema of the staff list (072): the employees table the staff list reads and saves
--- (database TSNHANVIEN, table nhanvien, one column per property of DB.NhanVien).
+-- (database TSNHANVIEN, table nhanvien, one column per property of DB.NhanVien, and the
+-- isDelete flag and NgayPhatSinh date that the list filters and orders by).
 CREATE DATABASE IF NOT EXISTS TSNHANVIEN;
 CREATE TABLE IF NOT EXISTS TSNHANVIEN.nhanvien (
   ID varchar(50) NOT NULL,
@@ -74,5 +75,7 @@ CREATE TABLE IF NOT EXISTS TSNHANVIEN.nhanvien (
   PCLUONG double,
   PCapTNVuotKhung double,
   MaChungTu varchar(255),
+  isDelete tinyint(1) DEFAULT 0,
+  NgayPhatSinh datetime DEFAULT CURRENT_TIMESTAMP,
   PRIMARY KEY (ID)
 );

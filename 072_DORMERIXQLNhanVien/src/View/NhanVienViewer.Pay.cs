@@ -30,7 +30,7 @@ namespace DORMERIX.QLNhanVien.View
         public bool INPT_AddNew { get; set; }
         public bool INPT_UpdateOnly { get; set; }
 
-        /// <summary>Position (chức vụ) code; "-1" or empty when the employee holds none.</summary>
-        public string MaChucVu { get; set; }
+        /// <summary>Position (chức vụ) code: the employee's MaViTri; empty when the employee holds none.</summary>
+        public string MaChucVu { get { return MaViTri ?? ""; } }
     }
 }

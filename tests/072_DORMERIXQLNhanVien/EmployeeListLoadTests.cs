@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DORMERIX.MySQLLib;
+using DORMERIX.QLNhanVien.Forms;
+using DORMERIX.QLNhanVien.View;
+using Xunit;
+
+namespace Tests.P072_DORMERIXQLNhanVien
+{
+    /// <summary>
+    /// The staff list control loads the employees from the table made by 072's schema
+    /// (Schema/TSNHANVIEN.sql, made afresh here) and puts them in its grid.
+    /// </summary>
+    public class EmployeeListLoadTests
+    {
+        private const string Unit = "0100000073";
+
+        public EmployeeListLoadTests()
+        {
+            new ConnectionInfo { Host = "127.0.0.1", Port = "3306", UserID = "suite", Pwd = "suite", DBName = "suite_test" }.OnSave();
+            var dir = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "072_DORMERIXQLNhanVien", "src", "Schema", "TSNHANVIEN.sql"))) dir = dir.Parent;
+            string schema = File.ReadAllText(Path.Combine(dir.FullName, "072_DORMERIXQLNhanVien", "src", "Schema", "TSNHANVIEN.sql"));
+            var db = new MySQLUtilities();
+            foreach (string sql in new[] { "DROP TABLE IF EXISTS TSNHANVIEN.nhanvien" }
+                .Concat(schema.Split(';').Select(s => string.Join("\n", s.Split('\n').Where(l => !l.TrimStart().StartsWith("--")))).Where(s => s.Trim().Length > 0)))
+            {
+                if (db.ExecuteNonQuery(sql) < 0) throw new InvalidOperationException(sql + ": " + db.ErrorQuery);
+            }
+        }
+
+        [Fact]
+        public void LoadPutsTheSavedEmployeesInTheGrid()
+        {
+            Assert.True(new NhanVienViewer { MaSoThueDVi = Unit, MANV = "NV073", HoTen = "Le Van C", MaViTri = "BTBCV" }.OnSave() > 0);
+            Assert.True(new NhanVienViewer { MaSoThueDVi = Unit, MANV = "NV074", HoTen = "Pham Thi D", MaViTri = "KT" }.OnSave() > 0);
+
+            var messages = new List<string>();
+            using (var form = new Form())
+            using (var list = new EmployeeListControl { MaSoThueDVi = Unit })
+            using (var timer = new Timer { Interval = 100 })
+            {
+                form.Controls.Add(list);
+                form.Show();
+                timer.Tick += (o, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        messages.Add(f.GetType().Name);
+                        f.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+
+                Assert.True(list.OnLoadData(false));
+                var clock = Stopwatch.StartNew();
+                while (list.MainGrid.DataSource == null && messages.Count == 0 && clock.ElapsedMilliseconds < 10000) Application.DoEvents();
+
+                Assert.Empty(messages);
+                var shown = Assert.IsType<List<NhanVienViewer>>(list.MainGrid.DataSource);
+                Assert.Equal(new[] { "NV073", "NV074" }, shown.Select(n => n.MANV));
+                Assert.All(shown, n => Assert.True(n.IsLoadChucVu));
+            }
+        }
+    }
+}
