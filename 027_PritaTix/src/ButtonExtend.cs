@@ -60,7 +60,7 @@ namespace PritaTix
                 path = mainDir.Parent.FullName;
                 string folder = BRunFolder;
                 if (this.BProID == Enums.Tax2014) { folder = BRunFolder + BYear; } //Đánh dấu riêng cho thuế
-                path = path + @"\" + folder + @"\";
+                path = path + Path.DirectorySeparatorChar + folder + Path.DirectorySeparatorChar;
                 return path;
             }
         }

@@ -16,9 +16,10 @@ namespace Tests.P027_PritaTix
             using (var tax = new ButtonExtend { BProID = Enums.Tax2014, BRunFolder = "SolbeVel", BYear = 2014 })
             {
                 string parent = new DirectoryInfo(System.Windows.Forms.Application.StartupPath).Parent.FullName;
-                Assert.Equal(parent + @"\Oblatix\", oblatix.FullPathInstallOrRun);
+                char sep = Path.DirectorySeparatorChar;
+                Assert.Equal(parent + sep + "Oblatix" + sep, oblatix.FullPathInstallOrRun);
                 // The tax program's folder carries its year.
-                Assert.Equal(parent + @"\SolbeVel2014\", tax.FullPathInstallOrRun);
+                Assert.Equal(parent + sep + "SolbeVel2014" + sep, tax.FullPathInstallOrRun);
             }
         }
 
