@@ -43,6 +43,17 @@ namespace DORMERIX.TO.Commons.Forms
         }
 
         /// <summary>
+        /// The forms built on it add their content after these panels: the panels go behind it, so
+        /// they are docked first and the content fills the space between them.
+        /// </summary>
+        protected override void OnLoad(System.EventArgs e)
+        {
+            pnlButton.SendToBack();
+            pnlTitle.SendToBack();
+            base.OnLoad(e);
+        }
+
+        /// <summary>
         /// The form's title, shown in the caption and in the title label.
         /// </summary>
         public string TieuDe
