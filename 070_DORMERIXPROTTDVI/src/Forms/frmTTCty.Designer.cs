@@ -928,7 +928,6 @@ namespace DORMERIX.PRO.TTDVI.Forms
             this.pnlFilterCtyGop.Dock = DockStyle.Left;
             this.pnlFilterCtyGop.Width = 240;
             this.pnlBottom.Dock = DockStyle.Bottom;
-            this.pnlBottom.Height = 40;
             this.pnlMain.Dock = DockStyle.Fill;
             this.pnlMain.Controls.Add(this.tab);
             this.pnlMain.Controls.Add(this.pnlFilterCtyGop);
