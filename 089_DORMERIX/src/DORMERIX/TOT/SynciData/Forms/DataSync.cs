@@ -29,12 +29,12 @@ namespace DORMERIX.TOT.SynciData.Forms
 
         private void btnAccept_Click(object sender, EventArgs e)
         {
-            this.Close(); // thoat 
+            new Command().CallDongBo();
         }
 
         private void btnEnd_Click(object sender, EventArgs e)
         {
-
+            this.Close(); // thoat 
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace DORMERIX.TOT.SynciData.Forms
             DataTable Dt = new DataTable();
             for (int i = 1; i < 12; i++)
             {
-                Dt.Columns.Add("col" + i.ToString()); // tọa 11 cột
+                Dt.Columns.Add(grv_Tables.Columns[i - 1].FieldName); // tọa 11 cột
 
             }
             DataRow Row = Dt.NewRow();

@@ -81,6 +81,7 @@ namespace DORMERIX.TOT.SynciData.Forms
         private void btnSaoluuCSDL_Click(object o, EventArgs s)
         {
             Backup back = new Backup();
+            back.UserIData = cm.GetUseriData();
             // Relative path, so it resolves against the process working directory.
             back.FilePath = "TOBackup";
             back.Show();
