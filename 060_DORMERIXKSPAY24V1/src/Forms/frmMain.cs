@@ -404,7 +404,9 @@ namespace DORMERIX.KS.PAY24V1.Forms
             EventHandler(HandleFormLoad);
             initDate();
             initThamSoCotData();
+            InitData();
             InitControl();
+            AttachFilterHandlers();
             grView.CustomDrawColumnHeader += new
             ColumnHeaderCustomDrawEventHandler(DrawColumnHeader);
             grView.MouseDown += new
