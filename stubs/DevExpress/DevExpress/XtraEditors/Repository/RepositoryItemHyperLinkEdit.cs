@@ -25,5 +25,15 @@ namespace DevExpress.XtraEditors.Repository
 
         /// <summary>Raised when a cell edited with these settings is double-clicked.</summary>
         public event System.EventHandler DoubleClick;
+
+        internal void RaiseOpenLink(object sender, Controls.OpenLinkEventArgs e)
+        {
+            OpenLink?.Invoke(sender, e);
+        }
+
+        internal void RaiseDoubleClick(object sender, System.EventArgs e)
+        {
+            DoubleClick?.Invoke(sender, e);
+        }
     }
 }

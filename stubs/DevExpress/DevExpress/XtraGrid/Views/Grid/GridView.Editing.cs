@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridView (continued): the number of rows, selecting a row, and
 // the changes of cell values, told from the DataGridView's own (for a handler added once the view has its
-// grid). CustomRowCellEditForEditing is kept only, as CustomRowCellEdit is.
+// grid). CustomRowCellEditForEditing is kept only (a click asks CustomRowCellEdit: GridView.CellEditorClick.cs).
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public partial class GridView

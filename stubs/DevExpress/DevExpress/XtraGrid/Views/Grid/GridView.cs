@@ -57,6 +57,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                     gridControl.RowPostPaint -= OnRowPostPaint;
                 if (gridControl != null)
                     gridControl.CurrentCellChanged -= OnCurrentCellChanged;
+                if (gridControl != null)
+                    gridControl.CellMouseClick -= OnGridCellMouseClick;
+                if (gridControl != null)
+                    gridControl.CellMouseDoubleClick -= OnGridCellMouseDoubleClick;
                 gridControl = value;
                 if (gridControl != null)
                     gridControl.DataBindingComplete += OnDataBindingComplete;
@@ -66,6 +70,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                     gridControl.RowPostPaint += OnRowPostPaint;
                 if (gridControl != null)
                     gridControl.CurrentCellChanged += OnCurrentCellChanged;
+                if (gridControl != null)
+                    gridControl.CellMouseClick += OnGridCellMouseClick;
+                if (gridControl != null)
+                    gridControl.CellMouseDoubleClick += OnGridCellMouseDoubleClick;
                 if (gridControl != null && indicatorWidth > 0)
                     gridControl.RowHeadersWidth = indicatorWidth;
             }
