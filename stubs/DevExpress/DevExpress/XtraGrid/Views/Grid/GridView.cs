@@ -61,6 +61,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                     gridControl.CellMouseClick -= OnGridCellMouseClick;
                 if (gridControl != null)
                     gridControl.CellMouseDoubleClick -= OnGridCellMouseDoubleClick;
+                if (gridControl != null)
+                    gridControl.CellBeginEdit -= OnGridCellBeginEdit;
                 gridControl = value;
                 if (gridControl != null)
                     gridControl.DataBindingComplete += OnDataBindingComplete;
@@ -74,6 +76,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                     gridControl.CellMouseClick += OnGridCellMouseClick;
                 if (gridControl != null)
                     gridControl.CellMouseDoubleClick += OnGridCellMouseDoubleClick;
+                if (gridControl != null)
+                    gridControl.CellBeginEdit += OnGridCellBeginEdit;
                 if (gridControl != null && indicatorWidth > 0)
                     gridControl.RowHeadersWidth = indicatorWidth;
             }
