@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridView: the column layout of a GridControl (a DataGridView).
 // When the grid binds its data, each bound column takes the caption, width, order and read-only flag of the
-// GridColumn with its field name; columns with no visible GridColumn are hidden. Rows are not grouped, so
+// GridColumn with its field name; columns with no visible GridColumn are hidden, and a visible GridColumn with
+// no field in the data gets an empty unbound column (GridView.UnboundColumns.cs). Rows are not grouped, so
 // GroupCount and ExpandAllGroups change nothing.
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -266,6 +267,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (Columns.Count == 0)
                 return;
+            AddUnboundColumns();
             foreach (System.Windows.Forms.DataGridViewColumn gridColumn in gridControl.Columns)
             {
                 DevExpress.XtraGrid.Columns.GridColumn column = Columns.ColumnByFieldName(gridColumn.DataPropertyName);
