@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DORMERIX.SOLTEVEX.DKNTDT.Forms;
+using DORMERIX.TO.ServerUtil;
+using DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc;
+using ModifiedControl;
+using Xunit;
+using WinKeys = System.Windows.Forms.Keys;
+
+namespace Tests.P065_DORMERIXSOLTEVEXDKNTDT
+{
+    /// <summary>
+    /// The registration screen (065's first screen) as it opens: its e-mail box and the tax offices
+    /// and banks it offers from the catalogues shipped with 029.
+    /// </summary>
+    public class RegistrationScreenTests
+    {
+        private const int WM_KEYDOWN = 0x100;
+
+        private static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static frmDKNopThueDT Open()
+        {
+            var form = new frmDKNopThueDT { TenNguoiNop = "Trần Thị Bình", MaSoThue = "0123456789" };
+            form.Show();
+            return form;
+        }
+
+        [Fact]
+        public void TheEmailBoxLetsTheLettersOfAnAddressThrough()
+        {
+            using (frmDKNopThueDT form = Open())
+            {
+                TextEdit box = Field<TextEdit>(form, "txtEmail");
+                foreach (WinKeys key in new[] { WinKeys.A, WinKeys.B, WinKeys.D1, WinKeys.X, WinKeys.OemPeriod })
+                {
+                    Message down = Message.Create(box.Handle, WM_KEYDOWN, (IntPtr)(int)key, IntPtr.Zero);
+                    Assert.False(box.PreProcessMessage(ref down), key + " was held back");
+                }
+            }
+        }
+
+        [Fact]
+        public void TheScreenOffersTaxOfficesAndBanksAndPassesTheOfficeCheck()
+        {
+            using (frmDKNopThueDT form = Open())
+            {
+                CQTSelect offices = Field<CQTSelect>(form, "cqtControl");
+                var listed = Assert.IsType<List<CoQuanThue>>(offices.lkupChiCucThue.Properties.DataSource);
+                Assert.NotEmpty(listed);
+                var departments = Assert.IsType<List<CoQuanThue>>(offices.lkupCucThue.Properties.DataSource);
+                Assert.NotEmpty(departments);
+                Assert.All(departments, d => Assert.Equal("0100", d.MaLoai));
+                var banks = Assert.IsType<List<dm_nhang>>(Field<SearchLookUpEdit>(form, "cmbNganHang").Properties.DataSource);
+                Assert.NotEmpty(banks);
+
+                form.DienThoai = "0912345678";
+                form.Email = "ab12@x.vn";
+                offices.lkupChiCucThue.EditValue = listed.Last().MaCoQuanThue;
+                Assert.Equal(listed.Last().MaCoQuanThue, form.MaCoQuanThueQLy);
+                // Past phone, e-mail and office, the check stops at the missing certificate,
+                // which it marks on its box without a message.
+                bool valid = (bool)typeof(frmDKNopThueDT).GetMethod("KiemtraToKhaiHopLe", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                Assert.False(valid);
+                Assert.False(string.IsNullOrEmpty(Field<TextEdit>(form, "dvcsChungThuc").ErrorText));
+            }
+        }
+    }
+}
