@@ -60,10 +60,11 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             }
         }
 
-        /// <summary>On load and when the refund type changes: the controls follow the chosen type.</summary>
-        private void Mcy7PLZ3V1() { RefreshControls(); }
+        /// <summary>On load: the lookups are filled from the catalogues and the controls follow the chosen type.</summary>
+        private void Mcy7PLZ3V1() { FillCombobox(); RefreshControls(); }
 
-        private void SWm7ghei9m() { RefreshControls(); }
+        /// <summary>When the refund type or the period's end changes: the reasons follow the type.</summary>
+        private void SWm7ghei9m() { CheckVisibileLayoutDoAnhDoanhNghiepNhoKeKhai(); RefreshControls(); }
 
         /// <summary>
         /// The investment-project group is open only for that refund type (DADT), the bank fields

@@ -80,7 +80,10 @@ namespace DevExpress.XtraTreeList
             set { SelectedNode = value; }
         }
 
-        /// <summary>Adds a node under parentNode, or at the top when parentNode is null.</summary>
+        /// <summary>
+        /// Adds a node under parentNode, or at the top when parentNode is null. A tree with no
+        /// focused node focuses the node added, so the first node of a filled tree has the focus.
+        /// </summary>
         public Nodes.TreeListNode AppendNode(object nodeData, Nodes.TreeListNode parentNode)
         {
             Nodes.TreeListNode node = new Nodes.TreeListNode { Owner = this };
@@ -94,6 +97,8 @@ namespace DevExpress.XtraTreeList
                 base.Nodes.Add(node);
             else
                 parentNode.Nodes.Add(node);
+            if (FocusedNode == null)
+                FocusedNode = node;
             return node;
         }
 
