@@ -117,6 +117,7 @@ namespace DORMERIX.iData.Server
                     OnStopServer();
                     break;
                 case "itembtn_Tracuu":
+                case "itembtn_Tracuu_New":
                     frmTraCuu _frmTraCuu = new frmTraCuu();
                     fncCallForm(_frmTraCuu, true);
                     break;
@@ -139,6 +140,7 @@ namespace DORMERIX.iData.Server
                 #region Server Setting
 
                 case "itembtn_CauHinh":
+                case "itembtn_CauHinh_New":
                 case "itembtn_SettingServer":
 
                     frmSettingServer _frmSettingServer = new frmSettingServer();
@@ -155,10 +157,12 @@ namespace DORMERIX.iData.Server
                     break;
 
                 case "itembtn_Backup_iData":
+                case "itembtn_Backup_iData_New":
                     DORMERIX.TOT.BKupRestore.Backup dial = new DORMERIX.TOT.BKupRestore.Backup(DORMERIX.TOT.BKupRestore.PgType.typeProgram.iDATA);
                     fncCallDialog(dial);
                     break;
                 case "itembtn_Restore_iData":
+                case "itembtn_Restore_iData_New":
                     DORMERIX.TOT.BKupRestore.Restore frmRestore = new DORMERIX.TOT.BKupRestore.Restore(DORMERIX.TOT.BKupRestore.PgType.typeProgram.iDATA);
 
                     if (fncCallDialog(frmRestore) == DialogResult.OK)
@@ -168,6 +172,7 @@ namespace DORMERIX.iData.Server
                     }
                     break;
                 case "itembtn_ManageOneDrive":
+                case "itembtn_ManageOneDrive_New":
                     BKupRestore.SetingGSync form = new BKupRestore.SetingGSync();
                     form.Logo = itembtn_ManageOneDrive.LargeGlyph;
                     fncCallDialog(form);
@@ -514,7 +519,7 @@ namespace DORMERIX.iData.Server
                         // Without that match the account, rights, settings and backup/restore
                         // items are hidden. When the "ID" row is absent, nothing is hidden and
                         // isAdmin is not set here.
-                        itemAccountDORMERIX.Visibility = itembtn_PhanQuyen.Visibility = itembtn_CauHinh.Visibility = itembtn_Backup_iData.Visibility = itembtn_Restore_iData.Visibility = BarItemVisibility.Never;
+                        itemAccountDORMERIX.Visibility = itembtn_PhanQuyen.Visibility = itembtn_CauHinh.Visibility = itembtn_Backup_iData.Visibility = itembtn_Restore_iData.Visibility = itembtn_CauHinh_New.Visibility = itembtn_Backup_iData_New.Visibility = itembtn_Restore_iData_New.Visibility = BarItemVisibility.Never;
                         ribbonPageGroup3.Visible = false;
 
                     }

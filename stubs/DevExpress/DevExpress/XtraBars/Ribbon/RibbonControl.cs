@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraBars.Ribbon.RibbonControl: a plain Windows Forms MenuStrip. When the
 // designer ends its initialisation, each page becomes a top-level menu holding its groups' items
-// (a BarSubItem as a sub-menu of its linked items).
+// (a BarSubItem as a sub-menu of its linked items); a page or group whose Visible is false then is
+// hidden, as DevExpress hides it.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -45,10 +46,11 @@ namespace DevExpress.XtraBars.Ribbon
             base.Items.Clear();
             foreach (RibbonPage page in pages)
             {
-                ToolStripMenuItem pageMenu = new ToolStripMenuItem(page.Text) { Name = page.Name };
+                ToolStripMenuItem pageMenu = new ToolStripMenuItem(page.Text) { Name = page.Name, Visible = page.Visible };
                 foreach (RibbonPageGroup group in page.Groups)
-                    foreach (BarItem item in group.ItemLinks)
-                        pageMenu.DropDownItems.Add(CreateMenuItem(item));
+                    if (group.Visible)
+                        foreach (BarItem item in group.ItemLinks)
+                            pageMenu.DropDownItems.Add(CreateMenuItem(item));
                 base.Items.Add(pageMenu);
             }
         }
