@@ -1,8 +1,9 @@
-// The column names of the Users table that the server's lookup form shows.
+// The user-name column the server's lookup form shows for a backup (Backup_Log's USERNAME) and reads
+// from the Users table (its UserName, which a DataTable finds without regard to case).
 namespace DORMERIX.iData.Business
 {
     public static class ColumnUsers
     {
-        public const string Username = "Username";
+        public const string Username = "USERNAME";
     }
 }

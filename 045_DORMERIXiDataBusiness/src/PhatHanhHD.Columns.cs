@@ -1,20 +1,21 @@
-// The column names the server's lookup form (frmTraCuu) shows and filters PhatHanhHD rows by; its own SQL
-// writes the same names.
+// The columns of table PhatHanhHoaDon (the class's properties, as 047's structure.xml makes them) under the
+// names the server's lookup form (frmTraCuu) shows and filters PhatHanhHD rows by; a name that no column
+// holds is left as the form writes it.
 namespace DORMERIX.iData.Business
 {
     public partial class PhatHanhHD
     {
-        public const string MaLoaiHDon = "MaLoaiHDon";
+        public const string MaLoaiHDon = "MALHD";
 
         public const string KhoiTao = "KhoiTao";
 
         public const string NgayHD = "NgayHD";
 
-        public const string TuSo = "TuSo";
+        public const string TuSo = "TUSO";
 
-        public const string DenSo = "DenSo";
+        public const string DenSo = "DENSO";
 
-        public const string SoLuong = "SoLuong";
+        public const string SoLuong = "SOLUONG";
 
         public const string SoQuyen = "SoQuyen";
 

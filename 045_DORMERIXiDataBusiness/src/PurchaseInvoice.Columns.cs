@@ -1,24 +1,25 @@
-// The column names the server's lookup form (frmTraCuu) shows and filters PurchaseInvoice rows by; its own SQL
-// writes the same names.
+// The columns of table MuaVao (the class's properties, as 047's structure.xml makes them) under the
+// names the server's lookup form (frmTraCuu) shows and filters PurchaseInvoice rows by; a name that no column
+// holds is left as the form writes it.
 namespace DORMERIX.iData.Business
 {
     public partial class PurchaseInvoice
     {
-        public const string MaMua = "MaMua";
+        public const string MaMua = "ID";
 
-        public const string TenNguoiBan = "TenNguoiBan";
+        public const string TenNguoiBan = "TENNBH";
 
-        public const string MST = "MST";
+        public const string MST = "SellerTaxCode";
 
-        public const string SoHD = "SoHD";
+        public const string SoHD = "InvoiceNumber";
 
         public const string KiHieuHDGDCC = "KiHieuHDGDCC";
 
-        public const string KiHieu = "KiHieu";
+        public const string KiHieu = "InvoiceSeries";
 
-        public const string NgayHD = "NgayHD";
+        public const string NgayHD = "NGAYHD";
 
-        public const string HangHoaDV = "HangHoaDV";
+        public const string HangHoaDV = "MATHANG";
 
         public const string DonVi = "DonVi";
 
@@ -26,11 +27,11 @@ namespace DORMERIX.iData.Business
 
         public const string DonGia = "DonGia";
 
-        public const string ThanhTien = "ThanhTien";
+        public const string ThanhTien = "DSMUACT";
 
-        public const string TienThue = "TienThue";
+        public const string TienThue = "VatAmount";
 
-        public const string TongCong = "TongCong";
+        public const string TongCong = "TONGTIEN";
 
         public const string ThanhToan = "ThanhToan";
 

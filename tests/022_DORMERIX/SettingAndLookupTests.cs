@@ -9,9 +9,8 @@ using Xunit;
 
 namespace Tests.P022_DORMERIX
 {
-    // The server's settings dialog (frmSettingServer, saved through Class/Setting) and its lookup
-    // screen (frmTraCuu), which read the connection settings the MySQLLib fixture points at the
-    // test server.
+    // The server's settings dialog (frmSettingServer, saved through Class/Setting); its lookup
+    // screen (frmTraCuu) is tried in LookupOverIDataTablesTests.
     [Collection("MySQLLib database")]
     public class SettingAndLookupTests
     {
@@ -64,37 +63,6 @@ namespace Tests.P022_DORMERIX
                 hour.Text = "";
                 Assert.False(form.fncSaveConfig());
                 Assert.NotEmpty(Field<DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider>(form, "dxSet_Error").GetError(hour));
-                form.Close();
-            }
-        }
-
-        [Fact]
-        public void SalesLookupFindsTheInvoicesOfATaxCode()
-        {
-            var db = new MySQLUtilities();
-            foreach (string sql in new[]
-            {
-                "DROP TABLE IF EXISTS BanRa",
-                "CREATE TABLE BanRa (MaBan varchar(50), TenNgMua varchar(100), MST varchar(20), NgayHD datetime, SoHD varchar(20), TongCong varchar(30))",
-                "INSERT INTO BanRa VALUES ('B1', 'Cong ty A', '0100109106', '2024-03-02', '0000001', '1100000'), " +
-                "('B2', 'Cong ty B', '0312345678', '2024-03-05', '0000002', '550000'), " +
-                "('B3', 'Cong ty A', '0100109106', '2024-04-01', '0000003', '220000')",
-            })
-                if (db.ExecuteNonQuery(sql) < 0) throw new InvalidOperationException(sql + ": " + db.ErrorQuery);
-
-            using (var form = new frmTraCuu())
-            {
-                form.Show();
-                Application.DoEvents();
-                Field<ComboBoxEdit>(form, "cbo_Table").SelectedIndex = 1;
-                Field<ComboBoxEdit>(form, "cbo_Filter").SelectedIndex = 2;
-                Field<RadioGroup>(form, "rG_LoaiTraCuu").SelectedIndex = 1;
-                Field<TextBox>(form, "txt_TuKhoaTC").Text = "0100109106";
-                Field<SimpleButton>(form, "btn_Thuchien").PerformClick();
-
-                var found = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "MainGrid").DataSource;
-                Assert.Equal(new[] { "B1", "B3" }, new[] { found.Rows[0]["MaBan"], found.Rows[1]["MaBan"] });
-                Assert.Equal(2, found.Rows.Count);
                 form.Close();
             }
         }

@@ -288,9 +288,9 @@ namespace DORMERIX.iData.Server.Forms
                                     // exception is swallowed, so the grid keeps its old rows.
                                     if (!String.IsNullOrEmpty(txt_TuKhoaTC.Text))
                                         if (ts == TypeSearch.GanDung)
-                                            sSqlCondition = sSqlCondition + @"UserID like '%" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"%'";
+                                            sSqlCondition = sSqlCondition + @"USERNAME like '%" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"%'";
                                         else if (ts == TypeSearch.ChinhXac)
-                                            sSqlCondition = sSqlCondition + @"UserID = '" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"'";
+                                            sSqlCondition = sSqlCondition + @"USERNAME = '" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"'";
                                     dtSource = bklg.DocBang(sSqlCondition);
                                     break;
                                 }
@@ -307,9 +307,9 @@ namespace DORMERIX.iData.Server.Forms
                             case "THỜI GIAN":
                                 // This branch ignores the keyword box and filters on the two date
                                 // pickers instead, inclusive at both ends. The bounds are written
-                                // as yyyy/MM/dd text, so the comparison depends on the database
-                                // accepting that form for BackupTime.
-                                dtSource = bklg.DocBang(sSqlCondition + "BackupTime >='" + date_TuNgay.DateTime.ToString("yyyy/MM/dd") + "' and BackupTime <='" + date_DenNgay.DateTime.ToString("yyyy/MM/dd") + "'");
+                                // as yyyy/MM/dd, which the database reads as dates for DATETIMEBK
+                                // (a datetime column), so the upper bound is that day's midnight.
+                                dtSource = bklg.DocBang(sSqlCondition + "DATETIMEBK >='" + date_TuNgay.DateTime.ToString("yyyy/MM/dd") + "' and DATETIMEBK <='" + date_DenNgay.DateTime.ToString("yyyy/MM/dd") + "'");
                                 break;
                         }                   
                         break;
@@ -322,9 +322,9 @@ namespace DORMERIX.iData.Server.Forms
                                 {
                                     if (!String.IsNullOrEmpty(txt_TuKhoaTC.Text))
                                         if (ts == TypeSearch.GanDung)
-                                            sSqlCondition = sSqlCondition + @"MaBan like '%" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"%'";
+                                            sSqlCondition = sSqlCondition + @"ID like '%" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"%'";
                                         else if (ts == TypeSearch.ChinhXac)
-                                            sSqlCondition = sSqlCondition + @"MaBan = '" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"'";
+                                            sSqlCondition = sSqlCondition + @"ID = '" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"'";
                                     dtSource = br.DocBang(sSqlCondition);
                                     break;
                                 }
@@ -339,9 +339,9 @@ namespace DORMERIX.iData.Server.Forms
                                 {
                                     if (!String.IsNullOrEmpty(txt_TuKhoaTC.Text))
                                         if (ts == TypeSearch.GanDung)
-                                            sSqlCondition = sSqlCondition + @"MST like '%" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"%'";
+                                            sSqlCondition = sSqlCondition + @"MSTNMH like '%" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"%'";
                                         else if (ts == TypeSearch.ChinhXac)
-                                            sSqlCondition = sSqlCondition + @"MST = '" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"'";
+                                            sSqlCondition = sSqlCondition + @"MSTNMH = '" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"'";
                                     dtSource = br.DocBang(sSqlCondition);
                                     break;
                                 }
@@ -359,9 +359,9 @@ namespace DORMERIX.iData.Server.Forms
                                 {
                                     if (!String.IsNullOrEmpty(txt_TuKhoaTC.Text))
                                         if (ts == TypeSearch.GanDung)
-                                            sSqlCondition = sSqlCondition + @"MaMua like '%" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"%'";
+                                            sSqlCondition = sSqlCondition + @"ID like '%" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"%'";
                                         else if (ts == TypeSearch.ChinhXac)
-                                            sSqlCondition = sSqlCondition + @"MaMua = '" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"'";
+                                            sSqlCondition = sSqlCondition + @"ID = '" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"'";
                                     dtSource = mv.DocBang(sSqlCondition);
                                     break;
                                 }
@@ -379,16 +379,16 @@ namespace DORMERIX.iData.Server.Forms
                                 {
                                     if (!String.IsNullOrEmpty(txt_TuKhoaTC.Text))
                                         if (ts == TypeSearch.GanDung)
-                                            sSqlCondition = sSqlCondition + @"SoHD like '%" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"%'";
+                                            sSqlCondition = sSqlCondition + @"InvoiceNumber like '%" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"%'";
                                         else if (ts == TypeSearch.ChinhXac)
-                                            sSqlCondition = sSqlCondition + @"SoHD = '" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"'";
+                                            sSqlCondition = sSqlCondition + @"InvoiceNumber = '" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"'";
                                     dtSource = mv.DocBang(sSqlCondition);
                                     break;
                                 }
                         }
                         break;
                     case TableName.PHHD:
-                        sSqlCondition = "Select * from PhatHanhHD where ";
+                        sSqlCondition = "Select * from PhatHanhHoaDon where ";
                         DORMERIX.iData.Business.PhatHanhHD cphd = new DORMERIX.iData.Business.PhatHanhHD();
                         // This full-table read is likewise kept only when the filter text matches
                         // no case.
@@ -399,9 +399,9 @@ namespace DORMERIX.iData.Server.Forms
                                 {
                                     if (!String.IsNullOrEmpty(txt_TuKhoaTC.Text))
                                         if (ts == TypeSearch.GanDung)
-                                            sSqlCondition = sSqlCondition + @"MaLoaiHDon like '%" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"%'";
+                                            sSqlCondition = sSqlCondition + @"MALHD like '%" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"%'";
                                         else if (ts == TypeSearch.ChinhXac)
-                                            sSqlCondition = sSqlCondition + @"MaLoaiHDon = '" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"'";
+                                            sSqlCondition = sSqlCondition + @"MALHD = '" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"'";
                                     dtSource = cphd.DocBang(sSqlCondition);
                                     break;
                                 }
