@@ -29,7 +29,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void OnCurrentCellChanged(object sender, System.EventArgs e)
         {
             int handle = FocusedRowHandle;
-            if (handle == lastFocusedRowHandle) return;
+            if (handle == lastFocusedRowHandle || gridControl.Refreshing) return;
             int previous = lastFocusedRowHandle;
             lastFocusedRowHandle = handle;
             FocusedRowChanged?.Invoke(this, new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs(previous, handle));
