@@ -17,27 +17,8 @@ namespace Tests.P079_DORMERIX
     /// the search, saving and updating a contract, and the signature image's file choice.
     /// Dialogs the form opens are answered by a timer, as a user would.
     /// </summary>
-    [Collection("MySQLLib database")]
-    public class ContractList079Tests : IDisposable
+    public partial class ContractSign079Tests
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "t079l_" + Guid.NewGuid().ToString("N"));
-
-        public ContractList079Tests()
-        {
-            Directory.CreateDirectory(dir);
-            DirectoryInfo root = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (root != null && !Directory.Exists(Path.Combine(root.FullName, "079_DORMERIX", "src"))) root = root.Parent;
-            string sql = File.ReadAllText(Path.Combine(root.FullName, "079_DORMERIX", "src", "DB", "HopDong.sql"));
-            var db = new MySQLUtilities();
-            Assert.True(db.ExecuteNonQuery("DROP TABLE IF EXISTS ism24_hopdong") >= 0, db.ErrorQuery);
-            Assert.True(db.ExecuteNonQuery(sql.Substring(sql.IndexOf("CREATE TABLE", StringComparison.Ordinal))) >= 0, db.ErrorQuery);
-        }
-
-        public void Dispose()
-        {
-            try { Directory.Delete(dir, true); } catch { }
-        }
-
         private static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);

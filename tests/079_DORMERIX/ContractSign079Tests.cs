@@ -16,7 +16,7 @@ namespace Tests.P079_DORMERIX
     /// Runs with the saved connection settings of the MySQLLib fixture.
     /// </summary>
     [Collection("MySQLLib database")]
-    public class ContractSign079Tests : IDisposable
+    public partial class ContractSign079Tests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "t079_" + Guid.NewGuid().ToString("N"));
 
