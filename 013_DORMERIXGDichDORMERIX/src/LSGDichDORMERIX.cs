@@ -107,17 +107,18 @@ namespace DORMERIX.GDichDORMERIX
             {
                 DTuNgay = DateTime.Now.AddMonths(-1).ToString("dd/MM/yyyy"),
                 DDenNgay = DateTime.Now.ToString("dd/MM/yyyy"),
-                MaSoThue = MaSoThue
+                MaSoThue = MaSoThue,
+                Source = new List<GDTS24View>()
             };
 
             List<BindingControl> bindings = new List<BindingControl>();
-            bindings.Add(new BindingControl(txtTuKhoa, "bindText", "TuKhoa"));
+            bindings.Add(new BindingControl(txtTuKhoa, "bindText", "sohopdong"));
             bindings.Add(new BindingControl(txtMasothue, "bindText", "MaSoThue"));
-            bindings.Add(new BindingControl(chkDiaChiKinhDoanh, "Checked", "ChkDiaChiKinhDoanh"));
-            bindings.Add(new BindingControl(chkDiaChiCuTru, "Checked", "ChkDiaChiCuTru"));
+            bindings.Add(new BindingControl(chkDiaChiKinhDoanh, "Checked", "DangKy"));
+            bindings.Add(new BindingControl(chkDiaChiCuTru, "Checked", "HoaDon"));
             bindings.Add(new BindingControl(txtSDT, "bindText", "SDT"));
             bindings.Add(new BindingControl(txtEmail, "bindText", "Email"));
-            bindings.Add(new BindingControl(grdList, "DataSource", "Data"));
+            bindings.Add(new BindingControl(grdList, "DataSource", "Source"));
             // The bindings must attach to the finder created above. Binding before the replacement
             // would leave the controls tied to the discarded instance.
             Common.DataBindingSetControl(bindings, control._findGDTS24);

@@ -92,5 +92,32 @@ namespace Tests.P070_DORMERIXPROTTDVI
                 form.Close();
             }
         }
+
+        [Fact]
+        public void TheCertificateTabOpensWithoutAnErrorBox()
+        {
+            // The shell shows its error box ("DCERR") for each exception that reaches Application.ThreadException.
+            var errors = new System.Collections.Generic.List<System.Exception>();
+            System.Threading.ThreadExceptionEventHandler caught = (s, e) => errors.Add(e.Exception);
+            Application.ThreadException += caught;
+            try
+            {
+                using (frmTTCty form = frmTTCty.GetInstance())
+                {
+                    form.KhongSuDungTKhoan = true;
+                    form.Show();
+                    Application.DoEvents();
+                    var tab = Find<DevExpress.XtraTab.XtraTabControl>(form, "tab");
+                    tab.SelectedTabPage = tab.TabPages.Single(p => p.Text == "Quản lý chứng thư số");
+                    Application.DoEvents();
+                    Assert.Empty(errors);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= caught;
+            }
+        }
     }
 }

@@ -350,6 +350,8 @@ namespace DORMERIX.GDichDORMERIX.View
         public string MaSoThue { get; set; }
         public bool HoaDon { get; set; }
         public bool DangKy { get; set; }
+        public string SDT { get; set; }
+        public string Email { get; set; }
 
         public List<GDTS24View> Source { get; set; }
         public bool Find()
