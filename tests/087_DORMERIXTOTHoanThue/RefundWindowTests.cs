@@ -66,6 +66,20 @@ namespace Tests.P087_DORMERIXTOTHoanThue
         }
 
         [Fact]
+        public void TheRefundTypeBoxShowsTheTypesText()
+        {
+            using (var form = new frmMain())
+            {
+                form.Show();
+                usHoanThueV2 panel = Field<usHoanThueV2>(form, "ucHoanThutV2");
+
+                var types = (List<DanhMucHoanThue>)panel.cbLoaiHoanThue.Properties.DataSource;
+                Assert.NotEmpty(types[0].LyDo);
+                Assert.Equal(types[0].LyDo, panel.cbLoaiHoanThue.Text);
+            }
+        }
+
+        [Fact]
         public void AddingARoundOnTheOpenedTreeKeepsTheWindowOpen()
         {
             using (var form = new frmMain())

@@ -230,11 +230,11 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                     cbLoaiHoanThue.Properties.View.Columns.Clear();
                 cbLoaiHoanThue.Properties.View.OptionsView.RowAutoHeight = true;
                 cbLoaiHoanThue.Properties.View.Columns.Add(DanhMucHoanThue.TaoMoiGridColumn
-                    ("Ten", 0, "Diễn giải", null, 0, -1));
+                    ("LyDo", 0, "Diễn giải", null, 0, -1));
                 cbLoaiHoanThue.Properties.View.Columns.Add(DanhMucHoanThue.TaoMoiGridColumn
                     ("Ma", 25, "Mã số", null, 0, -1));
                 cbLoaiHoanThue.Properties.ValueMember = "Ma";
-                cbLoaiHoanThue.Properties.DisplayMember = "Ten";
+                cbLoaiHoanThue.Properties.DisplayMember = "LyDo";
                 cbLoaiHoanThue.Properties.DataSource = GetDataHoanThue();
                 // Selects the first refund type by default; an empty list throws and is caught and
                 // logged below, leaving the remaining lookups unfilled.
