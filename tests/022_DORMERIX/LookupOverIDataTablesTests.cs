@@ -47,8 +47,8 @@ namespace Tests.P022_DORMERIX
             }
         }
 
-        // Runs a search of the given data set and field; gives the rows found and the grid's fields.
-        private static DataTable Search(int table, int field, Action<frmTraCuu> set, out string[] gridFields)
+        // Runs a search of the given data set and field; gives the rows found and the grid's fields, and runs check on the form.
+        private static DataTable Search(int table, int field, Action<frmTraCuu> set, out string[] gridFields, Action<frmTraCuu> check = null)
         {
             using (var form = new frmTraCuu())
             {
@@ -60,6 +60,7 @@ namespace Tests.P022_DORMERIX
                 Field<SimpleButton>(form, "btn_Thuchien").PerformClick();
                 gridFields = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView").Columns.Cast<GridColumn>().Select(c => c.FieldName).ToArray();
                 var found = (DataTable)Field<DevExpress.XtraGrid.GridControl>(form, "MainGrid").DataSource;
+                check?.Invoke(form);
                 form.Close();
                 return found;
             }
@@ -112,6 +113,23 @@ namespace Tests.P022_DORMERIX
                 Assert.Equal("P1", found.Rows.Cast<DataRow>().Single()["ID"]);
             },
             "INSERT INTO PhatHanhHoaDon (ID, MALHD, KYHIEUMHD) VALUES ('P1', '01GTKT', '01GTKT0/001'), ('P2', '02GTTT', '02GTTT0/001')");
+        }
+
+        [Fact]
+        public void IssuedInvoiceColumnsStandInTheOrderTheFormSets()
+        {
+            WithIDataTables(() =>
+            {
+                string[] fields;
+                Search(3, 0, form => Field<TextBox>(form, "txt_TuKhoaTC").Text = "01GT", out fields, form =>
+                {
+                    var set = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView").Columns.OrderBy(c => c.VisibleIndex).Select(c => c.Caption);
+                    var shown = Field<DevExpress.XtraGrid.GridControl>(form, "MainGrid").Columns.Cast<DataGridViewColumn>()
+                        .Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText);
+                    Assert.Equal(set.ToArray(), shown.ToArray());
+                });
+            },
+            "INSERT INTO PhatHanhHoaDon (ID, MALHD, KYHIEUMHD) VALUES ('P1', '01GTKT', '01GTKT0/001')");
         }
     }
 }

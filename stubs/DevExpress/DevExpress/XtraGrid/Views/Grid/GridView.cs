@@ -268,6 +268,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Columns.Count == 0)
                 return;
             AddUnboundColumns();
+            System.Collections.Generic.List<System.Windows.Forms.DataGridViewColumn> placed = new System.Collections.Generic.List<System.Windows.Forms.DataGridViewColumn>();
             foreach (System.Windows.Forms.DataGridViewColumn gridColumn in gridControl.Columns)
             {
                 DevExpress.XtraGrid.Columns.GridColumn column = Columns.ColumnByFieldName(gridColumn.DataPropertyName);
@@ -278,8 +279,19 @@ namespace DevExpress.XtraGrid.Views.Grid
                 gridColumn.Width = column.Width;
                 gridColumn.ReadOnly = column.OptionsColumn.ReadOnly || !column.OptionsColumn.AllowEdit || !OptionsBehavior.Editable;
                 if (column.VisibleIndex >= 0 && column.VisibleIndex < gridControl.Columns.Count)
-                    gridColumn.DisplayIndex = column.VisibleIndex;
+                    placed.Add(gridColumn);
             }
+            placed = System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(placed, c => Columns.ColumnByFieldName(c.DataPropertyName).VisibleIndex));
+            // Mono shows columns of equal DisplayIndex by their Index, so the columns first take their places in the collection.
+            for (int i = 0; i < placed.Count; i++)
+                if (placed[i].Index != i)
+                {
+                    gridControl.Columns.Remove(placed[i]);
+                    gridControl.Columns.Insert(i, placed[i]);
+                }
+            // Placed in ascending VisibleIndex order once all are known, so a later one shifts none placed before it.
+            for (int i = 0; i < placed.Count; i++)
+                placed[i].DisplayIndex = i;
         }
     }
 }
