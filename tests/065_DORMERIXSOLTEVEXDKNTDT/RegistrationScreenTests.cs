@@ -48,6 +48,20 @@ namespace Tests.P065_DORMERIXSOLTEVEXDKNTDT
         }
 
         [Fact]
+        public void LeavingTheEmailBoxWithABadAddressShowsTheErrorIcon()
+        {
+            using (frmDKNopThueDT form = Open())
+            {
+                TextEdit box = Field<TextEdit>(form, "txtEmail");
+                form.ActiveControl = box;
+                box.Text = "abc@xyz";
+                form.ActiveControl = Field<TextEdit>(form, "txtDienthoai");
+                object StandIn(string name) => typeof(TextEdit).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                Assert.Equal("Địa chỉ email không hợp lệ.", ((ErrorProvider)StandIn("errorIcon")).GetError((Control)StandIn("errorPlace")));
+            }
+        }
+
+        [Fact]
         public void TheScreenOffersTaxOfficesAndBanksAndPassesTheOfficeCheck()
         {
             using (frmDKNopThueDT form = Open())

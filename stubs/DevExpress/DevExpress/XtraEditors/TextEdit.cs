@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraEditors.TextEdit: a plain Windows Forms TextBox with an EditValue and
-// its settings under Properties.
+// its settings under Properties; ErrorText shows through a Windows Forms ErrorProvider.
 namespace DevExpress.XtraEditors
 {
     public partial class TextEdit : System.Windows.Forms.TextBox
@@ -53,8 +53,31 @@ namespace DevExpress.XtraEditors
         /// <summary>The layout control whose style the editor takes; kept only.</summary>
         public IStyleController StyleController { get; set; }
 
-        /// <summary>The validation message shown beside the editor (empty for none).</summary>
-        public string ErrorText { get; set; } = string.Empty;
+        private string errorText = string.Empty;
+        private System.Windows.Forms.ErrorProvider errorIcon;
+        private System.Windows.Forms.Control errorPlace;
+
+        /// <summary>The validation message: an error icon in the editor with it as its tooltip (empty for none).</summary>
+        public string ErrorText
+        {
+            get { return errorText; }
+            set
+            {
+                errorText = value;
+                if (errorIcon == null && string.IsNullOrEmpty(value)) return;
+                if (errorIcon == null)
+                {
+                    // The provider puts its icon in the parent of the control it marks: left of an empty
+                    // strip at the editor's right end (before a button), inside the editor as DevExpress draws it.
+                    errorPlace = new System.Windows.Forms.Control { Dock = System.Windows.Forms.DockStyle.Right, Width = 0 };
+                    Controls.Add(errorPlace);
+                    Controls.SetChildIndex(errorPlace, 0);
+                    errorIcon = new System.Windows.Forms.ErrorProvider { BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink };
+                    errorIcon.SetIconAlignment(errorPlace, System.Windows.Forms.ErrorIconAlignment.MiddleLeft);
+                }
+                errorIcon.SetError(errorPlace, value);
+            }
+        }
 
         /// <summary>A plain TextBox never spins its value, so nothing raises this.</summary>
         public event Controls.SpinEventHandler Spin;
