@@ -1,7 +1,9 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraWizard;
 using DORMERIX.iData.Server;
 using Xunit;
 
@@ -54,6 +56,38 @@ namespace Tests.P022_DORMERIX
                         Button(button[0]).PerformClick();
                     }
                     Assert.Equal(button[1], shown);
+                }
+                main.OnStopServer();
+            }
+        }
+
+        [Fact]
+        public void CancelClosesTheBackupAndRestoreWizards()
+        {
+            using (var main = OpenMain())
+            {
+                IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => All(x).Prepend(x));
+                foreach (string name in new[] { "itembtn_Backup_iData_New", "itembtn_Restore_iData_New" })
+                {
+                    Form wizardForm = null;
+                    bool stayedOpen = false;
+                    using (var timer = new Timer { Interval = 100 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                            {
+                                if (wizardForm != null) { stayedOpen = true; dialog.Close(); continue; }
+                                wizardForm = dialog;
+                                var wizard = All(dialog).OfType<WizardControl>().Single();
+                                All(wizard).OfType<Button>().Single(b => b.Text == wizard.CancelText).PerformClick();
+                            }
+                        };
+                        timer.Start();
+                        ((BarItem)typeof(ribMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).PerformClick();
+                    }
+                    Assert.False(stayedOpen, name);
+                    Assert.Equal(DialogResult.Cancel, wizardForm.DialogResult);
                 }
                 main.OnStopServer();
             }

@@ -1,8 +1,8 @@
 // Stand-in for DevExpress.XtraWizard.WizardControl: shows one page of Pages at a time above a row of
 // Back, Next, Finish and Cancel buttons. Next raises NextClick (Handled stays on the page), Finish
-// raises FinishClick (Cancel stays), Cancel raises CancelClick, Back raises PrevClick; a page's AllowBack,
-// AllowNext and AllowCancel enable its buttons; a header shows the page's Text and DescriptionText.
-// Image is not drawn.
+// raises FinishClick and Cancel CancelClick, each then closing a modal form (DialogResult OK, Cancel) unless
+// the handler sets Cancel; Back raises PrevClick; a page's AllowBack, AllowNext and AllowCancel enable
+// its buttons; a header shows the page's Text and DescriptionText. Image is not drawn.
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -30,11 +30,20 @@ namespace DevExpress.XtraWizard
             {
                 CancelEventArgs args = new CancelEventArgs();
                 if (FinishClick != null) FinishClick(this, args);
+                if (!args.Cancel) CloseModalForm(DialogResult.OK);
             };
             cancelButton.Click += (o, e) =>
             {
-                if (CancelClick != null) CancelClick(this, new CancelEventArgs());
+                CancelEventArgs args = new CancelEventArgs();
+                if (CancelClick != null) CancelClick(this, args);
+                if (!args.Cancel) CloseModalForm(DialogResult.Cancel);
             };
+        }
+
+        private void CloseModalForm(DialogResult result)
+        {
+            Form form = FindForm();
+            if (form != null && form.Modal) form.DialogResult = result;
         }
 
         public event WizardCommandButtonClickEventHandler NextClick;
