@@ -200,6 +200,29 @@ namespace Tests.P073_DORMERIXSignDocument
         }
 
         [Fact]
+        public void ChoiceDialog_ListsACertificateOfThePersonalStore()
+        {
+            X509Certificate2 cert = MakeCertificate();
+            var my = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            my.Open(OpenFlags.ReadWrite);
+            my.Add(cert);
+            try
+            {
+                using (var choice = new frmChoice())
+                {
+                    choice.Show();
+                    var list = (DevExpress.XtraEditors.ComboBoxEdit)typeof(frmChoice).GetField("cbSystemCerts", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(choice);
+                    Assert.Contains(list.Properties.Items.Cast<object>(), item => item.ToString().StartsWith("Cong ty Thu ["));
+                }
+            }
+            finally
+            {
+                my.Remove(cert);
+                my.Close();
+            }
+        }
+
+        [Fact]
         public void CertInfo_ReadsTaxCodeAndUnitFromSubject()
         {
             var info = new CertInfo(MakeCertificate());

@@ -21,7 +21,10 @@ namespace SBWinCertStorage
             Items.Clear();
             foreach (string name in SystemStores.Items)
             {
-                var store = new X509Store(name, StoreLocation.CurrentUser);
+                // Store names are case-insensitive on Windows ("my" is the "My" store) but not on Mono.
+                string storeName = System.Array.Find(System.Enum.GetNames(typeof(StoreName)),
+                    n => string.Equals(n, name, System.StringComparison.OrdinalIgnoreCase)) ?? name;
+                var store = new X509Store(storeName, StoreLocation.CurrentUser);
                 try
                 {
                     store.Open(OpenFlags.ReadOnly | OpenFlags.OpenExistingOnly);
