@@ -56,8 +56,9 @@ namespace Tests.P065_DORMERIXSOLTEVEXDKNTDT
                 form.ActiveControl = box;
                 box.Text = "abc@xyz";
                 form.ActiveControl = Field<TextEdit>(form, "txtDienthoai");
-                object StandIn(string name) => typeof(TextEdit).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                Assert.Equal("Địa chỉ email không hợp lệ.", ((ErrorProvider)StandIn("errorIcon")).GetError((Control)StandIn("errorPlace")));
+                object icon = typeof(TextEdit).GetField("errorIcon", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                object StandIn(string name) => icon.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(icon);
+                Assert.Equal("Địa chỉ email không hợp lệ.", ((ErrorProvider)StandIn("provider")).GetError((Control)StandIn("place")));
             }
         }
 

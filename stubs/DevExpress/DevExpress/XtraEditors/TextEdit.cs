@@ -54,8 +54,7 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
 
         private string errorText = string.Empty;
-        private System.Windows.Forms.ErrorProvider errorIcon;
-        private System.Windows.Forms.Control errorPlace;
+        private EditorErrorIcon errorIcon;
 
         /// <summary>The validation message: an error icon in the editor with it as its tooltip (empty for none).</summary>
         public string ErrorText
@@ -65,17 +64,8 @@ namespace DevExpress.XtraEditors
             {
                 errorText = value;
                 if (errorIcon == null && string.IsNullOrEmpty(value)) return;
-                if (errorIcon == null)
-                {
-                    // The provider puts its icon in the parent of the control it marks: left of an empty
-                    // strip at the editor's right end (before a button), inside the editor as DevExpress draws it.
-                    errorPlace = new System.Windows.Forms.Control { Dock = System.Windows.Forms.DockStyle.Right, Width = 0 };
-                    Controls.Add(errorPlace);
-                    Controls.SetChildIndex(errorPlace, 0);
-                    errorIcon = new System.Windows.Forms.ErrorProvider { BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink };
-                    errorIcon.SetIconAlignment(errorPlace, System.Windows.Forms.ErrorIconAlignment.MiddleLeft);
-                }
-                errorIcon.SetError(errorPlace, value);
+                if (errorIcon == null) errorIcon = new EditorErrorIcon(this);
+                errorIcon.Show(value);
             }
         }
 
