@@ -4,19 +4,8 @@ namespace DevExpress.XtraEditors
 {
     public partial class CheckEdit
     {
-        private string errorText = string.Empty;
-        private EditorErrorIcon errorIcon;
+        private readonly EditorErrorIcon errorIcon = new EditorErrorIcon();
 
-        public string ErrorText
-        {
-            get { return errorText; }
-            set
-            {
-                errorText = value;
-                if (errorIcon == null && string.IsNullOrEmpty(value)) return;
-                if (errorIcon == null) errorIcon = new EditorErrorIcon(this);
-                errorIcon.Show(value);
-            }
-        }
+        public string ErrorText { get { return errorIcon.Text; } set { errorIcon.Show(this, value); } }
     }
 }

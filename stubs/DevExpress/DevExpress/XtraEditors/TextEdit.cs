@@ -53,21 +53,10 @@ namespace DevExpress.XtraEditors
         /// <summary>The layout control whose style the editor takes; kept only.</summary>
         public IStyleController StyleController { get; set; }
 
-        private string errorText = string.Empty;
-        private EditorErrorIcon errorIcon;
+        private readonly EditorErrorIcon errorIcon = new EditorErrorIcon();
 
         /// <summary>The validation message: an error icon in the editor with it as its tooltip (empty for none).</summary>
-        public string ErrorText
-        {
-            get { return errorText; }
-            set
-            {
-                errorText = value;
-                if (errorIcon == null && string.IsNullOrEmpty(value)) return;
-                if (errorIcon == null) errorIcon = new EditorErrorIcon(this);
-                errorIcon.Show(value);
-            }
-        }
+        public string ErrorText { get { return errorIcon.Text; } set { errorIcon.Show(this, value); } }
 
         /// <summary>A plain TextBox never spins its value, so nothing raises this.</summary>
         public event Controls.SpinEventHandler Spin;
