@@ -123,10 +123,15 @@ namespace Tests.P022_DORMERIX
                 string[] fields;
                 Search(3, 0, form => Field<TextBox>(form, "txt_TuKhoaTC").Text = "01GT", out fields, form =>
                 {
-                    var set = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView").Columns.OrderBy(c => c.VisibleIndex).Select(c => c.Caption);
-                    var shown = Field<DevExpress.XtraGrid.GridControl>(form, "MainGrid").Columns.Cast<DataGridViewColumn>()
-                        .Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText);
-                    Assert.Equal(set.ToArray(), shown.ToArray());
+                    // The same on the first search and on the later ones over the same form.
+                    for (int search = 1; search <= 3; search++)
+                    {
+                        var set = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView").Columns.OrderBy(c => c.VisibleIndex).Select(c => c.Caption);
+                        var shown = Field<DevExpress.XtraGrid.GridControl>(form, "MainGrid").Columns.Cast<DataGridViewColumn>()
+                            .Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText);
+                        Assert.Equal(set.ToArray(), shown.ToArray());
+                        Field<SimpleButton>(form, "btn_Thuchien").PerformClick();
+                    }
                 });
             },
             "INSERT INTO PhatHanhHoaDon (ID, MALHD, KYHIEUMHD) VALUES ('P1', '01GTKT', '01GTKT0/001')");

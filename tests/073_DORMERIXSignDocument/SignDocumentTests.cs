@@ -223,6 +223,49 @@ namespace Tests.P073_DORMERIXSignDocument
         }
 
         [Fact]
+        public void SignMultiStruct_HandsAnRsaNtdtProfileToTheSigningProgram_WhoseSignatureVerifies()
+        {
+            X509Certificate2 cert = MakeCertificate();
+            File.WriteAllText(file, "<ReplyForm><DLieu Id=\"D1\"><SoTien>1000</SoTien></DLieu></ReplyForm>");
+            var my = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+            my.Open(OpenFlags.ReadWrite);
+            my.Add(cert);
+            // Mono's store takes the private key apart from the certificate, as the README tells a user.
+            string pfx = file + ".pfx";
+            File.WriteAllBytes(pfx, cert.Export(X509ContentType.Pkcs12, "t"));
+            using (var import = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("certmgr", "-importKey -c -p t My \"" + pfx + "\"") { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                import.StandardOutput.ReadToEnd();
+                import.WaitForExit();
+            }
+            File.Delete(pfx);
+            try
+            {
+                var results = new List<Result>();
+                var signer = new SignDocuments { Cert = new SBX509.TElX509Certificate(cert) };
+                signer.Eventsign += results.Add;
+                // 065's registration profile; DORMERIX.SignXml.exe stands beside the tests as beside 065.
+                signer.SignMultiStruct(new List<ProfileSignature> { new ProfileSignature { PathFile = file, MaSoThue = "0101234567-001", ProgamCallSign = ProSignType.NTDT,
+                    KiemTraMST = true, IdXml = Guid.NewGuid().ToString(), NodeAddSignature = "HopThuDienTu", RootXml = "ReplyForm", SigningTimeElement = "ep:Fields",
+                    SigningTimeProperty = "SigningTime", SigningTimeProperties = "Properties", TimestampServer = "TimestampServer", SigningTimePropertyId = "ccType:4:1:0",
+                    FormatTimeStamp = "dd/MM/yyyy HH:mm:ss", PreserveWhitespace = true, XPath = "DSo_Khai", OverideOwnerFile = true } });
+
+                Assert.Equal(ResultType.Thanhcong, Assert.Single(results).ResType);
+                Assert.Equal("HopThuDienTu", ((XmlElement)new XmlDocument { InnerXml = File.ReadAllText(file) }.GetElementsByTagName("Signature")[0]).ParentNode.Name);
+                Trusted(cert, () => Assert.True(new CheckSignature().IsSignedAndVerify(file)));
+            }
+            finally
+            {
+                my.Remove(cert);
+                my.Close();
+                // and the key that certmgr kept for it
+                string modulus = Convert.ToBase64String(((RSA)cert.PublicKey.Key).ExportParameters(false).Modulus);
+                foreach (string kept in Directory.GetFiles(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), ".mono", "keypairs")))
+                    if (File.ReadAllText(kept).Contains(modulus)) File.Delete(kept);
+            }
+        }
+
+        [Fact]
         public void CertInfo_ReadsTaxCodeAndUnitFromSubject()
         {
             var info = new CertInfo(MakeCertificate());

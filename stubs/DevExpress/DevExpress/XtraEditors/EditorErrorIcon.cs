@@ -17,7 +17,7 @@ namespace DevExpress.XtraEditors
             {
                 // The provider puts its icon in the parent of the control it marks: left of an empty strip
                 // at the editor's right end, inside the editor.
-                place = new System.Windows.Forms.Control { Dock = System.Windows.Forms.DockStyle.Right, Width = 0 };
+                place = new System.Windows.Forms.Control { Dock = System.Windows.Forms.DockStyle.Right, Width = 0, TabStop = false };
                 editor.Controls.Add(place);
                 editor.Controls.SetChildIndex(place, 0);
                 provider = new System.Windows.Forms.ErrorProvider { BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink };

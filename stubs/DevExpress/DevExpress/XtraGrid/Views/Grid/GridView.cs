@@ -282,16 +282,17 @@ namespace DevExpress.XtraGrid.Views.Grid
                     placed.Add(gridColumn);
             }
             placed = System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(placed, c => Columns.ColumnByFieldName(c.DataPropertyName).VisibleIndex));
-            // Mono shows columns of equal DisplayIndex by their Index, so the columns first take their places in the collection.
+            // The columns first take their places in the collection.
             for (int i = 0; i < placed.Count; i++)
                 if (placed[i].Index != i)
                 {
                     gridControl.Columns.Remove(placed[i]);
                     gridControl.Columns.Insert(i, placed[i]);
                 }
-            // Placed in ascending VisibleIndex order once all are known, so a later one shifts none placed before it.
-            for (int i = 0; i < placed.Count; i++)
-                placed[i].DisplayIndex = i;
+            // Mono numbers the display places again after each change and keeps the earlier order among equal ones, so
+            // each column in turn goes past the last place: all then stand in the collection's order, on every binding.
+            foreach (System.Windows.Forms.DataGridViewColumn gridColumn in gridControl.Columns)
+                gridColumn.DisplayIndex = gridControl.Columns.Count;
         }
     }
 }
