@@ -61,14 +61,14 @@ namespace Tests.P065_DORMERIXSOLTEVEXDKNTDT
                 Assert.Equal("Địa chỉ email không hợp lệ.", ((ErrorProvider)StandIn("provider")).GetError((Control)StandIn("place")));
 
                 // Then Tab leaves the box: with a good address the icon goes, with a bad one it comes back.
-                foreach (string address in new[] { "ab12@x.vn", "abc@xyz" })
+                foreach (var (address, error) in new[] { ("ab12@x.vn", ""), ("abc@xyz", "Địa chỉ email không hợp lệ.") })
                 {
                     form.ActiveControl = box;
                     box.Text = address;
                     Message tab = Message.Create(box.Handle, WM_KEYDOWN, (IntPtr)(int)WinKeys.Tab, IntPtr.Zero);
                     box.PreProcessMessage(ref tab);
                     Assert.False(form.ActiveControl == box || box.Contains(form.ActiveControl), "Tab stayed in the box");
-                    Assert.Equal(address == "abc@xyz" ? "Địa chỉ email không hợp lệ." : "", ((ErrorProvider)StandIn("provider")).GetError((Control)StandIn("place")));
+                    Assert.Equal(error, ((ErrorProvider)StandIn("provider")).GetError((Control)StandIn("place")));
                 }
             }
         }

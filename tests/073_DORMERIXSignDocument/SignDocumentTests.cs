@@ -39,9 +39,9 @@ namespace Tests.P073_DORMERIXSignDocument
             }
         }
 
-        private static void Run(string dir, string arguments)
+        private static void Run(string dir, string arguments, string program = "openssl")
         {
-            var start = new System.Diagnostics.ProcessStartInfo("openssl", arguments)
+            var start = new System.Diagnostics.ProcessStartInfo(program, arguments)
             {
                 WorkingDirectory = dir,
                 UseShellExecute = false,
@@ -233,11 +233,7 @@ namespace Tests.P073_DORMERIXSignDocument
             // Mono's store takes the private key apart from the certificate, as the README tells a user.
             string pfx = file + ".pfx";
             File.WriteAllBytes(pfx, cert.Export(X509ContentType.Pkcs12, "t"));
-            using (var import = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("certmgr", "-importKey -c -p t My \"" + pfx + "\"") { UseShellExecute = false, RedirectStandardOutput = true }))
-            {
-                import.StandardOutput.ReadToEnd();
-                import.WaitForExit();
-            }
+            Run(Path.GetTempPath(), "-importKey -c -p t My \"" + pfx + "\"", "certmgr");
             File.Delete(pfx);
             try
             {
