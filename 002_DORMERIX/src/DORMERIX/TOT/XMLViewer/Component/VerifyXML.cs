@@ -49,7 +49,7 @@ namespace DORMERIX.TOT.XMLViewer.Component
                         //Lưu file xsd
                         if (item.MaToKhai == "HQ-XVAN_RESULTVNACCS" || item.MaToKhai == "TTHaiQuan")
                         {
-                            FolderPathxsd = FolderPath;
+                            FolderPathxsd = FolderPath + @"\";
                         }
                         else
                         {
@@ -58,12 +58,19 @@ namespace DORMERIX.TOT.XMLViewer.Component
                                 Directory.CreateDirectory(FolderPathxsd);
                         }
                         FolderPathxsd = FolderPathxsd + item.XSD;
-                        SaveStreamToFile(FolderPathxsd, s);
+                        try
+                        {
+                            SaveStreamToFile(FolderPathxsd, s);
+                        }
+                        finally
+                        {
+                            if (s != null)
+                                s.Dispose();
+                        }
                     }
                 }
-                // Every path out of this method returns false, even after all schemas are written.
-                // The result does not tell success from failure.
-                return false;
+                // The method returns true once all schemas are written, and false on failure.
+                return true;
             }
             catch
             {
@@ -234,7 +241,8 @@ namespace DORMERIX.TOT.XMLViewer.Component
 
                 settings.ValidationEventHandler += new ValidationEventHandler(settings_ValidationEventHandler);
 
-                XmlReader reader = XmlReader.Create(xmlPath, settings);
+                using (XmlReader reader = XmlReader.Create(xmlPath, settings))
+                {
 
                 // Reading to the end is what drives validation. The node count n serves no other
                 // purpose.
@@ -243,6 +251,7 @@ namespace DORMERIX.TOT.XMLViewer.Component
                     n++;
                 }
                 reader.Close();
+                }
                 // Warnings are written to ErrorMsg but do not add to ivalidCount. A document that
                 // raises only warnings still counts as valid.
                 if (ivalidCount == 0)
@@ -252,8 +261,9 @@ namespace DORMERIX.TOT.XMLViewer.Component
             }
             catch (Exception ex)
             {
-                // A parse or schema-load exception returns false without touching ErrorMsg. Any
-                // messages gathered before the exception are kept.
+                // A parse or schema-load exception appends its message to ErrorMsg and returns
+                // false. Any messages gathered before the exception are kept.
+                ErrorMsg += ex.Message + "\n\n";
                 return false;
             }
         }
