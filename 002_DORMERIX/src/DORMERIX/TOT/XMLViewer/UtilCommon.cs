@@ -58,9 +58,9 @@ namespace DORMERIX.TOT.XMLViewer
                     // After "tỷ" the index wraps back to 1, so larger numbers reuse "nghìn",
                     // "triệu" and "tỷ" in turn.
                     if (j > 3) j = 1;
-                    // When the tens digit is above 1, a units digit of 1 is written as "một".
+                    // When the tens digit is above 1, a units digit of 1 is written as "mốt".
                     if ((k == 1) && (n > 1))
-                        SoThanhChu = "một " + SoThanhChu;
+                        SoThanhChu = "mốt " + SoThanhChu;
                     else
                     {
                         // A units digit of 5 after a non-zero tens digit is written "lăm".
