@@ -5,6 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Security;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
@@ -101,6 +102,7 @@ namespace DORMERIX.TOT.XMLViewer
             OpenFileDialog fDialog = new OpenFileDialog();
 
             fDialog.Filter = "XML Files (*.xml, *xsl)|*.xml; *.xsl";
+            fDialog.InitialDirectory = string.IsNullOrEmpty(txtXmlFolder.Text) ? txtXslFolder.Text : txtXmlFolder.Text;
             if (fDialog.ShowDialog() == DialogResult.OK)
             {
                 string extention = Path.GetExtension(fDialog.FileName).ToLower();
@@ -274,13 +276,13 @@ namespace DORMERIX.TOT.XMLViewer
                         if (string.IsNullOrEmpty(str))
                             continue;
 
-                        // Values are written as they were read, inside fixed tags, in the same
+                        // Values are written escaped, inside fixed tags, in the same
                         // order as the source catalogue.
                         xsltTemplate.AppendLine("<StyleMan>");
-                        xsltTemplate.AppendLine("<MaToKhai>" + sm.MaToKhai + "</MaToKhai>");
-                        xsltTemplate.AppendLine("<PhienBanXML>" + sm.PhienBanXML + "</PhienBanXML>");
-                        xsltTemplate.AppendLine("<TenToKhai>" + sm.TenToKhai + "</TenToKhai>");
-                        xsltTemplate.AppendLine("<StyleSheet>" + str + "</StyleSheet>");
+                        xsltTemplate.AppendLine("<MaToKhai>" + SecurityElement.Escape(sm.MaToKhai) + "</MaToKhai>");
+                        xsltTemplate.AppendLine("<PhienBanXML>" + SecurityElement.Escape(sm.PhienBanXML) + "</PhienBanXML>");
+                        xsltTemplate.AppendLine("<TenToKhai>" + SecurityElement.Escape(sm.TenToKhai) + "</TenToKhai>");
+                        xsltTemplate.AppendLine("<StyleSheet>" + SecurityElement.Escape(str) + "</StyleSheet>");
                         xsltTemplate.AppendLine("</StyleMan>");
                     }
                     catch { }
