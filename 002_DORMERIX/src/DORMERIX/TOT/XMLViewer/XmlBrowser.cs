@@ -173,8 +173,9 @@ namespace DORMERIX.TOT.XMLViewer
         {
             try
             {
-                // Only the text content is passed on, not the markup.
-                string html = Document.TextContent;
+                // The markup of the page is passed on, so table structure is kept.
+                GeckoHtmlElement root = Document.DocumentElement as GeckoHtmlElement;
+                string html = root != null ? root.OuterHtml : Document.TextContent;
 
 
                 return HTMLToExcel(html, pathpdf);
@@ -206,7 +207,7 @@ namespace DORMERIX.TOT.XMLViewer
                 htmlLO.Region = CountryCode.Italy;
                 Workbook workbook = new Workbook(tempHtmlPath, htmlLO);
                 string ext = Path.GetExtension(FilePath);
-                workbook.Save(FilePath, SaveFormat.Excel97To2003);
+                workbook.Save(FilePath, string.Equals(ext, ".xls", StringComparison.OrdinalIgnoreCase) ? SaveFormat.Excel97To2003 : SaveFormat.Xlsx);
                 return true;
             }
             catch (Exception ex)
