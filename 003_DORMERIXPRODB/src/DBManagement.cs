@@ -104,7 +104,8 @@ namespace DORMERIX.PRO.DB
             // With no resolver, external DTDs and entities named in the embedded schema are not
             // fetched while loading.
             doc.XmlResolver = null;
-            doc.Load(resStream);
+            using (resStream)
+                doc.Load(resStream);
             System.Xml.XmlNodeList columns = doc.SelectNodes(GetColumnNodesPath());
 
             foreach (System.Xml.XmlNode itemOuter in columns)
