@@ -192,6 +192,7 @@ namespace DORMERIX.ELROLOR.TSViewer.Form
                                     var OutputCKSFile = string.Format(CksLocation + @"\{0}.png", Guid.NewGuid().ToString("N"));
 
                                     sCkSytems.Save(OutputCKSFile);
+                                    sCkSytems.Dispose();
 
                                     fileinfo.ImageCKS += OutputCKSFile + ",";
                                 }
@@ -311,14 +312,18 @@ namespace DORMERIX.ELROLOR.TSViewer.Form
                                             offset++;
                                         }
                                     }
-                                } while (sheetCount > 0);
+                                } while (sheetCount > 0 && offset <= sheetCount);
 
                                 // The stamped workbook is written under PathExcelFile, and that
                                 // path becomes the item's NewPath.
                                 workbookKy.Save(outFile);
                                 fileinfo.NewPath = outFile;
+                                workbookKy.Dispose();
                             }
                         }
+                        fontCell.Dispose();
+                        sImg.Dispose();
+                        stMemory.Dispose();
                         // All selected items go back to Source, including unsigned ones that were
                         // left unchanged.
                         k.Result = selectedFileList;
@@ -334,7 +339,10 @@ namespace DORMERIX.ELROLOR.TSViewer.Form
                     {
                         isShow = false;
                         waiting.Close();
-                        Source = o.Result as List<ListBoxItemCKS>;
+                        if (o.Error != null)
+                            Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, o.Error.Message);
+                        else
+                            Source = o.Result as List<ListBoxItemCKS>;
                     };
 
                     backgroundWorker.RunWorkerAsync();
