@@ -50,14 +50,19 @@ public partial class ribMain : RibbonForm
                 // Runs on the UI thread after DoWork ends for any reason, including an early
                 // return or an exception inside the worker; it is the only place that releases the
                 // wait loop below.
-                bgw.RunWorkerCompleted += delegate
+                bgw.RunWorkerCompleted += delegate (object objSender, RunWorkerCompletedEventArgs objArgs)
                 {
                     isSuccess = false;
                     frm.Close();
+                    if (objArgs.Error != null)
+                    {
+                        Log.WriteLog(this, nameof(SignDocumentDoing), objArgs.Error.Message);
+                        XtraMessageBox.Show(objArgs.Error.Message, "Thông báo");
+                    }
                 };
                 // Runs on a worker thread; UI members such as bsiStatus, frm and the message box
-                // are touched from here, so any new UI access added inside must account for that
-                // thread.
+                // are reached from here through Invoke, so any new UI access added inside must
+                // also go through the UI thread.
                 bgw.DoWork += delegate
                 {
                     if (vDataCKS != null && vDataCKS.Count > 0)
@@ -81,9 +86,15 @@ public partial class ribMain : RibbonForm
                             // Overwrites the downloaded archive in place with the signed content
                             // returned by the server, so the extraction below reads the signed
                             // files rather than the originals.
-                            objRes.Result.Content.ReadAsStreamAsync().Result.CopyTo(fileStream);
-                            fileStream.Close();
-                            fileStream.Dispose();
+                            try
+                            {
+                                objRes.Result.Content.ReadAsStreamAsync().Result.CopyTo(fileStream);
+                            }
+                            finally
+                            {
+                                fileStream.Close();
+                                fileStream.Dispose();
+                            }
                             TransferData objTransferData = new TransferData();
 
                             //Chuyển dữ liệu xuống service để thực hiện
@@ -142,7 +153,7 @@ public partial class ribMain : RibbonForm
                             // A fifth '^' part, when present, is split on '*', and its second item
                             // replaces MA_KHOA; for "K1^P2^Q3^N4^A*K9" the department sent is K9.
                             // With fewer than five parts, or no '*', the first part is used.
-                            string[] lstMA_KHOA_TMP = lstMA_KHOA.Length < 5 ? lstMA_KHOA : lstMA_KHOA[4].Split('*');
+                            string[] lstMA_KHOA_TMP = lstMA_KHOA.Length < 5 ? new string[0] : lstMA_KHOA[4].Split('*');
 
                             objTransferData.MA_NV_THUC_HIEN = MaNV_ThucHien;
                             objTransferData.MA_KHOA = lstMA_KHOA_TMP.Length > 1 ? lstMA_KHOA_TMP[1] : lstMA_KHOA[0];
@@ -169,8 +180,11 @@ public partial class ribMain : RibbonForm
                                 }
                                 else
                                 {
-                                    Common.ShowMsg(MSG.Update_Fail);
-                                    bsiStatus.Caption = MSG.Update_Fail;
+                                    this.Invoke((MethodInvoker)delegate
+                                    {
+                                        Common.ShowMsg(MSG.Update_Fail);
+                                        bsiStatus.Caption = MSG.Update_Fail;
+                                    });
                                 }
                                 fileStream.Close();
                                 fileStream.Dispose();
@@ -180,8 +194,11 @@ public partial class ribMain : RibbonForm
                         {
                             // Without a network connection or a downloaded archive the waiting
                             // form closes and nothing is signed.
-                            frm.Close();
-                            XtraMessageBox.Show("Không thể hiển thị chữ ký !\r\nXin vui lòng kiểm tra kết nối mạng và thử lại !", "Thông báo");
+                            this.Invoke((MethodInvoker)delegate
+                            {
+                                frm.Close();
+                                XtraMessageBox.Show("Không thể hiển thị chữ ký !\r\nXin vui lòng kiểm tra kết nối mạng và thử lại !", "Thông báo");
+                            });
                             return;
                         }
                         // cập nhật label ký số, tráng thái ký
@@ -195,7 +212,10 @@ public partial class ribMain : RibbonForm
 
                             // Reprints the record only after every item's sign info has been
                             // saved, so the printout reflects the new signatures.
-                            bsiInHoSo_ItemClick(bsiInHoSo, new ItemClickEventArgs(bsiInHoSo, false));
+                            this.Invoke((MethodInvoker)delegate
+                            {
+                                bsiInHoSo_ItemClick(bsiInHoSo, new ItemClickEventArgs(bsiInHoSo, false));
+                            });
                         }
                     }
                 };
@@ -247,7 +267,7 @@ public partial class ribMain : RibbonForm
 
         // This font only measures and draws the fixed "Chữ ký điện tử: " label; the caller's font
         // is used for the main text.
-        Font hiResFont = new Font(nameof(DORMERIX.Constant.General.FontName.TIMES_NEW_ROMAN), 11, FontStyle.Underline);
+        Font hiResFont = new Font("Times New Roman", 11, FontStyle.Underline);
 
         //measure the string to see how big the image needs to be
         SizeF textSizeHiResFont = g.MeasureString("Chữ ký điện tử: ", hiResFont);
@@ -313,6 +333,13 @@ public partial class ribMain : RibbonForm
         // Width and height minus one keep the right and bottom edges of the border inside the
         // bitmap.
         g1.DrawRectangle(Pens.Black,new Rectangle(0,0,imgTemp.Width -1 , imgTemp.Height-1));
+
+        g1.Dispose();
+        gg.Dispose();
+        g.Dispose();
+        textBrush.Dispose();
+        hiResFont.Dispose();
+        hiResImage.Dispose();
 
         return imgTemp;
     }
