@@ -28,11 +28,12 @@ namespace DORMERIX.TOT.TSViewer.Form
         }
 
         /// <summary>
-        /// This overload does not set Chon, so it stays null instead of the CHUA_CAU_HINH default
-        /// that the parameterless constructor assigns.
+        /// This overload sets Chon to the CHUA_CAU_HINH default,
+        /// as the parameterless constructor does.
         /// </summary>
         public ListBoxItemCKS(string filename, string filepath)
         {
+            Chon = ConstantDisplayMsg.CHUA_CAU_HINH;
             FileName = filename;
             FilePath = filepath;
         }
