@@ -230,15 +230,17 @@ namespace DORMERIX.TOT.TSViewer.Form
         /// <param name="document"></param>
         private bool printerFileExcel(ListBoxItemCKS document)
         {
+            Microsoft.Office.Interop.Excel.Application application = null;
+            Microsoft.Office.Interop.Excel.Workbook doc = null;
             try
             {
                 PrinterSettings settings = new PrinterSettings();
 
                 // Excel is started through its COM class id. If Excel is not installed,
                 // CreateInstance throws and the method returns false after logging.
-                Microsoft.Office.Interop.Excel.Application application = Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046"))) as Microsoft.Office.Interop.Excel.Application;
+                application = Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046"))) as Microsoft.Office.Interop.Excel.Application;
                 // This prints document.NewPath, not FilePath. A null NewPath makes Open throw.
-                Microsoft.Office.Interop.Excel.Workbook doc = application.Workbooks.Open(document.NewPath);
+                doc = application.Workbooks.Open(document.NewPath);
 
                 // Sheets are printed from the last one down to 1, because Worksheets indexes from
                 // 1. With zero sheets, the do-while still asks for item 0 once and throws.
@@ -259,14 +261,27 @@ namespace DORMERIX.TOT.TSViewer.Form
                 doc.Close(false);
                 Marshal.FinalReleaseComObject(doc);
                 application.Quit();
-                Marshal.FinalReleaseComObject(application);
-                // This runs after Quit and after the application object has already been released.
-                // Any exception inside killExcel is swallowed, so the method still returns true.
+                // This runs after Quit, while the application object is still usable; killExcel
+                // releases it. Any exception inside killExcel is swallowed, so the method still
+                // returns true.
                 killExcel(application);
             }
             catch (Exception ex)
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message + Properties.Resources.printerFileExcelERR + document.FileName);
+                try
+                {
+                    if (doc != null)
+                    {
+                        doc.Close(false);
+                        Marshal.FinalReleaseComObject(doc);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                if (application != null)
+                    killExcel(application);
                 return false;
             }
             return true;
