@@ -224,14 +224,18 @@ public partial class ribMain : DevExpress.XtraBars.Ribbon.RibbonForm
         if (regKey != null)
         {
             var subKeysNames = regKey.GetSubKeyNames();
-            // Subkeys opened here are not closed, and the parent key is also left open when a
-            // match returns early.
+            // Each subkey is closed after its value is read, and the parent key is closed before
+            // a match returns early.
             var subKeys = subKeysNames.Select(x => regKey.OpenSubKey(x));
             foreach (var subKey in subKeys)
             {
                 var value = subKey.GetValue(null) as string;
+                subKey.Close();
                 if (value != null && value.Contains("eSignMac"))
+                {
+                    regKey.Close();
                     return true;
+                }
             }
             regKey.Close();
         }
@@ -245,8 +249,12 @@ public partial class ribMain : DevExpress.XtraBars.Ribbon.RibbonForm
             foreach (var subKey in subKeys)
             {
                 var value = subKey.GetValue(null) as string;
+                subKey.Close();
                 if (value != null && value.Contains("eSignMac"))
+                {
+                    regKey1.Close();
                     return true;
+                }
             }
             regKey1.Close();
         }
@@ -310,8 +318,8 @@ public partial class ribMain : DevExpress.XtraBars.Ribbon.RibbonForm
             }
             else if (e.Item.Equals(btnExportExcel))
             {
-                // The wait dialog is closed only on success here; an exception skips to the outer
-                // catch with the dialog still shown.
+                // The wait dialog is closed here on success; an exception skips to the outer
+                // catch, which closes it.
                 Common.WaitDialog("Đang xuất excel.....");
                 _ctrlViewXML.ExportExcel();
                 Common.CloseWaitDialog();
@@ -395,7 +403,7 @@ public partial class ribMain : DevExpress.XtraBars.Ribbon.RibbonForm
                 openFileXMLFileName.Multiselect = true;
 
                 // support multiple file type excel
-                openFileXMLFileName.Filter = "Excel (*xlsx|*xls|*.csv|*.xml|*.html)|*.xlsx|*.xls|*.csv|*.xml|*.html";
+                openFileXMLFileName.Filter = "Excel (*.xlsx;*.xls;*.csv;*.xml;*.html)|*.xlsx;*.xls;*.csv;*.xml;*.html";
 
                 // open file have result
                 if (openFileXMLFileName.ShowDialog() == DialogResult.OK)
@@ -523,6 +531,7 @@ public partial class ribMain : DevExpress.XtraBars.Ribbon.RibbonForm
         }
         catch (Exception ex)
         {
+            Common.CloseWaitDialog();
             LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
         }
     }
@@ -590,7 +599,7 @@ public partial class ribMain : DevExpress.XtraBars.Ribbon.RibbonForm
             _ctrlViewXML.pdfViewer1.ZoomFactor = lastZoom += 16;
             _ctrlViewXML.pdfViewer1.Refresh();
         }
-        else if (e.Item.Equals(zoomOut))
+        else if (e.Item.Equals(zoomOut) && lastZoom > 16)
         {
             _ctrlViewXML.pdfViewer1.ZoomMode = DevExpress.XtraPdfViewer.PdfZoomMode.Custom;
             _ctrlViewXML.pdfViewer1.ZoomFactor = lastZoom -= 16;
