@@ -45,6 +45,7 @@ namespace LanraLor.Component
         {
             try
             {
+                current = 0;
                 List<DocumentView> Views = new List<DocumentView>();
                 GetAllStyleMan();
 
@@ -154,7 +155,7 @@ namespace LanraLor.Component
                     Views.Html = XmlParseString(XML, "", true);
                     Views.ID = "HTML thể hiện đúng nội dung gốc";
                     if (string.IsNullOrEmpty(Views.Html)) return null;
-                    Views.XML = _PathXML;
+                    Views.XML = XML;
                 }
                 return Views;
             }
@@ -170,6 +171,7 @@ namespace LanraLor.Component
             try
             {
                 DeleteTemp();
+                current = 0;
                 List<DocumentView> Views = new List<DocumentView>();
                 GetAllStyleMan();
 
@@ -307,7 +309,6 @@ namespace LanraLor.Component
                 }
                 if (views3 != null && views3.Count > 0)
                     Views.AddRange(views3);
-                RaiseViewProcess(view1);
                 return Views;
             }
             catch (Exception ex)
@@ -696,7 +697,15 @@ namespace LanraLor.Component
                 XmlParserContext XmlParserContext = new XmlParserContext(null, nsmgr, "", XmlSpace.Default);
 
 
-                XmlReader r = XmlReader.Create("", XmlReaderSettings);
+                Stream tScript = XSLView;
+                if (tScript == null)
+                {
+                    if (fromResource)
+                        tScript = GetAssembly(styleSheet);
+                    else
+                        tScript = new MemoryStream(Encoding.UTF8.GetBytes(styleSheet));
+                }
+                XmlReader r = XmlReader.Create(tScript, XmlReaderSettings);
                 XslCompiledTransform myXslTrans = new XslCompiledTransform();
 
                 myXslTrans.Load(r);
@@ -763,17 +772,21 @@ namespace LanraLor.Component
                     }
                 }
 
-                var xsl = XmlReader.Create(tScript, xttrst);
                 var xslTransform = new XslCompiledTransform();
-                xslTransform.Load(xsl, XsltSettings.Default, fromResource ? new XmlUrlResolver() : null);
+                using (tScript)
+                using (var xsl = XmlReader.Create(tScript, xttrst))
+                {
+                    xslTransform.Load(xsl, XsltSettings.Default, fromResource ? new XmlUrlResolver() : null);
+                }
 
                 var reader = new XmlNodeReader(xml);
-                XmlWriter xw = XmlWriter.Create(file, myWriterSettings);
-
-                xsl = XmlReader.Create(reader, readSet);
-                xslTransform.Transform(xsl, xw);
-                xw.Flush();
-                xw.Close();
+                using (XmlWriter xw = XmlWriter.Create(file, myWriterSettings))
+                using (var xsl = XmlReader.Create(reader, readSet))
+                {
+                    xslTransform.Transform(xsl, xw);
+                    xw.Flush();
+                    xw.Close();
+                }
 
                 var tstrtstr = new XmlDocument();
                 tstrtstr.Load(file);
@@ -800,7 +813,7 @@ namespace LanraLor.Component
             using (XmlNodeReader nodeReader = new XmlNodeReader(doc))
                 d = XDocument.Load(nodeReader);
 
-            d.Root.Descendants().Attributes().Where(x => x.IsNamespaceDeclaration).Remove();
+            d.Root.DescendantsAndSelf().Attributes().Where(x => x.IsNamespaceDeclaration).Remove();
             foreach (var elem in d.Descendants())
                 elem.Name = elem.Name.LocalName;
 
@@ -889,6 +902,7 @@ namespace LanraLor.Component
             catch (Exception ex)
             {
                 DORMERIX.TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+                AllStyle = null;
                 return null;
             }
         }
@@ -1416,20 +1430,21 @@ namespace LanraLor.Component
             DateTime ngayky = DateTime.MinValue;
             DateTime sods = DateTime.MinValue;
 
-            var rt = Assembly.GetExecutingAssembly().GetManifestResourceStream(MyRes.cnV8ZQFpQa);
-            var rt6 = Image.FromStream(rt);
-            string hinh1 = GetStringFromImage(rt6);
-            rt = Assembly.GetExecutingAssembly().GetManifestResourceStream(MyRes.nuimgT);
-            var rt7 = Image.FromStream(rt);
-            string hinh2 = GetStringFromImage(rt7);
-            rt = Assembly.GetExecutingAssembly().GetManifestResourceStream(MyRes.nuimgT2015);
-            var rt8 = Image.FromStream(rt);
-            string hinh3 = GetStringFromImage(rt8);
+            string hinh1, hinh2, hinh3, noidung;
+            using (var rt = Assembly.GetExecutingAssembly().GetManifestResourceStream(MyRes.cnV8ZQFpQa))
+            using (var rt6 = Image.FromStream(rt))
+                hinh1 = GetStringFromImage(rt6);
+            using (var rt = Assembly.GetExecutingAssembly().GetManifestResourceStream(MyRes.nuimgT))
+            using (var rt7 = Image.FromStream(rt))
+                hinh2 = GetStringFromImage(rt7);
+            using (var rt = Assembly.GetExecutingAssembly().GetManifestResourceStream(MyRes.nuimgT2015))
+            using (var rt8 = Image.FromStream(rt))
+                hinh3 = GetStringFromImage(rt8);
 
 
-            rt = Assembly.GetExecutingAssembly().GetManifestResourceStream(MyRes.nuimgK);
-            StreamReader sr = new StreamReader(rt);
-            string noidung = sr.ReadToEnd();
+            using (var rt = Assembly.GetExecutingAssembly().GetManifestResourceStream(MyRes.nuimgK))
+            using (StreamReader sr = new StreamReader(rt))
+                noidung = sr.ReadToEnd();
 
 
             if (!string.IsNullOrEmpty(mst))
