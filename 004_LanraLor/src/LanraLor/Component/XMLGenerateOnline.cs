@@ -55,7 +55,11 @@ namespace LanraLor.Component
                         string xmlContent = File.ReadAllText(Constants.DATA_FILE_STYLE);
                         doc1.LoadXml(xmlContent);
                     }
-                    else return null;
+                    else
+                    {
+                        AllStyle = null;
+                        return null;
+                    }
                 }
 
                 XmlNodeList nodeList = doc1.GetElementsByTagName("StyleManList");
@@ -86,6 +90,7 @@ namespace LanraLor.Component
             catch (Exception e)
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
+                AllStyle = null;
                 return null;
             }
         }
@@ -93,7 +98,7 @@ namespace LanraLor.Component
         {
             try
             {
-                string appDataPath = Environment.GetFolderPath(Environment.SpecialFolder.Templates);
+                string appDataPath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                 string path = System.IO.Path.Combine(appDataPath, "TS24temp");
                 if (Directory.Exists(path)) Directory.Delete(path, true);
             }
@@ -108,12 +113,13 @@ namespace LanraLor.Component
             try
             {
                 DeleteTemp();
+                nCurrentView = 0;
                 List<DocumentView> lstView = new List<DocumentView>();
                 GetAllStyleMan();
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
-                FileStream fileStream = new FileStream(path, FileMode.Open, FileAccess.Read);
-                doc.Load(fileStream);
+                using (FileStream fileStream = new FileStream(path, FileMode.Open, FileAccess.Read))
+                    doc.Load(fileStream);
                 bool isHoaDonV3 = false;
                 bool isGNT = false;
                 bool isDKTVan = false;
@@ -217,6 +223,7 @@ namespace LanraLor.Component
             try
             {
                 DeleteTemp();
+                nCurrentView = 0;
                 List<DocumentView> lstView = new List<DocumentView>();
                 GetAllStyleMan();
                 XmlDocument doc = new XmlDocument();
@@ -378,9 +385,9 @@ namespace LanraLor.Component
 
                 return lstView;
             }
-            catch
+            catch (Exception e)
             {
-
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
                 return null;
             }
         }
@@ -531,7 +538,7 @@ namespace LanraLor.Component
                     if (tram == 1)
                         s = "một trăm " + s;
                     if (tram > 1)
-                        s = so[tram] + " trăm " + s;
+                        s = so[tram] + " mươi " + s;
                     if (ngin < 0)
                         break;
                     if (!(ngin <= 0 && tram <= 0) || chuc > 0)
@@ -702,6 +709,7 @@ namespace LanraLor.Component
                     string link = Constants.ROOT_SERVER + "/" + st.MaToKhai.Replace("/", "") + "/" + st.PhienBanXML + "/" + ConvertDDMMYYYtoYYMMDD(st.StyleSheet);
                     string reName = st.MaToKhai.Replace("/", "") + "/" + st.PhienBanXML + "/" + ConvertDDMMYYYtoYYMMDD(st.StyleSheet);
                     string outPath = System.IO.Path.Combine(PathTemp, reName);
+                    Directory.CreateDirectory(System.IO.Path.GetDirectoryName(outPath));
                     step = web.DownloadString(link);
                     if (!string.IsNullOrEmpty(step))
                     {
@@ -776,6 +784,7 @@ namespace LanraLor.Component
                     string link = Constants.ROOT_SERVER + "/" + st.MaToKhai.Replace("/", "") + "/" + st.PhienBanXML + "/" + ConvertDDMMYYYtoYYMMDD(st.StyleSheet);
                     string reName = st.MaToKhai.Replace("/", "") + "/" + st.PhienBanXML + "/" + ConvertDDMMYYYtoYYMMDD(st.StyleSheet);
                     string outPath = System.IO.Path.Combine(PathTemp, reName + ".html");
+                    Directory.CreateDirectory(System.IO.Path.GetDirectoryName(outPath));
                     step = web.DownloadString(link);
                     if (!string.IsNullOrEmpty(step))
                     {
@@ -918,7 +927,7 @@ namespace LanraLor.Component
             using (var nodeReader = new XmlNodeReader(doc))
                 d = XDocument.Load(nodeReader);
 
-            d.Root.Descendants().Attributes().Where(x => x.IsNamespaceDeclaration).Remove();
+            d.Root.DescendantsAndSelf().Attributes().Where(x => x.IsNamespaceDeclaration).Remove();
 
             foreach (var elem in d.Descendants())
                 elem.Name = elem.Name.LocalName;
@@ -1008,7 +1017,14 @@ namespace LanraLor.Component
                 }
                 XmlReader reader = XmlReader.Create(stream, readerSettings);
                 XslCompiledTransform xslDoc = new XslCompiledTransform();
-                xslDoc.Load(reader);
+                try
+                {
+                    xslDoc.Load(reader);
+                }
+                finally
+                {
+                    if (XSLView == null) stream.Close();
+                }
 
                 // Load the test data file.
                 reader = new XmlNodeReader(doc);
@@ -1226,7 +1242,14 @@ namespace LanraLor.Component
                 }
                 XmlReader reader = XmlReader.Create(stream, readerSettings);
                 XslCompiledTransform xslDoc = new XslCompiledTransform();
-                xslDoc.Load(reader);
+                try
+                {
+                    xslDoc.Load(reader);
+                }
+                finally
+                {
+                    if (XSLView == null) stream.Close();
+                }
 
                 // Load the test data file.
                 TextReader tr = new StringReader(_StringXML);
@@ -1290,15 +1313,22 @@ namespace LanraLor.Component
                 myStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("LanraLor.Resources.sign.png");
                 signImg = Image.FromStream(myStream);
                 img1 = GetStringFromImage(signImg);
+                signImg.Dispose();
+                myStream.Close();
                 myStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("LanraLor.Resources.Emloyed_Logo_Image.png");
                 mProviderImage = Image.FromStream(myStream);
                 imgProvider = GetStringFromImage(mProviderImage);
+                mProviderImage.Dispose();
+                myStream.Close();
                 myStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("LanraLor.Resources.Employed_Provider_Image.png");
                 mLogoImage = Image.FromStream(myStream);
                 imgLogo = GetStringFromImage(mLogoImage);
+                mLogoImage.Dispose();
+                myStream.Close();
                 myStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("LanraLor.Resources.Employerd_Issuer.txt");
                 reader = new StreamReader(myStream);
                 txt = reader.ReadToEnd();
+                reader.Close();
 
                 string pattern2 = "</body>";
                 if (!string.IsNullOrEmpty(pathHtml) && File.Exists(pathHtml))
