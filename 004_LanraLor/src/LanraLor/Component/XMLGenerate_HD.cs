@@ -54,10 +54,10 @@ namespace LanraLor.Component
                 _StringXML = _StringXML.Replace("STT>", "SoDongCuaHoaDon>")
                     .Replace("DVT>", "DVTinh>").Replace("DGia>", "DonGia>");
                 _doc.LoadXml(_StringXML);
-                // The "ds" prefix is resolved only if the document itself declares it. The removed
+                // Only elements named with the "ds" prefix are matched. The removed
                 // ds:Object nodes are never restored, so any signature that covers them can no
                 // longer be checked from _doc.
-                XmlNodeList _nodeSign = _doc.SelectNodes("//ds:Object");
+                List<XmlNode> _nodeSign = _doc.GetElementsByTagName("ds:Object").Cast<XmlNode>().ToList();
                 foreach (XmlNode nodeSign in _nodeSign)
                 {
                     nodeSign.ParentNode.RemoveChild(nodeSign);
@@ -164,12 +164,12 @@ namespace LanraLor.Component
                     // or LoadXml at line 148 fails.
                     _str = _newNode.InnerXml;
                     _str = _str.Replace("\n", "").Replace("\r", "");
-                    // The bitmap's Base64 text replaces the empty ImageString tag itself, not just
-                    // its content. Otherwise a new QRCodeStringModel is placed before DSCKS, and
+                    // The bitmap's Base64 text is placed inside the empty ImageString tag.
+                    // Otherwise a new QRCodeStringModel is placed before DSCKS, and
                     // its ImageString is left empty when no barcode was made.
                     if (_str.Contains("<ImageString></ImageString>") && !string.IsNullOrEmpty(strBarCode))
                     {
-                        _str = _str.Replace("<ImageString></ImageString>", strBarCode);
+                        _str = _str.Replace("<ImageString></ImageString>", "<ImageString>" + strBarCode + "</ImageString>");
                     }
                     else
                     {
@@ -207,7 +207,7 @@ namespace LanraLor.Component
         {
             try
             {
-                Image image = GenerateBarCode(BarCodeText);
+                using (Image image = GenerateBarCode(BarCodeText))
                 using (MemoryStream ms = new MemoryStream())
                 {
                     image.Save(ms, ImageFormat.Bmp);
@@ -269,8 +269,8 @@ namespace LanraLor.Component
         {
             try
             {
-                // The temp folder deleted here is under the user's Templates folder, while
-                // _getPathLogo writes files under the application's startup folder.
+                // The temp folder deleted here is the one under the application's startup folder,
+                // where _getPathLogo writes files.
                 DeleteTemp();
                 List<DocumentView> ListView = new List<DocumentView>();
                 VerifySignXML _VerifySignXML = new VerifySignXML();
@@ -612,6 +612,8 @@ namespace LanraLor.Component
         /// </summary>
         private string _transform(XmlDocument d, string pathxsl, bool isView)
         {
+            Stream myStreamRead = null;
+            XmlWriter _doc2 = null;
             try
             {
                 string tempFileName = _getTempFileName();
@@ -638,12 +640,12 @@ namespace LanraLor.Component
                 XmlParserContext context =
                     new XmlParserContext(readerSettings.NameTable, xmlns, "", XmlSpace.Default);
 
-                Stream myStreamRead = null;
+                myStreamRead = null;
 
                 if (myStreamRead == null)
                 {
-                    // The file is opened with the default sharing mode. If the transform throws,
-                    // it stays open, because the catch and the finally do not close it.
+                    // The file is opened with the default sharing mode. It is closed in the
+                    // finally block, also when the transform throws.
                     myStreamRead = new FileStream(this.PathXsl, FileMode.Open);
                 }
 
@@ -653,7 +655,7 @@ namespace LanraLor.Component
 
                 XmlReader _nodereader = new XmlNodeReader(d);
                 StringBuilder sb = new StringBuilder();
-                XmlWriter _doc2 = XmlWriter.Create(tempFileName, settings);
+                _doc2 = XmlWriter.Create(tempFileName, settings);
                 XmlRead = XmlReader.Create(_nodereader, readerSettings);
 
                 myXslTrans.Transform(XmlRead, _doc2);
@@ -669,6 +671,8 @@ namespace LanraLor.Component
             }
             finally
             {
+                if (_doc2 != null) _doc2.Close();
+                if (myStreamRead != null) myStreamRead.Close();
             }
         }
         /// <summary>
@@ -713,7 +717,7 @@ namespace LanraLor.Component
         {
             try
             {
-                String _Temp = Environment.GetFolderPath(Environment.SpecialFolder.Templates);
+                String _Temp = System.Windows.Forms.Application.StartupPath;
                 String _pathTemp = System.IO.Path.Combine(_Temp, "TempXmlView");
                 if (System.IO.Directory.Exists(_pathTemp)) System.IO.Directory.Delete(_pathTemp, true);
             }
@@ -758,6 +762,7 @@ namespace LanraLor.Component
             }
         }
         public List<StyleHD> STYLE { get; set; }
+        private List<StyleHD> _styleMHIS;
         /// <summary>
         /// Loads the embedded ViewXML table only once. Each child of the first REF element becomes
         /// a StyleHD, and any child element whose name matches a property sets that property by
@@ -792,6 +797,7 @@ namespace LanraLor.Component
             catch (Exception ex)
             {
                 Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
+                STYLE = null;
                 return null;
             }
         }
@@ -800,10 +806,9 @@ namespace LanraLor.Component
         {
             try
             {
-                // This shares the STYLE cache with getAllStringXSL, so whichever loader runs first
-                // decides the list both return.
-                if (STYLE != null) return STYLE;
-                STYLE = new List<StyleHD>();
+                // This keeps its own cache, apart from the STYLE cache used by getAllStringXSL.
+                if (_styleMHIS != null) return _styleMHIS;
+                _styleMHIS = new List<StyleHD>();
                 var resource = Assembly.GetExecutingAssembly().GetManifestResourceStream("LanraLor.Resources.ViewXML_mHis.xml");
                 XmlDocument doc = new XmlDocument();
                 doc.Load(resource);
@@ -820,13 +825,14 @@ namespace LanraLor.Component
                             property.SetValue(style, child.InnerText, null);
                     }
 
-                    STYLE.Add(style);
+                    _styleMHIS.Add(style);
                 }
-                return STYLE;
+                return _styleMHIS;
             }
             catch (Exception ex)
             {
                 Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
+                _styleMHIS = null;
                 return null;
             }
         }
