@@ -65,7 +65,7 @@ namespace LanraLor.Component
 
         /// <summary>
         /// The list is loaded once and cached. Later calls return the same instance even if the
-        /// source changes. Null is returned on failure, and AllStyle may then hold an empty list.
+        /// source changes. Null is returned on failure, and AllStyle is then left null.
         /// </summary>
         public List<StyleMan> GetAllStyleMan()
         {
@@ -80,6 +80,7 @@ namespace LanraLor.Component
             catch (Exception ex)
             {
                 DORMERIX.TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+                AllStyle = null;
                 return null;
             }
         }
@@ -122,6 +123,7 @@ namespace LanraLor.Component
             {
 
                 List<DocumentView> lstView = new List<DocumentView>();
+                _CurrentView = 0;
                 XmlDocument doc = new XmlDocument();
                 doc.PreserveWhitespace = true;
                 doc.LoadXml(_StringXML);
@@ -192,14 +194,14 @@ namespace LanraLor.Component
 
         private List<DocumentView> PLuc(List<String> elements, XmlDocument xml, String mtk)
         {
+            List<DocumentView> lstView = new List<DocumentView>();
             try
             {
                 if (elements == null || elements.Count == 0) return null;
-                List<DocumentView> lstView = new List<DocumentView>();
                 foreach (string element in elements)
                 {
                     // First() throws when an element has no matching style. The catch below then
-                    // returns null, so every appendix is lost, including ones already rendered.
+                    // logs it and returns the appendices already rendered.
                     StyleMan sman = AllStyle.Where(o => o.MaToKhai == mtk && o.ElementName == element).First();
                     if (sman != null)
                     {
@@ -216,9 +218,10 @@ namespace LanraLor.Component
                 }
                 return lstView;
             }
-            catch
+            catch (Exception ex)
             {
-                return null;
+                DORMERIX.TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+                return lstView;
             }
         }
 
@@ -289,9 +292,12 @@ namespace LanraLor.Component
                         DORMERIX.BarcodeLib.Barcode128Jalrero b = new DORMERIX.BarcodeLib.Barcode128Jalrero();
                         // The second and third arguments are passed straight to the barcode
                         // library as its sizing inputs.
-                        Image img = b.InitImgBarcode(nodeCheckCode1[0].InnerText, 5, 70);
-                        ImageConverter converter = new ImageConverter();
-                        byte[] imageBytes = (byte[])converter.ConvertTo(img, typeof(byte[]));
+                        byte[] imageBytes;
+                        using (Image img = b.InitImgBarcode(nodeCheckCode1[0].InnerText, 5, 70))
+                        {
+                            ImageConverter converter = new ImageConverter();
+                            imageBytes = (byte[])converter.ConvertTo(img, typeof(byte[]));
+                        }
                         var base64 = Convert.ToBase64String(imageBytes, Base64FormattingOptions.InsertLineBreaks);
 
                         XmlNodeList nodeBarCodeContent = doc.GetElementsByTagName("BarCode_content");
@@ -373,7 +379,7 @@ namespace LanraLor.Component
 
             // Only namespace declaration attributes are removed here. The element names are
             // reduced to their local names in the next step.
-            d.Root.Descendants().Attributes().Where(x => x.IsNamespaceDeclaration)
+            d.Root.DescendantsAndSelf().Attributes().Where(x => x.IsNamespaceDeclaration)
                .Remove();
 
             // Descendants on the document includes the root, so the root element is renamed too.
@@ -400,7 +406,7 @@ namespace LanraLor.Component
                 string hp = GetHTMLFilePath();
                 // Only the main form and the downloaded-stylesheet views pass u = true, so barcode
                 // and signature details appear only on those pages and never on appendix pages.
-                if (u) d = AddNodeViewSignature(d);
+                if (u) d = AddNodeViewSignature((XmlDocument)d.CloneNode(true));
                 //remove namespace
                 d = RemoveXmlns(d);
 
@@ -436,22 +442,33 @@ namespace LanraLor.Component
                 XmlReader xslReader = XmlReader.Create(input, readerSettings);
 
                 XslCompiledTransform xslCompiledTransform = new XslCompiledTransform();
-                xslCompiledTransform.Load(xslReader);
-                // Only a stream opened here from the path is closed at this point. A caller's
-                // XSLView is left to the finally block.
-                if (input != XSLView) input.Close();
+                try
+                {
+                    xslCompiledTransform.Load(xslReader);
+                }
+                finally
+                {
+                    // Only a stream opened here from the path is closed at this point. A caller's
+                    // XSLView is left to the finally block.
+                    if (input != XSLView) input.Close();
+                }
 
                 XmlReader xmlReader_1 = new XmlNodeReader(d);
 
                 StringBuilder stringBuilder = new StringBuilder();
 
                 XmlWriter xmlWriter = XmlWriter.Create(hp, writerSettings);
+                try
+                {
+                    xslReader = XmlReader.Create(xmlReader_1, settings);
 
-                xslReader = XmlReader.Create(xmlReader_1, settings);
-
-                xslCompiledTransform.Transform(xslReader, xmlWriter);
-                xmlWriter.Flush();
-                xmlWriter.Close();
+                    xslCompiledTransform.Transform(xslReader, xmlWriter);
+                    xmlWriter.Flush();
+                }
+                finally
+                {
+                    xmlWriter.Close();
+                }
 
                 // Returns the path of the written HTML file, or null after any error. Callers
                 // treat null or empty as a failed page.
@@ -466,7 +483,11 @@ namespace LanraLor.Component
             {
                 // This runs on success and on failure alike, so XSLView cannot be reused after any
                 // transform.
-                if (XSLView != null) XSLView.Close();
+                if (XSLView != null)
+                {
+                    XSLView.Close();
+                    XSLView = null;
+                }
             }
 
         }
