@@ -127,6 +127,7 @@ namespace DORMERIX.TOT.Excel
             {
                 try
                 {                    
+                    xlApp = new Ex.ApplicationClass();
                     xlWorkBook = xlApp.Workbooks.Open(sRoot, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
 
                     // Indexing Sheets by a missing name throws rather than returning null. That
@@ -173,6 +174,7 @@ namespace DORMERIX.TOT.Excel
             {
                 try
                 {
+                    xlApp = new Ex.ApplicationClass();
                     xlWorkBook = xlApp.Workbooks.Open(sfRoot, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
 
                     xlWorkSheet = (Ex.Worksheet)xlWorkBook.Sheets[fSheet];
@@ -218,6 +220,7 @@ namespace DORMERIX.TOT.Excel
             {
                 try
                 {
+                    xlApp = new Ex.ApplicationClass();
                     xlWorkBook = xlApp.Workbooks.Open(sfRoot, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
 
                     xlWorkSheet = (Ex.Worksheet)xlWorkBook.Sheets[fSheet];
@@ -256,7 +259,7 @@ namespace DORMERIX.TOT.Excel
                 {
                     // This overload closes the workbook again in finally, after the close on the
                     // success path.
-                    xlWorkBook.Close(true, misValue, misValue);
+                    try { xlWorkBook.Close(true, misValue, misValue); } catch { }
                     xlApp.Quit();
                     releaseObject(xlWorkSheet);
                     releaseObject(xlWorkBook);
@@ -540,9 +543,11 @@ namespace DORMERIX.TOT.Excel
                     catch (Exception ex)
                     {
                         Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, "Không thể lưu file excel " + ex.Message);
+                        this.fncSentState(ex.Message + ". Không thể lưu file excel", Result.State.Failed);
+                        return false;
                     }
-                    // Returns true even when SaveAs or Close throws. In that case the failure is
-                    // only logged, and no Commit or Failed event is raised.
+                    // Returns false when SaveAs or Close throws. In that case the failure is
+                    // logged and a Failed event is raised.
                     return true;
                 }
                 catch (Exception ex)
@@ -557,18 +562,21 @@ namespace DORMERIX.TOT.Excel
                 }
                 finally
                 {
+                    uint excelPid = 0;
+                    try { GetWindowThreadProcessId(new IntPtr(xlApp.Hwnd), out excelPid); } catch { }
                     xlApp.Quit();
                     releaseObject(xlWorkSheet);
 
                     releaseObject(xlWorkBook);
                     releaseObject(xlApp);
 
-                    // Ends every process named "Excel" on the machine, not only the instance this
-                    // method started, after the COM references are released.
+                    // Ends only the Excel process of the instance this method started, after the
+                    // COM references are released.
                     Process[] arrProcess = Process.GetProcessesByName("Excel");
                     foreach (Process process in arrProcess)
                     {
-                        process.Kill();
+                        if (excelPid != 0 && process.Id == excelPid)
+                            process.Kill();
                     }                    
                 }
             }
@@ -583,6 +591,7 @@ namespace DORMERIX.TOT.Excel
             {
                 try
                 {
+                    xlApp = new Ex.ApplicationClass();
                     xlWorkBook = xlApp.Workbooks.Open(sfRoot, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
 
                     int i = 0;
@@ -770,6 +779,8 @@ namespace DORMERIX.TOT.Excel
                 return false;
             }
         }
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        private static extern uint GetWindowThreadProcessId(IntPtr hWnd, out uint lpdwProcessId);
         /// <summary>
         /// Hủy bỏ Object khi dùng xong
         /// </summary>
