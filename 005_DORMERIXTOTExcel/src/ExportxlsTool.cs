@@ -84,7 +84,8 @@ namespace DORMERIX.TOT.Excel
                 // The template format is decided by whether the path contains ".xlsx".
                 if (sfRoot.Contains(".xlsx"))
                     bIs2007 = true;
-                return this.Write(stream, bIs2007, sfFile, contents, indexes);
+                using (stream)
+                    return this.Write(stream, bIs2007, sfFile, contents, indexes);
             }
 
             return false;
@@ -479,13 +480,15 @@ namespace DORMERIX.TOT.Excel
 
 
 
+            FileStream stOutPut = null;
+            ExcelPackage excelpackage = null;
             try
             {
 
 
-                FileStream stOutPut = File.Create(sfFile);
+                stOutPut = File.Create(sfFile);
 
-                ExcelPackage excelpackage = new ExcelPackage(stOutPut, stream2007);
+                excelpackage = new ExcelPackage(stOutPut, stream2007);
 
                 if (RemoveSheets != null && RemoveSheets.Length > 0)
                 {
@@ -506,7 +509,7 @@ namespace DORMERIX.TOT.Excel
                     if (!content.SheetInsert)
                         continue;
                     if (content.ParentSheet == 0)
-                        excelpackage.Workbook.Worksheets.Add("TO" + i.ToString(), excelpackage.Workbook.Worksheets[content.ParentSheet]);
+                        excelpackage.Workbook.Worksheets.Add("TO" + i.ToString(), excelpackage.Workbook.Worksheets[content.ParentSheet + 1]);
                     else
                         excelpackage.Workbook.Worksheets.Add("TO" + i.ToString(), excelpackage.Workbook.Worksheets[excelpackage.Workbook.Worksheets.Count - 1]);
 
@@ -529,6 +532,7 @@ namespace DORMERIX.TOT.Excel
                 // closed.
                 excelpackage.Save();
                 excelpackage.Dispose();
+                excelpackage = null;
                 stOutPut.Flush();
                 stOutPut.Close();
 
@@ -540,6 +544,19 @@ namespace DORMERIX.TOT.Excel
                 Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
                 fncSentState(ex.Message, ExportxlsTool.Result.State.Failed);
                 return false;
+            }
+            finally
+            {
+                try
+                {
+                    if (excelpackage != null)
+                        excelpackage.Dispose();
+                }
+                finally
+                {
+                    if (stOutPut != null)
+                        stOutPut.Close();
+                }
             }
         }
         public bool AddValues(ref ExcelWorksheet m_book,
