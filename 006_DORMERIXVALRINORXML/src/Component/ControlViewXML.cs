@@ -155,7 +155,9 @@ namespace DORMERIX.VALRINOR.XML.Component
                     // 0 and stops the index from shifting under the loop.
                     for (int index = this.TabControl.TabPages.Count - 1; index >= 1; index--)
                     {
+                        XtraTabPage oldPage = this.TabControl.TabPages[index];
                         this.TabControl.TabPages.RemoveAt(index);
+                        oldPage.Dispose();
                     }
                     for (int index = 1; index < views.Count; index++)
                     {
@@ -375,6 +377,10 @@ namespace DORMERIX.VALRINOR.XML.Component
             {
                 this.BrowseTTCT.Navigate(this.PathXML);
             }
+            else
+            {
+                this.ViewToControl(result);
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -383,6 +389,7 @@ namespace DORMERIX.VALRINOR.XML.Component
             PdfReader reader = null;
             Document document = null;
             PdfCopy copy = null;
+            FileStream stream = null;
             try
             {
                 for (int index = 0; index < sourcePdfPath.Length; index++)
@@ -393,7 +400,8 @@ namespace DORMERIX.VALRINOR.XML.Component
                     if (index == 0)
                     {
                         document = new Document();
-                        copy = new PdfCopy(document, new FileStream(outputPdfPath, FileMode.Create));
+                        stream = new FileStream(outputPdfPath, FileMode.Create);
+                        copy = new PdfCopy(document, stream);
                         document.Open();
                     }
                     // iTextSharp page numbers are 1-based, so the loop runs from 1 to
@@ -411,6 +419,24 @@ namespace DORMERIX.VALRINOR.XML.Component
             catch (Exception exception1)
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, exception1.Message);
+                if (reader != null)
+                {
+                    reader.Close();
+                }
+                if ((document != null) && document.IsOpen())
+                {
+                    try
+                    {
+                        document.Close();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                if (stream != null)
+                {
+                    stream.Dispose();
+                }
                 return false;
             }
         }
