@@ -60,6 +60,7 @@ namespace DORMERIX.VALRINOR.XML.Component
                             elements.Add(xn.Name);
                         }
                     }
+                    Current = 0;
                     Total = 2 + elements.Count;
                     bool IsTT28 = false;
                     XmlNodeList LstNode1 = doc.GetElementsByTagName("NDungTKhaiChinh");
@@ -71,6 +72,12 @@ namespace DORMERIX.VALRINOR.XML.Component
                     if (dvTieuTK != null)
                         ListView.Add(dvTieuTK);
                     SetEventViewProcess(dvTieuTK);
+                    DocumentView dvTTC = TTinChung(doc.InnerXml, IsTT28);
+                    if (dvTTC != null)
+                        ListView.Add(dvTTC);
+                    List<DocumentView> lstPLuc = PLuc(elements, doc.InnerXml, mtk);
+                    if (lstPLuc != null)
+                        ListView.AddRange(lstPLuc);
                     VerifySignXML verify = new VerifySignXML();
                     verify.VerifyXmlString(doc.InnerXml);
                     DocumentView dvChuKy = new DocumentView();
@@ -151,7 +158,7 @@ namespace DORMERIX.VALRINOR.XML.Component
                 List<DocumentView> ListView = new List<DocumentView>();
                 foreach (string s in elements)
                 {
-                    StyleMan sm = AllStyle.Where(u => u.MaToKhai == mtk && u.ElementName == s).First();
+                    StyleMan sm = AllStyle.Where(u => u.MaToKhai == mtk && u.ElementName == s).FirstOrDefault();
                     if (sm != null)
                     {
                         
@@ -181,18 +188,20 @@ namespace DORMERIX.VALRINOR.XML.Component
                 settings.ValidationType = ValidationType.None;
                 settings.XmlResolver = null;
 
-                Stream Stream = GetAssembly(stylesheet);
-                XmlReader xslReader = XmlReader.Create(Stream, settings);
-
                 XslCompiledTransform xslt = new XslCompiledTransform();
-                xslt.Load(xslReader);
+                using (Stream Stream = GetAssembly(stylesheet))
+                using (XmlReader xslReader = XmlReader.Create(Stream, settings))
+                {
+                    xslt.Load(xslReader);
+                }
 
-                TextReader readerPxml = new StringReader(xml);
                 var sb = new StringBuilder();
-                var swPxml = XmlWriter.Create(sb);
-
-                xslReader = XmlReader.Create(readerPxml, settings);
-                xslt.Transform(xslReader, swPxml);
+                using (TextReader readerPxml = new StringReader(xml))
+                using (XmlReader xmlReader = XmlReader.Create(readerPxml, settings))
+                using (var swPxml = XmlWriter.Create(sb))
+                {
+                    xslt.Transform(xmlReader, swPxml);
+                }
                 string s = sb.ToString();
 
                 return s;
@@ -250,17 +259,20 @@ namespace DORMERIX.VALRINOR.XML.Component
                     byte[] byteArray = Encoding.UTF8.GetBytes(stylesheet);
                     Stream = new MemoryStream(byteArray);
                 }
-                XmlReader xslReader = XmlReader.Create(Stream, settings);
-
                 XslCompiledTransform xslt = new XslCompiledTransform();
-                xslt.Load(xslReader);
+                using (Stream)
+                using (XmlReader xslReader = XmlReader.Create(Stream, settings))
+                {
+                    xslt.Load(xslReader);
+                }
 
-                TextReader readerPxml = new StringReader(xml);
                 var sb = new StringBuilder();
-                var swPxml = XmlWriter.Create(sb, xws);
-
-                xslReader = XmlReader.Create(readerPxml, Xmlsettings, c);
-                xslt.Transform(xslReader, swPxml);
+                using (TextReader readerPxml = new StringReader(xml))
+                using (XmlReader xmlReader = XmlReader.Create(readerPxml, Xmlsettings, c))
+                using (var swPxml = XmlWriter.Create(sb, xws))
+                {
+                    xslt.Transform(xmlReader, swPxml);
+                }
                 string s1 = sb.ToString();
 
                 return s1;
@@ -279,10 +291,11 @@ namespace DORMERIX.VALRINOR.XML.Component
                 if (AllStyle != null)
                     return AllStyle;
                 AllStyle = new List<StyleMan>();
-                Stream stream_save = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.VALRINOR.XML.Resources.XSL.StyleSheet.xml");
-
                 XmlDocument doc = new XmlDocument();
-                doc.Load(stream_save);
+                using (Stream stream_save = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.VALRINOR.XML.Resources.XSL.StyleSheet.xml"))
+                {
+                    doc.Load(stream_save);
+                }
 
                 XmlNodeList nodeList = doc.GetElementsByTagName("Styles");
                 XmlNode root = nodeList[0];
@@ -334,14 +347,17 @@ namespace DORMERIX.VALRINOR.XML.Component
                     url = "file:///" + url.Replace('\\', '/');
                 }
 
-                XmlNodeList lstStyleSheets = doc.GetElementsByTagName("xml-stylesheet");
-                if (lstStyleSheets != null && lstStyleSheets.Count > 0)
+                XmlNode oldStyleSheet = doc.SelectSingleNode("processing-instruction('xml-stylesheet')");
+                if (oldStyleSheet != null)
                 {
-                    doc.RemoveChild(lstStyleSheets[0]);
+                    doc.RemoveChild(oldStyleSheet);
                 }
                 string strStyle = "href=\"" + url + "\" type=\"text/xml\"";
                 XmlProcessingInstruction myNewElement = doc.CreateProcessingInstruction("xml-stylesheet", strStyle);
-                doc.InsertAfter(myNewElement, doc.FirstChild);
+                if (doc.FirstChild is XmlDeclaration)
+                    doc.InsertAfter(myNewElement, doc.FirstChild);
+                else
+                    doc.InsertBefore(myNewElement, doc.DocumentElement);
                 
                 return true;
             }
@@ -385,6 +401,7 @@ namespace DORMERIX.VALRINOR.XML.Component
                 XmlNodeList invoices = xmlDoc.GetElementsByTagName("Invoices");
                 if (invoices != null && invoices.Count > 0)
                 {
+                    this.Current = 0;
                     this.Total = invoices[0].ChildNodes.Count;
                     foreach (XmlNode xn in invoices[0].ChildNodes)
                     {
