@@ -128,9 +128,9 @@ namespace DORMERIX.VALRINOR.XML
                                     }
                                     else
                                     {
-                                        // Non-sealed, non-Boolean values are serialized
-                                        // recursively as nested elements.
-                                        if (!propety.PropertyType.IsSealed && !propety.PropertyType.Name.Contains("Boolean"))
+                                        // Non-sealed, non-Boolean, non-enumerable values are
+                                        // serialized recursively as nested elements.
+                                        if (!propety.PropertyType.IsSealed && !propety.PropertyType.Name.Contains("Boolean") && !(listObject is IEnumerable))
                                         {
                                             string value = ToXMLText(listObject);
                                             Xml.Append(value);
@@ -194,9 +194,11 @@ namespace DORMERIX.VALRINOR.XML
         /// </summary>
         public bool ValidateXml(Stream xmlStream, string XsdStream)
         {
+            XmlReader reader = null;
+            XmlReader xml = null;
             try
             {
-                XmlReader reader = new XmlTextReader(XsdStream);
+                reader = new XmlTextReader(XsdStream);
                 XmlSchemaSet schema = new XmlSchemaSet();
                 schema.Add(null, reader);
 
@@ -211,7 +213,7 @@ namespace DORMERIX.VALRINOR.XML
                 XmlTextReader xmlReader = new XmlTextReader(xmlStream);
                 // DTDs are rejected in the instance document.
                 xmlReader.DtdProcessing = DtdProcessing.Prohibit;
-                XmlReader xml = XmlReader.Create(xmlReader, settings);
+                xml = XmlReader.Create(xmlReader, settings);
                 // Reading to the end is what drives validation; the content itself is discarded.
                 while (xml.Read())
                 {
@@ -223,14 +225,21 @@ namespace DORMERIX.VALRINOR.XML
             {
                 _isValied = false;
             }
+            finally
+            {
+                if (xml != null) xml.Close();
+                if (reader != null) reader.Close();
+            }
             return _isValied;
         }
 
         public bool ValidateXml(string xmlStream, string XsdStream)
         {
+            XmlReader reader = null;
+            XmlReader xml = null;
             try
             {
-                XmlReader reader = new XmlTextReader(XsdStream);
+                reader = new XmlTextReader(XsdStream);
                 XmlSchemaSet schema = new XmlSchemaSet();
                 schema.Add(null, reader);
 
@@ -244,7 +253,7 @@ namespace DORMERIX.VALRINOR.XML
                 settings.ValidationEventHandler += new ValidationEventHandler(ValidationHandler);
                 XmlTextReader xmlReader = new XmlTextReader(xmlStream);
                 xmlReader.DtdProcessing = DtdProcessing.Prohibit;
-                XmlReader xml = XmlReader.Create(xmlReader, settings);
+                xml = XmlReader.Create(xmlReader, settings);
                 while (xml.Read())
                 {
                 }
@@ -255,13 +264,17 @@ namespace DORMERIX.VALRINOR.XML
             {
                 _isValied = false;
             }
+            finally
+            {
+                if (xml != null) xml.Close();
+                if (reader != null) reader.Close();
+            }
             return _isValied;
         }
 
         /// <summary>
         /// Unlike the two overloads above, this one uses a local result and no inline-schema,
-        /// schemaLocation or warning flags. Handler errors set only _isValied, so this return stays
-        /// true unless an exception is thrown.
+        /// schemaLocation or warning flags. Handler errors set both _isValied and this local result.
         /// </summary>
         public bool ValidateXml(Stream xmlStream, Stream XsdStream)
         {
@@ -275,7 +288,7 @@ namespace DORMERIX.VALRINOR.XML
                 XmlReaderSettings settings = new XmlReaderSettings();
                 settings.ValidationType = ValidationType.Schema;
                 settings.Schemas.Add(schema);
-                settings.ValidationEventHandler += new ValidationEventHandler(ValidationHandler);
+                settings.ValidationEventHandler += (s, e) => { ValidationHandler(s, e); result = false; };
                 XmlTextReader xmlReader = new XmlTextReader(xmlStream);
                 xmlReader.DtdProcessing = DtdProcessing.Prohibit;
                 XmlReader xml = XmlReader.Create(xmlReader, settings);
@@ -300,8 +313,10 @@ namespace DORMERIX.VALRINOR.XML
             bool result = true;
             try
             {
-                FileStream xml = new FileStream(xmlPath, FileMode.Open);
-                result = ValidateXml(xml, streamxsd);
+                using (FileStream xml = new FileStream(xmlPath, FileMode.Open))
+                {
+                    result = ValidateXml(xml, streamxsd);
+                }
             }
             catch (Exception ex)
             {
