@@ -93,7 +93,7 @@ namespace DORMERIX.VALRINOR.XML
                 {
                     // Each branch adds exactly one item per certificate, which keeps combo indexes
                     // matching Signs. Keep it that way when changing the labels.
-                    if (!cert.IssuerName.CommonName.Contains("MobiCA"))
+                    if (cert.IssuerName.CommonName.Contains("MobiCA"))
                     {
 
                         string ngayHetHan = cert.ValidTo.ToString("dd/MM/yyyy HH:mm");
