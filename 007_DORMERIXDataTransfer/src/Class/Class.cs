@@ -148,6 +148,7 @@ namespace DORMERIX.DataTransfer.Class
             {
                 string str = "";
                 string c = "";
+                bool ok = true;
                 StreamReader reader = null;
                 FileStream fs = null;
                 //Đọc file dump
@@ -186,10 +187,9 @@ namespace DORMERIX.DataTransfer.Class
                     {
                         case "Create":
                             str = str + str1 + "\r\n";
-                            // A CREATE TABLE block ends only on a trimmed line that is exactly
-                            // ");"; a closing line with table options after it never triggers
-                            // execution.
-                            save = str1 == ");";
+                            // A CREATE TABLE block ends on a trimmed line that starts with ")"
+                            // and ends with ";", so table options after it are kept.
+                            save = str1.StartsWith(")") && str1.EndsWith(";");
                             break;
                         case "Insert":
                             if (str1.Contains("$$"))
@@ -197,9 +197,9 @@ namespace DORMERIX.DataTransfer.Class
                             if (str1.Contains("DELIMITER"))
                                 str1 = str1.Replace("DELIMITER", "");
                             str = str + str1 + "\r\n";
-                            // Compared after trimming and after "$$" was replaced, so the line
-                            // must equal " $$" at this point to flush the buffer.
-                            save = str1 == " $$";
+                            // Compared after trimming and after "$$" was replaced, so a line
+                            // ending with ";" flushes the buffer.
+                            save = str1.EndsWith(";");
                             break;
                         case "procedure":
                             if (str1.Contains("$$"))
@@ -207,7 +207,7 @@ namespace DORMERIX.DataTransfer.Class
                             if (str1.Contains("DELIMITER"))
                                 str1 = str1.Replace("DELIMITER", "");
                             str = str + str1 + "\r\n";
-                            save = str1 == " $$";
+                            save = str1 == ";";
                             break;
                         case "create_procedure":
                             str = str + str1 + "\r\n";
@@ -233,12 +233,14 @@ namespace DORMERIX.DataTransfer.Class
                             // ExcuteSql reports failure by returning false, so a failed statement
                             // still clears the buffer; the catch and break are reached only if it
                             // throws.
-                            Excution.ExcuteSql(str);
+                            if (!Excution.ExcuteSql(str))
+                                ok = false;
                             str = "";
                             c = "";
                         }
                         catch
                         {
+                            ok = false;
                             break;
                         }
                     }
@@ -247,9 +249,8 @@ namespace DORMERIX.DataTransfer.Class
                 reader = null;
                 fs.Close();
                 fs = null;
-                // Returns true even when the loop stopped early, so true means the file was read,
-                // not that every statement succeeded.
-                return true;
+                // Returns false when a statement failed or the loop stopped early.
+                return ok;
             }
             catch (Exception)
             {
