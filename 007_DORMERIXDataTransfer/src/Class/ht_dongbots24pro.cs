@@ -34,8 +34,11 @@ namespace DORMERIX.DataTransfer.Class
 
         public override int OnSave(MySqlTransaction trans = null, Action<IResultData> ProcessCompleted = null)
         {
-            // The ProcessCompleted callback is not passed on, so it is never invoked from here.
-            return base.OnSave<ht_dongbots24pro>(trans);
+            // The base save takes no callback, so ProcessCompleted is called here with its result.
+            int result = base.OnSave<ht_dongbots24pro>(trans);
+            if (ProcessCompleted != null)
+                ProcessCompleted(new IResultData { Result = result });
+            return result;
         }
     }
 }
