@@ -36,7 +36,7 @@ namespace DORMERIX.DataTransfer.Class
                 server = string.IsNullOrEmpty(server) ? "sdsql.calsator.com" : server;
                 database = string.IsNullOrEmpty(database) ? "t26beta" : database;
                 uid = string.IsNullOrEmpty(uid) ? "t26beta" : uid;
-                password = string.IsNullOrEmpty(password) ? "t26beta@2024" : password;
+                password = string.IsNullOrEmpty(password) ? "" : password;
                 port = string.IsNullOrEmpty(port) ? "32769" : port;
                 Connection.strServer = server;
                 Connection.strPort = port;
@@ -69,7 +69,7 @@ namespace DORMERIX.DataTransfer.Class
                 server = serverIP;
                 database = string.IsNullOrEmpty(database) ? "t26beta" : database;
                 uid = string.IsNullOrEmpty(uid) ? "t26beta" : uid;
-                password = string.IsNullOrEmpty(password) ? "t26beta@2024" : password;
+                password = string.IsNullOrEmpty(password) ? "" : password;
                 port = string.IsNullOrEmpty(port) ? "32769" : port;
                 Connection.strServer = server;
                 Connection.strPort = port;
@@ -99,7 +99,7 @@ namespace DORMERIX.DataTransfer.Class
                 server = string.IsNullOrEmpty(server) ? "sdsql.calsator.com" : server;
                 database = string.IsNullOrEmpty(database) ? "t26beta" : database;
                 uid = string.IsNullOrEmpty(uid) ? "t26beta" : uid;
-                password = string.IsNullOrEmpty(password) ? "t26beta@2024" : password;
+                password = string.IsNullOrEmpty(password) ? "" : password;
                 port = string.IsNullOrEmpty(port) ? "32769" : port;
                 Connection.strServer = server;
                 Connection.strPort = port;
