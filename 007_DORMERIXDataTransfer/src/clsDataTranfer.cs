@@ -73,7 +73,8 @@ namespace DORMERIX.DataTransfer
             try
             {
                 //tạo kết nối DB
-
+                strDBNAMENEW = DatabaseName_New;
+                strDataOld = DatabaseName_Old;
                 if (!dbConnect())
                 {
                     // A failed connection returns true, not false, so the list overload keeps
@@ -83,8 +84,6 @@ namespace DORMERIX.DataTransfer
 
                 // Pauses one second before the connection check and lock query run.
                 System.Threading.Thread.Sleep(1000);
-                strDBNAMENEW = DatabaseName_New;
-                strDataOld = DatabaseName_Old;
                 if (Class.infoConnect.CheckConnection(false))
                 {
                     #region Check dbDestination khi tiến hành copy
@@ -172,12 +171,12 @@ namespace DORMERIX.DataTransfer
                 List<TreeNode> nodeTreeList = new List<TreeNode>();
                 RichTextBox rt = new RichTextBox();
                 TreeView tv = new TreeView();
-                String strQuery = "select bi.TABLE_NAME from information_schema.tables bi where bi.TABLE_SCHEMA='" + EscapeSqlValue(strDataOld) + "'";
+                String strQuery = "select bi.TABLE_NAME, bi.COLUMN_NAME, bi.DATA_TYPE, bi.IS_NULLABLE from information_schema.columns bi where bi.TABLE_SCHEMA='" + EscapeSqlValue(strDataOld) + "'";
                 dtSQLSEVER = _instMySQLUtil.OnLoadDataTable(strQuery);
-                strQuery = "select TABLE_NAME from information_schema.tables bi where bi.TABLE_SCHEMA='" + EscapeSqlValue(strDBNAMENEW) + "'";
+                strQuery = "select bi.TABLE_NAME, bi.COLUMN_NAME, bi.DATA_TYPE, bi.IS_NULLABLE from information_schema.columns bi where bi.TABLE_SCHEMA='" + EscapeSqlValue(strDBNAMENEW) + "'";
                 dtTableUseCheck = _instMySQLUtil.OnLoadDataTable(strQuery);
                 // check Table thay đổi
-                strQuery = "select DISTINCT c1.TABLE_NAME from information_schema.columns c1 LEFT JOIN information_schema.columns c2 on c1.COLUMN_NAME=c2.COLUMN_NAME and c1.table_schema='" + EscapeSqlValue(strDataOld) + "'";
+                strQuery = "select DISTINCT c1.TABLE_NAME from information_schema.columns c1 LEFT JOIN information_schema.columns c2 on c1.COLUMN_NAME=c2.COLUMN_NAME where c1.table_schema='" + EscapeSqlValue(strDataOld) + "'";
                 dtDes = _instMySQLUtil.OnLoadDataTable(strQuery);
                 dtSQLSEVER.Columns.Add("istatus", typeof(bool));
                 dtTableUseCheck.Columns.Add("istatus", typeof(bool));
@@ -350,7 +349,7 @@ namespace DORMERIX.DataTransfer
                 #endregion
 
                 // Reloaded after the DDL so the column list includes anything that was just added.
-                strQuery = "select TABLE_NAME from information_schema.tables bi where bi.TABLE_SCHEMA='" + EscapeSqlValue(strDBNAMENEW) + "'";
+                strQuery = "select bi.TABLE_NAME, bi.COLUMN_NAME, bi.DATA_TYPE, bi.IS_NULLABLE from information_schema.columns bi where bi.TABLE_SCHEMA='" + EscapeSqlValue(strDBNAMENEW) + "'";
                 dtTableUseCheck = _instMySQLUtil.OnLoadDataTable(strQuery);
 
                 #region sot log
@@ -459,6 +458,10 @@ namespace DORMERIX.DataTransfer
                             MysqlCSB.Unicode = true;
                             Devart.Data.MySql.MySqlConnection con = new Devart.Data.MySql.MySqlConnection();
                             con = new Devart.Data.MySql.MySqlConnection();
+                            Devart.Data.MySql.MySqlDataAdapter da = null;
+                            Devart.Data.MySql.MySqlCommandBuilder cb = null;
+                            try
+                            {
                             con.ConnectionString = MysqlCSB.ToString();
                             con.Open();
 
@@ -466,8 +469,8 @@ namespace DORMERIX.DataTransfer
                             // The adapter runs the table's select against the destination so the
                             // command builder can derive an insert for that table; its existing
                             // rows are loaded into dt.
-                            Devart.Data.MySql.MySqlDataAdapter da = new Devart.Data.MySql.MySqlDataAdapter(_listTableSQL[i].SQL, con);
-                            Devart.Data.MySql.MySqlCommandBuilder cb = new Devart.Data.MySql.MySqlCommandBuilder(da);
+                            da = new Devart.Data.MySql.MySqlDataAdapter(_listTableSQL[i].SQL, con);
+                            cb = new Devart.Data.MySql.MySqlCommandBuilder(da);
                             DataTable dt = new DataTable();
                             da.Fill(dt);
                             // Rows go in one at a time with an update after each, so a failing row
@@ -496,10 +499,18 @@ namespace DORMERIX.DataTransfer
                                     WriteLogFile(MethodBase.GetCurrentMethod().Name, Environment.NewLine + ex.Message, "OutDebugger");
                                 }
                             }
+                            }
+                            finally
+                            {
+                                if (cb != null) cb.Dispose();
+                                if (da != null) da.Dispose();
+                                con.Dispose();
+                            }
                         }
                         catch (Exception ex)
                         {
                             WriteLogFile(MethodBase.GetCurrentMethod().Name, Environment.NewLine + ex.Message, "OutDebugger");
+                            return false;
                         }
                     }
                 }
@@ -534,7 +545,7 @@ namespace DORMERIX.DataTransfer
                         BuildNodeText(item2);
                     }
                     else
-                        rt.AppendText(" - " + item2.Text + (o.Checked ? "✔" : ""));
+                        rt.AppendText(" - " + item2.Text + (item2.Checked ? "✔" : ""));
 
                 }
             }
@@ -596,10 +607,10 @@ namespace DORMERIX.DataTransfer
 
             }
             comment += "|Query;";
-            string returnString = headinsertQuery;
-            // Timestamp columns add a second "|||" piece, so it runs as a separate statement after
-            // the split.
-            returnString += (comment != "|Comment|Query;" ? "|||ALTER TABLE " + comment.Replace("|Comment", "") : "") + Environment.NewLine + Environment.NewLine;
+            string returnString = headinsertQuery.TrimEnd(' ', ',');
+            // Timestamp columns are listed in a trailing SQL comment on the same statement, and
+            // ";" ends the statement so the next table's script does not run into it.
+            returnString += (comment != "|Comment|Query;" ? " /*ALTER TABLE " + comment.Replace("|Comment", "") + "*/" : "") + ";" + Environment.NewLine + Environment.NewLine;
             return returnString.Replace("|Error", "");
         }
         /// <summary>
@@ -640,8 +651,8 @@ namespace DORMERIX.DataTransfer
 
             }
             comment += "|Query;";
-            string returnString = headinsertQuery;
-            returnString += (comment != "|Comment|Query;" ? "|||ALTER TABLE " + comment.Replace("|Comment", "") : "") + Environment.NewLine + Environment.NewLine;
+            string returnString = headinsertQuery.TrimEnd(' ', ',');
+            returnString += (comment != "|Comment|Query;" ? " /*ALTER TABLE " + comment.Replace("|Comment", "") + "*/" : "") + ";" + Environment.NewLine + Environment.NewLine;
             return returnString.Replace("|Error", "");
         }
 
@@ -749,7 +760,7 @@ namespace DORMERIX.DataTransfer
                 if (strAPPNAME.ToLower() == "t.s24.dongbodulieus24ttvn") strAPPNAME = "DataTranfer";
                 // One file per day and log type, because the separator line is part of the file
                 // name.
-                string strDateRun = DateTime.Now.ToString("dd-MM-yyy") + strLINE;
+                string strDateRun = DateTime.Now.ToString("dd-MM-yyy") + strLINE.Replace("*", "_");
 
                 string strDirectPath = strRoostDirectory + @"LOG/" + strAPPNAME + "/";
                 DirectoryInfo dir = new DirectoryInfo(strDirectPath);
