@@ -50,12 +50,21 @@ namespace DORMERIX.DataTransfer
             if (!File.Exists(strOutputFIleDef))
             {
                 FileStream hdrDstFile = new FileStream(strOutputFIleDef, FileMode.Create, FileAccess.Write);
-                StreamWriter hdrDstSW = new StreamWriter(hdrDstFile, Encoding.UTF8);
+                try
+                {
+                    StreamWriter hdrDstSW = new StreamWriter(hdrDstFile, Encoding.UTF8);
 
-                string strFileName = "DORMERIX.DataTransfer.DLL.Data." + sFileName;
-                Stream SourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(strFileName);
-                SourceStream.CopyTo(hdrDstFile);
-                hdrDstFile.Dispose();
+                    string strFileName = "DORMERIX.DataTransfer.DLL.Data." + sFileName;
+                    using (Stream SourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(strFileName))
+                        SourceStream.CopyTo(hdrDstFile);
+                    hdrDstFile.Dispose();
+                }
+                catch
+                {
+                    hdrDstFile.Dispose();
+                    File.Delete(strOutputFIleDef);
+                    throw;
+                }
             }
         }
     }
