@@ -49,6 +49,7 @@ namespace DORMERIX.DataTransfer
             }
             catch (Exception ex)
             {
+                Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
                 return false;
             }
         }
@@ -168,8 +169,11 @@ namespace DORMERIX.DataTransfer
                     return false;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+                Common.CloseWaitDialog();
+                XtraMessageBox.Show("Lỗi kiểm tra đăng nhập: " + ex.Message, "Cảnh báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             finally
@@ -188,7 +192,7 @@ namespace DORMERIX.DataTransfer
                 DialogResult = DialogResult.OK;
             }
             else
-                DialogResult = DialogResult.Cancel;
+                DialogResult = DialogResult.None;
         }
 
         private void btnHuyBo_Click(object o, EventArgs s)
