@@ -323,7 +323,7 @@ namespace DORMERIX.IDAuthorities.IDService
 			}
 		}
 
-		[XmlElement(Form = XmlSchemaForm.Unqualified)]
+		[XmlElement("registereddate", Form = XmlSchemaForm.Unqualified)]
 		public string registeddate
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
