@@ -75,7 +75,7 @@ namespace DORMERIX.IDAuthorities.REST
                 // endpoint, parameter or post data of the previous call could leak into this one.
                 Client.Reset();
                 Client.EndPoint = "/users/authenticate";
-                // Only Login URL-encodes its values; without it a password containing '&' or '='
+                // Login URL-encodes its values; without it a password containing '&' or '='
                 // would split into extra query fields, e.g. "a&b" would send pwd=a plus a stray
                 // field b.
                 string account = string.Format("account={0}&pwd={1}", System.Web.HttpUtility.UrlEncode(user), System.Web.HttpUtility.UrlEncode(pwd));
@@ -256,9 +256,9 @@ namespace DORMERIX.IDAuthorities.REST
             {
                 Client.Reset();
                 Client.EndPoint = "/users/resetpass";
-                // Values go in unencoded; a code or password containing '&' or '=' would be split
+                // Account and code go in unencoded; a code containing '&' or '=' would be split
                 // into separate fields.
-                Client.Parameter = string.Format("account={0}&code={1}&pwd={2}&token={3}", new object[] { user, code, newpwd, token });
+                Client.Parameter = string.Format("account={0}&code={1}&pwd={2}&token={3}", new object[] { user, code, System.Web.HttpUtility.UrlEncode(newpwd), token });
 
                 ObjResponse objres = Client.MakeRequestT<ObjResponse>(null);
                 if (objres == null) objres = new ObjResponse() { des = Client.message };
@@ -290,7 +290,7 @@ namespace DORMERIX.IDAuthorities.REST
                 Client.EndPoint = "/users/changepass";
 
                 //account: string, oldpwd: string, pwd: string
-                Client.Parameter = string.Format("account={0}&oldpwd={1}&pwd={2}&token={3}", new object[] { user, oldpwd, newpwd, token });
+                Client.Parameter = string.Format("account={0}&oldpwd={1}&pwd={2}&token={3}", new object[] { user, System.Web.HttpUtility.UrlEncode(oldpwd), System.Web.HttpUtility.UrlEncode(newpwd), token });
 
                 ObjResponse objres = Client.MakeRequestT<ObjResponse>(null);
                 if (objres == null) objres = new ObjResponse() { des = Client.message };
