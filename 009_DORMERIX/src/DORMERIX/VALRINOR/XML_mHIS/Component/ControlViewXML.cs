@@ -25,6 +25,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
         public string strNguoiChuyenDoiGiay { get; set; }
         public string strNgayChuyenDoiGiay { get; set; }
         bool mgTooltip = false;
+        private string runPathXML;
         public DataRow[] SourceRows { get; set; }
 
         private IContainer components = null;
@@ -46,7 +47,10 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
                 return false;
             PathXML = pathXML;
             var txt = File.ReadAllText(pathXML, Encoding.UTF8);
-            return ViewXML(txt);
+            if (!ViewXML(txt))
+                return false;
+            runPathXML = pathXML;
+            return true;
         }
         /// <summary>
         /// Returns true when conversion has started, not when it has finished; results appear later
@@ -61,7 +65,10 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
                     // Only one conversion runs at a time; a call made while busy returns false and
                     // its XML is dropped rather than queued.
                     if (!backgroundWorker1.IsBusy)
+                    {
+                        runPathXML = null;
                         backgroundWorker1.RunWorkerAsync(StringXML);
+                    }
                     else
                         return false;
                     return true;
@@ -115,7 +122,13 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
                 {
                     // Clearing removes the designer page holding BrowseTTCT, so after a successful
                     // render BrowseTTCT is no longer on screen until the control is rebuilt.
+                    var oldPages = new List<XtraTabPage>();
+                    foreach (XtraTabPage p in xtraTabControl1.TabPages)
+                        oldPages.Add(p);
                     xtraTabControl1.TabPages.Clear();
+                    foreach (var p in oldPages)
+                        if (p != xtraTabPage1)
+                            p.Dispose();
                     string tilePage = "Document";
                     for (int i = 0; i < lst.Count; i++)
                     {
@@ -150,8 +163,8 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
             }
         }
         /// <summary>
-        /// Prints the first XmlBrowser placed directly on the selected tab. Returns true even when
-        /// the tab holds none, as with the designer page whose browser sits inside a panel.
+        /// Prints the first XmlBrowser placed directly on the selected tab, or BrowseTTCT when the
+        /// designer page is selected. Returns false when nothing was printed.
         /// </summary>
         public bool PrintDocument()
         {
@@ -170,10 +183,16 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
                     catch (Exception ex)
                     {
                         Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+                        return false;
                     }
 
                 }
-                return true;
+                if (xtraTabControl1.SelectedTabPage == xtraTabPage1)
+                {
+                    BrowseTTCT.PrintDocument();
+                    return true;
+                }
+                return false;
             }
             catch (Exception ex)
             {
@@ -208,16 +227,27 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
         {
             var lst = e.Result as List<DocumentView>;
             // Null means generation threw and was logged; empty means nothing was produced. Either
-            // way the raw file is shown, which only works when ViewXMLFile set PathXML; with
-            // ViewXML alone it holds whatever an earlier call left.
+            // way the designer page is shown with the raw file when ViewXMLFile started this run,
+            // and left blank otherwise.
             if (lst == null || lst.Count == 0)
             {
-                BrowseTTCT.Navigate(PathXML);
+                ShowDesignerPage();
+                if (runPathXML != null)
+                    BrowseTTCT.Navigate(runPathXML);
+                else
+                    BrowseTTCT.LoadHtml(string.Empty);
             }
             else
             {
                 RenderViewXML(lst);
             }
+        }
+
+        private void ShowDesignerPage()
+        {
+            if (!xtraTabControl1.TabPages.Contains(xtraTabPage1))
+                xtraTabControl1.TabPages.Add(xtraTabPage1);
+            xtraTabControl1.SelectedTabPage = xtraTabPage1;
         }
 
         private void xtraTabControl1_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
@@ -275,7 +305,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
             var lst = e.Result as List<DocumentView>;
             if (lst == null || lst.Count == 0)
             {
-                BrowseTTCT.Navigate(PathXML);
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, "No document was generated for the batch.");
             }
             else
             {
