@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
 using System.Text;
@@ -244,10 +245,9 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
                             if (att.Value == "NBan")
                             {
                                 signedXml.LoadXml(x);
-                                // First() throws when a signature has no X509 data, which aborts
-                                // the whole view and returns null. The null check after it is
-                                // reached only with a result.
-                                KeyInfoX509Data keyInfoData = signedXml.Signature.KeyInfo.OfType<KeyInfoX509Data>().First();
+                                // FirstOrDefault() gives null when a signature has no X509 data,
+                                // and the null check after it then skips that signature.
+                                KeyInfoX509Data keyInfoData = signedXml.Signature.KeyInfo.OfType<KeyInfoX509Data>().FirstOrDefault();
                                 if (keyInfoData != null)
                                 {
                                     // Only the first certificate of the key info is used for the
@@ -255,7 +255,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
                                     X509Certificate2 cert2 = keyInfoData.Certificates[0] as X509Certificate2;
                                     SignatureInfo info = new SignatureInfo(cert2);
                                     sb.AppendLine("<Signature>");
-                                    sb.AppendLine(string.Format("<SignedBy>{0}</SignedBy>", info.SubCommonName));
+                                    sb.AppendLine(string.Format("<SignedBy>{0}</SignedBy>", SecurityElement.Escape(info.SubCommonName)));
                                     sb.AppendLine(string.Format("<SerialNumber>{0}</SerialNumber>", info.SeriaNumber));
                                     // Time is always written empty.
                                     sb.AppendLine(string.Format("<Time>{0}</Time>", ""));
@@ -265,7 +265,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
                             else
                             {
                                 signedXml.LoadXml(x);
-                                KeyInfoX509Data keyInfoData = signedXml.Signature.KeyInfo.OfType<KeyInfoX509Data>().First();
+                                KeyInfoX509Data keyInfoData = signedXml.Signature.KeyInfo.OfType<KeyInfoX509Data>().FirstOrDefault();
                                 if (keyInfoData != null)
                                 {
                                     X509Certificate2 cert2 = keyInfoData.Certificates[0] as X509Certificate2;
@@ -273,7 +273,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
                                     sb.AppendLine("<Signature2>");
                                     // Apostrophes are removed only from secondary signer names
                                     // here. The seller's name keeps them in this overload.
-                                    sb.AppendLine(string.Format("<SignedBy>{0}</SignedBy>", info.SubCommonName.Replace("'", "")));
+                                    sb.AppendLine(string.Format("<SignedBy>{0}</SignedBy>", SecurityElement.Escape(info.SubCommonName.Replace("'", ""))));
                                     sb.AppendLine(string.Format("<SerialNumber>{0}</SerialNumber>", info.SeriaNumber));
                                     sb.AppendLine(string.Format("<Time>{0}</Time>", ""));
                                     sb.AppendLine("</Signature2>");
@@ -405,11 +405,17 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
                 reader = XmlReader.Create(xnr, xrsrc);
 
                 // Thực hiện transform
-                xsltMetadata.Transform(reader, xwriter);
-                // The writer must be closed before the path is returned, so the file is complete
-                // for whoever opens it. CloseOutput also releases the file.
-                xwriter.Flush();
-                xwriter.Close();
+                try
+                {
+                    xsltMetadata.Transform(reader, xwriter);
+                    // The writer must be closed before the path is returned, so the file is complete
+                    // for whoever opens it. CloseOutput also releases the file.
+                    xwriter.Flush();
+                }
+                finally
+                {
+                    xwriter.Close();
+                }
                 return path;
             }
             catch (Exception exx)
@@ -433,7 +439,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
             {
                 d = XDocument.Load(reader);
             }
-            d.Root.Descendants().Attributes().Where(x => x.IsNamespaceDeclaration).Remove();
+            d.Root.DescendantsAndSelf().Attributes().Where(x => x.IsNamespaceDeclaration).Remove();
 
             foreach (var elem in d.Descendants())
                 elem.Name = elem.Name.LocalName;
@@ -713,7 +719,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
         {
             try
             {
-                System.Drawing.Image Img = this.DylbarcodeImg(BarCodeText);
+                using (System.Drawing.Image Img = this.DylbarcodeImg(BarCodeText))
                 using (MemoryStream stream = new MemoryStream())
                 {
                     // With a null image Save throws and the method returns null. This is how a
@@ -796,7 +802,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS.Component
                         stemp = xmldata.Replace("<NNhanKySo></NNhanKySo>", "").Replace("<NNhanKyDienTu></NNhanKyDienTu>", "");
                         // Self-closing tags are expanded so that the text test for
                         // "<TDLien></TDLien>" below can match.
-                        stemp = xmldata.Replace("<SHSKTBSS />", "<SHSKTBSS></SHSKTBSS>").Replace("<NNTrinh />", "<NNTrinh></NNTrinh>").Replace("<TDLien />", "<TDLien></TDLien>");
+                        stemp = stemp.Replace("<SHSKTBSS />", "<SHSKTBSS></SHSKTBSS>").Replace("<NNTrinh />", "<NNTrinh></NNTrinh>").Replace("<TDLien />", "<TDLien></TDLien>");
                         doc.LoadXml(stemp);
 
                         XmlNode tmp = doc.GetElementsByTagName("MST")[0];
