@@ -23,7 +23,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
     public class GenerateXML
     {
         /// <summary>
-        /// Cleared to true only by the constructor and by ValidateXml(Stream, Stream); set to false
+        /// Cleared to true by the constructor and at the start of each validation; set to false
         /// by the callback or a caught exception.
         /// </summary>
         bool isValid;
@@ -76,10 +76,9 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 if (ClassXML == null)
                     return null;
                 String tagName = ClassXML.GetType().Name;
-                // Remove(0, 2) drops only "GO", so "GO_Patient" becomes "_Patient", and line 69
-                // turns that into "-Patient".
+                // Remove(0, 3) drops "GO_", so "GO_Patient" becomes "Patient".
                 if (tagName.StartsWith("GO_"))
-                    tagName = tagName.Remove(0, 2);
+                    tagName = tagName.Remove(0, 3);
                 tagName = tagName.Replace("_", "-");
                 // Runs after the '_' replacement, so "Item_Collection" becomes "Item-".
                 tagName = tagName.Replace("Collection", "");
@@ -122,24 +121,23 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                     // and DateTime become text leaves.
                                     if (!info1.GetType().Name.Contains("Nullable") && info1.PropertyType.IsSealed)
                                     {
-                                        // Text is appended without XML escaping, so values holding
-                                        // '<' or '&' produce malformed output. Null values give an
-                                        // empty element.
+                                        // Text is XML-escaped before it is appended. Null values
+                                        // give an empty element.
                                         xmlBuilder.Append("<" + propName.Replace("_", "-") + ">");
-                                        string text = ValueToString(value);
+                                        string text = System.Security.SecurityElement.Escape(ValueToString(value));
                                         xmlBuilder.Append(text);
                                         xmlBuilder.AppendLine("</" + propName.Replace("_", "-") + ">");
                                     }
-                                    else if (!info1.PropertyType.IsSealed && !info1.PropertyType.Name.Contains("Nullable"))
+                                    else if (!info1.PropertyType.IsSealed && !info1.PropertyType.Name.Contains("Nullable") && !(value is IEnumerable))
                                     {
                                         string childXml = ToXMLText(value);
                                         xmlBuilder.Append(childXml);
                                     }
                                     else
                                     {
-                                        // Reached only for sealed property types whose name
-                                        // contains "Nullable" (this branch). Only enumerable
-                                        // values emit anything, one element per item.
+                                        // Reached for enumerable values of non-sealed property
+                                        // types. Only enumerable values emit anything, one
+                                        // element per item.
                                         IEnumerable items = value as IEnumerable;
                                         if (items != null)
                                         {
@@ -203,9 +201,12 @@ namespace DORMERIX.VALRINOR.XML_mHIS
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         public bool ValidateXml(Stream xmlStream, string XsdStream)
         {
+            isValid = true;
+            System.Xml.XmlReader schema = null;
+            XmlTextReader textReader = null;
             try
             {
-                System.Xml.XmlReader schema = new System.Xml.XmlTextReader(XsdStream);
+                schema = new System.Xml.XmlTextReader(XsdStream);
                 System.Xml.Schema.XmlSchemaSet schemas = new System.Xml.Schema.XmlSchemaSet();
                 // The XSD is read from a file path or URL. Its target namespace comes from the
                 // schema itself.
@@ -219,7 +220,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 settings.Schemas.Add(schemas);
                 settings.ValidationEventHandler += new ValidationEventHandler(ValidationCallback);
 
-                XmlTextReader textReader = new XmlTextReader(xmlStream);
+                textReader = new XmlTextReader(xmlStream);
                 // A null resolver stops the XML reader from fetching external resources. Schema
                 // locations named by ProcessSchemaLocation then cannot be loaded.
                 textReader.XmlResolver = null;
@@ -230,9 +231,17 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 xmlReader.Close();
                 schema.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                this.ErrorValid = ex.Message;
                 isValid = false;
+            }
+            finally
+            {
+                if (textReader != null)
+                    textReader.Close();
+                if (schema != null)
+                    schema.Close();
             }
             return isValid;
         }
@@ -245,9 +254,12 @@ namespace DORMERIX.VALRINOR.XML_mHIS
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         public bool ValidateXml(string xmlStream, string XsdStream)
         {
+            isValid = true;
+            System.Xml.XmlReader schema = null;
+            XmlTextReader textReader = null;
             try
             {
-                System.Xml.XmlReader schema = new System.Xml.XmlTextReader(XsdStream);
+                schema = new System.Xml.XmlTextReader(XsdStream);
                 System.Xml.Schema.XmlSchemaSet schemas = new System.Xml.Schema.XmlSchemaSet();
                 schemas.Add(null, schema);
                 System.Xml.XmlReaderSettings settings = new System.Xml.XmlReaderSettings();
@@ -259,7 +271,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 settings.Schemas.Add(schemas);
                 settings.ValidationEventHandler += new ValidationEventHandler(ValidationCallback);
 
-                XmlTextReader textReader = new XmlTextReader(xmlStream);
+                textReader = new XmlTextReader(xmlStream);
                 textReader.XmlResolver = null;
                 XmlReader xmlReader = XmlReader.Create(textReader, settings);
                 while (xmlReader.Read()) { }
@@ -269,6 +281,13 @@ namespace DORMERIX.VALRINOR.XML_mHIS
             catch (Exception)
             {
                 isValid = false;
+            }
+            finally
+            {
+                if (textReader != null)
+                    textReader.Close();
+                if (schema != null)
+                    schema.Close();
             }
             return isValid;
         }
