@@ -707,7 +707,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                             else
                             {
                                 string FileOut = file.Replace(StringTable.StringTable.ciiDQMToGo(1730), StringTable.StringTable.ciiDQMToGo(1742));
-                                if (!SignXmlFile(file, FileOut, cer) && notCopySignedFile)
+                                if (!SignXmlFile(file, FileOut, cer))
                                 {
                                     bRes = false;
                                     if (Completed != null)
@@ -1672,6 +1672,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                         _singleWorker.Dispose();
                         bRes = false;
                         res = new Result(false, StringTable.StringTable.ciiDQMToGo(1768), ResultType.Other, FileName);
+                        o1.Close();
                         return false;
                     }
                     SBOfficeSecurity.TElOfficeBinaryCryptoAPISignatureHandler m_signatureHandler = new SBOfficeSecurity.TElOfficeBinaryCryptoAPISignatureHandler();
@@ -1688,6 +1689,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                         res = new Result(false, StringTable.StringTable.ciiDQMToGo(2190), ResultType.Cancelled, FileName);
                         _singleWorker.ReportProgress(1, res);
                         _singleWorker.Dispose();
+                        o1.Close();
                         return false;
                     }
                     SBOfficeSecurity.TElOpenOfficeSignatureHandler m_signatureHandler = new SBOfficeSecurity.TElOpenOfficeSignatureHandler();
@@ -1699,6 +1701,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 {
                     res = new Result(false, StringTable.StringTable.ciiDQMToGo(1768), ResultType.Other, FileName);
                     _singleWorker.ReportProgress(1, res);
+                    o1.Close();
                     return false;
                 }
                 o1.Flush();
@@ -2049,7 +2052,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 if (nl2.Contains(inTaxID)) allowSign = true;
                 if (_taxidDaiLyThue != null && _taxidDaiLyThue.Trim() != "" && nl2.Contains(_taxidDaiLyThue)) allowSign = true;
 
-                allowSign = CheckSocialInsuranceCert(tmpName);
+                allowSign = allowSign && CheckSocialInsuranceCert(tmpName);
                 return allowSign;
             }
             catch (Exception ex)
@@ -2104,6 +2107,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                         X509Store xstore = new X509Store(StoreName.My, StoreLocation.CurrentUser);
                         xstore.Open(OpenFlags.ReadOnly);
                         string nameIT = xstore.Certificates[i].SubjectName.Name;
+                        xstore.Close();
                         List<string> nl1 = FilterTaxNumbers(nameIT);
                         if (nl1 != null)
                         {
@@ -2305,7 +2309,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
 
-                _dateError = 0;
+                _dateError = 1;
                 return DateTime.Now.AddHours(-2);
             }
         }
@@ -2434,6 +2438,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 XmlTextReader xmlReader = new XmlTextReader(FileName);
                 xmlReader.XmlResolver = null;
                 xmlDocument.Load(xmlReader);
+                xmlReader.Close();
                 SignedXml signedXml = new SignedXml(xmlDocument);
                 signedXml.SigningKey = Key;
                 Signature signature = signedXml.Signature;
@@ -2472,6 +2477,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
 
         public bool SignXmlFile(string FileName, X509Certificate2 cer)
         {
+            RSACryptoServiceProvider ad = (RSACryptoServiceProvider)cer.PrivateKey;
             string FileTemp = Path.GetTempPath() + Guid.NewGuid().ToString() + StringTable.StringTable.ciiDQMToGo(1730);
             try
             {
@@ -2479,7 +2485,6 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 File.Delete(FileName);
             }
             catch { }
-            RSACryptoServiceProvider ad = (RSACryptoServiceProvider)cer.PrivateKey;
             if(SignXmlFile(FileTemp, FileName, ad, cer))
             {
                 try
@@ -2489,6 +2494,12 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 catch { }
                 return true;
             }
+            try
+            {
+                File.Copy(FileTemp, FileName, true);
+                File.Delete(FileTemp);
+            }
+            catch { }
             return false;
         }
         public bool OnSignXML(string strPathFileName, string SignedFileName, X509Certificate2 cer)
