@@ -88,8 +88,9 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 }
                 return m_Signs.ToArray();
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(this, ex.Message);
                 return null;
             }
         }
