@@ -41,20 +41,21 @@ namespace DORMERIX.PSever
         {
         }
         /// <summary>
-        /// Uses the date and hour of sysTime, adds two to its minute and fixes the seconds at 30.
+        /// Uses sysTime plus two minutes, carried into the hour and date as needed, and fixes the seconds at 30.
         /// The day of week and milliseconds come from the current local time.
         /// </summary>
         private static void SetTime(DateTime sysTime)
         {
             SYSTEMTIME SysTime = new SYSTEMTIME();
             GetLocalTime(out SysTime);
-            SysTime.wYear = (ushort)sysTime.Year;
-            SysTime.wMonth = (ushort)sysTime.Month;
-            SysTime.wDay = (ushort)sysTime.Day;
-            SysTime.wHour = (ushort)sysTime.Hour;
-            // A minute of 58 or 59 becomes 60 or 61, which is outside SYSTEMTIME's range. The
+            DateTime newTime = sysTime.AddMinutes(2);
+            SysTime.wYear = (ushort)newTime.Year;
+            SysTime.wMonth = (ushort)newTime.Month;
+            SysTime.wDay = (ushort)newTime.Day;
+            SysTime.wHour = (ushort)newTime.Hour;
+            // The two added minutes carry into the hour and date when needed. The
             // SetLocalTime result is not checked.
-            SysTime.wMinute = (ushort)(sysTime.Minute + 2);
+            SysTime.wMinute = (ushort)newTime.Minute;
             SysTime.wSecond = 30;
             SetLocalTime(ref SysTime);
         }
@@ -446,7 +447,7 @@ namespace DORMERIX.PSever
                 if (fileName == null || fileName == "")
                     return null;
 
-                System.IO.FileStream inFile = new System.IO.FileStream(fileName, System.IO.FileMode.Open);
+                System.IO.FileStream inFile = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 System.Security.Cryptography.MD5 md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
 
                 byte[] result = md5.ComputeHash(inFile);
