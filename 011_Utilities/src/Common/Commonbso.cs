@@ -390,13 +390,13 @@ namespace Utilities.Common
         #endregion
         #region Bank card
 
+        private static readonly Random _random = new Random();
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static int RandomNumber(int min, int max)
         {
-            // A new Random made on each call is seeded from the clock, so quick calls in a row can
-            // return the same value.
-            Random random = new Random();
-            return random.Next(min, max);
+            // One shared Random serves every call, so quick calls in a row draw successive values.
+            return _random.Next(min, max);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -519,7 +519,7 @@ namespace Utilities.Common
             // were the tens digit. Keep callers passing substrings in the order they use now.
             if (bienso.Substring(1, 1) == "0" && bienso.Substring(0, 1) != "0")
             {
-                sRead = OneNumber(bienso.Substring(0, 1)) + " trăm";
+                sRead = OneNumber(bienso.Substring(0, 1)) + " mươi";
             }
             if (bienso.Substring(1, 1) != "0")
             {
@@ -532,7 +532,7 @@ namespace Utilities.Common
                         }
                         else
                         {
-                            sRead = OneNumber(bienso.Substring(0, 1)) + " mươi";
+                            sRead = OneNumber(bienso.Substring(0, 1)) + " mươi mốt";
                         }
                         break;
                     case "5":
@@ -826,7 +826,15 @@ namespace Utilities.Common
                 }
 
                 StreamReader SR = new StreamReader(sPath, Encoding.UTF8, true);
-                string sTemp = SR.ReadToEnd();
+                string sTemp;
+                try
+                {
+                    sTemp = SR.ReadToEnd();
+                }
+                finally
+                {
+                    SR.Close();
+                }
 
                 //Giai ma file cheo ky
                 sTemp = DORMERIX.TO.Security.Security.DecryptString(sTemp, false, EncryptType.DES, FileType.txt);
@@ -838,8 +846,8 @@ namespace Utilities.Common
                 }
 
 
-                // The reader is closed only on the success path; both early returns and exceptions
-                // leave it open.
+                // The reader is closed right after reading, so early returns and exceptions leave
+                // nothing open.
                 if (!sTemp.Contains(sTest))
                 {
                     sError = "Không đúng với chương trình";
@@ -1036,12 +1044,17 @@ namespace Utilities.Common
                 FS.Read(lnByte, 0, lnByte.Length);
                 FS.Close();
 
-                // The destination is overwritten if present. bDelsource is never read, so the
-                // source file is always kept.
+                // The destination is overwritten if present. With bDelsource the source file is
+                // deleted after the copy is written.
                 FileStream FS1 = new FileStream(sCopy, FileMode.Create, FileAccess.ReadWrite);
                 BinaryWriter BW = new BinaryWriter(FS1);
                 BW.Write(lnByte);
                 BW.Close();
+
+                if (bDelsource)
+                {
+                    File.Delete(sSource);
+                }
             }
             catch { }
         }
@@ -1072,9 +1085,8 @@ namespace Utilities.Common
 
                 DataView myDV;
                 myDV = dtTable.DefaultView;
-                // "Des" is not a DataView sort keyword, so a descending sort throws and the method
-                // returns null. "None" also throws. Only "Asc" works.
-                myDV.Sort = sColName + @" " + sortOrder.ToString();
+                // The order is mapped to a DataView sort keyword; "None" sorts ascending.
+                myDV.Sort = sColName + @" " + SortKeyword(sortOrder);
                 return myDV.ToTable();
             }
             catch
@@ -1100,13 +1112,18 @@ namespace Utilities.Common
                 // This sorts through the source table's shared DefaultView, so its Sort stays
                 // changed for other users of that view.
                 myDV = dtSource.DefaultView;
-                myDV.Sort = sColName + @" " + sortOrder.ToString();
+                myDV.Sort = sColName + @" " + SortKeyword(sortOrder);
                 return myDV.ToTable();
             }
             catch
             {
                 return null;
             }
+        }
+
+        private static string SortKeyword(UtilSortOrder sortOrder)
+        {
+            return sortOrder == UtilSortOrder.Des ? "DESC" : "ASC";
         }
 
         /// <summary>
