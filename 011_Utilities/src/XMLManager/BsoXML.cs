@@ -1045,9 +1045,9 @@ namespace Utilities.XMLManager
 
                         if (colParam.AutoNumber)
                         {
-                            // The column name is upper-cased but the key is compared as given, so
-                            // the key name must be upper-case to match.
-                            if (column.ColumnName.ToUpper().Equals(colParam.GetAllKey()[colParam.IndexAuto]))
+                            // Both the column name and the key are upper-cased, so the key is
+                            // matched ignoring case.
+                            if (column.ColumnName.ToUpper().Equals(colParam.GetAllKey()[colParam.IndexAuto].ToUpper()))
                             {
                                 val = Incrementor.ToString(); //them AUTO_INCREMENT
                                 if (KeySend != null)
@@ -1345,7 +1345,7 @@ namespace Utilities.XMLManager
             {
                 string xmlPath = this.strDirectory + "/" + tblName + ".xml";
                 DataSet dsDelete = ManagerXML.GetDataset(xmlPath);
-                if (dsDelete != null && dsDelete.Tables.Count >= 1)
+                if (dsDelete != null && dsDelete.Tables.Count >= 2)
                 {
                     //Tao sql tại đây
                     int countDelete = 0;
@@ -1540,14 +1540,18 @@ namespace Utilities.XMLManager
                 }
                 if (dsHolds.Count > 0)
                 {
-                    // The held datasets are saved only at the end. Save results are ignored, so a
-                    // failed save still returns 1.
+                    // The held datasets are saved only at the end. A failed save makes the
+                    // method return -1.
+                    bool allSaved = true;
                     foreach (DatasetLink ds in dsHolds)
                     {
-                        SaveDataXml(ds.DatasetData, ds.TableName, ds.LinkSave);
+                        if (!SaveDataXml(ds.DatasetData, ds.TableName, ds.LinkSave))
+                        {
+                            allSaved = false;
+                        }
                     }
 
-                    return 1;
+                    return allSaved ? 1 : -1;
                 }
                 else
                 {
@@ -1621,12 +1625,16 @@ namespace Utilities.XMLManager
                 }
                 if (dsHolds.Count > 0)
                 {
+                    bool allSaved = true;
                     foreach (DatasetLink ds in dsHolds)
                     {
-                        SaveDataXml(ds.DatasetData, ds.TableName, ds.LinkSave);
+                        if (!SaveDataXml(ds.DatasetData, ds.TableName, ds.LinkSave))
+                        {
+                            allSaved = false;
+                        }
                     }
 
-                    return 1;
+                    return allSaved ? 1 : -1;
                 }
                 else
                 {
@@ -1731,11 +1739,11 @@ namespace Utilities.XMLManager
                                 if (strConchild != "")
                                 {
                                     // With no parents deleted, strConchild is empty and the child
-                                    // is called with null, which removes every row of the child
-                                    // table.
+                                    // is called with null only when the whole tree is being
+                                    // emptied, which removes every row of the child table.
                                     fncDeleteTree(strTableChild, strConchild, dsList, liHsDel);
                                 }
-                                else
+                                else if (strCondi == null || strCondi == "")
                                 {
                                     fncDeleteTree(strTableChild, null, dsList, liHsDel);
                                 }
@@ -1773,11 +1781,15 @@ namespace Utilities.XMLManager
                 }
 
                 // The table is finally cleared again by condition and saved through DeletedsTemp,
-                // and is marked as handled. DeletedsTemp can return null, and that null is added
-                // to the list.
+                // and is marked as handled. DeletedsTemp returns an empty link when the file is
+                // missing or holds no records, and such a result is not added to the list.
                 if (!liHsDel.Contains(strtbl))
                 {
-                    dsList.Add(DeletedsTemp(strtbl, strCondi));
+                    DatasetLink dsTemp = DeletedsTemp(strtbl, strCondi);
+                    if (dsTemp.DatasetData != null)
+                    {
+                        dsList.Add(dsTemp);
+                    }
                     liHsDel.Add(strtbl);
                 }
                 return true;
@@ -1810,11 +1822,11 @@ namespace Utilities.XMLManager
                     {
                         ds.Tables[1].Rows.Remove(row);
                     }
-                    if (SaveDataXml(ds, tblname, strXMLdo))
-                    {
-                        DatasetLink tempDs = new DatasetLink(ds, strXMLdo, tblname);
-                        return tempDs;
-                    }
+                    // A failed save still returns the link, so the final save loop writes it again
+                    // and reports the failure.
+                    SaveDataXml(ds, tblname, strXMLdo);
+                    DatasetLink tempDs = new DatasetLink(ds, strXMLdo, tblname);
+                    return tempDs;
                 }
             }
             return default(DatasetLink);
