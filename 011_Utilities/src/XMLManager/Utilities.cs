@@ -79,12 +79,10 @@ namespace Utilities.XMLManager
                                 DataTable dtref = (DataTable)hstb[strtbl];
                                 if (dtref.Columns.Contains("USERGROUPID"))
                                 {
-                                    // The key is inserted into the filter unquoted, so this only
-                                    // matches when the value reads as a number; an empty key makes
-                                    // the expression invalid and sends the whole call to the
-                                    // catch.
-                                    DataRow[] drs = dtref.Select("USERGROUPID = " + valkey + "");
-                                    if (drs != null && drs.Length > 0)
+                                    // The key is compared as text, so an empty or non-numeric
+                                    // value simply matches nothing or the equal text values.
+                                    DataTable drs = GetTableChild(dtref, "USERGROUPID", valkey);
+                                    if (drs != null && drs.Rows.Count > 0)
                                     {
                                         List<Table> treeTb = new List<Table>();
                                         AllTableInGroup(hstb, strtbl, "USERGROUPID", valkey, ref treeTb);
@@ -138,8 +136,8 @@ namespace Utilities.XMLManager
                                 DataTable dtref = (DataTable)hstb[strtbl];
                                 if (dtref.Columns.Contains("USERGROUPID"))
                                 {
-                                    DataRow[] drs = dtref.Select("USERGROUPID = " + valkey + "");
-                                    if (drs != null && drs.Length > 0)
+                                    DataTable drs = GetTableChild(dtref, "USERGROUPID", valkey);
+                                    if (drs != null && drs.Rows.Count > 0)
                                     {
                                         List<Table> treeTb = new List<Table>();
                                         AllTableInGroup(hstb, strtbl, "USERGROUPID", valkey, ref treeTb);
@@ -178,9 +176,9 @@ namespace Utilities.XMLManager
                 if (hstb.Contains(parentName))
                 {
                     DataTable dtParent = (DataTable)hstb[parentName];
-                    // Same unquoted filter as in ExtendGroupDic: a non-numeric id throws and is
-                    // logged here.
-                    DataRow[] drs = dtParent.Select(colref + " = " + id + "");
+                    // Same text comparison as in ExtendGroupDic, so text ids match as well.
+                    DataTable tbMatch = GetTableChild(dtParent, colref, id);
+                    DataRow[] drs = tbMatch == null ? new DataRow[0] : tbMatch.Select();
                     dtParent = dtParent.Clone();
                     // Clone copies only the schema; the matched rows are imported afterwards.
                     dtParent.Clear();
