@@ -784,10 +784,8 @@ namespace Utilities.XMLManager
 
                 //Mã hóa nội dung vừa ghi
                 string FileString = Commonbso.EncrytStr(sbStrXML.ToString());
-                // The result of CreateFile is not checked, so this method reports true once
-                // encryption has run.
-                Commonbso.CreateFile(FileSave, FileString);
-                return true;
+                // The result of CreateFile is returned, so a failed write reports false.
+                return Commonbso.CreateFile(FileSave, FileString);
             }
             catch (Exception ex)
             {
@@ -884,8 +882,7 @@ namespace Utilities.XMLManager
 
                 //Mã hóa nội dung vừa ghi
                 string FileString = Commonbso.EncrytStr(sbStrXML.ToString());
-                Commonbso.CreateFile(FileSave, FileString);
-                return true;
+                return Commonbso.CreateFile(FileSave, FileString);
             }
             catch (Exception ex)
             {
@@ -1438,7 +1435,8 @@ namespace Utilities.XMLManager
                 List<string> lisHtkkFile = fncListNameTable(TableType.HTKK);
 
                 //Thực hiện test giá trị trước khi dùng
-                if (EventTotalTableReturn != null)
+                NumberSuccess = 0;
+                if (EventTotalTableReturn != null && lisPayerFile != null && lisCompFile != null && lisHtkkFile != null)
                     EventTotalTableReturn(lisPayerFile.Count + lisCompFile.Count + lisHtkkFile.Count);
 
                 // The root, properties and three sections must stay in this order. Readers look up
@@ -1534,20 +1532,24 @@ namespace Utilities.XMLManager
 
                 //Bắt dầu mã hóa file
                 string Value = Security.EncryptString(sbStrXML.ToString(), false, EncryptType.TripleDES);
-                // Success is reported before the file is written. A failed CreateFile returns
-                // false with no further event.
-                res = new ValueRes(NumberSuccess, null, Result.Success, TypeReturn.Save, null);
-                if (EventReportProcess != null)
-                    EventReportProcess(res);
-
+                // Success is reported only after the file is written. A failed CreateFile reports
+                // Failed.
                 // The backup is taken only after the new file is written successfully.
                 if (Commonbso.CreateFile(PathFile, Value))
                 {
+                    res = new ValueRes(NumberSuccess, null, Result.Success, TypeReturn.Save, null);
+                    if (EventReportProcess != null)
+                        EventReportProcess(res);
                     Commonbso.SaveBakup(false, PathFile, Commonbso.Extension.bak);
                     return true;
                 }
                 else
+                {
+                    res = new ValueRes(0, null, Result.Failed, TypeReturn.Save, null);
+                    if (EventReportProcess != null)
+                        EventReportProcess(res);
                     return false;
+                }
             }
             catch (Exception ex)
             {
@@ -1593,7 +1595,7 @@ namespace Utilities.XMLManager
                 List<string> lisHtkkFile = fncListNameTable(TableType.HTKK);
 
                 //Thực hiện test giá trị trước khi dùng
-                if (EventTotalTableReturn != null)
+                if (EventTotalTableReturn != null && lisPayerFile != null && lisCompFile != null && lisHtkkFile != null)
                     EventTotalTableReturn(lisPayerFile.Count + lisCompFile.Count + lisHtkkFile.Count);
 
                 StringBuilder sbStrXML = new StringBuilder();
@@ -1689,17 +1691,23 @@ namespace Utilities.XMLManager
 
                 //Bắt dầu mã hóa file
                 string Value = Security.EncryptString(sbStrXML.ToString(), false, EncryptType.TripleDES);
-                res = new ValueRes(NumberSuccess, null, Result.Success, TypeReturn.Save, null);
-                if (EventReportProcess != null)
-                    EventReportProcess(res);
-
+                // Success is reported only after the file is written. A failed CreateFile reports
+                // Failed.
                 if (Commonbso.CreateFile(PathFile, Value))
                 {
+                    res = new ValueRes(NumberSuccess, null, Result.Success, TypeReturn.Save, null);
+                    if (EventReportProcess != null)
+                        EventReportProcess(res);
                     Commonbso.SaveBakup(false, PathFile, Commonbso.Extension.bak);
                     return true;
                 }
                 else
+                {
+                    res = new ValueRes(0, null, Result.Failed, TypeReturn.Save, null);
+                    if (EventReportProcess != null)
+                        EventReportProcess(res);
                     return false;
+                }
             }
             catch (Exception ex)
             {
