@@ -91,7 +91,11 @@ namespace DORMERIX.JALRERO.XML.Component
             for (int i = tabControl.TabPages.Count - 1; i >= 0; i--)
             {
                 if (tabControl.TabPages[i].Name != XMLPage.Name)
+                {
+                    XtraTabPage removed = tabControl.TabPages[i];
                     tabControl.TabPages.RemoveAt(i);
+                    removed.Dispose();
+                }
             }
             // A missing file returns false after the old tabs are already cleared, leaving an
             // empty viewer with PathXML unchanged.
@@ -112,8 +116,8 @@ namespace DORMERIX.JALRERO.XML.Component
             {
                 progrTien.Visible = true;
                 progrTien.EditValue = 0;
-                // Null or empty content returns false, but the progress bar is already shown and
-                // stays visible because no worker runs to hide it.
+                // Null or empty content returns false and hides the progress bar again, since no
+                // worker runs to hide it.
                 if (!String.IsNullOrEmpty(StringXML))
                 {
                     // Only one load runs at a time; a call made while the worker is busy returns
@@ -124,6 +128,7 @@ namespace DORMERIX.JALRERO.XML.Component
                         return false;
                     return true;
                 };
+                progrTien.Visible = false;
                 return false;
             }
             catch (Exception ex)
@@ -271,6 +276,7 @@ namespace DORMERIX.JALRERO.XML.Component
                         if (view.Signs != null && view.Signs.Count > 0)
                         {
                             panelSign.Visible = true;
+                            treeSign.ClearNodes();
                             foreach (DORMERIX.SignDocument.SignatureInfo sign in view.Signs)
                             {
                                 DevExpress.XtraTreeList.Nodes.TreeListNode signNode = treeSign.AppendNode(null, null);
@@ -346,7 +352,13 @@ namespace DORMERIX.JALRERO.XML.Component
             // call without a path this is the last file loaded, or null.
             if (views == null || views.Count == 0)
             {
-                XmlView.Navigate(PathXML);
+                if (!String.IsNullOrEmpty(PathXML))
+                {
+                    XMLPage.PageVisible = true;
+                    XmlView.Visible = true;
+                    panelSign.Visible = false;
+                    XmlView.Navigate(PathXML);
+                }
             }
             else
             {
