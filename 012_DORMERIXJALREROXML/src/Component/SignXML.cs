@@ -23,7 +23,10 @@ namespace DORMERIX.JALRERO.XML.Component
                 XmlDocument doc = new XmlDocument();
                 doc.PreserveWhitespace = false;
 
-                doc.Load(new XmlTextReader(FileName) { XmlResolver = null });
+                using (XmlTextReader reader = new XmlTextReader(FileName) { XmlResolver = null })
+                {
+                    doc.Load(reader);
+                }
 
                 SignedXml signedXml = new SignedXml(doc);
                 signedXml.SigningKey = Key;
@@ -57,9 +60,11 @@ namespace DORMERIX.JALRERO.XML.Component
                 {
                     doc.RemoveChild(doc.FirstChild);
                 }
-                XmlTextWriter xmltw = new XmlTextWriter(SignedFileName, new UTF8Encoding(false));
-                doc.WriteTo(xmltw);
-                xmltw.Close();
+                using (XmlTextWriter xmltw = new XmlTextWriter(SignedFileName, new UTF8Encoding(false)))
+                {
+                    doc.WriteTo(xmltw);
+                    xmltw.Close();
+                }
             }
             catch
             {
@@ -68,7 +73,7 @@ namespace DORMERIX.JALRERO.XML.Component
 
         public static void SignXmlFile(string FileName, string SignedFileName, X509Certificate2 cer)
         {
-            RSACryptoServiceProvider rsa = (RSACryptoServiceProvider)cer.PrivateKey; // LẤY KHÓA RIÊNG TƯ TỪ CERT
+            RSA rsa = cer.GetRSAPrivateKey(); // LẤY KHÓA RIÊNG TƯ TỪ CERT
             SignXmlFile(FileName, SignedFileName, rsa, cer);
         }
 
