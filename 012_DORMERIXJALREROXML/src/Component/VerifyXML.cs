@@ -139,7 +139,7 @@ namespace DORMERIX.JALRERO.XML.Component
                 {
                     while (vreader.Read()) ;
                 }
-                return Errors == null || Errors.Count == 0;
+                return MyErrorCount == 0;
             }
             catch (Exception)
             {
@@ -251,7 +251,10 @@ namespace DORMERIX.JALRERO.XML.Component
                     fs.Write(bytesInStream, 0, bytesInStream.Length);
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                LogOut.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+            }
         }
         #endregion
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -276,8 +279,10 @@ namespace DORMERIX.JALRERO.XML.Component
             string strExc = ResourceHost.StringLookup.BGosPFL7bB(2626);
             if (reader != null)
             {
-                string str = args.Message.Remove(0, args.Message.IndexOf(strExc) + strExc.Length);
-                string val = str.Substring(0, str.IndexOf(ResourceHost.StringLookup.BGosPFL7bB(2652)) - 1);
+                int start = args.Message.IndexOf(strExc);
+                string str = start >= 0 ? args.Message.Remove(0, start + strExc.Length) : args.Message;
+                int end = str.IndexOf(ResourceHost.StringLookup.BGosPFL7bB(2652));
+                string val = end > 0 ? str.Substring(0, end - 1) : string.Empty;
                 Errors.Add(new ErrorXml() { ElementName = reader.Name, Msg = args.Message, Value = val });
             }
         }
