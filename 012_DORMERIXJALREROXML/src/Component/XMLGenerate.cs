@@ -45,6 +45,7 @@ namespace DORMERIX.JALRERO.XML.Component
             try
             {
                 List<DocumentView> lstDocView = new List<DocumentView>();
+                m_CountView = 0;
                 GetAllStyleMan();
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.PreserveWhitespace = true;
@@ -327,7 +328,7 @@ namespace DORMERIX.JALRERO.XML.Component
             {
                 if (File.Exists(url))
                     url = "file:///" + url.Replace('\\', '/');
-                XmlNodeList lstStyleSheet = doc.GetElementsByTagName("xml-stylesheet");
+                XmlNodeList lstStyleSheet = doc.SelectNodes("/processing-instruction('xml-stylesheet')");
                 if (lstStyleSheet != null && lstStyleSheet.Count != 0)
                     doc.RemoveChild(lstStyleSheet[0]);
                 XmlProcessingInstruction dec;
@@ -603,7 +604,7 @@ namespace DORMERIX.JALRERO.XML.Component
             using (XmlNodeReader nodeReader = new XmlNodeReader(doc))
                 d = XDocument.Load(nodeReader);
 
-            d.Root.Descendants().Attributes().Where(x => x.IsNamespaceDeclaration).Remove();
+            d.Root.DescendantsAndSelf().Attributes().Where(x => x.IsNamespaceDeclaration).Remove();
 
             foreach (var elem in d.Descendants())
                 elem.Name = elem.Name.LocalName;
@@ -662,11 +663,13 @@ namespace DORMERIX.JALRERO.XML.Component
                 xslComTrans.Load(xslReader);
                 XmlNodeReader nodeReader = new XmlNodeReader(doc);
                 StringBuilder sb = new StringBuilder();
-                XmlWriter writer = XmlWriter.Create(tempFile, xmlWebSettings);
-                xslReader = XmlReader.Create(nodeReader, xmlReaderSettings);
-                xslComTrans.Transform(xslReader, writer);
-                writer.Flush();
-                writer.Close();
+                using (XmlWriter writer = XmlWriter.Create(tempFile, xmlWebSettings))
+                {
+                    xslReader = XmlReader.Create(nodeReader, xmlReaderSettings);
+                    xslComTrans.Transform(xslReader, writer);
+                    writer.Flush();
+                    writer.Close();
+                }
                 return tempFile;
             }
             catch (Exception ex)
@@ -676,10 +679,15 @@ namespace DORMERIX.JALRERO.XML.Component
             }
             finally
             {
-                // The stream in XSLView is closed after each transform, so it can serve only one
-                // transform.
+                // The stream in XSLView is rewound after each transform so it can serve the next
+                // one; a stream that cannot seek is closed and can serve only one transform.
                 if (XSLView != null)
-                    XSLView.Close();
+                {
+                    if (XSLView.CanSeek)
+                        XSLView.Position = 0;
+                    else
+                        XSLView.Close();
+                }
             }
         }
         /// <summary>
@@ -743,7 +751,7 @@ namespace DORMERIX.JALRERO.XML.Component
                         // A DateSign of DateTime.MinValue is treated as unknown and leaves
                         // DateSign empty.
                         if (sign.DateSign != DateTime.MinValue)
-                            t.InnerText = sign.DateSign.ToString("dd/MM/yyyy hh:mm:ss");
+                            t.InnerText = sign.DateSign.ToString("dd/MM/yyyy HH:mm:ss");
                         ev.AppendChild(t);
                         signNode.AppendChild(ev);
                     }
