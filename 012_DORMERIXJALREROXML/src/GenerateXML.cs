@@ -116,14 +116,19 @@ namespace DORMERIX.JALRERO.XML
 
         /// <summary>
         /// Errors from SaveToFile pass out through exception instead of being thrown; exception is
-        /// null whenever the call returns.
+        /// null when the call succeeds.
         /// </summary>
         public bool SaveToFile(object obj, string fileName, System.Text.Encoding encoding, out Exception exception)
         {
             exception = null;
             try
             {
-                return this.SaveToFile(obj, fileName, encoding);
+                string xml = ToXML(obj, encoding, null);
+                using (StreamWriter writer = new StreamWriter(fileName, false, encoding))
+                {
+                    writer.Write(xml);
+                }
+                return true;
             }
             catch (Exception ex)
             {
@@ -148,10 +153,9 @@ namespace DORMERIX.JALRERO.XML
             try
             {
                 string xml = ToXML(obj, encoding, null);
-                // The file is always written as UTF-8, whichever encoding the XML text was
-                // produced with, so an XML declaration naming another encoding would not match the
-                // bytes.
-                writer = new StreamWriter(fileName, false, System.Text.Encoding.UTF8);
+                // The file is written in the same encoding the XML text was produced with, so the
+                // XML declaration matches the bytes.
+                writer = new StreamWriter(fileName, false, encoding);
                 writer.Write(xml);
                 writer.Close();
                 return true;
@@ -175,10 +179,11 @@ namespace DORMERIX.JALRERO.XML
         public bool ValidateXml(Stream xmlStream, string XsdStream)
         {
             bool result = true;
+            XmlReader reader = null;
             try
             {
                 // XsdStream here is a path or URI to the schema file, not a stream.
-                XmlReader reader = new XmlTextReader(XsdStream);
+                reader = new XmlTextReader(XsdStream);
                 XmlSchemaSet schema = new XmlSchemaSet();
                 // A null target namespace tells the schema set to take it from the schema's own
                 // targetNamespace.
@@ -210,6 +215,13 @@ namespace DORMERIX.JALRERO.XML
                 // false.
                 result = false;
             }
+            finally
+            {
+                if (reader != null)
+                {
+                    reader.Close();
+                }
+            }
             return result;
         }
 
@@ -217,9 +229,11 @@ namespace DORMERIX.JALRERO.XML
         public bool ValidateXml(string xmlStream, string XsdStream)
         {
             bool result = true;
+            XmlReader reader = null;
+            XmlTextReader tr = null;
             try
             {
-                XmlReader reader = new XmlTextReader(XsdStream);
+                reader = new XmlTextReader(XsdStream);
                 XmlSchemaSet schema = new XmlSchemaSet();
                 schema.Add(null, reader);
                 XmlReaderSettings settings = new XmlReaderSettings();
@@ -231,7 +245,7 @@ namespace DORMERIX.JALRERO.XML
                 settings.Schemas.Add(schema);
                 settings.ValidationEventHandler += new ValidationEventHandler(this.ValidationEventHandler);
                 // xmlStream is a file path or URI, not XML text.
-                XmlTextReader tr = new XmlTextReader(xmlStream);
+                tr = new XmlTextReader(xmlStream);
                 tr.XmlResolver = null;
                 XmlReader r = XmlReader.Create(tr, settings);
                 while (r.Read())
@@ -244,6 +258,17 @@ namespace DORMERIX.JALRERO.XML
             catch (Exception ex)
             {
                 result = false;
+            }
+            finally
+            {
+                if (tr != null)
+                {
+                    tr.Close();
+                }
+                if (reader != null)
+                {
+                    reader.Close();
+                }
             }
             return result;
         }
@@ -286,9 +311,9 @@ namespace DORMERIX.JALRERO.XML
             bool result = true;
             try
             {
-                // Opens the file for reading only by the FileStream's defaults; a missing file
+                // Opens the file for reading only; a missing file
                 // yields false.
-                using (System.IO.FileStream fxml = new FileStream(xmlPath, FileMode.Open))
+                using (System.IO.FileStream fxml = new FileStream(xmlPath, FileMode.Open, FileAccess.Read))
                 {
                     result = ValidateXml(fxml, streamxsd);
                 }
