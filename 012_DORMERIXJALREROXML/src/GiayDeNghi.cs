@@ -58,10 +58,10 @@ namespace DORMERIX.JALRERO.XML
             public List<string> Indexs {
                 // Each read builds a new list, so callers may change the returned list without
                 // altering the order seen by later reads.
-                get => new List<string> { "TenCQBH"     , "Dot_TG"     , "Dot_TG"     , "DenNam_TG"     , "NgayCongVan"
-                                          , "Dot_TG"    , "Dot_TG"    , "Dot_TG"      , "Dot_TG"         , "BangChu"
+                get => new List<string> { "TenCQBH"     , "Dot_TG"     , "DeNghi_JALRERO" , "DenNam_TG"  , "NgayCongVan"
+                                          , "TongDTTG"  , "TongSTDN"  , "SoTienDuocHoTro" , "TongTien"   , "BangChu"
                                           , "TuNam_TG"  , "SoCongVan" , "So_HD"       , "So_BHYT"        , "Ngay_BHYT"
-                                          , "Ngay_BHYT" , "So_HD"     , "Ngay_HD"     , "NgayCongVan" };
+                                          , "TaiKhoanSo" , "NganHang" , "Ngay_HD"     , "LienTich_JALRERO" };
             }
 
             #endregion
