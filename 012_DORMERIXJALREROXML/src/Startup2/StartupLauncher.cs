@@ -7,6 +7,12 @@ namespace Startup2
     static class StartupLauncher
     {
         [STAThread]
+        static void Main()
+        {
+            RunTestView();
+        }
+
+        [STAThread]
         static void RunTestView()
         {
             Application.EnableVisualStyles();
