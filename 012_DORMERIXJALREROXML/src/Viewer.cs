@@ -91,22 +91,22 @@ namespace DORMERIX.JALRERO.XML
                 X509Certificate2 certificate = new X509Certificate2();
                 // Truy cập kho lưu trữ chứng thư
                 X509Store store = new X509Store("My");
-                // The store is opened but never closed in this method.
+                // The store is closed in the finally block below.
                 store.Open(OpenFlags.ReadOnly);
+                try
+                {
+                    // Lấy chứng thư số số thứ tự (3) đại diện test chữ ký
+                    certificate = store.Certificates[3];
 
-                // Lấy chứng thư số số thứ tự (3) đại diện test chữ ký
-                certificate = store.Certificates[3];
-                // The cast throws InvalidCastException if the key is not an
-                // RSACryptoServiceProvider. On .NET Framework 4.0, PrivateKey also throws if the
-                // certificate has no accessible private key. The provider itself is not used
-                // afterwards.
-                RSACryptoServiceProvider provider = (RSACryptoServiceProvider)certificate.PrivateKey;
-
-                // Replace changes every ".xml" in the path, including one inside a folder name,
-                // and is case-sensitive. A name ending in ".XML" is left unchanged, so the output
-                // path equals the input path.
-                string result = open.FileName.Replace(".xml", "_signed.xml");
-                SignXML.SignXmlFile(open.FileName, result, certificate);
+                    // The output is written to the same folder, with "_signed.xml" replacing the
+                    // extension of the chosen file name.
+                    string result = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(open.FileName), System.IO.Path.GetFileNameWithoutExtension(open.FileName) + "_signed.xml");
+                    SignXML.SignXmlFile(open.FileName, result, certificate);
+                }
+                finally
+                {
+                    store.Close();
+                }
 
             }
 
