@@ -42,20 +42,22 @@ namespace DORMERIX.JALRERO.XML
 
         public void PrintDocument()
         {
-            // Any exception from the print dialog is swallowed, so a print failure is silent to
-            // the caller.
+            // Any exception from the print dialog is logged and not rethrown to the caller.
             try
             {
                 ShowPrintDialog();
             }
-            catch(Exception) { }
+            catch(Exception ex)
+            {
+                DORMERIX.TO.Commons.Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+            }
         }
 
         public bool ExportToPdf()
         {
             SaveFileDialog sfd = new SaveFileDialog() { Filter = "PDF Documents (.pdf)(*.pdf)|*.pdf" };
             sfd.FileName = string.Format("Scan_{0}.pdf",
-                ((DateTime)DateTime.Now).ToString("yyMMdd_hhmmss"));
+                ((DateTime)DateTime.Now).ToString("yyMMdd_HHmmss"));
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 if (ExportToPdf(sfd.FileName))
