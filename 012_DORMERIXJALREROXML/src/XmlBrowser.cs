@@ -45,7 +45,7 @@ namespace DORMERIX.JALRERO.XML
 
         /// <summary>
         /// Each call builds new print settings, so earlier settings are not carried over. Any
-        /// exception ends printing without a message.
+        /// exception ends printing, is logged and is shown to the user in a message box.
         /// </summary>
         public void PrintDocument()
         {
@@ -66,8 +66,10 @@ namespace DORMERIX.JALRERO.XML
                 // No progress listener is passed.
                 print.Print(settings, null);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
