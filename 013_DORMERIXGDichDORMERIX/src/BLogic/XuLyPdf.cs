@@ -110,12 +110,14 @@ namespace DORMERIX.GDichDORMERIX.BLogic
         /// </summary>
         public bool TaoDonHopDong(TTinDangKyCKS thongTin, string duongDan)
         {
+            FileStream luongGhi = null;
             try
             {
                 Stream mauPdf = Assembly.GetExecutingAssembly().GetManifestResourceStream("bLO5PIiKiZa1WQmnAn.Resources.Mh1Rlcuohp.pdf");
 
                 PdfReader reader = new PdfReader(mauPdf);
-                PdfStamper stamper = new PdfStamper(reader, new FileStream(duongDan, FileMode.Create));
+                luongGhi = new FileStream(duongDan, FileMode.Create);
+                PdfStamper stamper = new PdfStamper(reader, luongGhi);
                 AcroFields fields = stamper.AcroFields;
                 foreach (KeyValuePair<string, string> field in thongTin.FieldDkyCKS)
                 {
@@ -133,6 +135,7 @@ namespace DORMERIX.GDichDORMERIX.BLogic
             }
             catch (Exception ex)
             {
+                if (luongGhi != null) luongGhi.Close();
                 TO.Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
                 return false;
             }
@@ -146,12 +149,14 @@ namespace DORMERIX.GDichDORMERIX.BLogic
         /// </summary>
         public bool TaoPhieuDeNghiBienDich(TTinDangKyCKS thongTin, string duongDan)
         {
+            FileStream luongGhi = null;
             try
             {
                 Stream mauPdf = Assembly.GetExecutingAssembly().GetManifestResourceStream("bLO5PIiKiZa1WQmnAn.Resources.Dh09Zkops.pdf");
 
                 PdfReader reader = new PdfReader(mauPdf);
-                PdfStamper stamper = new PdfStamper(reader, new FileStream(duongDan, FileMode.Create));
+                luongGhi = new FileStream(duongDan, FileMode.Create);
+                PdfStamper stamper = new PdfStamper(reader, luongGhi);
                 AcroFields fields = stamper.AcroFields;
                 foreach (KeyValuePair<string, string> field in thongTin.FieldHDong)
                 {
@@ -167,6 +172,7 @@ namespace DORMERIX.GDichDORMERIX.BLogic
             }
             catch (Exception ex)
             {
+                if (luongGhi != null) luongGhi.Close();
                 TO.Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
                 return false;
             }
@@ -179,12 +185,14 @@ namespace DORMERIX.GDichDORMERIX.BLogic
         /// </summary>
         public bool TaoPhieuLayHoSoDoiChieu(TTinDangKyCKS thongTin, string duongDan)
         {
+            FileStream luongGhi = null;
             try
             {
                 Stream mauPdf = Assembly.GetExecutingAssembly().GetManifestResourceStream("bLO5PIiKiZa1WQmnAn.Resources.Bbh16Ytgvu.pdf");
 
                 PdfReader reader = new PdfReader(mauPdf);
-                PdfStamper stamper = new PdfStamper(reader, new FileStream(duongDan, FileMode.Create));
+                luongGhi = new FileStream(duongDan, FileMode.Create);
+                PdfStamper stamper = new PdfStamper(reader, luongGhi);
                 AcroFields fields = stamper.AcroFields;
                 foreach (KeyValuePair<string, string> field in thongTin.FieldPlucHDong)
                 {
@@ -200,6 +208,7 @@ namespace DORMERIX.GDichDORMERIX.BLogic
             }
             catch (Exception ex)
             {
+                if (luongGhi != null) luongGhi.Close();
                 TO.Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
                 return false;
             }
@@ -320,6 +329,7 @@ namespace DORMERIX.GDichDORMERIX.BLogic
         /// </summary>
         public bool TaoPdfDonXinGiaHan(TTDeNghiGiaHan thongTin, string duongDan)
         {
+            FileStream luongGhi = null;
             try
             {
                 List<string> danhSachFile = new List<string>();
@@ -334,7 +344,8 @@ namespace DORMERIX.GDichDORMERIX.BLogic
                     PdfReader reader = new PdfReader(mauPdf);
                     if (reader != null)
                     {
-                        PdfStamper stamper = new PdfStamper(reader, new FileStream(fileTam, FileMode.Create));
+                        luongGhi = new FileStream(fileTam, FileMode.Create);
+                        PdfStamper stamper = new PdfStamper(reader, luongGhi);
                         if (stamper != null)
                         {
                             AcroFields fields = stamper.AcroFields;
@@ -372,6 +383,7 @@ namespace DORMERIX.GDichDORMERIX.BLogic
             }
             catch (Exception ex)
             {
+                if (luongGhi != null) luongGhi.Close();
                 TO.Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
                 return false;
             }
