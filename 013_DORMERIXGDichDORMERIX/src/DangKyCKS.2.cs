@@ -66,6 +66,7 @@ namespace DORMERIX.GDichDORMERIX
                     iks59QVWwE.Checked = true;
                     this.P5tl5DZXn.Enabled = this.YSlZRDgZx.Enabled = this.F1Ju5XQea.Enabled = false;
                     this.iks59QVWwE.Enabled = this.vZT5vbLyF4.Enabled = this.p7K5HYhB8q.Enabled = this.VWp5S9gSgE.Enabled = this.t7KIFGDpIg.Enabled = this.Co25BpuKqS.Enabled = this.gQf5bcGQjO.Enabled = true;
+                    this.Co25BpuKqS.Enabled = this.gQf5bcGQjO.Enabled = false;
                 }
             }
             else if (c.Equals(KhfISJXavj))
