@@ -26,7 +26,7 @@ namespace DORMERIX.GDichDORMERIX
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void LoadPLuc(TTinDangKyCKS cls)
         {
-            // All failures are swallowed, so cls may be left partly updated and the dropdown
+            // All failures are logged and swallowed, so cls may be left partly updated and the dropdown
             // partly filled.
             try
             {
@@ -109,8 +109,9 @@ namespace DORMERIX.GDichDORMERIX
                     }
                 }
             }
-            catch
+            catch (Exception exception)
             {
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, exception.Message);
             }
         }
 
@@ -119,7 +120,10 @@ namespace DORMERIX.GDichDORMERIX
         {
             // The appendix XML is written into the model before saving, so the stored record
             // carries the current appendix.
-            this.fncSetVariable();
+            if (!this.fncSetVariable())
+            {
+                return false;
+            }
             // A negative result from OnSave means failure. In that case the data is not reloaded.
             if (this.XnpmtWTbk().OnSave() < 0)
             {
