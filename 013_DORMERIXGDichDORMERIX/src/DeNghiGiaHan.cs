@@ -295,7 +295,11 @@ namespace DORMERIX.GDichDORMERIX
                     else SelectCTS(lstCTS[0]);
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, "Không đọc được danh sách chứng thư số, vui lòng thử lại");
+            }
         }
         /// <summary>
         /// Get cts from index
