@@ -197,6 +197,12 @@ namespace DORMERIX.GDichDORMERIX
                                                         Find();
                                                     }
                                                 }
+                                                else
+                                                {
+                                                    Common.ShowMsgBox(MessageBoxButtons.OK,
+                                                        MessageBoxIcon.Exclamation,
+                                                        "Ký hóa đơn lỗi. Vui lòng thử lại.");
+                                                }
                                             };
 
                                             // Xac dinh file tren chu ky
@@ -250,10 +256,12 @@ namespace DORMERIX.GDichDORMERIX
             catch (Exception exception)
             {
                 Log.WriteLog(nameof(LSGDichDORMERIX), exception.Message);
+                Common.CloseWaitDialog();
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, exception.Message);
             }
             finally
             {
-                // Closing here as well covers the case where an exception is only logged, so the
+                // Closing here as well covers the case where an exception is thrown, so the
                 // wait dialog never stays open.
                 Common.CloseWaitDialog();
             }
