@@ -19,6 +19,7 @@ namespace DORMERIX.GDichDORMERIX.NHAN
         private string user_pass = string.Empty;
         bool enable_debug =  false;
         private Nhan.NHDWS wNDoanhNghiep;
+        private static readonly System.Net.Security.RemoteCertificateValidationCallback certValidationCallback = delegate(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors errors) { return errors == System.Net.Security.SslPolicyErrors.None; };
 
         public NhanHoaDon()
         {
@@ -34,10 +35,11 @@ namespace DORMERIX.GDichDORMERIX.NHAN
             // so every method relies on the constructor having run.
             InitGetNHDWS(2);
 
-            // This handler is added to a static event on every construction, so each new
-            // NhanHoaDon adds one more delegate for the whole process; it accepts a certificate
+            // This handler is a single shared delegate on a static event, removed before it is
+            // added so only one copy stays registered for the whole process; it accepts a certificate
             // only when there are no SSL policy errors.
-            System.Net.ServicePointManager.ServerCertificateValidationCallback += delegate(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors errors) { return errors == System.Net.Security.SslPolicyErrors.None; };
+            System.Net.ServicePointManager.ServerCertificateValidationCallback -= certValidationCallback;
+            System.Net.ServicePointManager.ServerCertificateValidationCallback += certValidationCallback;
         }
 
         /// <summary>
