@@ -71,6 +71,10 @@ namespace DORMERIX.GDichDORMERIX
                     Log.WriteLog(ex);
                     return 0;
                 }
+                finally
+                {
+                    resource.Dispose();
+                }
 
 
                 return 1;
@@ -132,6 +136,10 @@ namespace DORMERIX.GDichDORMERIX
                 {
                     Log.WriteLog(ex);
                     return 0;
+                }
+                finally
+                {
+                    resource.Dispose();
                 }
 
 
