@@ -117,12 +117,14 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool CreateDKyCKS(TTinDangKyCKS TTinDangKy, string FilePath)
         {
+            FileStream fileStream = null;
             try
             {
                 Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.GDichDORMERIX.VELRENIA.Files.FDKKHAU.pdf");
 
                 PdfReader pdfReader = new PdfReader(stream);
-                PdfStamper pdfStamper = new PdfStamper(pdfReader, new FileStream(FilePath, FileMode.Create));
+                fileStream = new FileStream(FilePath, FileMode.Create);
+                PdfStamper pdfStamper = new PdfStamper(pdfReader, fileStream);
                 AcroFields acroFields = pdfStamper.AcroFields;
                 foreach (KeyValuePair<string, string> obj in TTinDangKy.FieldDkyCKS)
                 {
@@ -140,6 +142,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
             }
             catch(Exception ex)
             {
+                if (fileStream != null) fileStream.Dispose();
                 // Failures are logged under the method name and reported only as false.
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 return false;
@@ -155,6 +158,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool CreateHDong(TTinDangKyCKS TTinDangKy, string FilePath)
         {
+            FileStream fileStream = null;
             try
             {
                 // This is the same fill-and-flatten sequence as the registration form, using the
@@ -162,7 +166,8 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
                 Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.GDichDORMERIX.VELRENIA.Files.HDONG.pdf");
 
                 PdfReader pdfReader = new PdfReader(stream);
-                PdfStamper pdfStamper = new PdfStamper(pdfReader, new FileStream(FilePath, FileMode.Create));
+                fileStream = new FileStream(FilePath, FileMode.Create);
+                PdfStamper pdfStamper = new PdfStamper(pdfReader, fileStream);
                 AcroFields acroFields = pdfStamper.AcroFields;
                 foreach (KeyValuePair<string, string> obj in TTinDangKy.FieldHDong)
                 {
@@ -178,6 +183,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
             }
             catch (Exception ex)
             {
+                if (fileStream != null) fileStream.Dispose();
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 return false;
             }
@@ -192,13 +198,15 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool CreatePlucHDong(TTinDangKyCKS TTinDangKy, string FilePath)
         {
+            FileStream fileStream = null;
             try
             {
                 // This uses the appendix template and the FieldPlucHDong values.
                 Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.GDichDORMERIX.VELRENIA.Files.PLUCHDONG.pdf");
 
                 PdfReader pdfReader = new PdfReader(stream);
-                PdfStamper pdfStamper = new PdfStamper(pdfReader, new FileStream(FilePath, FileMode.Create));
+                fileStream = new FileStream(FilePath, FileMode.Create);
+                PdfStamper pdfStamper = new PdfStamper(pdfReader, fileStream);
                 AcroFields acroFields = pdfStamper.AcroFields;
                 foreach (KeyValuePair<string, string> obj in TTinDangKy.FieldPlucHDong)
                 {
@@ -214,6 +222,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
             }
             catch (Exception ex)
             {
+                if (fileStream != null) fileStream.Dispose();
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 return false;
             }
@@ -355,6 +364,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool CreateDNghiGHan(TTDeNghiGiaHan TTGiaHan, string FilePath)
         {
+            FileStream fileStream = null;
             try
             {
                 List<string> LST_PDF = new List<string>();
@@ -370,7 +380,8 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
                     PdfReader pdfReader = new PdfReader(stream);
                     if (pdfReader != null)
                     {
-                        PdfStamper pdfStamper = new PdfStamper(pdfReader, new FileStream(sPDF, FileMode.Create));
+                        fileStream = new FileStream(sPDF, FileMode.Create);
+                        PdfStamper pdfStamper = new PdfStamper(pdfReader, fileStream);
                         if (pdfStamper != null)
                         {
                             AcroFields acroFields = pdfStamper.AcroFields;
@@ -415,6 +426,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
             }
             catch (Exception ex)
             {
+                if (fileStream != null) fileStream.Dispose();
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 return false;
             }
