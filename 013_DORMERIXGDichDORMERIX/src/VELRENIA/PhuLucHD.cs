@@ -183,7 +183,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
             });
             GoiDVHQuanTTruocs.Add(new GoiDVHQuanTTruoc()
             {
-                Loai = "APNSQUANTHUETRUOC",
+                Loai = "APNS_QUANTHUETRUOC",
                 Chon = false,
                 MaGoi = "MAX_SAFE EXPORT MPK4 - ONE",
                 DoiTuongSuDung = "Doanh nghiệp tạm ngừng HĐKD đang bị đe dọa chấm dứt hiệu lực MST; Doanh nghiệp, chủ DNTN TNHH, tưng nhân",
