@@ -267,10 +267,10 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA {
                 // the template's date placeholders stay as they are. The date is parsed three
                 // times, once per key.
                 if (!string.IsNullOrEmpty(this.GPKDNgay)) {
-                    // "Md" and "d" are custom .NET format strings. A single-letter "d" alone is
-                    // the standard short-date pattern, not the day number.
+                    // "Md" and "%d" are custom .NET format strings. A single-letter "d" alone would
+                    // be the standard short-date pattern, so "%d" is used for the day number.
                     dictionary1.Add("[GPKDNgayMD]", Common.FomatDate(this.GPKDNgay).ToString("Md"));
-                    dictionary1.Add("[GPKDNgayD]", Common.FomatDate(this.GPKDNgay).ToString("d"));
+                    dictionary1.Add("[GPKDNgayD]", Common.FomatDate(this.GPKDNgay).ToString("%d"));
                     dictionary1.Add("[GPKDNgayY]", Common.FomatDate(this.GPKDNgay).ToString("yyyy"));
                 }
                 dictionary1.Add("[GPKDNoiCap]", this.GPKDNoiCap);
@@ -1093,7 +1093,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA {
                 string message = "<PERSON><PERSON><PERSON> nhập";
                 // The names are looked up as properties by reflection, so each one must match a
                 // public property name exactly. An unknown name counts as not empty.
-                string[] strArray = new string[] { "PhuLucHDong_SoPLuc", "MaSoThue", "NDDNgayCap", "GPKDNgay", "DiaChiGD", "NDDHoTen", "NLHHoTen" };
+                string[] strArray = new string[] { "PLucHDong_SoPLuc", "MaSoThue", "NDDNgayCap", "GPKDNgay", "DiaChiGD", "NDDHoTen", "NLHHoTen" };
                 foreach (string text2 in strArray)
                 {
                     if (!this.IsEmptyProperty(this, text2))
@@ -1106,7 +1106,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA {
                     string text1 = textArray2.Last<string>();
                     flag1 = this.SetError(text1, message);
                 }
-                strArray = new string[] { "MaSoThue", "DiaChiGD", "NDDChucDanh" };
+                strArray = new string[] { "MaSoThue", "NDDNgayCap", "GPKDNgay" };
                 // Today at 23:59:59, so any issue date falling on today passes and only future
                 // dates fail.
                 DateTime time1 = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0x17, 0x3b, 0x3b);
@@ -1122,13 +1122,13 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA {
                                 flag1 = this.SetError(text4, "Mã số thuế yêu cầu phải nhập 10 hoặc 13 chữ số!");
                             }
                             break;
-                        case "DiaChiGD":
+                        case "NDDNgayCap":
                             if (!string.IsNullOrEmpty(this.NDDNgayCap) && (Common.ConvertDatetime(this.NDDNgayCap) > time1) && !this.Error.Keys.Contains<string>(text4))
                             {
                                 flag1 = this.SetError(text4, "Ngày cấp phải nhỏ hơn hoặc bằng ngày hiện tại");
                             }
                             break;
-                        case "NDDChucDanh":
+                        case "GPKDNgay":
                             if (!string.IsNullOrEmpty(this.GPKDNgay) && (Common.ConvertDatetime(this.GPKDNgay) > time1) && !this.Error.Keys.Contains<string>(text4))
                             {
                                 flag1 = this.SetError(text4, "Ngày cấp phải nhỏ hơn hoặc bằng ngày hiện tại");
