@@ -253,7 +253,7 @@ namespace DORMERIX.GDichDORMERIX.View
                     id = this.IDServer,
                     fileContent = content,
                     tenFile = Path.GetFileName(this.FileHDon),
-                    ngayTinhTrang = DateTime.Now.ToString("yyyy-dd-MM HH:mm:ss")
+                    ngayTinhTrang = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")
 
                 });
                 NhanCommonListResponse rs = n.capNhatTinhTrangFileHoaDonById(f);
@@ -272,7 +272,7 @@ namespace DORMERIX.GDichDORMERIX.View
                     id = this.IDServer,
                     fileContent = content,
                     tenFile = Path.GetFileName(this.FileBBan),
-                    ngayTinhTrang = DateTime.Now.ToString("yyyy-dd-MM HH:mm:ss"),
+                    ngayTinhTrang = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),
                     tinhTrangHDon = this.TinhTrangHDon
 
                 });
@@ -413,9 +413,9 @@ namespace DORMERIX.GDichDORMERIX.View
                 // Here HDon is assigned last, so it wins when both are set. That is the opposite
                 // of LoaiGiaoDich and TenGiaoDich; the same holds in FileName.
                 if (this.DangKy != null)
-                    ngay = Common.FormatDateStr( (this.DangKy as DORMERIX.TO.ServerUtil.DORMERIX.GDTS24.dangKyDichVu).ngaydangky, "dd/MM/yyyy hh:mm");
+                    ngay = Common.FormatDateStr( (this.DangKy as DORMERIX.TO.ServerUtil.DORMERIX.GDTS24.dangKyDichVu).ngaydangky, "dd/MM/yyyy HH:mm");
                 if (this.HDon != null)
-                    ngay = Common.FormatDateStr((this.HDon as DORMERIX.TO.ServerUtil.DORMERIX.HDONWS.wsHoaDonDTu).ngayVALRINOR, "dd/MM/yyyy hh:mm:ss");
+                    ngay = Common.FormatDateStr((this.HDon as DORMERIX.TO.ServerUtil.DORMERIX.HDONWS.wsHoaDonDTu).ngayVALRINOR, "dd/MM/yyyy HH:mm:ss");
                 return ngay;
             }
         }
