@@ -200,7 +200,9 @@ namespace DORMERIX.GDichDORMERIX {
         GetDetailCertInfo (0);
         // Company name, tax id and phone stay editable after loading.
         SetReadOnlyText (false);
-      } catch (Exception ex) { }
+      } catch (Exception ex) {
+        DORMERIX.TO.Commons.Log.WriteLog (this, MethodInfo.GetCurrentMethod ().Name, ex.Message);
+      }
     }
 
     private void cmbUSBKey_SelectedIndexChanged (object sender, EventArgs e) {
@@ -308,6 +310,7 @@ namespace DORMERIX.GDichDORMERIX {
           DORMERIX.TO.Commons.Common.CloseWaitDialog ();
           DORMERIX.TO.Commons.Common.ShowMsgBox (MessageBoxButtons.OK, MessageBoxIcon.Information, Language.GetValue ("msgSuccessRegisterTreat"));
         } else if (result != null && result.code == Common.For_API_response_code_da_dang_ky) {
+          DORMERIX.TO.Commons.Common.CloseWaitDialog ();
           DORMERIX.TO.Commons.Common.ShowMsgBox (MessageBoxButtons.OK, MessageBoxIcon.Exclamation, Language.GetValue ("msgDangKyTonTaiTaiKhoanSoa"));
         } else {
           string loi_tra_ve = Language.GetValue ("msgCapNhatChuaThanhCongVuiLonDangKyThongTinVaThuLai");
