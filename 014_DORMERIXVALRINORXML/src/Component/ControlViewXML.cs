@@ -142,12 +142,9 @@ namespace DORMERIX.VALRINOR.XML.Component
                 objXMLGenerate.strNguoiChuyenDoiGiay = strNguoiChuyenDoiGiay;
                 objXMLGenerate.strHoaDonThayThe = strHoaDonThayThe;
                 objXMLGenerate.XslBase64 = XslBase64;
-                // The check is case-insensitive and runs on the whole XML text. Once set, isBangKe
-                // stays true for this control and is passed on at print time.
-                if (str.ToLower().Contains("bkhdcma"))
-                {
-                    isBangKe = true;
-                }
+                // The check is case-insensitive and runs on the whole XML text. isBangKe is set
+                // from it on every view and is passed on at print time.
+                isBangKe = str.ToLower().Contains("bkhdcma");
                 var result = objXMLGenerate.GenerateView(str, true);
                 return result;
             }
@@ -171,6 +168,8 @@ namespace DORMERIX.VALRINOR.XML.Component
                 objXMLGenerate.DeclarationCode = InvoiceTemplateKey;
                 objXMLGenerate.strNgayChuyenDoiGiay = strNgayChuyenDoiGiay;
                 objXMLGenerate.strNguoiChuyenDoiGiay = strNguoiChuyenDoiGiay;
+                objXMLGenerate.strHoaDonThayThe = strHoaDonThayThe;
+                objXMLGenerate.XslBase64 = XslBase64;
                 // DeleteTemp runs once before the loop, so files generated for earlier items in
                 // the same batch survive while later items are added.
                 objXMLGenerate.DeleteTemp();
@@ -230,7 +229,11 @@ namespace DORMERIX.VALRINOR.XML.Component
                 {
                     // Clearing the tabs also removes the designer page that holds BrowseTTCT;
                     // ShowFile puts it back for a later fallback.
+                    var oldPages = tabThongTin.TabPages.Cast<XtraTabPage>().ToList();
                     tabThongTin.TabPages.Clear();
+                    foreach (var oldPage in oldPages)
+                        if (!oldPage.Contains(this.BrowseTTCT))
+                            oldPage.Dispose();
                     string Header = "Thông tin hóa đơn";
                     for (int i = 0; i < lstView.Count; i++)
                     {
