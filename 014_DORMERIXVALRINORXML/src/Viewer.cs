@@ -153,12 +153,21 @@ namespace DORMERIX.VALRINOR.XML
                 X509Store store = new X509Store("MY");
                 store.Open(OpenFlags.ReadOnly);
                 // Takes the first certificate in the current user's personal store; an empty store
-                // throws here, and the store is never closed.
-                Key = store.Certificates[0];
-                // The cast throws if the private key is absent or is not an
+                // ends the handler without signing, and the store is closed either way.
+                try
+                {
+                    if (store.Certificates.Count == 0)
+                        return;
+                    Key = store.Certificates[0];
+                }
+                finally
+                {
+                    store.Close();
+                }
+                // The result is null if the private key is absent or is not an
                 // RSACryptoServiceProvider; its result is not used afterwards, since SignXmlFile
                 // receives the certificate.
-                RSACryptoServiceProvider key = (RSACryptoServiceProvider)Key.PrivateKey;
+                RSACryptoServiceProvider key = Key.PrivateKey as RSACryptoServiceProvider;
 
                 // The output name is made by replacing ".xml", so a name without that substring,
                 // such as one matching the *.html filter, gives an output path equal to the input.
@@ -257,10 +266,9 @@ namespace DORMERIX.VALRINOR.XML
 
             SignedXml signedXml = new SignedXml(Doc);
 
-            // GetElementsByTagName matches element names, so this call finds elements only if
-            // their name equals the namespace URL string. The counts below are counts of such
-            // elements, not of Signature elements by local name.
-            XmlNodeList nodeList = Doc.GetElementsByTagName(SignedXml.XmlDsigNamespaceUrl);
+            // GetElementsByTagName matches the local name "Signature" in the XML digital signature
+            // namespace. The counts below are counts of such Signature elements.
+            XmlNodeList nodeList = Doc.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl);
 
             // Zero matches throws rather than returning false, so callers must handle
             // CryptographicException as well as a false result.
