@@ -11,8 +11,8 @@ using SevenZip.Compression.LZMA;
 namespace SevenzUltilities
 {
     /// <summary>
-    /// Each public method catches its own exceptions and logs them; failures come back as null,
-    /// false or an incomplete output stream, never as a thrown exception.
+    /// Each public method catches its own exceptions and logs them; failures come back as null
+    /// or false, except ZipStream and UnZipStream, which log the exception and then rethrow it.
     /// </summary>
     public class ZipUtilities
     {
@@ -42,6 +42,7 @@ namespace SevenzUltilities
             }
             catch(Exception ex){
                 Log.WriteLog(MethodBase.GetCurrentMethod().Name, ex.Message);
+                throw;
             }
         }
 
@@ -70,6 +71,7 @@ namespace SevenzUltilities
             catch (Exception ex)
             {
                 Log.WriteLog(MethodBase.GetCurrentMethod().Name, ex.Message);
+                throw;
             }
         }
 
@@ -80,8 +82,8 @@ namespace SevenzUltilities
             {
                 MemoryStream memory = new MemoryStream();
                 ZipStream(inStream, memory);
-                // If ZipStream logged an error, the memory stream may be empty or partial and this
-                // returns its Base64 anyway, which can be an empty string.
+                // If ZipStream fails, its exception is caught below and null is returned; an empty
+                // input still gives an empty string.
                 string strBase64 = Convert.ToBase64String(memory.ToArray(), 0, memory.ToArray().Length);
                 return strBase64;
             }
@@ -179,6 +181,7 @@ namespace SevenzUltilities
             catch (Exception ex)
             {
                 Log.WriteLog(MethodBase.GetCurrentMethod().Name, ex.Message);
+                throw;
             }
         }
 
@@ -229,13 +232,15 @@ namespace SevenzUltilities
                 // already exists.
                 if (File.Exists(sFilepath))
                     File.Delete(sFilepath);
-                FileStream outStream = new FileStream(sFilepath, FileMode.CreateNew, FileAccess.Write);
-                // UnZipFromString returns null on failure; the resulting NullReferenceException is
-                // caught below, and the newly created file may remain empty.
-                MemoryStream outm = UnZipFromString(Base64String);
-                outStream.Write(outm.ToArray(), 0, outm.ToArray().Length);
-                outStream.Flush();
-                outStream.Close();
+                using (FileStream outStream = new FileStream(sFilepath, FileMode.CreateNew, FileAccess.Write))
+                {
+                    // UnZipFromString returns null on failure; the resulting NullReferenceException is
+                    // caught below, and the newly created file may remain empty.
+                    MemoryStream outm = UnZipFromString(Base64String);
+                    outStream.Write(outm.ToArray(), 0, outm.ToArray().Length);
+                    outStream.Flush();
+                    outStream.Close();
+                }
                 Thread.Sleep(100);
                 return true;
             }
@@ -255,32 +260,34 @@ namespace SevenzUltilities
                 // failing on the old file.
                 if (File.Exists(outFile))
                     File.Delete(outFile);
-                ZipOutputStream zipStream = new ZipOutputStream(File.Create(outFile));
-                zipStream.SetLevel(9);
-                byte[] buffer = new byte[4096];
-                foreach (string file in files)
+                using (ZipOutputStream zipStream = new ZipOutputStream(File.Create(outFile)))
                 {
-                    // Entries use only the file name, so two inputs with the same name in
-                    // different folders become duplicate entries.
-                    ZipEntry entry = new ZipEntry(Path.GetFileName(file));
-                    entry.DateTime = DateTime.Now;
-                    zipStream.PutNextEntry(entry);
-                    using (FileStream fs = File.OpenRead(file))
+                    zipStream.SetLevel(9);
+                    byte[] buffer = new byte[4096];
+                    foreach (string file in files)
                     {
-                        int sourceBytes;
-                        // The final Read returns 0 and writes zero bytes, which ends the loop
-                        // without changing the entry.
-                        do
+                        // Entries use only the file name, so two inputs with the same name in
+                        // different folders become duplicate entries.
+                        ZipEntry entry = new ZipEntry(Path.GetFileName(file));
+                        entry.DateTime = DateTime.Now;
+                        zipStream.PutNextEntry(entry);
+                        using (FileStream fs = File.OpenRead(file))
                         {
-                            sourceBytes = fs.Read(buffer, 0, buffer.Length);
-                            zipStream.Write(buffer, 0, sourceBytes);
-                        } while (sourceBytes > 0);
-                        fs.Close();
+                            int sourceBytes;
+                            // The final Read returns 0 and writes zero bytes, which ends the loop
+                            // without changing the entry.
+                            do
+                            {
+                                sourceBytes = fs.Read(buffer, 0, buffer.Length);
+                                zipStream.Write(buffer, 0, sourceBytes);
+                            } while (sourceBytes > 0);
+                            fs.Close();
+                        }
                     }
+                    // Finish writes the central directory; without it the archive cannot be opened.
+                    zipStream.Finish();
+                    zipStream.Close();
                 }
-                // Finish writes the central directory; without it the archive cannot be opened.
-                zipStream.Finish();
-                zipStream.Close();
                 return true;
             }
             catch (Exception ex)
@@ -300,12 +307,18 @@ namespace SevenzUltilities
                     File.Delete(outFile);
                 DirectoryInfo path = new DirectoryInfo(inDirectory);
                 ZipOutputStream zipStream = new ZipOutputStream(File.Create(outFile));
-                zipStream.SetLevel(9);
-                // Files in subfolders are stored by name alone, with no folder path, so the
-                // archive is flat.
-                DeepMethod(path, ref zipStream);
-                zipStream.Finish();
-                zipStream.Close();
+                try
+                {
+                    zipStream.SetLevel(9);
+                    // Files in subfolders are stored by name alone, with no folder path, so the
+                    // archive is flat.
+                    DeepMethod(path, ref zipStream);
+                    zipStream.Finish();
+                }
+                finally
+                {
+                    zipStream.Close();
+                }
                 return true;
             }
             catch (Exception ex)
