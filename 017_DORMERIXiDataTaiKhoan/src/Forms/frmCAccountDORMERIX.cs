@@ -87,8 +87,8 @@ namespace DORMERIX.iData.TaiKhoan.Forms
 					item2.isParent = true;
 					// Only parent accounts with a tax code get their company list looked up; any
 					// occurrence of the resource-table marker string is stripped from the code
-					// first, and a null or empty code is passed through unchanged.
-					List<ThongTinCongTy> dSCTy = xuLyTS24PRO.GetDSCTy(string.IsNullOrEmpty(item2.MaSoThue) || !item2.MaSoThue.Contains(StringResources.StringTable.Get(8974)) ? item2.MaSoThue : item2.MaSoThue.Replace(StringResources.StringTable.Get(8974), ""));
+					// first, and a null or empty code skips the lookup.
+					List<ThongTinCongTy> dSCTy = string.IsNullOrEmpty(item2.MaSoThue) ? null : xuLyTS24PRO.GetDSCTy(!item2.MaSoThue.Contains(StringResources.StringTable.Get(8974)) ? item2.MaSoThue : item2.MaSoThue.Replace(StringResources.StringTable.Get(8974), ""));
 					if (dSCTy != null && dSCTy.Count > 0)
 					{
 						item2.isExistChild = true;
