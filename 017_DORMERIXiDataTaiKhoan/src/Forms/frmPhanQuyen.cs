@@ -346,8 +346,7 @@ namespace DORMERIX.iData.TaiKhoan.Forms
             {
                 Log.WriteLog(this, System.Reflection.MethodInfo.GetCurrentMethod().Name, ex.Message);
             }
-            // On any failure an empty string is returned. The callers still store it as the
-            // permission XML.
+            // On any failure an empty string is returned. The callers then store nothing.
             return "";
         }
 
@@ -367,7 +366,10 @@ namespace DORMERIX.iData.TaiKhoan.Forms
                 if (ndSelect.Tag is Quyen)
                 {
                     Quyen quyen = ndSelect.Tag as Quyen;
-                    quyen.QuyenTruyCap = GetRule();
+                    string rule = GetRule();
+                    if (string.IsNullOrEmpty(rule))
+                        return false;
+                    quyen.QuyenTruyCap = rule;
                     quyen.DeleteByProperyties(new string[] { User.band, User.fUserName, User.fFlag });
                     result = quyen.SaveInsert();
                     
@@ -443,7 +445,10 @@ namespace DORMERIX.iData.TaiKhoan.Forms
                 if (ndSelect.Tag is Quyen)
                 {
                     Quyen quyen = ndSelect.Tag as Quyen;
-                    quyen.QuyenTruyCap = GetRule();
+                    string rule = GetRule();
+                    if (string.IsNullOrEmpty(rule))
+                        return false;
+                    quyen.QuyenTruyCap = rule;
                     int result = quyen.SaveUpdate();
                     if (result > 0)
                     {
