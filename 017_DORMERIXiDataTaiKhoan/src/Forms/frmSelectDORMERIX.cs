@@ -22,6 +22,7 @@ namespace DORMERIX.iData.TaiKhoan.Forms
         public Action<TS24View> EventSelected;
 
         private System.ComponentModel.IContainer components = null;
+        private System.Drawing.Font fntSelected;
         private DevExpress.XtraGrid.GridControl grdKichHoat;
         private DevExpress.XtraGrid.Views.Grid.GridView vgvKichHoat;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
@@ -50,6 +51,11 @@ namespace DORMERIX.iData.TaiKhoan.Forms
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && fntSelected != null)
+            {
+                fntSelected.Dispose();
+                fntSelected = null;
             }
             base.Dispose(disposing);
         }
@@ -188,12 +194,13 @@ namespace DORMERIX.iData.TaiKhoan.Forms
         void vgvKichHoat_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
         {
             TS24View ts = vgvKichHoat.GetRow(e.RowHandle) as TS24View;
-            // Runs for every cell. A null MaKichHoat on a row would throw here once ISelected is
-            // set.
-            if (ts != null && ISelected != null && ISelected.ToLower().Contains(ts.MaKichHoat.ToLower()))
+            // Runs for every cell. A row with a null MaKichHoat is never highlighted.
+            if (ts != null && ISelected != null && ts.MaKichHoat != null && ISelected.ToLower().Contains(ts.MaKichHoat.ToLower()))
             {
                 e.Appearance.ForeColor = Color.Blue;
-                e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Bold);
+                if (fntSelected == null)
+                    fntSelected = new System.Drawing.Font(e.Appearance.Font, System.Drawing.FontStyle.Underline | System.Drawing.FontStyle.Bold);
+                e.Appearance.Font = fntSelected;
 
             }
         }
