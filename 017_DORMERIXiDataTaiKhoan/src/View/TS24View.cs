@@ -441,7 +441,7 @@ namespace DORMERIX.iData.TaiKhoan.View
 
             ICloudData.IcloudInfoReponse rsapi = serICloud.GetCloudInfo(new ICloudData.UserRequest
             {
-                passWord = Common.EncrypMD5(MatKhau),
+                passWord = (!string.IsNullOrEmpty(MatKhau) && KiemTraChuoi(MatKhau)) ? MatKhau : Common.EncrypMD5(MatKhau),
                 token = null,
                 typeLogin = null,
                 userName = TenDangNhap
