@@ -112,7 +112,10 @@ namespace DORMERIX.HDGiaoDichDORMERIX.DB
 			XmlDocument xmlDocument = new XmlDocument();
 			// External entities and DTDs are not resolved while loading the embedded definition.
 			xmlDocument.XmlResolver = null;
-			xmlDocument.Load(manifestResourceStream);
+			using (manifestResourceStream)
+			{
+				xmlDocument.Load(manifestResourceStream);
+			}
 			XmlNodeList xmlNodeList = xmlDocument.SelectNodes(LocalizedText.Strings.Jb5xqY1JrS(10670));
 			foreach (XmlNode item in xmlNodeList)
 			{
