@@ -519,6 +519,8 @@ namespace DORMERIX.HDGiaoDichDORMERIX
                             ghi = true;
                             replaceAll = frm.Replace;
                         }
+                        else
+                            ghi = false;
                     }
                     if (ghi)
                     {
@@ -592,7 +594,8 @@ namespace DORMERIX.HDGiaoDichDORMERIX
         }
 
         /// <summary>
-        /// Selects every row whose file exists on disk; rows with missing files stay unselected.
+        /// Ticks or unticks, as the box is, every row whose file exists on disk; rows with missing
+        /// files are left as they are.
         /// </summary>
         private void CheckPage2_CheckedChanged(object sender, EventArgs e)
         {
@@ -603,7 +606,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX
                 lst.ForEach(o =>
                 {
                     if (File.Exists(o.TenFileHopDong))
-                        o.Chon = true;
+                        o.Chon = ckPage2.Checked;
                 });
             }
             MainGrid.RefreshDataSource();
@@ -809,6 +812,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX
             }
             catch (Exception ex)
             {
+                Common.CloseWaitDialog();
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
             }
         }
@@ -1599,7 +1603,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX
             this.colKy.AppearanceHeader.TextOptions.WordWrap = WordWrap.Wrap;
             this.colKy.Caption = "Ký";
             this.colKy.ColumnEdit = this.cheSelectAll;
-            this.colKy.FieldName = "TenFileHopDong";
+            this.colKy.FieldName = "Ky";
             this.colKy.Name = "colKy";
             this.colKy.OptionsColumn.AllowMove = false;
             this.colKy.Visible = true;
