@@ -11,7 +11,7 @@ namespace Tests.P002_DORMERIX
         public void DocSoReadsAmountInWords()
         {
             Assert.Equal("một nghìn không trăm lẻ năm đồng chẵn", UtilCommon.DocSo(1005));
-            Assert.Equal("hai mươi một đồng chẵn", UtilCommon.DocSo(21));
+            Assert.Equal("hai mươi mốt đồng chẵn", UtilCommon.DocSo(21));
             Assert.Equal("mười lăm đồng chẵn", UtilCommon.DocSo(15));
         }
 
@@ -42,6 +42,12 @@ namespace Tests.P002_DORMERIX
             VerifyXML verify = new VerifyXML();
             Assert.True(verify.IsValidXml(good, xsd));
             Assert.False(verify.IsValidXml(bad, xsd));
+            Assert.False(string.IsNullOrEmpty(verify.ErrorMsg));
+
+            // A file that is not well-formed fails with the parser's reason in ErrorMsg.
+            string broken = Path.Combine(dir, "broken.xml");
+            File.WriteAllText(broken, "<TKhai><maTKhai>01/GTGT</maTKhai>");
+            Assert.False(verify.IsValidXml(broken, xsd));
             Assert.False(string.IsNullOrEmpty(verify.ErrorMsg));
         }
     }
