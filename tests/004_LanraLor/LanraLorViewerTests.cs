@@ -75,5 +75,28 @@ namespace Tests.P004_LanraLor
             Assert.True(style.ContainPBanXML("2.0.9"));
             Assert.False(style.ContainPBanXML("2.0.1"));
         }
+
+        [Fact]
+        public void InvoiceViewTransformsTheInvoiceWithItsStylesheet()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "p004_hd");
+            Directory.CreateDirectory(dir);
+            string xsl = Path.Combine(dir, "hoadon.xsl");
+            File.WriteAllText(xsl, "<xsl:stylesheet version='1.0' xmlns:xsl='http://www.w3.org/1999/XSL/Transform'>" +
+                                   "<xsl:template match='/'><p><xsl:value-of select='//SHDon'/></p></xsl:template></xsl:stylesheet>");
+
+            XMLGenerate_HD generator = new XMLGenerate_HD { PathXsl = xsl, mtk = "01GTKT" };
+            List<DocumentView> views = generator.GenerateView("<HDon><DLHDon><TTChung><SHDon>0000123</SHDon></TTChung></DLHDon></HDon>", false);
+
+            Assert.NotNull(views);
+            Assert.Equal("<p>0000123</p>", File.ReadAllText(views[0].Html));
+        }
+
+        [Fact]
+        public void MeterReadingInWordsSpellsTheTens()
+        {
+            MethodInfo toWords = typeof(XMLGenerateOnline).GetMethod("NumberToString", BindingFlags.NonPublic | BindingFlags.Instance);
+            Assert.Equal("Hai mươi lăm.", toWords.Invoke(new XMLGenerateOnline(), new object[] { 25d }));
+        }
     }
 }
