@@ -499,19 +499,19 @@ namespace DORMERIX.VALRINOR.XML.Component
 
                 }
 
-                XmlReader xslrd = XmlReader.Create(asmStream, xrs);
                 XslCompiledTransform myXslTransform = new XslCompiledTransform();
-                myXslTransform.Load(xslrd);
+                using (asmStream)
+                using (XmlReader xslrd = XmlReader.Create(asmStream, xrs))
+                    myXslTransform.Load(xslrd);
                 XmlNodeReader docRead = new XmlNodeReader(doc);
                 StringBuilder sb = new StringBuilder();
 
-                XmlWriter rd = XmlWriter.Create(tmpFileName, xws);
-
-                xslrd = XmlReader.Create(docRead, readerSetting);
-
-                myXslTransform.Transform(xslrd, rd);
-                rd.Flush();
-                rd.Close();
+                using (XmlWriter rd = XmlWriter.Create(tmpFileName, xws))
+                using (XmlReader xslrd = XmlReader.Create(docRead, readerSetting))
+                {
+                    myXslTransform.Transform(xslrd, rd);
+                    rd.Flush();
+                }
                 return tmpFileName;
 
             }
@@ -536,7 +536,7 @@ namespace DORMERIX.VALRINOR.XML.Component
             {
                 xDoc = XDocument.Load(nodeReader);
             }
-            xDoc.Root.Descendants().Attributes().Where(x => x.IsNamespaceDeclaration).Remove();
+            xDoc.Root.DescendantsAndSelf().Attributes().Where(x => x.IsNamespaceDeclaration).Remove();
 
             foreach (var elem in xDoc.Descendants()) elem.Name = elem.Name.LocalName;
 
@@ -558,9 +558,9 @@ namespace DORMERIX.VALRINOR.XML.Component
             try
             {
                 if (null != AllStyle) return AllStyle; else AllStyle = new List<StyleMan>();
-                Stream allStyleIO = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.VALRINOR.XML.AllStyleSheet.xml");
                 XmlDocument doc = new XmlDocument();
-                doc.Load(allStyleIO);
+                using (Stream allStyleIO = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.VALRINOR.XML.AllStyleSheet.xml"))
+                    doc.Load(allStyleIO);
                 XmlNodeList nodeList = doc.GetElementsByTagName("Style");
                 XmlNode nodeRoot = nodeList[0];
                 foreach (XmlNode node in nodeRoot.ChildNodes)
@@ -1204,9 +1204,10 @@ namespace DORMERIX.VALRINOR.XML.Component
 
                 }
 
-                XmlReader xslrd = XmlReader.Create(asmStream, xrs);
                 XslCompiledTransform myXslTransform = new XslCompiledTransform();
-                myXslTransform.Load(xslrd);
+                using (asmStream)
+                using (XmlReader xslrd = XmlReader.Create(asmStream, xrs))
+                    myXslTransform.Load(xslrd);
                 XmlNodeReader docRead = null;
                 StringBuilder sb = new StringBuilder();
                 string innerTransform = string.Empty;
@@ -1214,8 +1215,7 @@ namespace DORMERIX.VALRINOR.XML.Component
                 {
 
                     docRead = new XmlNodeReader(doc);
-                    xslrd = XmlReader.Create(docRead, readerSetting);
-
+                    using (XmlReader xslrd = XmlReader.Create(docRead, readerSetting))
                     using (var sw = new StringWriter())
                     {
                         // Each document is written with the stylesheet's own output settings, not
