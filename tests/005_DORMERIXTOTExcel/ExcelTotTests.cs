@@ -88,5 +88,64 @@ namespace Tests.ExcelTot
                 File.Delete(output);
             }
         }
+
+        private static string Template()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "tot-template-" + Path.GetRandomFileName() + ".xlsx");
+            using (ExcelPackage package = new ExcelPackage())
+            {
+                package.Workbook.Worksheets.Add("Mau").Cells["A1"].Value = "Bao cao";
+                package.SaveAs(new FileInfo(file));
+            }
+            return file;
+        }
+
+        [Fact]
+        public void ExcelTot_ExportXSL_WritesContentIntoACopyOfTheTemplate()
+        {
+            string template = Template();
+            string single = Path.ChangeExtension(template, ".one.xlsx");
+            string rows = Path.ChangeExtension(template, ".rows.xlsx");
+            ExportXSL.Content content = new ExportXSL.Content();
+            content.Add("B2", "Ky 01");
+            try
+            {
+                Assert.True(new ExportXSL().Write(template, single, "Mau", content));
+                Assert.True(new ExportXSL().Write(template, rows, "Mau", new[] { content }));
+                foreach (string output in new[] { single, rows })
+                    using (ExcelPackage result = new ExcelPackage(new FileInfo(output)))
+                        Assert.Equal("Ky 01", result.Workbook.Worksheets["Mau"].Cells["B2"].Value);
+            }
+            finally
+            {
+                File.Delete(template); File.Delete(single); File.Delete(rows);
+            }
+        }
+
+        [Fact]
+        public void ExcelTot_WriteEpp_CopiesTheFirstSheetForAnInsertedSheet()
+        {
+            string template = Template();
+            string output = Path.ChangeExtension(template, ".out.xlsx");
+            Util.Content first = new Util.Content();
+            first.Add("B2", "Ky 01");
+            Util.Content copy = new Util.Content { SheetInsert = true, ParentSheet = 0 };
+            copy.Add("B2", "Ky 02");
+            try
+            {
+                using (FileStream stream = File.OpenRead(template))
+                    Assert.True(new ExportxlsTool().WriteEpp(stream, output, new[] { first, copy }, null));
+                using (ExcelPackage result = new ExcelPackage(new FileInfo(output)))
+                {
+                    ExcelWorksheet inserted = result.Workbook.Worksheets[2];
+                    Assert.Equal("Bao cao", inserted.Cells["A1"].Value);
+                    Assert.Equal("Ky 02", inserted.Cells["B2"].Value);
+                }
+            }
+            finally
+            {
+                File.Delete(template); File.Delete(output);
+            }
+        }
     }
 }

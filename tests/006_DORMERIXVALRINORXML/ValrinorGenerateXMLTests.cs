@@ -15,6 +15,28 @@ namespace Tests.ValrinorXML
             public string GhiChu { get; set; }
         }
 
+        public class c_HHDVu
+        {
+            public List<string> listElement { get; set; } = new List<string> { "Ten" };
+            public string Ten { get; set; }
+        }
+
+        public class c_DSHHDVu
+        {
+            public List<string> listElement { get; set; } = new List<string> { "HHDVu" };
+            public List<c_HHDVu> HHDVu { get; set; }
+        }
+
+        [Fact]
+        public void ToXMLTextWritesEachItemOfAListProperty()
+        {
+            var ds = new c_DSHHDVu { HHDVu = new List<c_HHDVu> { new c_HHDVu { Ten = "But" }, new c_HHDVu { Ten = "Vo" } } };
+
+            string xml = new GenerateXML().ToXMLText(ds);
+
+            Assert.Equal("<DSHHDVu>\r\n<HHDVu>\r\n<Ten>But</Ten>\r\n</HHDVu>\r\n<HHDVu>\r\n<Ten>Vo</Ten>\r\n</HHDVu>\r\n</DSHHDVu>\r\n".Replace("\r\n", System.Environment.NewLine), xml);
+        }
+
         [Fact]
         public void ToXMLTextWritesListedElementsInOrderEscaped()
         {
@@ -41,6 +63,22 @@ namespace Tests.ValrinorXML
             var generator = new GenerateXML();
             Assert.False(generator.ValidateXml(bad, xsd));
             Assert.NotNull(generator.ErrorValid);
+        }
+
+        [Fact]
+        public void ValidateXmlFromAStreamSchemaRejectsADocumentTheSchemaForbids()
+        {
+            string bad = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".xml");
+            File.WriteAllText(bad, "<MST>abc</MST>");
+            byte[] xsd = System.Text.Encoding.UTF8.GetBytes("<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\"><xs:element name=\"MST\" type=\"xs:int\"/></xs:schema>");
+            try
+            {
+                Assert.False(new GenerateXML().ValidateXml(bad, new MemoryStream(xsd)));
+            }
+            finally
+            {
+                File.Delete(bad);
+            }
         }
     }
 }
