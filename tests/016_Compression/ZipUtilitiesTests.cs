@@ -31,6 +31,27 @@ namespace Tests.P016_Compression
         }
 
         [Fact]
+        public void ATruncatedPayloadDoesNotUnzipAsASuccess()
+        {
+            string source = Path.GetTempFileName();
+            string target = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllBytes(source, Encoding.UTF8.GetBytes(new StringBuilder().Insert(0, "<HSoThue>Tờ khai 01/GTGT</HSoThue>\n", 200).ToString()));
+                byte[] zipped = System.Convert.FromBase64String(ZipUtilities.ZipToString(source));
+                string half = System.Convert.ToBase64String(zipped, 0, zipped.Length / 2);
+
+                Assert.Null(ZipUtilities.UnZipFromString(half));
+                Assert.False(ZipUtilities.UnZipToFile(half, target));
+            }
+            finally
+            {
+                File.Delete(source);
+                File.Delete(target);
+            }
+        }
+
+        [Fact]
         public void ProgressReachesAHundredPercent()
         {
             string source = Path.GetTempFileName();
