@@ -53,6 +53,25 @@ namespace Tests.P012_DORMERIXJALREROXML
         }
 
         [Fact]
+        public void SaveToFileInUtf16WritesAFileThatReadsBack()
+        {
+            var header = new TSTTinChung { TTinDVu = new TSTTinDVu { maDVu = "JAL", pbanDVu = "1.0" } };
+            string file = TempFile();
+            try
+            {
+                Assert.True(new GenerateXML().SaveToFile(header, file, Encoding.Unicode));
+
+                var doc = new XmlDocument();
+                doc.Load(file);
+                Assert.Equal("JAL", doc.SelectSingleNode("/TSTTinChung/TTinDVu/maDVu").InnerText);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void GenerateViewRendersAFormThroughTheStylesheetOfItsCatalogueRow()
         {
             const string xsl = "<xsl:stylesheet version='1.0' xmlns:xsl='http://www.w3.org/1999/XSL/Transform'>"
@@ -77,6 +96,35 @@ namespace Tests.P012_DORMERIXJALREROXML
             Assert.Equal(new[] { 100 }, percents);
             // Without a form code there is no stylesheet to pick: no views.
             Assert.Null(new XMLGenerate { AllStyle = generator.AllStyle }.GenerateView("<HoSo><TenDV>x</TenDV></HoSo>"));
+        }
+
+        [Fact]
+        public void GenerateViewRendersEveryInnerViewOnEachRun()
+        {
+            const string xsl = "<xsl:stylesheet version='1.0' xmlns:xsl='http://www.w3.org/1999/XSL/Transform'>"
+                + "<xsl:template match='/'><p>Don vi <xsl:value-of select='//TenDV'/></p></xsl:template></xsl:stylesheet>";
+            var generator = new XMLGenerate
+            {
+                AllStyle = new List<StyleMan>
+                {
+                    new StyleMan { MaToKhai = "D02-TS", PhienBanXML = "", ElementName = "HoSoVBDi", MaDinhDanh = "D02", StyleSheet = "d02.xsl" },
+                    new StyleMan { MaToKhai = "D02-TS", PhienBanXML = "", ElementName = "BK01", StyleSheet = "bk01.xsl" },
+                },
+                XSLView = new MemoryStream(Encoding.UTF8.GetBytes(xsl)),
+            };
+            var percents = new List<int>();
+            generator.EventViewProcess += (percent, total, view) => percents.Add(percent);
+            const string xml = "<HoSo><MaTTHC>D02-TS</MaTTHC><TenDV>Cong ty A</TenDV><PhienBanXML><BK01>1</BK01></PhienBanXML></HoSo>";
+
+            for (int run = 0; run < 2; run++)
+            {
+                percents.Clear();
+                List<DocumentView> views = generator.GenerateView(xml);
+
+                Assert.Equal(new[] { "HoSoVBDi", "BK01" }, views.Select(v => v.ID));
+                Assert.All(views, v => Assert.Contains("<p>Don vi Cong ty A</p>", File.ReadAllText(v.Html)));
+                Assert.Equal(new[] { 50, 100 }, percents);
+            }
         }
 
         [Fact]
@@ -122,6 +170,25 @@ namespace Tests.P012_DORMERIXJALREROXML
                 File.Delete(xsd);
                 File.Delete(good);
                 File.Delete(bad);
+            }
+        }
+
+        [Fact]
+        public void VerifyXmlAcceptsAFileWhoseOnlyFindingsAreWarnings()
+        {
+            // The lax wildcard admits an element the schema does not describe, as a signature is
+            // admitted: validation only warns about it.
+            string xsd = TempFile("<xs:schema xmlns:xs='http://www.w3.org/2001/XMLSchema'><xs:element name='HoSo'><xs:complexType><xs:sequence>"
+                + "<xs:element name='SoLuong' type='xs:int'/><xs:any processContents='lax' minOccurs='0'/></xs:sequence></xs:complexType></xs:element></xs:schema>");
+            string xml = TempFile("<HoSo><SoLuong>12</SoLuong><ChuKy>abc</ChuKy></HoSo>");
+            try
+            {
+                Assert.True(new VerifyXML().IsValidXml(xml, xsd));
+            }
+            finally
+            {
+                File.Delete(xsd);
+                File.Delete(xml);
             }
         }
 
