@@ -83,6 +83,29 @@ namespace Tests.P013_DORMERIXGDichDORMERIX
         }
 
         [Fact]
+        public void FieldHDong_GivesTheLicenceDayAsItsNumber()
+        {
+            var tt = new TTinDangKyCKS { GPKDNgay = "05/03/2024" };
+
+            Assert.Equal("5", tt.FieldHDong["[GPKDNgayD]"]);
+            Assert.Equal("2024", tt.FieldHDong["[GPKDNgayY]"]);
+        }
+
+        [Fact]
+        public void CheckValid_FlagsAFutureIssueDateAndAnEmptyAppendixNumberOnTheirOwnFields()
+        {
+            var tt = new TTinDangKyCKS
+            {
+                MaSoThue = "0101234565", NDDNgayCap = "01/01/2999", GPKDNgay = "05/03/2024",
+                DiaChiGD = "1 Pho Mau", NDDHoTen = "Nguyen Van A", NLHHoTen = "Tran Thi B"
+            };
+
+            Assert.False(tt.CheckValid());
+            Assert.Equal(new[] { "NDDNgayCap", "PLucHDong_SoPLuc" }, new SortedSet<string>(tt.Error.Keys, StringComparer.Ordinal));
+            Assert.Equal("Ngày cấp phải nhỏ hơn hoặc bằng ngày hiện tại", tt.Error["NDDNgayCap"]);
+        }
+
+        [Fact]
         public void OnSave_InsertsTheExtensionRequestThenUpdatesIt()
         {
             DatabaseDAO.DBName_GDDT = "suite_test";
@@ -151,6 +174,16 @@ namespace Tests.P013_DORMERIXGDichDORMERIX
             Assert.Equal("HD01", row.sohopdong);
             Assert.Equal(Path.Combine("/tmp", "dk.pdf"), row.FileName);
             Assert.Null(row.sohoadon);
+        }
+
+        [Fact]
+        public void HistoryRow_ShowsTheDateOfAnAfternoonRegistrationLikeAMorningOne()
+        {
+            var morning = new GDTS24View { DangKy = new FDangKy { ngaydangky = "05/03/2024 10:15" } };
+            var afternoon = new GDTS24View { DangKy = new FDangKy { ngaydangky = "05/03/2024 15:30" } };
+
+            Assert.Equal("05/03/2024", morning.NgayGiaoDich);
+            Assert.Equal("05/03/2024", afternoon.NgayGiaoDich);
         }
     }
 }
