@@ -1841,7 +1841,7 @@ namespace DORMERIX.iData.Commons
             {
                 // The checksum is MD5 as 32 lower-case hex characters. A missing or locked file is
                 // logged and gives null.
-                FileStream fst = new FileStream(fileName, FileMode.Open);
+                FileStream fst = new FileStream(fileName, FileMode.Open, FileAccess.Read);
                 MD5 hmd5 = new MD5CryptoServiceProvider();
                 Byte[] arrByte = hmd5.ComputeHash(fst);
                 fst.Close();
