@@ -60,7 +60,8 @@ namespace DORMERIX.iData.DBU
             // No resolver, so external entities and DTDs referenced by the embedded file are not
             // fetched.
             xDoc.XmlResolver = null;
-            xDoc.Load(xmlFile);
+            using (xmlFile)
+                xDoc.Load(xmlFile);
             XmlNodeList root = xDoc.SelectNodes("root/*");
             foreach (XmlNode node in root)
             {
