@@ -246,7 +246,8 @@ namespace DORMERIX.PRO.TTDVI.DB
             // With no resolver, external entities and DTDs referred to by the resource are not
             // fetched.
             document.XmlResolver = null;
-            document.Load(manifestResourceStream);
+            using (manifestResourceStream)
+                document.Load(manifestResourceStream);
             // Each "connectstring" node at the document root is one column definition; each child
             // element is copied by name into a matching string property, and unknown names are
             // skipped.
