@@ -213,6 +213,8 @@ namespace DORMERIX.SOLNEVAN.DataProvider
                         {
                             bool f = false;
                             f = Excution.ExcuteSql(strSql);
+                            if (!f)
+                                iCountError++;
                             strSql = "";
                             status = "";
                         }
@@ -231,7 +233,7 @@ namespace DORMERIX.SOLNEVAN.DataProvider
                 strReader = null;
                 fs.Close();
                 fs = null;
-                return true;
+                return iCountError == 0;
 
             }
             catch (Exception ex)
