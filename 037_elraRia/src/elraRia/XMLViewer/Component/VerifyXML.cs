@@ -44,12 +44,12 @@ namespace elraRia.XMLViewer.Component
                         if (!Directory.Exists(file)) Directory.CreateDirectory(file);
                     }
                     file = file + q.XSD;
-                    SaveStreamToFile(file, stream);
+                    using (stream)
+                        SaveStreamToFile(file, stream);
                 }
             }
-            // Returns false even after all files are written, so callers cannot use the result to
-            // detect success.
-            return false;
+            // Returns true once all files are written.
+            return true;
         }
 
         /// <summary>
@@ -128,15 +128,18 @@ namespace elraRia.XMLViewer.Component
                 settings.ValidationFlags |= XmlSchemaValidationFlags.ProcessSchemaLocation;
                 settings.ValidationFlags |= XmlSchemaValidationFlags.ReportValidationWarnings;
                 settings.ValidationEventHandler += new ValidationEventHandler(HandleValidationError);
-                XmlReader reader = XmlReader.Create(xmlPath, settings);
-                while (reader.Read()) ;
-                reader.Close();
+                using (XmlReader reader = XmlReader.Create(xmlPath, settings))
+                {
+                    while (reader.Read()) ;
+                    reader.Close();
+                }
 
                 if (CountError == 0) return true;
                 return false;
             }
-            catch
+            catch (Exception ex)
             {
+                ErrorMsg = ErrorMsg + ex.Message + "\r\n\r\n";
                 return false;
             }
 
@@ -222,7 +225,7 @@ namespace elraRia.XMLViewer.Component
             try
             {
                 // An empty stream writes no file; any exception, for example a null stream, is
-                // swallowed and also leaves no file.
+                // logged and also leaves no file.
                 if (stream.Length == 0) return;
                 using (FileStream fstream = File.Create(fileFullPath, (int)stream.Length))
                 {
@@ -233,7 +236,10 @@ namespace elraRia.XMLViewer.Component
                     fstream.Write(bytesInStream, 0, bytesInStream.Length);
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                DORMERIX.TO.Commons.Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+            }
         }
 
         public VerifyXML()
