@@ -168,20 +168,18 @@ namespace elraRia.XMLViewer.Component
                     byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(xslURL);
                     stream = new MemoryStream(byteArray);
                 }
-                XmlReader reader = XmlReader.Create(stream, readerSettings);
                 XslCompiledTransform xslt = new XslCompiledTransform();
-                xslt.Load(reader);
+                using (stream)
+                using (XmlReader xslReader = XmlReader.Create(stream, readerSettings))
+                    xslt.Load(xslReader);
 
 
                 StringReader stringReader = new StringReader(xml);
 
                 StringBuilder output = new StringBuilder();
-                XmlWriter writer = XmlWriter.Create(output, writerSettings);
-
-                reader = XmlReader.Create(stringReader, settings, context);
-
-
-                xslt.Transform(reader, writer);
+                using (XmlWriter writer = XmlWriter.Create(output, writerSettings))
+                using (XmlReader reader = XmlReader.Create(stringReader, settings, context))
+                    xslt.Transform(reader, writer);
                 string result = output.ToString();
                 return result;
             }
@@ -200,7 +198,8 @@ namespace elraRia.XMLViewer.Component
                 AllStyle = new List<StyleMan>();
                 Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("elraRia.XMLViewer.Resource.StyleInfo.xml");
                 XmlDocument doc = new XmlDocument();
-                doc.Load(stream);
+                using (stream)
+                    doc.Load(stream);
                 XmlNodeList nodeStyle = doc.GetElementsByTagName("StyleMans");
                 XmlNode nodestyle = nodeStyle[0];
                 foreach (XmlNode node in nodestyle.ChildNodes)
@@ -247,7 +246,7 @@ namespace elraRia.XMLViewer.Component
             try
             {
                 if (File.Exists(url)) url = "file:///" + url.Replace('\\', '/');
-                XmlNodeList oList = doc.GetElementsByTagName("xml-stylesheet");
+                XmlNodeList oList = doc.SelectNodes("/processing-instruction('xml-stylesheet')");
                 if (oList != null && oList.Count != 0)
                 {
                     doc.RemoveChild(oList[0]);
@@ -256,7 +255,7 @@ namespace elraRia.XMLViewer.Component
                 XmlProcessingInstruction PI;
                 string strXMLStyleSheet = "type='text/xsl' href='" + url + "'";
                 PI = doc.CreateProcessingInstruction("xml-stylesheet", strXMLStyleSheet);
-                doc.InsertAfter(PI, doc.FirstChild);
+                doc.InsertBefore(PI, doc.DocumentElement);
                 return true;
             }
             catch
