@@ -78,7 +78,11 @@ namespace elraRia.XMLViewer.Component
             for (int i = xtabView.TabPages.Count - 1; i >= 0; i--)
             {
                 if (xtabView.TabPages[i].Name != tpgViewXMLFil.Name)
+                {
+                    XtraTabPage removed = xtabView.TabPages[i];
                     xtabView.TabPages.RemoveAt(i);
+                    removed.Dispose();
+                }
             }
 
             // The old view has already been cleared at this point. A missing file therefore leaves
@@ -99,7 +103,7 @@ namespace elraRia.XMLViewer.Component
             try
             {
                 // The bar is shown and reset before the input is checked. The completed handler
-                // hides it again.
+                // hides it again, or this method does when no worker starts for empty input.
                 pbrViewXML.Visible = true;
                 pbrViewXML.EditValue = 0;
 
@@ -117,6 +121,7 @@ namespace elraRia.XMLViewer.Component
                     return true;
                 }
 
+                pbrViewXML.Visible = false;
                 return false;
             }
             catch (Exception ex)
@@ -358,6 +363,7 @@ namespace elraRia.XMLViewer.Component
                         if (view.Signs != null && view.Signs.Count > 0)
                         {
                             ptnSignature.Visible = true;
+                            trlSignInfo.ClearNodes();
                             foreach (var sign in view.Signs)
                             {
                                 var signNode = trlSignInfo.AppendNode(null, null);
@@ -440,11 +446,18 @@ namespace elraRia.XMLViewer.Component
             pbrViewXML.Visible = false;
             List<DocumentView> result = (List<DocumentView>)e.Result;
 
-            // When generation failed or produced nothing, the browser opens the file directly.
-            // After a direct ViewXML call, PathXML may still hold an earlier path or be null.
+            // When generation failed or produced nothing, the browser page is shown and opens the
+            // file directly. After a direct ViewXML call, PathXML may still hold an earlier path or
+            // be null; null leaves the page hidden.
             if (result == null || result.Count == 0)
             {
-                webBrowser.Navigate(this.PathXML);
+                if (!string.IsNullOrEmpty(this.PathXML))
+                {
+                    tpgViewXMLFil.PageVisible = true;
+                    webBrowser.Visible = true;
+                    ptnSignature.Visible = false;
+                    webBrowser.Navigate(this.PathXML);
+                }
                 return;
             }
         }
