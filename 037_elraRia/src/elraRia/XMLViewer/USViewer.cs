@@ -353,16 +353,21 @@ namespace elraRia.XMLViewer
                 X509Store s = new X509Store("My");
 
                 s.Open(OpenFlags.ReadOnly);
-                // Takes the fourth certificate by position. The index throws if the store holds
-                // fewer than four.
-                cert = s.Certificates[3];
+                try
+                {
+                    // Takes the fourth certificate by position. The index throws if the store holds
+                    // fewer than four.
+                    cert = s.Certificates[3];
 
-                // Cast to a RSACryptoServiceProvider object.
-                RSACryptoServiceProvider Key = (RSACryptoServiceProvider)cert.PrivateKey;
-                // Every ".xml" in the path is replaced, so C:\a\inv.xml is saved as C:\a\inv.dxml
-                // next to the source.
-                string PathSave = op.FileName.Replace(".xml", ".dxml");
-                DORMERIX.JALRERO.XML.Component.SignXML.SignXmlFile(op.FileName, PathSave, cert);
+                    // The extension of the chosen file is changed, so C:\a\inv.xml is saved as
+                    // C:\a\inv.dxml next to the source.
+                    string PathSave = System.IO.Path.ChangeExtension(op.FileName, ".dxml");
+                    DORMERIX.JALRERO.XML.Component.SignXML.SignXmlFile(op.FileName, PathSave, cert);
+                }
+                finally
+                {
+                    s.Close();
+                }
             }
         }
         private void btnVerifyXml_Click(object sender, System.EventArgs e)
