@@ -55,11 +55,12 @@ namespace DORMERIX.PRO.XML.Component
                         strFileFullPath += style.SchemaPath;
                         // A zero-length stream writes nothing and leaves any earlier copy of the
                         // file in place.
-                        SaveStreamToFile(strFileFullPath, stream);
+                        using (stream)
+                            SaveStreamToFile(strFileFullPath, stream);
                     }
                 }
 
-                return false;
+                return true;
             }
             catch
             {
@@ -164,23 +165,26 @@ namespace DORMERIX.PRO.XML.Component
                 sett.ValidationEventHandler += new ValidationEventHandler(Validate);
 
                 // Set up the reader  
-                XmlReader reader = XmlReader.Create(xmlPath, sett);
-                // Validation happens only as the reader advances, so the whole document must be
-                // read before errCount means anything.
-                while (reader.Read())
+                using (XmlReader reader = XmlReader.Create(xmlPath, sett))
                 {
-                    iCountLine++;
+                    // Validation happens only as the reader advances, so the whole document must be
+                    // read before errCount means anything.
+                    while (reader.Read())
+                    {
+                        iCountLine++;
+                    }
+                    reader.Close();
                 }
-                reader.Close();
-                // A file that cannot be opened or read throws and ends in false, with ErrorMsg
-                // possibly still null.
+                // A file that cannot be opened or read throws and ends in false, with the
+                // exception's message added to ErrorMsg.
                 if (errCount == 0)
                     return true;
                 else
                     return false;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ErrorMsg = ErrorMsg + ex.Message + "\r";
                 return false;
             }
         }
@@ -299,8 +303,8 @@ namespace DORMERIX.PRO.XML.Component
         {
             try
             {
-                // Stream.Length needs a seekable stream; a non-seekable one throws, and the empty
-                // catch hides that.
+                // Stream.Length needs a seekable stream; a non-seekable one throws, and the catch
+                // logs that.
                 if (stream.Length == 0) return;
 
                 // The file is created at the stream's length, so a stream longer than int.MaxValue
@@ -316,8 +320,10 @@ namespace DORMERIX.PRO.XML.Component
                     fileStream.Write(bytesInStream, 0, bytesInStream.Length);
                 }
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                DORMERIX.TO.Commons.Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+            }
         }
         #endregion SaveStreamToFile
     }
