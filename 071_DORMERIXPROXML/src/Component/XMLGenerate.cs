@@ -102,6 +102,7 @@ namespace DORMERIX.PRO.XML.Component
             try
             {
                 DeleteTemp();
+                count = 0;
                 List<DocumentView> viewlist = new List<DocumentView>();
                 List<SignatureInfo> signs = null;
 
@@ -263,16 +264,19 @@ namespace DORMERIX.PRO.XML.Component
                     }
                 }
                 //load from resource
-                XmlReader inputstylesheetReader = XmlReader.Create(stream, rdreader);
                 XslCompiledTransform myXslTrans = new XslCompiledTransform();
-                myXslTrans.Load(inputstylesheetReader);
+                using (stream)
+                using (XmlReader inputstylesheetReader = XmlReader.Create(stream, rdreader))
+                    myXslTrans.Load(inputstylesheetReader);
                 XmlNodeReader nodereader = new XmlNodeReader(xmldoc);
                 StringBuilder builder = new StringBuilder();
-                XmlWriter writer = XmlWriter.Create(tempName, write);
-                XmlReader inputxmlReader = XmlReader.Create(nodereader, inputreaderSettings);
-                myXslTrans.Transform(inputxmlReader, writer);
-                writer.Flush();
-                writer.Close();
+                using (XmlWriter writer = XmlWriter.Create(tempName, write))
+                {
+                    XmlReader inputxmlReader = XmlReader.Create(nodereader, inputreaderSettings);
+                    myXslTrans.Transform(inputxmlReader, writer);
+                    writer.Flush();
+                    writer.Close();
+                }
                 return tempName;
             }
             catch (Exception ex)
@@ -291,7 +295,7 @@ namespace DORMERIX.PRO.XML.Component
             using (var nodeReader = new XmlNodeReader(doc))
                 d = System.Xml.Linq.XDocument.Load(nodeReader);
 
-            d.Root.Descendants().Attributes().Where(o => o.IsNamespaceDeclaration).Remove();
+            d.Root.DescendantsAndSelf().Attributes().Where(o => o.IsNamespaceDeclaration).Remove();
 
             foreach (var element in d.Descendants())
                 element.Name = element.Name.LocalName;
@@ -310,7 +314,8 @@ namespace DORMERIX.PRO.XML.Component
                 AllStyle = new List<StyleMan>();
                 Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.PRO.XML.Component.StyleXSL.StyleLayout.xml");
                 XmlDocument xml = new XmlDocument();
-                xml.Load(stream);
+                using (stream)
+                    xml.Load(stream);
                 XmlNodeList lst = xml.GetElementsByTagName("StyleLayout");
                 XmlNode root = lst[0];
                 foreach (XmlNode style in root.ChildNodes)
