@@ -79,7 +79,11 @@ namespace DORMERIX.PRO.XML.Component
             for(int i = this.xtraTabControl1.TabPages.Count - 1; i >= 0; i--)
             {
                 if (this.xtraTabControl1.TabPages[i].Name != xtcBangDinhKem.Name)
+                {
+                    XtraTabPage removed = this.xtraTabControl1.TabPages[i];
                     this.xtraTabControl1.TabPages.RemoveAt(i);
+                    removed.Dispose();
+                }
             }
 
             // When the file is missing, the tabs have already been cleared and the method returns
@@ -120,6 +124,7 @@ namespace DORMERIX.PRO.XML.Component
                     return true;
                 }
 
+                this.progressBar1.Visible = false;
                 return false;
             }
             catch(Exception ex)
@@ -146,6 +151,7 @@ namespace DORMERIX.PRO.XML.Component
                     return true;
                 }
 
+                this.progressBar1.Visible = false;
                 return false;
             }
             catch (Exception ex)
@@ -229,9 +235,15 @@ namespace DORMERIX.PRO.XML.Component
                 if (res != null && res.Count > 0)
                 {
                     // Clearing the tabs here also removes xtcBangDinhKem and any tabs already
-                    // added during ProgressChanged. The views are then rebuilt from the final
-                    // list.
-                    this.xtraTabControl1.TabPages.Clear();
+                    // added during ProgressChanged, which are disposed. The views are then rebuilt
+                    // from the final list.
+                    for (int i = this.xtraTabControl1.TabPages.Count - 1; i >= 0; i--)
+                    {
+                        XtraTabPage removed = this.xtraTabControl1.TabPages[i];
+                        this.xtraTabControl1.TabPages.RemoveAt(i);
+                        if (removed != xtcBangDinhKem)
+                            removed.Dispose();
+                    }
                     foreach (DocumentView o in res)
                     {
                         if (o != null && !string.IsNullOrEmpty(o.HtmlContent) && File.Exists(o.HtmlContent))
@@ -489,9 +501,9 @@ namespace DORMERIX.PRO.XML.Component
         }
 
         /// <summary>
-        /// If the worker produced no views, or its result is null after a failure, the raw file at
-        /// PathXML is shown instead. When ViewXML was called directly, PathXML may still hold a
-        /// value left from an earlier call.
+        /// If the worker produced no views, or its result is null after a failure, the display tab
+        /// is shown with the raw file at PathXML instead. When ViewXML was called directly, PathXML
+        /// may still hold a value left from an earlier call, or be null, which shows nothing.
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -504,7 +516,17 @@ namespace DORMERIX.PRO.XML.Component
 				// render.
 				hasTabViewer = kqViewList != null && kqViewList.Count > 0;
 
-                if (!hasTabViewer) this.webBrowserDynamic.Navigate(PathXML);
+                if (!hasTabViewer)
+                {
+                    if (!String.IsNullOrEmpty(PathXML))
+                    {
+                        if (!this.xtraTabControl1.TabPages.Contains(xtcBangDinhKem))
+                            this.xtraTabControl1.TabPages.Add(xtcBangDinhKem);
+                        xtcBangDinhKem.PageVisible = true;
+                        this.webBrowserDynamic.Visible = true;
+                        this.webBrowserDynamic.Navigate(PathXML);
+                    }
+                }
                 else this.ShowDocumentViews(kqViewList);
             }
             catch
