@@ -15,8 +15,8 @@ namespace DORMERIX.PRO.XML
     public class GenerateXML
     {
         /// <summary>
-        /// Starts true and is only ever set to false, so once one validation fails, every later
-        /// ValidateXml call on this instance that uses it also returns false.
+        /// Set to true at the start of each ValidateXml call that uses it and to false when that
+        /// validation fails.
         /// </summary>
         private bool _validation = true;
         public static bool isExportXML = false;
@@ -136,9 +136,12 @@ namespace DORMERIX.PRO.XML
         /// <returns></returns>
         public bool ValidateXml(Stream xmlStream, string XsdStream)
         {
+            _validation = true;
+            XmlReader schemaIS = null;
+            XmlTextReader objReader = null;
             try
             {
-                XmlReader schemaIS = new XmlTextReader(XsdStream);
+                schemaIS = new XmlTextReader(XsdStream);
                 var schemas = new XmlSchemaSet();
                 schemas.Add(null, schemaIS);
 
@@ -155,7 +158,7 @@ namespace DORMERIX.PRO.XML
                 settings.ValidationEventHandler += Settings_ValidationEventHandler;
 
                 //inicializa a instancia para a leitura do arquivo xml para ser validado
-                var objReader = new XmlTextReader(xmlStream);
+                objReader = new XmlTextReader(xmlStream);
                 // Validation is driven only by the schemas added to the settings; the input reader
                 // does not resolve external resources.
                 objReader.XmlResolver = null;
@@ -173,9 +176,14 @@ namespace DORMERIX.PRO.XML
             }
             catch (Exception ex)
             {
-                // A parse or I/O error counts as invalid, but ErrorValid is left unchanged, so it
-                // may still hold an earlier message or null.
+                // A parse or I/O error counts as invalid, and its message goes to ErrorValid.
+                ErrorValid = ex.Message;
                 _validation = false;
+            }
+            finally
+            {
+                if (objReader != null) objReader.Close();
+                if (schemaIS != null) schemaIS.Close();
             }
 
             return _validation;
@@ -189,9 +197,12 @@ namespace DORMERIX.PRO.XML
         /// <returns></returns>
         public bool ValidateXml(String xmlStream, string XsdStream)
         {
+            _validation = true;
+            XmlReader schemaIS = null;
+            XmlTextReader objReader = null;
             try
             {
-                XmlReader schemaIS = new XmlTextReader(XsdStream);
+                schemaIS = new XmlTextReader(XsdStream);
                 var schemas = new XmlSchemaSet();
                 schemas.Add(null, schemaIS);
 
@@ -206,7 +217,7 @@ namespace DORMERIX.PRO.XML
                 settings.ValidationEventHandler += Settings_ValidationEventHandler;
 
                 //inicializa a instancia para a leitura do arquivo xml para ser validado
-                XmlTextReader objReader = new XmlTextReader(xmlStream);
+                objReader = new XmlTextReader(xmlStream);
                 objReader.XmlResolver = null;
 
                 //instancia o validador
@@ -222,7 +233,13 @@ namespace DORMERIX.PRO.XML
             }
             catch (Exception ex)
             {
+                ErrorValid = ex.Message;
                 _validation = false;
+            }
+            finally
+            {
+                if (objReader != null) objReader.Close();
+                if (schemaIS != null) schemaIS.Close();
             }
 
             return _validation;
@@ -237,8 +254,7 @@ namespace DORMERIX.PRO.XML
         public bool ValidateXml(Stream xmlStream, Stream XsdStream)
         {
             // Uses a local result, so the outcome of earlier calls does not carry over; schema
-            // errors still fall through to the shared _validation flag, which this overload does
-            // not return.
+            // errors set both the shared _validation flag and this local result.
             var bRetorno = true;
             try
             {
@@ -250,7 +266,7 @@ namespace DORMERIX.PRO.XML
                 var settings = new XmlReaderSettings();
                 settings.ValidationType = ValidationType.Schema;
                 settings.Schemas.Add(schemas);
-                settings.ValidationEventHandler += Settings_ValidationEventHandler;
+                settings.ValidationEventHandler += (o, e) => { Settings_ValidationEventHandler(o, e); bRetorno = false; };
 
                 //inicializa a instancia para a leitura do arquivo xml para ser validado
                 var objReader = new XmlTextReader(xmlStream);
@@ -289,9 +305,10 @@ namespace DORMERIX.PRO.XML
 
             try
             {
-                // Opens with FileMode.Open, so a missing file throws and is reported as invalid.
-                FileStream xmlstream = new FileStream(xmlPath, FileMode.Open);
-                bretorno = ValidateXml(xmlstream, streamxsd);
+                // Opens with FileMode.Open for reading only, so a missing file throws and is
+                // reported as invalid.
+                using (FileStream xmlstream = new FileStream(xmlPath, FileMode.Open, FileAccess.Read))
+                    bretorno = ValidateXml(xmlstream, streamxsd);
             }
             catch (Exception ex)
             {
