@@ -55,12 +55,13 @@ namespace DORMERIX.PRO.XML
 
                 var win = Window.DomWindow;
                 var webPrint = Xpcom.QueryInterface<nsIWebBrowserPrint>(win);
-                // Printing failures are swallowed, so the caller gets no indication that nothing
-                // was printed.
+                // Printing failures are logged and shown to the user in a message box.
                 webPrint.Print(printer, null);
             }
             catch (Exception ex)
             {
+                Log.WriteLog(this, System.Reflection.MethodInfo.GetCurrentMethod().Name, ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -79,10 +80,10 @@ namespace DORMERIX.PRO.XML
         public bool ExportToPdf()
         {
             var dialog = new SaveFileDialog {Filter = "pdf|*.pdf"};
-            // The timestamp in the name uses "hh", a 12-hour clock, so a morning and an evening
-            // export differ only in the fractional seconds.
+            // The timestamp in the name uses "HH", a 24-hour clock, so a morning and an evening
+            // export get different names.
             dialog.FileName = string.Format("SAFT_{0}.pdf",
-                DateTime.Now.ToString("yyyyMMddhhmmssfffffff"));
+                DateTime.Now.ToString("yyyyMMddHHmmssfffffff"));
 
             // The file is opened with its associated viewer only when the export reports success.
             if (dialog.ShowDialog() == DialogResult.OK)
