@@ -98,6 +98,7 @@ namespace DORMERIX.PRO.XML
         {
             OpenFileDialog o_OpenFile = new OpenFileDialog();
             o_OpenFile.Filter = "XML hoặc XSL|*.xml;*.xsl";
+            o_OpenFile.InitialDirectory = string.IsNullOrEmpty(txtXML.Text) ? txtXSL.Text : txtXML.Text;
             DialogResult res = o_OpenFile.ShowDialog();
             if (res== DialogResult.OK)
             {
