@@ -99,6 +99,7 @@ namespace DORMERIX.PRO.XML
         {
             OpenFileDialog keyFile = new OpenFileDialog();
             keyFile.Filter = "Файлы файлы XML (.xml)|*.xml;*.xsl|Все файлы (*.*)|*.*";
+            keyFile.InitialDirectory = string.IsNullOrEmpty(this.txtXML.Text) ? this.txtXSL.Text : this.txtXML.Text;
             if (keyFile.ShowDialog() == DialogResult.OK)
             {
                 // The extension is lowercased so ".XML" and ".xml" match alike. Any other
