@@ -53,5 +53,20 @@ namespace Tests.ProXml
             Assert.False(generator.ValidateXml(path, xsd));
             Assert.Contains("SoTien", generator.ErrorValid);
         }
+
+        [Fact]
+        public void EachValidationJudgesOnlyItsOwnFile()
+        {
+            string bad = Path.Combine(dir, "bad.xml");
+            string good = Path.Combine(dir, "good.xml");
+            File.WriteAllText(bad, "<ProXmlDeclaration><MaDVi>DV1</MaDVi><SoTien>abc</SoTien></ProXmlDeclaration>");
+            File.WriteAllText(good, "<ProXmlDeclaration><MaDVi>DV1</MaDVi><SoTien>5</SoTien></ProXmlDeclaration>");
+
+            var generator = new GenerateXML();
+            Assert.False(generator.ValidateXml(bad, xsd));
+            Assert.True(generator.ValidateXml(good, xsd));
+            using (var schema = File.OpenRead(xsd))
+                Assert.False(new GenerateXML().ValidateXml(bad, schema));
+        }
     }
 }

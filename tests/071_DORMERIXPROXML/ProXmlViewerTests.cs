@@ -50,6 +50,45 @@ namespace Tests.ProXml
             }
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void FileThatCannotBeRenderedIsShownAsItIs(bool afterARenderedFile)
+        {
+            string good = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".xml");
+            string path = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".xml");
+            File.WriteAllText(good, "<HSoThueDTu><TTinChung><maTKhai>01/GTGT</maTKhai><tenNNT>Cong ty C</tenNNT></TTinChung></HSoThueDTu>");
+            File.WriteAllText(path, "<HSoThueDTu><TTinChung><tenNNT>Cong ty E</tenNNT></TTinChung>");
+            try
+            {
+                using (var viewer = new Viewer_bk { IsTestView = true, AllowChoiceFile = true })
+                {
+                    viewer.Show();
+                    if (afterARenderedFile)
+                        Assert.NotNull(ShowAndFind(viewer, good, "<td>Cong ty C</td>"));
+                    Assert.NotNull(ShowAndFind(viewer, path, "Cong ty E"));
+                }
+            }
+            finally
+            {
+                File.Delete(good);
+                File.Delete(path);
+            }
+        }
+
+        private static XmlBrowser ShowAndFind(Viewer_bk viewer, string path, string text)
+        {
+            Assert.True(viewer.ViewXMLFile(path));
+            XmlBrowser browser = null;
+            var clock = Stopwatch.StartNew();
+            while (browser == null && clock.ElapsedMilliseconds < 15000)
+            {
+                Application.DoEvents();
+                browser = Find<XmlBrowser>(viewer, b => b.Visible && b.DocumentText != null && b.DocumentText.Contains(text));
+            }
+            return browser;
+        }
+
         [Fact]
         public void SettlementWithVatPartIsShownAsTwoDeclarations()
         {
