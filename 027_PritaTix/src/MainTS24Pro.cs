@@ -606,15 +606,17 @@ namespace PritaTix
                 {
                     m.X -= movepoint;
                     // Going forward, the page stops once it has moved a full panel width, and it
-                    // is snapped to exactly −Width.
-                    if (conx - m.X >= pnelContent.Width)
+                    // is snapped to exactly −Width. End is set only after the last report, as
+                    // the worker ends on End and takes no report after that.
+                    bool last = conx - m.X >= pnelContent.Width;
+                    if (last)
                     {
                         m.X = -pnelContent.Width;
-                        m.End = true;
                     }
                     b.ReportProgress(0, m);
-                    if (m.End)
+                    if (last)
                     {
+                        m.End = true;
                         t.Stop();
                     }
                 }
