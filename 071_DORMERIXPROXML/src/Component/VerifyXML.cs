@@ -173,7 +173,6 @@ namespace DORMERIX.PRO.XML.Component
                     {
                         iCountLine++;
                     }
-                    reader.Close();
                 }
                 // A file that cannot be opened or read throws and ends in false, with the
                 // exception's message added to ErrorMsg.

@@ -275,7 +275,6 @@ namespace DORMERIX.PRO.XML.Component
                     XmlReader inputxmlReader = XmlReader.Create(nodereader, inputreaderSettings);
                     myXslTrans.Transform(inputxmlReader, writer);
                     writer.Flush();
-                    writer.Close();
                 }
                 return tempName;
             }

@@ -129,10 +129,7 @@ namespace elraRia.XMLViewer.Component
                 settings.ValidationFlags |= XmlSchemaValidationFlags.ReportValidationWarnings;
                 settings.ValidationEventHandler += new ValidationEventHandler(HandleValidationError);
                 using (XmlReader reader = XmlReader.Create(xmlPath, settings))
-                {
                     while (reader.Read()) ;
-                    reader.Close();
-                }
 
                 if (CountError == 0) return true;
                 return false;
