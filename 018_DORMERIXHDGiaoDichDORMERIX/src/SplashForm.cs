@@ -13,8 +13,14 @@ namespace DORMERIX.HDGiaoDichDORMERIX
     public class SplashForm
     {
         static WaitDialogForm _splash;
+        static readonly object _lock = new object();
+        static bool _closeRequested;
         public static void ShowSplashScreen()
         {
+            lock (_lock)
+            {
+                _closeRequested = false;
+            }
             Thread _splashThread = new Thread(new ThreadStart(OpenShowSplash));
             // Background thread so an open splash cannot keep the process alive.
             _splashThread.IsBackground = true;
@@ -28,6 +34,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX
             {
                 _splash = new WaitDialogForm();
                 _splash.TopMost = true;
+                _splash.Shown += SplashShown;
                 // ShowDialog blocks and runs the message loop for this thread until closed.
                 _splash.ShowDialog();
             }
@@ -36,14 +43,31 @@ namespace DORMERIX.HDGiaoDichDORMERIX
             }
         }
 
+        private static void SplashShown(object sender, EventArgs e)
+        {
+            lock (_lock)
+            {
+                if (_closeRequested)
+                    ((Form)sender).Close();
+            }
+        }
+
         /// <summary>
-        /// Calling this before the splash thread has created the form leaves _splash null; the
-        /// exception is swallowed and nothing closes.
+        /// Calling this before the splash thread has shown the form records the request, and the
+        /// form closes itself as soon as it is shown.
         /// </summary>
         public static void CloseSplashScreen()
         {
             try
             {
+                WaitDialogForm splash;
+                lock (_lock)
+                {
+                    _closeRequested = true;
+                    splash = _splash;
+                    if (splash == null || !splash.IsHandleCreated)
+                        return;
+                }
                 if (_splash.InvokeRequired)
                 {
                     // The form belongs to the splash thread, so closing must be marshalled there.
