@@ -109,13 +109,13 @@ namespace DORMERIX.HDGiaoDichDORMERIX.XML
         {
             try
             {
-                System.IO.StreamReader xmlStream = new System.IO.StreamReader(xmlpath);
-                System.Xml.Serialization.XmlSerializer xmlDeserializer = new System.Xml.Serialization.XmlSerializer(typeof(T));
-                T deserializedT = (T)xmlDeserializer.Deserialize(xmlStream);
-                // Close is skipped when Deserialize throws, so the file stays open until the
-                // reader is finalized.
-                xmlStream.Close();
-                return deserializedT;
+                using (System.IO.StreamReader xmlStream = new System.IO.StreamReader(xmlpath))
+                {
+                    System.Xml.Serialization.XmlSerializer xmlDeserializer = new System.Xml.Serialization.XmlSerializer(typeof(T));
+                    T deserializedT = (T)xmlDeserializer.Deserialize(xmlStream);
+                    // The using block releases the file even when Deserialize throws.
+                    return deserializedT;
+                }
             }
             catch(Exception e)
             {
