@@ -35,6 +35,7 @@ namespace App.Credentials
                 catch
                 {
                     entries = new ArrayList();
+                    File.Copy(filePath, filePath + ".bak", true);
                     BinarySerialization.Serialize(filePath, entries);
                 }
             }
@@ -42,7 +43,7 @@ namespace App.Credentials
 
         public bool TryAdd(UserDatas entry)
         {
-            if (!HasCredential(entry.GetUserName(), entry.GetPassword()))
+            if (!HasUserName(entry.GetUserName()))
             {
                 entry.SetPassword(EncryptorDecryptor.Encrypt(entry.GetPassword()));
                 entries.Add(entry);
@@ -58,6 +59,19 @@ namespace App.Credentials
             foreach (UserDatas entry in entries)
             {
                 if (entry.GetUserName() == userName && EncryptorDecryptor.Decrypt(entry.GetPassword()) == password)
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+        private bool HasUserName(string userName)
+        {
+            foreach (UserDatas entry in entries)
+            {
+                if (entry.GetUserName() == userName)
                 {
                     return true;
                 }
