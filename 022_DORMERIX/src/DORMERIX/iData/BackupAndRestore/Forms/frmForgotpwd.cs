@@ -74,6 +74,7 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
                                     rng.GetBytes(buffer);
                                     newPass = 111111 + (int)(BitConverter.ToUInt32(buffer, 0) % (uint)(999999 - 111111));
                                 }
+                                string oldPass = user2.Pass;
                                 user2.Pass = DORMERIX.TO.Commons.Common.EncrypMD5(newPass.ToString());
                                 if (user2.SaveUpdate() > 0)
                                 {
@@ -89,6 +90,8 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
                                         base.DialogResult = DialogResult.OK;
                                         return;
                                     }
+                                    user2.Pass = oldPass;
+                                    user2.SaveUpdate();
                                 }
                                 DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Hand, "Đổi mật khẩu tạm thời thất bại");
                             }
@@ -104,6 +107,7 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
             {
                 DORMERIX.TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, exception.Message);
                 DORMERIX.TO.Commons.Common.CloseWaitDialog();
+                DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Hand, "Đổi mật khẩu tạm thời thất bại");
             }
         }
 
