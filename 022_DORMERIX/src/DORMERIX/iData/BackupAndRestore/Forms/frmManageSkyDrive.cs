@@ -123,6 +123,7 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
                     // buttons stay disabled until RunWorkerCompleted re-enables them.
                     pc_Footer.Visible = isRunning = true;
                     btn_Dong.Enabled = btn_DongY.Enabled = false;
+                    lstIndex.Clear();
                     bgrWorker.RunWorkerAsync();
                 }
                 else
@@ -309,7 +310,13 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
                 // Only rows whose check cell holds the checked value are sent for deletion.
                 DataRow[] drArr = dtSource.Select("CHECKED='Ch?n'");
 
-                probar_Excute.EditValue = 0;
+                string sUser = "", sPass = "";
+                Invoke((MethodInvoker)delegate
+                {
+                    probar_Excute.EditValue = 0;
+                    sUser = txt_TenDN.Text;
+                    sPass = txt_MatKhau.Text;
+                });
 
                 int iIndex = 0;
 
@@ -317,6 +324,7 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
 
                 for (int i = 0; i < loop; i++)
                 {
+                    if (bgrWorker.CancellationPending) return -3;
                     DataRow row = drArr[i];
                     // Progress is taken before each delete, from the share of files already done.
                     // With 4 files the reports are 0, 25, 50 and 75. The bar only reaches 100 when
@@ -324,7 +332,7 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
                     iIndex = Convert.ToInt32(Math.Round((Convert.ToDouble((i))/ Convert.ToInt32(loop))* 100, MidpointRounding.AwayFromZero));
 
                     bgrWorker.ReportProgress(iIndex, "Chu?n bu x˘a file " + row["FILENAME"].ToString());
-                    int i_DeleteFileSky = skyclient.DeleteFileSky("32003375", txt_TenDN.Text, txt_MatKhau.Text, row["FOLDER"].ToString(), row["FILENAME"].ToString());
+                    int i_DeleteFileSky = skyclient.DeleteFileSky("32003375", sUser, sPass, row["FOLDER"].ToString(), row["FILENAME"].ToString());
 
                     // The loop stops at the first file the client does not report as deleted (a
                     // result other than 1). Files after it are not attempted.
@@ -417,6 +425,11 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
 
         private void bgrWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (bgrWorker.CancellationPending)
+            {
+                isRunning = false;
+                return;
+            }
             // A result of 1 means every selected file was deleted. Any other value, or no result,
             // shows the error message.
             if (e.Result != null)
