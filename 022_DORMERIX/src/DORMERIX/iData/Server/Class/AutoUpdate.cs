@@ -8,6 +8,7 @@ using System.Security.Cryptography;
 using System.ComponentModel;
 using DORMERIX.TO.Commons;
 using System.Diagnostics;
+using System.Threading;
 
 namespace DORMERIX.iData.Server.Class
 {
@@ -40,6 +41,7 @@ namespace DORMERIX.iData.Server.Class
 
         // Variables
         protected bool Downloading = false;
+        private bool copyFailed = false;
 
         public AutoUpdate()
             : base()
@@ -84,6 +86,7 @@ namespace DORMERIX.iData.Server.Class
         public bool OnCheckUpdate(bool wait = false)
         {
             bool dowloaded = false;
+            ManualResetEvent done = new ManualResetEvent(false);
             //kiem tra co update moi ko
             BackgroundWorker worker = new BackgroundWorker()
             {
@@ -181,6 +184,7 @@ namespace DORMERIX.iData.Server.Class
                     Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, x.Message);
                 }
                 e.Result = dowloaded;
+                done.Set();
             };
             worker.ProgressChanged += (o, e) =>
             {
@@ -199,6 +203,7 @@ namespace DORMERIX.iData.Server.Class
                 if (RunWorkerCompleted != null) RunWorkerCompleted(this, e);
             };
             worker.RunWorkerAsync();
+            if (wait) done.WaitOne();
             return dowloaded;
         }
 
@@ -230,8 +235,11 @@ namespace DORMERIX.iData.Server.Class
         public void UpdateCommit()
         {
             if (!IsDowloading)
+            {
+                copyFailed = false;
                 DirectoryCopy(TempLocation, ProgramPath, true);
-            DeleteTemp();
+                if (!copyFailed) DeleteTemp();
+            }
         }
 
         public void DirectoryCopy(string sourceDirName, string destDirName, bool copySubDirs)
@@ -256,7 +264,11 @@ namespace DORMERIX.iData.Server.Class
                         {
                             file.CopyTo(temppath, true);
                         }
-                        catch { }
+                        catch (Exception x)
+                        {
+                            copyFailed = true;
+                            Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, file.Name + " : " + x.Message);
+                        }
                     }
                     // If copying subdirectories, copy them and their contents to new location
                     if (copySubDirs)
@@ -271,6 +283,7 @@ namespace DORMERIX.iData.Server.Class
             }
             catch (Exception ex)
             {
+                copyFailed = true;
                 Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message); 
             }
         }
