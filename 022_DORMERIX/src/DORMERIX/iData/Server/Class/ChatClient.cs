@@ -36,11 +36,11 @@ namespace DORMERIX.iData.Server.Class
             //username is saved to the field UserName of the object
             UserName = UsrName;
 
+            s = Server;
             //new thread for the function that recieves the message continously
             MessageRecieverThread = new Thread(ReceiveMessages);
             //start the thread
             MessageRecieverThread.Start();
-            s = Server;
         }
 
         //constructor when we do not connect : Share Key with server
@@ -50,11 +50,11 @@ namespace DORMERIX.iData.Server.Class
             //tcp client is assigned to the field tcpClient of this object
             tcpClient = client;
 
+            s = Server;
             //new thread for the function that recieves the message continously
             MessageRecieverThread = new Thread(ReceiveMessages);
             //start the thread
             MessageRecieverThread.Start();
-            s = Server;
         }
 
         private void OfflineMessagesCheck()
@@ -76,17 +76,19 @@ namespace DORMERIX.iData.Server.Class
                         {
                             string sender = Path.GetFileNameWithoutExtension(file);
                             StreamReader sr = new StreamReader(file);
+                            bool sent = true;
                             do
                             {
 
                                 string m = sr.ReadLine();
                                 string MessageText = "FROM\n" + sender + "\n" + m + "\n";
                                 Thread.Sleep(2000);
-                                SendMessage(tcpClient, MessageText, UserName);
+                                sent = SendOfflineMessage(MessageText);
                             }
-                            while (sr.Peek() != -1);
+                            while (sent && sr.Peek() != -1);
                             sr.Close();
-                            File.Delete(file);
+                            if (sent)
+                                File.Delete(file);
                         }
                     }
                 }
@@ -132,6 +134,7 @@ namespace DORMERIX.iData.Server.Class
                 //stream reader to read the message send by the client via the tcp client
                 streamReader = new StreamReader(tcpClient.GetStream());
 
+            ReadNext:
                 //string holds the message currently being sent
                 string RawMessage = null;
 
@@ -156,7 +159,8 @@ namespace DORMERIX.iData.Server.Class
 
                 if (RawMessage.StartsWith("TO=#"))
                 {
-                    MessageBox.Show(RawMessage);
+                    string ShownMessage = RawMessage;
+                    new Thread(() => MessageBox.Show(ShownMessage)).Start();
 
                     MessageSender = RawMessage.Substring(7, RawMessage.IndexOf("BD") - 7);
                     RecievingUser = RawMessage.Substring(RawMessage.IndexOf("BD") + 1 + 1, RawMessage.IndexOf("EN") - RawMessage.IndexOf("BD") - 2);
@@ -192,8 +196,8 @@ namespace DORMERIX.iData.Server.Class
                 }
                 else if (RawMessage.StartsWith("BD="))
                 {
-                    MessageSender = RawMessage.Substring(7, RawMessage.IndexOf("BD") - 7);
-                    RecievingUser = RawMessage.Substring(RawMessage.IndexOf("BD") + 1 + 1, RawMessage.IndexOf("EN") - RawMessage.IndexOf("BD") - 2);
+                    MessageSender = RawMessage.Substring(7, RawMessage.IndexOf("BD", 7) - 7);
+                    RecievingUser = RawMessage.Substring(RawMessage.IndexOf("BD", 7) + 1 + 1, RawMessage.IndexOf("EN") - RawMessage.IndexOf("BD", 7) - 2);
                     MessageBody = RawMessage.Substring(RawMessage.IndexOf("EN") + 1 + 1, RawMessage.Length - 3 - RawMessage.IndexOf("EN"));
 
                     MessageType = RawMessage.Substring(0, 6);
@@ -218,6 +222,7 @@ namespace DORMERIX.iData.Server.Class
                         StreamReader InputFile = new StreamReader(Application.StartupPath + "\\" + MessageSender + ".txt");
 
                         string MessageToSend = InputFile.ReadToEnd();
+                        InputFile.Close();
 
                         TcpClient usr = ribMain.GetTcpClient(RecievingUser);
 
@@ -233,14 +238,13 @@ namespace DORMERIX.iData.Server.Class
                 {
                     Disconnect();
                 }
-                streamReader = null;
                 if (Flag == 0)
                 {
                     Thread OfflineMessageShare = new Thread(OfflineMessagesCheck);
                     OfflineMessageShare.Start();
                     Flag = 1;
                 }
-                ReceiveMessages();
+                goto ReadNext;
             }
             //disconnect in case of exceptions
             catch
@@ -253,6 +257,23 @@ namespace DORMERIX.iData.Server.Class
         private static bool IsFileName(string name)
         {
             return !string.IsNullOrEmpty(name) && name != "." && name != ".." && name.IndexOfAny(Path.GetInvalidFileNameChars()) < 0;
+        }
+
+        //sends one stored message to this user and tells whether it went out
+        private bool SendOfflineMessage(string MessageText)
+        {
+            try
+            {
+                StreamWriter clientStreamWriter = new StreamWriter(tcpClient.GetStream());
+                clientStreamWriter.WriteLine(RSAEncryption.EncryptMessage(MessageText, UserName));
+                clientStreamWriter.Flush();
+                return true;
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("ERROR : " + e.ToString());
+                return false;
+            }
         }
 
         //function to disconnect a specific user
