@@ -159,7 +159,7 @@ namespace DORMERIX.iData.Server.Class
                 sPathFile = BaseParam.SavePath + @"\" + spawProID + @"\" + DateTime.Now.ToString("dd-MM-yyyy") + @"\" + ufile.ComputerName;
                 if (!IsInsideFolder(BaseParam.SavePath + @"\" + spawProID, sPathFile)) return false;
                 if (!Directory.Exists(sPathFile)) Directory.CreateDirectory(sPathFile);
-                sPath = spawProID + @"_" + ufile.ComputerName + @"_" + ufile.DateTime_BK.ToString("dd-MM-yyyy") + @"_" + ufile.DateTime_BK.ToString("hh-mm") + @"_Phiên bản " + ufile.DateTime_BK.ToString("yyyy") + @"-" + ufile.DateTime_BK.ToString("MM") + @"-" + ufile.DateTime_BK.ToString("dd") + ufile.typeFile;
+                sPath = spawProID + @"_" + ufile.ComputerName + @"_" + ufile.DateTime_BK.ToString("dd-MM-yyyy") + @"_" + ufile.DateTime_BK.ToString("HH-mm") + @"_Phiên bản " + ufile.DateTime_BK.ToString("yyyy") + @"-" + ufile.DateTime_BK.ToString("MM") + @"-" + ufile.DateTime_BK.ToString("dd") + ufile.typeFile;
                 if (!IsInsideFolder(sPathFile, sPathFile + @"\" + sPath)) return false;
 
                 using (BinaryWriter oFile = new BinaryWriter(File.Open(sPathFile + @"\" + sPath, FileMode.Create)))
@@ -171,7 +171,7 @@ namespace DORMERIX.iData.Server.Class
                 oBkLog.PATHNOTROOT = sPathFile.Replace(BaseParam.SavePath, "") + @"\" + sPath;
                 oBkLog.FILENAME = ufile.Filename;
                 oBkLog.FILEPATH = sPathFileLocal;
-                oBkLog.DATETIMEBK = ufile.DateTime_BK.ToString("yyyy/MM/dd hh:mm:ss");
+                oBkLog.DATETIMEBK = ufile.DateTime_BK.ToString("yyyy/MM/dd HH:mm:ss");
                 oBkLog.SIZEBK = ufile.Size_BK.ToString();
                 oBkLog.CLIENTNAME = ufile.ComputerName;
                 oBkLog.CLIENTIP = ufile.UserIP;
@@ -255,7 +255,7 @@ namespace DORMERIX.iData.Server.Class
                     oTo.MaSoThue = temp.MaSoThue;
                     oTo.MaToKhai = temp.MaToKhai;
                     oTo.TenToKhai = temp.TenToKhai;
-                    oTo.NgayGui = temp.NgayGui.ToString("yyyy/MM/dd hh:mm:ss");
+                    oTo.NgayGui = temp.NgayGui.ToString("yyyy/MM/dd HH:mm:ss");
                     oTo.KyTinhThue = temp.KyTinhThue;
                     if (!oTo.Insert())
                         return false;
@@ -316,7 +316,7 @@ namespace DORMERIX.iData.Server.Class
                     sPathFile = BaseParam.SavePath + @"\" + spawProID + @"\" + DateTime.Now.ToString("dd-MM-yyyy") + @"\" + ufile[i].ComputerName + @"\" + spawType;
                     if (!IsInsideFolder(BaseParam.SavePath + @"\" + spawProID, sPathFile)) return false;
                     if (!Directory.Exists(sPathFile)) Directory.CreateDirectory(sPathFile);
-                    sPath = spawType + @"_" + spawProID + @"_" + ufile[i].ComputerName + @"_" + phhd.KYHIEUMHD.Replace("/", "-") + @"_" + phhd.KYHIEUHD.Replace("/", "-") + @"_" + phhd.MASOTHUECTY + @"_" + ufile[i].DateTime_BK.ToString("dd-MM-yyyy") + @"_" + ufile[i].DateTime_BK.ToString("hh-mm") + @"_Phiên bản " + ufile[i].DateTime_BK.ToString("yyyy") + @"-" + ufile[i].DateTime_BK.ToString("MM") + @"-" + ufile[i].DateTime_BK.ToString("dd") + ufile[i].typeFile;
+                    sPath = spawType + @"_" + spawProID + @"_" + ufile[i].ComputerName + @"_" + phhd.KYHIEUMHD.Replace("/", "-") + @"_" + phhd.KYHIEUHD.Replace("/", "-") + @"_" + phhd.MASOTHUECTY + @"_" + ufile[i].DateTime_BK.ToString("dd-MM-yyyy") + @"_" + ufile[i].DateTime_BK.ToString("HH-mm") + @"_Phiên bản " + ufile[i].DateTime_BK.ToString("yyyy") + @"-" + ufile[i].DateTime_BK.ToString("MM") + @"-" + ufile[i].DateTime_BK.ToString("dd") + ufile[i].typeFile;
                     if (!IsInsideFolder(sPathFile, sPathFile + @"\" + sPath)) return false;
 
                     using (BinaryWriter oFile = new BinaryWriter(File.Open(sPathFile + @"\" + sPath, FileMode.Create)))
@@ -445,7 +445,7 @@ namespace DORMERIX.iData.Server.Class
                         sClause = " WHERE MASOTHUECTY = '" + EscapeSql(sTTKyTinhThue.MaSoThue) + "' AND THANGTINHTHUE = " + sTTKyTinhThue.ThangTinhThue + " AND NAMTINHTHUE = " + sTTKyTinhThue.NamTinhThue + " ";
                         break;
                     case OptionCondition.B:
-                        sClause = " WHERE MASOTHUECTY = '" + EscapeSql(sTTKyTinhThue.MaSoThue) + "' AND NGAYTHANGNAMDIEUCHINH >= '" + Common.FomatDate(sTTKyTinhThue.TuNgay).ToString("dd/MM/yyyy") + "' AND NGAYTHANGNAMDIEUCHINH <= '" + Common.FomatDate(sTTKyTinhThue.DenNgay).ToString("dd/MM/yyyy") + "' ";
+                        sClause = " WHERE MASOTHUECTY = '" + EscapeSql(sTTKyTinhThue.MaSoThue) + "' AND NGAYTHANGNAMDIEUCHINH >= '" + Common.FomatDate(sTTKyTinhThue.TuNgay).ToString("yyyy/MM/dd") + "' AND NGAYTHANGNAMDIEUCHINH <= '" + Common.FomatDate(sTTKyTinhThue.DenNgay).ToString("yyyy/MM/dd") + "' ";
                         break;
                 }
                 sWhere = "SELECT * FROM " + objRow.TableName + sClause;
@@ -479,7 +479,8 @@ namespace DORMERIX.iData.Server.Class
                     if (!String.IsNullOrEmpty(tr.NGAYMATHOADON)) tr.NGAYMATHOADON = UtilCommon.ConvertDatetime(tr.NGAYMATHOADON).ToString("dd/MM/yyyy");
                     if (!String.IsNullOrEmpty(tr.NGAYTHANGNAMDIEUCHINH)) tr.NGAYTHANGNAMDIEUCHINH = UtilCommon.ConvertDatetime(tr.NGAYTHANGNAMDIEUCHINH).ToString("dd/MM/yyyy");
                     UtilCommon.fncSetValueFromStructToClass(tr, objRow);
-                    objRow.Insert();
+                    if (!objRow.Insert())
+                        return false;
                 }
                 return true;
             }
@@ -503,7 +504,7 @@ namespace DORMERIX.iData.Server.Class
                         sClause = " WHERE MASOTHUECTY = '" + EscapeSql(sTTKyTinhThue.MaSoThue) + "' AND THANGTINHTHUE = " + sTTKyTinhThue.ThangTinhThue + " AND NAMTINHTHUE = " + sTTKyTinhThue.NamTinhThue + " ";
                         break;
                     case OptionCondition.B:
-                        sClause = " WHERE MASOTHUECTY = '" + EscapeSql(sTTKyTinhThue.MaSoThue) + "' AND NGAYHD >= '" + Common.FomatDate(sTTKyTinhThue.TuNgay).ToString("dd/MM/yyyy") + "' AND NGAYHD <= '" + Common.FomatDate(sTTKyTinhThue.DenNgay).ToString("dd/MM/yyyy") + "' ";
+                        sClause = " WHERE MASOTHUECTY = '" + EscapeSql(sTTKyTinhThue.MaSoThue) + "' AND NGAYHD >= '" + Common.FomatDate(sTTKyTinhThue.TuNgay).ToString("yyyy/MM/dd") + "' AND NGAYHD <= '" + Common.FomatDate(sTTKyTinhThue.DenNgay).ToString("yyyy/MM/dd") + "' ";
                         break;
                 }
                 sWhere = "SELECT * FROM " + objRow.TableName + sClause;
@@ -535,7 +536,8 @@ namespace DORMERIX.iData.Server.Class
                     if (!String.IsNullOrEmpty(tr.NGAYHD)) tr.NGAYHD = UtilCommon.ConvertDatetime(tr.NGAYHD).ToString("dd/MM/yyyy");
                     if (!String.IsNullOrEmpty(tr.NGAYGHISO)) tr.NGAYGHISO = UtilCommon.ConvertDatetime(tr.NGAYGHISO).ToString("dd/MM/yyyy");
                     UtilCommon.fncSetValueFromStructToClass(tr, objRow);
-                    objRow.Insert();
+                    if (!objRow.Insert())
+                        return false;
                 }
                 return true;
             }
@@ -681,7 +683,7 @@ namespace DORMERIX.iData.Server.Class
                         sClause = " WHERE MASOTHUECTY = '" + EscapeSql(sTTKyTinhThue.MaSoThue) + "' AND THANGTINHTHUE = " + sTTKyTinhThue.ThangTinhThue + " AND NAMTINHTHUE = " + sTTKyTinhThue.NamTinhThue + " ";
                         break;
                     case OptionCondition.B:
-                        sClause = " WHERE MASOTHUECTY = '" + EscapeSql(sTTKyTinhThue.MaSoThue) + "' AND (NGAYTBPH >= '" + Common.FomatDate(sTTKyTinhThue.TuNgay).ToString("dd/MM/yyyy") + "' AND NGAYTBPH <= '" + Common.FomatDate(sTTKyTinhThue.DenNgay).ToString("dd/MM/yyyy") + "') ";
+                        sClause = " WHERE MASOTHUECTY = '" + EscapeSql(sTTKyTinhThue.MaSoThue) + "' AND (NGAYTBPH >= '" + Common.FomatDate(sTTKyTinhThue.TuNgay).ToString("yyyy/MM/dd") + "' AND NGAYTBPH <= '" + Common.FomatDate(sTTKyTinhThue.DenNgay).ToString("yyyy/MM/dd") + "') ";
                         break;
                 }
                 sWhere = "SELECT * FROM " + objRow.TableName + sClause;
@@ -718,7 +720,8 @@ namespace DORMERIX.iData.Server.Class
                     if (!String.IsNullOrEmpty(phhd.NGAYTBPH)) phhd.NGAYTBPH = UtilCommon.ConvertDatetime(phhd.NGAYTBPH).ToString("dd/MM/yyyy");
                     UtilCommon.fncSetValueFromStructToClass(phhd, objRow);
                     if (SaveFilePHHD(_lstArrUserFile[iCountArr], ref objRow))
-                        objRow.Insert();
+                        if (!objRow.Insert())
+                            return false;
                     iCountArr++;
                 }
                 return true;
@@ -778,7 +781,8 @@ namespace DORMERIX.iData.Server.Class
                 {
                     iDataLink.ToKhaiHaiQuan tkhq = fr;
                     UtilCommon.fncSetValueFromStructToClass(tkhq, objRow);
-                    objRow.Insert();
+                    if (!objRow.Insert())
+                        return false;
                 }
                 return true;
             }
@@ -1043,7 +1047,7 @@ namespace DORMERIX.iData.Server.Class
                         if (sLOAIHINHKY.Contains(oThongTinDangKy.LOAIHINH))
                         {
                             retVal = SignAcction(oThongTinDangKy.MASOTHUE, sSERIAL_TOKEN, oBoundary, oChuoiKy, ref oResult);
-                            InsToKhai(oToKhai);
+                            if (oResult) InsToKhai(oToKhai);
                         }
                         else return "TruyCap";
                     }
@@ -1082,6 +1086,7 @@ namespace DORMERIX.iData.Server.Class
                         && item.SerialNumber.Equals(oSerial.Trim()))
                         mX509 = item;
                 }
+                store.Close();
                 if (mX509 != null)
                 {
                     if (DateTime.Compare(mX509.NotAfter, DateTime.Now) < 0)
@@ -1099,6 +1104,8 @@ namespace DORMERIX.iData.Server.Class
                     try
                     {
                         sSignature = Sign(data, mX509);
+                        if (sSignature == null)
+                            return "exceptions";
                         oBoundary = "--" + oBoundary;
                         sResult = GetText(oBoundary, strContentSigned, sSignature);
                         oResult = true;
@@ -1205,6 +1212,7 @@ namespace DORMERIX.iData.Server.Class
                         && item.SerialNumber.Equals(oSerial.Trim()))
                         mX509 = item;
                 }
+                store.Close();
                 if (mX509 != null)
                 {
                     System.Security.Cryptography.Oid oid = new System.Security.Cryptography.Oid("1.2.840.113549.1.7.1");
@@ -1231,7 +1239,7 @@ namespace DORMERIX.iData.Server.Class
                 DORMERIX.TO.Commons.Log.WriteLog(MethodInfo.GetCurrentMethod().Name, ex.Message);
                 return false;
             }
-            return true;
+            return false;
         }
 
         public void InsToKhai(iHQ_ToKhaiHaiQuanData oToKhai)
@@ -1247,7 +1255,7 @@ namespace DORMERIX.iData.Server.Class
                 objRow.MATOKHAI = oToKhai.MATOKHAI;
                 objRow.LOAITOKHAI = oToKhai.LOAITOKHAI;
                 objRow.NOIDUNG = oToKhai.NOIDUNG;
-                objRow.NGAYGUI = DateTime.Now.ToString("yyyy/MM/dd hh:mm:ss");
+                objRow.NGAYGUI = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
                 objRow.Insert();
             }
             catch (Exception e)
