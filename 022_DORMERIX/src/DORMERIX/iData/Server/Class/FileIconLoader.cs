@@ -15,6 +15,9 @@ namespace DORMERIX.iData.Server.Class
             uint cbSizeFileInfo,
             uint uFlags);
 
+        [DllImport("user32.dll")]
+        static extern bool DestroyIcon(IntPtr hIcon);
+
         public static System.Drawing.Icon GetFileIcon(string fileName, bool largeIcon )
         {
             string ext = Path.GetExtension(fileName);
@@ -25,12 +28,16 @@ namespace DORMERIX.iData.Server.Class
             else hIcon = SHGetFileInfo(fileName, (int)WinFileAttrib.NORMAL, ref shfi, (uint)Marshal.SizeOf(shfi), (uint)GLFILEINFO.USEFILEATTRIBUTES | (uint)GLFILEINFO.ICON | (uint)GLFILEINFO.SMALLICON);
             try
             {
-                Icon fileIcon = Icon.FromHandle(shfi.hIcon);
+                Icon fileIcon = (Icon)Icon.FromHandle(shfi.hIcon).Clone();
                 return fileIcon;
             }
             catch
             {
                 return null;
+            }
+            finally
+            {
+                if (shfi.hIcon != IntPtr.Zero) DestroyIcon(shfi.hIcon);
             }
         }
     }
