@@ -46,6 +46,10 @@ namespace DORMERIX.iData.Server.Class
 
                 IPAddress[] addr = IPEntry.AddressList;
                 
+                foreach (IPAddress a in addr)
+                {
+                    if (a.AddressFamily == AddressFamily.InterNetwork) return a;
+                }
                 return addr[0]; 
             }
             catch (Exception e)
@@ -100,19 +104,24 @@ namespace DORMERIX.iData.Server.Class
                     netStream = client.GetStream();
 
                     int Received = 0;
-                    FileStream fs = new FileStream(FileToRecievePath, FileMode.OpenOrCreate, FileAccess.Write);
+                    using (FileStream fs = new FileStream(FileToRecievePath, FileMode.Create, FileAccess.Write))
+                    {
                     while ((amount = netStream.Read(b, 0, b.Length)) > 0)
                     {
                         fs.Write(b, 0, amount);
                         Received += amount;
                     }
-                    fs.Close();
+                    }
                     netStream.Close();
                     }
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show("Recieve File Threading Error: " + ex.Message);
+                }
+                finally
+                {
+                    if (netStream != null) netStream.Close();
                 }
             }
         }
@@ -142,7 +151,8 @@ namespace DORMERIX.iData.Server.Class
             {
                 client = new TcpClient(SendingRemoteIP, Convert.ToInt32(SendingRemotePort));
                 netStream = client.GetStream();
-                FileStream fs = new FileStream(FileToSendPath, FileMode.Open, FileAccess.Read);
+                using (FileStream fs = new FileStream(FileToSendPath, FileMode.Open, FileAccess.Read))
+                {
 
                 int blocks = Convert.ToInt32(Math.Ceiling(Convert.ToDouble(fs.Length) / Convert.ToDouble(1024)));
                 int rem = (int)fs.Length;
@@ -155,7 +165,7 @@ namespace DORMERIX.iData.Server.Class
                     fs.Read(b, 0, size);
                     netStream.Write(b, 0, b.Length);
                 }
-                fs.Close();
+                }
             }
             catch (Exception ex)
             {
