@@ -73,6 +73,7 @@ namespace DORMERIX.iData.Server.Class
                 RSACryptoServiceProvider RSA = new RSACryptoServiceProvider(1024);
                 StreamReader key = new StreamReader(Application.StartupPath + "\\Key\\" + Reciever + "\\Public.key");
                 string paramater = key.ReadToEnd();
+                key.Close();
                 RSA.FromXmlString(paramater);
 
                 int BlockSize = 128;
@@ -111,6 +112,7 @@ namespace DORMERIX.iData.Server.Class
                 RSACryptoServiceProvider RSA = new RSACryptoServiceProvider(1024);
                 StreamReader key = new StreamReader(Application.StartupPath + "\\Private.key");
                 string paramater = key.ReadToEnd();
+                key.Close();
                 RSA.FromXmlString(paramater);
                 int BlockSize = 128 + 44;
                 int n = Message.Length / BlockSize;
@@ -136,11 +138,8 @@ namespace DORMERIX.iData.Server.Class
             this.Reciever = Reciever;
             Thread WriteKeysThread = new Thread(new ThreadStart(encryptFile));
             WriteKeysThread.Start();
-            while (true)
-            {
-                Thread.Sleep(10000);
-                if (Done) return Done;
-            }
+            WriteKeysThread.Join();
+            return Done;
         }
         public void encryptFile()
         {
@@ -200,7 +199,7 @@ namespace DORMERIX.iData.Server.Class
                 cspp.Flags = CspProviderFlags.UseMachineKeyStore;
 
                 RSACryptoServiceProvider rsa = new RSACryptoServiceProvider(cspp);
-                StreamReader key = new StreamReader(Application.StartupPath + @"Private.key");
+                StreamReader key = new StreamReader(Application.StartupPath + @"\Private.key");
                 string paramater = key.ReadToEnd();
                 rsa.FromXmlString(paramater);
                 key.Close();
@@ -229,13 +228,15 @@ namespace DORMERIX.iData.Server.Class
                 RijndaelManaged k = new RijndaelManaged();
                 CryptoStream cs = new CryptoStream(fs, k.CreateDecryptor(rgb, rgb), CryptoStreamMode.Read);
 
-                File.Delete(filePath);
-                FileStream fd = new FileStream(filePath, FileMode.Create);
+                MemoryStream ms = new MemoryStream();
                 int data;
                 while ((data = cs.ReadByte()) != -1)
                 {
-                    fd.WriteByte((byte)data);
+                    ms.WriteByte((byte)data);
                 }
+                File.Delete(filePath);
+                FileStream fd = new FileStream(filePath, FileMode.Create);
+                ms.WriteTo(fd);
                 fd.Close();
                 cs.Close();
                 fs.Close();
@@ -247,6 +248,7 @@ namespace DORMERIX.iData.Server.Class
             catch (Exception ex)
             {
                 MessageBox.Show("Decryption Error!" + ex.Message + ex.Source + ex.InnerException + "Decryption oparation failed!");
+                return false;
 
             }
             return true;
