@@ -188,6 +188,7 @@ namespace DORMERIX.iData.Server.Class
                 catch (Exception ex)
                 {
                     Console.WriteLine("Error: " + ex.Message);
+                    return false;
                 }
                 finally
                 {
