@@ -41,7 +41,7 @@ namespace DORMERIX.iData.Server.Class
 
         public bool AddUser(UserDatas User)
         {
-            if (IsUserExist(User.GetUserName(), User.GetPassword()) == false)
+            if (IsUserNameExist(User.GetUserName()) == false)
             {
                 User.SetPassword(EncryptorDecryptor.Encrypt(User.GetPassword()));
                 Users.Add(User);
@@ -59,6 +59,16 @@ namespace DORMERIX.iData.Server.Class
             foreach (UserDatas user in Users)
             {
                 if (user.GetUserName() == UserName && EncryptorDecryptor.Decrypt(user.GetPassword()) == Password) //So sánh giải mã
+                    return true;
+            }
+            return false;
+        }
+
+        private bool IsUserNameExist(string UserName)
+        {
+            foreach (UserDatas user in Users)
+            {
+                if (user.GetUserName() == UserName)
                     return true;
             }
             return false;
