@@ -121,7 +121,10 @@ namespace DORMERIX.iData.Server.Class
                         continue;
                     }
 
-                    object o = clsStruct.GetType().GetField(n).GetValue(clsStruct);
+                    FieldInfo fi = clsStruct.GetType().GetField(n);
+                    if (fi == null)
+                        continue;
+                    object o = fi.GetValue(clsStruct);
 
                     if (o == null)
                         v = "";
@@ -224,7 +227,7 @@ namespace DORMERIX.iData.Server.Class
                     return null;
                 }
                 // Open file để đọc
-                System.IO.FileStream _FileStream = new System.IO.FileStream(sPath, System.IO.FileMode.Open);
+                System.IO.FileStream _FileStream = new System.IO.FileStream(sPath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
                 // Tạo đối tượng chứa luồng bytes kích thước bằng kích thước file
                 byte[] _Byte = new byte[_FileStream.Length];
                 // Đọc nội dung file
@@ -244,7 +247,7 @@ namespace DORMERIX.iData.Server.Class
             string expr = FileName;
             System.IO.Stream streamReader = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(expr);
             System.Data.DataSet ds = new System.Data.DataSet();
-            ds.ReadXml(streamReader);
+            using (streamReader) ds.ReadXml(streamReader);
             if (ds == null) return null;
             System.Data.DataTable tbl = ds.Tables["NewDataSet"];
             return tbl;
@@ -254,7 +257,7 @@ namespace DORMERIX.iData.Server.Class
             string expr = "DORMERIX.iData.Server.Library." + FileName;
             System.IO.Stream streamReader = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(expr);
             System.Data.DataSet ds = new System.Data.DataSet();
-            ds.ReadXml(streamReader);
+            using (streamReader) ds.ReadXml(streamReader);
             if (ds == null) return null;
             System.Data.DataTable tbl = ds.Tables["NewDataSet"];
             return tbl;
