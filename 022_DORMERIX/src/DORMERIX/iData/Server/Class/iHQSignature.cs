@@ -35,8 +35,8 @@ namespace DORMERIX.iData.Server.Class
         }
      
         /// <summary>
-        /// Loads FilePath into the shared document. Any exception is caught here and the shared
-        /// document is disposed instead of being rethrown.
+        /// Loads FilePath into the shared document. Any exception is logged here and the shared
+        /// document is replaced with an empty one instead of being rethrown.
         /// </summary>
         public void GetXML()
         {
@@ -44,21 +44,23 @@ namespace DORMERIX.iData.Server.Class
             {
                 // The file is opened for reading and writing, so it must be writable as well as
                 // readable or the load fails.
-                FileStream F = new FileStream(FilePath, FileMode.Open, FileAccess.ReadWrite);// new fileStream
-                Active.FXMLDocument.LoadFromStream(F); //new file
-                if (F != null)
-                    F.Close();
+                using (FileStream F = new FileStream(FilePath, FileMode.Open, FileAccess.ReadWrite))// new fileStream
+                {
+                    Active.FXMLDocument.LoadFromStream(F); //new file
+                }
             }
-            catch
+            catch (Exception e)
             {
+                DORMERIX.TO.Commons.Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, e.Message);
                 Active.FXMLDocument.Dispose();
+                Active.FXMLDocument = new SBXMLCore.TElXMLDOMDocument();
             }
         }
 
         /// <summary>
         /// Returns the base64 SignatureValue, with oCert set to the base64 of the signing
-        /// certificate. It returns "&lt;error&gt;1&lt;/error&gt;" when the key file cannot be
-        /// opened, no key loads, or saving fails.
+        /// certificate. It returns "&lt;error&gt;1&lt;/error&gt;" when the XML does not load, the
+        /// key file cannot be opened, no key loads, or saving fails.
         /// </summary>
         public string SignAcction(ref string oCert)
         {
@@ -79,6 +81,8 @@ namespace DORMERIX.iData.Server.Class
             // The empty "signature" element goes under the document's first child, and the
             // signature is later saved into it.
             SBXMLCore.TElXMLDOMNode ParentNode = doc.FirstChild;
+            if (ParentNode == null)
+                return "<error>1</error>";
             SBXMLCore.TElXMLDOMNode n = doc.CreateElement("signature");
             ParentNode.AppendChild(n);
            
