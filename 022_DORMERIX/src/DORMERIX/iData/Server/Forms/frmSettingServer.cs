@@ -119,7 +119,7 @@ namespace DORMERIX.iData.Server.Forms
             // is not one of the current local addresses.
             if ((setting != null) && string.IsNullOrEmpty(setting.IPServer))
                 cbx_IPServer.Text = BaseParam.IPServer = list[0];
-            else if ((setting != null) && !string.IsNullOrEmpty(setting.IPServer))
+            else if ((setting != null) && !string.IsNullOrEmpty(setting.IPServer) && !cbx_IPServer.Properties.Items.Contains(setting.IPServer))
                 cbx_IPServer.Properties.Items.Add(setting.IPServer);
         }
 
@@ -192,7 +192,7 @@ namespace DORMERIX.iData.Server.Forms
                 path = Path.Combine(path, "SOFTWARE");
                 path = Path.Combine(path, "BackUpFiles");
                 if (!Directory.Exists(path))
-                    Directory.Exists(path);
+                    Directory.CreateDirectory(path);
                 setting.SavePath = path;
                 setting.isStartOnWindow = true;
             }
@@ -448,7 +448,7 @@ namespace DORMERIX.iData.Server.Forms
             if (!chk_Localhost.Checked)
             {
                 // Clears the error mark when local backup is switched off.
-                dxSet_Error.SetError(btn_DuongDanLuu, "");
+                dxSet_Error.SetError(btn_PathAuto, "");
             }
         }
 
@@ -481,6 +481,8 @@ namespace DORMERIX.iData.Server.Forms
         {
             // Clears the shared instance so GetInstance never hands out a disposed form.
             frm = null;
+            if (disposing && rkApp != null)
+                rkApp.Close();
             if (disposing && (components != null))
             {
                 components.Dispose();
