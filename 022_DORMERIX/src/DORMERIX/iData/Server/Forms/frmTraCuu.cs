@@ -262,7 +262,7 @@ namespace DORMERIX.iData.Server.Forms
             {
                 DataTable dtSource = new DataTable();
                 string sSqlCondition = "";
-                if (cbo_Table.Text.Trim() == "" || cbo_Filter.Text.Trim() == "")
+                if (cbo_Table.Text.Trim() == "" || cbo_Filter.Text.Trim() == "" || (txt_TuKhoaTC.Visible && String.IsNullOrEmpty(txt_TuKhoaTC.Text)))
                 {
                     Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "Hãy chọn đầy đủ thông tin tìm kiếm !");
                     return;
@@ -283,9 +283,10 @@ namespace DORMERIX.iData.Server.Forms
                         {
                             case "ID":
                                 {
-                                    // An empty keyword appends nothing, which leaves the SQL
-                                    // ending in "where ", and the query call then fails. Any
-                                    // exception is swallowed, so the grid keeps its old rows.
+                                    // An empty keyword in the visible box is rejected above. Were
+                                    // one to reach here, nothing would be appended and the query
+                                    // would fail. Any exception is swallowed, so the grid keeps
+                                    // its old rows.
                                     if (!String.IsNullOrEmpty(txt_TuKhoaTC.Text))
                                         if (ts == TypeSearch.GanDung)
                                             sSqlCondition = sSqlCondition + @"USERNAME like '%" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"%'";
@@ -372,7 +373,12 @@ namespace DORMERIX.iData.Server.Forms
                                 }
                             case "MST":
                                 {
-                                    dtSource = mv.DocBang(sSqlCondition + "NgayHD >='" + date_TuNgay.DateTime.ToString("yyyy/MM/dd") + "' and NgayHD <='" + date_DenNgay.DateTime.ToString("yyyy/MM/dd") + "'");
+                                    if (!String.IsNullOrEmpty(txt_TuKhoaTC.Text))
+                                        if (ts == TypeSearch.GanDung)
+                                            sSqlCondition = sSqlCondition + DORMERIX.iData.Business.PurchaseInvoice.MST + @" like '%" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"%'";
+                                        else if (ts == TypeSearch.ChinhXac)
+                                            sSqlCondition = sSqlCondition + DORMERIX.iData.Business.PurchaseInvoice.MST + @" = '" + this.fncEscapeSql(this.txt_TuKhoaTC.Text) + @"'";
+                                    dtSource = mv.DocBang(sSqlCondition);
                                     break;
                                 }
                             case "SỐ HĐ":
@@ -660,10 +666,9 @@ namespace DORMERIX.iData.Server.Forms
                     this.txt_TuKhoaTC.Enabled = false;
                 else
                 {
-                    // The date pickers are swapped in only when the field text contains "Thời
-                    // Gian". Other date-range fields keep the keyword box visible even though
-                    // their query reads the pickers.
-                    if (cbo_Filter.Text.Contains("Thời Gian"))
+                    // The date pickers are swapped in for the fields whose query reads them:
+                    // "Thời Gian", "TÊN" and "KHỞI TẠO".
+                    if (cbo_Filter.Text.Contains("Thời Gian") || cbo_Filter.Text == "TÊN" || cbo_Filter.Text == "KHỞI TẠO")
                     {
                         /*Show DateTimepicker*/
                         fncVisibleControl(true);
