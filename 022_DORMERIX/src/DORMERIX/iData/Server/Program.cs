@@ -106,6 +106,7 @@ namespace DORMERIX.iData.Server
                         ICloud = new DORMERIX.ICloudData.ICloudInfo { DB = new DORMERIX.ICloudData.ICloudInfo.DataInfo() { host = _msql.ConInfo.Host, port = Convert.ToInt32(_msql.ConInfo.Port) } }
                     };
                 }
+                if (rkey != null) rkey.Close();
             }
 
             // RunArgurment stays null when there is no command-line argument and no registry
@@ -185,12 +186,16 @@ namespace DORMERIX.iData.Server
                     }
                     catch (Exception ex)
                     {
+                        Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, ex.Message);
+                        return;
                     }
                 }
             }
 
 
             Run2016(args);
+            GC.KeepAlive(mtx);
+            GC.KeepAlive(mtx2);
             #endregion
         }
         /// <summary>
