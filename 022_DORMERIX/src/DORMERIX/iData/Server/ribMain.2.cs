@@ -539,8 +539,10 @@ namespace DORMERIX.iData.Server
             #region Cancel e, icon chay background
 
             // Closing the window only hides it, so the server and its clients keep running in the
-            // background; the close is cancelled on every attempt, so leaving the program has to
+            // background; a close by the user is cancelled, so leaving the program has to
             // go through the Exit button.
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             e.Cancel = true;
             this.Hide();
             isShow = false;
@@ -560,8 +562,8 @@ namespace DORMERIX.iData.Server
                                    + @" / " +
                                    _DateTimeOfToDay.ToString("yyyy");
 
-            // "hh" is the 12-hour clock with no AM/PM marker, so 14:05 shows as "02 : 05".
-            itemlbl_Gio.Caption = _DateTimeOfToDay.ToString("hh") + @" : " + _DateTimeOfToDay.ToString("mm");
+            // "HH" is the 24-hour clock, so 14:05 shows as "14 : 05".
+            itemlbl_Gio.Caption = _DateTimeOfToDay.ToString("HH") + @" : " + _DateTimeOfToDay.ToString("mm");
         }
 
         private void LongRunningMethod(object monitorSync)
@@ -625,8 +627,8 @@ namespace DORMERIX.iData.Server
             try
             {
                 fncSetInformation();
-                // The state is set to Start before the attempt, so a failed StartServer still
-                // leaves sServerStatic at Start.
+                // The state is set to Start before the attempt and set back to Stop when
+                // StartServer fails.
                 sServerStatic = ServerStatic.Start;
                 if (cmdidata.StartServer(Class.BaseParam.PortServer, "iDataLink"))
                 {
@@ -642,12 +644,15 @@ namespace DORMERIX.iData.Server
                 {
                     // When the server does not start, the saved auto-login record is marked as not
                     // running.
+                    sServerStatic = ServerStatic.Stop;
                     fncSaveAutoLogin(false);
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                
+                sServerStatic = ServerStatic.Stop;
+                Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+                fncSaveAutoLogin(false);
             }
 
 
