@@ -19,8 +19,8 @@ namespace DORMERIX.iData.Server
         {
             try
             {
-                // The update panel is created once and reused, so HiddenPopup keeps the
-                // autorestart value from the first call; later calls cannot change it.
+                // The update panel is created once and reused; HiddenPopup is set from
+                // autorestart on every call.
                 if (cup == null)
                 {
                     var cpath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
@@ -31,6 +31,7 @@ namespace DORMERIX.iData.Server
                     cup.ProgressChangedEvent += (o, e) => { };
                 }
                 // The check runs on every call, whether the panel is new or reused.
+                cup.HiddenPopup = autorestart;
                 cup.OnCheckUpdate(false);
             }
             catch

@@ -104,14 +104,15 @@ namespace DORMERIX.iData.Server {
                 itemCboDrive.Items.Clear();
                 DriveInfo[] allDrives = DriveInfo.GetDrives();
                 foreach (DriveInfo drive in allDrives) {
+                    if (!drive.IsReady) continue;
                     HDD hd;
                     hd.DriveName = drive.Name;
                     itemCboDrive.Items.Add(drive.Name);
                     hd.TotalSize = drive.TotalSize;
                     hd.FreeSpace = drive.TotalFreeSpace;
                     hd.UsedSpace = drive.TotalSize - drive.TotalFreeSpace;
-                    // If any drive throws (for example one that is not ready), the catch ends the
-                    // loop, so only drives read before it stay in the list. FreePercent is a share
+                    // Drives that are not ready are skipped. If any other drive throws, the catch ends
+                    // the loop, so only drives read before it stay in the list. FreePercent is a share
                     // of TotalSize: 40 GB free of 160 GB gives 25 and UsedPercent 75.
                     hd.FreePercent = ((double)drive.TotalFreeSpace / drive.TotalSize) * 100;
                     hd.UsedPercent = 100 - hd.FreePercent;
@@ -388,6 +389,11 @@ namespace DORMERIX.iData.Server {
                 string ext = Path.GetExtension(sPath).ToLower();
                 // Any failure here, such as a missing extension entry, lands in the catch and
                 // returns null.
+                if (iconsInfo[ext] is Image) {
+                    Icon fileIcon = FileIconLoader.GetFileIcon(ext, currentSize != ImageSize.Small);
+                    if (fileIcon != null) img = fileIcon.ToBitmap();
+                    return img;
+                }
                 string iconPath = iconsInfo[ext].ToString();
                 if (string.IsNullOrEmpty(iconPath)) return img;
                 Icon smallIcon = null;
@@ -497,6 +503,7 @@ namespace DORMERIX.iData.Server {
                     cup.RunWorkerCompleted += (o, e) => { CUpdate_RunWorkerCompleted(o, e); };
                     cup.ProgressChangedEvent += (o, e) => { CUpdate_ProgressChangedEvent(o, e); };
                 }
+                cup.HiddenPopup = autorestart;
                 cup.OnCheckUpdate();
             } catch { }
         }
