@@ -535,7 +535,7 @@ namespace DORMERIX.iData.Server {
             // itemtxtPortChange
             // 
             this.itemtxtPortChange.AutoHeight = false;
-            this.itemtxtPortChange.MaxLength = 4;
+            this.itemtxtPortChange.MaxLength = 5;
             this.itemtxtPortChange.Name = "itemtxtPortChange";
             // 
             // itembtn_SaveSettings
