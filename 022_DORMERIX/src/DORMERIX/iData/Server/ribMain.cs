@@ -57,9 +57,9 @@ namespace DORMERIX.iData.Server {
         /// </summary>
         string _SelectedSkinName = EncryptedStrings.Get(14662);
         public string SelectedSkinName {
-            // The getter returns the combo's item collection as text, not the value last set. The
+            // The getter returns the value last set. The
             // setter only changes the backing field.
-            get { return this.itemCombo_Skins.Items.ToString(); }
+            get { return this._SelectedSkinName; }
             set { this._SelectedSkinName = value; }
         }
 
@@ -334,6 +334,7 @@ namespace DORMERIX.iData.Server {
         /// into the bar edit item.
         /// </summary>
         private void itemCombo_Skins_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e) {
+            if (e.NewValue == null) return;
             DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(e.NewValue.ToString());
             this.itemCbo_Skins.EditValue = e.NewValue.ToString();
         }
@@ -411,6 +412,7 @@ namespace DORMERIX.iData.Server {
             }
             catch (Exception ex)
             {
+                DORMERIX.TO.Commons.Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, Convert.ToString(ex.Message));
             }
         }
 
