@@ -27,9 +27,9 @@ namespace Networking
 
             _client = client;
             _terminalId = terminalId;
+            _owner = owner;
             _readThread = new Thread(new ThreadStart(ReadCommands));
             _readThread.Start();
-            _owner = owner;
 
         }
 
@@ -38,9 +38,9 @@ namespace Networking
         {
             _pendingSent = 0;
             _client = client;
+            _owner = owner;
             _readThread = new Thread(new ThreadStart(ReadCommands));
             _readThread.Start();
-            _owner = owner;
 
         }
 
@@ -80,10 +80,13 @@ namespace Networking
         {
             try
             {
-                StreamWriter f = new StreamWriter(client.GetStream());
-                message = Security.CryptoHelper.EncryptText(message, keyName);
-                f.WriteLine(message);
-                f.Flush();
+                lock (client)
+                {
+                    StreamWriter f = new StreamWriter(client.GetStream());
+                    message = Security.CryptoHelper.EncryptText(message, keyName);
+                    f.WriteLine(message);
+                    f.Flush();
+                }
             }
             catch (Exception ex)
             {
@@ -96,9 +99,10 @@ namespace Networking
         {
             try
             {
+                StreamReader reader = new StreamReader(_client.GetStream());
                 while (true)
                 {
-                    _reader = new StreamReader(_client.GetStream());
+                    _reader = reader;
                     string command = null;
                     string messageId = null;
                     string target = null;
@@ -114,7 +118,7 @@ namespace Networking
                     }
                     if (command.StartsWith(StringTable.bopjSY3R6(80920)))
                     {
-                        MessageBox.Show(command);
+                        Console.WriteLine(command);
                         messageId = command.Substring(7, command.IndexOf(StringTable.bopjSY3R6(80936), 0) - 7);
                         target = command.Substring(command.IndexOf(StringTable.bopjSY3R6(80944), 0) + 1 + 1, command.IndexOf(StringTable.bopjSY3R6(80952), 0) - command.IndexOf(StringTable.bopjSY3R6(80960), 0) - 2);
                         content = command.Substring(command.IndexOf(StringTable.bopjSY3R6(80968), 0) + 1 + 1, command.Length - 3 - command.IndexOf(StringTable.bopjSY3R6(80976), 0));
@@ -169,6 +173,7 @@ namespace Networking
                             debit = new StreamReader(Application.StartupPath + StringTable.bopjSY3R6(81276) + messageId + StringTable.bopjSY3R6(81302));
                             string tts;
                             tts = debit.ReadToEnd();
+                            debit.Close();
                             TcpClient tcp = Services.iData.Server.ribMain.GetTcpClient(target);
 
                             string email;
