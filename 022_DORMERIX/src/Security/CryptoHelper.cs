@@ -125,6 +125,7 @@ namespace Security
                 sr = new StreamReader(Application.StartupPath + StringTable.bopjSY3R6(72630) + keyName + StringTable.bopjSY3R6(72656));
                 string strprivate;
                 strprivate = sr.ReadToEnd();
+                sr.Close();
                 rsaProvider.FromXmlString(strprivate);
 
                 int cb = 128;
@@ -162,6 +163,7 @@ namespace Security
                 // Đọc mã của key private từ file private key
                 StreamReader sr = new StreamReader(Application.StartupPath + StringTable.bopjSY3R6(72704));
                 string strprivate = sr.ReadToEnd();
+                sr.Close();
                 rsaProvider.FromXmlString(strprivate);
 
 
@@ -194,7 +196,7 @@ namespace Security
             while (true)
             {
                 Thread.Sleep(10000);
-                if (_completed)
+                if (!tt.IsAlive || _completed)
                 {
                     return _completed;
                 }
@@ -203,6 +205,8 @@ namespace Security
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ProtectFile()
         {
+            FileStream targetStream = null;
+            FileStream sourceStream = null;
             try
             {
                 if (!Directory.Exists(Application.StartupPath + StringTable.bopjSY3R6(72814)))
@@ -225,7 +229,7 @@ namespace Security
                 sr.Close();
 
                 // khởi tạo FileStream để viết
-                FileStream targetStream = new FileStream(targetPath, FileMode.Create);
+                targetStream = new FileStream(targetPath, FileMode.Create);
                 // tạo kí tự chung để mã hóa file input 
                 RijndaelManaged rijndael = new RijndaelManaged();
                 // Tạo khóa ngẫu nhiên ở file code input
@@ -240,7 +244,6 @@ namespace Security
                 CryptoStream cryptoStream;
                 cryptoStream = new CryptoStream(targetStream, rijndael.CreateEncryptor(keyBytes, keyBytes), CryptoStreamMode.Write);
                 // tạo biến để đọc thông tin ở file nguồn
-                FileStream sourceStream;
                 sourceStream = new FileStream(_sourcePath, FileMode.Open);
                 int data;
                 // tạo vòng lặp đọc file mã hóa ra file đích
@@ -267,6 +270,8 @@ namespace Security
             }
             catch (Exception ex)
             {
+                if (sourceStream != null) sourceStream.Close();
+                if (targetStream != null) targetStream.Close();
                 MessageBox.Show(StringTable.bopjSY3R6(73150), StringTable.bopjSY3R6(73188));
                 // Trả lại mã lỗi
                 MessageBox.Show(ex.Message);
@@ -276,6 +281,8 @@ namespace Security
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static bool DecryptFile(string filePath)
         {
+            FileStream tempStream = null;
+            FileStream targetStream = null;
             try
             {
                 // Đọc key bí mật
@@ -321,17 +328,19 @@ namespace Security
                 byte[] decryptedKey = rsaProvider.Decrypt(byte2, false);
 
                 // khởi tạo biến mã hóa 
-                FileStream tempStream = new FileStream(Application.StartupPath + StringTable.bopjSY3R6(73424) + fileName + StringTable.bopjSY3R6(73450), FileMode.Open);
+                tempStream = new FileStream(Application.StartupPath + StringTable.bopjSY3R6(73424) + fileName + StringTable.bopjSY3R6(73450), FileMode.Open);
                 RijndaelManaged rijndael = new RijndaelManaged();
                 CryptoStream cryptoStream = new CryptoStream(tempStream, rijndael.CreateDecryptor(decryptedKey, decryptedKey), CryptoStreamMode.Read);
-                File.Delete(filePath);
-                FileStream targetStream = new FileStream(filePath, FileMode.Create);
+                MemoryStream plainStream = new MemoryStream();
                 // đọc mã hóa từ file tạm và viết vào file đích
                 int data;
                 while ((data = cryptoStream.ReadByte()) != -1)
                 {
-                    targetStream.WriteByte((byte)data);
+                    plainStream.WriteByte((byte)data);
                 }
+                File.Delete(filePath);
+                targetStream = new FileStream(filePath, FileMode.Create);
+                plainStream.WriteTo(targetStream);
                 // đóng các biến
                 targetStream.Close();
                 cryptoStream.Close();
@@ -343,7 +352,12 @@ namespace Security
             }
             catch (Exception ex)
             {
+                if (targetStream != null) targetStream.Close();
+                if (tempStream != null) tempStream.Close();
+                string tempPath = Application.StartupPath + StringTable.bopjSY3R6(73462) + Path.GetFileName(filePath) + StringTable.bopjSY3R6(73488);
+                if (File.Exists(tempPath)) File.Delete(tempPath);
                 MessageBox.Show(StringTable.bopjSY3R6(73544) + ex.Message + ex.Source + ex.InnerException + StringTable.bopjSY3R6(73556));
+                return false;
             }
             return true;
         }
