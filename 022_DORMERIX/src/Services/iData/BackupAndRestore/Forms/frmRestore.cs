@@ -146,8 +146,8 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
                 string pathFile;
                 backgroundWorker1.ReportProgress(1, "Khởi tạo thông tin phục hồi ...");
 
-                pathFile = txtFileName.Text;
-                if (chkServer.Checked)
+                pathFile = (string)this.Invoke(new Func<string>(() => txtFileName.Text));
+                if ((bool)this.Invoke(new Func<bool>(() => chkServer.Checked)))
                 {
                     backgroundWorker1.ReportProgress(2, "Đang tải bản backup từ server SKY về ...");
                     if (!pro_GetBackupToLocal(out pathFile))
@@ -272,7 +272,7 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
                      System.DateTime.Now.ToString("dd_MM_yyyy_HH_mm_ss") + ".7z";
                 if (File.Exists(pathTemp))
                     File.Delete(pathTemp);
-                if (skyDrive.GetFileBakupSky("ionline", txtAcc.Text, txtPass.Text, drBackup["colFOLDER"].ToString(), drBackup["colFILE_NAME"].ToString(), pathTemp) > 0)
+                if (skyDrive.GetFileBakupSky("ionline", (string)this.Invoke(new Func<string>(() => txtAcc.Text)), (string)this.Invoke(new Func<string>(() => txtPass.Text)), drBackup["colFOLDER"].ToString(), drBackup["colFILE_NAME"].ToString(), pathTemp) > 0)
                 {
                     return true;
                 }
@@ -362,8 +362,8 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
                         }
                 }
                 // After a successful run the mode goes back to table mode, so the lines that
-                // follow are sent one by one. A failing statement stops the replay, and the lines
-                // left in the file are not run.
+                // follow are sent one by one. A failing statement stops the replay and the method
+                // returns false, and the lines left in the file are not run.
                 if (!string.IsNullOrEmpty(query))
                 {
                     try
@@ -374,7 +374,9 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
                     }
                     catch
                     {
-                        break;
+                        sr.Close();
+                        fs.Close();
+                        return false;
                     }
                 }
             }
@@ -782,8 +784,9 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
         {
             if (Convert.ToInt32(e.ProgressPercentage) > 0)
             {
-                barEditItem1.EditValue = e.ProgressPercentage;
                 barEditItem1.BeginUpdate();
+                barEditItem1.EditValue = e.ProgressPercentage;
+                barEditItem1.EndUpdate();
             }
 
             barStaticItem1.Caption = e.UserState.ToString();
