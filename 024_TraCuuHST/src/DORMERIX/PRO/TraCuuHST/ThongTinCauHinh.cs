@@ -32,8 +32,12 @@ namespace DORMERIX.PRO.TraCuuHST
                 if (item.ID > 0)
                 {
                     var ele = doc.Descendants("CauHinh").Where(c => c.Attribute("ID").Value.Equals(item.ID.ToString())).FirstOrDefault();
-                    // An unknown positive ID saves nothing, yet the method still returns true.
-                    if (ele != null)
+                    // An unknown positive ID saves nothing, and the method returns false.
+                    if (ele == null)
+                    {
+                        return false;
+                    }
+                    else
                     {
                         ele.SetElementValue("User", item.User);
                         ele.SetElementValue("Pass", item.Pass);
@@ -110,9 +114,9 @@ namespace DORMERIX.PRO.TraCuuHST
                 string PathDBFile = Application.StartupPath + @"\DORMERIX.PRO.xacminhdangkybd.setting.xml";
                 XDocument doc2 = XDocument.Load(PathDBFile);
 
-                // Ordering is by the ID text, not its number, so "10" sorts before "2"; only the
+                // Ordering is by the ID number, so "2" sorts before "10"; only the
                 // first entry is returned, or null when there are none.
-                return doc2.Descendants("CauHinh").OrderBy(c => c.Attribute("ID").Value)
+                return doc2.Descendants("CauHinh").OrderBy(c => Convert.ToInt32(c.Attribute("ID").Value))
                     .Select(c => new ThongTinCauHinh
                     {
                         ID = Convert.ToInt32(c.Attribute("ID").Value),
