@@ -83,7 +83,7 @@ namespace DORMERIX.PRO.TraCuuHST
                 ThongTinCauHinh cauHinh = new ThongTinCauHinh();
                 cauHinh.User = txtUser.Text.Trim();
                 cauHinh.Pass = Security.EncryptString(txtPass.Text.Trim(), false, EncryptType.TripleDES);
-                if (!txtTudong.Text.Contains(cauHinh.User.Contains("@") ? cauHinh.User.Replace("@", "") : cauHinh.User)) cauHinh.Duongdan = txtTudong.Text.Trim() + "\\" + (cauHinh.User.Contains("@") ? cauHinh.User.Replace("@", "") : cauHinh.User);
+                if (!Path.GetFileName(txtTudong.Text.Trim().TrimEnd('\\')).Equals(cauHinh.User.Contains("@") ? cauHinh.User.Replace("@", "") : cauHinh.User, StringComparison.OrdinalIgnoreCase)) cauHinh.Duongdan = txtTudong.Text.Trim() + "\\" + (cauHinh.User.Contains("@") ? cauHinh.User.Replace("@", "") : cauHinh.User);
                 else cauHinh.Duongdan = txtTudong.Text.Trim();
                 cauHinh.On = rdlLoai1.Checked ? "1" : "0";
                 cauHinh.NgayBD = txtNgay.Text;
@@ -116,6 +116,7 @@ namespace DORMERIX.PRO.TraCuuHST
             catch (Exception ex)
             {
                 Log.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+                XtraMessageBox.Show("Lưu cấu hình thất bại!", "Thông báo!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void tairaformtracuu(object sender, EventArgs e)
