@@ -13,10 +13,8 @@ public class LogUtil
     {
         try
         {
-            // The startup path has its backslashes replaced with underscores, so the result is one
-            // relative folder name, resolved against the current directory, not the program
-            // folder.
-            string Data = Application.StartupPath.Replace("\\", "_") + @"\Data\Log";
+            // The log folder is placed under the program folder.
+            string Data = Application.StartupPath + @"\Data\Log";
             if (!Directory.Exists(Data)) { Directory.CreateDirectory(Data); }
             string categoryPath = Data + @"\" + Path.GetFileName(filename);
             string deleteFilePath = Path.GetDirectoryName(categoryPath);
