@@ -106,9 +106,10 @@ namespace DORMERIX.iHQ.HinhThucKy.Class
             // cert stays null when nothing in the CurrentUser personal store matches, and then the
             // not-found code is returned.
             X509Certificate2 cert = null;
+            X509Store store = null;
             try
             {
-                var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+                store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
                 store.Open(OpenFlags.ReadOnly);
                 var storeEnumerator = store.Certificates.GetEnumerator();
                 while (storeEnumerator.MoveNext())
@@ -136,6 +137,8 @@ namespace DORMERIX.iHQ.HinhThucKy.Class
                     UTF8Encoding uTF8Encoding = new UTF8Encoding();
                     byte[] originalData = uTF8Encoding.GetBytes(data);
                     strresult = Sign(originalData, cert);
+                    if (strresult == null)
+                        return Base64.NotFoundToken;
                     // The part separators use the constant prefix followed by the caller's
                     // boundary. The closing line at the end of GetText appends the same constant
                     // once more to mark the end of the message.
@@ -156,6 +159,10 @@ namespace DORMERIX.iHQ.HinhThucKy.Class
                 // Any exception while opening the store or signing, including the
                 // ArgumentNullException from Sign, is reported as a token-not-found result.
                 return Base64.NotFoundToken;
+            }
+            finally
+            {
+                if (store != null) store.Close();
             }
         }
 
@@ -263,9 +270,10 @@ namespace DORMERIX.iHQ.HinhThucKy.Class
             // make the token ask for its PIN. The resulting signature is discarded.
             byte[] originalData = Encoding.ASCII.GetBytes(Base64.DataSigned);
             X509Certificate2 cert = null;
+            X509Store store = null;
             try
             {
-                var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+                store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
                 store.Open(OpenFlags.ReadOnly);
                 var storeEnumerator = store.Certificates.GetEnumerator();
                 while (storeEnumerator.MoveNext())
@@ -298,6 +306,10 @@ namespace DORMERIX.iHQ.HinhThucKy.Class
             {
                 Log.WriteLog(MethodInfo.GetCurrentMethod().Name, ex.Message);
                 return false;
+            }
+            finally
+            {
+                if (store != null) store.Close();
             }
             // This path is also reached when no matching certificate exists, so the result is true
             // in that case as well.
@@ -418,13 +430,14 @@ namespace DORMERIX.iHQ.HinhThucKy.Class
                 // be saved. In that case no temporary file exists and deletion is skipped.
                 busSign.FilePath = WriteXML(oChuoiKy);
                 opResult = busSign.SignAcction(ref oCert);
-                // The temporary file is removed only after a normal return from signing. If
-                // SignAcction throws, the catch below leaves the file in place.
+                // The temporary file is removed after a normal return from signing. If
+                // SignAcction throws, the catch below removes it as well.
                 if (!string.IsNullOrEmpty(busSign.FilePath)) DeleteXML(busSign.FilePath);
                 return opResult;
             }
             catch (Exception)
             {
+                if (!string.IsNullOrEmpty(busSign.FilePath)) DeleteXML(busSign.FilePath);
                 return Base64.NotFoundToken;
             }
         }
