@@ -10,7 +10,7 @@ namespace DORMERIX.iHQ.HinhThucKy
         /// </summary>
         public static string ToUnicodeString(this String quotedPrintable)
         {
-            return WebUtility.UrlDecode("%" + quotedPrintable.Replace("=", "%").Trim());
+            return WebUtility.UrlDecode(quotedPrintable.Replace("=", "%").Trim());
         }
     }
 }
