@@ -96,7 +96,7 @@ namespace DORMERIX.iHQ.HinhThucKy.ReportHQ
                 COChiTiet itemCOCT = (COChiTiet)lstCOChitiet[i];
                 this.SetValue("xrTableCell_Diadiem_trungchuyen_" + (i + 1), itemCOCT.Diadiemtrungchuyen);
                 this.SetValue("xrTableCell_Ngayden_trungchuyen_" + (i + 1), itemCOCT.Ngayden);
-                this.SetValue("xrTableCell_Ngaykhoihanh_trungchuyen" + (i + 1), itemCOCT.Ngaykhoihanh);
+                this.SetValue("xrTableCell_Ngaykhoihanh_trungchuyen_" + (i + 1), itemCOCT.Ngaykhoihanh);
             }
             dr = this.dsHaiQuan1.kd_container.NewRow();
             Common.TranferObjectToDataRow(this.itemContainer, dr);
