@@ -29,8 +29,10 @@ namespace PritaTix
                 form.Height += 35;
                 form.FormBorderStyle = FormBorderStyle.None;
                 form.BackgroundImage = bitmap;
-                GraphicsPath path = CalculateControlGraphicsPath(bitmap);
-                form.Region = new Region(path);
+                using (GraphicsPath path = CalculateControlGraphicsPath(bitmap))
+                {
+                    form.Region = new Region(path);
+                }
             }
             else
             {
@@ -40,8 +42,10 @@ namespace PritaTix
                     button.Text = "";
                     button.Cursor = Cursors.Hand;
                     button.BackgroundImage = bitmap;
-                    GraphicsPath path2 = CalculateControlGraphicsPath(bitmap);
-                    button.Region = new Region(path2);
+                    using (GraphicsPath path2 = CalculateControlGraphicsPath(bitmap))
+                    {
+                        button.Region = new Region(path2);
+                    }
                 }
             }
         }
