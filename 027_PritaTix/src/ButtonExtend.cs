@@ -390,6 +390,8 @@ namespace PritaTix
                 this.Refresh();
                 install.PathInstall = this.FullPathInstallOrRun;
                 install.Year = this.BYear.ToString();
+                install.EventProgressChangedEventHandler -= new ProgressChangedEventHandler(ProgressChanged);
+                install.EventRunWorkerCompletedEventHandler -= new RunWorkerCompletedEventHandler(WorkFinish);
                 install.EventProgressChangedEventHandler += new ProgressChangedEventHandler(ProgressChanged);
                 install.EventRunWorkerCompletedEventHandler += new RunWorkerCompletedEventHandler(WorkFinish);
                 //Bắt đầu cài
@@ -542,7 +544,9 @@ namespace PritaTix
                     {
                         this.IsInstalling = false;
                         this.ProcessInstall.Visible = false;
-                        if (!e.Cancelled)
+                        if (e.Error != null)
+                            ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, e.Error.Message);
+                        else if (!e.Cancelled)
                         {
                             //Unzip file
                             //Giải nén ở thư mục Skype
@@ -621,7 +625,7 @@ namespace PritaTix
 
                 return false;
             }
-            catch { return true; }
+            catch { return false; }
         }
         private bool SkypeVersion()
         {
