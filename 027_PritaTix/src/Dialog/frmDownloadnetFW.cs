@@ -31,7 +31,7 @@ namespace PritaTix.Dialog
 				var wc = new WebClient();
 				wc.DownloadFileCompleted += new AsyncCompletedEventHandler(web_DownloadFileCompleted);
 				wc.DownloadProgressChanged += new DownloadProgressChangedEventHandler(web_DownloadProgressChanged);
-				// DoWork's dism source uses this same path, so change both together.
+				// DoWork's install command uses this same path, so change both together.
 				wc.DownloadFileAsync(new Uri("https://download.visualstudio.microsoft.com/download/pr/1f5af042-d0e4-4002-9c59-9ba66bcf15f6/089f837de42708daacb32058d87daf3e/ndp462-kb3151800-x86-x64-allos-enu.exe"), Application.StartupPath + @"\ndp462-kb3151800-x86-x64-allos-enu.exe");
 			}
 			else
@@ -48,6 +48,7 @@ namespace PritaTix.Dialog
 
 		private void web_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
 		{
+			((WebClient)sender).Dispose();
 			// On failure the form stays open; only the worker's completion closes it.
 			if (e.Error != null || e.Cancelled)
 			{
@@ -72,10 +73,12 @@ namespace PritaTix.Dialog
 				procStartInfo.RedirectStandardInput = true;
 				procStartInfo.UseShellExecute = false;
 				procStartInfo.CreateNoWindow = true;
-				var proc = new Process();
-				proc.StartInfo = procStartInfo;
-				proc.Start();
-				proc.WaitForExit();
+				using (var proc = new Process())
+				{
+					proc.StartInfo = procStartInfo;
+					proc.Start();
+					proc.WaitForExit();
+				}
 			}
 			catch (Exception)
 			{
@@ -116,7 +119,7 @@ namespace PritaTix.Dialog
 		{
 			// The command runs to completion here, then again on a background thread; Close waits
 			// only for the first run.
-			string command = @"dism /online /enable-feature /featurename:NetFX3 /all /Source:""" + Application.StartupPath + @"\ndp462-kb3151800-x86-x64-allos-enu.exe"" /LimitAccess";
+			string command = @"""" + Application.StartupPath + @"\ndp462-kb3151800-x86-x64-allos-enu.exe"" /q /norestart";
 			ExecuteCommandSync(command);
 			ExecuteCommandAsync(command);
 		}
