@@ -65,7 +65,7 @@ namespace PritaTix.DownLoadInstall
         {
             if (CancelInstall) return;
             if (string.IsNullOrEmpty(Year))
-                Year = DevExpress.XtraSplashScreen.SplashScreenManager.CloseScreenInMiliSeconds.ToString();
+                Year = DateTime.Now.Year.ToString();
 
             if (ProID != Enums.None)
             {
