@@ -5,6 +5,7 @@ using DORMERIX.TO.ServerUtil;
 using System.Diagnostics;
 using DORMERIX.TO.Commons;
 using System.ComponentModel;
+using System.Threading;
 namespace PritaTix.DownLoadInstall
 {
     public class InstallModify
@@ -89,6 +90,7 @@ namespace PritaTix.DownLoadInstall
                 WorkerSupportsCancellation = true
             };
             bool dowloaded = false;
+            var doneEvent = new ManualResetEvent(false);
             BWorker.DoWork +=
                 delegate (object o, DoWorkEventArgs e)
                 {
@@ -108,7 +110,7 @@ namespace PritaTix.DownLoadInstall
                             List<Programversion> dowloadupdate = new List<Programversion>();
                             List<Programversion> needupdate = new List<Programversion>();
                             BWorker.ReportProgress(0, "Đang phân tích các cập nhật mới...");
-                            WriteProcess("========= Các file cập nhật từ sever ==========", true);
+                            WriteProcess("========= Các file cập nhật từ sever ==========", false);
                             foreach (Programversion update in lst)
                             {
                                 try
@@ -181,6 +183,7 @@ namespace PritaTix.DownLoadInstall
                     }
                 };
 
+            BWorker.DoWork += delegate (object o, DoWorkEventArgs e) { doneEvent.Set(); };
             BWorker.ProgressChanged +=
                 delegate (object o, ProgressChangedEventArgs e)
                 {
@@ -203,6 +206,7 @@ namespace PritaTix.DownLoadInstall
                   }
               };
             BWorker.RunWorkerAsync();
+            if (wait) doneEvent.WaitOne();
             return dowloaded;
         }
 
