@@ -222,6 +222,7 @@ namespace PritaTix
             {
                 this.PathSaveFile.Properties.ReadOnly = false;
             }
+            saveFileDialog.Dispose();
         }
         private void FrmBackup_Load(object sender, EventArgs e)
         {
