@@ -28,9 +28,10 @@ namespace PritaTix.MTile
                 return f;
             // If the resource name does not match, stream is null and the StreamReader constructor
             // throws, so the built-in list below is not reached in that case.
-            Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(EM.Ret("J5rEItniSGKl10egy"));
-            StreamReader read = new StreamReader(stream);
-            string txt = read.ReadToEnd();
+            string txt;
+            using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(EM.Ret("J5rEItniSGKl10egy")))
+            using (StreamReader read = new StreamReader(stream))
+                txt = read.ReadToEnd();
             // Text that deserializes to nothing still leaves f null, and is handled by the next
             // check.
             f = Deserialize<AppFiles>(txt);
