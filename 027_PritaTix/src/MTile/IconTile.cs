@@ -34,8 +34,13 @@ namespace PritaTix.MTile
 			{
 				// Kill is called on every matching process with no prior close request, so unsaved
 				// work in those copies is lost; the user has already confirmed before this runs. A
-				// process that exits between lookup and Kill can make Kill throw.
-				p.Kill();
+				// process that exits between lookup and Kill, or cannot be ended, is skipped.
+				try
+				{
+					p.Kill();
+				}
+				catch (System.ComponentModel.Win32Exception) { }
+				catch (InvalidOperationException) { }
 			}
 		}
 		public IconTile()
