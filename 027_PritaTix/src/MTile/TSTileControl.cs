@@ -139,7 +139,7 @@ namespace PritaTix.MTile
             {
                 if (t.HitTest != TileControlHitTest.Item)
                 {
-                    // SetPopup(true) leaves the current context menu binding as it is. Any other
+                    // SetPopup(true) binds the main menu. Any other
                     // non-item area clears the menu.
                     if (t.HitTest == TileControlHitTest.None)
                         SetPopup(true);
@@ -322,14 +322,14 @@ namespace PritaTix.MTile
                 // highlighted, so at most one tile shows a hover icon.
                 if (tmp != null)
                 {
-                    tmp.Image = GetIconsetup(tmp.App.Protype, false, false);
+                    SetTileImage(tmp, GetIconsetup(tmp.App.Protype, false, false));
                     tmp = null;
                 }
                 if (tmpSetup != null)
                 {
                     // A tile tracked in tmpSetup is reset to its "Get_" icon, not to its plain
                     // icon.
-                    tmpSetup.Image = GetIconsetup(tmpSetup.App.Protype, true, false);
+                    SetTileImage(tmpSetup, GetIconsetup(tmpSetup.App.Protype, true, false));
                     tmpSetup = null;
                 }
 
@@ -344,7 +344,7 @@ namespace PritaTix.MTile
                     // the "Doc_" icon and is tracked in tmp.
                     if (ReadyToRun(t.App.FullPathRun))
                     {
-                        t.Image = GetIconsetup(t.App.Protype, true, true);
+                        SetTileImage(t, GetIconsetup(t.App.Protype, true, true));
                         tmpSetup = t;
                         if (tmpSetup != null && tmpSetup != t)
                         {
@@ -353,7 +353,7 @@ namespace PritaTix.MTile
                     }
                     else
                     {
-                        t.Image = GetIconsetup(t.App.Protype, false, true);
+                        SetTileImage(t, GetIconsetup(t.App.Protype, false, true));
                         tmp = t;
                         if (tmp != null && tmp != t)
                         {
@@ -368,6 +368,15 @@ namespace PritaTix.MTile
                 LogOut.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
             }
 
+        }
+
+        private void SetTileImage(IconTile tile, Image image)
+        {
+            Image old = tile.Image;
+            tile.Image = image;
+            // The tile's first image is its item's Icon, which the item keeps; it is not disposed.
+            if (old != null && old != image && old != tile.App.Icon)
+                old.Dispose();
         }
 
 
@@ -434,6 +443,7 @@ namespace PritaTix.MTile
                 // visible again.
                 bfind.Text = "";
             };
+            this.Controls.Add(bfind);
         }
 
 
@@ -544,7 +554,8 @@ namespace PritaTix.MTile
 
         public void InitializePopup()
         {
-            this.components = new System.ComponentModel.Container();
+            if (this.components == null)
+                this.components = new System.ComponentModel.Container();
             this.Bar = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
@@ -649,23 +660,27 @@ namespace PritaTix.MTile
         {
             // Only .jpg files can be picked. If the dialog is cancelled, the current background
             // stays.
-            OpenFileDialog dialog = new OpenFileDialog() { Filter = "Jpg file|*.jpg" };
-            if (dialog.ShowDialog() == DialogResult.OK)
+            using (OpenFileDialog dialog = new OpenFileDialog() { Filter = "Jpg file|*.jpg" })
             {
-                this.BackgroundImage = new ImgBG().FromFile(dialog.FileName);
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    this.BackgroundImage = new ImgBG().FromFile(dialog.FileName);
 
+                }
             }
         }
 
 
         /// <summary>
-        /// Popup is bound only when ismain is false. Bar is created in InitializePopup, so that
-        /// must be called before any of the popup methods.
+        /// Popup is bound when ismain is false, PopupMain when it is true. Bar is created in
+        /// InitializePopup, so that must be called before any of the popup methods.
         /// </summary>
         public void SetPopup(bool ismain = false)
         {
             if (!ismain)
                 Bar.SetPopupContextMenu(this, Popup);
+            else
+                Bar.SetPopupContextMenu(this, PopupMain);
 
         }
 
