@@ -64,8 +64,8 @@ namespace PritaTix
                 }
                 //btn dragging
                 Control btnD = null;
-                // Finds the first SimpleButton child, the drag handle. The mouse handlers are not
-                // attached here.
+                // Finds the first SimpleButton child, the drag handle, and attaches the mouse
+                // handlers to it.
                 foreach (Control c in ctl.Controls)
                 {
                     if (c is DevExpress.XtraEditors.SimpleButton)
@@ -73,6 +73,15 @@ namespace PritaTix
                         btnD = c;
                         break;
                     }
+                }
+                if (btnD != null)
+                {
+                    btnD.MouseDown -= new MouseEventHandler(ctl_MouseDown);
+                    btnD.MouseMove -= new MouseEventHandler(ctl_MouseMove);
+                    btnD.MouseUp -= new MouseEventHandler(ctl_MouseUp);
+                    btnD.MouseDown += new MouseEventHandler(ctl_MouseDown);
+                    btnD.MouseMove += new MouseEventHandler(ctl_MouseMove);
+                    btnD.MouseUp += new MouseEventHandler(ctl_MouseUp);
                 }
                 if (ctl is ButtonExtend)
                 {
@@ -104,9 +113,8 @@ namespace PritaTix
                 if (ListDefault != null && ListDefault.ContainsKey(btn.Name))
                 {
                     DefaulConfig df = ListDefault[btn.Name];
-                    // The default PathRun replaces the current path when that path is empty or
-                    // when it names a file that exists.
-                    if (System.IO.File.Exists(btn.BApplicationName) || string.IsNullOrEmpty(btn.BApplicationName))
+                    // The default PathRun replaces the current path only when that path is empty.
+                    if (string.IsNullOrEmpty(btn.BApplicationName))
                         btn.BApplicationName = df.PathRun;
 
                     // Always-shown tiles get the normal image and no tooltip change, and no
@@ -645,7 +653,7 @@ namespace PritaTix
                 VisibleOldVesion = Properties.Resources.ESkype
             });
             // Has no PathRun, so ChangeRunAndBackGround sets this tile's launch path to null
-            // whenever its current path is empty or names an existing file.
+            // whenever its current path is empty.
             listDefault.Add("btnPictures", new DefaulConfig()
             {
                 Image = Properties.Resources.TS24pro,
