@@ -16,8 +16,8 @@ namespace PritaTix.V2016
         protected override void DrawLinkHighlightedBackgroundInMenu(BarLinkPaintArgs e, BarLinkState drawState)
         {
             // A new brush is created on every highlighted paint.
-            SolidBrush brush = new SolidBrush(Color.FromName("LightBlue"));
-            e.Graphics.FillRectangle(brush, e.LinkInfo.Bounds);
+            using (SolidBrush brush = new SolidBrush(Color.FromName("LightBlue")))
+                e.Graphics.FillRectangle(brush, e.LinkInfo.Bounds);
         }
 
         protected override void DrawLinkNormalInMenu(BarLinkPaintArgs e)
