@@ -26,7 +26,7 @@ namespace PritaTix.V2016
         /// </summary>
         protected override void DrawLinkHighlightedBackgroundInMenu(BarLinkPaintArgs e, BarLinkState drawState)
         {
-            SolidBrush brush = new SolidBrush( Color.FromArgb (0,153,255));
+            using (SolidBrush brush = new SolidBrush( Color.FromArgb (0,153,255)))
             e.Graphics.FillRectangle(brush, e.LinkInfo.Bounds);
         }
 
