@@ -15,8 +15,8 @@ namespace PritaTix.V2016
 
         protected override void DrawLinkHighlightedBackgroundInMenu(BarLinkPaintArgs e, BarLinkState drawState)
         {
-            SolidBrush brush = new SolidBrush( Color.FromName("LightBlue"));
-            e.Graphics.FillRectangle(brush, e.LinkInfo.Bounds);
+            using (SolidBrush brush = new SolidBrush( Color.FromName("LightBlue")))
+                e.Graphics.FillRectangle(brush, e.LinkInfo.Bounds);
         }
 
         protected override void DrawLinkNormalInMenu(BarLinkPaintArgs e)
