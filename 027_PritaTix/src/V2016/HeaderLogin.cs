@@ -286,7 +286,7 @@ namespace PritaTix.V2016
             {
                 switch (Ltc.FAction)
                 {
-                    case EAction.Local: break;
+                    case EAction.Local: if (_Login != null && LoginSuccesshandle != null) LoginSuccesshandle(_Login); break;
                     case EAction.Register: CRegister(LoginSuccesshandle); break;
                     case EAction.ForgotPass: ForgotPassword(); break;
                     case EAction.Google: OnLoginGoogle(LoginSuccesshandle); break;
@@ -372,6 +372,11 @@ namespace PritaTix.V2016
                 catch (Exception ex)
                 {
                     LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+                    e.Result = new DORMERIX.IDAuthorities.REST.ObjResponse
+                    {
+                        code = "500",
+                        des = ex.Message
+                    };
                 }
             };
             bw.RunWorkerCompleted += (os, e) =>
@@ -700,10 +705,12 @@ namespace PritaTix.V2016
         }
         private void ResizeByTextLogin()
         {
-            using (Graphics kl = Graphics.FromImage(new Bitmap(1, 1)))
+            using (Bitmap bmp = new Bitmap(1, 1))
+            using (Graphics kl = Graphics.FromImage(bmp))
+            using (System.Drawing.Font fnt = new System.Drawing.Font("Arial", 13, GraphicsUnit.Pixel))
             {
-                SizeF fLogin = kl.MeasureString(btnLogin.Text, new System.Drawing.Font("Arial", 13, GraphicsUnit.Pixel));
-                SizeF fLogin1 = kl.MeasureString("Đăng nhập", new System.Drawing.Font("Arial", 13, GraphicsUnit.Pixel));
+                SizeF fLogin = kl.MeasureString(btnLogin.Text, fnt);
+                SizeF fLogin1 = kl.MeasureString("Đăng nhập", fnt);
                 float pp = (fLogin.Width * 62) / fLogin1.Width;
                 if (pp != 62) pp += 10;
                 this.Width = Common.ToInt(pp + 87);
