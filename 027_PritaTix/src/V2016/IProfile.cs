@@ -219,11 +219,11 @@ namespace PritaTix.V2016
         {
             try
             {
-                if (string.IsNullOrEmpty(TokenID))
-                    throw new Exception("Token bắt buộc để cập nhật thông tin của bạn. bạn phải đăng nhập trước");
-
                 Successfull = false;
                 Msg = null;
+
+                if (string.IsNullOrEmpty(TokenID))
+                    throw new Exception("Token bắt buộc để cập nhật thông tin của bạn. bạn phải đăng nhập trước");
 
                 AuthoritiesRest client = new AuthoritiesRest();
                 this.Response = client.UpdateProfile(this.ToUserProfile(), this.TokenID);
@@ -360,6 +360,7 @@ namespace PritaTix.V2016
                 if (res != null)
                 {
                     data = res.objResponse;
+                    Successfull = data != null;
                 }
                 return data;
             }
