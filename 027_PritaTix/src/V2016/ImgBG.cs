@@ -165,23 +165,26 @@ namespace PritaTix.V2016
             m_Request.Method = "HEAD";
             HttpWebResponse retrieveResponse = (HttpWebResponse)m_Request.GetResponse();
             Int32 FileSize = (int)retrieveResponse.ContentLength;
+            retrieveResponse.Close();
             m_Request = (HttpWebRequest)IWebRequest.Create(DownloadURI);
             m_Request.Method = "GEt";
             Byte[] buffer = new Byte[0x1001];
             var Response = m_Request.GetResponse();
             using (Stream responseStream = Response.GetResponseStream())
             {
-               FileStream Fs = new FileStream(fname, FileMode.OpenOrCreate, FileAccess.ReadWrite);
-               int read = 0;
-               while (true)
+               Directory.CreateDirectory(Path.GetDirectoryName(fname));
+               using (FileStream Fs = new FileStream(fname, FileMode.OpenOrCreate, FileAccess.ReadWrite))
                {
-                  read = responseStream.Read(buffer, 0, buffer.Length);
-                  Fs.Write(buffer, 0, read);
-                  if (read == 0)
-                     break;
+                  int read = 0;
+                  while (true)
+                  {
+                     read = responseStream.Read(buffer, 0, buffer.Length);
+                     Fs.Write(buffer, 0, read);
+                     if (read == 0)
+                        break;
+                  }
+                  Fs.Flush();
                }
-               Fs.Flush();
-               Fs.Close();
             }
             return true;
          }
