@@ -339,9 +339,9 @@ namespace PritaTix.V2016
             }
             catch (Exception Ex)
             {
-                // Any exception is only logged, so a failed sign-in attempt leaves the form open
-                // without a message.
+                // Any exception is logged and shown to the user; the form stays open for another try.
                 LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, Ex.Message);
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, "Đăng nhập không thành công: " + Ex.Message);
             }
         }
 
