@@ -188,6 +188,8 @@ namespace PritaTix.V2016 {
         public void Create(IProfile rs) {
 
             this.DienThoai.DoValidate();
+            this.Uid.DoValidate();
+            this.Email.DoValidate();
             this.PhuongXa.DoValidate();
             this.QuanHuyen.DoValidate();
             this.Tinh.DoValidate();
@@ -267,12 +269,14 @@ namespace PritaTix.V2016 {
                         rs.Create();
                 };
                 // Runs on the UI thread after DoWork, so the wait dialog is closed and message
-                // boxes shown here. If Create threw, Successfull and Msg hold whatever the profile
-                // had before.
+                // boxes shown here. If Create threw, its error message is shown instead of the
+                // profile's Msg.
                 worker.RunWorkerCompleted += (ss, e) => {
                     Common.CloseWaitDialog();
                     // rs is not null-checked here even though DoWork skips a null profile.
-                    if (rs.Successfull) {
+                    if (e.Error != null) {
+                        Common.ShowMsgBox(System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, e.Error.Message);
+                    } else if (rs.Successfull) {
                         Common.ShowMsgBox(System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk, rs.Msg);
                         // After a successful sign-up the screen switches to the e-mail login
                         // action.
