@@ -426,7 +426,7 @@ namespace PritaTix.V2016
             this.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
             this.BackColor = Color.Transparent;
             this.Font = new Font("Open Sans", 14f, FontStyle.Regular, GraphicsUnit.Pixel);
-            this.ForeColor = Color.FromName("#989da0");
+            this.ForeColor = ColorTranslator.FromHtml("#989da0");
         }
         /// <summary>
         /// Red marks a required field, so a reset leaves red labels unchanged.
@@ -435,7 +435,7 @@ namespace PritaTix.V2016
         {
             if (this.ForeColor != Color.Red)
             {
-                this.ForeColor = Color.FromName("#989da0");
+                this.ForeColor = ColorTranslator.FromHtml("#989da0");
             }
         }
         /// <summary>
