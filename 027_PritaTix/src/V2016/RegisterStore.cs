@@ -109,7 +109,7 @@ namespace PritaTix.V2016
         /// </summary>
         public void DisplayNone()
         {
-            this.webBase1.DisplayNoneByClassName(new string[]
+            this.HideByClassName(new string[]
             {
                 "Title",
                 "navbar-brand",
@@ -119,19 +119,19 @@ namespace PritaTix.V2016
             switch (this.TypeOfForm)
             {
                 case RegisterStore.FT.Forgot:
-                    this.webBase1.DisplayNoneByID(new string[]
+                    this.HideByID(new string[]
                     {
                         "message_back"
                     });
                     break;
 
                 case RegisterStore.FT.Information:
-                    this.webBase1.DisplayNoneByClassName(new string[]
+                    this.HideByClassName(new string[]
                     {
                         "Title",
                         "navbar-brand"
                     });
-                    this.webBase1.DisplayNoneByTagElement(new Google.Core.Adv.TagElement[]
+                    this.HideByTagElement(new Google.Core.Adv.TagElement[]
                     {
                         new Google.Core.Adv.TagElement
                         {
@@ -149,6 +149,37 @@ namespace PritaTix.V2016
                     break;
             }
             this.Cursor = Cursors.Default;
+        }
+
+        private void HideElements(Func<HtmlElement, bool> match)
+        {
+            HtmlDocument doc = this.webBrowser1.Document;
+            if (doc == null)
+            {
+                return;
+            }
+            foreach (HtmlElement el in doc.All)
+            {
+                if (match(el))
+                {
+                    el.Style = (el.Style ?? string.Empty) + ";display:none";
+                }
+            }
+        }
+
+        private void HideByClassName(string[] names)
+        {
+            this.HideElements(el => Array.Exists((el.GetAttribute("className") ?? string.Empty).Split(' '), c => Array.IndexOf(names, c) >= 0));
+        }
+
+        private void HideByID(string[] ids)
+        {
+            this.HideElements(el => Array.IndexOf(ids, el.Id) >= 0);
+        }
+
+        private void HideByTagElement(Google.Core.Adv.TagElement[] tags)
+        {
+            this.HideElements(el => Array.Exists(tags, t => string.Equals(el.TagName, t.Tag, StringComparison.OrdinalIgnoreCase) && string.Equals(el.GetAttribute(t.Attribute), t.ValueAttribute, StringComparison.OrdinalIgnoreCase)));
         }
 
         /// <summary>
