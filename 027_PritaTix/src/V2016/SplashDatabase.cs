@@ -58,10 +58,12 @@ namespace PritaTix.V2016
 			bool result = true;
 			if (!mySQLUtilities.OnExistServer() && Common.ShowMsgBox(this, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(33660)) == DialogResult.Yes)
 			{
-				frmChangeServerDatabase frmChangeServerDatabase = new frmChangeServerDatabase();
-				if (frmChangeServerDatabase.ShowDialog() != DialogResult.OK)
+				using (frmChangeServerDatabase frmChangeServerDatabase = new frmChangeServerDatabase())
 				{
-					result = false;
+					if (frmChangeServerDatabase.ShowDialog() != DialogResult.OK)
+					{
+						result = false;
+					}
 				}
 			}
 			if (result)
