@@ -21,6 +21,8 @@ namespace PritaTix.V2016
 
 		private LabelControl lnkLink;
 
+		private Font hoverFont;
+
 		public event EventHandler LinkClicked;
 
 		public string LabelText
@@ -126,8 +128,11 @@ namespace PritaTix.V2016
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnLinkMouseEnter(object ss, EventArgs e)
 		{
-			// Each hover creates a new Font; the previous one is not disposed here.
-			lnkLink.Font = new Font(lnkLink.Font, FontStyle.Underline);
+			// Each hover creates a new Font; the one the previous hover created is disposed once
+			// replaced. The link's first font is not this control's to dispose.
+			Font oldFont = hoverFont;
+			lnkLink.Font = hoverFont = new Font(lnkLink.Font, FontStyle.Underline);
+			if (oldFont != null) oldFont.Dispose();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -135,7 +140,9 @@ namespace PritaTix.V2016
 		{
 			// Regular replaces every style flag, so a bold or italic link font would lose that
 			// style after the first hover.
-			lnkLink.Font = new Font(lnkLink.Font, FontStyle.Regular);
+			Font oldFont = hoverFont;
+			lnkLink.Font = hoverFont = new Font(lnkLink.Font, FontStyle.Regular);
+			if (oldFont != null) oldFont.Dispose();
 		}
 	}
 }
