@@ -96,10 +96,12 @@ namespace PritaTix.V2016.UC
                 DbCon.port = Common.ToInt(c.Port);
                 DbCon.userName = c.UserID;
                 DbCon.passWord = c.Pwd;
+                DbCon.TKCha = c.TKCha;
                 // The dialog wrote straight to the settings object, so the bound controls are
                 // re-read to show the new values.
                 DataBindingRefresh(Controls, false);
             }
+            _frm.Dispose();
         }
 
         protected override void Dispose(bool disposing)
