@@ -69,9 +69,8 @@ namespace PritaTix.V2016
             this.PhuongXa.Properties.DataSource = phuongxas;
             this.PhuongXa.QueryPopUp += (ss, e) =>
                 {
-                    // The district row is found by its display text, so the first row with that
-                    // name wins if two districts share a name.
-                    var quan_huyen = quanhuyens.FirstOrDefault(u => u.QUANHUYEN == this.QuanHuyen.Text);
+                    // The district row is found by its display text within the chosen province.
+                    var quan_huyen = quanhuyens.FirstOrDefault(u => u.TINH == this.Tinh.Text && u.QUANHUYEN == this.QuanHuyen.Text);
                     if (!string.IsNullOrEmpty(this.Tinh.Text) && !string.IsNullOrEmpty(this.QuanHuyen.Text) && quan_huyen != null)
                     {
                         // A ward's MA must start with the 5-character MAQH of the chosen district;
