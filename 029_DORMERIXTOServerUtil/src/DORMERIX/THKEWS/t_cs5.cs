@@ -370,7 +370,7 @@ namespace DORMERIX.TO.ServerUtil.THKE.CT
         {
             get
             {
-                if (System.IO.Path.GetExtension(fileDuongDan).ToLower().Contains(".pdf"))
+                if (System.IO.Path.GetExtension(fileDuongDan ?? "").ToLower().Contains(".pdf"))
                 {
                     if (System.IO.File.Exists(PathFile))
                     {
@@ -390,7 +390,7 @@ namespace DORMERIX.TO.ServerUtil.THKE.CT
         {
             get
             {
-                if (System.IO.Path.GetExtension(fileDuongDan).ToLower().Contains(".doc"))
+                if (System.IO.Path.GetExtension(fileDuongDan ?? "").ToLower().Contains(".doc"))
                 {
                     if (System.IO.File.Exists(PathFile))
                     {
@@ -410,7 +410,7 @@ namespace DORMERIX.TO.ServerUtil.THKE.CT
         {
             get
             {
-                if (System.IO.Path.GetExtension(fileDuongDan).ToLower().Contains(".xls"))
+                if (System.IO.Path.GetExtension(fileDuongDan ?? "").ToLower().Contains(".xls"))
                 {
                     if (System.IO.File.Exists(PathFile))
                     {

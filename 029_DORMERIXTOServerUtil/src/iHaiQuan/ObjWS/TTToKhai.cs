@@ -112,7 +112,7 @@ namespace DORMERIX.TO.ServerUtil.iHaiQuan.ObjWS
             get
             {
                 string text = this.fileDuongDan;
-                string extension = Path.GetExtension(text);
+                string extension = Path.GetExtension(text ?? "");
                 // Lowercasing lets ".PDF" and ".Pdf" match as well.
                 string text2 = extension.ToLower();
                 TTFile b = default(TTFile);
@@ -145,7 +145,7 @@ namespace DORMERIX.TO.ServerUtil.iHaiQuan.ObjWS
             get
             {
                 string text = this.fileDuongDan;
-                string extension = Path.GetExtension(text);
+                string extension = Path.GetExtension(text ?? "");
                 string text2 = extension.ToLower();
                 TTFile b = default(TTFile);
                 if (text2.Contains(".xml"))
