@@ -90,8 +90,8 @@ namespace DORMERIX.TO.ServerUtil.JALRERO.CT
 			get
 			{
 				// Contains rather than equality, so ".pdfx" also matches. A null fileDuongDan
-				// gives a null extension and ToLower throws.
-				if (Path.GetExtension(fileDuongDan).ToLower().Contains(".pdf"))
+				// gives a null extension, which is treated as empty.
+				if ((Path.GetExtension(fileDuongDan) ?? "").ToLower().Contains(".pdf"))
 				{
 					if (File.Exists(PathFile))
 					{
@@ -109,7 +109,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO.CT
 			get
 			{
 				// ".doc" also matches ".docx".
-				if (Path.GetExtension(fileDuongDan).ToLower().Contains(".doc"))
+				if ((Path.GetExtension(fileDuongDan) ?? "").ToLower().Contains(".doc"))
 				{
 					if (File.Exists(PathFile))
 					{
@@ -127,7 +127,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO.CT
 			get
 			{
 				// ".xls" also matches ".xlsx" and ".xlsm".
-				if (Path.GetExtension(fileDuongDan).ToLower().Contains(".xls"))
+				if ((Path.GetExtension(fileDuongDan) ?? "").ToLower().Contains(".xls"))
 				{
 					if (File.Exists(PathFile))
 					{
@@ -144,7 +144,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO.CT
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				if (Path.GetExtension(fileDuongDan).ToLower().Contains(".xml"))
+				if ((Path.GetExtension(fileDuongDan) ?? "").ToLower().Contains(".xml"))
 				{
 					if (File.Exists(PathFile))
 					{
