@@ -5,7 +5,7 @@ namespace DORMERIX.TO.ServerUtil
 {
     /// <summary>
     /// Lets the runtime find a dependent assembly that ships embedded in this library, under the
-    /// resource name "DORMERIX.TO.ServerUtil.DependentAssemblies" + the assembly's short name + ".dll"
+    /// resource name "DORMERIX.TO.ServerUtil.DependentAssemblies." + the assembly's short name + ".dll"
     /// (the name Jalrero's resolver reads too). Load hooks the resolver once per AppDomain.
     /// </summary>
     public static class EmbededDLLLoader
@@ -21,7 +21,7 @@ namespace DORMERIX.TO.ServerUtil
 
         private static Assembly Resolve(object sender, ResolveEventArgs e)
         {
-            string resource = "DORMERIX.TO.ServerUtil.DependentAssemblies" + new AssemblyName(e.Name).Name + ".dll";
+            string resource = "DORMERIX.TO.ServerUtil.DependentAssemblies." + new AssemblyName(e.Name).Name + ".dll";
             using (var stream = typeof(EmbededDLLLoader).Assembly.GetManifestResourceStream(resource))
             {
                 if (stream == null) return null;

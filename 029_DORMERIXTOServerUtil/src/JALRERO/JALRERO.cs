@@ -33,6 +33,8 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
         private DORMERIX.Tracuusobh.BaoHiemXaHoiVanWSWse traCuuSoClient = null;
         private DORMERIX.LaoDong.LaoDongTBXaHoiWS laoDongClient = null;
         private DORMERIX.QLChukso.QuanlyCKS chuKySoClient = null;
+        private static bool assemblyResolveHooked = false;
+        private static readonly object assemblyResolveLock = new object();
         #endregion
         [MethodImpl(MethodImplOptions.NoInlining)]
         #region Constructor & Func
@@ -41,9 +43,15 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
             // Dependent assemblies are embedded as resources. The resolver must be hooked before
             // SetConfigJALRERO creates the service proxies that may need them.
             AppDomain currentDomain = AppDomain.CurrentDomain;
-            // The handler is added per instance and never removed, so every Jalrero created adds one
-            // more handler to the AppDomain.
-            currentDomain.AssemblyResolve += (b, e) => { return GetAssembly(b, e); };
+            // The handler is added once per AppDomain, by the first Jalrero created.
+            lock (assemblyResolveLock)
+            {
+                if (!assemblyResolveHooked)
+                {
+                    currentDomain.AssemblyResolve += (b, e) => { return GetAssembly(b, e); };
+                    assemblyResolveHooked = true;
+                }
+            }
             this.SetConfigJALRERO(2);
         }
 
@@ -61,7 +69,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
                 // "Foo, Version=..." becomes "Foo.dll".
                 string dllName = new AssemblyName(e.Name).Name + ".dll";
                 Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, dllName);
-                string resource = "DORMERIX.TO.ServerUtil.DependentAssemblies" + dllName;
+                string resource = "DORMERIX.TO.ServerUtil.DependentAssemblies." + dllName;
                 // If no resource has that name the stream is null. Using it throws, which ends up
                 // in the catch and returns null.
                 using (var stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resource))
@@ -747,7 +755,7 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
                 if (this.SetPropertyDKy(_tk, cty, out dky, out ths, out timeout))
                 {
 
-                    cty.servertoclient = 0;
+                    dky.servertoclient = 0;
                     rb.Timeout = timeout;
                     rb.AllowAutoRedirect = true;
                     int ret = rb.UpdateDangKyiJALRERO(dky, ths, Util.UserName, Util.Password);
@@ -1431,8 +1439,8 @@ namespace DORMERIX.TO.ServerUtil.JALRERO
                 this.SetConfigJALRERO(2);
                 if (totalByte < Util.TimeOut)
                 { totalByte = Util.TimeOut; }
-                rb.Timeout = totalByte;
-                rb.AllowAutoRedirect = true;
+                laoDongClient.Timeout = totalByte;
+                laoDongClient.AllowAutoRedirect = true;
                 int ret = laoDongClient.nopHSo(hoso, Util.UserName, Util.Password);
                 return ret;
             }
