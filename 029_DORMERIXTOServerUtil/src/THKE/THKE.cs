@@ -463,7 +463,7 @@ namespace DORMERIX.TO.ServerUtil.THKE
                 Stream st = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.TO.ServerUtil.THKE.ResourceCSV.Dscotonnop.xml");
                 if (st == null) return null;
                 DataSet ds = new DataSet();
-                ds.ReadXml(st);
+                using (st) ds.ReadXml(st);
                 // Only the first table is used; a file with no tables throws and the method
                 // returns null.
                 DataTable dt = ds.Tables[0];
