@@ -69,7 +69,7 @@ namespace ThongKe.IService.CT
             {
                 // Checks the extension of fileDuongDan but tests existence of PathFile, so the two
                 // can refer to different files.
-                if (Path.GetExtension(fileDuongDan).ToLower().Contains(".ppt"))
+                if (Path.GetExtension(fileDuongDan).ToLower().Contains(".doc"))
                 {
                     if ((File.Exists(PathFile)) == true)
                         return TTFile.Exists;
