@@ -527,7 +527,7 @@ namespace ThongKe.IService
                 Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("ThongKe.IService.New.xml");
                 if (stream == null) return null;
                 DataSet set = new DataSet();
-                set.ReadXml(stream);
+                using (stream) set.ReadXml(stream);
                 DataTable tb = set.Tables[0];
                 List<CT.CoQuanTHKE> lst = new List<CT.CoQuanTHKE>();
                 foreach (DataRow dr in tb.Rows)
@@ -646,9 +646,8 @@ namespace ThongKe.IService
                 byte[] by = null;
                 try
                 {
-                    // The retry after the proxy fallback calls getFileKetQuaGDich, not
-                    // getFileKetQuaGDichXML. So the file written after a fallback comes from the
-                    // other service method.
+                    // The retry after the proxy fallback calls getFileKetQuaGDichXML as well, so
+                    // the file written after a fallback comes from the same service method.
                     Init(2);
                     by = thke.getFileKetQuaGDichXML(Magiaodich, Util.UserName, Util.Pwd);
                 }
@@ -656,7 +655,7 @@ namespace ThongKe.IService
                 {
                     Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, oo.Message);
                     Init(3);
-                    by = thke.getFileKetQuaGDich(Magiaodich, Util.UserName, Util.Pwd);
+                    by = thke.getFileKetQuaGDichXML(Magiaodich, Util.UserName, Util.Pwd);
                 }
                 if (by != null)
                 {
