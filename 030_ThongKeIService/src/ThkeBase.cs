@@ -12,7 +12,7 @@ namespace ThongKe.IService
             System.Net.ServicePointManager.Expect100Continue = true;
             System.Net.ServicePointManager.CheckCertificateRevocationList = true;
             System.Net.ServicePointManager.DefaultConnectionLimit = 100;
-            System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls; 
+            System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12 | System.Net.SecurityProtocolType.Tls11 | System.Net.SecurityProtocolType.Tls; 
             System.Net.ServicePointManager.SetTcpKeepAlive(false, 0, 0);
             System.Net.ServicePointManager.ServerCertificateValidationCallback = System.Net.ServicePointManager.ServerCertificateValidationCallback + ValidateRemoteCertificate;
 
