@@ -353,7 +353,7 @@ namespace ThongKe.IService
             try
             {
                 if (fileName == null || fileName == "") return null;
-                FileStream fs = new FileStream(fileName, FileMode.Open);
+                FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read);
 
                 MD5 md5 = new MD5CryptoServiceProvider();
                 byte[] retVal = md5.ComputeHash(fs);
@@ -591,7 +591,7 @@ namespace ThongKe.IService
                         {
                             try
                             {
-                                object val = Convert.ChangeType(childnode.InnerXml, pi.PropertyType);
+                                object val = Convert.ChangeType(childnode.InnerText, pi.PropertyType);
                                 pi.SetValue(obj1, val, null);
                             }
                             catch
@@ -624,7 +624,7 @@ namespace ThongKe.IService
         {
             try
             {
-                return XMLFileFromClass(myClass, defaultns, path, true, false);
+                return XMLFileFromClass(myClass, defaultns, path, defaultnamespace, false);
             }
             catch (Exception ex)
             {
@@ -766,11 +766,12 @@ namespace ThongKe.IService
         {
             try
             {
-                StreamReader sr = new StreamReader(xmlpath);
-                XmlSerializer xer = new XmlSerializer(typeof(T));
-                T t = (T)xer.Deserialize(sr);
-                sr.Close();
-                return t;
+                using (StreamReader sr = new StreamReader(xmlpath))
+                {
+                    XmlSerializer xer = new XmlSerializer(typeof(T));
+                    T t = (T)xer.Deserialize(sr);
+                    return t;
+                }
             }
             catch (Exception ex)
             {
