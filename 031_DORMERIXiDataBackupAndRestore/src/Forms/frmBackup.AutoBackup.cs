@@ -18,7 +18,7 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
             if (isLocal)
                 bReport = fncBackupMySQL() && fncBackupLocalhost(sFileBackup);
             if (isOneDrive)
-                bReport = fncBackupMySQL() && fncBackupSkyDrive(sFileBackup) && bReport;
+                bReport = fncBackupMySQL() && fncBackupSkyDrive(isLocal ? sFileBackup.Insert(sFileBackup.Length - 4, "_SkyDrive") : sFileBackup) && bReport;
             return bReport;
         }
     }

@@ -79,7 +79,9 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
                     {
                         if (fncBackupMySQL())
                         {
-                            if (fncBackupSkyDrive(sFileBackup))
+                            // The local step has already written sFileBackup, so the cloud copy
+                            // gets its own name.
+                            if (fncBackupSkyDrive(chk_Localhost.Checked ? sFileBackup.Insert(sFileBackup.Length - 4, "_SkyDrive") : sFileBackup))
                             {
                                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
                             }
@@ -139,7 +141,7 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
         {
             // Only the checked targets are validated. Checking stops at the first empty field,
             // which gets focus and a critical mark; filled fields have their mark cleared.
-            if (chk_Localhost.Checked)
+            if (chk_Localhost.Checked || chk_SkyDrive.Checked)
             {
                 if (string.IsNullOrEmpty(btn_DuongDanLuu.Text))
                 {
@@ -224,6 +226,13 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
             {
                 return false;
             }
+            finally
+            {
+                if (fs != null)
+                {
+                    fs.Close();
+                }
+            }
         }
         /// <summary>
         /// Chức năng Backup dữ liệu lên SkyDrive
@@ -271,6 +280,13 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
             {
                 return false;
             }
+            finally
+            {
+                if (fs != null)
+                {
+                    fs.Close();
+                }
+            }
         }
         /// <summary>
         /// Tạo dump data from mySQL
@@ -290,7 +306,7 @@ namespace DORMERIX.iData.BackupAndRestore.Forms
                 BaseParam._PATH = BaseParam.fncGetPathFileBK();
                 // The password follows -p with no space, because mysqldump reads a separated value
                 // as something other than the password.
-                string paraNext = "-h " + fncQuoteArg(BaseParam._DATABASE) + " -P " + fncQuoteArg(BaseParam._PORT) + " -u " + fncQuoteArg(BaseParam._USERNAME) + " -p" + fncQuoteArg(BaseParam._PASSWORD) + " " + fncQuoteArg(BaseParam._PATH);
+                string paraNext = "-h " + fncQuoteArg(BaseParam._DATABASE) + " -P " + fncQuoteArg(BaseParam._PORT) + " -u " + fncQuoteArg(BaseParam._USERNAME) + " -p" + fncQuoteArg(BaseParam._PASSWORD) + " --result-file=" + fncQuoteArg(BaseParam._PATH) + " " + fncQuoteArg(BaseParam._DATABASE);
                 Process MinbackRun = null;
                 ProcessStartInfo startRun = new ProcessStartInfo(Application.StartupPath + "\\mysql\\bin" + @"\mysqldump.exe", paraNext);
                 startRun.CreateNoWindow = true;
