@@ -44,7 +44,7 @@ namespace DORMERIX.TO.Commons
                 // separator line.
                 if (!File.Exists(strPathLog))
                 {
-                    using (StreamWriter sw = new StreamWriter(strPathLog))
+                    using (StreamWriter sw = new StreamWriter(strPathLog, true))
                     {
                         // This is the runtime type of sCls. Passing a string logs "System.String".
                         // A null sCls throws here and the entry is dropped.
@@ -108,7 +108,7 @@ namespace DORMERIX.TO.Commons
                 strPathLog = strPathLog + strDateName;
                 if (!File.Exists(strPathLog))
                 {
-                    using (StreamWriter sw = new StreamWriter(strPathLog))
+                    using (StreamWriter sw = new StreamWriter(strPathLog, true))
                     {
                         string ClassName = sCls.GetType().ToString();
                         sw.WriteLine(Resources.ClassName + ClassName + Resources.Success);
@@ -171,7 +171,7 @@ namespace DORMERIX.TO.Commons
                 strPathLog = strPathLog + strDateName;
                 if (!File.Exists(strPathLog))
                 {
-                    using (StreamWriter sw = new StreamWriter(strPathLog))
+                    using (StreamWriter sw = new StreamWriter(strPathLog, true))
                     {
                         // There is no caller object in this overload, so the class field holds a
                         // fixed marker.
@@ -248,7 +248,7 @@ namespace DORMERIX.TO.Commons
                 strPathLog = strPathLog + strDateName;
                 if (!File.Exists(strPathLog))
                 {
-                    using (StreamWriter sw = new StreamWriter(strPathLog))
+                    using (StreamWriter sw = new StreamWriter(strPathLog, true))
                     {
                         sw.WriteLine(Resources.ClassName + class_name + Resources.Success);
                         sw.WriteLine(Resources.Time + DateTime.Now);
