@@ -56,7 +56,12 @@ namespace System
         {
             // The work runs on a pool thread so the click handler returns at once. Everything
             // inside is caught, because an unhandled exception on a pool thread would end the
-            // process.
+            // process. Form and control values are read here, on the caller's thread.
+            Form form = f as Form;
+            string formName = form != null ? form.Name : null;
+            string formText = form != null ? form.Text : null;
+            PropertyInfo propertyText = control != null ? control.GetType().GetProperty("Text") : null;
+            string objectText = propertyText != null ? propertyText.GetValue(control, null) as string : null;
             ThreadPool.QueueUserWorkItem(n =>
             {
                 try
@@ -69,17 +74,16 @@ namespace System
                     // With no logging object, the click is dropped without any entry.
                     if (dataLog != null)
                     {
-                        if (f is Form)
+                        if (form != null)
                         {
-                            SetValue(dataLog, "FormName", (f as Form).Name);
-                            SetValue(dataLog, "FormText", (f as Form).Text);
+                            SetValue(dataLog, "FormName", formName);
+                            SetValue(dataLog, "FormText", formText);
                         }
 
                         if (control != null)
                         {
-                            PropertyInfo propertyText = control.GetType().GetProperty("Text");
                             if (propertyText != null)
-                                SetValue(dataLog, "ObjectText", propertyText.GetValue(control, null) as string);
+                                SetValue(dataLog, "ObjectText", objectText);
                             SetValue(dataLog, "ObjectType", control.GetType().Name);
                         }
                         SetValue(dataLog, "TextProcess", TextProcess);
