@@ -298,6 +298,8 @@ namespace DORMERIX.ICloudData
             // false rather than throwing. A value of 0, or a maximum below the processor count,
             // leaves the pool unchanged.
             ThreadPool.SetMinThreads(m_maxThread, m_maxThread);
+            // SetMaxThreads runs again because it fails when the new maximum is below the old minimum.
+            ThreadPool.SetMaxThreads(m_maxThread, m_maxThread);
         }
     }
 }
