@@ -72,7 +72,7 @@ namespace DORMERIX.ICloudData
             if (!string.IsNullOrEmpty(Function))
                 uri = string.Format("{0}/{1}", uri, Function);
 
-            if (Parameter != null)
+            if (Parameter.Count > 0)
             {
                 string par = null;
                 foreach (string p in Parameter)
@@ -200,6 +200,7 @@ namespace DORMERIX.ICloudData
                 request.ContentLength = 0;
                 request.ContentType = contentType;
                 request.MediaType = mediaType;
+                if (!string.IsNullOrEmpty(Auth)) request.Headers[HttpRequestHeader.Authorization] = Auth;
                 request.UserAgent = "User-Agent";
 
 
