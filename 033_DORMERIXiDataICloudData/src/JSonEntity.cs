@@ -151,7 +151,7 @@ namespace DORMERIX.ICloudData
             try
             {
                 PropertyInfo propertyInfo = this.GetType().GetProperty(pro);
-                if (propertyInfo != null && propertyInfo.CanWrite) return propertyInfo.GetValue(this, null);
+                if (propertyInfo != null && propertyInfo.CanRead) return propertyInfo.GetValue(this, null);
                 return null;
             }
             catch
