@@ -48,16 +48,20 @@ namespace DORMERIX.ICloudData
             byte[] encryptedValue = Convert.FromBase64String(cipherText);
             PasswordDeriveBytes passwordValue = new PasswordDeriveBytes(passPhrase, null);
             byte[] keyByte = passwordValue.GetBytes(256 / 8);
-            RijndaelManaged symmetricKey = new RijndaelManaged();
+            using (RijndaelManaged symmetricKey = new RijndaelManaged())
+            {
             symmetricKey.Mode = CipherMode.CBC;
-            ICryptoTransform decryptor = symmetricKey.CreateDecryptor(keyByte, keyValue);
-            MemoryStream memoryStream = new MemoryStream(encryptedValue);
-            CryptoStream cryptoStream = new CryptoStream(memoryStream, decryptor, CryptoStreamMode.Read);
+            using (ICryptoTransform decryptor = symmetricKey.CreateDecryptor(keyByte, keyValue))
+            using (MemoryStream memoryStream = new MemoryStream(encryptedValue))
+            using (CryptoStream cryptoStream = new CryptoStream(memoryStream, decryptor, CryptoStreamMode.Read))
+            {
             byte[] plainTextValue = new byte[encryptedValue.Length];
             int decryptedByteCount = cryptoStream.Read(plainTextValue, 0, plainTextValue.Length);
             memoryStream.Close();
             cryptoStream.Close();
             return Encoding.UTF8.GetString(plainTextValue, 0, decryptedByteCount);
+            }
+            }
         }
     }
 }
