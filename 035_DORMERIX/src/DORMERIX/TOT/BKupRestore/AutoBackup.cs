@@ -47,6 +47,7 @@ namespace DORMERIX.TOT.BKupRestore
             // is false.
             if (!bIsRuning)
             {
+                bIsRuning = true;
                 BackgroundWorker o = Backgroud();
                 o.RunWorkerAsync();
             }
@@ -96,10 +97,15 @@ namespace DORMERIX.TOT.BKupRestore
         /// <param name="e"></param>
         private void Backup_Completed(object sender, RunWorkerCompletedEventArgs e)
         {
-            // When the background backup returned null, this exits before the flag and Result are
-            // touched, and RunWorkerCompleted is not raised.
+            // When the background backup returned null, the flag is cleared, Result is set to false
+            // and RunWorkerCompleted is raised before exiting.
             if (e.Result == null)
+            {
+                bIsRuning = false;
+                Result = false;
+                if (RunWorkerCompleted != null) { RunWorkerCompleted(this, e); }
                 return;
+            }
 
             try
             {
@@ -357,11 +363,11 @@ namespace DORMERIX.TOT.BKupRestore
                 {
                     if (hashTableCus.ContainsKey(dr[0].ToString()))
                     {
-                        hashTableCus[dr[0].ToString()] = string.Format(@"(SELECT * FROM {0} lim 100)", dr[0].ToString());
+                        hashTableCus[dr[0].ToString()] = string.Format(@"(SELECT * FROM {0} LIMIT 100)", dr[0].ToString());
                     }
                     else
                     {
-                        hashTableCus.Add(dr[0].ToString(), string.Format(@"(SELECT * FROM {0} lim 100)", dr[0].ToString()));
+                        hashTableCus.Add(dr[0].ToString(), string.Format(@"(SELECT * FROM {0} LIMIT 100)", dr[0].ToString()));
                     }
 
                 }
