@@ -230,11 +230,15 @@ namespace DORMERIX.TOT.BKupRestore
                     listFileInfo.Add(exportInfo);
                 }
                 // One failed export fails the whole backup, and null is returned before any
-                // combined file is written. A null from Exporter makes this lambda throw, which
-                // also ends in the outer catch and returns null.
+                // combined file is written; the temp zips already written are deleted first. A
+                // null from Exporter makes this lambda throw, which also ends in the outer catch
+                // and returns null.
                 erroCount = listFileInfo.Where(x => x.CompleteArg.CompletedType != ExportCompleteArg.CompleteType.OK).Count();
                 if (erroCount > 0)
+                {
+                    listFileInfo.ForEach(o => { if (File.Exists(o.FileZipName)) File.Delete(o.FileZipName); });
                     return null;
+                }
                 else
                 {
                     if (listFileInfo.Count > 0)

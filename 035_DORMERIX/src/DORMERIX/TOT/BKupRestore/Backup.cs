@@ -455,11 +455,21 @@ namespace DORMERIX.TOT.BKupRestore
 
            
             // A single failed database aborts the whole archive. The per-database files already
-            // written to the temp folder stay on disk in that case, because the delete loop below
-            // is never reached.
+            // written to the temp folder are deleted before returning in that case.
             var errorCount = ListExportInf.Where(p => p.CompleteArg.CompletedType != 0).Count();
             if (errorCount > 0)
+            {
+                try
+                {
+                    ListExportInf.ForEach(delegate(ExportInformations item)
+                    {
+                        if (File.Exists(item.FileZipName))
+                            File.Delete(item.FileZipName);
+                    });
+                }
+                catch { }
                 return null;
+            }
 
             if (ListExportInf.Count > 0)
             {
@@ -726,8 +736,11 @@ namespace DORMERIX.TOT.BKupRestore
                  }
                  else
                  {
-                     // This return leaves the wait dialog open, and Next and Back stay disabled.
+                     // Before returning, the wait dialog is closed and Next and Back are re-enabled.
                      this.cbFileBackup.ErrorText = Resources.Backup_Backup_PleaseSelectDatabase;
+                     Common.CloseWaitDialog();
+                     wizBackup.AllowBack = true;
+                     wizBackup.AllowNext = true;
                      return;
                  }
             }
@@ -741,6 +754,9 @@ namespace DORMERIX.TOT.BKupRestore
             lbDatabaseNameRestore.Text = Resources.Backup_Backup_ExportDatabasePleaseWait;
             lbDatabaseNameRestore.Visible = progressBarControl1.Visible = true;
             progressBarControl1.EditValue = 0;
+            flagExportImport = 0;
+            exportPercent = 0;
+            importPercent = 0;
 
             // RunWorkerAsync throws if the worker is still busy. isRunning and the disabled
             // buttons are what prevent a second start.
