@@ -71,9 +71,7 @@ namespace DORMERIX.TOT.BKupRestore
                     programName = TO.Commons.Properties.Resources.TS24HR;
                     break;
                 case PgType.typeProgram.Ts24Pro:
-                    // For Ts24Pro, programName is left empty. The text set here is overwritten two
-                    // lines below.
-                    this.welcomeWizardPage1.Text = TO.Commons.Properties.Resources.TS24Pro;
+                    programName = TO.Commons.Properties.Resources.TS24Pro;
                     break;
                 case PgType.typeProgram.Tax:
                     programName = TO.Commons.Properties.Resources.iHT;

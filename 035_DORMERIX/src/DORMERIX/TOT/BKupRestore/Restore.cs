@@ -41,7 +41,7 @@ namespace DORMERIX.TOT.BKupRestore
                     strNameProgram = "HR2.4";
                     break;
                 case PgType.typeProgram.Ts24Pro:
-                    this.wizWelcome.Text = "Quản lý thời gian";
+                    strNameProgram = "Quản lý thời gian";
                     break;
                 case PgType.typeProgram.Tax:
                     strNameProgram = "Thuế";
@@ -101,7 +101,8 @@ namespace DORMERIX.TOT.BKupRestore
                     break;
             }
             OpenFileDialog od = new OpenFileDialog();
-            od.Filter = strFilePath + "Database Backup files (*.zip)|*.zip";
+            od.InitialDirectory = strFilePath;
+            od.Filter = "Database Backup files (*.zip)|*.zip";
             if(od.ShowDialog()== System.Windows.Forms.DialogResult.OK)
             {
                 this.txtFilePath.Text = od.FileName;
@@ -176,11 +177,11 @@ namespace DORMERIX.TOT.BKupRestore
                     }
                     
                 }
-                // Only the first import's result is returned, so the wizard's success check
-                // depends on the first matching file. It returns null when no file matched any
-                // database or when extraction threw.
+                // The first failed import's result is returned, or the first result when all
+                // succeeded. It returns null when no file matched any database, when extraction
+                // threw, or when a failed import gave no result.
                 if (result.Count == 0) return null;
-                return result.First();
+                return result.All(r => r != null && r.CompleteArg.CompletedType == ImportCompleteArg.CompleteType.Success) ? result.First() : result.FirstOrDefault(r => r != null && r.CompleteArg.CompletedType != ImportCompleteArg.CompleteType.Success);
             }
             catch (Exception ex)
             {
@@ -304,6 +305,9 @@ namespace DORMERIX.TOT.BKupRestore
             Common.CloseWaitDialog();
             this.lblStatus.Visible = this.progressBar.Visible = true;
             this.progressBar.EditValue = 0;
+            index = 0;
+            step1 = 0;
+            step2 = 0;
             this.worker.RunWorkerAsync();
         }
         private void wizTask_NextClick(object o, DevExpress.XtraWizard.WizardCommandButtonClickEventArgs s)
@@ -328,8 +332,8 @@ namespace DORMERIX.TOT.BKupRestore
                 try
                 {
                     this.StartRestore();
-                    this.wizBackup.AllowBack = false;
-                    this.wizBackup.AllowNext = false;
+                    this.wizBackup.AllowBack = !this.worker.IsBusy;
+                    this.wizBackup.AllowNext = !this.worker.IsBusy;
                     s.Handled = true;
                 }
                 catch (Exception ex)
@@ -348,8 +352,8 @@ namespace DORMERIX.TOT.BKupRestore
         /// <summary>
         /// The bar shows the average of two import stages, each running 0 to 100. For example, the
         /// first stage done and the second at 40 gives (100 + 40) / 2 = 70. When the first stage
-        /// reaches 100, index moves to 1 and step2 restarts at 0. index is never reset, so a second
-        /// restore in the same window counts only as the second stage.
+        /// reaches 100, index moves to 1 and step2 restarts at 0. index is reset when a restore
+        /// starts.
         /// </summary>
         private void worker_ProgressChanged(object o, System.ComponentModel.ProgressChangedEventArgs s)
         {
