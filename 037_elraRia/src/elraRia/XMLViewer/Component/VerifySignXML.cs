@@ -92,7 +92,7 @@ namespace elraRia.XMLViewer.Component
                         Valid = false;
                     }
                 }
-                return Valid;
+                return Signs.Any(s => s.IsVerifyXML);
             }
             catch (Exception ex)
             {
@@ -271,10 +271,9 @@ namespace elraRia.XMLViewer.Component
             // Set the Revocation Mode to Online, meaning that revocation status
             // for the certificate will be sought online using CRL and/or OCSP.
             validateChain.ChainPolicy.RevocationMode = X509RevocationMode.Online;
-            // Set VerificationFlags so that unknown authorities, unknown revocation
+            // Set VerificationFlags so that unknown revocation
             // status and CTL time validity are ignored.
             validateChain.ChainPolicy.VerificationFlags = X509VerificationFlags.IgnoreCtlNotTimeValid
-                                                        | X509VerificationFlags.AllowUnknownCertificateAuthority
                                                         | X509VerificationFlags.IgnoreEndRevocationUnknown
                                                         | X509VerificationFlags.IgnoreCtlSignerRevocationUnknown
                                                         | X509VerificationFlags.IgnoreCertificateAuthorityRevocationUnknown
