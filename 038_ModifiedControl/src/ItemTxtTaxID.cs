@@ -26,8 +26,8 @@ namespace ModifiedControl
 
 		void ItemTxtTaxID_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			// Every key press shows a message box with the typed character.
-			MessageBox.Show(e.KeyChar.ToString());
+			// Every key press writes the typed character to the debug output.
+			System.Diagnostics.Debug.WriteLine(e.KeyChar.ToString());
 		}
 
 		void ItemTxtTaxID_Validating(object sender, CancelEventArgs e)
