@@ -29,8 +29,8 @@ namespace ModifiedControl
 				return;
 			}
 
-			// Allows digits, backspace (8), Ctrl (17) and comma; everything else is dropped.
-			if (!char.IsNumber(e.KeyChar) && e.KeyChar != (char)8 && e.KeyChar != (char)17 && e.KeyChar != ',')
+			// Allows digits, backspace (8), Ctrl (17), comma and period; everything else is dropped.
+			if (!char.IsNumber(e.KeyChar) && e.KeyChar != (char)8 && e.KeyChar != (char)17 && e.KeyChar != ',' && e.KeyChar != '.')
 			{  //' The character is not a number so handle the event as true 
 				e.Handled = true;
 			}
