@@ -91,12 +91,14 @@ namespace ModifiedControl
 
 		void Textcmnd_Validated(object sender, EventArgs e)
 		{
-			// The error text is only set here, never cleared, so a corrected value keeps the
-			// earlier message.
+			// The error text is set here for a non-numeric value and cleared once the value is
+			// numeric.
 			if (this.EditValue != null)
 			{
 				if (!Common.Numberic(this.Text))
 					this.ErrorText = Common.GetErrMessage("PLNEW000015");
+				else
+					this.ErrorText = string.Empty;
 			}
 		}
 
@@ -110,7 +112,7 @@ namespace ModifiedControl
 			{
 				Keys keyData = (Keys)msg.WParam.ToInt32();
 				bool isNumberKeyPressed = ((((keyData >= Keys.D0) && (keyData <= Keys.D9)) || ((keyData >= Keys.NumPad0) && (keyData <= Keys.NumPad9))) && (Control.ModifierKeys != Keys.Shift));
-				bool isCtrlKeyPressed = keyData == Keys.Control;
+				bool isCtrlKeyPressed = keyData == Keys.ControlKey;
 				bool isCtrlZPressed = (keyData == Keys.Z) && (Control.ModifierKeys == Keys.Control);
 				bool isCtrlXPressed = (keyData == Keys.X) && (Control.ModifierKeys == Keys.Control);
 				bool isCtrlCPressed = (keyData == Keys.C) && (Control.ModifierKeys == Keys.Control);
