@@ -389,9 +389,9 @@ namespace ModifiedControl
         {
             string result = "ModifiedControl.Resources.MeTaData.";
             string str = result + FileName;
-            Stream manifestResourceStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(str);
             DataSet dataSet = new DataSet();
-            dataSet.ReadXml(manifestResourceStream);
+            using (Stream manifestResourceStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(str))
+                dataSet.ReadXml(manifestResourceStream);
             if (dataSet == null)
                 return null;
             DataTable dataTable = dataSet.Tables["SQLGET"];
@@ -520,13 +520,13 @@ namespace ModifiedControl
                 // Longer phrases are listed before their shorter prefixes. If a shorter phrase
                 // were removed first, the longer one could no longer match and its tail would be
                 // left behind.
-                lst.Add("02/TKh-HĐLĐ-2012”");
                 lst.Add("Mẫu số: 02/TKh-HĐLĐ-2012”");
                 lst.Add("Mẫu số 02/TKh-HĐLĐ-2012”");
                 lst.Add("Mẫu số 02/TKh-HĐLĐ-2");
                 lst.Add("Mẫu số 02/TKh-HĐLĐ");
-                lst.Add("Mau so");
+                lst.Add("02/TKh-HĐLĐ-2012”");
                 lst.Add("Mau so:");
+                lst.Add("Mau so");
 
                 foreach (string s in lst)
                 {
@@ -757,7 +757,7 @@ namespace ModifiedControl
                 {
                     if (i > 2) i++;
                     if (i == _Serial.Length) return temp;
-                    temp.Insert(i, "-");
+                    temp = temp.Insert(i + temp.Length - _Serial.Length, "-");
                 }
                 return temp;
             }
