@@ -32,18 +32,22 @@ namespace ModifiedControl
 		{
 			System.IO.Stream iconStream = System.Reflection.Assembly.
 				GetExecutingAssembly().GetManifestResourceStream("ModifiedControl.Restore.png");
-			System.Drawing.Image iconImage = System.Drawing.Image.FromStream(iconStream);
-
-			return iconImage;
+			using (iconStream)
+			using (System.Drawing.Image iconImage = System.Drawing.Image.FromStream(iconStream))
+			{
+				return new Bitmap(iconImage);
+			}
 		}
 
 		private Image GetImageMaxSize()
 		{
 			System.IO.Stream iconStream = System.Reflection.Assembly.
 				GetExecutingAssembly().GetManifestResourceStream("ModifiedControl.Minimize.png");
-			System.Drawing.Image iconImage = System.Drawing.Image.FromStream(iconStream);
-
-			return iconImage;
+			using (iconStream)
+			using (System.Drawing.Image iconImage = System.Drawing.Image.FromStream(iconStream))
+			{
+				return new Bitmap(iconImage);
+			}
 		}
 
 
@@ -105,7 +109,9 @@ namespace ModifiedControl
 				//maxsize
 				if (m_ClickCount % 2 == 0)
 				{
+					Image oldImage = this.Image;
 					this.Image = this.GetImageMinSize();
+					if (oldImage != null) oldImage.Dispose();
 
 					Form.MdiParent = null;
 					Form.TopMost = true;
@@ -118,7 +124,9 @@ namespace ModifiedControl
 				//minsize
 				else
 				{
+					Image oldImage = this.Image;
 					this.Image = this.GetImageMaxSize();
+					if (oldImage != null) oldImage.Dispose();
 
 					Form.MinimizeBox = true;
 					Form.MaximizeBox = true;
@@ -169,7 +177,9 @@ namespace ModifiedControl
 				if (Form.WindowState == FormWindowState.Minimized)
 				{
 
+					Image oldImage = this.Image;
 					this.Image = this.GetImageMaxSize();
+					if (oldImage != null) oldImage.Dispose();
 					Form.MinimizeBox = false;
 					Form.MaximizeBox = false;
 					Form.TopMost = false;
