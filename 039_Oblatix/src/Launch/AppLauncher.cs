@@ -95,10 +95,9 @@ namespace Launch
         {
             try
             {
-                // The updater is skipped only when two or more PayKHUpdate processes exist; with
-                // exactly one running, another is still started.
-                Process[] np = Process.GetProcessesByName("PayKHUpdate");
-                if (np != null && np.Length > 1)
+                // The updater is skipped when a PayUpdate process is already running.
+                Process[] np = Process.GetProcessesByName("PayUpdate");
+                if (np != null && np.Length > 0)
                     return;
                 string FName = Application.StartupPath + "\\PayUpdate.exe";
                 Process.Start(FName);
