@@ -34,6 +34,9 @@ namespace Oblatix
             int nHeightEllipse // height of ellipse
         );
 
+        [DllImport("Gdi32.dll", EntryPoint = "DeleteObject")]
+        private static extern bool DeleteObject(IntPtr hObject);
+
         public bool FormCallActive { get; set; }
 
         public delegate void Eventlogin(TaiKhoanOblatix tk);
@@ -45,7 +48,9 @@ namespace Oblatix
         {
             InitializeComponent();
             FormCallActive = false;
-            this.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 5, 5));
+            IntPtr hRgn = CreateRoundRectRgn(0, 0, Width, Height, 5, 5);
+            this.Region = Region.FromHrgn(hRgn);
+            DeleteObject(hRgn);
         }
 
         public bool IsNoSignIn
@@ -149,9 +154,11 @@ namespace Oblatix
                 }
                 started = false;
             }
-            catch 
+            catch (Exception ex)
             {
                 Common.CloseWaitDialog();
+                Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, ex.Message);
             }
             finally
             {
@@ -257,9 +264,10 @@ namespace Oblatix
         {
             try
             {
+                if (this.DialogResult == DialogResult.OK && txtUser.Text.Trim() != "")
+                    EntryListManager.AddEntry(txtUser.Text);
                 if (this.DialogResult != DialogResult.OK)
                 {
-                    EntryListManager.AddEntry(txtUser.Text);
                     if (FormCallActive) this.DialogResult = DialogResult.Ignore;
                     else this.DialogResult = DialogResult.Cancel;
                 }
