@@ -518,8 +518,10 @@ namespace Oblatix
 			xtraForm.WindowState = FormWindowState.Maximized;
 			xtraForm.Show();
 		}
-		catch (Exception)
+		catch (Exception ex)
 		{
+			Log.WriteLog(ex);
+			Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, ex.Message);
 			// If showing fails, the new form is closed and disposed so no half-built child is left
 			// attached. The children disposed above are not restored.
 			xtraForm.Close();
