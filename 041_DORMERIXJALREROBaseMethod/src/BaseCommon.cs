@@ -88,13 +88,15 @@ namespace DORMERIX.JALRERO.BaseMethod
                 // there is no backslash, Substring throws, and the catch below returns null.
                 string _path = Application.StartupPath.Substring(0, Application.StartupPath.IndexOf(@"\"));
                 // An empty or missing PathData setting is replaced by <drive>\VPDiaPhuong. That
-                // value is written back to config, so later calls reuse it.
+                // value is written back to config, so later calls reuse it; a failed write is
+                // logged and the default is still used.
                 string folderRoot = UtilData.ReadConfig("PathData") == null ? "" : UtilData.ReadConfig("PathData").ToString();
                 if (folderRoot == null || folderRoot == "")
                 {
                     folderRoot = "{0}\\VPDiaPhuong";
                     folderRoot = string.Format(folderRoot, _path);
-                    UtilData.writeConfig("PathData", folderRoot);
+                    try { UtilData.writeConfig("PathData", folderRoot); }
+                    catch (Exception ex) { Log.WriteLog(MethodBase.GetCurrentMethod().Name, ex.Message); }
                 }
 
                 DirectoryInfo directoryInfo = new DirectoryInfo(folderRoot);
@@ -129,7 +131,8 @@ namespace DORMERIX.JALRERO.BaseMethod
                 {
                     folderRoot = "{0}\\VPDiaPhuong";
                     folderRoot = string.Format(folderRoot, _path);
-                    UtilData.writeConfig("PathData", folderRoot);
+                    try { UtilData.writeConfig("PathData", folderRoot); }
+                    catch (Exception ex) { Log.WriteLog(MethodBase.GetCurrentMethod().Name, ex.Message); }
                 }
                 // The layout is root\ActiveTax\yyyyMMdd\sSub, e.g.
                 // D:\VPDiaPhuong\<ActiveTax>\20240131\sSub.

@@ -8,8 +8,8 @@ namespace DORMERIX.JALRERO.BaseMethod
 	{
 		/// <summary>
 		/// Stores or replaces one appSettings entry in the executable's configuration file. All
-		/// errors, including a null Name or a non-writable file, are swallowed, so the caller
-		/// cannot tell whether the save worked.
+		/// errors, including a null Name or a non-writable file, are passed on to the caller,
+		/// so the caller can tell whether the save worked.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void writeConfig(string Name, string value)
@@ -36,6 +36,7 @@ namespace DORMERIX.JALRERO.BaseMethod
 			}
 			catch
 			{
+				throw;
 			}
 		}
 
