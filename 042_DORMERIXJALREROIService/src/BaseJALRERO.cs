@@ -14,6 +14,8 @@ namespace DORMERIX.JALRERO.IService
 {
     public class BaseJALRERO
     {
+        private static readonly RemoteCertificateValidationCallback ValidateServerCertificate = (sender, cert, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
+
         public BaseJALRERO()
         {
             ServicePointManager.UseNagleAlgorithm = true;
@@ -22,7 +24,8 @@ namespace DORMERIX.JALRERO.IService
             ServicePointManager.DefaultConnectionLimit = 100;
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12 | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls;
             ServicePointManager.SetTcpKeepAlive(false, 0, 0);
-            ServicePointManager.ServerCertificateValidationCallback += (sender, cert, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
+            ServicePointManager.ServerCertificateValidationCallback -= ValidateServerCertificate;
+            ServicePointManager.ServerCertificateValidationCallback += ValidateServerCertificate;
             ServicePointManager.Expect100Continue = false;
         }
 
@@ -193,15 +196,19 @@ namespace DORMERIX.JALRERO.IService
             try
             {
                 byte[] buff = null;
-                FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read);
-                BinaryReader br = new BinaryReader(fs);
-                long numBytes = new FileInfo(fileName).Length;
-                buff = br.ReadBytes((int)numBytes);
-                fs.Close();
-                br.Close();
+                using (FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (BinaryReader br = new BinaryReader(fs))
+                {
+                    long numBytes = new FileInfo(fileName).Length;
+                    buff = br.ReadBytes((int)numBytes);
+                }
                 return buff;
             }
-            catch { return null; }
+            catch (Exception ex)
+            {
+                Log.WriteLog(MethodBase.GetCurrentMethod().Name, ex.Message);
+                return null;
+            }
         }
 
         /// <summary>
@@ -382,11 +389,12 @@ namespace DORMERIX.JALRERO.IService
         {
             try
             {
-                StreamReader read = new StreamReader(xmlpath);
-                XmlSerializer ser = new XmlSerializer(typeof(T));
-                T result = (T)ser.Deserialize(read);
-                read.Close();
-                return result;
+                using (StreamReader read = new StreamReader(xmlpath))
+                {
+                    XmlSerializer ser = new XmlSerializer(typeof(T));
+                    T result = (T)ser.Deserialize(read);
+                    return result;
+                }
             }
             catch (Exception ex)
             {
@@ -417,7 +425,7 @@ namespace DORMERIX.JALRERO.IService
                         {
                             try
                             {
-                                var pValue = Convert.ChangeType(childNode.InnerXml, propInfo.PropertyType);
+                                var pValue = Convert.ChangeType(childNode.InnerText, propInfo.PropertyType);
                                 propInfo.SetValue(myClass, pValue, null);
                             }
                             catch { }
