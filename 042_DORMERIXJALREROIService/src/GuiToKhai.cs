@@ -62,15 +62,19 @@ namespace DORMERIX.JALRERO.IService
                 myRequest.Timeout = 30000;
                 HttpWebResponse webResponse = null;
                 string result = string.Empty;
-                Stream sPost = myRequest.GetRequestStream();
-                sPost.Write(b, 0, b.Length);
-                // The request stream is never closed before GetResponse, so the body is sent only
-                // because ContentLength is already set and fully written.
-                webResponse = (HttpWebResponse)myRequest.GetResponse();
-                Stream answer = webResponse.GetResponseStream();
-                StreamReader _Answer = new StreamReader(answer);
-                result = _Answer.ReadToEnd();
-                _Answer.Close();
+                using (Stream sPost = myRequest.GetRequestStream())
+                {
+                    sPost.Write(b, 0, b.Length);
+                }
+                // The request stream is closed before GetResponse, once the whole body of
+                // ContentLength bytes has been written.
+                using (webResponse = (HttpWebResponse)myRequest.GetResponse())
+                {
+                    Stream answer = webResponse.GetResponseStream();
+                    StreamReader _Answer = new StreamReader(answer);
+                    result = _Answer.ReadToEnd();
+                    _Answer.Close();
+                }
                 return result;
             }
             catch (Exception exp) { throw new Exception(exp.Message); }
@@ -84,13 +88,13 @@ namespace DORMERIX.JALRERO.IService
         private byte[] BuildPostData(Dictionary<string, string> parameters)
         {
             StringBuilder sb = new StringBuilder();
-            // Keys and values are appended without URL encoding, so a value containing '&', '=' or
-            // '+' changes the form fields the server sees.
+            // Keys and values are URL-encoded, so a value containing '&', '=' or '+' keeps the
+            // form fields the server sees.
             foreach (string key in parameters.Keys)
             {
-                sb.Append(key);
+                sb.Append(HttpUtility.UrlEncode(key));
                 sb.Append('=');
-                sb.Append(parameters[key]);
+                sb.Append(HttpUtility.UrlEncode(parameters[key]));
                 sb.Append('&');
             }
             // Drops the trailing '&'; with an empty dictionary the body is empty and nothing is
@@ -276,9 +280,8 @@ namespace DORMERIX.JALRERO.IService
             // Defensive programming:
             ResponseSOAP = new XmlDocument();
             ResultXML = new XmlDocument();
-            // Method is cleared too, so Invoke() without a name fails validation until Method is
-            // set again.
-            ResultString = Method = string.Empty;
+            // Method is kept, so Invoke() without a name still uses the method name given earlier.
+            ResultString = string.Empty;
             Params = new Dictionary<string, string>();
         }
 
@@ -434,7 +437,7 @@ namespace DORMERIX.JALRERO.IService
                 //have to remove the namespaces  IService.WebService has stuatration with SelectSingleNode
                 //with a namespace in the XML
 
-                reformedXml.LoadXml(Regex.Replace(oldXml.OuterXml.ToString(), "xmlns[^\"]*\"[^\"]*\"", "", RegexOptions.IgnoreCase | RegexOptions.Multiline));
+                reformedXml.LoadXml(Regex.Replace(oldXml.OuterXml.ToString(), "xmlns\\s*=\\s*\"[^\"]*\"", "", RegexOptions.IgnoreCase | RegexOptions.Multiline));
                 return reformedXml;
             }
             catch (XmlException xe)
