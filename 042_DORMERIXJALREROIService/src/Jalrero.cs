@@ -779,6 +779,7 @@ namespace DORMERIX.JALRERO.IService
                     _cpif.servertoclient = 0;
                     m_BHXHBH.Timeout = timeout;
                     _tths.servertoclient = 0;
+                    IVAN.Timeout = timeout;
                     WSBHV2.objIVANResponse ret = IVAN.DangKyiJALRERO_IVAN(_cpif, _tths, username, password);
                     return ret;
                 }
@@ -1021,6 +1022,8 @@ namespace DORMERIX.JALRERO.IService
                     cty.servertoclient = 0;
                     m_BHXHBH.Timeout = timeout;
                     m_BHXHBH.AllowAutoRedirect = true;
+                    _cpif.servertoclient = 0;
+                    IVAN.Timeout = timeout;
                     WSBHV2.objIVANResponse ret = IVAN.UpdateDangKyiJALRERO_IVAN(_cpif, _tths, username, password);
                     return ret;
                 }
@@ -1047,6 +1050,7 @@ namespace DORMERIX.JALRERO.IService
                     m_BHXHBH.Timeout = timeout;
                     m_BHXHBH.AllowAutoRedirect = true;
                     int ret = 0;
+                    _cpif.servertoclient = 0;
 					ret = m_BHXHBH.UpdateDangKyiJALRERO(_cpif, _tths, username, password);
                     return ret;
                 }
