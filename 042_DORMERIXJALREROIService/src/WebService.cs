@@ -217,13 +217,23 @@ namespace DORMERIX.JALRERO.IService
             exception = null;
             try
             {
-                return SaveToFile(fileName, encoding);
+                return WriteToFile(fileName, encoding);
             }
             catch (Exception ex)
             {
                 exception = ex;
                 return false;
             }
+        }
+
+        private bool WriteToFile(string fileName, Encoding encoding)
+        {
+            string xml = this.Serialize(encoding);
+            using (StreamWriter streamWriter = new StreamWriter(fileName, false, encoding))
+            {
+                streamWriter.Write(xml);
+            }
+            return true;
         }
 
         /// <summary>
@@ -260,8 +270,7 @@ namespace DORMERIX.JALRERO.IService
             }
             catch
             {
-                // Any failure, including a serialization error, returns false and is swallowed, so
-                // the out-exception overload never receives an exception from here.
+                // Any failure, including a serialization error, returns false and is swallowed.
                 return false;
             }
             finally
