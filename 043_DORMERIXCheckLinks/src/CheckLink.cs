@@ -16,10 +16,12 @@ namespace DORMERIX.CheckLinks
         private WebBrowser wbChekc;
         private int NumberLink;
         private LinkPage[] lstLinks;
+        private SynchronizationContext uiContext;
 
         public CheckLink()
         {
             wbChekc = new WebBrowser();
+            uiContext = SynchronizationContext.Current;
             NumberLink = 0;
             lstLinks = null;
             try
@@ -30,8 +32,8 @@ namespace DORMERIX.CheckLinks
             {
             }
             NumberLink = 0;
-            // Turned off so the browser and events can be touched from the thread started by
-            // CheckLinkThread without a cross-thread exception.
+            // Cross-thread checks are turned off; the walk itself is posted to the thread that
+            // created the browser.
             Control.CheckForIllegalCrossThreadCalls = false;
             wbChekc.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(wbChekc_DocumentCompleted);
         }
@@ -75,7 +77,14 @@ namespace DORMERIX.CheckLinks
                 // gives 2 * 60 * 1000 = 120000; a non-numeric value throws here.
                 intTime = Convert.ToInt32(lk.time) * 60 * 1000;
             }
-            Navigate(lk.link, out strError, intTime);
+            if (!Navigate(lk.link, out strError, intTime))
+            {
+                NumberLink = 0;
+                if (EventRunLinkComplete != null)
+                {
+                    EventRunLinkComplete(this, new RunWorkerCompletedEventArgs(this, new Exception(strError), false));
+                }
+            }
         }
 
         private bool Navigate(string strUrl, out string strError, int intTime)
@@ -101,7 +110,7 @@ namespace DORMERIX.CheckLinks
 
         /// <summary>
         /// Fires for every finished document, so a page that loads frames can raise this more than
-        /// once and move the index ahead by more than one.
+        /// once; the index only moves for the page itself, not for its frames.
         /// </summary>
         void wbChekc_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
@@ -111,6 +120,10 @@ namespace DORMERIX.CheckLinks
             }
             // Advancing before the next call is what moves the walk forward; without it the same
             // page would load again forever.
+            if (wbChekc.Url != null && e.Url != wbChekc.Url)
+            {
+                return;
+            }
             NumberLink++;
             CheckLinkEvent();
         }
@@ -131,14 +144,41 @@ namespace DORMERIX.CheckLinks
             try
             {
                 Link umaLink = new Link();
-                // Replaces the list each run but keeps NumberLink, which is only reset once the
-                // end is reached.
-                lstLinks = umaLink.GetAllLink();
+                // Replaces the list each run and starts again from the first page.
+                LinkPage[] links = umaLink.GetAllLink();
+                if (uiContext != null && SynchronizationContext.Current != uiContext)
+                {
+                    uiContext.Post(delegate { StartCheck(links); }, null);
+                }
+                else
+                {
+                    StartCheck(links);
+                }
+            }
+            catch (Exception ex)
+            {
+                if (EventRunLinkComplete != null)
+                {
+                    EventRunLinkComplete(this, new RunWorkerCompletedEventArgs(this, ex, false));
+                }
+            }
+        }
+
+        private void StartCheck(LinkPage[] links)
+        {
+            try
+            {
+                lstLinks = links;
+                NumberLink = 0;
                 CheckLinkEvent();
             }
-            catch
+            catch (Exception ex)
             {
-                
+                NumberLink = 0;
+                if (EventRunLinkComplete != null)
+                {
+                    EventRunLinkComplete(this, new RunWorkerCompletedEventArgs(this, ex, false));
+                }
             }
         }
         /// <summary>
