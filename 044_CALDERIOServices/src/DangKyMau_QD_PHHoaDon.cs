@@ -14,6 +14,8 @@ namespace CALDERIO.Services
     {
         private bool disposed = false;
         private CALDERIO.Services.DangKyNORVOVAN.HDWS ws_NORVOVANEinvoiseClient;
+        private static readonly object certCallbackLock = new object();
+        private static readonly RemoteCertificateValidationCallback certCallback = (sender, cert, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
 
         public DangKyMau_QD_PHHoaDon()
         {
@@ -21,11 +23,15 @@ namespace CALDERIO.Services
             // ServicePoint in the AppDomain, not only this client.
             ServicePointManager.Expect100Continue = false;
             setNORVOVANConfig(2);
-            // The handler is appended to a static multicast delegate, so each new instance adds
-            // another copy. With several delegates, ServicePointManager uses the result of the
-            // last one invoked. This one accepts a certificate only when there are no policy
-            // errors.
-            ServicePointManager.ServerCertificateValidationCallback += (RemoteCertificateValidationCallback)((sender, cert, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None);
+            // The one shared handler is removed from the static multicast delegate and appended
+            // again, so it is attached once however many instances are made. With several
+            // delegates, ServicePointManager uses the result of the last one invoked. This one
+            // accepts a certificate only when there are no policy errors.
+            lock (certCallbackLock)
+            {
+                ServicePointManager.ServerCertificateValidationCallback -= certCallback;
+                ServicePointManager.ServerCertificateValidationCallback += certCallback;
+            }
         }
 
         /// <summary>
