@@ -14,15 +14,22 @@ namespace CALDERIO.Services
     {
         private bool disposed = false;
         private CALDERIO.Services.TaiKhoanDORMERIX.Taikhoan ws_krTaiKhoan;
+        private static readonly object certCallbackLock = new object();
+        private static readonly RemoteCertificateValidationCallback certCallback = (sender, cert, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
 
         public KiemTraTaiKhoan()
         {
             // Process-wide setting that also affects every other HTTP client in the AppDomain.
             ServicePointManager.Expect100Continue = false;
             this.setTaiKhoanConfig(2);
-            // Every construction appends another validation delegate to the static callback. Only
-            // the last one's result decides, and it rejects any certificate with policy errors.
-            ServicePointManager.ServerCertificateValidationCallback += (RemoteCertificateValidationCallback)((sender, cert, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None);
+            // The one shared validation delegate is removed and appended again, so it is attached
+            // once however many checkers are made. Only the last one's result decides, and it
+            // rejects any certificate with policy errors.
+            lock (certCallbackLock)
+            {
+                ServicePointManager.ServerCertificateValidationCallback -= certCallback;
+                ServicePointManager.ServerCertificateValidationCallback += certCallback;
+            }
         }
 
         private void setTaiKhoanConfig(int type)
