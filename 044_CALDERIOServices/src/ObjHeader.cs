@@ -12,9 +12,8 @@ namespace CALDERIO.Services
     public class ObjHeader
     {
         /// <summary>
-        /// SOHOSO reads and writes this same value but has no JsonProperty, so Newtonsoft.Json also
-        /// emits it under its own name "SOHOSO" and, on input, an "SOHOSO" key can overwrite
-        /// idMaster depending on key order.
+        /// SOHOSO reads and writes this same value but is marked JsonIgnore, so Newtonsoft.Json
+        /// reads and writes it only under "idMaster".
         /// </summary>
         [JsonProperty(PropertyName = "idMaster")]
         public string ID_MASTER { get; set; }
@@ -22,6 +21,7 @@ namespace CALDERIO.Services
         /// <summary>
         /// Đồng nhất SO HO SO = ID_MASTER
         /// </summary>
+        [JsonIgnore]
         public string SOHOSO { get => ID_MASTER; set => ID_MASTER = value; }
 
         /// <summary>
