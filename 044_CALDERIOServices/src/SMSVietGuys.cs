@@ -23,7 +23,7 @@ namespace CALDERIO.Services
         {
             try
             {
-                sendSMS1 = new CALDERIO.Services.WS_SMSVietGuys.sms1();
+                CALDERIO.Services.WS_SMSVietGuys.sms1 sendSMS1 = new CALDERIO.Services.WS_SMSVietGuys.sms1();
                 sendSMS1.account = account;
                 sendSMS1.passcode = passcode;
                 sendSMS1.service_id = service_id;
@@ -50,7 +50,7 @@ namespace CALDERIO.Services
         {
             try
             {
-                svWs = new CALDERIO.Services.WS_SMSVietGuys.sms();
+                CALDERIO.Services.WS_SMSVietGuys.sms svWs = new CALDERIO.Services.WS_SMSVietGuys.sms();
                 string result = svWs.send(sendSMS1);
                 returnSMS resulFromSendMetfodOBJResponse = JsonConvert.DeserializeObject<returnSMS>(result);
                 resulFromSendMetfodOBJResponse.jsonstring = result;                
