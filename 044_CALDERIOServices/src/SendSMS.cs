@@ -16,7 +16,7 @@ namespace CALDERIO.Services
 {
     /// <summary>
     /// Wraps the cloud SMS web service. The proxy and request objects are static fields, so all
-    /// instances share them, and each new instance or static call replaces them.
+    /// instances share them, and each new instance replaces them.
     /// </summary>
     public class SendSMS
 
@@ -100,8 +100,8 @@ namespace CALDERIO.Services
         {
             try
             {
-                svWs = new CALDERIO.Services.WS_cloudsms.sms();
-                jsonClass = new WS_cloudsms.sms1();
+                CALDERIO.Services.WS_cloudsms.sms svWs = new CALDERIO.Services.WS_cloudsms.sms();
+                WS_cloudsms.sms1 jsonClass = new WS_cloudsms.sms1();
                 string result = svWs.send(jsonClass);
                 return result;
             }
