@@ -416,7 +416,12 @@ Vui lòng kiểm tra và thử lại";
                             return response;
                         }
                         else
+                        {
+                            response.code = (string.IsNullOrEmpty(response.code) ? "Exception" : response.code);
+                            response.des = ex.Message;
+                            Log.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, "Mã khi chuyển ngoại lệ: " + response.code + " Mô tả: " + response.des + " Chi tiết: " + ex.Message);
                             break;
+                        }
                     }
                 }
             }
