@@ -33,7 +33,7 @@ namespace CALDERIO.Services.THONGDIEP.API
         {
             ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, sslPolicyErrors) => { return sslPolicyErrors == SslPolicyErrors.None; };
             ServicePointManager.Expect100Continue = true;
-            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12 | SecurityProtocolType.Ssl3;
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
 
             string proto = null;
             switch (media)
@@ -114,10 +114,12 @@ namespace CALDERIO.Services.THONGDIEP.API
             if (!post && string.IsNullOrEmpty(bearerToken)) throw new Exception("Lỗi khi ủy quyền truy cập. Đề nghị nhập Token.");
             try
             {
-                HttpClient client = Client(bearerToken);
-                HttpResponseMessage message = client.PostAsync(URI, content).Result;
-                string result = message.Content.ReadAsStringAsync().Result.Trim();
-                return result;
+                using (HttpClient client = Client(bearerToken))
+                using (HttpResponseMessage message = client.PostAsync(URI, content).Result)
+                {
+                    string result = message.Content.ReadAsStringAsync().Result.Trim();
+                    return result;
+                }
             }
             catch (Exception ex)
             {
