@@ -114,14 +114,15 @@ namespace CALDERIO.Services
                 requestStream = response.GetResponseStream();
                 StreamReader reader = new StreamReader(requestStream);
                 string str = reader.ReadToEnd();
-                T objReturn = JsonConvert.DeserializeObject<T>(str);
                 reader.Close();
                 requestStream.Close();
                 response.Close();
+                T objReturn = JsonConvert.DeserializeObject<T>(str);
                 return objReturn;
             }
             catch (Exception exception)
             {
+                DORMERIX.TO.Commons.Log.WriteLog(MethodInfo.GetCurrentMethod().Name, exception.Message);
                 return default(T);
             }
         }
