@@ -122,6 +122,8 @@ namespace CALDERIO.Services
                 foreach (string v in arrays_row)
                 {
                     string[] arr_col = v.Split('~');
+                    if (v == "" && arr_col.Length < tbl.Columns.Count)
+                        continue;
                     if (arr_col == null || arr_col.Length == 0 || arr_col.Length < tbl.Columns.Count)
                         return null;
                     DataRow row = tbl.NewRow();
@@ -469,7 +471,7 @@ namespace CALDERIO.Services
                 if (fileName == null || fileName == "")
                     return null;
 
-                FileStream fs = new FileStream(fileName, FileMode.Open);
+                FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 var md5Serv = new MD5CryptoServiceProvider();
                 byte[] checksum = md5Serv.ComputeHash(fs);
                 fs.Close();
@@ -676,7 +678,7 @@ namespace CALDERIO.Services
                         {
                             try
                             {
-                                object value = Convert.ChangeType(dr[pr.Name], pr.PropertyType);
+                                object value = Convert.ChangeType(dr[pr.Name], Nullable.GetUnderlyingType(pr.PropertyType) ?? pr.PropertyType);
 
                                 pr.SetValue(cls, value, null);
                             }
@@ -723,7 +725,7 @@ namespace CALDERIO.Services
             }
             catch
             {
-
+                throw;
             }
 
 
@@ -780,7 +782,7 @@ namespace CALDERIO.Services
                             {
                                 try
                                 {
-                                    object value = Convert.ChangeType(nodechill.InnerXml, pr.PropertyType);
+                                    object value = Convert.ChangeType(nodechill.InnerText, pr.PropertyType);
 
 
                                     if (value != null)
@@ -966,7 +968,7 @@ namespace CALDERIO.Services
                         xMLserializer.Serialize(writer, clas);
                         writer.Flush();
                         memoryStream.Seek(0, SeekOrigin.Begin);
-                        using (StreamReader streamReader = new StreamReader(memoryStream, Encoding.UTF8))
+                        using (StreamReader streamReader = new StreamReader(memoryStream, Encoding.UTF8, true, 1024, true))
                         {
                             return streamReader.ReadToEnd();
                         }
@@ -1011,11 +1013,12 @@ namespace CALDERIO.Services
         {
             try
             {
-                StreamReader sr = new StreamReader(xmlpath);
-                XmlSerializer xMLserializer = new XmlSerializer(typeof(T));
-                T myClass = (T)xMLserializer.Deserialize(sr);
-                sr.Close();
-                return myClass;
+                using (StreamReader sr = new StreamReader(xmlpath))
+                {
+                    XmlSerializer xMLserializer = new XmlSerializer(typeof(T));
+                    T myClass = (T)xMLserializer.Deserialize(sr);
+                    return myClass;
+                }
             }
             catch (Exception ex)
             {
