@@ -18,6 +18,10 @@ namespace CALDERIO.Services
     {
         bool StillMtom;
         private HDWS hdws;
+        private static readonly object certCallbackLock = new object();
+        private static readonly RemoteCertificateValidationCallback certCallback = new RemoteCertificateValidationCallback((sender, certificate, chain, sslPolicyErrors) => {
+            return sslPolicyErrors == SslPolicyErrors.None;
+        });
 
         public XacThucHoaDon()
         {
@@ -30,9 +34,11 @@ namespace CALDERIO.Services
             setHDWS(2);
             // Accepts a server certificate only when there are no SSL policy errors. The callback
             // is a process-wide static, so it applies to every HTTPS request the process makes.
-            ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback((sender, certificate, chain, sslPolicyErrors) => {
-                return sslPolicyErrors == SslPolicyErrors.None;
-            });
+            lock (certCallbackLock)
+            {
+                ServicePointManager.ServerCertificateValidationCallback -= certCallback;
+                ServicePointManager.ServerCertificateValidationCallback += certCallback;
+            }
         }
         /// <summary>
         /// Builds a fresh client for connection mode c. Mode 4, or any value other than 1 to 3,
