@@ -23,16 +23,18 @@ namespace CALDERIO.Services
             // Every instance uses mode 2; switching modes changes which credentials and proxy all
             // service calls go through.
             InitHTTPS(2);
-            // This handler is added to a process-wide callback on every construction and is never
-            // removed, so handlers pile up and affect all HTTPS requests in the process.
-            System.Net.ServicePointManager.ServerCertificateValidationCallback +=
-                delegate (object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate,
-                System.Security.Cryptography.X509Certificates.X509Chain chain,
-                System.Net.Security.SslPolicyErrors sslPolicyErrors)
-                {
-                    // Accepts a certificate only when there are no policy errors at all.
-                    return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
-                };
+            // This handler is attached to a process-wide callback; it is removed first so only
+            // one copy stays attached however many instances are constructed.
+            System.Net.ServicePointManager.ServerCertificateValidationCallback -= KiemTraChungChi;
+            System.Net.ServicePointManager.ServerCertificateValidationCallback += KiemTraChungChi;
+        }
+
+        private static bool KiemTraChungChi(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate,
+            System.Security.Cryptography.X509Certificates.X509Chain chain,
+            System.Net.Security.SslPolicyErrors sslPolicyErrors)
+        {
+            // Accepts a certificate only when there are no policy errors at all.
+            return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
         }
 
         //luong == 1 => using window cation
@@ -170,7 +172,7 @@ namespace CALDERIO.Services
             catch (Exception ex)
             {
                 Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
-                return null;
+                throw;
             }
         }
     }
