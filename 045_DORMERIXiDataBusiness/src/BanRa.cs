@@ -1592,7 +1592,7 @@ namespace DORMERIX.iData.Business
                                         pval += ", ";
                                     row[col.ColumnName] = pval + order[col.ColumnName].ToString();
                                 }
-                                else
+                                else if (col.ColumnName.ToUpper() != "SOLUONG" && col.ColumnName.ToUpper() != "TONGTIEN")
                                     row[col.ColumnName] = order[col.ColumnName].ToString();
                             }
                         }
