@@ -27,6 +27,7 @@ namespace DORMERIX.iData.Business
             catch (Exception ex)
             {
                 Log.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+                throw;
             }
             return new DataTable();
         }
@@ -42,6 +43,7 @@ namespace DORMERIX.iData.Business
             catch (Exception ex)
             {
                 Log.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+                throw;
             }
             return 0;
         }
