@@ -152,10 +152,10 @@ namespace DORMERIX.iData.Business
         {
             try
             {
-                sql = @"DELETE FROM HUY_HOA_DON WHERE ID = N'" + EscapeSql(LANTB) + "', N'" +
-                    EscapeSql(THANGTINHTHUE) + "', N'" +
-                    EscapeSql(NAMTINHTHUE) + "', N'" +
-                    EscapeSql(MASOTHUECTY) + "')";
+                sql = @"DELETE FROM HUY_HOA_DON WHERE ID = N'" + EscapeSql(LANTB) + "' AND THANGTINHTHUE = N'" +
+                    EscapeSql(THANGTINHTHUE) + "' AND NAMTINHTHUE = N'" +
+                    EscapeSql(NAMTINHTHUE) + "' AND MASOTHUECTY = N'" +
+                    EscapeSql(MASOTHUECTY) + "'";
                 if (mysql.ExecuteNonQuery(sql) > 0)
                     return true;
                 return false;
@@ -186,7 +186,7 @@ namespace DORMERIX.iData.Business
             try
             {
                 string result = "UPDATE HUY_HOA_DON SET ";
-                string str_filer = null;
+                string str_filer = ",";
                 bool Is_check = false;
                 Type type = objClass.GetType();
                 object[] param = new object[0];
@@ -197,7 +197,7 @@ namespace DORMERIX.iData.Business
                     var value = property.GetValue(objClass, param);
                     var property_name = property.Name;
                     if (value != null && value.ToString() != string.Empty && !property_name.Equals("NAMTINHTHUE") && !property_name.Equals("MASOTHUECTY")
-                        && !property_name.Equals("ID") && !property_name.Equals("THANGTINHTHUE"))
+                        && !property_name.Equals("ID") && !property_name.Equals("THANGTINHTHUE") && !property_name.Equals("Connection"))
                     {
                         if (sbValue.Length != 0)
                             sbValue.Append(str_filer);
@@ -206,7 +206,7 @@ namespace DORMERIX.iData.Business
                     }
                 }
                 if (Is_check)
-                    return result + sbValue.ToString().Substring(0, sbValue.Length - 1) + " WHERE ID = '" + EscapeSql(LANTB) + "' " +
+                    return result + sbValue.ToString() + " WHERE ID = '" + EscapeSql(LANTB) + "' " +
                         "AND THANGTINHTHUE = N'" + EscapeSql(THANGTINHTHUE) + "'" +
                     "AND NAMTINHTHUE = N'" + EscapeSql(NAMTINHTHUE) + "'" +
                     "AND MASOTHUECTY = N'" + EscapeSql(MASOTHUECTY) + "'";
