@@ -686,7 +686,7 @@ namespace DORMERIX.iData.Business
             {
                 string[] Field_Del = { "ID", "QUYETDINH", "DINHKEM", "PROID" };
                 _sql = UtilCommon.fncAddQueryDelete(this, UtilCommon.TableName.PhatHanhHoaDon, Field_Del);
-                if (mysql.ExecuteNonQuery(_sql) >= 0)
+                if (mysql.ExecuteNonQuery(_sql) > 0)
                 {
                     try
                     {
