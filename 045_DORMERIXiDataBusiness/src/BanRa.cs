@@ -1593,7 +1593,7 @@ namespace DORMERIX.iData.Business
                                     row[col.ColumnName] = pval + order[col.ColumnName].ToString();
                                 }
                                 else if (col.ColumnName.ToUpper() != "SOLUONG" && col.ColumnName.ToUpper() != "TONGTIEN")
-                                    row[col.ColumnName] = order[col.ColumnName].ToString();
+                                    row[col.ColumnName] = order[col.ColumnName];
                             }
                         }
                     }

@@ -468,7 +468,7 @@ public DataTable ModifyMuaVaoForSolbeVel(DataTable dt)
         	    	    string extraValue = row[Resources.Strings.Get(512)].ToString();
         	    	    
         	    	    	    //Tìm giá trị tương ứng trong trường hợp có nhiều hơn 1 dòng 
-        	    	    string where = Resources.Strings.Get(528) + groupKey1 + Resources.Strings.Get(552) + groupKey2 + Resources.Strings.Get(584) + groupKey3 + Resources.Strings.Get(166);
+        	    	    string where = Resources.Strings.Get(528) + groupKey1.Replace("'", "''") + Resources.Strings.Get(552) + groupKey2.Replace("'", "''") + Resources.Strings.Get(584) + groupKey3.Replace("'", "''") + Resources.Strings.Get(166);
         	    	    	    DataRow[] rowws = dt.Select(where);
         	    	    	    
         	    	    	    if (rowws != null)
@@ -484,7 +484,7 @@ public DataTable ModifyMuaVaoForSolbeVel(DataTable dt)
         	    	    	    	    	    	    	    if (getValue!="") getValue += Resources.Strings.Get(638);
         	    	    	    	    	    	    	    row[column.ColumnName] = getValue + rowItem[column.ColumnName].ToString();
         	    	    	    	    	    	    }
-        	    	    	    	    	    	    else row[column.ColumnName] = rowItem[column.ColumnName].ToString();
+        	    	    	    	    	    	    else row[column.ColumnName] = rowItem[column.ColumnName];
         	    	    	    	    	    }
         	    	    	    	    }
         	    	    	    }
