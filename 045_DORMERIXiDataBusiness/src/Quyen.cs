@@ -4,6 +4,7 @@ using Log = DORMERIX.TO.Commons.Log;
 using Common = DORMERIX.TO.Commons.Common;
 using System.Reflection;
 using System.Data;
+using System.Data.SqlClient;
 using DORMERIX.MySQLLib;
 using DORMERIX.IDAuthorities.REST;
 
@@ -155,7 +156,7 @@ namespace DORMERIX.iData.Business
                         string _iduser=dr["userid"].ToString();
 
                         //1. Lay lai IDUser tu email
-                        ObjResponse objResponse = clsUserID.GetIdUserbyEmail(dr["userid"].ToString());
+                        ObjResponse objResponse = clsUserID.GetIdUserbyEmail(dr["taikhoanemail"].ToString());
                         if (objResponse != null && objResponse.objResponse!=null && !string.IsNullOrEmpty(objResponse.objResponse.iduser))
                         {
                             _iduser = objResponse.objResponse.iduser;
@@ -163,8 +164,9 @@ namespace DORMERIX.iData.Business
 
                         query = "UPDATE " + DataConfig.DBName + "." + UtilCommon.TableName.Quyen + " SET ";
                         query += " userid = '" + EscapeSql(dr["userid"].ToString()) + "' , iduser = '" + EscapeSql(_iduser) + "' , usercompanybranchid = '" + EscapeSql(dr["ID"].ToString()) + "' ";
+                        query += " WHERE taikhoanemail = :taikhoanemail ";
 
-                        this.Command.ExecuteNonQuery(query);
+                        this.Command.ExecuteNonQuery(query, new SqlParameter[] { new SqlParameter(":taikhoanemail", dr["taikhoanemail"].ToString()) });
                     }
 
                     return true;
