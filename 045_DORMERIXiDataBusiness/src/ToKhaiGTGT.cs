@@ -48,7 +48,7 @@ namespace DORMERIX.iData.Business
         {
             try
             {
-                sql = "SELECT ID, MASOTHUE, MATOKHAI, REPLACE(CAST(CAST(MANHOM AS UNSIGNED) AS CHAR), '0', '') MANHOM, CONCAT(KYTINHTHUE, '/', YEAR) KYTINHTHUE, SOTIENTHUE FROM " + UtilCommon.TableName.ToKhaiGTGT;
+                sql = "SELECT ID, MASOTHUE, MATOKHAI, CAST(CAST(MANHOM AS UNSIGNED) AS CHAR) MANHOM, CONCAT(KYTINHTHUE, '/', YEAR) KYTINHTHUE, SOTIENTHUE FROM " + UtilCommon.TableName.ToKhaiGTGT;
                 return mysql.OnLoadDataTable(sql);
             }
             catch (Exception ex)
