@@ -136,7 +136,7 @@ namespace DORMERIX.iData.Business
         {
             try
             {
-                string[] cond = { "MASOTHUE" };
+                string[] cond = { "ID" };
                 sql = UtilCommon.fncAddQueryDelete(this, UtilCommon.TableName.ToKhaiHaiQuan, cond);
                 if (mysql.ExecuteNonQuery(sql) > 0)
                     return true;
@@ -153,7 +153,7 @@ namespace DORMERIX.iData.Business
         {
             try
             {
-                string[] cond = { "MASOTHUE" };
+                string[] cond = { "ID" };
                 sql = UtilCommon.fncAddQueryUpdate(this, UtilCommon.TableName.ToKhaiHaiQuan, cond);
                 if (mysql.ExecuteNonQuery(sql) > 0)
                     return true;
