@@ -255,22 +255,6 @@ namespace DORMERIX.iData.Business
         {
             try
             {
-                #region bo 2 nhay don
-                if (!string.IsNullOrEmpty(TXT))
-                    TXT = TXT.Replace("'", "''");
-
-                if (!string.IsNullOrEmpty(XML))
-                    XML = XML.Replace("'", "''");
-
-                if (!string.IsNullOrEmpty(PDF))
-                    PDF = PDF.Replace("'", "''");
-
-                if (!string.IsNullOrEmpty(EXCEL))
-                    EXCEL = EXCEL.Replace("'", "''");
-
-                if (!string.IsNullOrEmpty(WORD))
-                    WORD = WORD.Replace("'", "''");
-                #endregion
                 string[] py_enCrypt = { "ID" };
                 queryString = UtilCommon.fncAddQueryInsert(this, UtilCommon.TableName.ToKhaiSolbeVel, py_enCrypt);
                 Log.WriteLog(this, "queryString", queryString);
@@ -313,22 +297,6 @@ namespace DORMERIX.iData.Business
         {
             try
             {
-                #region bo 2 nhay don
-                if (!string.IsNullOrEmpty(TXT))
-                    TXT = TXT.Replace("'", "''");
-
-                if (!string.IsNullOrEmpty(XML))
-                    XML = XML.Replace("'", "''");
-
-                if (!string.IsNullOrEmpty(PDF))
-                    PDF = PDF.Replace("'", "''");
-
-                if (!string.IsNullOrEmpty(EXCEL))
-                    EXCEL = EXCEL.Replace("'", "''");
-
-                if (!string.IsNullOrEmpty(WORD))
-                    WORD = WORD.Replace("'", "''");
-                #endregion
                 string[] py_enCrypt = { "ID" };
                 queryString = UtilCommon.fncAddQueryUpdate(this, UtilCommon.TableName.ToKhaiSolbeVel, py_enCrypt);
                 Log.WriteLog(this, "queryString", queryString);
