@@ -31,9 +31,9 @@ namespace DORMERIX.iData.Business
                 if (string.IsNullOrEmpty(_userName) && !string.IsNullOrEmpty(TaiKhoanEmail) && TaiKhoanEmail.Contains(Resources.Strings.s14jgVuUw3(4606)))
                 {
                     var r = clsUserID.GetIdUserbyEmail(TaiKhoanEmail);
-                    if (r != null && r.objResponse != null && !string.IsNullOrEmpty(r.objResponse.uid))
+                    if (r != null && r.objResponse != null && !string.IsNullOrEmpty(r.objResponse.iduser))
                     {
-                        this._userName = r.objResponse.uid;
+                        this._userName = r.objResponse.iduser;
                     }
                 }
             }
