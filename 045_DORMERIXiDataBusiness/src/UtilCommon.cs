@@ -168,7 +168,8 @@ namespace DORMERIX.iData.Business
                 }
                 catch
                 {
-                    dt = DateTime.Now;
+                    if (pattern == strFomat[strFomat.Length - 1])
+                        throw;
                     continue;
                 }
                 break;
