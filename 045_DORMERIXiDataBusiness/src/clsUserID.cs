@@ -18,6 +18,7 @@ namespace DORMERIX.iData.Business
         }
 
         private static string pass;
+        private static readonly object _repLock = new object();
         static clsUserID()
         {
             pass = "<IDAUTHORITY_PASSWORD>";
@@ -29,6 +30,8 @@ namespace DORMERIX.iData.Business
         /// <returns></returns>
         public static ObjResponse GetIdUserbyEmail(string user)
         {
+            lock (_repLock)
+            {
             try
             {
                 RepClient.Reset();
@@ -56,6 +59,7 @@ namespace DORMERIX.iData.Business
                     des = ex.Message
                 };
                 return rs;
+            }
             }
         }
     }
