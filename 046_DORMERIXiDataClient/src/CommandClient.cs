@@ -25,6 +25,11 @@ namespace DORMERIX.iData.Client
         public Boolean OnConnected(iDataLink.UserData _User)
         {
             #region Kết Nối
+            if (Class.BaseParam.Connection != null)
+            {
+                Class.BaseParam.Connection.RequestSync -= Class_RequestSync;
+                if (Class.BaseParam.Connection.Connected) Class.BaseParam.Connection.Disconnect();
+            }
             Class.BaseParam.Connection = new ServerUtilities();
             Class.BaseParam.Connection.RequestSync += Class_RequestSync;
             if (Class.BaseParam.Connection.Connect(_User.ServerIP, _User.ServerPort))
@@ -1062,7 +1067,7 @@ namespace DORMERIX.iData.Client
             }
             catch (Exception)
             {
-                return null;
+                throw;
             }
         }
 
@@ -1095,6 +1100,10 @@ namespace DORMERIX.iData.Client
                 login.Error = "Connection Fail";
                 return login;
             }
+            finally
+            {
+                OnLogout(_User);
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1126,6 +1135,10 @@ namespace DORMERIX.iData.Client
                 login.Error = "Connection Fail";
                 return login;
             }
+            finally
+            {
+                OnLogout(_User);
+            }
 
         }
         #endregion
@@ -1140,19 +1153,31 @@ namespace DORMERIX.iData.Client
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int DongBo(iDataLink.UserData _User)
         {
-            #region check OnConnected
-            if (this.OnConnected(_User))
+            try
             {
-                Int32 Login = this.OnLogin(_User);
-                if (Login != 1) return -1;//Nếu không đăng nhập được thì trả về -1} 
-            }
-            else { return -4; }
-            #endregion
+                #region check OnConnected
+                if (this.OnConnected(_User))
+                {
+                    Int32 Login = this.OnLogin(_User);
+                    if (Login != 1) return -1;//Nếu không đăng nhập được thì trả về -1} 
+                }
+                else { return -4; }
+                #endregion
 
-            sIdSync = Guid.NewGuid().ToString();
-            BaseParam.Connection.Client.DongBoDuLieu(sIdSync, iDataLink.ProductType.MS24_iData, iDataLink.TableName.tbPHATHANHHOADON_All);
-            OnLogout(_User);
-            return 1;
+                sIdSync = Guid.NewGuid().ToString();
+                BaseParam.Connection.Client.DongBoDuLieu(sIdSync, iDataLink.ProductType.MS24_iData, iDataLink.TableName.tbPHATHANHHOADON_All);
+                OnLogout(_User);
+                return 1;
+            }
+            catch (Exception er)
+            {
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, er.Message);
+                return -2;
+            }
+            finally
+            {
+                OnLogout(_User);
+            }
         }
         #endregion
         #region Connect_RequestSync
@@ -1221,6 +1246,10 @@ namespace DORMERIX.iData.Client
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, er.Message);
                 return -2;
             }
+            finally
+            {
+                OnLogout(_User);
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1247,6 +1276,10 @@ namespace DORMERIX.iData.Client
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, er.Message);
                 return -2;
             }
+            finally
+            {
+                OnLogout(_User);
+            }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Int32 DanhSachPHHDSolbeVel(iDataLink.UserData _User, iDataLink.TTKyTinhThue _TTKyTinhThue, iDataLink.OptionCondition _OptionCondition, out iDataLink.SolbeVelPHHD[] _SolbeVelPHHD)
@@ -1271,6 +1304,10 @@ namespace DORMERIX.iData.Client
                 OnLogout(_User);
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, er.Message);
                 return -2;
+            }
+            finally
+            {
+                OnLogout(_User);
             }
         }
 
@@ -1297,6 +1334,10 @@ namespace DORMERIX.iData.Client
                 OnLogout(_User);
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, er.Message);
                 return -2;
+            }
+            finally
+            {
+                OnLogout(_User);
             }
         }
         #region Bổ sung hàm ký điện tử
@@ -1476,6 +1517,10 @@ namespace DORMERIX.iData.Client
             {
                 result = "Connection Fail";
                 return result;
+            }
+            finally
+            {
+                OnLogout(_User);
             }
 
         }
