@@ -31,9 +31,16 @@ namespace CALDERIO.Services
 
             // This handler is added to a process-wide static event, so it applies to every HTTPS
             // call in the application, not only this client. A server certificate is accepted only
-            // when there are no policy errors. Each new instance adds one more handler.
-            ServicePointManager.ServerCertificateValidationCallback +=
-                (sender, cert, chain, sslPolicyErrors) => sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
+            // when there are no policy errors. It is removed first, so only one copy stays attached
+            // however many instances are made.
+            ServicePointManager.ServerCertificateValidationCallback -= KiemTraChungChi;
+            ServicePointManager.ServerCertificateValidationCallback += KiemTraChungChi;
+        }
+
+        private static bool KiemTraChungChi(object sender, System.Security.Cryptography.X509Certificates.X509Certificate cert,
+            System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
+        {
+            return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
         }
 
         /// <summary>
