@@ -52,5 +52,34 @@ namespace Tests.P044_CALDERIOServices
                 Assert.Equal("HD", LocalSoapServer.Element(server.LastRequest, "idHoaDon"));
             }
         }
+
+        public class HangHoa
+        {
+            public int? SoLuong { get; set; }
+            public string Ten { get; set; }
+        }
+
+        [Fact]
+        public void AOneRowPayloadIsReadIntoARowAndItsNumberIntoANullableProperty()
+        {
+            // A single row ends with the row separator.
+            System.Data.DataTable t = CALDERIO.Services.Util.ReceiveStruct("SoLuong~Ten&5~But#");
+
+            Assert.NotNull(t);
+            Assert.Equal(1, t.Rows.Count);
+            HangHoa h = CALDERIO.Services.Util.DataRowToClass<HangHoa>(t.Rows[0]);
+            Assert.Equal(5, h.SoLuong);
+            Assert.Equal("But", h.Ten);
+        }
+
+        [Fact]
+        public void XmlTextIsReadAsTextAndAClassIsWrittenAsXml()
+        {
+            byte[] xml = System.Text.Encoding.UTF8.GetBytes("<ds><HangHoa><Ten>Ban &amp; ghe</Ten></HangHoa></ds>");
+            var list = CALDERIO.Services.Util.AssemblyToClass<HangHoa>(new System.IO.MemoryStream(xml));
+
+            Assert.Equal("Ban & ghe", list[0].Ten);
+            Assert.Contains("<Ten>Ban &amp; ghe</Ten>", CALDERIO.Services.Util.XMLStringFromClass(list[0]));
+        }
     }
 }
