@@ -69,29 +69,18 @@ namespace elraRia.XMLViewer.Component
             // ViewSign is read on the worker thread inside GenerateView, so it must be set before
             // the worker starts.
             ViewSign = viewSign;
-            webBrowser.Visible = false;
-            tpgViewXMLFil.PageVisible = false;
-            trlSignInfo.ClearNodes();
-            // This loop runs backwards so that removing a page does not shift the index of pages
-            // still to be checked. Only the page named like tpgViewXMLFil survives, and it also
-            // holds the signature panel.
-            for (int i = xtabView.TabPages.Count - 1; i >= 0; i--)
-            {
-                if (xtabView.TabPages[i].Name != tpgViewXMLFil.Name)
-                {
-                    XtraTabPage removed = xtabView.TabPages[i];
-                    xtabView.TabPages.RemoveAt(i);
-                    removed.Dispose();
-                }
-            }
+            ClearView();
 
             // The old view has already been cleared at this point. A missing file therefore leaves
             // an empty control, and PathXML keeps its previous value.
             if (!File.Exists(pathXML)) return false;
-            this.PathXML = pathXML;
             // The file is always decoded as UTF-8, whatever encoding the XML declaration states.
             string str = File.ReadAllText(pathXML, Encoding.UTF8);
-            return this.ViewXML(str);
+            // ViewXML forgets the earlier path, so this file's path is set after it; the completed
+            // handler runs later on this thread.
+            bool started = this.ViewXML(str);
+            this.PathXML = pathXML;
+            return started;
         }
         /// <summary>
         /// Hiển thị một chuỗi lên
@@ -113,7 +102,12 @@ namespace elraRia.XMLViewer.Component
                     // There is no queue. A call made while an earlier load is still running
                     // returns false and its string is dropped.
                     if (!viewXMLFile.IsBusy)
+                    {
+                        // The earlier load's pages, signatures and file path are cleared first.
+                        ClearView();
+                        this.PathXML = null;
                         viewXMLFile.RunWorkerAsync(StringXML);
+                    }
                     else
                         return false;
                     // True means the load was started, not that it finished. Tabs and signatures
@@ -221,8 +215,10 @@ namespace elraRia.XMLViewer.Component
                             // returns, and only then are the saved values written back.
                             webBrowser.ShowPrintPreviewDialog();
 
-                            regkey.SetValue("header", oHeader);
-                            regkey.SetValue("footer", oFooter);
+                            if (oHeader != null) regkey.SetValue("header", oHeader);
+                            else regkey.DeleteValue("header", false);
+                            if (oFooter != null) regkey.SetValue("footer", oFooter);
+                            else regkey.DeleteValue("footer", false);
                             regkey.SetValue("margin_top", oMarginTop);
                             regkey.SetValue("margin_bottom", oMarginBottom);
                             regkey.SetValue("margin_left", oMarginLeft);
@@ -249,6 +245,27 @@ namespace elraRia.XMLViewer.Component
         #endregion
 
         #region Methods Private
+        /// <summary>
+        /// Ẩn trang xem file và xoá các trang, chữ ký của lần xem trước
+        /// </summary>
+        private void ClearView()
+        {
+            webBrowser.Visible = false;
+            tpgViewXMLFil.PageVisible = false;
+            trlSignInfo.ClearNodes();
+            // This loop runs backwards so that removing a page does not shift the index of pages
+            // still to be checked. Only the page named like tpgViewXMLFil survives, and it also
+            // holds the signature panel.
+            for (int i = xtabView.TabPages.Count - 1; i >= 0; i--)
+            {
+                if (xtabView.TabPages[i].Name != tpgViewXMLFil.Name)
+                {
+                    XtraTabPage removed = xtabView.TabPages[i];
+                    xtabView.TabPages.RemoveAt(i);
+                    removed.Dispose();
+                }
+            }
+        }
         /// <summary>
         /// Chạy thread xử lý ngầm
         /// </summary>
@@ -447,8 +464,8 @@ namespace elraRia.XMLViewer.Component
             List<DocumentView> result = (List<DocumentView>)e.Result;
 
             // When generation failed or produced nothing, the browser page is shown and opens the
-            // file directly. After a direct ViewXML call, PathXML may still hold an earlier path or
-            // be null; null leaves the page hidden.
+            // file directly. After a direct ViewXML call PathXML is null, which leaves the page
+            // hidden.
             if (result == null || result.Count == 0)
             {
                 if (!string.IsNullOrEmpty(this.PathXML))
