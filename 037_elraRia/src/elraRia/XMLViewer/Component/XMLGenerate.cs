@@ -97,8 +97,9 @@ namespace elraRia.XMLViewer.Component
                 view.XML = xml;
                 return view;
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 return null;
             }
         }
@@ -111,7 +112,7 @@ namespace elraRia.XMLViewer.Component
                 List<DocumentView> listView = new List<DocumentView>();
                 foreach (string id in ids)
                 {
-                    StyleMan style = AllStyle.Where(e => e.MaToKhai == mtk && e.ElementName == id).First();
+                    StyleMan style = AllStyle.Where(e => e.MaToKhai == mtk && e.ElementName == id).FirstOrDefault();
                     if (style != null)
                     {
                         DocumentView view = new DocumentView();
