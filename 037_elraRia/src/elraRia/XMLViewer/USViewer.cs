@@ -281,16 +281,18 @@ namespace elraRia.XMLViewer
             // Hides the load button and both view-mode radios until a caller sets IsTestView.
             IsTestView = false;
         }
+        private bool isTestView;
         public bool IsTestView
         {
             get
             {
-                // Reports the load button's visibility, which the setter keeps equal to both
-                // radios.
-                return ButtonLoadXML.Visible;
+                // Reports the last value set, which the setter also applies to the load button and
+                // both radios.
+                return isTestView;
             }
             set
             {
+                isTestView = value;
                 ButtonLoadXML.Visible = RadioXMLView.Visible = RadioXMLDataView.Visible = value;
 
             }
