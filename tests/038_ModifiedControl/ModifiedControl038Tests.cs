@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DORMERIX.TO.ServerUtil;
@@ -209,6 +210,31 @@ namespace Tests.P038_ModifiedControl
                 Assert.False(UtilCommon.fncSetValueFromTagXML(path, "none", "9"));
             }
             finally { File.Delete(path); }
+        }
+
+        [Fact]
+        public void ReplaceNoiDungXML_RemovesTheWholeFormTitle()
+        {
+            Assert.Equal("Tờ khai", UtilCommon.fncReplaceNoiDungXML("Mẫu số: 02/TKh-HĐLĐ-2012” Tờ khai"));
+            Assert.Equal("Tờ khai", UtilCommon.fncReplaceNoiDungXML("Mau so: Tờ khai"));
+        }
+
+        [Fact]
+        public void TextPercent_TakesADecimalPoint()
+        {
+            using (var box = new TextPercent())
+            {
+                box.Text = "5";
+                box.SelectionStart = 1;
+                MethodInfo keyPress = typeof(TextPercent).GetMethod("TextPercent_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
+                var point = new KeyPressEventArgs('.');
+                var letter = new KeyPressEventArgs('a');
+                keyPress.Invoke(box, new object[] { box, point });
+                keyPress.Invoke(box, new object[] { box, letter });
+
+                Assert.False(point.Handled);
+                Assert.True(letter.Handled);
+            }
         }
 
         [Fact]
