@@ -53,6 +53,30 @@ namespace Tests.TraCuuHST
         }
 
         [Fact]
+        public void SavingAnUnknownIdReportsFailure()
+        {
+            ThongTinCauHinh cauHinh = ThongTinCauHinh.LoadTTCH();
+            cauHinh.ID = 7;
+            Assert.False(ThongTinCauHinh.SaveTTCH(cauHinh));
+        }
+
+        [Fact]
+        public void TheLowestIdIsLoadedFirst()
+        {
+            ThongTinCauHinh.LoadTTCH();
+            XDocument doc = XDocument.Load(SettingFile);
+            XElement first = doc.Root.Element("CauHinh");
+            first.SetAttributeValue("ID", "2");
+            XElement tenth = new XElement(first);
+            tenth.SetAttributeValue("ID", "10");
+            tenth.SetElementValue("User", "ten");
+            doc.Root.Add(tenth);
+            doc.Save(SettingFile);
+
+            Assert.Equal(2, ThongTinCauHinh.LoadTTCH().ID);
+        }
+
+        [Fact]
         public void FormShowsTheSavedPasswordDecrypted()
         {
             ThongTinCauHinh cauHinh = ThongTinCauHinh.LoadTTCH();

@@ -30,5 +30,28 @@ namespace Tests.P029_DORMERIXTOServerUtil
                 Assert.Null(jalrero.LayThongTinCty("0309999999", "DV01", "CQ01"));
             }
         }
+
+        [Fact]
+        public void RegistrationUpdateSendsTheFlagReset()
+        {
+            string path = System.IO.Path.GetTempFileName();
+            try
+            {
+                using (var server = new LocalSoapServer(request => LocalSoapServer.Envelope(
+                    "<ns:UpdateDangKyiJALREROResponse xmlns:ns=\"http://factory.ws.vn.com.SolbeVel/\"><return>1</return></ns:UpdateDangKyiJALREROResponse>")))
+                {
+                    Util.RootWeb = server.Url;
+                    var cty = new DORMERIX.TO.ServerUtil.JALRERO.CT.TTCongTy { servertoclient = 1 };
+                    var tk = new DORMERIX.TO.ServerUtil.JALRERO.CT.ToKhaiTKy { PathFile = path };
+
+                    Assert.Equal(1, new Jalrero().CapNhatDangKyiJALRERO(tk, cty));
+                    Assert.Matches(new Regex("<dky[^>]*>.*<servertoclient>0</servertoclient>.*</dky>", RegexOptions.Singleline), server.LastRequest);
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
+        }
     }
 }

@@ -37,6 +37,21 @@ namespace Tests.P029_DORMERIXTOServerUtil
         }
 
         [Fact]
+        public void DeclarationWithoutFileNameIsAnErrorForEveryFileType()
+        {
+            var tk = new DORMERIX.TO.ServerUtil.THKE.CT.ToKhaiTKy();
+            Assert.Equal(ThongKe.IService.CT.TTFile.Error, tk.ExistsPdf);
+            Assert.Equal(ThongKe.IService.CT.TTFile.Error, tk.ExistsWord);
+            Assert.Equal(ThongKe.IService.CT.TTFile.Error, tk.ExistsExcel);
+
+            var jtk = new DORMERIX.TO.ServerUtil.JALRERO.CT.ToKhaiTKy();
+            Assert.Equal(ThongKe.IService.CT.TTFile.Error, jtk.ExistsPdf);
+            Assert.Equal(ThongKe.IService.CT.TTFile.Error, jtk.ExistsWord);
+            Assert.Equal(ThongKe.IService.CT.TTFile.Error, jtk.ExistsExcel);
+            Assert.Equal(ThongKe.IService.CT.TTFile.Error, jtk.ExistsXml);
+        }
+
+        [Fact]
         public void DanhSachToKhaiGivesNullWhenTheServiceFails()
         {
             using (var server = new LocalSoapServer(request => "not soap"))

@@ -31,6 +31,24 @@ namespace Tests.P030_ThongKeIService
         }
 
         [Fact]
+        public void WordDeclarationIsAWordFile()
+        {
+            string path = Path.GetTempFileName();
+            try
+            {
+                var tk = new ToKhaiTKy { fileDuongDan = "TK_01.docx", PathFile = path };
+                Assert.Equal(TTFile.Exists, tk.ExistsWord);
+
+                tk.fileDuongDan = "TK_01.ppt";
+                Assert.Equal(TTFile.Error, tk.ExistsWord);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void DepartmentListIsAskedOfTheAccountServiceAndAFaultGivesNull()
         {
             bool fail = false;
