@@ -101,9 +101,10 @@ namespace Tests.P089_DORMERIX
                         var connection = DORMERIX.iData.Client.Class.BaseParam.Connection;
                         try
                         {
-                            // Connected only once the server has taken the client's sync handler.
+                            // The server refuses ketoan (no account of its user table), so the sync
+                            // signs off and leaves no connection open.
                             Assert.NotNull(connection);
-                            Assert.True(connection.Connected);
+                            Assert.False(connection.Connected);
                             Assert.True(sync.Visible);
                         }
                         finally
