@@ -74,6 +74,35 @@ namespace Tests.P035_DORMERIX
         }
 
         [Fact]
+        public void ARestoreWhoseSecondDatabaseFailsIsNotReportedAsDone()
+        {
+            Run(null, "CREATE DATABASE IF NOT EXISTS t035_r1", "CREATE DATABASE IF NOT EXISTS t035_r2");
+            Run("t035_r1", "DROP TABLE IF EXISTS kh1", "CREATE TABLE kh1 (ID int primary key)", "INSERT INTO kh1 VALUES (1)");
+            Run("t035_r2", "DROP TABLE IF EXISTS kh2", "CREATE TABLE kh2 (ID int primary key)", "INSERT INTO kh2 VALUES (2)");
+            string file = Path.Combine(Path.GetTempPath(), "t035_" + Guid.NewGuid().ToString("N"), "SaoLuu.zip");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+
+            using (var backup = new Backup(PgType.typeProgram.Solnevan))
+            {
+                backup.Bkups = new List<BackupRestore> { new BackupRestore(Server("t035_r1"), "t035_r1"), new BackupRestore(Server("t035_r2"), "t035_r2") };
+                ((Control)typeof(Backup).GetField("cbFileBackup", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(backup)).Text = file;
+                Assert.Equal(ExportCompleteArg.CompleteType.OK, ((ExportInformations)Call(backup, "ExportDatabase")).CompleteArg.CompletedType);
+            }
+
+            using (var restore = new Restore(PgType.typeProgram.Solnevan))
+            {
+                // The second database's server turns the sign-in down, so only the first import succeeds.
+                ConnectionInfo refused = Server("t035_r2");
+                refused.Pwd = "not-the-password";
+                typeof(Restore).GetField("lstFile", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .SetValue(restore, new List<BackupRestore> { new BackupRestore(Server("t035_r1"), "t035_r1"), new BackupRestore(refused, "t035_r2") });
+                ((Control)typeof(Restore).GetField("txtFilePath", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(restore)).Text = file;
+                var restored = (ImportInformations)Call(restore, "BakupFiles");
+                Assert.NotEqual(ImportCompleteArg.CompleteType.Success, restored.CompleteArg.CompletedType);
+            }
+        }
+
+        [Fact]
         public void ABackupOfAMissingDatabaseWritesNoFile()
         {
             string file = Path.Combine(Path.GetTempPath(), "t035_" + Guid.NewGuid().ToString("N") + ".zip");
