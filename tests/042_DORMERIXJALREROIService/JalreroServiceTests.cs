@@ -75,5 +75,20 @@ namespace Tests.P042_DORMERIXJALREROIService
                 Assert.Equal("mst=0101234567;ky=2024", result);
             }
         }
+
+        [Fact]
+        public void FormPostKeepsAValueWithAnAmpersandInOneField()
+        {
+            using (var server = new LocalSoapServer(body => body))
+            {
+                string result = new WSProxy().CallWebMethod(server.Url.TrimEnd('/'), "GuiToKhai",
+                    new Dictionary<string, string> { { "ten", "Cong ty A&B" }, { "ky", "2024" } });
+
+                string[] fields = result.Split('&');
+                Assert.Equal(2, fields.Length);
+                Assert.Equal("ten=Cong ty A&B", System.Uri.UnescapeDataString(fields[0].Replace('+', ' ')));
+                Assert.Equal("ky=2024", fields[1]);
+            }
+        }
     }
 }
