@@ -136,5 +136,21 @@ namespace Tests.P022_DORMERIX
             },
             "INSERT INTO PhatHanhHoaDon (ID, MALHD, KYHIEUMHD) VALUES ('P1', '01GTKT', '01GTKT0/001')");
         }
+
+        [Fact]
+        public void ASyncOverADateRangeAsksBeforeOverwritingTheIssueNoticesOfThatRange()
+        {
+            WithIDataTables(() =>
+            {
+                var server = new DORMERIX.iData.Server.Class.CommandServer();
+                string asked = null;
+                server.EventRequestClient += (client, request) => { asked = request; return "NO"; };
+                var period = new iDataLink.TTKyTinhThue { MaSoThue = "0100109106", TuNgay = "01/12/2026", DenNgay = "31/12/2026" };
+                Assert.False(server.Cmd_PHATHANHHD("c1", new iDataLink.UserData(), new System.Collections.Generic.List<iDataLink.UserFile[]>(),
+                    new iDataLink.PhatHanhHD[0], period, iDataLink.OptionCondition.B));
+                Assert.NotNull(asked);
+            },
+            "INSERT INTO PhatHanhHoaDon (ID, MALHD, KYHIEUMHD, MASOTHUECTY, NGAYTBPH) VALUES ('P1', '01GTKT', '01GTKT0/001', '0100109106', '2026-12-10')");
+        }
     }
 }
