@@ -201,19 +201,20 @@ namespace DORMERIX.TO.ServerUtil
             {
                 // Declare byte array variable
                 byte[] content = null;
-                // Any failure, including a missing file, returns null without logging.
-                FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read);
-                BinaryReader binReader = new BinaryReader(fs);
-                long byteLength = new FileInfo(fileName).Length;
-                // The cast assumes the file is under 2 GB. Beyond that the length wraps and the
-                // read fails or comes back short.
-                content = binReader.ReadBytes((Int32)byteLength);
-                fs.Close();
-                binReader.Close();
+                // Any failure, including a missing file, is logged and returns null.
+                using (FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (BinaryReader binReader = new BinaryReader(fs))
+                {
+                    long byteLength = new FileInfo(fileName).Length;
+                    // The cast assumes the file is under 2 GB. Beyond that the length wraps and the
+                    // read fails or comes back short.
+                    content = binReader.ReadBytes((Int32)byteLength);
+                }
                 return content;
             }
-            catch
+            catch (Exception ex)
             {
+                global::DORMERIX.TO.Commons.Log.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
                 return null;
             }
         }

@@ -265,22 +265,19 @@ namespace ThongKe.IService
             try
             {
                 byte[] buff = null;
-                FileStream fs = new FileStream(fileName,
-                                               FileMode.Open,
-                                               FileAccess.Read);
-                BinaryReader br = new BinaryReader(fs);
+                using (FileStream fs = new FileStream(fileName,
+                                                      FileMode.Open,
+                                                      FileAccess.Read))
+                using (BinaryReader br = new BinaryReader(fs))
+                {
+                    long numBytes = new FileInfo(fileName).Length;
 
-                long numBytes = new FileInfo(fileName).Length;
-
-                buff = br.ReadBytes((int)numBytes);
-
-                fs.Close();
-
-                br.Close();
+                    buff = br.ReadBytes((int)numBytes);
+                }
 
                 return buff;
             }
-            catch { return null; }
+            catch (Exception ex) { Log.WriteLog("Util", MethodBase.GetCurrentMethod().Name, ex.Message); return null; }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static DataTable GetStructObject(object[] oval)

@@ -351,23 +351,22 @@ namespace CALDERIO.Services
             {
                 // Để đọc một file thì sử dụng lớp FileStream và lớp BinaryReader
                 byte[] buff = null;
-                FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read);
-                BinaryReader br = new BinaryReader(fs);
+                using (FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (BinaryReader br = new BinaryReader(fs))
+                {
+                    // Để biết số byte đọc từ file, bạn sử dụng kích thước file
+                    long numBytes = new FileInfo(fileName).Length;
 
-                // Để biết số byte đọc từ file, bạn sử dụng kích thước file
-                long numBytes = new FileInfo(fileName).Length;
-
-                // Đọc dữ liệu dạng byte đẩy vào mảng byte
-                buff = br.ReadBytes((int)numBytes);
-
-                fs.Close();
-                br.Close();
+                    // Đọc dữ liệu dạng byte đẩy vào mảng byte
+                    buff = br.ReadBytes((int)numBytes);
+                }
 
 
                 return buff;
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog(MethodInfo.GetCurrentMethod().Name, ex.Message);
                 return null;
             }
 

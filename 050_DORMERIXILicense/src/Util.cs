@@ -333,18 +333,18 @@ namespace DORMERIX.ILicense
             try
             {
                 byte[] buff = null;
-                FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read);
-                BinaryReader br = new BinaryReader(fs);
-                long numBytes = new FileInfo(fileName).Length;
-                buff = br.ReadBytes((int)numBytes);
-
-                fs.Close();
-                br.Close();
+                using (FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (BinaryReader br = new BinaryReader(fs))
+                {
+                    long numBytes = new FileInfo(fileName).Length;
+                    buff = br.ReadBytes((int)numBytes);
+                }
 
                 return buff;
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
                 return null;
             }	
         }

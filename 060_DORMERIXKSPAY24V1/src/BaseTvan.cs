@@ -154,12 +154,13 @@ namespace DORMERIX.KS.PAY24V1
                 byte[] buff = null;
                 // Any failure, such as a missing file or no access, returns null rather than
                 // throwing. An empty file gives an empty array.
-                FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read);
-                BinaryReader br = new BinaryReader(fs);
-                long numBytes = new FileInfo(fileName).Length;
-                // The length is cast to int, so this relies on the file being smaller than 2 GB.
-                buff = br.ReadBytes((int)numBytes);
-                fs.Close();
+                using (FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+                using (BinaryReader br = new BinaryReader(fs))
+                {
+                    long numBytes = new FileInfo(fileName).Length;
+                    // The length is cast to int, so this relies on the file being smaller than 2 GB.
+                    buff = br.ReadBytes((int)numBytes);
+                }
                 return buff;
             }
             catch

@@ -82,12 +82,13 @@ namespace DORMERIX.SOLTEVEX.DKNTDT
             try
             {
                 byte[] buff = null;
-                System.IO.FileStream fs = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                System.IO.BinaryReader br = new System.IO.BinaryReader(fs);
-                // The cast to int limits reads to files under 2 GB.
-                long numBytes = new System.IO.FileInfo(fileName).Length;
-                buff = br.ReadBytes((int)numBytes);
-                fs.Close();
+                using (System.IO.FileStream fs = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+                using (System.IO.BinaryReader br = new System.IO.BinaryReader(fs))
+                {
+                    // The cast to int limits reads to files under 2 GB.
+                    long numBytes = new System.IO.FileInfo(fileName).Length;
+                    buff = br.ReadBytes((int)numBytes);
+                }
                 return buff;
             }
             catch

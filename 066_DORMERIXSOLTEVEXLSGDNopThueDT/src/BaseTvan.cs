@@ -111,11 +111,12 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
             try
             {
                 byte[] buff = null;
-                System.IO.FileStream fs = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                System.IO.BinaryReader br = new System.IO.BinaryReader(fs);
-                long numBytes = new System.IO.FileInfo(fileName).Length;
-                buff = br.ReadBytes((int)numBytes);
-                fs.Close();
+                using (System.IO.FileStream fs = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+                using (System.IO.BinaryReader br = new System.IO.BinaryReader(fs))
+                {
+                    long numBytes = new System.IO.FileInfo(fileName).Length;
+                    buff = br.ReadBytes((int)numBytes);
+                }
                 return buff;
             }
             catch
