@@ -963,14 +963,14 @@ namespace DORMERIX.ILicense
         {
             try
             {
-                System.IO.StreamReader xsr = new System.IO.StreamReader(xmlpath);
+                using (System.IO.StreamReader xsr = new System.IO.StreamReader(xmlpath))
+                {
+                    XmlSerializer xmls = new XmlSerializer(typeof(T));
+                    T xmlobj;
+                    xmlobj = (T)xmls.Deserialize(xsr);
 
-                XmlSerializer xmls = new XmlSerializer(typeof(T));
-                T xmlobj;
-                xmlobj = (T)xmls.Deserialize(xsr);
-                xsr.Close();
-
-                return xmlobj;
+                    return xmlobj;
+                }
             }
             catch (Exception ex)
             {

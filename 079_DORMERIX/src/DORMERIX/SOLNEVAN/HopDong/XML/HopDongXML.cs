@@ -111,20 +111,20 @@ namespace DORMERIX.SOLNEVAN.HopDong.XML
         }
 
         /// <summary>
-        /// On an exception the StreamReader is not closed, so the file handle stays open until
-        /// collected.
+        /// The StreamReader is closed on an exception too, so the file is not left locked.
         /// </summary>
         public static T XMLFileToClass<T>(string xmlpath)
         {
             try
             {
-                StreamReader sr = new StreamReader(xmlpath);
-                XmlSerializer xs = new XmlSerializer(typeof(T));
+                using (StreamReader sr = new StreamReader(xmlpath))
+                {
+                    XmlSerializer xs = new XmlSerializer(typeof(T));
 
-                T xEle = (T)xs.Deserialize(XmlReader.Create(sr, new XmlReaderSettings { XmlResolver = null }));
+                    T xEle = (T)xs.Deserialize(XmlReader.Create(sr, new XmlReaderSettings { XmlResolver = null }));
 
-                sr.Close();
-                return xEle;
+                    return xEle;
+                }
             }
             catch (Exception ex)
             {
