@@ -438,7 +438,7 @@ namespace DORMERIX.ILicense
                 if (fileName == null || fileName == "")
                     return null;
 
-                FileStream fs = new FileStream(fileName, FileMode.Open);
+                FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read);
                 MD5 md5 = new MD5CryptoServiceProvider();
                 byte[] fileData = md5.ComputeHash(fs);
 
