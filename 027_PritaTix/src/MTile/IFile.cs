@@ -19,9 +19,8 @@ namespace PritaTix.MTile
         /// </summary>
         public static  List<IFile> Init()
         {
-            Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(EM.Ret("J5rEItniSGKl10egy"));
-
-            return DORMERIX.TO.Commons.Common.AssemblyToClass<IFile>(stream);
+            using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(EM.Ret("J5rEItniSGKl10egy")))
+                return DORMERIX.TO.Commons.Common.AssemblyToClass<IFile>(stream);
         }
 
         /// <summary>
