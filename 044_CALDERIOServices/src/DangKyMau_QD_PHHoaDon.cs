@@ -14,8 +14,6 @@ namespace CALDERIO.Services
     {
         private bool disposed = false;
         private CALDERIO.Services.DangKyNORVOVAN.HDWS ws_NORVOVANEinvoiseClient;
-        private static readonly object certCallbackLock = new object();
-        private static readonly RemoteCertificateValidationCallback certCallback = (sender, cert, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
 
         public DangKyMau_QD_PHHoaDon()
         {
@@ -27,11 +25,7 @@ namespace CALDERIO.Services
             // again, so it is attached once however many instances are made. With several
             // delegates, ServicePointManager uses the result of the last one invoked. This one
             // accepts a certificate only when there are no policy errors.
-            lock (certCallbackLock)
-            {
-                ServicePointManager.ServerCertificateValidationCallback -= certCallback;
-                ServicePointManager.ServerCertificateValidationCallback += certCallback;
-            }
+            Util.AttachCertificateCheck();
         }
 
         /// <summary>

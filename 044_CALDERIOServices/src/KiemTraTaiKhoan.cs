@@ -14,8 +14,6 @@ namespace CALDERIO.Services
     {
         private bool disposed = false;
         private CALDERIO.Services.TaiKhoanDORMERIX.Taikhoan ws_krTaiKhoan;
-        private static readonly object certCallbackLock = new object();
-        private static readonly RemoteCertificateValidationCallback certCallback = (sender, cert, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
 
         public KiemTraTaiKhoan()
         {
@@ -25,11 +23,7 @@ namespace CALDERIO.Services
             // The one shared validation delegate is removed and appended again, so it is attached
             // once however many checkers are made. Only the last one's result decides, and it
             // rejects any certificate with policy errors.
-            lock (certCallbackLock)
-            {
-                ServicePointManager.ServerCertificateValidationCallback -= certCallback;
-                ServicePointManager.ServerCertificateValidationCallback += certCallback;
-            }
+            Util.AttachCertificateCheck();
         }
 
         private void setTaiKhoanConfig(int type)

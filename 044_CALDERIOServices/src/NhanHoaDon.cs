@@ -33,14 +33,7 @@ namespace CALDERIO.Services
             // call in the application, not only this client. A server certificate is accepted only
             // when there are no policy errors. It is removed first, so only one copy stays attached
             // however many instances are made.
-            ServicePointManager.ServerCertificateValidationCallback -= KiemTraChungChi;
-            ServicePointManager.ServerCertificateValidationCallback += KiemTraChungChi;
-        }
-
-        private static bool KiemTraChungChi(object sender, System.Security.Cryptography.X509Certificates.X509Certificate cert,
-            System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
-        {
-            return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
+            Util.AttachCertificateCheck();
         }
 
         /// <summary>

@@ -21,6 +21,29 @@ namespace CALDERIO.Services
 {
     public class Util
     {
+        private static readonly object certificateCheckLock = new object();
+
+        /// <summary>
+        /// Attaches the one shared server-certificate check to the process-wide callback. It is
+        /// removed first, so it stays attached once however many clients are made. With several
+        /// delegates, ServicePointManager uses the result of the last one invoked.
+        /// </summary>
+        internal static void AttachCertificateCheck()
+        {
+            lock (certificateCheckLock)
+            {
+                System.Net.ServicePointManager.ServerCertificateValidationCallback -= CertificateHasNoPolicyErrors;
+                System.Net.ServicePointManager.ServerCertificateValidationCallback += CertificateHasNoPolicyErrors;
+            }
+        }
+
+        // Accepts a certificate only when there are no policy errors at all.
+        private static bool CertificateHasNoPolicyErrors(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate,
+            System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
+        {
+            return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string EncrypMD5(string TextEncyrt)
         {

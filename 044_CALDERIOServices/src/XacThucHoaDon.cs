@@ -18,10 +18,6 @@ namespace CALDERIO.Services
     {
         bool StillMtom;
         private HDWS hdws;
-        private static readonly object certCallbackLock = new object();
-        private static readonly RemoteCertificateValidationCallback certCallback = new RemoteCertificateValidationCallback((sender, certificate, chain, sslPolicyErrors) => {
-            return sslPolicyErrors == SslPolicyErrors.None;
-        });
 
         public XacThucHoaDon()
         {
@@ -34,11 +30,7 @@ namespace CALDERIO.Services
             setHDWS(2);
             // Accepts a server certificate only when there are no SSL policy errors. The callback
             // is a process-wide static, so it applies to every HTTPS request the process makes.
-            lock (certCallbackLock)
-            {
-                ServicePointManager.ServerCertificateValidationCallback -= certCallback;
-                ServicePointManager.ServerCertificateValidationCallback += certCallback;
-            }
+            Util.AttachCertificateCheck();
         }
         /// <summary>
         /// Builds a fresh client for connection mode c. Mode 4, or any value other than 1 to 3,

@@ -25,16 +25,7 @@ namespace CALDERIO.Services
             InitHTTPS(2);
             // This handler is attached to a process-wide callback; it is removed first so only
             // one copy stays attached however many instances are constructed.
-            System.Net.ServicePointManager.ServerCertificateValidationCallback -= KiemTraChungChi;
-            System.Net.ServicePointManager.ServerCertificateValidationCallback += KiemTraChungChi;
-        }
-
-        private static bool KiemTraChungChi(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate,
-            System.Security.Cryptography.X509Certificates.X509Chain chain,
-            System.Net.Security.SslPolicyErrors sslPolicyErrors)
-        {
-            // Accepts a certificate only when there are no policy errors at all.
-            return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
+            Util.AttachCertificateCheck();
         }
 
         //luong == 1 => using window cation
