@@ -1166,7 +1166,6 @@ namespace DORMERIX.iData.Client
 
                 sIdSync = Guid.NewGuid().ToString();
                 BaseParam.Connection.Client.DongBoDuLieu(sIdSync, iDataLink.ProductType.MS24_iData, iDataLink.TableName.tbPHATHANHHOADON_All);
-                OnLogout(_User);
                 return 1;
             }
             catch (Exception er)
