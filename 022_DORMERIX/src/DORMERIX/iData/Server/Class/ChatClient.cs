@@ -83,7 +83,7 @@ namespace DORMERIX.iData.Server.Class
                                 string m = sr.ReadLine();
                                 string MessageText = "FROM\n" + sender + "\n" + m + "\n";
                                 Thread.Sleep(2000);
-                                sent = SendOfflineMessage(MessageText);
+                                sent = SendMessage(tcpClient, MessageText, UserName);
                             }
                             while (sent && sr.Peek() != -1);
                             sr.Close();
@@ -102,7 +102,7 @@ namespace DORMERIX.iData.Server.Class
 
         //function to send messages
         //function asks for the destination tcp client and the message to send
-        public void SendMessage(TcpClient tcpClient, string MessageToSend, string Recieve)
+        public bool SendMessage(TcpClient tcpClient, string MessageToSend, string Recieve)
         {
             //try-catch for exception handling
             try
@@ -116,12 +116,14 @@ namespace DORMERIX.iData.Server.Class
 
                 //flush the stream buffer to send the messages
                 clientStreamWriter.Flush();
+                return true;
             }
            
             //catch to display in case of exceptions
             catch (Exception e)
             {
                 Console.WriteLine("ERROR : " + e.ToString());
+                return false;
             }
         }
 
@@ -257,23 +259,6 @@ namespace DORMERIX.iData.Server.Class
         private static bool IsFileName(string name)
         {
             return !string.IsNullOrEmpty(name) && name != "." && name != ".." && name.IndexOfAny(Path.GetInvalidFileNameChars()) < 0;
-        }
-
-        //sends one stored message to this user and tells whether it went out
-        private bool SendOfflineMessage(string MessageText)
-        {
-            try
-            {
-                StreamWriter clientStreamWriter = new StreamWriter(tcpClient.GetStream());
-                clientStreamWriter.WriteLine(RSAEncryption.EncryptMessage(MessageText, UserName));
-                clientStreamWriter.Flush();
-                return true;
-            }
-            catch (Exception e)
-            {
-                Console.WriteLine("ERROR : " + e.ToString());
-                return false;
-            }
         }
 
         //function to disconnect a specific user
