@@ -95,8 +95,14 @@ namespace DORMERIX.iData.Client
             }
             catch (Exception ex)
             {
-                if (Client != null)
-                    Client.EventRequestSyncClient -= new RequestClientSyncEvent(_IEventProxy.HandleRequestSyncClient);
+                try
+                {
+                    if (Client != null)
+                        Client.EventRequestSyncClient -= new RequestClientSyncEvent(_IEventProxy.HandleRequestSyncClient);
+                }
+                catch (Exception)
+                {
+                }
                 Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
 
                 IChannel[] rc = ChannelServices.RegisteredChannels;
