@@ -187,7 +187,8 @@ namespace DORMERIX.iData.Client
                     }
                     catch
                     {
-                        r[fi.Name] = "";
+                        if (r.Table.Columns.Contains(fi.Name))
+                            r[fi.Name] = "";
                     }
                 }
             }

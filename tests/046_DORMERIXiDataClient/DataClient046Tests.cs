@@ -84,6 +84,26 @@ namespace Tests.P046_DORMERIXiDataClient
             Assert.Equal(30, read.BackupTime);
         }
 
+        public class Invoice
+        {
+            public string SOHD = "0000123";
+            public string GHICHU = "no column";
+            public string TONGTIEN = "1100000";
+        }
+
+        [Fact]
+        public void AFieldWithoutAColumnDoesNotStopTheFieldsAfterIt()
+        {
+            var table = new DataTable();
+            table.Columns.Add("SOHD");
+            table.Columns.Add("TONGTIEN");
+            DataRow row = table.NewRow();
+
+            UtilCommon.fncSetValueFromStructToRow(new Invoice(), ref row);
+
+            Assert.Equal("1100000", row["TONGTIEN"]);
+        }
+
         private static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
