@@ -14,6 +14,7 @@ namespace DORMERIX.iData.DBU
         public string DatabaseName { get; set; }
         private int MaxTablePercent;
         private int CurrTablePercent;
+        private string TriggersDisabledOn;
 
         public delegate void EventReportProcessingHandler(int percent, string tblname, string error);
         public event EventReportProcessingHandler ReportProcessing;
@@ -58,6 +59,7 @@ namespace DORMERIX.iData.DBU
                     int len = 0;
                     Hashtable hashPriTable = new Hashtable();
                     TableLoader objGetTableStructure = new TableLoader();
+                    objGetTableStructure.SchemaName = DatabaseName;
                     if (ReportProcessing != null)
                         ReportProcessing(++CurrTablePercent, "Get Table Structure", null);
                     Table[] tblstruct = objGetTableStructure.LoadTables(srcConn, tablenames);
@@ -72,11 +74,17 @@ namespace DORMERIX.iData.DBU
                         BuildTableStructs(tblstruct);
 
                         len = BulkCopyTable(tblstruct, ConnectionDestination);
+                        if (len < 0)
+                        {
+                            if (EventCopyComplete != null)
+                                EventCopyComplete(CompleteState.Failed);
+                            return false;
+                        }
                     }
                 }
-                // Success is raised whenever no exception escapes. This includes the cases where
-                // no tables were found, LoadTables returned null, or the destination connection
-                // failed.
+                // Success is raised whenever no exception escapes and the destination connection
+                // opened. This includes the cases where no tables were found or LoadTables
+                // returned null.
                 if (EventCopyComplete != null)
                     EventCopyComplete(CompleteState.Success);
 
@@ -128,7 +136,10 @@ namespace DORMERIX.iData.DBU
             // case is not matched. Duplicate entries have no effect on Contains.
             ArrayList arrPriKey = new ArrayList("COMPANY,PAY_EMPLOYEE,PAY_PROCESS,PRJ_PAY,ADVANCE,APPOINTMENT,BACKGROUND,BUSITRIP,DEGREE,FAMILY,GCARDS,HEALTH,INCOME,INSURANCE,OTHERNEED,PAPERS,PERSONAL,QUESTION,RESIGN,SALARY,TAX,TAXBASE,TRAIN,SERVICE,SHIFT,RESTTMS,SHIFTWORK,SLAUTOJOB,SPERSDAY,SPERSDAYSumLWOP,SPERSDAYSumOverTime,SPERSMNTH,TMSLEAVE,WORKDAY,SPERSDAYHoliday,SPERSDAYOVERTIME,SPERSDAYSumHoliday,SPERSMNTHSumLEAVE,SPERSMNTHSum,SPERSMNTHSumEMPL,PAY_MAPHEAD,PAY_ADVANCE,PAY_ADVANCE_MTHLY,PAY_ADYORMY,PAY_ANP,PAYCFORM,PAY_BONUS,PAY_COMMAND_PAY,PAY_COMTAXMANUAL,PAY_COST,PAY_COSTMTHLY,PAY_CUTMONEY,PAY_CUTMONEYCHECK,PAY_DATA,PAY_DATALWOP,PAY_DAYOTPAID,PAY_EMPARR,PAY_EMPARRBONUS,PAY_EMPARRCAL,PAY_EMPARRDAY,PAY_EMPARREXPENSE,PAY_EMPARROTH,PAY_EMPARRPAY,PAY_EMPARRPVD,PAY_EMPARRPVDDAY,PAY_EMPARRPVDOTH,PAY_EMPARRPVDPAY,PAY_EMPARRPVDTAX,PAY_EMPARRRETROS,PAY_EMPARRSUM,PAY_EMPARRTAX,PAY_EXPENSE,PAY_EXPENSEMONEY,PAY_MTHOTDETAIL,PAY_MTHOTPAID,PAY_OTDETAIL,PAY_OTPAID,PAY_PAYSLIP,PAY_PAYSLIPPAY,PAY_PAYSLIPTAX,PAY_PVD,PAY_PVDDATA,PAY_PVDMNY,PAY_RATELEAVE,PAY_RATEOTHPAY,PAY_SALARYSCALE,PAY_SLONGSERVICE,PAY_SOCIALAY,PAY_SPERSMNTHSUMTOTAL,PAY_SPERSMNTHTOTAL,PAY_SSOSABROAD,PAY_SSOSQUARTER,PAY_SSOTYPESPECIAL,PAY_TAXSOCSECU,PAY_TAXTEMP,PAY_WT,PAY_YAYEARHIS,PYASTMPOSANDPAY,PYASTMPOSANDPAYDUMMY,PAY_PRIVIDE,DUMMY_PAY,ACC_ACCNTCHART,ACC_AITEM,ACC_AITEMHEAD,ACC_AITEMPERSDT,ACC_AITEMTIM,ACC_COMPExp,ACC_COMPItem,ACC_COMPPEY,ACC_COSTCENTER,ACC_EMPLOYEE,ACC_IMPORTTIME,ACC_ITEM,ACC_ITEMHEAD,ACC_PERSDT,ACC_PERSJOURNAL,ACC_PERSJOURNALSUM,ACC_PERSTAX,ACC_PERSTIME,ACC_PERSTIMEAFTERCALCULATE,ACC_PERSTIMIG,ACC_PERSTIMIGTEMP,ACC_PERSTIMTEMP,ACC_PERSTRANS,ACC_PETTYCASHMAXMIN,ACC_PETTYCASHRECEIPT,ACC_REPAYCASH,ACC_TAXKEYED_DEF,TAX_COMPANY,TAX_DOCHEAD,TAXD_PAYCODE,TAXD_TOTALTR,TAXD_PVDTYPE,TAXD_CUT,TAXD_SUMN,PERSMNTHDUMMY_NCP,PERSDAYDUMMY_NCP,ELECFORM2557PDF,ELECFORM2559PDF,ACCNTCHC,PRDATE,PRELEVEL,PATTERNT,PATTERN,PASALARY,PASSPORT,PRDATE,PRELEVEL,PATTERNT,PATINF,PAGCO,PAPERSG,PAPERSGEMP,PAPERSGWELARE,PAPIT,PAPPROCV,PAPROCVPER,PAPROCVCOM,PASALARY,PASSPORT,PERFORMT,PERFORM_EVALUATETYPE,PERSONALTALENT,PERSONALTALENTSKILL,PERSONALTALENTLANGUAGE,PREJOB,PREJOBADTRNPATTERN,PREJOBEXPTRAINEDPATTERN,PERBANK,PERBANKCONDITION,PERPOS,PERSONALADD,PERSONALCM,PERSONALCOMP,PERSONALCOMPPROD,PGROUPBORD".Split(','));
             if (arrPriKey.Contains(tblName))
+            {
                 conn.ExecuteNonQuery("DISABLE TRIGGER ALL ON " + tblName, CommandType.Text);
+                TriggersDisabledOn = tblName;
+            }
         }
 
         private int BulkCopyTable(Table[] ss, ConnectionInfo desconn)
@@ -148,9 +159,17 @@ namespace DORMERIX.iData.DBU
                 if (tblstru.DataSource != null && tblstru.DataSource.Rows.Count > 0)
                 {
                     // Triggers are switched off before the rows are inserted, so trigger logic on
-                    // the destination does not fire during the load.
+                    // the destination does not fire during the load, and switched on again after.
+                    TriggersDisabledOn = null;
                     ManageRelationTable(desCon, tblstru.Name);
-                    cnt += InsertAllTableData(desCon, tblstru.DataSource, tblstru.Name);
+                    try
+                    {
+                        cnt += InsertAllTableData(desCon, tblstru.DataSource, tblstru.Name);
+                    } finally
+                    {
+                        if (TriggersDisabledOn != null)
+                            desCon.ExecuteNonQuery("ENABLE TRIGGER ALL ON " + TriggersDisabledOn, CommandType.Text);
+                    }
                 }
                
                 if (ReportProcessing != null)
@@ -233,7 +252,7 @@ namespace DORMERIX.iData.DBU
         {
             try
             {
-                string s = "SELECT * FROM " + tablename;
+                string s = "SELECT * FROM " + QuotedName(DatabaseName, tablename);
 
                 MySQLUtilities conn = new MySQLUtilities();
                 conn.ConInfo = sourcecon;
@@ -247,8 +266,7 @@ namespace DORMERIX.iData.DBU
         }
 
         /// <summary>
-        /// A failing insert is swallowed and counts as 0 rows, so a partial copy still ends in
-        /// Success.
+        /// A failing insert is logged and rethrown, so the copy ends in Failed.
         /// </summary>
         private int InsertAllTableData(MySQLUtilities desConn, DataTable dTable, string tblname)
         {
@@ -260,9 +278,10 @@ namespace DORMERIX.iData.DBU
                 ColumnParam[] col = GetColumnParameters(dTable);
                 int ret = desConn.InsertData(tblname, col);
                 return ret;
-            } catch (Exception)
+            } catch (Exception ex)
             {
-                return 0;
+                Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, tblname + ": " + ex.Message);
+                throw;
             }
         }
 
@@ -285,6 +304,14 @@ namespace DORMERIX.iData.DBU
             return tmp.ToArray();
         }
 
+        /// <summary>
+        /// The table name in MySQL backticks, after the schema when one is given.
+        /// </summary>
+        private static string QuotedName(string schema, string table)
+        {
+            return (string.IsNullOrEmpty(schema) ? "" : "`" + schema.Replace("`", "``") + "`.") + "`" + table.Replace("`", "``") + "`";
+        }
+
         private ColumnParam GetColumnParameters(DataRow row, string tblname)
         {
             ColumnParam col = new ColumnParam();
@@ -300,6 +327,7 @@ namespace DORMERIX.iData.DBU
             Table TableLevel;
             List<Table> allTables;
             List<string> arrTblDepencence;
+            internal string SchemaName;
 
             public TableLoader()
             {
@@ -340,7 +368,7 @@ namespace DORMERIX.iData.DBU
                     List<Table> allTables = new List<Table>();
                     foreach (string tblname in tables)
                     {
-                        string s = "SELECT * FROM " + tblname;
+                        string s = "SELECT * FROM " + QuotedName(SchemaName, tblname);
                         DataTable dt = conn.OnLoadDataTable(s);
                         if (dt != null && dt.Rows.Count > 0)
                         {
