@@ -80,6 +80,7 @@ namespace DORMERIX.iData.DBU
                     // TotalTable counts every Table node in the tree and is the denominator for
                     // progress, so it is at least 1 whenever InsertMasterTable runs.
                     TotalTable = GetCountTableImport(allTables);
+                    TempTotalTable = 0;
 
                     int retInsert = InsertMasterTable(allTables, ConnectionDestination);
                 }
@@ -101,8 +102,8 @@ namespace DORMERIX.iData.DBU
 
         /// <summary>
         /// Inserts each top-level Table into the destination and returns the summed insert results,
-        /// or -1 if the destination cannot be opened. TempTotalTable is never reset, so it keeps
-        /// counting across calls on one instance.
+        /// or -1 if the destination cannot be opened. TempTotalTable is reset by Copy before each
+        /// run.
         /// </summary>
         private int InsertMasterTable(Table[] tbls, ConnectionInfo ConnectionDestination)
         {
@@ -205,7 +206,8 @@ namespace DORMERIX.iData.DBU
                         // A child with its own children holds one row, and its new key becomes the
                         // link value for the next level.
                         int RetAutonumber = InsertHasChildTable(ch.DataSource, ch.Name, myLib);
-                        retInsert += InsertChildsTable(ch.Childs, RetAutonumber, myLib);
+                        if (RetAutonumber > 0)
+                            retInsert += InsertChildsTable(ch.Childs, RetAutonumber, myLib);
                     }
                     else
                         retInsert += InsertData(myLib, ch.DataSource, ch.Name);
@@ -306,8 +308,9 @@ namespace DORMERIX.iData.DBU
 
                 return Result;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 return 0;
             }
         }
@@ -389,7 +392,7 @@ namespace DORMERIX.iData.DBU
 
             /// <summary>
             /// Each definition row names a master table, and the master's link column is always the
-            /// ID constant. Masters with no rows are left out. Returns null on any exception.
+            /// ID constant. Masters with no rows are left out. Any exception is logged and rethrown.
             /// </summary>
             public Table[] BuildTables(MySQLUtilities myLib)
             {
@@ -422,7 +425,7 @@ namespace DORMERIX.iData.DBU
                 catch (Exception ex)
                 {
                     Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
-                    return null;
+                    throw;
                 }
             }
 
@@ -594,7 +597,8 @@ namespace DORMERIX.iData.DBU
                     XmlDocument xmlDoc = new XmlDocument();
                     // With no resolver, external entities and DTDs are not fetched while loading.
                     xmlDoc.XmlResolver = null;
-                    xmlDoc.Load(io);
+                    using (io)
+                        xmlDoc.Load(io);
 
                     DataSet dataSet = new DataSet();
                     dataSet.ReadXml(new XmlNodeReader(xmlDoc));
