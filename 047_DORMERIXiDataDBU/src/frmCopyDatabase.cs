@@ -173,10 +173,10 @@ namespace DORMERIX.iData.DBU
                         info.CreateNoWindow = true;
                         info.UseShellExecute = false;
                         Process startedProcess = Process.Start(info);
-                        // The wait is 100 * 100 = 10,000 ms, a fixed ten seconds for mysqld to
-                        // start. No readiness check is made before the database connection is
-                        // tried below.
-                        Thread.Sleep(100 * 100);
+                        // Wait until mysqld accepts connections, until the process exits, or
+                        // at most 600 * 100 ms = one minute.
+                        for (int i = 0; i < 600 && !startedProcess.HasExited && !util.OnConnected(); i++)
+                            Thread.Sleep(100);
                         Common.CloseWaitDialog();
                     }
                 }
@@ -257,10 +257,14 @@ namespace DORMERIX.iData.DBU
 
         private void bgWorkerCopy_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Result stays null if DoWork threw an exception, because e.Result is never assigned
-            // in that case. A failure of that kind shows no message here. Reading e.Result when
-            // e.Error is set throws, per the BackgroundWorker contract.
-            if (e.Result != null)
+            // Reading e.Result when e.Error is set throws, per the BackgroundWorker contract, so
+            // an exception in DoWork is logged and shown as a failed restore.
+            if (e.Error != null)
+            {
+                Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, e.Error.Message);
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "Không thể khôi phục dữ liệu của bạn.");
+            }
+            else if (e.Result != null)
             {
                 if (Convert.ToBoolean(e.Result))
                 {
@@ -307,7 +311,7 @@ namespace DORMERIX.iData.DBU
                 if (!File.Exists(sEXEFile)) sEXEFile = "C:\\is28.ServerTest\\iTaxDesktop.exe";
                 if (!File.Exists(sEXEFile)) return null;
                 ExeConfigurationFileMap configMap = new ExeConfigurationFileMap();
-                configMap.ExeConfigFilename = sEXEFile;
+                configMap.ExeConfigFilename = sEXEFile + ".config";
                 Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(configMap, ConfigurationUserLevel.None);
                 // If the "Common" key is missing, the indexer returns null and .Value throws. The
                 // catch then logs the error and returns null.
