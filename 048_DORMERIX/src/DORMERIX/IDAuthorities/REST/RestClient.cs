@@ -139,7 +139,7 @@ namespace DORMERIX.IDAuthorities.REST
                 httpWebRequest.Method = Method.ToString();
                 httpWebRequest.ContentLength = 0;
                 httpWebRequest.ContentType = ContentType;
-                httpWebRequest.MediaType = ContentType;
+                httpWebRequest.MediaType = MediaType;
 
                 httpWebRequest.UserAgent = "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0)";
                 // Basic scheme: the base64 of the UTF-8 bytes of a fixed user:password literal,
