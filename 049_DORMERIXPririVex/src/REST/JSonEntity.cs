@@ -23,6 +23,7 @@ namespace DORMERIX.PririVex.REST
         {
             if (String.IsNullOrEmpty(FileCF)) return false;
             var json = ToJsonString();
+            if (json == null) return false;
             // The encrypt flag must match the one later passed to DeserializeFromFile, or the load
             // fails or returns default.
             if (encrypt) json = StringCipher.Encrypt(json, "PASSPHRASE_PLACEHOLDER");
