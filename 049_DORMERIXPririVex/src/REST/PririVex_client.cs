@@ -41,7 +41,7 @@ namespace DORMERIX.PririVex.REST
             if (string.IsNullOrEmpty(RestURL)) return null;
             string aURL = RestURL;
             if (!string.IsNullOrEmpty(Function)) aURL = string.Format("{0}/{1}", aURL, Function);
-            if (Parameter != null)
+            if (Parameter.Count > 0)
             {
                 string s = null;
                 foreach (string i in Parameter)
