@@ -122,6 +122,14 @@ namespace Tests.P049_DORMERIXPririVex
         }
 
         [Fact]
+        public void dm_kho_FromJsonWithoutLatitude_KeepsTheLongitude()
+        {
+            var kho = JsonConvert.DeserializeObject<dm_kho>("{\"VIDO_LATITUDE\":\"\",\"KINHDO_LONGITUDE\":\"105.85\"}");
+            Assert.Equal("", kho.VIDO_LATITUDE);
+            Assert.Equal(105.85, kho.location.y);
+        }
+
+        [Fact]
         public void JSonEntity_SavedEncrypted_ReadsBack()
         {
             string file = Path.Combine(Path.GetTempPath(), "pririvex_" + Guid.NewGuid().ToString("N") + ".cf");

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 using DORMERIX.PririVex.REST;
 
@@ -137,9 +138,8 @@ namespace DORMERIX.PririVex.SOLNEVAN
         [MethodImpl(MethodImplOptions.NoInlining)]
         public dm_kho()
         {
-            // These two fields are assigned directly instead of through the properties. The
-            // property setters run double.Parse, and parsing an empty string throws a
-            // FormatException, so using them here would make construction fail.
+            // These two fields are assigned directly instead of through the properties. For
+            // empty text the setters would store only the text, as these lines do.
             this._vido = "";
             this._kinhdo = "";
             // The coordinate setters dereference location without a null check, so it must exist
@@ -483,20 +483,19 @@ namespace DORMERIX.PririVex.SOLNEVAN
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return this._vido; }
-            // The value must parse as a double. A null value throws ArgumentNullException, and
-            // empty or non-numeric text throws FormatException. Newtonsoft.Json assigns through
-            // this setter, so the same input in JSON also makes deserialization throw.
+            // Null or empty text is stored without touching location.x. Other text must parse as
+            // a double, or FormatException is thrown. Newtonsoft.Json assigns through this
+            // setter, so non-numeric text in JSON also makes deserialization throw.
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 // The text is stored before it is parsed. When the parse throws, this property
                 // still returns the new text while location.x keeps its previous value.
                 this._vido = value;
-                // double.Parse without a format provider uses the current thread culture. For
-                // example, "10.5" gives 10.5 under a culture whose decimal separator is a dot.
-                // Under a culture whose separator is a comma, the same text parses differently or
-                // fails.
-                this.location.x = double.Parse(this._vido);
+                // The text is parsed with the invariant culture, so "10.5" gives 10.5 whatever
+                // the current thread culture is.
+                if (!string.IsNullOrEmpty(this._vido))
+                    this.location.x = double.Parse(this._vido, CultureInfo.InvariantCulture);
             }
         }
 
@@ -507,9 +506,9 @@ namespace DORMERIX.PririVex.SOLNEVAN
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return this._kinhdo; }
-            // The same preconditions as the latitude setter apply. The value must be non-null text
-            // that double.Parse accepts under the current culture, or the setter throws, including
-            // during JSON deserialization.
+            // The same preconditions as the latitude setter apply. Null or empty text leaves
+            // location.y alone; other text must parse under the invariant culture, or the setter
+            // throws, including during JSON deserialization.
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
@@ -518,7 +517,8 @@ namespace DORMERIX.PririVex.SOLNEVAN
                 this._kinhdo = value;
                 // Longitude goes to y, while latitude goes to x. Code that reads location must
                 // keep that pairing.
-                this.location.y = double.Parse(this._kinhdo);
+                if (!string.IsNullOrEmpty(this._kinhdo))
+                    this.location.y = double.Parse(this._kinhdo, CultureInfo.InvariantCulture);
             }
         }
 
