@@ -62,7 +62,7 @@ namespace DORMERIX.ILicense
         }
 
         /// <summary>
-        /// The service result is stored in res, but a successful call always returns 0. Exceptions
+        /// Returns the service result stored in res. Exceptions
         /// return -1.
         /// </summary>
         public int CheckUpdateUserID_JALRERO(string sEmail, string sUserID)
@@ -73,7 +73,7 @@ namespace DORMERIX.ILicense
                
                 int res = bhxhws.CheckUpdateUserID_JALRERO(sEmail, "admin", "<password>");
 
-                return 0;
+                return res;
 
             }
             catch (Exception exp)
