@@ -114,6 +114,13 @@ namespace DORMERIX.KS.CheckSignature
         /// </summary>
         private void bgwProcess_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.lblResult.Text = e.Error.Message;
+                this.MarqueeProgressBar.Visible = false;
+                return;
+            }
+
             if (this._IsVerify == false)
             {
                 if (objectCheckSignature.Sign != null && objectCheckSignature.Sign.Length > 0)
