@@ -40,7 +40,7 @@ namespace  DORMERIX.KS.CheckSignature
                         try
                         {
                               object value;
-                            value = Convert.ChangeType(k2.InnerXml, property0.PropertyType);
+                            value = Convert.ChangeType(k2.InnerText, property0.PropertyType);
                             property0.SetValue(assembly,value,null);
                         }
                         catch
@@ -140,6 +140,7 @@ namespace  DORMERIX.KS.CheckSignature
                 if (manifestResourceStream == null) return null;
                  List<UtilCommon.SignatureEntry> entries;
                 entries = UtilCommon.AssemblyToClass<UtilCommon.SignatureEntry>(manifestResourceStream);
+                manifestResourceStream.Dispose();
                 return entries;
             }
             
