@@ -269,21 +269,23 @@ namespace DORMERIX.KS.EmailClass
 	
 	                MailAddress From = new MailAddress(this.to);
 	                MailAddress To = new MailAddress(this.from);
-	                MailMessage oMail = new MailMessage(To, From);
+	                using (MailMessage oMail = new MailMessage(To, From))
+	                {
 	                System.Net.NetworkCredential oNetWorkCredential = new System.Net.NetworkCredential(this.user, this.pass);
 	                oMail.Subject = this.subject;
 	                oMail.Body = this.body;
 	                oMail.IsBodyHtml = true;
 	
-	                SmtpClient oSmtp = new SmtpClient();
+	                using (SmtpClient oSmtp = new SmtpClient())
+	                {
 	                // Send below is synchronous, so this handler is not raised by that call.
 	                oSmtp.SendCompleted += new SendCompletedEventHandler(OnSendCompleted);
 	                oSmtp.Host = this.host;
 	                oSmtp.Port = this.port;
 	                oSmtp.DeliveryMethod = SmtpDeliveryMethod.Network;
-	                // SSL stays off here whatever the EnableSsl property holds; Port, Host and the
-	                // credentials do come from the properties.
-	                oSmtp.EnableSsl = false;
+	                // SSL, Port, Host and the
+	                // credentials come from the properties.
+	                oSmtp.EnableSsl = this.enableSsl;
 	                oSmtp.Credentials = oNetWorkCredential;
 	
 	
@@ -302,6 +304,8 @@ namespace DORMERIX.KS.EmailClass
 	
 	                oSmtp.Send(oMail);
 	                return 1;
+	                }
+	                }
 	            }
 	            else
 	                return -1;
