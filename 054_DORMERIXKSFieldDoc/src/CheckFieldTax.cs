@@ -140,9 +140,10 @@ namespace DORMERIX.KS.FieldDoc
         public bool KtraNgayLap05KK(string sPathExcel)
         {
 			bool ktraNgayLap05KK;
+			WorkBook workBook = null;
 			try
 			{
-				WorkBook workBook = new WorkBook();
+				workBook = new WorkBook();
 				workBook.readXLSX(sPathExcel);
 				workBook.Sheet = 0;
 				string cellText = workBook.getText("D15");
@@ -169,6 +170,10 @@ namespace DORMERIX.KS.FieldDoc
 			}
 			catch (Exception ex) {
 				DORMERIX.TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+				if (workBook != null)
+				{
+					workBook.Dispose();
+				}
 				// An unreadable file or unparsable date fails the check.
 				ktraNgayLap05KK = false;
 			}
