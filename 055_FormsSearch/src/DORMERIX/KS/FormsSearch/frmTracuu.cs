@@ -232,11 +232,10 @@ namespace DORMERIX.KS.FormsSearch
 
                         foreach (DataRow dr in dt.Rows)
                         {
-                            // CreateSTT overwrites DOC_PATH in this row. FillTheoMa therefore
-                            // reads the value CreateSTT has just written, so these two calls must
-                            // keep this order.
+                            // CreateSTT overwrites DOC_PATH in this row. FillTheoMa counts the
+                            // rows that share this row's DOC_CODE and HS_ID.
                             dr["SO_THU_TU"] = CreateSTT(dr);
-                            dr["FIND_CODE"] = FillTheoMa(dr["DOC_PATH"].ToString(), dr["HS_ID"].ToString(), dt);
+                            dr["FIND_CODE"] = FillTheoMa(dr["HS_ID"].ToString(), dr["DOC_CODE"].ToString(), dt);
                             dr["DOC_CODE"] = dr["DOC_CODE"].ToString().ToUpper();
                             if (dr["CREATE_DT"] != null && dr["CREATE_DT"].ToString() != "")
                             {
