@@ -326,8 +326,8 @@ namespace DORMERIX.KS.FormsSearch.usControl
                     // fallback.
                     if (tthai == maDaKySo || tthai == maChapNhan || tthai == maKhongChapNhan)
                     {
-                        isExcel = dr[colDoKhanTep].ToString() == maCo;
-                        isWExcel = dr[colDoBaoMatTep].ToString() == maCo;
+                        isExcel = dr[colDoKhanTep].ToString() == maCo || dr[colDoKhanTep].ToString() == bool.TrueString;
+                        isWExcel = dr[colDoBaoMatTep].ToString() == maCo || dr[colDoBaoMatTep].ToString() == bool.TrueString;
                         if (isExcel) e.RepositoryItem = repoTaiExcel;
                         else if (isWExcel) e.RepositoryItem = repoTaiWExcel;
                         else e.RepositoryItem = repoTaiPdf;
