@@ -137,10 +137,8 @@ namespace DORMERIX.KS.iHaiQuan
             try
             {
                 string fullPath = Path.GetFullPath(this.lnkFileSource.Text);
-                // The directory is found by removing the file name text from the full path;
-                // Replace removes every occurrence, so a folder segment containing the same text
-                // is also cut out.
-                Process.Start(fullPath.Replace(Path.GetFileName(fullPath), ""));
+                // The directory is taken from the full path of the file.
+                Process.Start(Path.GetDirectoryName(fullPath));
             }
             catch (Exception)
             {
@@ -269,9 +267,8 @@ namespace DORMERIX.KS.iHaiQuan
                     // built-in defaults; the other keys are read only inside this branch.
                     if (UtilData.ReadConfig(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(106)) != null)
                     {
-                        // If any later key is missing, ToString throws and the exception is only
-                        // logged, so sending continues with whatever fields were set before the
-                        // failure.
+                        // If any later key is missing, ToString throws; the exception is logged
+                        // and passed on, so nothing is sent.
                         try
                         {
                             email.From = UtilData.ReadConfig(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(106)).ToString();
@@ -293,6 +290,7 @@ namespace DORMERIX.KS.iHaiQuan
                         catch (Exception exception)
                         {
                             Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, exception.Message);
+                            throw;
                         }
                     }
                     else
@@ -333,9 +331,8 @@ namespace DORMERIX.KS.iHaiQuan
             }
             catch
             {
-                // Any exception, including one from Send, shows the same success message as a
-                // normal finish, so this message does not prove that mail was delivered.
-                DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Asterisk, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(0x1a2) + this.txtReceivedEmail.Text);
+                // Any exception, including one from Send, shows the failure message.
+                DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(350) + this.txtReceivedEmail.Text);
             }
         }
     }
