@@ -673,6 +673,7 @@ namespace DORMERIX.KS.iHaiQuan
 			{
 				this.components.Dispose();
 			}
+			AppDomain.CurrentDomain.AssemblyResolve -= this.CurrentDomain_AssemblyResolve;
 			base.Dispose(disposing);
 		}
 
