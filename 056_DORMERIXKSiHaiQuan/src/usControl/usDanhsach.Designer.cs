@@ -65,7 +65,8 @@ namespace DORMERIX.KS.iHaiQuan.usControl
             this.chkKyAll = new DevExpress.XtraEditors.CheckEdit();
             this.chkChonAll = new DevExpress.XtraEditors.CheckEdit();
             this.backGroundWorkerUpdate = new System.ComponentModel.BackgroundWorker();
-            this.timerUpdate = new System.Windows.Forms.Timer();
+            this.components = new System.ComponentModel.Container();
+            this.timerUpdate = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.MainGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grview)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoEdit1)).BeginInit();
@@ -299,7 +300,8 @@ namespace DORMERIX.KS.iHaiQuan.usControl
             this.colPdf.ColumnEdit = this.HyperSign;
             this.colPdf.FieldName = "PDF";
             this.colPdf.Name = "colPdf";
-            this.colPdf.OptionsColumn.AllowEdit = false;
+            this.colPdf.OptionsColumn.AllowEdit = true;
+            this.colPdf.OptionsColumn.ReadOnly = true;
             // 
             // HyperSign
             // 
