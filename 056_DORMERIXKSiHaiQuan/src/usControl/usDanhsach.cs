@@ -356,10 +356,11 @@ namespace DORMERIX.KS.iHaiQuan.usControl
 
         private void backGroundWorkerUpdate_DoWork(object sender, DoWorkEventArgs e)
         {
-            if (dt == null) return;
+            DataTable copy = e.Argument as DataTable;
+            if (copy == null) return;
             // The work runs on a copy of the table, so the background thread never reads the
             // grid-bound table while the UI edits it.
-            OnModify(dt.Copy());
+            OnModify(copy);
         }
 
         private void Update_Tick(object sender, EventArgs e)
@@ -367,7 +368,7 @@ namespace DORMERIX.KS.iHaiQuan.usControl
             // A tick is skipped while the previous run is still busy; RunWorkerAsync would throw
             // if called on a busy worker.
             if (!backGroundWorkerUpdate.IsBusy)
-                backGroundWorkerUpdate.RunWorkerAsync();
+                backGroundWorkerUpdate.RunWorkerAsync(dt == null ? null : dt.Copy());
         }
     }
 }
