@@ -88,7 +88,7 @@ namespace Loading
             // control. Example: at a width of 285 with a 17-pixel icon, the label gets 268. This
             // runs only on Resize, so a change to the icon's width alone leaves the label's width
             // as it was.
-            this.labelControl.Size = new System.Drawing.Size(this.Width - this.pictureEdit.Size.Width, this.Height);
+            this.labelControl.Size = new System.Drawing.Size(this.Width - (this.pictureEdit.Image != null ? this.pictureEdit.Size.Width : 0), this.Height);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing) {
