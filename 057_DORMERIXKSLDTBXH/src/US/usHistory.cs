@@ -383,6 +383,7 @@ namespace DORMERIX.KS.LDTBXH.US
                     // The service may change the path through ref.
                     string folder_temp = Environment.GetFolderPath(Environment.SpecialFolder.Templates) + "\\" + dr["FILE_TKHAI"].ToString();
                     var jalrero = new DORMERIX.JALRERO.IService.Jalrero();
+                    outFile = folder_temp;
                     int errCode = jalrero.DownLoadToKhaiLDTBXH(dr["GUIDE"].ToString(), dr["FILE_KQ"].ToString(), dr["FILE_TKHAI"].ToString(), ref folder_temp);
                     if (errCode >= 1)
                     {
@@ -436,9 +437,9 @@ namespace DORMERIX.KS.LDTBXH.US
                 if (dr != null)
                 {
                     if (hi.Column.FieldName == "KQTK_HT" && dr["KQTK"].ToString().Trim() == TransType.BO_SUNG_THU_TUC && dr["PATH_ATTACH"].ToString().Trim() != "")
-                        info = new DevExpress.Utils.ToolTipControlInfo(0, "Click ngay để mở giấy chứng nhận hoặc thông báo");
+                        info = new DevExpress.Utils.ToolTipControlInfo(o, "Click ngay để mở giấy chứng nhận hoặc thông báo");
                     else
-                        info = new DevExpress.Utils.ToolTipControlInfo(0, "Click ngay để tải giấy chứng nhận hoặc thông báo");
+                        info = new DevExpress.Utils.ToolTipControlInfo(o, "Click ngay để tải giấy chứng nhận hoặc thông báo");
                 }
             }
             // Leaving e.Info unset outside data cells lets the controller show no tooltip there.
