@@ -134,7 +134,7 @@ namespace DORMERIX.KS.LDTBXH
                     System.Data.DataTable dt = new System.Data.DataTable();
                     dt = getListHistory();
                     int iStatus = cbbStatusSearch.SelectedIndex;
-                    if (iStatus != 0)
+                    if (iStatus != 0 && dt != null)
                     {
                         int iStatusSearch = -1;
                         if (iStatus == 1)
@@ -226,6 +226,7 @@ namespace DORMERIX.KS.LDTBXH
                     masothue = MaSoThue;
 
                 if (TenDNSolbeVel == null) TenDNSolbeVel = "testuser";
+                TaxDNOnline = TenDNSolbeVel;
                 HoSoLDTBXH[] arrHs = pIBHXH.LichSuGiaoDichLDTBXH(TaxDNOnline, masothue, MaChiCuc, null, tungay, toingay);
                 List<HoSoLDTBXH> lstDsHoSoTbxh = new List<HoSoLDTBXH>();
                 if (arrHs != null && arrHs.Length > 0) lstDsHoSoTbxh.AddRange(arrHs);
@@ -244,8 +245,10 @@ namespace DORMERIX.KS.LDTBXH
             catch (Exception ex)
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
-                // Any failure is logged and yields null, which the search handler treats the same
-                // as an empty result.
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error,
+                    "Không lấy được lịch sử giao dịch: " + ex.Message);
+                // Any failure is logged, shown to the user and yields null, which the search
+                // handler treats the same as an empty result.
                 return null;
             }
         }
