@@ -383,7 +383,7 @@ namespace DORMERIX.KS.LDTBXH
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 backgroundWorker.ReportProgress(vtri, -3);
-                return -1;
+                return -3;
             }
         }
 
@@ -457,6 +457,12 @@ namespace DORMERIX.KS.LDTBXH
                                 t.Add(to2);
                         }
 
+                        dssubtokhai.Add(t);
+                    }
+                    else if (!toKhai.Exists(x => ((digidanhsachtokhai)x).maToKhai == ((digidanhsachtokhai)to1).maToKhaiChinh))
+                    {
+                        List<ToKhaiTKy> t = new List<ToKhaiTKy>();
+                        t.Add(to1);
                         dssubtokhai.Add(t);
                     }
                 }

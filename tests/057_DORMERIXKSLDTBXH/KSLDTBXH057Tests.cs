@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using System.Reflection;
 using DORMERIX.JALRERO.IService.CT;
 using DORMERIX.KS.LDTBXH;
 using DORMERIX.KS.LDTBXH.BO;
@@ -107,6 +109,25 @@ namespace Tests.KSLDTBXH057
                 form.FileReports = new List<ToKhaiTKy> { missing };
                 Assert.Equal(-4, form.InitFiles());
                 Assert.Equal("Báo cáo 9", form.ToKhaiDangGui);
+            }
+        }
+
+        // A supplement ticked without its main declaration is still in the send list, on its own.
+        [Fact]
+        public void FrmSendReport_SendList_KeepsSupplementWithoutItsMain()
+        {
+            ToKhaiTKy main = Report(1, "0", "a/1.xml");
+            main.maToKhai = "A";
+            main.sohoso = "";
+            ToKhaiTKy sub = Report(2, "0", "a/2.xml");
+            sub.maToKhai = "C";
+            sub.maToKhaiChinh = "B";
+            sub.sohoso = "";
+            using (var form = new frmSendReport())
+            {
+                var list = (List<ToKhaiTKy>)typeof(frmSendReport).GetMethod("XuLyDanhSachToKhai", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { new List<ToKhaiTKy> { main, sub } });
+                Assert.Equal(new[] { 1, 2 }, list.Select(t => t.id).ToArray());
             }
         }
     }
