@@ -13,7 +13,7 @@ namespace DORMERIX.KS.NopThueDT
             string resName = Assembly.GetExecutingAssembly().GetName().Name + ".Data." + FileName;
             Stream reader = Assembly.GetExecutingAssembly().GetManifestResourceStream(resName);
             DataSet ds = new DataSet();
-            ds.ReadXml(reader);
+            using (reader) ds.ReadXml(reader);
             if (ds == null) return null;
 
             // Only the table named "document" is returned; if the XML has no such element, this is
