@@ -174,8 +174,8 @@ namespace DORMERIX.KS.NopThueDT
             catch (System.Exception ex)
             {
                 DORMERIX.TO.Commons.Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
-                // Any failure is only logged and yields null, so the user sees no message when the
-                // lookup throws.
+                // Any failure is logged, shown to the user and yields null.
+                DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, ex.Message);
                 return null;
             }
         }
