@@ -79,8 +79,8 @@ namespace DORMERIX.KS.NopThueDT
         public frmSendReport()
         {
             InitializeComponent();
-            // Lets the worker thread touch controls directly: SendFiles raises SendingReport from
-            // DoWork, so handlers may run off the UI thread.
+            // Lets the worker thread touch controls directly: VerifyFile sets TopMost and shows
+            // message boxes from DoWork.
             System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
             // Stops DevExpress data controllers from reporting cross-thread access, matching the
             // setting above.
@@ -111,9 +111,9 @@ namespace DORMERIX.KS.NopThueDT
                      {
                         TTinGDich state = s.UserState as TTinGDich;
                         AddTrangThai(state);
-                        // Handlers get 1 when the transaction's status equals node_status_nopthue
+                        // Handlers get 1 when the transaction's status equals node_status_sent
                         // and -1 otherwise.
-                        if (state.tinhTrangCTu == NodeNames.node_status_nopthue)
+                        if (state.tinhTrangCTu == NodeNames.node_status_sent)
                         { 
                             if (SendingReport!=null)
                                 SendingReport(state, 1);
@@ -243,8 +243,7 @@ namespace DORMERIX.KS.NopThueDT
                     gridControl1.Visible = false;
                     btxThoat.Location = new Point(420,98);
                 }
-                // On success, SendFiles has already raised SendCompleted, so subscribers are
-                // notified twice.
+                // Subscribers are notified once, after the work is over.
                 if (SendCompleted != null)
                     SendCompleted.Invoke();
             }
@@ -262,7 +261,8 @@ namespace DORMERIX.KS.NopThueDT
         /// </summary>
         public int InitFiles()
         {
-            Paths = new List<string>();
+            if (listPaths == null)
+                listPaths = new List<string>();
             try
             {
                 // Code 2 marks the check step as passed and shows the sending label.
@@ -339,7 +339,7 @@ namespace DORMERIX.KS.NopThueDT
                         if (Info.mst == item.MaSoThue)
                             is_coin_mst = true;
                         srl = item.SeriaNumber.Replace("WWRvL0JsdWUgLyBibHVlIG1lc3M=", "").ToUpper();
-                        srl = item.SeriaNumber.Replace("bXM=", "").ToUpper();
+                        srl = srl.Replace("bXM=", "").ToUpper();
                         key = Info.serial_CK_1.Replace("WWRvL0JsdWUgLyBibHVlIG1lc3M=", "").ToUpper();
                         key = key.Replace("bXM=", "");
                         key1 = Info.serial_CK_2.Replace("WWRvL0JsdWUgLyBibHVlIG1lc3M=", "").ToUpper();
@@ -532,7 +532,8 @@ namespace DORMERIX.KS.NopThueDT
                     if (string.IsNullOrEmpty(item.PathXML))
                     {
                         if (SendingReport != null)
-                            SendingReport(item, -1);
+                            Invoke(SendingReport, item, -1);
+                        continue;
                     }
                     // Loads the unsigned XML into the transaction before NopThue, which sends that
                     // content.
@@ -544,7 +545,7 @@ namespace DORMERIX.KS.NopThueDT
                     {
                         bgwSending.ReportProgress(noOfDone, -3);
                         if (SendingReport != null)
-                            SendingReport(item, -1);
+                            Invoke(SendingReport, item, -1);
                         return -3;
                     }
                     // The state is saved only after the server accepted the transaction, so a
@@ -559,9 +560,6 @@ namespace DORMERIX.KS.NopThueDT
 
                 // Code 200 ticks the confirm step once every transaction has gone through.
                 bgwSending.ReportProgress(noOfDone, 200);
-
-                if (SendCompleted != null)
-                    SendCompleted.Invoke();
 
                 return 1;
             }
@@ -619,8 +617,8 @@ namespace DORMERIX.KS.NopThueDT
                 row["MaChungTu"] = tk.tenNguoiNop;
                 row["NgayGD"] = tk.tKhoanThuNSNN;
                 row["TongTien"] = tk.tongtien;
-                // Only node_status_sent counts as success here, whereas ProgressChanged tests
-                // node_status_nopthue to choose the handler flag.
+                // Only node_status_sent counts as success here, as ProgressChanged also tests
+                // node_status_sent to choose the handler flag.
                 row["TinhTrang"] = tk.tinhTrangCTu == NodeNames.node_status_sent ? "Gửi tờ khai thành công" : "Gửi tờ khai lỗi";
 
                 tbl.Rows.Add(row);
