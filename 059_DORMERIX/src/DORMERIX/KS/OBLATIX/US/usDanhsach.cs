@@ -38,6 +38,7 @@ namespace DORMERIX.KS.OBLATIX.US
         public enum KySoType { SignOne, SignTwo, None }
         KySoType typeks = KySoType.None;
         string _pathlocation;
+        private readonly object prepareLock = new object();
 
         private IContainer components;
         private BandedGridColumn colStt;
@@ -130,7 +131,8 @@ namespace DORMERIX.KS.OBLATIX.US
             {
                 // dt keeps the unprepared table. The timer rebuilds from it in the background.
                 dt = value;
-                MainGrid.DataSource = PrepareData(dt);
+                lock (prepareLock)
+                    MainGrid.DataSource = PrepareData(dt);
                 MainGrid.RefreshDataSource();
                 // The view is grouped on one column in the designer. Groups are expanded after
                 // each rebind so that no rows start out hidden.
@@ -974,10 +976,12 @@ namespace DORMERIX.KS.OBLATIX.US
         /// </summary>
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            if (dt == null)
+            DataTable copy = e.Argument as DataTable;
+            if (copy == null)
                 return;
 
-            PrepareData(dt.Copy());
+            lock (prepareLock)
+                PrepareData(copy);
         }
         /// <summary>
         /// Fires every 10 seconds. IsBusy prevents a second run from starting while one is still
@@ -985,8 +989,8 @@ namespace DORMERIX.KS.OBLATIX.US
         /// </summary>
         private void refreshTimer_Tick(object sender, EventArgs e)
         {
-            if (!backgroundWorker1.IsBusy)
-                backgroundWorker1.RunWorkerAsync();
+            if (!backgroundWorker1.IsBusy && dt != null)
+                backgroundWorker1.RunWorkerAsync(dt.Copy());
         }
         /// <summary>
         /// Checking chkKyAll ticks sign for statuses 0 and 2, skipping 1. Any other sender ticks
@@ -1101,6 +1105,11 @@ namespace DORMERIX.KS.OBLATIX.US
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing && refreshTimer != null)
+            {
+                refreshTimer.Stop();
+                refreshTimer.Dispose();
             }
             base.Dispose(disposing);
         }
