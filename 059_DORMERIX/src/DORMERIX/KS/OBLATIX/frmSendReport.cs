@@ -86,8 +86,8 @@ namespace DORMERIX.KS.OBLATIX
                     {
                         TTHoSoOblatix hs = x.UserState as TTHoSoOblatix;
                         AddFileToGrid(hs);
-                        // A status of 2 is reported to listeners as 1, and any other status as -1.
-                        if (hs.tinhTrang == 2)
+                        // A status of 3 is reported to listeners as 1, and any other status as -1.
+                        if (hs.tinhTrang == 3)
                         {
                             if (SendingReport != null)
                                 SendingReport(hs, 1);
@@ -417,10 +417,11 @@ namespace DORMERIX.KS.OBLATIX
                 doc = new PDFTech.PDFDocument((Stream)null);
                 doc.LoadPdf(pathf, null);
                 PDFControl ctl = doc.AcroForm.Fields["tt_tTinChu"];
-                if (ctl == null)
-                    return null;
-                PDFEdit edt = ctl as PDFEdit;
-                stk = edt.Text;
+                if (ctl != null)
+                {
+                    PDFEdit edt = ctl as PDFEdit;
+                    stk = edt.Text;
+                }
             }
             catch (Exception ex)
             {
