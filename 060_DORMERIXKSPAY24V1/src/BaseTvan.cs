@@ -219,13 +219,13 @@ namespace DORMERIX.KS.PAY24V1
             {
                 case "D":
                     // Day and month are padded to two digits, so 5 becomes "05".
-                    return dval.Day.ToString().PadLeft(2, '0') + @"/" + dval.Month.ToString().PadLeft(2, '0') + @"/" + dval.ToString("Y");
+                    return dval.Day.ToString().PadLeft(2, '0') + @"/" + dval.Month.ToString().PadLeft(2, '0') + @"/" + dval.Year.ToString();
                 case "M":
-                    return dval.Month.ToString().PadLeft(2, '0') + @"/" + dval.ToString("Y");
+                    return dval.Month.ToString().PadLeft(2, '0') + @"/" + dval.Year.ToString();
                 case "Y":
-                    return dval.ToString("Y");
+                    return dval.Year.ToString();
                 case "Q":
-                    return Common.GetQuarter(dval.Month) + @"/" + dval.ToString("Y");
+                    return Common.GetQuarter(dval.Month) + @"/" + dval.Year.ToString();
                 // An unknown format code falls back to the culture's default date and time text.
                 default: return dval.ToString();
             }
