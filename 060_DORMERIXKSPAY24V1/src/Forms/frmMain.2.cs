@@ -94,10 +94,13 @@ namespace DORMERIX.KS.PAY24V1.Forms
                 }
 
                 int ketqua = RunSigningWorker(g);
-                // Only result 1 reloads the grid and reports success. Every other value, including
-                // -1 and -2, falls through to the result viewer or the error message.
+                // Only result 1 reloads the grid and reports success. Result -2 has already been
+                // reported by the signature check. Every other value, including -1, falls through
+                // to the result viewer or the error message.
                 switch (ketqua)
                 {
+                    case -2:
+                        return;
                     case 1:
                         {
                             OnloadData();
