@@ -41,6 +41,8 @@ namespace DORMERIX.KS.PAY24V1.Forms
         private bool SubmitSignedDocument(List<TTinGDich_Viewer> g, string o)
         {
             TO.Commons.Common.WaitDialog("Tải Trình ký");
+            try
+            {
             // The first transaction supplies the tax office, tax code and accounts for the whole
             // submission, so an empty list throws here before anything is sent.
             var _meg = g[0];
@@ -52,7 +54,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
             fileKySo.maSoThue = _meg.MaSoThue.Contains("-") ? _meg.MaSoThue.Remove(_meg.MaSoThue.IndexOf("-"), 1) : _meg.MaSoThue;
             // "hh" is the 12-hour clock with no AM/PM marker, so 09:00 and 21:00 produce the same
             // text.
-            fileKySo.ngayTrinhKy = DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss");
+            fileKySo.ngayTrinhKy = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss");
             fileKySo.taiKhoanKyChinh = _meg.tkhoanNky;
             fileKySo.taiKHoanKyDuyet = _meg.tkhoanNduyet;
             fileKySo.taiKhoanTrinhKy = _meg.tkhoanNop;
@@ -63,11 +65,14 @@ namespace DORMERIX.KS.PAY24V1.Forms
             fileKySo.noiDung = "";
             TrinhKyDORMERIX wsfrmTDSTrinhKy = new TrinhKyDORMERIX();
             int kq = wsfrmTDSTrinhKy.GuiTDSTrinhKy(fileKySo);
-            // The wait dialog is closed only when the service call returns; an exception from
-            // reading the file or from the call leaves it open.
-            TO.Commons.Common.CloseWaitDialog();
             // The service result counts as success only when it is a positive number.
             return kq > 0;
+            }
+            finally
+            {
+            // The wait dialog is closed however the file read or the service call ends.
+            TO.Commons.Common.CloseWaitDialog();
+            }
         }
 
         /// <summary>
@@ -200,7 +205,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
                 // searchText is treated as a regular expression, so characters such as "." or "("
                 // have special meaning and are not matched literally.
                 content = Regex.Replace(content, searchText, replaceText);
-                // Exceptions are swallowed, so a failed read or write gives the caller no signal;
+                // A failed read or write is passed on to the caller;
                 // a failed write can leave the file truncated.
                 using (var writer = new StreamWriter(filePath))
                 {
@@ -210,6 +215,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
             }
             catch (Exception ex)
             {
+                throw;
                
             }
           
@@ -248,6 +254,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
             catch (Exception ex)
             {
 
+                throw;
             }
 
         }
