@@ -79,8 +79,8 @@ namespace DORMERIX.KS.PAY24V1.Forms
                 bool ApplyAll = false;
                 foreach (var item in fileKySo.DSachFile.CTietFile)
                 {
-                    // If a file can't be extracted, the loop stops and the method still returns
-                    // true.
+                    // If a file can't be extracted, the loop stops and the method returns
+                    // false.
                     bResult = item.CreateFile();
                     if (bResult == false)
                     {
@@ -144,26 +144,28 @@ namespace DORMERIX.KS.PAY24V1.Forms
                             // without asking.
                             if (File.Exists(dest) && ApplyAll == false)
                             {
-                                var frm = new frmReplacefile();
-                                frm.Filepath_old = pathForExtract;
-                                frm.Filepath_new = dest;
-                                frm.ShowInTaskbar = false;
-                                frm.Tinhtrang_old = ThaoTac == TTinGDich_Viewer.TTrangCTu.DaKy ? "Đã ký tờ khai/Thông báo thuế điện tử" : "Hợp lệ";
-                                frm.Tinhtrang_new = filter;
-                                frm.StartPosition = FormStartPosition.CenterScreen;
-                                if (frm.ShowDialog() == DialogResult.OK)
+                                using (var frm = new frmReplacefile())
                                 {
-                                    File.Copy(pathForExtract, dest, true);
-                                    ApplyAll = frm.ApplyAll;
-                                    save = true;
-                                }
-                                else
-                                {
-                                    ApplyAll = frm.ApplyAll;
-                                    save = false;
-                                    // Cancel with apply-all ends the whole import and returns
-                                    // true. The remaining files are neither copied nor signed.
-                                    if (ApplyAll) return true;
+                                    frm.Filepath_old = dest;
+                                    frm.Filepath_new = pathForExtract;
+                                    frm.ShowInTaskbar = false;
+                                    frm.Tinhtrang_old = _find.TThaiCTu == TTinGDich_Viewer.TTrangCTu.DaKy ? "Đã ký tờ khai/Thông báo thuế điện tử" : "Hợp lệ";
+                                    frm.Tinhtrang_new = filter;
+                                    frm.StartPosition = FormStartPosition.CenterScreen;
+                                    if (frm.ShowDialog() == DialogResult.OK)
+                                    {
+                                        File.Copy(pathForExtract, dest, true);
+                                        ApplyAll = frm.ApplyAll;
+                                        save = true;
+                                    }
+                                    else
+                                    {
+                                        ApplyAll = frm.ApplyAll;
+                                        save = false;
+                                        // Cancel with apply-all ends the whole import and returns
+                                        // true. The remaining files are neither copied nor signed.
+                                        if (ApplyAll) return true;
+                                    }
                                 }
                             }
                             else
@@ -240,7 +242,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
                         return false;
                     }
                 }
-                return true;
+                return bResult;
             }
             catch (Exception ex)
             {
