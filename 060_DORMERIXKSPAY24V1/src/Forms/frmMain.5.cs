@@ -131,8 +131,8 @@ namespace DORMERIX.KS.PAY24V1.Forms
 
         /// <summary>
         /// Writes the focused record's XML to its file, then unpacks the attachments that match its
-        /// transaction type and shows them in frmXemDK. Any exception is only written to the log,
-        /// so the user sees no error.
+        /// transaction type and shows them in frmXemDK. Any exception is written to the log and
+        /// shown to the user.
         /// </summary>
         private void OpenTransactionFile(object sender, EventArgs e)
         {
@@ -290,6 +290,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
             catch (Exception ex)
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, ex.Message);
             }
         }
 
