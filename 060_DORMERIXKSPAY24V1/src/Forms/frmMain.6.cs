@@ -227,6 +227,11 @@ namespace DORMERIX.KS.PAY24V1.Forms
             internal void OnCheckCompleted(object sender, RunWorkerCompletedEventArgs e)
             {
                 Common.CloseWaitDialog();
+                if (e.Error != null)
+                {
+                    Message = e.Error.Message;
+                    return;
+                }
                 List<string> lstResult = e.Result as List<string>;
                 // Message starts as the success value and ends as the last result that differs
                 // from it, so one failed item is enough to change the overall message.
