@@ -108,7 +108,7 @@ namespace Tests.Dormerix061
                 Assert.Equal(1, table.Rows.Count);
                 Assert.Equal("a.xml", table.Rows[0]["TenFile"]);
                 Assert.Equal("10 Bytes", table.Rows[0]["DungLuong"]);
-                Assert.Equal("09/03/2015 08:30:00", table.Rows[0]["NgayTao"]);
+                Assert.Equal("2015/03/09 08:30:00", table.Rows[0]["NgayTao"]);
                 Assert.Equal("Chinh - a@x.vn ", table.Rows[0]["PhienBan"]);
             }
         }

@@ -82,7 +82,9 @@ namespace DORMERIX.KS.SkyDrive
 			// Gdi32 exists on Windows only; elsewhere the form keeps its square outline.
 			try
 			{
-				this.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, this.Width, this.Height, 5, 5)); //tạo phần vẽ được trên form
+				IntPtr hRgn = CreateRoundRectRgn(0, 0, this.Width, this.Height, 5, 5);
+				this.Region = Region.FromHrgn(hRgn); //tạo phần vẽ được trên form
+				DeleteObject(hRgn);
 			}
 			catch (DllNotFoundException)
 			{
@@ -119,6 +121,9 @@ namespace DORMERIX.KS.SkyDrive
 			int p4, // nWidthEllipse - height of ellipse
 			int p5  // nHeightEllipse - width of ellipse
 		);//RoundedRectangleRegion - Interop
+
+		[DllImport("Gdi32.dll", EntryPoint = "DeleteObject")]
+		private static extern bool DeleteObject(IntPtr hObject);
 
 		private void OnFormMouseDown(object o, MouseEventArgs t) //bien form over
 		{
@@ -308,9 +313,9 @@ namespace DORMERIX.KS.SkyDrive
 							if (itemSky.Folder.Split('-')[1] == this.MaSoThue)
 							{
 								DataRow row = dt.NewRow();
-								// Dates are stored as text, so the descending sort on this column
-								// orders by day first, not by true date.
-								row["NgayTao"] = (Convert.ToDateTime(itemSky.ModifidDate)).ToString("dd/MM/yyyy HH:mm:ss");
+								// Dates are stored as text with the year first, so the descending sort
+								// on this column orders by true date.
+								row["NgayTao"] = (Convert.ToDateTime(itemSky.ModifidDate)).ToString("yyyy/MM/dd HH:mm:ss");
 								row["TenFile"] = itemSky.FileName;
 								row["DungLuong"] = itemSky.Size + " Bytes";
 								row["ThoiGian"] = itemSky.CreateDate;
@@ -424,8 +429,8 @@ namespace DORMERIX.KS.SkyDrive
 			{
 				#region os
 
-				// All downloads go to one temp folder beside the program, so two selected files
-				// with the same name overwrite each other.
+				// All downloads go to one temp folder beside the program; a name selected more
+				// than once goes to its own subfolder so the files do not overwrite each other.
 				string path = System.Windows.Forms.Application.StartupPath + @"\temp";
 				if (!System.IO.Directory.Exists(path))
 				{
@@ -442,6 +447,12 @@ namespace DORMERIX.KS.SkyDrive
 
 
 				string filePath = path + @"\" + fileName;
+				if (this.downloadQueue.FindAll(q => q.FileName == fileName).Count > 1)
+				{
+					path = path + @"\" + Guid.NewGuid().ToString("N");
+					System.IO.Directory.CreateDirectory(path);
+					filePath = path + @"\" + fileName;
+				}
 				// A drive built here is not stored back, so each file for an unlisted user gets
 				// its own drive.
 				DORMERIX.KS.SkyDrive.Drive sky = (DORMERIX.KS.SkyDrive.Drive)driveByUser[skyItem.UserName];
@@ -482,8 +493,8 @@ namespace DORMERIX.KS.SkyDrive
 				if (bgwDownload.CancellationPending) return null;
 
 				bgwDownload.ReportProgress(-1, "Đang lấy File : " + file.FileName);
-				// An exception thrown here ends the worker, and RunWorkerCompleted then reads
-				// Result, which the worker rethrows.
+				// An exception thrown here ends the worker, and RunWorkerCompleted then ends
+				// with Abort.
 				string path = this.DownloadFile(file.SelectedItem, file.FileName, file.FilePath);
 				if (path != null)
 				{
@@ -564,7 +575,12 @@ namespace DORMERIX.KS.SkyDrive
 
 		private void bgwDownload_RunWorkerCompleted(object o, RunWorkerCompletedEventArgs t)
 		{
-			if (!t.Cancelled)
+			if (t.Error != null)
+			{
+				Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, t.Error.Message);
+				base.DialogResult = DialogResult.Abort;
+			}
+			else if (!t.Cancelled)
 			{
 				// A list with no paths still counts as OK, so the caller must check for an empty
 				// list.
@@ -588,8 +604,8 @@ namespace DORMERIX.KS.SkyDrive
 				    DialogResult.No)
 					return;
 
-				// Closing while busy does not cancel the worker; its handlers may still run on a
-				// form that is closing.
+				// Closing while busy asks the worker to stop before the next file.
+				bgwDownload.CancelAsync();
 				base.DialogResult = DialogResult.Cancel;
 			}
 			else
@@ -605,8 +621,10 @@ namespace DORMERIX.KS.SkyDrive
 		private void lnkSettings_OpenLink(object o, OpenLinkEventArgs t)
 		{
 
-			AccountSetting f = new AccountSetting();
-			f.ShowDialog();
+			using (AccountSetting f = new AccountSetting())
+			{
+				f.ShowDialog();
+			}
 
 			// The list is rebuilt after settings close, which drops the check marks the user had
 			// set.
@@ -971,7 +989,7 @@ namespace DORMERIX.KS.SkyDrive
 			this.spinMonth.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			this.spinMonth.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			this.spinMonth.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
-			this.spinMonth.Properties.Mask.EditMask = "0000";
+			this.spinMonth.Properties.Mask.EditMask = "00";
 			this.spinMonth.Properties.Mask.UseMaskAsDisplayFormat = true;
 			this.spinMonth.Properties.MaxValue = new decimal(new int[] {
             12,
