@@ -101,6 +101,9 @@ namespace DORMERIX.KS.SkyDrive
         [DllImport("Gdi32.dll")]
         private static extern IntPtr CreateRoundRectRgn(int nLeftRect, int nTopRect, int nRightRect, int nBottomRect, int nWidthEllipse, int nHeightEllipse);
 
+        [DllImport("Gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public frmSendSkyDrive()
         {
@@ -112,7 +115,9 @@ namespace DORMERIX.KS.SkyDrive
             // Gdi32 exists on Windows only; elsewhere the form keeps its square outline.
             try
             {
-                base.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, ((Form)this).Width, ((Form)this).Height, 5, 5));
+                IntPtr hRgn = CreateRoundRectRgn(0, 0, ((Form)this).Width, ((Form)this).Height, 5, 5);
+                base.Region = Region.FromHrgn(hRgn);
+                DeleteObject(hRgn);
             }
             catch (DllNotFoundException)
             {
