@@ -1085,9 +1085,10 @@ namespace DORMERIX.LicenseMST
             }
             catch (Exception exception)
             {
-                // Any exception, including a missing column or an unset ws, is only logged. The
-                // dialog stays open with no message to the user.
+                // Any exception, including a missing column or an unset ws, is logged and reported
+                // to the user. The dialog stays open so the save can be tried again.
                 DORMERIX.TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, exception.Message);
+                XtraMessageBox.Show("Cập nhật không thành công", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
     }
