@@ -36,12 +36,12 @@ namespace DORMERIX.LicenseMST
         /// <returns></returns>
         public string gUserIDbyEmail(string uid)
         {
-            // Successfull and Msg are reset on every call, but EmailUser keeps the value from an
-            // earlier successful call.
+            // Successfull, Msg and EmailUser are reset on every call.
             try
             {
                 Successfull = false;
                 Msg = null;
+                EmailUser = null;
 
                 AuthoritiesRest _authoritiesRest = new AuthoritiesRest();
                 Response = _authoritiesRest.GetEmailByIdUser(uid);
