@@ -6,6 +6,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using System.Linq;
 using DORMERIX.TO.Commons;
+using System.Security;
 
 namespace DORMERIX.LicenseMST
 {
@@ -195,13 +196,13 @@ namespace DORMERIX.LicenseMST
         }
 
         /// <summary>
-        /// Values are appended exactly as given, with no XML escaping.
+        /// Values are XML-escaped before they are appended.
         /// </summary>
         private void themThongTin(string ten, string giaTri)
         {
             strXML += "<ThongTin>";
             strXML += "<Ten>" + ten + "</Ten>";
-            strXML += "<GiaTri>" + giaTri + "</GiaTri>";
+            strXML += "<GiaTri>" + SecurityElement.Escape(giaTri) + "</GiaTri>";
             strXML += "</ThongTin>";
         }
 
@@ -261,8 +262,8 @@ namespace DORMERIX.LicenseMST
                         TenDangNhap = tendndangnhap
                     };
                     tTinXuatHDonDORMERIX.GetMe();
+                    strXML += "</DSKY>";
                 }
-                strXML += "</DSKY>";
             }
             catch (Exception ce)
             {
@@ -280,9 +281,8 @@ namespace DORMERIX.LicenseMST
         {
             string masothue = drChung["Ma_Dvcs"].ToString();
             // Inserts a dash after the tenth character, e.g. "0123456789001" becomes
-            // "0123456789-001". A code longer than 10 characters must have at least 13, or
-            // Substring throws.
-            if (masothue.Length > 10) masothue = masothue.Substring(0, 10) + "-" + masothue.Substring(10, 3);
+            // "0123456789-001". A code that already contains a dash is left as it is.
+            if (masothue.Length > 10 && !masothue.Contains("-")) masothue = masothue.Substring(0, 10) + "-" + masothue.Substring(10, Math.Min(3, masothue.Length - 10));
             // If this call throws, the worker ends with an error, dtDanhSachKey stays null and the
             // completed handler leaves the labels blank.
             dtDanhSachKey = wsWeb.getDanhSachKeyAdv(drChung["Tendndangnhap"].ToString(), "", userLogin, "", "", "", "", drChung["Phanhe"].ToString(), drChung["Loaihd"].ToString(), -99, masothue);
