@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil;
 using System.Runtime.CompilerServices;
+using System.Security;
 using DORMERIX.PRO.XML;
 
 namespace DORMERIX.LicenseMST
@@ -20,8 +21,8 @@ namespace DORMERIX.LicenseMST
     {
         /// <summary>
         /// Result of the last lookup. The worker thread writes it and RunWorkerCompleted reads it
-        /// on the UI thread. It is never reset, so a failed lookup leaves the previous table in
-        /// place.
+        /// on the UI thread. RunWorkerCompleted clears it when the lookup fails, so the previous
+        /// table is not shown again.
         /// </summary>
         private DataTable dtKetQua = null;
         /// <summary>
@@ -247,6 +248,7 @@ namespace DORMERIX.LicenseMST
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void setTax(DataRow dr)
         {
+            int startLength = strXML.Length;
             try
             {
 
@@ -271,36 +273,36 @@ namespace DORMERIX.LicenseMST
                     string v_MaVung = drct["MaVung"].ToString();
                     string v_DienThoai = drct["DienThoai"].ToString();
                     // Every entry has the form NDUNG with an ID and a STRING value. Values are
-                    // appended as they come from the row, with no escaping.
+                    // XML-escaped before they are appended.
                     strXML += "<DIST>";
                     strXML += "<DLIEU>";
                     strXML += "<NDUNG>";
                     strXML += "<ID>GMDT</ID>";
-                    strXML = strXML + "<STRING>" + v_Email + "</STRING>";
+                    strXML = strXML + "<STRING>" + SecurityElement.Escape(v_Email) + "</STRING>";
                     strXML += "</NDUNG>";
                     strXML += "<NDUNG>";
                     strXML += "<ID>MST</ID>";
-                    strXML = strXML + "<STRING>" + v_MaSoThue + "</STRING>";
+                    strXML = strXML + "<STRING>" + SecurityElement.Escape(v_MaSoThue) + "</STRING>";
                     strXML += "</NDUNG>";
                     strXML += "<NDUNG>";
                     strXML += "<ID>DMCQT</ID>";
-                    strXML = strXML + "<STRING>" + v_TinhTp + "</STRING>";
+                    strXML = strXML + "<STRING>" + SecurityElement.Escape(v_TinhTp) + "</STRING>";
                     strXML += "</NDUNG>";
                     strXML += "<NDUNG>";
                     strXML += "<ID>QNM</ID>";
-                    strXML = strXML + "<STRING>" + v_QuanHuyen + "</STRING>";
+                    strXML = strXML + "<STRING>" + SecurityElement.Escape(v_QuanHuyen) + "</STRING>";
                     strXML += "</NDUNG>";
                     strXML += "<NDUNG>";
                     strXML += "<ID>MY</ID>";
-                    strXML = strXML + "<STRING>" + v_XaPhuongTinh + "</STRING>";
+                    strXML = strXML + "<STRING>" + SecurityElement.Escape(v_XaPhuongTinh) + "</STRING>";
                     strXML += "</NDUNG>";
                     strXML += "<NDUNG>";
                     strXML += "<ID>QNM</ID>";
-                    strXML = strXML + "<STRING>" + v_QuanHuyen + "</STRING>";
+                    strXML = strXML + "<STRING>" + SecurityElement.Escape(v_QuanHuyen) + "</STRING>";
                     strXML += "</NDUNG>";
                     strXML += "<NDUNG>";
                     strXML += "<ID>RU</ID>";
-                    strXML = strXML + "<STRING>" + v_MaVung + "</STRING>";
+                    strXML = strXML + "<STRING>" + SecurityElement.Escape(v_MaVung) + "</STRING>";
                     strXML += "</NDUNG>";
                     strXML += "</DLIEU>";
                     // An unknown code yields an empty name, not an exception (see getTenCoQuan).
@@ -310,8 +312,7 @@ namespace DORMERIX.LicenseMST
                     string ngayketthuc = drct["NgayKetThuc"].ToString();
                     string solanchophep = drct["SoLanChoPhep"].ToString();
                     // The template type comes from drChung, not from the company row. A missing
-                    // MauSac column throws, and the catch swallows it, leaving the XML without its
-                    // closing tag.
+                    // MauSac column throws, and the catch removes the partial XML and rethrows.
                     if (dr["MauSac"].ToString() == "1")
                     {
                         #region
@@ -405,67 +406,67 @@ namespace DORMERIX.LicenseMST
                         strXML += "<DLIEU>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>TNB</ID>";
-                        strXML = strXML + "<STRING>" + v_TenNguoiBan + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_TenNguoiBan) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>MSTNB</ID>";
-                        strXML = strXML + "<STRING>" + v_MstNguoiBan + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_MstNguoiBan) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>DCNB</ID>";
-                        strXML = strXML + "<STRING>" + v_DiaChiNguoiBan + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_DiaChiNguoiBan) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>RU</ID>";
-                        strXML = strXML + "<STRING>" + v_NgayHetHanHD + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_NgayHetHanHD) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>TEL</ID>";
-                        strXML = strXML + "<STRING>" + v_DienThoaiNguoiBan + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_DienThoaiNguoiBan) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>FAX</ID>";
-                        strXML = strXML + "<STRING>" + v_FaxNguoiBan + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_FaxNguoiBan) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>EMAIL</ID>";
-                        strXML = strXML + "<STRING>" + v_EmailNguoiBan + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_EmailNguoiBan) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>QNM</ID>";
-                        strXML = strXML + "<STRING>" + v_WebsiteNguoiBan + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_WebsiteNguoiBan) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>STK</ID>";
-                        strXML = strXML + "<STRING>" + v_SoTaiKhoan + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_SoTaiKhoan) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>NH</ID>";
-                        strXML = strXML + "<STRING>" + v_NganHang + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_NganHang) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>TNM</ID>";
-                        strXML = strXML + "<STRING>" + v_TenNguoiMua + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_TenNguoiMua) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>DVM</ID>";
-                        strXML = strXML + "<STRING>" + v_DonViMua + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_DonViMua) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>MSTNM</ID>";
-                        strXML = strXML + "<STRING>" + v_MstNguoiMua + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_MstNguoiMua) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>DCNM</ID>";
-                        strXML = strXML + "<STRING>" + v_DiaChiNguoiMua + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_DiaChiNguoiMua) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>HTTT</ID>";
-                        strXML = strXML + "<STRING>" + v_HinhThucTT + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_HinhThucTT) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>TT</ID>";
-                        strXML = strXML + "<STRING>" + v_TienTe + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_TienTe) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "</DLIEU>";
                         // The third block carries the invoice form, series and amounts. SHD, NHD
@@ -473,11 +474,11 @@ namespace DORMERIX.LicenseMST
                         strXML += "<DLIEU>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>MS</ID>";
-                        strXML = strXML + "<STRING>" + v_MauSo + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_MauSo) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>KH</ID>";
-                        strXML = strXML + "<STRING>" + v_KyHieu + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_KyHieu) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>SHD</ID><STRING></STRING>";
@@ -487,45 +488,47 @@ namespace DORMERIX.LicenseMST
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>TEL</ID>";
-                        strXML = strXML + "<STRING>" + v_DienThoaiNguoiBan + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_DienThoaiNguoiBan) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>TH</ID>";
-                        strXML = strXML + "<STRING>" + v_TienHang + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_TienHang) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>TS</ID>";
-                        strXML = strXML + "<STRING>" + v_ThueSuat + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_ThueSuat) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>TTH</ID>";
-                        strXML = strXML + "<STRING>" + v_TienThue + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_TienThue) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>TTT</ID><STRING></STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>BC</ID>";
-                        strXML = strXML + "<STRING>" + v_BangChu + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_BangChu) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>NL</ID>";
-                        strXML = strXML + "<STRING>" + v_NguoiLap + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_NguoiLap) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "<NDUNG>";
                         strXML += "<ID>GC</ID>";
-                        strXML = strXML + "<STRING>" + v_GhiChu + "</STRING>";
+                        strXML = strXML + "<STRING>" + SecurityElement.Escape(v_GhiChu) + "</STRING>";
                         strXML += "</NDUNG>";
                         strXML += "</DLIEU>";
                     }
                 }
                 // Reached after the company block or when there is no company row. An exception
-                // raised earlier jumps past this line, so the string is left unclosed.
+                // raised earlier jumps past this line; the catch then removes the partial block
+                // and rethrows.
                 strXML += "</DIST>";
             }
             catch (Exception)
             {
-
+                strXML = strXML.Substring(0, startLength);
+                throw;
             }
             
         }
@@ -554,6 +557,11 @@ namespace DORMERIX.LicenseMST
         {
             // This is raised on the UI thread, so setting label text is allowed here. Without rows
             // the labels stay as setData left them.
+            if (e.Error != null)
+            {
+                dtKetQua = null;
+                XtraMessageBox.Show(e.Error.Message);
+            }
             if (dtKetQua != null && dtKetQua.Rows.Count > 0)
             {
                 // Only the first returned row is shown, even when the service returns several.
