@@ -164,7 +164,7 @@ namespace DORMERIX.LicenseMST
 				// Convert.ToInt32 throws if the status value is not numeric. The outer catch then
 				// logs the error and the grid keeps its previous data.
 				this.dtDanhSachKhachThana = this.ws.getDanhSachKeyAdv(this.u_Key, this.txtTimKiemKey.Text.Trim(), this.u_Key, text, text2, this.txtMaKey.Text.Trim(), "", text5, editValue, Convert.ToInt32(text3), keyWord);
-				if (this.dtDanhSachKhachThana != null || this.dtDanhSachKhachThana.Rows.Count > 0)
+				if (this.dtDanhSachKhachThana != null)
 				{
 					if (this.cmbTinhTrangKey.SelectedItem.ToString() != "" && this.cmbTinhTrangKey.SelectedItem.ToString() != wadZdK3kmWmf60IQ4V.vKWflFWHsQ(8840))
 					{
@@ -186,7 +186,7 @@ namespace DORMERIX.LicenseMST
 							}
 						}
 					}
-					DataTable dataTable = this.dtDanhSachKhachThana.Clone();
+					DataTable dataTable = (this.dtDanhSachKhachThana != null) ? this.dtDanhSachKhachThana.Clone() : new DataTable();
 					if (this.dtDanhSachKhachThana == null || this.dtDanhSachKhachThana.Rows.Count < 1)
 					{
 						XtraMessageBox.Show(wadZdK3kmWmf60IQ4V.vKWflFWHsQ(3820), wadZdK3kmWmf60IQ4V.vKWflFWHsQ(3874), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -255,6 +255,12 @@ namespace DORMERIX.LicenseMST
 					// the age check.
 					this.countSoTK = dataTable.Rows.Count.ToString();
 					this.gridControl1.DataSource = dataTable;
+				}
+				else
+				{
+					XtraMessageBox.Show(wadZdK3kmWmf60IQ4V.vKWflFWHsQ(3820), wadZdK3kmWmf60IQ4V.vKWflFWHsQ(3874), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					this.countSoTK = "0";
+					this.gridControl1.DataSource = null;
 				}
 			}
 			catch (Exception ex2)
