@@ -369,6 +369,11 @@ namespace DORMERIX.LicenseMST
         /// </summary>
         private void bgwDetail_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.Message);
+                return;
+            }
             if (dtKey != null && dtKey.Rows.Count > 0)
             {
                 DataRow dr = dtKey.Rows[0];
@@ -388,9 +393,9 @@ namespace DORMERIX.LicenseMST
                 // Only these exact service phrases are reworded into their completed form. Any
                 // other text is shown as received.
                 if (dr["ERROR_CORRECTION"].ToString() == "Cơ quan thuế tiếp nhận") errorCorrection = "Cơ quan thuế đã tiếp nhận";
-                // Checks RESULT_COR but overwrites the value read from TINH_TRANG_COR, so either
-                // column can decide what the label shows.
-                if (dr["RESULT_COR"].ToString() == "Cơ quan thuế chấp nhận") tinhTrangCor = "Cơ quan thuế đã chấp nhận";
+                // Checks and overwrites the value read from TINH_TRANG_COR, so that one column
+                // decides what the label shows.
+                if (dr["TINH_TRANG_COR"].ToString() == "Cơ quan thuế chấp nhận") tinhTrangCor = "Cơ quan thuế đã chấp nhận";
 
                 lbMaTraCuuKhac.Text = matracuu;
                 lbSoCQTCap.Text = so_GPKD_HN;
