@@ -523,7 +523,7 @@ namespace DORMERIX.MySQLLib.Abstract
                     }
                     col.ColumnType = p.PropertyType;
                     col.Name = p.Name;
-                    if (col.ColumnType.FullName.Contains(LocalConst.DATETIME) && ((DateTime)val) <= DateTime.MinValue) val = SqlDateTime.MinValue;
+                    if (col.ColumnType.FullName.Contains(LocalConst.DATETIME) && val != null && ((DateTime)val) <= DateTime.MinValue) val = SqlDateTime.MinValue;
                     col.Value = val;
                     col.PrimaryKey = Keys != null && Keys.Contains(p.Name); 
                     columns.Add(col);
@@ -841,7 +841,7 @@ namespace DORMERIX.MySQLLib.Abstract
                         {
                             try
                             {
-                                var obja = Convert.ChangeType(dr[p.Name], p.PropertyType);
+                                var obja = Convert.ChangeType(dr[p.Name], Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
                                 p.SetValue(o, obja, null);
                             }
                             catch { continue; }                           
@@ -873,7 +873,8 @@ namespace DORMERIX.MySQLLib.Abstract
                     if (p.CanWrite)
                     {
                         PropertyInfo pi = GetType().GetProperty(p.Name);
-                        pi.SetValue(this, p.GetValue(v, null), null);
+                        if (pi != null)
+                            pi.SetValue(this, p.GetValue(v, null), null);
                     }
                 }
             }
@@ -955,7 +956,7 @@ namespace DORMERIX.MySQLLib.Abstract
         {
             List<SqlParameter> listparams = new List<SqlParameter>();
             string cond = GetParamCondition(true, Properties, listparams);
-            DataTable dt = Command.OnLoadDataTable(LocalConst.SELECTCOUNT + TableName + LocalConst.WHERE + cond, listparams.ToArray());
+            DataTable dt = Command.OnLoadDataTable(LocalConst.SELECTCOUNT + TableName + (string.IsNullOrEmpty(cond) ? "" : LocalConst.WHERE + cond), listparams.ToArray());
             if (dt == null || dt.Rows.Count == 0) return 0;
             return Convert.ToInt32(dt.Rows[0][0]);
         }
@@ -1071,7 +1072,7 @@ namespace DORMERIX.MySQLLib.Abstract
                     if (p.PropertyType.FullName.Contains(LocalConst.INT)) v = Convert.ToInt32(v);
                 }
                 string s = p.Name;
-                if (s == LocalConst.ID || v == null || v.ToString() == "") continue;
+                if ((s == LocalConst.ID && properties == null) || v == null || v.ToString() == "") continue;
                 if (sb.Length > 0)
                     sb.Append(ops);
                 sb.Append(s + " = @" + s);
@@ -1088,10 +1089,10 @@ namespace DORMERIX.MySQLLib.Abstract
         {
             try
             {
-                string query = LocalConst.SELECT + TableName + @" WHERE TABLE_SCHEMA = '" + Command.ConInfo.RealDBName + "'";
-                DataTable dt = Command.OnLoadDataTable(query);
+                string query = LocalConst.SELECT + @"information_schema.COLUMNS WHERE TABLE_SCHEMA = '" + Command.ConInfo.RealDBName + "' AND TABLE_NAME = @TableName";
+                DataTable dt = Command.OnLoadDataTable(query, new SqlParameter[] { new SqlParameter("@TableName", TableName) });
                 ColumnUpdate[] us = DataToClass<ColumnUpdate>(dt);
-                return us == null ? null : us.ToList();
+                return us == null || us.Length == 0 ? null : us.ToList();
             }
             catch (Exception ex)
             {
@@ -1142,18 +1143,18 @@ namespace DORMERIX.MySQLLib.Abstract
                         if (!string.IsNullOrEmpty(result)) result += ",";
                         if (!string.IsNullOrEmpty(u.Column_Key) && u.Column_Key.Trim() == "PRI")
                         {
-                            ret = @" DROP PRIMARY KEY , ADD PRIMARY KEY (`" + u.Column_Name + @"`)";
-                            result += u.Column_Name + " " + u.Column_Type + " " + u.Extra;
+                            ret = @", DROP PRIMARY KEY , ADD PRIMARY KEY (`" + u.Column_Name + @"`)";
+                            result += " MODIFY " + u.Column_Name + " " + u.Column_Type + " " + u.Extra;
                         }
                         else
-                            result += u.Column_Name + " " + u.Column_Type + ReturnUTF8String(u.Column_Type); 
+                            result += " MODIFY " + u.Column_Name + " " + u.Column_Type + ReturnUTF8String(u.Column_Type); 
                     }
 
                     //Them property
                     var src_cols = ps.ToList();
                     src_cols.RemoveAll(u => src.Where(v => v.Column_Name.ToLower() == u.Name.ToLower()).Count() > 0);
                     string cols = ColumnCreate(src_cols.ToArray());
-                    if (!string.IsNullOrEmpty(cols)) cols = "," + cols;
+                    if (!string.IsNullOrEmpty(cols)) cols = ", ADD " + cols.Replace(",", ", ADD ");
                     result += cols;
 
                     sb.AppendLine(result);
@@ -1192,7 +1193,7 @@ namespace DORMERIX.MySQLLib.Abstract
                         typeinsql = @"decimal not null default (0)";
                         break;
                     case LocalConst.DATETIME:
-                        typeinsql = @"datetime default getdate()";
+                        typeinsql = @"datetime default CURRENT_TIMESTAMP";
                         break;
                     default:
                         typeinsql = @"text";
