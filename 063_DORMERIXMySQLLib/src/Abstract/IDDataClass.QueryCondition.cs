@@ -121,7 +121,7 @@ namespace DORMERIX.MySQLLib.Abstract
                         if (p == null || !p.CanWrite) continue;
 
                         Object val = p.GetValue(clsowner, null);
-                        if (val == null) continue;
+                        if (val == null) val = DBNull.Value;
 
                         listparams.Add(new SqlParameter(string.Format("@{0}", pro), val));
 
