@@ -708,7 +708,7 @@ namespace DORMERIX.MySQLLib.Abstract
                         if (dr[p.Name] == DBNull.Value) continue;
                         try
                         {
-                            object s = Convert.ChangeType(dr[p.Name], p.PropertyType);
+                            object s = Convert.ChangeType(dr[p.Name], Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
                             p.SetValue(t, s, null);
                         }
                         catch

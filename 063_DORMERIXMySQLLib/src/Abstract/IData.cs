@@ -197,9 +197,9 @@ namespace DORMERIX.MySQLLib.Abstract
                 IWhereCreate(where.Where, out wheres, out sqlparams);
             if (!String.IsNullOrEmpty(wheres))
                 wheres = " where " + wheres;
-            // Pages 1 and below start at row 0. Any other page starts at RowsPerPage * PageNumber,
-            // so page 2 with 50 rows per page skips 100 rows.
-            Int32 from = PageNumber <= 1 ? 0 : RowsPerPage * PageNumber;
+            // Pages 1 and below start at row 0. Any other page starts at RowsPerPage * (PageNumber - 1),
+            // so page 2 with 50 rows per page skips 50 rows.
+            Int32 from = PageNumber <= 1 ? 0 : RowsPerPage * (PageNumber - 1);
             String order = where != null ? where.QOrder : null;
             String query = String.Format("select * from [{0}] {1} {4} OFFSET {3} ROWS FETCH NEXT {2} ROWS ONLY", this.TableName, wheres, RowsPerPage, from, order);
             return this.ExecuteDatatable(query, sqlparams.ToArray());
@@ -257,9 +257,9 @@ namespace DORMERIX.MySQLLib.Abstract
                         {
                             try
                             {
-                                // Convert.ChangeType needs an IConvertible value and does not
-                                // handle nullable target types, so those properties stay unset.
-                                Object value = Convert.ChangeType(dr[v.Name], v.PropertyType);
+                                // Convert.ChangeType needs an IConvertible value; a nullable
+                                // property takes the value converted to its underlying type.
+                                Object value = Convert.ChangeType(dr[v.Name], Nullable.GetUnderlyingType(v.PropertyType) ?? v.PropertyType);
                                 v.SetValue(objt, value, null);
                             }
                             catch
@@ -325,11 +325,11 @@ namespace DORMERIX.MySQLLib.Abstract
                         if (wh.Between != null)
                         {
                             // For a range, the property's own value only decides whether the
-                            // clause is added. The bounds come from IBetween, and every range
-                            // clause uses the fixed names @Min and @Max.
-                            wheres += String.Format("[{0}] Between @Min and @Max", p.Name, wh.Between.Min, wh.Between.Max);
-                            ps.Add(new SqlParameter(String.Format("@{0}", "Min"), wh.Between.Min));
-                            ps.Add(new SqlParameter(String.Format("@{0}", "Max"), wh.Between.Max));
+                            // clause is added. The bounds come from IBetween, and each range
+                            // clause uses parameter names built from its property name.
+                            wheres += String.Format("[{0}] Between @{0}Min and @{0}Max", p.Name, wh.Between.Min, wh.Between.Max);
+                            ps.Add(new SqlParameter(String.Format("@{0}Min", p.Name), wh.Between.Min));
+                            ps.Add(new SqlParameter(String.Format("@{0}Max", p.Name), wh.Between.Max));
                         }
                         else
                         {
@@ -502,7 +502,7 @@ namespace DORMERIX.MySQLLib.Abstract
                                 // the insert parameters, so A and B must also be inserted with
                                 // non-null values. If several properties carry WhereMax, the last
                                 // one processed sets the guard.
-                                setinsert = String.Format("(NOT EXISTS (SELECT {1} FROM [{0}] WHERE {2}))", property.Name, this.TableName, swh);
+                                setinsert = String.Format("(NOT EXISTS (SELECT {1} FROM [{0}] WHERE {2}))", this.TableName, property.Name, swh);
                             }
 
                             if (!String.IsNullOrEmpty(desc))
@@ -572,7 +572,7 @@ namespace DORMERIX.MySQLLib.Abstract
                         desc += String.Format("`{0}`", property.Name);
                         if (!String.IsNullOrEmpty(setval))
                             setval += ",";
-                        setval += String.Format("@{0}", property.Name);
+                        setval += String.Format("`{0}`=@{0}", property.Name);
                     }
                     if (!String.IsNullOrEmpty(val))
                         val += ",";
@@ -581,7 +581,7 @@ namespace DORMERIX.MySQLLib.Abstract
                 }
                 // The row is matched on `ID`, whose @ID parameter is only present when "ID" is
                 // among the given properties and is not null.
-                String query = String.Format("Update {2} SET {0} where `{1}`=@{1}", val, setvalpk, this.TableName);
+                String query = String.Format("Update {2} SET {0} where `{1}`=@{1}", setval, setvalpk, this.TableName);
                 int ret = ExecuteNonQuery(query, plist.ToArray(), trans);
                 return ret;
             }
@@ -625,9 +625,10 @@ namespace DORMERIX.MySQLLib.Abstract
                     IWhereCreate(propswhere.ToArray(), out wheres, out ps);
 
                 // Filters come from this record's current values. Properties that are null or
-                // empty drop out, which can leave the delete with no WHERE at all.
-                if (!String.IsNullOrEmpty(wheres))
-                    wheres = String.Format("where {0}", wheres);
+                // empty drop out, and a delete left with no filter at all is refused.
+                if (String.IsNullOrEmpty(wheres))
+                    throw new Exception("No se puede eliminar si no se dan propiedades");
+                wheres = String.Format("where {0}", wheres);
 
                 String strchildrens = "";
                 if (childrens != null)
@@ -680,7 +681,7 @@ namespace DORMERIX.MySQLLib.Abstract
                         {
                             try
                             {
-                                Object value = Convert.ChangeType(dr[v.Name], v.PropertyType);
+                                Object value = Convert.ChangeType(dr[v.Name], Nullable.GetUnderlyingType(v.PropertyType) ?? v.PropertyType);
                                 v.SetValue(objt, value, null);
                             }
                             catch
@@ -941,24 +942,28 @@ namespace DORMERIX.MySQLLib.Abstract
                 if (ColumnRefs == null || ColumnRefs.Length == 0)
                     return null;
                 String where = "";
+                String notnull = "";
                 foreach (ColumnRef c in ColumnRefs)
                 {
-                    // Each column pair adds "child = parent" plus a check that the parent column
+                    // Each column pair adds "parent = child" plus a check that the child column
                     // is not null. With two pairs the conditions are joined with AND.
                     if (!String.IsNullOrEmpty(where))
+                    {
                         where += " AND ";
-                    where += String.Format("`{0}`=`{1}`", c.ChildColumn, c.ParentColumn);
-                    where += String.Format("AND (`{0}` IS NOT NULL)", c.ParentColumn);
+                        notnull += " AND ";
+                    }
+                    where += String.Format("`{0}`.`{1}`=`{2}`.`{3}`", parenttable, c.ParentColumn, TableName, c.ChildColumn);
+                    notnull += String.Format("(`{0}` IS NOT NULL)", c.ChildColumn);
                 }
                 StringBuilder sb = new StringBuilder();
                 if (Childs != null && Childs.Length > 0)
                 {
                     StringDelChild(Childs, this.TableName, ref sb);
                 }
-                // Deletes child rows joined to the parent table in one multi-table statement. Only
-                // the pairs on this TableRef are used.
-                String q = String.Format("DELETE `{0}` FROM `{0}`,`{1}` WHERE {2};", TableName, parenttable, where);
-                return q;
+                // Deletes child rows whose parent row no longer exists, followed by the nested
+                // child deletes. Only the pairs on this TableRef are used.
+                String q = String.Format("DELETE FROM `{0}` WHERE {2} AND NOT EXISTS (SELECT 1 FROM `{1}` WHERE {3});", TableName, parenttable, notnull, where);
+                return q + sb.ToString();
             }
 
             private void StringDelChild(TableRef[] cs, String parenttab, ref StringBuilder sb)
@@ -970,8 +975,6 @@ namespace DORMERIX.MySQLLib.Abstract
                     {
                         sb.Append(s);
                     }
-                    if (c.Childs != null && c.Childs.Length > 0)
-                        StringDelChild(c.Childs, c.TableName, ref sb);
                 }
             }
         }
