@@ -390,7 +390,8 @@ namespace DORMERIX.MySQLLib
             obj = default(T);
             try
             {
-                obj = Entity.Deserialize<T>(input);
+                using (StringReader stringReader = new StringReader(input))
+                    obj = (T)((object)Entity.Serializer<T>().Deserialize(XmlReader.Create(stringReader)));
                 return true;
             }
             catch (Exception ex)
@@ -471,8 +472,9 @@ namespace DORMERIX.MySQLLib
         {
             try
             {
-                // The old file is deleted before serializing. If serialization then fails, false
-                // is returned and the old file is already gone.
+                // The object is first serialized to a discarding writer, so a serialization
+                // failure returns false before the old file is deleted.
+                new XmlSerializer(base.GetType(), defaultns).Serialize(TextWriter.Null, this);
                 if (File.Exists(path))
                     File.Delete(path);
                 if (!writeastext)
@@ -585,10 +587,11 @@ namespace DORMERIX.MySQLLib
             StreamWriter streamWriter = null;
             try
             {
-                // Returns null when serialization fails. Without Encrypt, writing null writes
-                // nothing, so an empty file is created and true is still returned. With Encrypt,
-                // GetBytes(null) throws, and false is returned.
+                // Returns null when serialization fails, and false is then returned before the
+                // file is touched.
                 string text = this.Serialize<T>(encoding, xnamespace);
+                if (text == null)
+                    return false;
                 if (Encrypt)
                 {
                     // Reversible Base64 of the text's bytes in `encoding`, for example "ab" in
@@ -622,9 +625,10 @@ namespace DORMERIX.MySQLLib
             obj = default(T);
             try
             {
-                // The called overload catches every error and returns default(T). This method
-                // therefore returns true even for a missing file, and exception stays null.
-                obj = Entity.LoadFromFile<T>(fileName, encoding, false);
+                // Reads and deserializes directly, so a missing file or bad XML reaches the catch
+                // below and sets exception.
+                using (StringReader stringReader = new StringReader(File.ReadAllText(fileName, encoding)))
+                    obj = (T)((object)Entity.Serializer<T>().Deserialize(XmlReader.Create(stringReader)));
                 return true;
             }
             catch (Exception ex)
