@@ -83,10 +83,10 @@ namespace DORMERIX.MySQLLib
                 // Commits, then closes the connection. Any exception gives false, and the
                 // transaction state is then unknown to the caller.
                 if (objTran != null) objTran.Commit();
-                Disconnect();
                 return true;
             }
             catch { return false; }
+            finally { objTran = null; Disconnect(); }
         }
 
         public bool TransRollBack()
@@ -96,10 +96,10 @@ namespace DORMERIX.MySQLLib
                 // Rolls back and then closes, with the same false-on-exception rule as
                 // TransCommit.
                 if (objTran != null) objTran.Rollback();
-                Disconnect();
                 return true;
             }
             catch { return false; }
+            finally { objTran = null; Disconnect(); }
         }
 
         public bool Connect()
@@ -230,8 +230,8 @@ namespace DORMERIX.MySQLLib
             finally
             {
                 // Unlike ExecuteNonQueryT, this checks the objTran field and not the trans
-                // argument. Once any transaction has been stored on this instance, later calls
-                // leave the connection open.
+                // argument. While a transaction is stored on this instance, later calls leave
+                // the connection open.
                 if (objTran == null) { Disconnect(); }
             }
         }
@@ -411,7 +411,7 @@ namespace DORMERIX.MySQLLib
                 if (!string.IsNullOrEmpty(sqlmod))
                 {
                     // Opens the shared connection too, although the modify statement runs on con.
-                    if (sqlCon.State != ConnectionState.Open) sqlCon.Open();
+                    if (sqlCon != null && sqlCon.State != ConnectionState.Open) sqlCon.Open();
                     using (MySqlCommand sqlcm = con.CreateCommand())
                     {
                         sqlcm.CommandText = sqlmod;
@@ -554,22 +554,24 @@ namespace DORMERIX.MySQLLib
 
         private DataTable TableSchema()
         {
-            MySqlConnection con = new MySqlConnection(ConInfo.ToString());
-            // The parameters use the ":" prefix, and their names match the two Parameters.Add
-            // calls below.
-            string cmtext = @"SELECT TABLE_NAME, COLUMN_NAME,COLUMN_DEFAULT,IS_NULLABLE,COLUMN_TYPE,COLUMN_KEY,EXTRA " +
-                @"FROM information_schema.columns WHERE TABLE_NAME = :tableName and TABLE_SCHEMA = :dbName";
-            if (con.State != ConnectionState.Open) con.Open();
-            using (MySqlCommand Comm = con.CreateCommand())
+            using (MySqlConnection con = new MySqlConnection(ConInfo.ToString()))
             {
-                Comm.CommandType = CommandType.Text;
-                Comm.CommandText = cmtext;
-                Comm.Parameters.Add(new MySqlParameter("tableName", TableName));
-                Comm.Parameters.Add(new MySqlParameter("dbName", ConInfo.DBName));
-                MySqlDataAdapter sda = new MySqlDataAdapter(Comm);
-                DataTable dt = new DataTable();
-                sda.Fill(dt);
-                return dt;
+                // The parameters use the ":" prefix, and their names match the two Parameters.Add
+                // calls below.
+                string cmtext = @"SELECT TABLE_NAME, COLUMN_NAME,COLUMN_DEFAULT,IS_NULLABLE,COLUMN_TYPE,COLUMN_KEY,EXTRA " +
+                    @"FROM information_schema.columns WHERE TABLE_NAME = :tableName and TABLE_SCHEMA = :dbName";
+                if (con.State != ConnectionState.Open) con.Open();
+                using (MySqlCommand Comm = con.CreateCommand())
+                {
+                    Comm.CommandType = CommandType.Text;
+                    Comm.CommandText = cmtext;
+                    Comm.Parameters.Add(new MySqlParameter("tableName", TableName));
+                    Comm.Parameters.Add(new MySqlParameter("dbName", ConInfo.DBName));
+                    MySqlDataAdapter sda = new MySqlDataAdapter(Comm);
+                    DataTable dt = new DataTable();
+                    sda.Fill(dt);
+                    return dt;
+                }
             }
 
         }
