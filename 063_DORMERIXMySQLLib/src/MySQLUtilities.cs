@@ -356,7 +356,9 @@ namespace DORMERIX.MySQLLib
 
             try
             {
-                if (!OnConnected())
+                if (objTran != null && objTran.Connection != null && objTran.Connection.State == ConnectionState.Open)
+                    mSqlConn = objTran.Connection;
+                else if (!OnConnected())
                     return null;
                 if (mSqlConn.ConnectionString == null || mSqlConn.ConnectionString.Trim() == "")
                     OnConnected();
@@ -1029,7 +1031,7 @@ namespace DORMERIX.MySQLLib
                     sb.Append(",");
 
                 if (s.ToLower().Equals("ttime"))
-                    sb.Append(s + " = " + s + ")");
+                    sb.Append(s + " = " + s);
                 else
                     sb.Append(s + " = " + " Values(" + s + ")");
             }
@@ -1496,7 +1498,7 @@ namespace DORMERIX.MySQLLib
         {
             try
             {
-                if (this.mSqlConn == null || mSqlConn.State == ConnectionState.Open)
+                if (this.mSqlConn == null || mSqlConn.State != ConnectionState.Open)
                     if (!OnConnected())
                         return -1;
 
@@ -1622,7 +1624,7 @@ namespace DORMERIX.MySQLLib
 
             this.objTran = trans;
 
-            return ExecuteNonQuery(rs, listSqlparams.ToArray());
+            return ExecuteNonQuery(rs, CommandType.Text, trans, listSqlparams.ToArray());
         }
 
         public int InsertData(string tblName, ColumnCollection[] rows, Action<int> delegatereturn)
