@@ -36,7 +36,7 @@ namespace DORMERIX.MySQLLib
 				{
 					// A Guid is stored as CHAR, so the column needs a length fitting its text
 					// form.
-					return "CHAR";
+					return "CHAR(36)";
 				}
 				if (type == typeof(short))
 				{
