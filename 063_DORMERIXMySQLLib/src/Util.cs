@@ -129,8 +129,8 @@ namespace DORMERIX.MySQLLib
                 {
                     if (r.Trim().ToUpper() != "ID")
                     {
+                        if (_Name.Length > 0) _Name += ", ";
                         _Name += r + " = :" + r;
-                        if (count != cols.Count - 1) _Name += ", ";
                     }
                     count++;
                 }
@@ -247,7 +247,7 @@ namespace DORMERIX.MySQLLib
                     if (conInfo == null)
                     {
                         conInfo = GetSetting(path);
-                        conInfo.SaveToFile<ConnectionInfo>(path, true);
+                        if (conInfo != null) conInfo.SaveToFile<ConnectionInfo>(path, true);
                     }
                 }
 
@@ -259,7 +259,7 @@ namespace DORMERIX.MySQLLib
                     conInfo.UserID = "<DB_USER>";
                     conInfo.Pwd = "<DB_PASSWORD>";
                     conInfo.Port = "33060";
-                    conInfo.SaveToFile<ConnectionInfo>(path, true);
+                    if (!File.Exists(path)) conInfo.SaveToFile<ConnectionInfo>(path, true);
                 }
                 if (string.IsNullOrEmpty(conInfo.DBName) && !string.IsNullOrEmpty(DatabaseName)) conInfo.DBName = DatabaseName;
                 conInfo.IsLocal = !string.IsNullOrEmpty(conInfo.Host) && conInfo.Host.ToLower() == IPAddress.Loopback.ToString().ToLower();
@@ -358,7 +358,7 @@ namespace DORMERIX.MySQLLib
                 path += "\\MySQL Server 8.0";
                 string filePath = path + "\\my.ini";
                 if (!File.Exists(filePath)) return true;
-                Stream stm = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.MySQLLib.my.ini");
+                using (Stream stm = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.MySQLLib.my.ini"))
                 using (FileStream fStream = File.Create(filePath, (int)stm.Length))
                 {
                     byte[] buffer = new byte[stm.Length];
