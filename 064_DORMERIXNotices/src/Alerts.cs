@@ -209,7 +209,10 @@ namespace DORMERIX.Notices
                     // rest every 3 seconds.
                     string tileshow = _kq.TBaos.First().tieude;
 
+                    if (this.alertCtl != null)
+                        this.alertCtl.Dispose();
                     AlertControl alertControl1 = new AlertControl();
+                    this.alertCtl = alertControl1;
 
                     alertControl1.BeforeFormShow += new AlertFormEventHandler(alertControl1_BeforeFormShow);
                     alertControl1.FormClosing += new AlertFormClosingEventHandler(alertControl1_FormClosing);
@@ -255,6 +258,17 @@ namespace DORMERIX.Notices
                 timer.Stop();
                 timer.Enabled = false;
             }
+
+            if (img != null && tooltipImage != null)
+            {
+                using (Graphics g = Graphics.FromImage(tooltipImage))
+                {
+                    g.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceCopy;
+                    g.DrawImage(img, 0, 0, img.Width, img.Height);
+                }
+                img.Dispose();
+                img = null;
+            }
         }
 
         void timer_Tick1(object sender, EventArgs e)
@@ -293,10 +307,14 @@ namespace DORMERIX.Notices
             SkinElement elementtooltip = skin[SkinProductId.SuperTooltip]; ;
 
             // A copy of the skin's tooltip image is kept in img before it is painted over.
-            img = elementtooltip.Image.Image.Clone() as Bitmap;
+            if (img == null)
+            {
+                img = elementtooltip.Image.Image.Clone() as Bitmap;
+                tooltipImage = elementtooltip.Image.Image;
+            }
 
-            // Paints straight onto the shared skin image, so every later super-tooltip under this
-            // skin gets the yellow fill.
+            // Paints straight onto the shared skin image, so super-tooltips under this skin get the
+            // yellow fill until the alert closes and the copy is put back.
             using (Graphics g = Graphics.FromImage(elementtooltip.Image.Image))
             {
                 var rect = new Rectangle(0, 0, elementtooltip.Image.Image.Width, elementtooltip.Image.Image.Height);
@@ -372,5 +390,7 @@ namespace DORMERIX.Notices
 
         private int k;
         private Bitmap img;
+        private Image tooltipImage;
+        private AlertControl alertCtl;
     }
 }
