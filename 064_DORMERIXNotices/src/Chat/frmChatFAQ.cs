@@ -197,7 +197,7 @@ namespace DORMERIX.Notices.Chat
 
         public void Navigate(string url)
         {
-            url = "http://chat.dtinet.vn";
+            if (string.IsNullOrEmpty(url)) url = "http://chat.dtinet.vn";
 
             var root = new DirectoryInfo(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location));
             var xulrunnerPath = Path.Combine(root.Parent.FullName, "xulrunner");
@@ -216,8 +216,9 @@ namespace DORMERIX.Notices.Chat
             {
                 _browser.Navigate(url);
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
