@@ -41,7 +41,7 @@ namespace DORMERIX.Notices {
         /// 120 and 80, placed at x = 0 and x = 120, and give a width of 200.
         /// </summary>
         public void DrawNotice() {
-            Graphics gs = CreateGraphics();
+            using (Graphics gs = CreateGraphics()) {
             // A null list leaves the panel unchanged. An empty array adds nothing and also leaves
             // Width as it is.
             if (lstTitle == null) {
@@ -62,6 +62,7 @@ namespace DORMERIX.Notices {
                 totalHeight += (int)sizeString.Width;
                 DisplayItem(sizeString, notice, _point);
                 Width = totalHeight;
+            }
             }
 
 
