@@ -32,6 +32,7 @@ namespace DORMERIX.Notices.Forms
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void OnDocumentComplete(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
+            this.wbrContentView.AllowNavigation = false;
            
         }
 
@@ -45,8 +46,9 @@ namespace DORMERIX.Notices.Forms
                 ProID = ProID.ToUpper();
             }
             string uri = "http://notices.example/ViewNotice?ProID=" + ProID;
-            // AllowNavigation is false in InitializeComponent, so links clicked inside the page do
-            // not move the browser away from this view.
+            // AllowNavigation is opened for this navigation only and closed again in OnDocumentComplete,
+            // so links clicked inside the page do not move the browser away from this view.
+            this.wbrContentView.AllowNavigation = true;
             this.wbrContentView.Navigate(uri);
         }
 
