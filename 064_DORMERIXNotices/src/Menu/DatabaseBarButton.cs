@@ -13,6 +13,9 @@ namespace DORMERIX.Notices.Menu
     {
         private System.Timers.Timer timer;
         private MySQLUtilities mysql;
+        private readonly object timerLock = new object();
+        private bool stopped;
+        private int checking;
 
         public DatabaseBarButton()
         {
@@ -23,11 +26,19 @@ namespace DORMERIX.Notices.Menu
         }
         public void StartTimer()
         {
-            timer.Start();
+            lock (timerLock)
+            {
+                stopped = false;
+                timer.Start();
+            }
         }
         public void StopTimer()
         {
-            timer.Stop();
+            lock (timerLock)
+            {
+                stopped = true;
+                timer.Stop();
+            }
         }
 
         public void SetTime(int milisecond)
@@ -48,22 +59,39 @@ namespace DORMERIX.Notices.Menu
                 {
                     Action<object> action = (object obj) =>
                     {
-                        // Stopping during the check keeps ticks from piling up while a slow
-                        // connection attempt is running.
-                        timer.Stop();
-                        // The check runs on a worker thread, so CompletedThread is called off the
-                        // UI thread.
-                        var v = CheckValid();
-                        if (CompletedThread != null)
-                            CompletedThread(v);
-                        // Restarts the timer after every check, even after StopTimer was called
+                        if (Interlocked.CompareExchange(ref checking, 1, 0) != 0)
+                            return;
+                        try
+                        {
+                            // Stopping during the check keeps ticks from piling up while a slow
+                            // connection attempt is running.
+                            timer.Stop();
+                            // The check runs on a worker thread, so CompletedThread is called off the
+                            // UI thread.
+                            var v = CheckValid();
+                            if (CompletedThread != null)
+                                CompletedThread(v);
+                        }
+                        finally
+                        {
+                            Interlocked.Exchange(ref checking, 0);
+                        }
+                        // Restarts the timer after every check, unless StopTimer was called
                         // while a check was in progress.
-                        timer.Start();
+                        lock (timerLock)
+                        {
+                            if (!stopped)
+                                timer.Start();
+                        }
                     };
                     Common.AddWorkerThread(null, action, null);
                 });
             }
-            timer.Start();
+            lock (timerLock)
+            {
+                stopped = false;
+                timer.Start();
+            }
 
         }
 
