@@ -15,6 +15,7 @@ namespace DORMERIX.Notices.Menu
     {
         private System.Timers.Timer t = null;
         private PArgument.Argument arg = null;
+        private volatile bool stopRequested = false;
 
         public string FTPUrl { get; set; }
         public int FTPPort;
@@ -34,11 +35,13 @@ namespace DORMERIX.Notices.Menu
         /// </summary>
         public void StartTimer()
         {
+            stopRequested = false;
             t.Start();
         }
 
         public void StopTimer()
         {
+            stopRequested = true;
             t.Stop();
         }
 
@@ -72,13 +75,15 @@ namespace DORMERIX.Notices.Menu
                         // marshal to the UI thread itself.
                         if (CompletedThread != null)
                             CompletedThread(result);
-                        // Restarts only after the callback returns; if CheckTimer or the callback
-                        // throws, polling stops for good.
-                        t.Start();
+                        // Restarts only after the callback returns and only if StopTimer was not
+                        // called meanwhile; if CheckTimer or the callback throws, polling stops for good.
+                        if (!stopRequested)
+                            t.Start();
                     };
                     DORMERIX.TO.Commons.Common.AddWorkerThread(null, work);
                 };
             }
+            stopRequested = false;
             t.Start();
         }
 
