@@ -15,6 +15,7 @@ namespace DORMERIX.Notices.Menu
     {
         private System.Timers.Timer t = null;
         private long PingCheck = 0;
+        private volatile bool stopped = false;
 
         public InternetBarButton()
         {
@@ -27,11 +28,13 @@ namespace DORMERIX.Notices.Menu
         /// </summary>
         public void StartTimer()
         {
+            stopped = false;
             t.Start();
         }
 
         public void StopTimer()
         {
+            stopped = true;
             t.Stop();
         }
 
@@ -62,12 +65,14 @@ namespace DORMERIX.Notices.Menu
                         if (CompletedThread != null)
                             CompletedThread(result);
                         // Polling resumes only after the callback returns; an exception from the
-                        // callback stops it.
-                        t.Start();
+                        // callback stops it, and so does StopTimer.
+                        if (!stopped)
+                            t.Start();
                     };
                     DORMERIX.TO.Commons.Common.AddWorkerThread(null, work);
                 };
             }
+            stopped = false;
             t.Start();
         }
 
@@ -111,18 +116,20 @@ namespace DORMERIX.Notices.Menu
                 // The ping result affects only the speed shown in the caption, not the connected
                 // state.
                 var serverName = "www.google.co.th";
-                System.Net.NetworkInformation.Ping ping = new System.Net.NetworkInformation.Ping();
-                var ipAddress = System.Net.Dns.GetHostAddresses(serverName).FirstOrDefault();
-                // If DNS returns no address, ipAddress is null and Send throws, which is caught
-                // below as a failed ping.
-                var reply = ping.Send(ipAddress);
-                if (reply != null && reply.Status == IPStatus.Success)
+                using (System.Net.NetworkInformation.Ping ping = new System.Net.NetworkInformation.Ping())
                 {
-                    // Kept in a field, so a failed ping leaves the last successful time in place.
-                    PingCheck = reply.RoundtripTime;
-                    return true;
+                    var ipAddress = System.Net.Dns.GetHostAddresses(serverName).FirstOrDefault();
+                    // If DNS returns no address, ipAddress is null and Send throws, which is caught
+                    // below as a failed ping.
+                    var reply = ping.Send(ipAddress);
+                    if (reply != null && reply.Status == IPStatus.Success)
+                    {
+                        // Kept in a field, so a failed ping leaves the last successful time in place.
+                        PingCheck = reply.RoundtripTime;
+                        return true;
+                    }
+                    return false;
                 }
-                return false;
             }
             catch (Exception ex)
             {
