@@ -34,6 +34,7 @@ namespace DORMERIX.Notices.Menu
         /// </summary>
         int tmrDelayCount;
         Bitmap imgFormBackGroundImage;
+        AlertControl alertControlLast;
         public string URL
         {
             get
@@ -168,7 +169,10 @@ namespace DORMERIX.Notices.Menu
                         if (ketQuaTBAO != null && ketQuaTBAO.TBaos != null && ketQuaTBAO.TBaos.Length > 0)
                         {
                             string title = ketQuaTBAO.TBaos.First().tieude;
+                            if (alertControlLast != null)
+                                alertControlLast.Dispose();
                             AlertControl alertControl1 = new AlertControl();
+                            alertControlLast = alertControl1;
                             alertControl1.BeforeFormShow += AlertControl1_BeforeFormShow;
                             alertControl1.FormClosing += AlertControl1_FormClosing;
                             // The pop-up starts with the first new title; Tmr_Tick then cycles
@@ -194,9 +198,9 @@ namespace DORMERIX.Notices.Menu
                                 alertControl1.Show(this.MainForm, alert);
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-
+                        TO.Commons.Log.WriteLog(this, "findAlert", ex.Message);
                     }
                 };
 
@@ -229,6 +233,18 @@ namespace DORMERIX.Notices.Menu
             {
                 tmr.Stop();
                 tmr.Enabled = false;
+            }
+            if (imgFormBackGroundImage != null)
+            {
+                DevExpress.Skins.Skin skin = DevExpress.Skins.BarSkins.GetSkin(e.AlertForm.LookAndFeel);
+                DevExpress.Skins.SkinElement skinElement = skin[DevExpress.Skins.BarSkins.SkinBar];
+                using (Graphics graphics = Graphics.FromImage(skinElement.Image.Image))
+                {
+                    graphics.CompositingMode = CompositingMode.SourceCopy;
+                    graphics.DrawImage(imgFormBackGroundImage, 0, 0, imgFormBackGroundImage.Width, imgFormBackGroundImage.Height);
+                }
+                imgFormBackGroundImage.Dispose();
+                imgFormBackGroundImage = null;
             }
         }
         /// <summary>
@@ -271,7 +287,8 @@ namespace DORMERIX.Notices.Menu
             DevExpress.Skins.Skin skin = DevExpress.Skins.BarSkins.GetSkin(e.AlertForm.LookAndFeel);
             DevExpress.Skins.SkinElement skinElement = skin[DevExpress.Skins.BarSkins.SkinBar];
             // Copy taken before the skin image is painted over.
-            imgFormBackGroundImage = (skinElement.Image.Image).Clone() as Bitmap;
+            if (imgFormBackGroundImage == null)
+                imgFormBackGroundImage = (skinElement.Image.Image).Clone() as Bitmap;
             using (Graphics graphics = Graphics.FromImage(skinElement.Image.Image))
             {
                 Rectangle rect = new Rectangle(0, 0, skinElement.Image.Image.Width, skinElement.Image.Image.Height);
