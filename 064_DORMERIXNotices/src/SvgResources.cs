@@ -71,7 +71,10 @@ namespace DORMERIX.Notices
                 {
                     return null;
                 }
-                svgImg = SvgImage.FromStream(stream);
+                using (stream)
+                {
+                    svgImg = SvgImage.FromStream(stream);
+                }
 
                 if (svgImg != null)
                 {
@@ -84,7 +87,7 @@ namespace DORMERIX.Notices
                     // already holds it.
                     if (!SvgImgs.ContainsKey(StrKey))
                     {
-                        SvgImgs.Add(svgImg);
+                        SvgImgs.Add(StrKey, svgImg);
                     }
                 }
             }

@@ -13,6 +13,11 @@ namespace DevExpress.Utils.Svg
             images.Add(images.Count.ToString(), image);
         }
 
+        public void Add(string key, SvgImage image)
+        {
+            images.Add(key, image);
+        }
+
         public bool ContainsKey(string key)
         {
             return key != null && images.ContainsKey(key);
