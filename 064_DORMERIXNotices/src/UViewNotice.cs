@@ -91,9 +91,9 @@ namespace DORMERIX.Notices
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Runs on the UI thread. A failed fetch leaves Result unset, so values is null and the
+            // Runs on the UI thread. A failed fetch is treated as no result, so values is null and the
             // strip is hidden, as for an empty list.
-            ThongTinTBao[] values = e.Result as ThongTinTBao[];
+            ThongTinTBao[] values = e.Error == null ? e.Result as ThongTinTBao[] : null;
             this.ShowNotice(values);
         }
 
@@ -294,7 +294,7 @@ namespace DORMERIX.Notices
                     if (detailNotices != null && !string.IsNullOrEmpty(detailNotices.noiDung))
                     {
                         // The detail window is shown only when the notice has body text; any error
-                        // in fetching or showing it is swallowed.
+                        // in fetching or showing it is logged.
                         frmViewDetailNotice frmViewDetailNotice = frmViewDetailNotice.GetInstance();
                         frmViewDetailNotice.ViewXML(detailNotices.noiDung);
                         frmViewDetailNotice.Show();
@@ -303,15 +303,22 @@ namespace DORMERIX.Notices
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                this._tmrTick.Stop();
+                this._tmrTick.Dispose();
+                this.timer1.Stop();
+                this.timer1.Dispose();
+            }
             if (disposing && this.components != null)
             {
                 this.components.Dispose();
