@@ -96,12 +96,12 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
 			{
 				// Despite the name, true means both offices are chosen. Only the first missing
 				// field gets an error text, because the check returns early.
-				if (this.txtCucThue.EditValue == null)
+				if (this.txtCucThue.EditValue == null || "".Equals(this.txtCucThue.EditValue))
 				{
 					this.txtCucThue.ErrorText = "Chưa chọn cục thuế";
 					return false;
 				}
-				if (cbCucThue.EditValue == null)
+				if (cbCucThue.EditValue == null || "".Equals(cbCucThue.EditValue))
 				{
 					cbCucThue.ErrorText = "Chưa chọn cơ quan thuế";
 					return false;
