@@ -98,5 +98,25 @@ namespace Tests.P065_DORMERIXSOLTEVEXDKNTDT
                 Assert.False(string.IsNullOrEmpty(Field<TextEdit>(form, "dvcsChungThuc").ErrorText));
             }
         }
+
+        [Fact]
+        public void ASendThatFailsToReadTheFileEndsAsNotSent()
+        {
+            using (frmDKNopThueDT form = Open())
+            {
+                form.FilePath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+                SearchLookUpEdit banks = Field<SearchLookUpEdit>(form, "cmbNganHang");
+                banks.EditValue = ((List<dm_nhang>)banks.Properties.DataSource)[0].MA_NGANHANG;
+                // The timer breaks a send that keeps waiting, so the case fails instead of hanging.
+                bool waited = false;
+                var timer = new Timer { Interval = 5000 };
+                timer.Tick += (o, e) => { timer.Stop(); waited = true; throw new TimeoutException(); };
+                timer.Start();
+                int sent = form.OnSendFile();
+                timer.Dispose();
+                Assert.False(waited, "the send kept waiting");
+                Assert.Equal(-1, sent);
+            }
+        }
     }
 }

@@ -264,8 +264,9 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
                 // later through SignDocument_Completed, which verifies and then sends.
                 return true;//để bên ngoài thực  hiện call dialog chữ ký
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
                 return false;
             }
         }
@@ -312,7 +313,7 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
                         }
 
                         if (flcheck == false)
-                            Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, "MST trên chữ ký số: [" + lstCksoDN[0] + "] \n không giống MST Đơn vị CT: [" + maDVCTChuKy + "]");
+                            Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, "MST trên chữ ký số: [" + (lstCksoDN.Count > 0 ? lstCksoDN[0] : "") + "] \n không giống MST Đơn vị CT: [" + maDVCTChuKy + "]");
                     }
                     break;
                 case ResultType.Loikhac:
@@ -466,7 +467,12 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
                 ResetSerialComp();
                 DisableCombo(false);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
+                ResetSerialComp();
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, "Không đọc được danh sách USB Key!");
+            }
         }
 
         private void _frmDKNopThueDT_Close(object sender, EventArgs e)
@@ -580,7 +586,11 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
                 {
 
                     Common.CloseWaitDialog();
-                    fncSignXML(); ;
+                    if (!fncSignXML())
+                    {
+                        Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, "Ký file XML lỗi!");
+                        return false;
+                    }
                 }
                 else
                 {
@@ -777,7 +787,7 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
                     // e.Result is either the string "-1" when the service returned null, or the
                     // response code cast to int; Common.ToInt turns both into the int that
                     // SendFile compares with 1.
-                    ret = Common.ToInt(e.Result);
+                    ret = e.Error != null ? -1 : Common.ToInt(e.Result);
                 };
                 Common.WaitDialog("Hệ thống đang xử lý...");
                 bwLoadMenu.RunWorkerAsync();
