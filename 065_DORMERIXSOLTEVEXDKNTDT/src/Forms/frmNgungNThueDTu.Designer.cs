@@ -195,7 +195,7 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.dtp_NgayTB.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
-            this.dtp_NgayTB.Properties.Mask.EditMask = "dd/mm/yyyy";
+            this.dtp_NgayTB.Properties.Mask.EditMask = "dd/MM/yyyy";
             this.dtp_NgayTB.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.dtp_NgayTB.Size = new System.Drawing.Size(100, 20);
             this.dtp_NgayTB.TabIndex = 2;
