@@ -119,9 +119,9 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
             // sự kiện xảy ra khi ký xong
             signDoc.Completed += SignDoc_Completed;
 
-            // This object copies MaDichVu, DateNow and MaSoThue at construction time. Values
-            // assigned to the form afterwards are not seen by the allow-sign check.
-            BaseTvan objbase = new BaseTvan();
+            // This object is the shared objBase. MaDichVu, DateNow and MaSoThue are copied
+            // into it again just before signing, so the allow-sign check sees current values.
+            BaseTvan objbase = objBase;
             objbase.MaDichVu = this.MaDichVu;
             objbase.DateNow = this.DateNow;
             objbase.MaSoThue = this.MaSoThue;
@@ -200,12 +200,15 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
                     SigningTimeProperties = "xades:SignedProperties",
                     TimestampServer = "xades:EncapsulatedTimeStamp",
                     SigningTimePropertyId = "SignedProperties",
-                    FormatTimeStamp = "dd/MM/yyyyThh:mm:ssZ",
+                    FormatTimeStamp = "dd/MM/yyyyTHH:mm:ssZ",
                     PreserveWhitespace = true,
                     XPath = "Signature",
                     OverideOwnerFile = true,
                     ObjectSign = null
                 });
+                objBase.MaDichVu = this.MaDichVu;
+                objBase.DateNow = this.DateNow;
+                objBase.MaSoThue = this.MaSoThue;
                 signDoc.SignMultiStruct(Lstprofile);
                 return true;
             }
@@ -555,7 +558,11 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
                 if (this.ExportXML())
                 {
                     // Chuyển sang việc ký XML
-                    this.XulyChukyCQT();
+                    if (!this.XulyChukyCQT())
+                    {
+                        Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, Message.loikyso);
+                        return false;
+                    }
                 }
                 else
                 {
@@ -753,7 +760,7 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
             var lstNH = cboNganhang.Properties.DataSource as List<dm_nhang>;
             if (cboNganhang.EditValue != null)
             {
-                var findNganHangDangKy = lstNH.FirstOrDefault(p => p.MA_NGANHANG == (cboNganhang.EditValue as string));
+                var findNganHangDangKy = lstNH != null ? lstNH.FirstOrDefault(p => p.MA_NGANHANG == (cboNganhang.EditValue as string)) : null;
                 txtSoTK.Text = findNganHangDangKy != null ? findNganHangDangKy.SOTKHOAN : null;
             }
         }
