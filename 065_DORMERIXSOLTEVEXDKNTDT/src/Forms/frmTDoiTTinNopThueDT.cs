@@ -410,10 +410,9 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
             this.tipFAQ.maToKhai = "DKY_TDOI_TTIN_NOP_THUE";
             this.signdocs = new SignDocuments();
             this.signdocs.Completed += new SignDocuments.EventComplete(this.Signdocs_Completed);
-            // This BaseTvan copy is built in the constructor, so MaDichVu, DateNow and MaSoThue
-            // are read before the caller can set them; the allow-sign check sees their values at
-            // construction time, not later ones.
-            BaseTvan baseTvan = new BaseTvan();
+            // The allow-sign check uses this form's BaseTvan; ProcessXML copies MaDichVu, DateNow
+            // and MaSoThue onto it again just before signing, so later values are seen.
+            BaseTvan baseTvan = this.baseTvan;
             baseTvan.MaDichVu = this.MaDichVu;
             baseTvan.DateNow = this.DateNow;
             baseTvan.MaSoThue = this.MaSoThue;
@@ -524,11 +523,16 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
                 });
                 // Signing reports back through Signdocs_Completed; this method returning true only
                 // means the request was started, not that signing succeeded.
+                this.baseTvan.MaDichVu = this.MaDichVu;
+                this.baseTvan.DateNow = this.DateNow;
+                this.baseTvan.MaSoThue = this.MaSoThue;
                 this.signdocs.SignMultiStruct(profileSigantures);
                 return true;
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog((object) this, MethodInfo.GetCurrentMethod().Name, ex.Message);
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Hand, "Kiểm tra và ký tờ khai không thành công, có lỗi xảy ra");
                 return false;
             }
         }
@@ -577,9 +581,8 @@ namespace DORMERIX.SOLTEVEX.DKNTDT.Forms
                             this.Action();
                     }
                     if (flag1) break;
-                    // seriaName[0] throws when no signature had a serial, since the list is then
-                    // empty.
-                    Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Hand, $"Dữ liệu tờ khai không đáp ứng điều kiện. Nhờ kiểm tra lại \n Đăng nhập chứng thư số {seriaName[0]} không trùng chứng thư {valueFromTagXml} đăng ký thông tin!");
+                    // An empty serial is shown when no signature had a serial.
+                    Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Hand, $"Dữ liệu tờ khai không đáp ứng điều kiện. Nhờ kiểm tra lại \n Đăng nhập chứng thư số {(seriaName.Count > 0 ? seriaName[0] : "")} không trùng chứng thư {valueFromTagXml} đăng ký thông tin!");
                     break;
                 case ResultType.Huybo:
                     Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Hand, "Quý khách đã hủy thao tác ký vui lòng thực hiện lại");
