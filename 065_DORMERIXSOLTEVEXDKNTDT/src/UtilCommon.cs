@@ -14,8 +14,8 @@ namespace DORMERIX.SOLTEVEX.DKNTDT
         public const string PBAN_TLIEU_XML = "4.0.0";
 
         /// <summary>
-        /// A single vi-VN culture shared by all callers. Its DateTimeFormat is changed by
-        /// ConvertDatetime.
+        /// A single vi-VN culture shared by all callers. ConvertDatetime works on a copy of its
+        /// DateTimeFormat.
         /// </summary>
         static UtilCommon()
         {
@@ -29,12 +29,13 @@ namespace DORMERIX.SOLTEVEX.DKNTDT
         public static DataTable GetDataAssembly(string FileName)
         {
             string filepath = @"DORMERIX.SOLTEVEX.DKNTDT.LocalData." + FileName;
-            System.IO.Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(filepath);
             System.Data.DataSet objDataSet = new System.Data.DataSet();
-
-            // A missing resource gives a null stream, which makes ReadXml throw, so the null check
-            // below never applies to that case.
-            objDataSet.ReadXml(stream);
+            using (System.IO.Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(filepath))
+            {
+                // A missing resource gives a null stream, which makes ReadXml throw, so the null check
+                // below never applies to that case.
+                objDataSet.ReadXml(stream);
+            }
             if (objDataSet == null) return null;
             System.Data.DataTable Table = objDataSet.Tables["R"];
             return Table;
@@ -46,15 +47,14 @@ namespace DORMERIX.SOLTEVEX.DKNTDT
         /// </summary>
         public static DateTime ConvertDatetime(Object strDate)
         {
-            DateTimeFormatInfo formatDate = myCultureInfo.DateTimeFormat;
+            DateTimeFormatInfo formatDate = (DateTimeFormatInfo)myCultureInfo.DateTimeFormat.Clone();
             DateTime dateFormat = new DateTime();
             string[] arrayFormatDate = new string[] { "dd/MM/yyyy", "yyyy/MM/dd", "yyyy-MM-dd", "yyyy-dd-MM", "MM/dd/yyyy", "MM-yyyy", "yyyy-MM" };
             foreach (string fomart in arrayFormatDate)
             {
                 try
                 {
-                    // This changes the shared static culture's ShortDatePattern, so concurrent
-                    // calls can affect each other.
+                    // This changes the ShortDatePattern of a per-call copy of the culture's format.
                     formatDate.ShortDatePattern = fomart;
                     dateFormat = Convert.ToDateTime(strDate, formatDate);
                 }
