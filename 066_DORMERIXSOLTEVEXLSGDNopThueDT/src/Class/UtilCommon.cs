@@ -95,7 +95,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT.Class
                     _Rep.View.Columns.Add(TaoMoiGridColumn("Ten", 0, "Tên/Xã"));
                     _Rep.View.Columns.Add(TaoMoiGridColumn("Xa", 25, "Mã"));
                     _Rep.DisplayMember = "Ten";
-                    _Rep.ValueMember = "Huyen";
+                    _Rep.ValueMember = "Xa";
                     break;
                 case UtilCommon.TypeCreate.DanToc:
                     _Rep.NullText = "-- Dân tộc --";
@@ -167,7 +167,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT.Class
                 case "DOUBLE":
                     if (itemTxtDouble == null) itemTxtDouble = new RepositoryItemTextEdit();
                     itemTxtDouble.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-                    itemTxtDouble.Mask.EditMask = "00:0:00;0." + _SoLuongThapPhan.ToString();
+                    itemTxtDouble.Mask.EditMask = "n" + _SoLuongThapPhan.ToString();
                     _Col.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
                     _Col.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
                     _Col.ColumnEdit = itemTxtDouble;
@@ -311,7 +311,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT.Class
             try
             {
                 if (item == null) item = new RepositoryItemTextEdit();
-                item.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+                item.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
                 item.Mask.EditMask = "dd/MM/yyyy";
                 item.Appearance.Options.UseTextOptions = true;
                 item.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -847,7 +847,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT.Class
                     if (i > 2) i++;
                     if (i == _Serial.Length)
                         return s;
-                    s.Insert(i, " ");
+                    s = s.Insert(i + s.Length - _Serial.Length, " ");
                 }
                 return s;
             }
