@@ -37,8 +37,8 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT.Class
                 // FileName is read.
                 FileInfo fileInfo = new FileInfo(_filePath);
                 // Cuts at the first dot, not the last: "report.v2.xml" gives "report". A name with
-                // no dot makes IndexOf return -1 and Remove throw.
-                return fileInfo.Exists ? fileInfo.Name.Remove(fileInfo.Name.IndexOf('.')) : null;
+                // no dot is returned whole.
+                return fileInfo.Exists ? (fileInfo.Name.IndexOf('.') < 0 ? fileInfo.Name : fileInfo.Name.Remove(fileInfo.Name.IndexOf('.'))) : null;
             }
         }
         public string Desciption
@@ -58,7 +58,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT.Class
             {
                 FileInfo fileInfo = new FileInfo(_filePath);
                 // Extension keeps its leading dot, so "report.xml" gives ".xml".
-                return fileInfo.Exists ? fileInfo.Extension.Replace("", "") : null;
+                return fileInfo.Exists ? fileInfo.Extension : null;
             }
         }
         public string FileCode
