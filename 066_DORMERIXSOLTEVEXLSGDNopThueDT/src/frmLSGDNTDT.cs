@@ -174,7 +174,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
                 bg.DoWork += Bg_DoWork;
                 bg.RunWorkerCompleted += Bg_RunWorkerCompleted;
                 Common.WaitDialog(Constant.dangLayDl);
-                bg.RunWorkerAsync();
+                bg.RunWorkerAsync(new string[] { ddtgiaodichtu.DateTime.ToString("yyyy-MM-dd"), ddtgiaodichden.DateTime.ToString("yyyy-MM-dd"), txtThuMuc.Text });
             }
             catch (Exception ex)
             {
@@ -184,11 +184,12 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
 
         private void Bg_DoWork(object sender, DoWorkEventArgs e)
         {
-            string tungay = ddtgiaodichtu.DateTime.ToString("yyyy-MM-dd");
-            string denngay = ddtgiaodichden.DateTime.ToString("yyyy-MM-dd");
+            string[] args = (string[])e.Argument;
+            string tungay = args[0];
+            string denngay = args[1];
             string magiaodich = null;
-            if (!String.IsNullOrEmpty(txtThuMuc.Text))
-                magiaodich = txtThuMuc.Text;
+            if (!String.IsNullOrEmpty(args[2]))
+                magiaodich = args[2];
             NopThueDT service = new NopThueDT();
             TTinTCuuGDich tmp = new TTinTCuuGDich
             {
@@ -229,7 +230,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
         private void Bg_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Common.CloseWaitDialog();
-            TTinGDich[] results = e.Result as TTinGDich[];
+            TTinGDich[] results = e.Error == null ? e.Result as TTinGDich[] : null;
             List<TTinGDich> kq = new List<TTinGDich>();
             if (results != null && results.Length > 0)
             {
@@ -237,7 +238,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
                 // trường hợp tra cứu theo số giao dịch tk chính
                 if (!String.IsNullOrEmpty(txtThuMuc.Text) && !String.IsNullOrEmpty(txtThuMuc.Text.Trim()))
                 {
-                    List<TTinGDich> lst = results.Where(o => o.maGdich.Contains(txtThuMuc.Text.Trim())).ToList();
+                    List<TTinGDich> lst = results.Where(o => !String.IsNullOrEmpty(o.maGdich) && o.maGdich.Contains(txtThuMuc.Text.Trim())).ToList();
                     if (lst != null && lst.Count() > 0) kq = new List<TTinGDich>(lst);
                     else kq.Clear();
                 }
@@ -593,7 +594,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
             this.colSoTien.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.colSoTien.Caption = "Số tiền";
             this.colSoTien.ColumnEdit = this.riThoiGianXuLy;
-            this.colSoTien.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm:ss";
+            this.colSoTien.DisplayFormat.FormatString = "{0:#,0.##}";
             this.colSoTien.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colSoTien.FieldName = "soTien";
             this.colSoTien.Name = "colSoTien";
@@ -605,11 +606,11 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
             // riThoiGianXuLy
             // 
             this.riThoiGianXuLy.AutoHeight = false;
-            this.riThoiGianXuLy.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm:ss";
+            this.riThoiGianXuLy.DisplayFormat.FormatString = "{0:#,0.##}";
             this.riThoiGianXuLy.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.riThoiGianXuLy.EditFormat.FormatString = "dd/MM/yyyy HH:mm:ss";
+            this.riThoiGianXuLy.EditFormat.FormatString = "{0:#,0.##}";
             this.riThoiGianXuLy.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.riThoiGianXuLy.Mask.EditMask = "dd/MM/yyyy HH:mm:ss";
+            this.riThoiGianXuLy.Mask.EditMask = "{0:#,0.##}";
             this.riThoiGianXuLy.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.riThoiGianXuLy.Name = "riThoiGianXuLy";
             // 
@@ -1206,6 +1207,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
                                             frmXemDK frm = os;
                                             frm.Source = lstFileDinhKem_0;
                                             frm.ShowDialog();
+                                            frm.Dispose();
                                         }
                                     }
                                     else
@@ -1228,6 +1230,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
                                             frmXemDK frm = os;
                                             frm.Source = lstFileDinhKem_0;
                                             frm.ShowDialog();
+                                            frm.Dispose();
                                         }
                                     }
                                     break;
@@ -1255,6 +1258,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
                                             frmXemDK frm = os;
                                             frm.Source = lstFileDinhKem_2;
                                             frm.ShowDialog();
+                                            frm.Dispose();
                                         }
                                     }
                                     else
@@ -1277,6 +1281,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
                                             frmXemDK frm = os;
                                             frm.Source = lstFileDinhKem_2;
                                             frm.ShowDialog();
+                                            frm.Dispose();
                                         }
                                     }
                                     break;
@@ -1345,6 +1350,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
 
         void HplLink_OpenLink(object sender, OpenLinkEventArgs e)
         {
+            e.Handled = true;
             if (!String.IsNullOrEmpty(hplLink.Text))
             {
                 Process pros = new Process();
@@ -1366,6 +1372,7 @@ namespace DORMERIX.SOLTEVEX.LSGDNopThueDT
                 }
                 frmDSThongBao diag = new frmDSThongBao() { magiaodich = dt.maGdich, title = dt.maGdich + " - " + dt.TenLoaiGiaoDich };
                 diag.ShowDialog(this);
+                diag.Dispose();
             }
         }
         #endregion

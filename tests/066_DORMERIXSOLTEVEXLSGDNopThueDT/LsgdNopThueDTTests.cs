@@ -87,6 +87,23 @@ namespace Tests.P066_DORMERIXSOLTEVEXLSGDNopThueDT
         }
 
         [Fact]
+        public void SearchByCodeSkipsATransactionWithoutCode()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "lsgd066_" + Guid.NewGuid().ToString("N"));
+            var found = new[]
+            {
+                new TTinGDich { tranCode = "12", mstNnop = "0101234567" },
+                new TTinGDich { maGdich = "GD2", tranCode = "12", mstNnop = "0101234567" },
+            };
+            using (frmLSGDNTDT form = Open(folder))
+            {
+                Field<TextEdit>(form, "txtThuMuc").Text = "GD2";
+                Call(form, "Bg_RunWorkerCompleted", form, new RunWorkerCompletedEventArgs(found, null, false));
+                Assert.Equal(new[] { "GD2" }, form.Source.Select(o => o.maGdich));
+            }
+        }
+
+        [Fact]
         public void AttachmentsOfAConfirmationAreSavedAndListed()
         {
             string folder = Path.Combine(Path.GetTempPath(), "lsgd066_" + Guid.NewGuid().ToString("N"));
