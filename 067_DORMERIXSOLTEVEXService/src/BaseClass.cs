@@ -396,11 +396,13 @@ namespace DORMERIX.SOLTEVEX.Service
         {
             try
             {
-                StreamReader file = new StreamReader(xmlpath);
-                var _XmlSerializer = new XmlSerializer(typeof(T));
-                T value = (T)_XmlSerializer.Deserialize(file);
-                file.Close();
-                return value;
+                using (StreamReader file = new StreamReader(xmlpath))
+                {
+                    var _XmlSerializer = new XmlSerializer(typeof(T));
+                    T value = (T)_XmlSerializer.Deserialize(file);
+                    file.Close();
+                    return value;
+                }
             }
             catch (Exception ex)
             {
