@@ -78,7 +78,9 @@ namespace DORMERIX.SOLTEVEX.Service
                 try
                 {
                     provider.ShortDatePattern = fm;
-                    value = Convert.ToDateTime(strDate, provider);
+                    DateTime parsed;
+                    value = DateTime.TryParseExact(Convert.ToString(strDate, provider), fm, provider, DateTimeStyles.None, out parsed)
+                        ? parsed : Convert.ToDateTime(strDate, provider);
                 }
                 catch (Exception)
                 {
