@@ -739,15 +739,21 @@ namespace DORMERIX.SOLTEVEX.TKhai
         private void btnTimKiem_Click(object sender, EventArgs e)
         {
             Common.WaitDialog(Common.Proccessing.Loading);
-            if ((cboThang.EditValue == null && cboThang.Text == "") || cboNam.EditValue == null || cboNam.Text == "")
-                return;
-            if (string.IsNullOrEmpty(cboThang.EditValue.ToString()) || string.IsNullOrEmpty(cboNam.EditValue.ToString()))
-                return;
-            string strQuery = BuildQuery();
-            LoadOnlineData(strQuery);
-            FillDataSource();
-            GetDanhSachOnline();
-            Common.CloseWaitDialog();
+            try
+            {
+                if ((cboThang.EditValue == null && cboThang.Text == "") || cboNam.EditValue == null || cboNam.Text == "")
+                    return;
+                if (string.IsNullOrEmpty(cboThang.EditValue.ToString()) || string.IsNullOrEmpty(cboNam.EditValue.ToString()))
+                    return;
+                string strQuery = BuildQuery();
+                LoadOnlineData(strQuery);
+                FillDataSource();
+                GetDanhSachOnline();
+            }
+            finally
+            {
+                Common.CloseWaitDialog();
+            }
         }
 
         /// <summary>
