@@ -74,14 +74,15 @@ namespace DORMERIX.SOLTEVEX.TKhai
                             PeriodCombo.Properties.Items.Add(temp);
                             // In the edit mode, a treasury matching the saved record's account
                             // number and name is picked first and also sets the buyer; continue
-                            // skips the default and already-paid choices, so a later match on
-                            // those rules can still replace it.
+                            // skips the default and already-paid choices, so a later already-paid
+                            // match can still replace it.
                             if (chkEditInput.Checked)
                             {
                                 if (thongtinhoso != null && item.khobac.soTaiKhoan == thongtinhoso.soTK_N && item.khobac.tenKhoBac == thongtinhoso.tenNH_N)
                                 {
                                     itemselected = temp;
                                     BuyerLookup.EditValue = thongtinhoso.maXNK;
+                                    order++;
                                     continue;
                                 }
                             }
@@ -451,7 +452,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
                         }
                         else
                         {
-                            properties.Rows[properties.Rows.Count - 1][Keys.DataProtector.DecryptToString(8762)] = Keys.DataProtector.DecryptToString(8934) + Common.FormatVNRpt(sotienNSNN) + Keys.DataProtector.DecryptToString(9100) + Common.FormatVNRpt(ssoTienNSNN) + Keys.DataProtector.DecryptToString(9134);
+                            properties.Rows[properties.Rows.Count - 1][Keys.DataProtector.DecryptToString(8762)] = Keys.DataProtector.DecryptToString(8934) + Common.FormatVNRpt(sotienNSNN) + Keys.DataProtector.DecryptToString(9100) + Common.FormatVNRpt(ssoTienNSNNNgay) + Keys.DataProtector.DecryptToString(9134);
                             SetRowError(properties.Rows.Count - 1, colSotiennop, properties.Rows[properties.Rows.Count - 1][Keys.DataProtector.DecryptToString(8762)].ToString(), false);
                         }
                         error++;
