@@ -158,14 +158,9 @@ namespace DORMERIX.SOLTEVEX.TKhai
             masterData = new NopNSNNMastercs();
             masterData.DirectoryDB = BaseCommon.PathData();
 
-            // When editing, the existing master record is deleted and cleared first, then written
-            // again as a new insert.
-            if (ID != null)
-            {
-                masterData.ID = ID;
-                masterData.SaveDeleteAnd();
-                masterData.ClearData();
-            }
+            // When editing, the record is written again as a new insert and the existing master
+            // record is deleted once that insert succeeds.
+            string oldID = ID;
             masterData.MaCongTy = MaSoThue;
             masterData.NgayKy = DateTime.Now.ToString("dd/MM/yyyy");
             masterData.Phut = DateTime.Now.ToString("mm");
@@ -230,6 +225,17 @@ namespace DORMERIX.SOLTEVEX.TKhai
             // SaveInsert returning -1 is the only failure signal checked here.
             if (masterData.SaveInsert() == -1)
                 return false;
+            if (oldID != null)
+            {
+                NopNSNNMastercs oldMaster = new NopNSNNMastercs();
+                oldMaster.DirectoryDB = BaseCommon.PathData();
+                oldMaster.ID = oldID;
+                oldMaster.SaveDeleteAnd();
+                NopNSNNDetail oldDetail = new NopNSNNDetail();
+                oldDetail.DirectoryDB = BaseCommon.PathData();
+                oldDetail.mID = oldID;
+                oldDetail.SaveDeleteAnd();
+            }
             return true;
         }
 
@@ -265,6 +271,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool save_detail()
         {
+            bool waitShown = false;
             try
             {
                 System.Data.DataTable noticedata = UtilCommon.GetDataAssembly("SELECT Code,VietTat FROM Pay_NSDauTuXDCB ");
@@ -272,6 +279,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
                 if (dtNSNN == null || dtNSNN.Rows.Count == 0) return false;
 
                 Common.WaitDialog(Common.Proccessing.GoodNight);
+                waitShown = true;
                 // One parameter slot per row. Rows that fail to copy leave a null slot at the end
                 // of the array.
                 ColumnParam[] inf_c = new ColumnParam[dtNSNN.Rows.Count];
@@ -288,6 +296,8 @@ namespace DORMERIX.SOLTEVEX.TKhai
                             System.Data.DataRow[] rows = noticedata.Select("Code='" + r["ID_MaNDKT"].ToString().Replace("'", "''") + "'");
                             if (rows != null && rows.Length > 0)
                                 detailData.VietTat = rows[0]["VietTat"].ToString();
+                            else
+                                detailData.VietTat = "";
                                 detailData.mID = ID;
                                 inf_c[y] = detailData.fncSetParamCom();
                             
@@ -302,17 +312,20 @@ namespace DORMERIX.SOLTEVEX.TKhai
                     }
 
                     if (detailData.SaveInsert(inf_c) == -1)
-                    return false;
+                    {
+                        Common.CloseWaitDialog();
+                        return false;
+                    }
 
 
-                // The data file is marked changed only after the detail insert succeeds; on
-                // failure the wait dialog is left open.
+                // The data file is marked changed only after the detail insert succeeds.
                 BaseCommon.SetStateFile(true);
                 Common.CloseWaitDialog();
                 return true;
             }
             catch (Exception ex)
             {
+                if (waitShown) Common.CloseWaitDialog();
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 return false;
             }
@@ -334,8 +347,8 @@ namespace DORMERIX.SOLTEVEX.TKhai
 
             detailData = new NopNSNNDetail();
             detailData.DirectoryDB = BaseCommon.PathData();
-            // Old detail lines for an existing master are removed before the new ones are
-            // inserted.
+            // Detail lines already stored under the new master key are removed before the new
+            // ones are inserted; SaveMaster has removed those of the record it replaced.
             if (ID != null)
             {
                 detailData.mID = ID;
