@@ -1016,13 +1016,16 @@ namespace DORMERIX.SOLTEVEX.TKhai
             dtNgayBienLai.DateTime = dtNgayQuyetDinh.DateTime = DateTime.Now;
 
             // Without online data, the taxpayer fields are filled from the first stored account
-            // row; DataAccountInfo must therefore already be loaded by InitData. With online data,
+            // row when InitData has loaded one; otherwise they stay empty. With online data,
             // each section is filled only when its object was supplied.
             if (!_LoadSolbevel)
             {
-                txtNguoiNopThue.Text = DataAccountInfo.Rows[0][AccountInfo.ColumnsName.MaCongTy.ToString()].ToString();
-                txtMaSoThue.Text = DataAccountInfo.Rows[0][AccountInfo.ColumnsName.TaxID.ToString()].ToString();
-                txtDiaChi.Text = DataAccountInfo.Rows[0][AccountInfo.ColumnsName.Address.ToString()].ToString();
+                if (DataAccountInfo != null && DataAccountInfo.Rows.Count > 0)
+                {
+                    txtNguoiNopThue.Text = DataAccountInfo.Rows[0][AccountInfo.ColumnsName.MaCongTy.ToString()].ToString();
+                    txtMaSoThue.Text = DataAccountInfo.Rows[0][AccountInfo.ColumnsName.TaxID.ToString()].ToString();
+                    txtDiaChi.Text = DataAccountInfo.Rows[0][AccountInfo.ColumnsName.Address.ToString()].ToString();
+                }
 
                 dtNgayQuyetDinh.Text = dtNgayBienLai.Text = DateTime.Now.ToString("dd/MM/yyyy");
                 DetailControl.GetDataAssembly();
@@ -1122,9 +1125,8 @@ namespace DORMERIX.SOLTEVEX.TKhai
             xnopNSNNMaster.MaCongTy = DataAccountInfo.Rows[0][AccountInfo.ColumnsName.TaxID.ToString()].ToString();
             xnopNSNNMaster.NgayKy = DateTime.Now.ToString("dd/MM/yyyy");
             xnopNSNNMaster.Phut = DateTime.Now.ToString("mm");
-            // "hh" is the 12-hour clock, so 14:05 is stored as Gio "02" and carries no AM/PM
-            // marker.
-            xnopNSNNMaster.Gio = DateTime.Now.ToString("hh");
+            // "HH" is the 24-hour clock, so 14:05 is stored as Gio "14".
+            xnopNSNNMaster.Gio = DateTime.Now.ToString("HH");
             xnopNSNNMaster.Ngay = DateTime.Now.ToString("dd");
             xnopNSNNMaster.Thang = DateTime.Now.ToString("MM");
             // The "yyy" format still gives at least four digits for years from 1000 onward, so
@@ -1238,8 +1240,8 @@ namespace DORMERIX.SOLTEVEX.TKhai
 
                 DataTable dtimport = FillterData();
                 if (dtimport == null || dtimport.Rows.Count == 0) return false;
-                // On every failure path after this point the wait dialog is not closed here; only
-                // the success path calls CloseWaitDialog.
+                // The wait dialog opened here is closed on success, on a failed insert and on an
+                // exception.
                 Common.WaitDialog(Common.Proccessing.TenCoQuanThue);
 
                 // The array is sized to the row count. If a row fails to map, its slot stays null
@@ -1263,12 +1265,15 @@ namespace DORMERIX.SOLTEVEX.TKhai
                     }
                 }
                 if (nopNSNN.SaveInsert(ArrParam) == -1)
+                {
+                    Common.CloseWaitDialog();
                     return false;
+                }
                 BaseCommon.SetStateFile(true);
                 Common.CloseWaitDialog();
                 return true;
             }
-            catch (Exception err) { Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, err.Message); return false; }
+            catch (Exception err) { Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, err.Message); Common.CloseWaitDialog(); return false; }
         }
 
         public bool SaveDetail()
@@ -1312,6 +1317,8 @@ namespace DORMERIX.SOLTEVEX.TKhai
                 filexml = ID;
                 ID = null;
             }
+            else
+                return false;
 
             return true;
         }
@@ -1694,8 +1701,8 @@ namespace DORMERIX.SOLTEVEX.TKhai
                 r["Chuong"] = dr["Chuong"];
                 r["MaNganh"] = dr["MaNganh"];
                 r["MaTM"] = dr["MaNDKT"];
-                // SoTien in the output is filled from the KyTinhThue column of the detail record.
-                r["SoTien"] = dr["KyTinhThue"];
+                // SoTien in the output is filled from the Sotien column of the detail record.
+                r["SoTien"] = dr["Sotien"];
                 r["STT"] = dr["STT"];
                 // STT is renumbered from 1 in row order, which replaces the stored value assigned
                 // just above.
@@ -1714,8 +1721,8 @@ namespace DORMERIX.SOLTEVEX.TKhai
             INFO_ACCOUNT.ClearData();
             DataTable dt = INFO_ACCOUNT.GetData();
             // If there is no account, or no bank account for it, the method returns early and the
-            // bank combo keeps whatever items it already holds. Items are added on every call
-            // without clearing, so RefreshAll adds duplicate entries.
+            // bank combo keeps whatever items it already holds. Otherwise the items are cleared
+            // and added again, so RefreshAll does not duplicate them.
             if (dt == null || dt.Rows.Count == 0)
                 return;
             DataAccountInfo = dt.Copy();
@@ -1727,6 +1734,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
 
             if (dt == null || dt.Rows.Count == 0) return;
             DataBankAccount = dt.Copy();
+            cbbTenNganHang_KBNN.Properties.Items.Clear();
             foreach (DataRow dr in dt.Rows)
             {
                 // The stored value is split at '-'. The last part is the account number and
@@ -1757,10 +1765,10 @@ namespace DORMERIX.SOLTEVEX.TKhai
             try
             {
                 RadioGroupItem item = (RadioGroupItem)cbbTenNganHang_KBNN.EditValue;
-                // The account number is the part of the description before the first '-', so a
-                // bank name that itself contains '-' gives only the first fragment of that name.
+                // The account number is the part of the description after the last '-', which
+                // InitData appends after the bank name.
                 // This handler is also wired to cbbMaTinh, but it always reads the bank combo.
-                txtSoTKKBNN.Text = item.Description.Split('-')[0].Trim();
+                txtSoTKKBNN.Text = item.Description.Substring(item.Description.LastIndexOf('-') + 1).Trim();
             }
             catch (Exception err)
             {
