@@ -203,6 +203,8 @@ namespace DORMERIX.SOLTEVEX.TKhai
                     if (pAYMENTORDER.SaveInsert() == -1)
                         return false;
                 }
+                else
+                    return false;
                 return true;
             }
             catch (Exception ex)
@@ -258,15 +260,16 @@ namespace DORMERIX.SOLTEVEX.TKhai
                 pAYMENTORDER.NoiDung = txtNoiDung.Text;
                 ////So tien
                 pAYMENTORDER.SoTien = txtSotien.EditValue.ToString();
-                // Each part of the timestamp reads DateTime.Now separately. NgayKy uses the
+                // Every part of the timestamp comes from one reading of DateTime.Now. NgayKy uses the
                 // dd/MM/yyyy layout, and ExportPDF rebuilds the same day/month/year text from
                 // Ngay, Thang and Nam.
-                pAYMENTORDER.Phut = System.DateTime.Now.ToString("mm");
-                pAYMENTORDER.Gio = System.DateTime.Now.ToString("HH");
-                pAYMENTORDER.Ngay = System.DateTime.Now.ToString("dd");
-                pAYMENTORDER.Thang = System.DateTime.Now.ToString("MM");
-                pAYMENTORDER.Nam = System.DateTime.Now.ToString("yyyy");
-                pAYMENTORDER.NgayKy = System.DateTime.Now.ToString("dd/MM/yyyy");
+                System.DateTime now = System.DateTime.Now;
+                pAYMENTORDER.Phut = now.ToString("mm");
+                pAYMENTORDER.Gio = now.ToString("HH");
+                pAYMENTORDER.Ngay = now.ToString("dd");
+                pAYMENTORDER.Thang = now.ToString("MM");
+                pAYMENTORDER.Nam = now.ToString("yyyy");
+                pAYMENTORDER.NgayKy = now.ToString("dd/MM/yyyy");
                 return true;
             }
             catch (Exception ex)
@@ -282,6 +285,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
 
             _isCancel = true;
             ClearVariable();
+            _isCancel = false;
         }
         /// <summary>
         /// Text is blanked on the text fields, but the lookups have their data sources unbound.
@@ -753,7 +757,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
                     dbNHNhan = ChangedDataBank(dbNHNhan);
                     this.cbNHNhan.Properties.DataSource = dbNHNhan;
 
-                    this.cbChiNHNhan.EditValue = this.cbNHTra.Text;
+                    this.cbChiNHNhan.EditValue = null;
                     DataTable dbTinhTP = this.oblatix.TinhNganHangDB(this.cbNHNhan.EditValue.ToString());
                     this.cbTinhThanhNhan.Properties.DataSource = dbTinhTP;
 
