@@ -30,6 +30,7 @@ namespace DORMERIX.SOLTEVEX.TKhai.UserControl
         public string MaNganh { get; set; }
         private List<string> lstRowHanlde = new List<string>();
         private DataTable dvTable;
+        private static readonly Font fontReadOnly = new Font("Tahoma", 8, FontStyle.Bold);
 
         public UsNopNSNN()
         {
@@ -161,7 +162,7 @@ namespace DORMERIX.SOLTEVEX.TKhai.UserControl
                 mrow["LOAITOKHAI"] = e.NewValue.ToString();
 
                 DataTable dtKyTinh = (DataTable)this.itemgrid.DataSource;
-                // If no kind matches, indexing [0] throws and the empty catch ends the handler. By
+                // If no kind matches, indexing [0] throws and the catch logs it and ends the handler. By
                 // then LOAITOKHAI has already been set to the raw value.
                 DataRow drLoaito = dtKyTinh.Select("MA_LOAI_TO = '" + e.NewValue.ToString() + "'")[0];
 
@@ -177,8 +178,9 @@ namespace DORMERIX.SOLTEVEX.TKhai.UserControl
                 else
                     mrow["NOIDUNGKHOANTHU"] = DateTime.Now.ToString("yyyy");
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
             }
         }
 
@@ -253,6 +255,7 @@ namespace DORMERIX.SOLTEVEX.TKhai.UserControl
             string sKeyID;
             string sValue;
 
+            if (dvTable != null)
             foreach (DataRow dr in dvTable.Rows)
             {
                 sKeyID = dr["ten_loai_thue"].ToString();
@@ -484,7 +487,7 @@ namespace DORMERIX.SOLTEVEX.TKhai.UserControl
             if (dRow["ACTIVED"].Equals("0") || fieldName.Equals("DESTSEQUENCE"))
             {
                 e.Appearance.BackColor = TSColor.GridColorReadOnly;
-                e.Appearance.Font = new Font("Tahoma", 8, FontStyle.Bold);
+                e.Appearance.Font = fontReadOnly;
             }
 
             // The error key is "rowHandle|absoluteColumnIndex", for example "2|5" for row handle 2
@@ -703,9 +706,9 @@ namespace DORMERIX.SOLTEVEX.TKhai.UserControl
             GridHitInfo hitInfo = view.CalcHitInfo(e.ControlMousePosition);
             if (hitInfo.HitTest == GridHitTest.Cell)
             {
-                // The tooltip object is keyed by hit type and row handle, so moving to another row
-                // produces a new tooltip.
-                object o = hitInfo.HitTest.ToString() + hitInfo.RowHandle.ToString();
+                // The tooltip object is keyed by hit type, row handle and column, so moving to another
+                // cell produces a new tooltip.
+                object o = hitInfo.HitTest.ToString() + hitInfo.RowHandle.ToString() + "|" + hitInfo.Column.AbsoluteIndex.ToString();
                 // This must match the key format used when painting cells, or a red cell will show
                 // no tooltip.
                 string sKeyID = hitInfo.RowHandle.ToString() + "|" + hitInfo.Column.AbsoluteIndex.ToString();
