@@ -111,7 +111,7 @@ namespace DORMERIX.SOLTEVEX.TKhai.UserControl
 
 
         private static string[] So = { "không", "một", "hai", "ba", "bốn", "năm", "sáu", "bẩy", "tám", "chín" };
-        private static string[] Tien = { "", "ngàn", "triệu", "tỷ", "nghìn tỷ", "ngàn tỉ" };
+        private static string[] Tien = { "", "ngàn", "triệu", "tỷ", "nghìn tỷ", "triệu tỷ" };
 
         /// <summary>
         /// Returns a fixed message for negative or zero amounts, and an empty string above
@@ -184,14 +184,14 @@ namespace DORMERIX.SOLTEVEX.TKhai.UserControl
                 doc += str;
                 // A zero group gets no unit word, so 1000000 is read with only the millions group
                 // named.
-                if(baso[i] != 0)  doc += Tien[i]; 
+                if(baso[i] != 0)  doc += " " + Tien[i]; 
                 if (i > 0 && !string.IsNullOrEmpty(str) ) doc += ",";//tach hang
             }
             // Drops the separator left after the last group when the lowest groups read as empty.
-            if (doc.Substring(doc.Length - 1, 1) == ",") doc = doc.Substring(0, doc.Length - 1);
+            if (doc.EndsWith(",")) doc = doc.Substring(0, doc.Length - 1);
             doc = doc.Trim() + strTail;
             // Capitalises the first letter of the whole result, tail included.
-            return doc.Substring(0, 1).ToUpper() + doc.Substring(1);
+            return doc.Length == 0 ? doc : doc.Substring(0, 1).ToUpper() + doc.Substring(1);
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace DORMERIX.SOLTEVEX.TKhai.UserControl
             }
             if ((chuc != 0) && (chuc != 1))
             {
-                KetQua += So[chuc] + " mươi";
+                KetQua += " " + So[chuc] + " mươi";
                 if ((chuc == 0) && (donvi != 0)) KetQua = KetQua + " linh";
             }
             if (chuc == 1) KetQua += " mười";
@@ -227,13 +227,13 @@ namespace DORMERIX.SOLTEVEX.TKhai.UserControl
                     }
                     else
                     {
-                        KetQua = KetQua + So[donvi];
+                        KetQua = KetQua + " " + So[donvi];
                     }
                     break;
                 case 5:
                     if (chuc == 0)
                     {
-                        KetQua = KetQua + So[donvi];
+                        KetQua = KetQua + " " + So[donvi];
                     }
                     else
                     {
@@ -243,7 +243,7 @@ namespace DORMERIX.SOLTEVEX.TKhai.UserControl
                 default:
                     if (donvi != 0)
                     {
-                        KetQua = KetQua + So[donvi];
+                        KetQua = KetQua + " " + So[donvi];
                     }
                     break;
             }
