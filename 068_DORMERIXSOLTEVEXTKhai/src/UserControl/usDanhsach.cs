@@ -147,10 +147,12 @@ namespace DORMERIX.SOLTEVEX.TKhai.UserControl
                                 // writes to the same path.
                                 string PathTempFolder = System.IO.Path.GetTempPath();
                                 PathTempFolder += dr[tb_TOKHAIThue.MaTokhai].ToString();
+                                if (System.IO.File.Exists(PathTempFolder))
+                                    System.IO.File.Delete(PathTempFolder);
                                 int resultData = toKhai.ToKhaiGiaoDich(versionid, pid, MaTokhai, TypeII, IDXML, PathTempFolder);
                                 // Success is judged by whether the file exists, not by resultData.
-                                // A file left from an earlier call with the same code also counts
-                                // and is opened.
+                                // A file left from an earlier call with the same code is removed
+                                // before the call.
                                 if (System.IO.File.Exists(PathTempFolder))
                                     System.Diagnostics.Process.Start(PathTempFolder);
                                 else
@@ -177,7 +179,7 @@ namespace DORMERIX.SOLTEVEX.TKhai.UserControl
                 // groups are included.
                 foreach (DataRow dr in dt.Rows)
                 {
-                    if (dr[FieldPDFStore.PDFFULLPATH] != DBNull.Value && dr[FieldPDFStore.PDFFULLPATH].ToString() != "" && File.Exists(dr[FieldPDFStore.PDFFULLPATH].ToString()))
+                    if (dr[FieldPDFStore.PDFFULLPATH] != DBNull.Value && dr[FieldPDFStore.PDFFULLPATH].ToString() != "" && File.Exists(dr[FieldPDFStore.PDFFULLPATH].ToString()) && (dr[tb_Servicepdf.KyTinh].ToString() == "Day2" || dr[tb_Servicepdf.KyTinh].ToString() == "Month2"))
                     {
                         int _phamvi = Convert.ToInt32(dr[Servicepdf.ServicePDFIndex]);
                         if (bandNop.Visible)
