@@ -30,13 +30,14 @@ namespace DORMERIX.SOLTEVEX.TKhai
         {
             string fileXml = "DORMERIX.SOLTEVEX.TKhai.XMLData." + FileName;
             // Returns null when no resource has that exact, case-sensitive name.
-            System.IO.Stream myStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(fileXml);
-
-            DataSet myds = new DataSet();
-            myds.ReadXml(myStream);
-            if (myds == null) return null;
-            DataTable dtB1 = myds.Tables["DATA"];
-            return dtB1;
+            using (System.IO.Stream myStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(fileXml))
+            {
+                DataSet myds = new DataSet();
+                myds.ReadXml(myStream);
+                if (myds == null) return null;
+                DataTable dtB1 = myds.Tables["DATA"];
+                return dtB1;
+            }
         }
         /// <summary>
         /// xu ly ngay thang
