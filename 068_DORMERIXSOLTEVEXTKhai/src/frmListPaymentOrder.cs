@@ -1274,7 +1274,16 @@ namespace DORMERIX.SOLTEVEX.TKhai
                 // removed from the hashtable, so whatever is left afterwards exists only on the
                 // server and is appended as a new row below.
                 DataTable source = DtSource;
-                DataTable dtbSourceClone = DtSource.Clone();
+                DataTable dtbSourceClone;
+                if (source != null)
+                    dtbSourceClone = source.Clone();
+                else
+                {
+                    vUC1.GetDataAssembly();
+                    dtbSourceClone = vUC1.DataSource.Clone();
+                    if (!dtbSourceClone.Columns.Contains(cols.idMaster))
+                        dtbSourceClone.Columns.Add(cols.idMaster);
+                }
                 if (source != null && source.Rows.Count > 0)
                 {
 
@@ -1567,15 +1576,25 @@ namespace DORMERIX.SOLTEVEX.TKhai
         private void btnSearch_Click(object sender, EventArgs e)
         {
             DORMERIX.TO.Commons.Common.WaitDialog(DORMERIX.TO.Commons.Common.Proccessing.loadText);
-            if ((cboThang.EditValue == null && cboThang.Text == "") || cboNam.EditValue == null || cboNam.Text == "")
-                return;
-            if (string.IsNullOrEmpty(cboThang.EditValue.ToString()) || string.IsNullOrEmpty(cboNam.EditValue.ToString()))
-                return;
-            string strquery = GetDataToExportExcel();
-            Grb2Excel(strquery);
-            GetDataNhom();
-            GetDanhSachOnline();
-            DORMERIX.TO.Commons.Common.CloseWaitDialog();
+            try
+            {
+                if ((cboThang.EditValue == null && cboThang.Text == "") || cboNam.EditValue == null || cboNam.Text == "")
+                    return;
+                if (string.IsNullOrEmpty(cboThang.EditValue.ToString()) || string.IsNullOrEmpty(cboNam.EditValue.ToString()))
+                    return;
+                string strquery = GetDataToExportExcel();
+                Grb2Excel(strquery);
+                GetDataNhom();
+                GetDanhSachOnline();
+            }
+            catch (Exception ex)
+            {
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+            }
+            finally
+            {
+                DORMERIX.TO.Commons.Common.CloseWaitDialog();
+            }
         }
 
         private void btnIn_Click(object sender, EventArgs e)
@@ -2047,6 +2066,8 @@ namespace DORMERIX.SOLTEVEX.TKhai
                             else
                                 return 1;
                         }
+                        else
+                            return -3;
                     }
                     else
                         return 1;
