@@ -212,8 +212,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
             accountObj.ClearData();
             DataTable dtAccount = accountObj.GetData();
             // With no company row or no accounts, the method returns and leaves cbSoTK's existing
-            // items untouched. Items are only ever added here, never cleared, so calling it again
-            // repeats them.
+            // items untouched. Otherwise the items are cleared before being filled again.
             if (dtAccount == null || dtAccount.Rows.Count == 0)
             {
                 return;
@@ -240,6 +239,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
                     string sSoTK;
                     int index;
                     RadioGroupItem rgi;
+                    cbSoTK.Properties.Items.Clear();
                     foreach (DataRow row in dt.Rows)
                     {
                         string SoTKNganHang = row[BankAccount.ColumnsName.MaSoTaiKhoan.ToString()].ToString();
@@ -255,7 +255,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
                         }
                         sNganHang = sNganHang.Trim();
                         if (sNganHang.Length > 0 && sNganHang[sNganHang.Length - 1] == '-')
-                            sNganHang = sNganHang.Remove(sNganHang.LastIndexOf(" - "));
+                            sNganHang = sNganHang.Remove(sNganHang.LastIndexOf(" -"));
                         sNganHang = sNganHang.Trim();
 
                         sSoTK = row[BankAccount.ColumnsName.BankName.ToString()] + " - " + arrSoTK[arrSoTK.Length - 1].Trim();
@@ -330,6 +330,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
             if (dtBatchBank != null && dtBatchBank.Rows.Count > 0)
             {
                 string sValue;
+                cbTenNHTra.Properties.Items.Clear();
                 foreach (DataRow row in dtBatchBank.Rows)
                 {
                     
@@ -394,6 +395,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
                     // SaveInsert returning -1 is treated as a failed write.
                     if (objPayOrder.SaveInsert() == -1) return false;
                 }
+                else return false;
                 return true;
             }
             catch (Exception ex)
@@ -424,11 +426,11 @@ namespace DORMERIX.SOLTEVEX.TKhai
                 objPayOrder.DonViTra = txtDVTra.Text;
                 string text = cbSoTK.Text;                
 
-                // The paying account number is the text before the first hyphen of the chosen
+                // The paying account number is the text after the last hyphen of the chosen
                 // item. A text with no hyphen is taken whole.
                 string[] text2 = text.Split('-');
 
-                objPayOrder.SoTKTra = text2[0].ToString();
+                objPayOrder.SoTKTra = text2[text2.Length - 1].Trim();
                 objPayOrder.TenNganHangTra = cbTenNHTra.Text;
                 objPayOrder.MaNganHangTra = txtMaNH_Tra.Text;
                 objPayOrder.ChiNhanhNHTra = lueChiNhanhTra.Text;
