@@ -16,8 +16,8 @@ namespace DORMERIX.PRO.TTDVI.Ctr
             // so changes made in the dialog appear in the lookup.
             ButtonClick += (c, e) =>
             {
-                //bắt sự kiện nếu button index 1 thì show form đơn vị cấp trên
-                if (e.Button.Index == 1)
+                //bắt sự kiện nếu button index 0 thì show form đơn vị cấp trên
+                if (e.Button.Index == 0)
                 {
                     var frm = new frmDviCapTren()
                     {
@@ -37,6 +37,7 @@ namespace DORMERIX.PRO.TTDVI.Ctr
         {
             var query = new DonViCapTrenView() {MaSoThueDVi = MaSoThueDVi};
             var result = query.GetDataList<DonViCapTrenView>(new[] {"sp_TTDVi_Load_DVi_Cap_Tren"}, null);
+            Properties.DataSource = result;
             return base.InitData();
         }
 
