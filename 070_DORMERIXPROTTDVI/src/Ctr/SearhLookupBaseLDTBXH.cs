@@ -17,6 +17,7 @@ namespace DORMERIX.PRO.TTDVI.Ctr
     public class SearhLookupBaseLDTBXH : SearhLookupBaseDVi
     {
         public ComboBoxBaseDVi ControlTinh { get; set; }
+        private List<DORMERIX.TO.ServerUtil.QuanHuyen> qhAll;
         public SearhLookupBaseLDTBXH()
         {
             QueryPopUp += (o, e) =>
@@ -27,7 +28,7 @@ namespace DORMERIX.PRO.TTDVI.Ctr
 
                 try
                 {
-                    List<DORMERIX.TO.ServerUtil.QuanHuyen> qht = Properties.DataSource as List<DORMERIX.TO.ServerUtil.QuanHuyen>;
+                    List<DORMERIX.TO.ServerUtil.QuanHuyen> qht = qhAll ?? Properties.DataSource as List<DORMERIX.TO.ServerUtil.QuanHuyen>;
                     DORMERIX.TO.ServerUtil.QuanHuyen tinh = cbTinh.Tinh();
 
                     if (tinh != null)
@@ -94,6 +95,7 @@ namespace DORMERIX.PRO.TTDVI.Ctr
                 Properties.DisplayMember = "TENLDTBXH";
                 Properties.ValueMember = "MAQH";
                 Properties.DataSource = qhuyensColect;
+                qhAll = qhuyensColect;
 
                 DORMERIX.TO.ServerUtil.QuanHuyen sonidung = qhuyensColect.Where(c => c.MAQHTK == "99900").FirstOrDefault();
 
