@@ -16,6 +16,7 @@ namespace DORMERIX.PRO.TTDVI.Ctr
     public class SearhLookupBaseTHKE : SearhLookupBaseDVi
     {
         public ComboBoxBaseDVi ControlTinh { get; set; }
+        private List<DORMERIX.TO.ServerUtil.QuanHuyen> _allQuanHuyen;
         public SearhLookupBaseTHKE()
         {
             QueryPopUp += (o, e) =>
@@ -26,16 +27,15 @@ namespace DORMERIX.PRO.TTDVI.Ctr
 
                 try
                 {
-                    // This reads the current DataSource, so once narrowed, a later popup for
-                    // another province filters the already narrowed list and, finding no match,
-                    // keeps it.
-                    List<DORMERIX.TO.ServerUtil.QuanHuyen> qht = Properties.DataSource as List<DORMERIX.TO.ServerUtil.QuanHuyen>;
+                    // This starts from the full list loaded in InitData, so each popup filters
+                    // for the current province.
+                    List<DORMERIX.TO.ServerUtil.QuanHuyen> qht = _allQuanHuyen ?? Properties.DataSource as List<DORMERIX.TO.ServerUtil.QuanHuyen>;
                     DORMERIX.TO.ServerUtil.QuanHuyen tinh = cbTinh.Tinh();
 
                     if (tinh != null)
                     {
                         List<DORMERIX.TO.ServerUtil.QuanHuyen> lstQHS = qht.Where(c => c.MATINH == tinh.MATINH).ToList();
-                        // With no match the current list stays, rather than an empty one.
+                        // With no match the full list is shown, rather than an empty one.
                         if (lstQHS.Count() > 0)
                             qht = lstQHS;
                         // The counter is the 1-based position in the shown list; an empty MAQH
@@ -73,6 +73,7 @@ namespace DORMERIX.PRO.TTDVI.Ctr
 
             Properties.DisplayMember = "QUANHUYEN";
             Properties.ValueMember = "MAQH";
+            _allQuanHuyen = qhuyensColect;
             Properties.DataSource = qhuyensColect;
 
             return base.InitData();
