@@ -116,10 +116,11 @@ namespace DORMERIX.PRO.TTDVI.DB
         }
         return chiCucHaiQuanList.ToArray();
       }
-      catch
+      catch (Exception ex)
       {
         // Any failure, including a connection error, gives the same null as an empty table and is
-        // not logged.
+        // written to the log.
+        Log.WriteLog((object) this, MethodBase.GetCurrentMethod().Name, ex.Message);
         return (ChiCucHaiQuan[]) null;
       }
     }
