@@ -64,7 +64,8 @@ namespace DORMERIX.PRO.TTDVI.DB
                             table = sqlUtilities.OnLoadDataTable(strQuery);
                             if (table == null)
                             {
-                                // This return leaves the wait dialog open.
+                                // The wait dialog is closed before this return.
+                                Common.CloseWaitDialog();
                                 return false;
                             }
                             List<string> list2 = new List<string>();
@@ -107,7 +108,7 @@ namespace DORMERIX.PRO.TTDVI.DB
                                             // several columns are marked, the last one wins.
                                             if (!string.IsNullOrEmpty(update2.Column_Key.ToString()) && (update2.Column_Key.ToString().Trim() == "PRI"))
                                             {
-                                                str4 = "primary key(" + update2.Column_Name.ToString() + ")";
+                                                str4 = ",primary key(" + update2.Column_Name.ToString() + ")";
                                                 str5 = str5 + update2.Column_Name.ToString() + " " + update2.Column_Type.ToString() + " " + update2.Extra.ToString();
                                                 continue;
                                             }
@@ -181,14 +182,16 @@ namespace DORMERIX.PRO.TTDVI.DB
                     // The bundled script runs on every upgrade, whatever the earlier steps did,
                     // and its result is ignored.
                     string name2 = "DORMERIX.PRO.TTDVII.Style.mqlannphi.sql";
-                    Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(name2);
-                    StreamReader reader = new StreamReader(manifestResourceStream);
-                    // reader is never null after a constructor call; a missing resource makes the
-                    // constructor throw, and the catch below handles that.
-                    if (reader != null)
+                    using (Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(name2))
+                    using (StreamReader reader = new StreamReader(manifestResourceStream))
                     {
-                        string toSQL = reader.ReadToEnd();
-                        sqlUtilities.ExecuteNonQuery(toSQL);
+                        // reader is never null after a constructor call; a missing resource makes the
+                        // constructor throw, and the catch below handles that.
+                        if (reader != null)
+                        {
+                            string toSQL = reader.ReadToEnd();
+                            sqlUtilities.ExecuteNonQuery(toSQL);
+                        }
                     }
                     Common.CloseWaitDialog();
                     done = flag2;
@@ -248,10 +251,10 @@ namespace DORMERIX.PRO.TTDVI.DB
             document.XmlResolver = null;
             using (manifestResourceStream)
                 document.Load(manifestResourceStream);
-            // Each "connectstring" node at the document root is one column definition; each child
+            // Each "connectstring" node in the document is one column definition; each child
             // element is copied by name into a matching string property, and unknown names are
             // skipped.
-            foreach (XmlNode node in document.SelectNodes("connectstring"))
+            foreach (XmlNode node in document.SelectNodes("//connectstring"))
             {
                 ColumnUpdate item = new ColumnUpdate();
                 foreach (XmlNode node2 in node.ChildNodes)
