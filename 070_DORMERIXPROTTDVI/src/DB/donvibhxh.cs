@@ -86,6 +86,7 @@ namespace DORMERIX.PRO.TTDVI.DB
                 dt = donvibhxh.GetDataAnd();
                 // A null or empty result counts as not existing, which leads OnSave to insert.
                 if (dt == null || dt.Rows.Count == 0) return false;
+                this.ID = Convert.ToString(dt.Rows[0]["ID"]);
                 return true;
             }
             catch (Exception ex)
