@@ -81,13 +81,14 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
                                             }
                                             Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Information,
                                                 "Bạn đã đổi mật khẩu thành công. Đổi mật khẩu cho tài khoản " +
-                                                xtraTextEditNhapLaiMatKhauMoi.Text + " thành công");
+                                                SecondaryAccount.tenDangNhap + " thành công");
                                         }
                                         Common.CloseWaitDialog();
                                     }
                                 }
                                 catch (Exception ex)
                                 {
+                                    Common.CloseWaitDialog();
                                     Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
                                 }
                             }
