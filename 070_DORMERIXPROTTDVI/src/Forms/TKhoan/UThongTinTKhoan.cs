@@ -40,11 +40,13 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
 
         private void HlinkEdit_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
         {
-            frmThayDoiTTTK _frmDetail = new frmThayDoiTTTK();
-            TaiKhoanView taiKhoanView = new TaiKhoanView(TaiKhoanHTai);
-            _frmDetail.EventCreateCompleteHandle += _frmDetail_EventCreateCompleteHandle;
-            _frmDetail.View(taiKhoanView);
-            _frmDetail.ShowDialog();
+            using (frmThayDoiTTTK _frmDetail = new frmThayDoiTTTK())
+            {
+                TaiKhoanView taiKhoanView = new TaiKhoanView(TaiKhoanHTai);
+                _frmDetail.EventCreateCompleteHandle += _frmDetail_EventCreateCompleteHandle;
+                _frmDetail.View(taiKhoanView);
+                _frmDetail.ShowDialog();
+            }
         }
 
         private void _frmDetail_EventCreateCompleteHandle(TO.ServerUtil.TaiKhoan c)
