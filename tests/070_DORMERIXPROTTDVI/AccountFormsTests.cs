@@ -143,5 +143,24 @@ namespace Tests.P070_DORMERIXPROTTDVI
                 form.Close();
             }
         }
+
+        [Fact]
+        public void SubAccountFormRefusesAUserNameWithABadCharacterAfterTheFirst()
+        {
+            using (var form = new DORMERIX.PRO.TTDVI.Forms.TKhoan.frmTaiKhoanPhu())
+            {
+                var validate = form.GetType().GetMethod("ValidateData", BindingFlags.NonPublic | BindingFlags.Instance);
+                var userName = Field<TextEdit>(form, "txtUsername");
+                Field<TextEdit>(form, "txtPasswrod").Text = "secret1";
+                Field<TextEdit>(form, "txtName").Text = "Nguyen Van A";
+                Field<TextEdit>(form, "txtEmail").Text = "a@example.com";
+                Field<CheckEdit>(form, "chkHKD").Checked = true;
+                userName.Text = "ab_c";
+                Assert.False((bool)validate.Invoke(form, null));
+                Assert.NotEmpty(userName.ErrorText);
+                userName.Text = "user-1";
+                Assert.True((bool)validate.Invoke(form, null));
+            }
+        }
     }
 }

@@ -86,7 +86,7 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
             }
             else
             {
-                if (Regex.Match(txtUsername.Text, "^[^A-Za-z0-9\x20\x2D\x3B\x3F\x40\x5C]").Success)
+                if (Regex.Match(txtUsername.Text, "[^A-Za-z0-9\x20\x2D\x3B\x3F\x40\x5C\x5C]").Success)
                 {
                     txtUsername.ErrorText = "Tên đăng nhập không thỏa mãn mẫu.";
                     return false;
@@ -201,6 +201,8 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
                 return;
             }
             Common.WaitDialog("Đang cập nhật thông tin...");
+            try
+            {
             UTKhoanPhu.hoTen = txtName.Text;
             UTKhoanPhu.email = txtEmail.Text;
             UTKhoanPhu.programId = (chkHKD.Checked == true ? "1000184962916" : chkCaNhan.Checked ? "1000180000454" : chkTapThe.Checked ? "1000184962928" : chkDoanhNghiep.Checked ? "1000181470850" : null);
@@ -216,7 +218,11 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
                 { evCreateCompleteHandle(); }
                 Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Information, "Cập nhật thông tin thành công!");
             }
-            Common.CloseWaitDialog();
+            }
+            finally
+            {
+                Common.CloseWaitDialog();
+            }
         }
 
         #region Designer
