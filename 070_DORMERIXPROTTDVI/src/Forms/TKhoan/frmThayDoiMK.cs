@@ -121,6 +121,8 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
                 {
                     int num;
                     DORMERIX.TO.Commons.Common.WaitDialog(ResourceStrings.StringTable.lm7jvRSsQ(50878));
+                    try
+                    {
                     DORMERIX.TO.ServerUtil.Account account = new DORMERIX.TO.ServerUtil.Account();
                     num = account.ChangePwd(this.TenDangNhap, DORMERIX.TO.Security.Security.EncrypMD5(this.txtMatKhauCu.Text), DORMERIX.TO.Security.Security.EncrypMD5(this.txtMatKhauMoi.Text));
                     switch (num)
@@ -145,7 +147,11 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
                             DORMERIX.TO.Commons.Common.CallMsgBox(MessageBoxButtons.OK, ResourceStrings.StringTable.lm7jvRSsQ(51014));
                             break;
                     }
-                    DORMERIX.TO.Commons.Common.CloseWaitDialog();
+                    }
+                    finally
+                    {
+                        DORMERIX.TO.Commons.Common.CloseWaitDialog();
+                    }
                 }
             }
             catch (Exception exception)
@@ -283,7 +289,7 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
             this.labelControl1.Text = ResourceStrings.StringTable.lm7jvRSsQ(51380);
             this.txtMatKhauCu.Location = new Point(180, 0x32);
             this.txtMatKhauCu.Name = ResourceStrings.StringTable.lm7jvRSsQ(51414);
-            this.txtMatKhauCu.Properties.MaxLength = 0x17;
+            this.txtMatKhauCu.Properties.MaxLength = 30;
             this.txtMatKhauCu.Properties.PasswordChar = '*';
             this.txtMatKhauCu.Size = new Size(0xa7, 20);
             this.txtMatKhauCu.TabIndex = 0;
