@@ -66,15 +66,21 @@ namespace DORMERIX.PRO.TTDVI.Forms
         /// </summary>
         public void Clear()
         {
-            xscTTinNguoiKy.Controls.Clear();
+            XoaHetNguoiKy();
             if (xscTTinNguoiKy.Controls.Count == 0)
             {
                 AddNguoiKyAnh(new TTinNguoiKyViewer());
             }
         }
+        private void XoaHetNguoiKy()
+        {
+            List<Control> ds = xscTTinNguoiKy.Controls.Cast<Control>().ToList();
+            xscTTinNguoiKy.Controls.Clear();
+            foreach (Control c in ds) c.Dispose();
+        }
         public void OnView(TTinCongTyViewer cty)
         {
-            xscTTinNguoiKy.Controls.Clear();
+            XoaHetNguoiKy();
             if (cty != null)
             {
                 if (cty.TTinNguoiKy != null && cty.TTinNguoiKy.Count > 0)
@@ -171,6 +177,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             { ID = (u.Tag as string) };
             if (!string.IsNullOrEmpty(v.ID)) v.DeleteBy(new string[] { "ID" });
             xscTTinNguoiKy.Controls.RemoveAt(xscTTinNguoiKy.Controls.Count - 1);
+            u.Dispose();
             if (xscTTinNguoiKy.Controls.Count == 0) AddNguoiKyAnh(new TTinNguoiKyViewer());
         }
 
@@ -218,6 +225,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                     c.DeleteBy(new string[] { "ID" });
 
                 xscTTinNguoiKy.Controls.Remove(r);
+                BeginInvoke(new Action(r.Dispose));
             };
 
             return r;
