@@ -96,9 +96,17 @@ namespace DORMERIX.PRO.TTDVI.Forms
             lblCount.Text = string.Format("Có {0} người dùng", listControl.Controls.Count);
         }
 
+        private void ClearList()
+        {
+            List<Control> old = listControl.Controls.Cast<Control>().ToList();
+            listControl.Controls.Clear();
+            foreach (Control c in old)
+                c.Dispose();
+        }
+
         public void Clear()
         {
-            listControl.Controls.Clear();
+            ClearList();
             // Always true after Clear, so this always adds one blank entry.
             if (listControl.Controls.Count == 0)
             {
@@ -108,7 +116,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
 
         public void OnView(TTinCongTyViewer cty)
         {
-            listControl.Controls.Clear();
+            ClearList();
             if (cty != null)
             {
                 TTinCongTyView2016 c = cty as TTinCongTyView2016;
