@@ -48,7 +48,8 @@ namespace DORMERIX.PRO.TTDVI.Forms
         /// <summary>
         /// The same flag drives KyDuyet in GetForSave, so hiding the link changes the saved record.
         /// </summary>
-        public bool UKyTat { get => linkResetPwd.Visible; set => linkResetPwd.Visible = value; }
+        public bool UKyTat { get => uKyTat; set => linkResetPwd.Visible = uKyTat = value; }
+        private bool uKyTat = true;
 
         public string UTieuDe { get => lblGroup1.Text; set => lblGroup1.Text = value; }
 
@@ -84,7 +85,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
         public void Clear()
         {
             NguoiKyViewer = null;
-            UHoTen = UEmail = "";
+            UHoTen = UEmail = UChucDanh = "";
         }
         public DORMERIX.PRO.TTDVI.DB.ThongTinNguoiKy GetForSave(DORMERIX.PRO.TTDVI.Viewer.TTinCongTyViewer v)
         {
@@ -186,6 +187,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             }
             catch (Exception ex)
             {
+                DORMERIX.TO.Commons.Common.CloseWaitDialog();
                 DORMERIX.TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 return null;
             }
