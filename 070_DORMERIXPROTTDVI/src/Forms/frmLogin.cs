@@ -155,7 +155,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                 if (!value)
                 {
                     reTry += 1;
-                    CheckLoginWithFingerPrint(ref reTry);
+                    value = CheckLoginWithFingerPrint(ref reTry);
                 }
             }
 
@@ -276,6 +276,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             catch (Exception ex)
             {
                 Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, "Không thể kết nối máy chủ. Vui lòng chờ trong giây lát để thử lại");
                 return false;
             }
         }
@@ -329,6 +330,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             frmChangeServerDatabase frm = new frmChangeServerDatabase();
 
             frm.ShowDialog(this);
+            frm.Dispose();
         }
 
         private void linkIPTinhToan_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
@@ -336,6 +338,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             frmSvrIP frm = new frmSvrIP();
 
             frm.ShowDialog(this);
+            frm.Dispose();
         }
 
         private void linkForgotMK_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
@@ -343,6 +346,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             frmForgotpwd frm = new frmForgotpwd();
 
             frm.ShowDialog(this);
+            frm.Dispose();
         }
 
         #endregion
