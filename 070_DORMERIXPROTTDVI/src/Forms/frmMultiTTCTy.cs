@@ -234,8 +234,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
         {
             if (DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, "Quý khách có muốn nạp lại dữ liệu không?") == DialogResult.No)
                 return;
-            ucRepoCty.DataSource = new List<TTinCongTyViewerV2>() { new TTinCongTyViewerV2() };
-            ucRepoCty.RefreshData();
+            ListREfresh();
 
         }
         #endregion  Hêt Hàm refresh 
@@ -794,7 +793,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                 }
                 else
                 {
-                    return accountDigi;
+                    return null;
                 }
 
             }
@@ -1002,6 +1001,11 @@ namespace DORMERIX.PRO.TTDVI.Forms
 
         private void bgWorker_DoWork(object sender, DoWorkEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new DoWorkEventHandler(bgWorker_DoWork), sender, e);
+                return;
+            }
             bool abret = true;
             foreach (TTinCongTyViewerV2 c in ucRepoCty.DataSource)
             {
