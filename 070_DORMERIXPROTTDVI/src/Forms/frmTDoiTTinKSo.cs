@@ -117,7 +117,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
         public TKhoanKyso GetForSave()
         {
             // The edits are written into the selected object itself, so the same instance in
-            // TaiKhoans and in the combo box is changed even if the server update then fails.
+            // TaiKhoans and in the combo box is changed; AcceptForm restores it if the update fails.
             if (TaiKhoanChon == null) return null;
             TaiKhoanChon.dienThoai = txtTelephone.Text;
             TaiKhoanChon.email = txtEMail.Text;
@@ -185,8 +185,23 @@ namespace DORMERIX.PRO.TTDVI.Forms
             if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, "Bạn có chắc chắc muốn lưu?") == DialogResult.No) return;
             var ws = new Account();
             int result = 0;
+            var old = TaiKhoanChon;
+            string oldPhone = old.dienThoai, oldMail = old.email, oldName = old.ten, oldLoaiKy = old.loaiKy;
             var t = GetForSave();
-            result = ws.DigiAccountUpdate(t);
+            try
+            {
+                result = ws.DigiAccountUpdate(t);
+            }
+            finally
+            {
+                if (result <= 0)
+                {
+                    old.dienThoai = oldPhone;
+                    old.email = oldMail;
+                    old.ten = oldName;
+                    old.loaiKy = oldLoaiKy;
+                }
+            }
             if (result > 0)
             {
                 // The event is raised before the success message and Close, and only when the
