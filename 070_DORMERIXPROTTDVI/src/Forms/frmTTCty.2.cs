@@ -145,7 +145,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                     ctrlList.Add(new BindingControl(ControlTTBoSung50, Common.PROPERTY_NAME_TTHUE, Common.PROPERTY_SIGNATURE_TTBS50));
                     ctrlList.Add(new BindingControl(ControlTTBoSung51, Common.PROPERTY_NAME_TTHUE, Common.PROPERTY_SIGNATURE_TTBS51));
                     ctrlList.Add(new BindingControl(ControlTTBoSung52, Common.PROPERTY_NAME_TTCOQUAN, Common.PROPERTY_SIGNATURE_TTBS52));
-                    ctrlList.Add(new BindingControl(ControlTTBoSung53, Common.PROPERTY_NAME_TTCOQUAN, Common.PROPERTY_SIGNATURE_TTBS52));
+                    ctrlList.Add(new BindingControl(ControlTTBoSung53, Common.PROPERTY_NAME_TTCOQUAN, Common.PROPERTY_SIGNATURE_TTBS53));
                     ctrlList.Add(new BindingControl(ControlTTBoSung54, Common.PROPERTY_NAME_TTCTY, Common.PROPERTY_SIGNATURE_TTBS54));
                     ctrlList.Add(new BindingControl(ControlTTBoSung55, Common.PROPERTY_NAME_TTDANGKY2, Common.PROPERTY_SIGNATURE_TTBS55));
 

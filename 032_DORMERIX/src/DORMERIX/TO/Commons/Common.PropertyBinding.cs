@@ -89,6 +89,7 @@ namespace DORMERIX.TO.Commons
         public const string PROPERTY_SIGNATURE_TTBS50 = "TTBS50";
         public const string PROPERTY_SIGNATURE_TTBS51 = "TTBS51";
         public const string PROPERTY_SIGNATURE_TTBS52 = "TTBS52";
+        public const string PROPERTY_SIGNATURE_TTBS53 = "TTBS53";
         public const string PROPERTY_SIGNATURE_TTBS54 = "TTBS54";
         public const string PROPERTY_SIGNATURE_TTBS55 = "TTBS55";
         public const string PROPERTY_SIGNATURE_TTBS56 = "TTBS56";
