@@ -100,8 +100,8 @@ namespace DORMERIX.PRO.TTDVI.Forms
                             if (TaoTKKySo(cty))
                             { 
                             } // Tạo tài khoản
-                            // The wait dialog is closed on the next step only; if cnfgCtrl.Save
-                            // throws, the catch below logs and reports MSG044 without closing it.
+                            // The wait dialog is closed on the next step; if cnfgCtrl.Save
+                            // throws, the catch below closes it, logs and reports MSG044.
                             Common.WaitDialog("Đang lưu chữ ký số...");
                             cnfgCtrl.Save(cty as TTinCongTyView2016);
                             Common.CloseWaitDialog();
@@ -122,6 +122,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             catch (Exception exx)
             {
                 DORMERIX.TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, exx.Message);
+                Common.CloseWaitDialog();
                 Common.CallMsgBox(MessageBoxButtons.OK, _MessageBox.MSG044);
                 return false;
             }
@@ -536,6 +537,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             // The company list is reloaded only when the import dialog reports success.
             f.EventImportVNTaxComplete += new frmImportVNTAX.ImportVNTaxCompleteHandle(frmImportVNTax_EventImportVNTaxComplete);
             f.ShowDialog();
+            f.Dispose();
             return true;
         }
 
@@ -595,7 +597,11 @@ namespace DORMERIX.PRO.TTDVI.Forms
                 {
                     Program.ChangePasswod(txtUltaxMK.Text);
                 }
-                catch { }
+                catch (Exception exx)
+                {
+                    DORMERIX.TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, exx.Message);
+                    Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, exx.Message);
+                }
             }
         }
 
