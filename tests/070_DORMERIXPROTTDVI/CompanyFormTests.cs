@@ -119,5 +119,28 @@ namespace Tests.P070_DORMERIXPROTTDVI
                 Application.ThreadException -= caught;
             }
         }
+
+        [Fact]
+        public void AWardNameNotInTheListKeepsNoEarlierWardCode()
+        {
+            using (frmTTCty form = frmTTCty.GetInstance())
+            {
+                form.KhongSuDungTKhoan = true;
+                form.Show();
+                Application.DoEvents();
+                var company = (TTinCongTyViewer)typeof(frmTTCty).GetField("cty", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                var ward = Find<Control>(form, "lTj7p4EHEo") as ComboBoxEdit;
+                ward.Properties.Tag = new System.Collections.Generic.List<DORMERIX.TO.ServerUtil.PhuongXa> { new DORMERIX.TO.ServerUtil.PhuongXa { MA = "00001", TEN = "Phuong A" } };
+                var changed = typeof(frmTTCty).GetMethod("cboXaPhuong_SelectedValueChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                ward.Text = "Phuong A";
+                changed.Invoke(form, new object[] { ward, System.EventArgs.Empty });
+                Assert.Equal("00001", company.MaPhuongXa);
+                ward.Text = "Phuong Moi";
+                changed.Invoke(form, new object[] { ward, System.EventArgs.Empty });
+                Assert.Equal("Phuong Moi", company.TenPhuongXa);
+                Assert.Null(company.MaPhuongXa);
+                form.Close();
+            }
+        }
     }
 }

@@ -111,10 +111,11 @@ namespace DORMERIX.PRO.TTDVI.Forms
             {
                 cty.TenPhuongXa = lTj7p4EHEo.Text;
                 // Matching is by display text, so if two wards share a name the first one's code
-                // wins; if none matches, the ward name is still stored but MaPhuongXa and the
-                // editor's Tag keep their earlier values.
+                // wins; if none matches, the typed name is kept and MaPhuongXa and the editor's
+                // Tag are cleared, so no earlier ward's code stays with it.
                 var t = cties.Where(c => c.TEN == lTj7p4EHEo.Text);
                 if (t.Count() > 0) lTj7p4EHEo.Tag = cty.MaPhuongXa = t.First().MA;
+                else lTj7p4EHEo.Tag = cty.MaPhuongXa = null;
             }
         }
 
@@ -310,8 +311,8 @@ namespace DORMERIX.PRO.TTDVI.Forms
             if (e.Button.Index == 1)
             {
                 frmMdvi f = new frmMdvi();
-                // Throws if the insurance-agency combo has no value.
-                f.MaCoQuanJALRERO = f807feHgeE.EditValue.ToString();
+                // An empty insurance-agency combo passes an empty string.
+                f.MaCoQuanJALRERO = Convert.ToString(f807feHgeE.EditValue);
                 f.MST = FjJXZLLhhR.Text;
                 f.FormClosing += frmMdvi_FormClosing;
                 f.ShowDialog();
