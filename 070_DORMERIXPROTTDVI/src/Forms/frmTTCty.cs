@@ -91,7 +91,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             // folder sits at the root of the drive the application starts from.
             if (this.nbTKhoanKySo.PageVisible)
             {
-                this.nbProxy.FolderLocation = Path.Combine(Path.GetPathRoot(Application.StartupPath), @"\nhatkybaoloi");
+                this.nbProxy.FolderLocation = Path.Combine(Path.GetPathRoot(Application.StartupPath), @"nhatkybaoloi");
                 this.nbProxy.OnLoad();
             }
             DORMERIX.PRO.TTDVI.DB.Daily dao = new Daily();
@@ -464,8 +464,8 @@ namespace DORMERIX.PRO.TTDVI.Forms
             }
             catch (Exception ex)
             {
-                // Errors are only logged here, so the wait dialog opened above stays open when an
-                // exception is thrown.
+                // Errors are only logged here; the wait dialog opened above is closed first.
+                Common.CloseWaitDialog();
                 DORMERIX.TO.Commons.Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
             }
         }
