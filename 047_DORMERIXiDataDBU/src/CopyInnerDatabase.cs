@@ -83,6 +83,12 @@ namespace DORMERIX.iData.DBU
                     TempTotalTable = 0;
 
                     int retInsert = InsertMasterTable(allTables, ConnectionDestination);
+                    if (retInsert < 0)
+                    {
+                        if (EventCopyComplete != null)
+                            EventCopyComplete(CompleteState.Failed);
+                        return false;
+                    }
                 }
 
                 if (EventCopyComplete != null)
