@@ -113,7 +113,7 @@ namespace DORMERIX.ILicense
                     throw new Exception("noname");
                 }
 
-                string[] values = vl.Split(new char[] {'&'});
+                string[] values = vl.Split(new string[] { "-&-" }, StringSplitOptions.None);
                 string colums = values[0];
                 string data = values[1];
 
@@ -126,7 +126,7 @@ namespace DORMERIX.ILicense
                     throw new Exception("noname"); 
                 }
 
-                    string[] datarows = data.Split(new char[] { '#' });
+                    string[] datarows = data.Split(new string[] { "-#-" }, StringSplitOptions.None);
 
                     if (datarows == null || datarows.Length == 0)
                     {
@@ -438,7 +438,7 @@ namespace DORMERIX.ILicense
                 if (fileName == null || fileName == "")
                     return null;
 
-                FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read);
+                FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 MD5 md5 = new MD5CryptoServiceProvider();
                 byte[] fileData = md5.ComputeHash(fs);
 
@@ -583,8 +583,11 @@ namespace DORMERIX.ILicense
             {
                 string _exportFileName = filename;
                 string _directory = Path.GetDirectoryName(_exportFileName);
-                DirectoryInfo dinfo = new DirectoryInfo(_directory);
-                if (!dinfo.Exists) dinfo.Create();
+                if (!string.IsNullOrEmpty(_directory))
+                {
+                    DirectoryInfo dinfo = new DirectoryInfo(_directory);
+                    if (!dinfo.Exists) dinfo.Create();
+                }
 
                 using (System.IO.FileStream filesaveSetting = new FileStream(_exportFileName, FileMode.Create, FileAccess.Write))
                 {
@@ -676,12 +679,16 @@ namespace DORMERIX.ILicense
                         {
                             try
                             {
-                                object tempval = Convert.ChangeType(dr[prop.Name],
-                                                                   prop.PropertyType);
+                                Type _pt = Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType;
+                                object tempval = _pt.IsEnum ? Enum.Parse(_pt, dr[prop.Name].ToString())
+                                    : _pt == typeof(Guid) ? new Guid(dr[prop.Name].ToString())
+                                    : Convert.ChangeType(dr[prop.Name],
+                                                                   _pt);
                                 prop.SetValue(inst, tempval, null);
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                Log.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
                             }
                         }
                     }
@@ -711,8 +718,10 @@ namespace DORMERIX.ILicense
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+                throw;
             }
         }
 
@@ -760,7 +769,7 @@ namespace DORMERIX.ILicense
                         {
                             try
                             {
-                                object tempval = Convert.ChangeType(fieldnode.InnerXml, tPTPT.PropertyType);
+                                object tempval = Convert.ChangeType(fieldnode.InnerText, tPTPT.PropertyType);
                                 tPTPT.SetValue(inst, tempval, null);
                             }
                             catch

@@ -563,7 +563,7 @@ namespace DORMERIX.ILicense.Common
                         {
                             try
                             {
-                                object value = System.Convert.ChangeType(fieldNode.InnerXml, property.PropertyType);
+                                object value = System.Convert.ChangeType(fieldNode.InnerText, property.PropertyType);
                                 property.SetValue(obj, value, null);
                             }
                             catch
