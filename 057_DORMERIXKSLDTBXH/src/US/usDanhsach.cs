@@ -745,14 +745,15 @@ namespace DORMERIX.KS.LDTBXH.US
         {
             // The IsBusy check skips a refresh while the previous one is still running. The timer
             // ticks also come through here, so they cannot start a second run at the same time.
-            if (!bgwRun.IsBusy) bgwRun.RunWorkerAsync();
+            if (!bgwRun.IsBusy) bgwRun.RunWorkerAsync(dtSources == null ? null : dtSources.Copy());
         }
         private void bgwRun_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             // Runs on a worker thread and works on a copy, so the table bound to the grid is not
             // edited from that thread.
-            if (dtSources == null) return;
-            OnModify(dtSources.Copy());
+            DataTable copy = e.Argument as DataTable;
+            if (copy == null) return;
+            OnModify(copy);
         }
     }
 }
