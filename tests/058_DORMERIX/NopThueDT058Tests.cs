@@ -1,5 +1,8 @@
+using System.ComponentModel;
 using System.IO;
+using System.Reflection;
 using DORMERIX.KS.NopThueDT;
+using DORMERIX.TO.ServerUtil.NTDT.CT;
 using Xunit;
 
 namespace Tests.NopThueDT058
@@ -26,6 +29,20 @@ namespace Tests.NopThueDT058
                 f.Show();
                 f.Close();
             }
+        }
+
+        // A transaction SendFiles marked as sent is passed on to listeners as sent (1).
+        [Fact]
+        public void SendReport_SentTransactionIsPassedOnAsSent()
+        {
+            int state = 0;
+            using (var form = new frmSendReport())
+            {
+                form.SendingReport = (tk, s) => state = s;
+                typeof(frmSendReport).GetMethod("bgwSending_ProgressChanged", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { form, new ProgressChangedEventArgs(1, new TTinGDich { tinhTrangCTu = NodeNames.node_status_sent }) });
+            }
+            Assert.Equal(1, state);
         }
     }
 }

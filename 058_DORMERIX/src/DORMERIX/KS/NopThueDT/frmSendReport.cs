@@ -256,8 +256,8 @@ namespace DORMERIX.KS.NopThueDT
         #region Main Thread for Send Reports
 
         /// <summary>
-        /// Runs on the worker thread. Returns 1 on success, -2 if verification fails, -3 or -1 if
-        /// sending fails, and -1 on an exception. UI updates go through ReportProgress codes only.
+        /// Runs on the worker thread. Returns 1 on success, -2 if verification fails, -3 if sending
+        /// fails, and -1 on an exception. UI updates go through ReportProgress codes only.
         /// </summary>
         public int InitFiles()
         {
@@ -374,9 +374,8 @@ namespace DORMERIX.KS.NopThueDT
                 PDFTech.PDFDocument document = new PDFTech.PDFDocument(stream);
                 document.LoadPdf(path, (string)null);
                 PDFTech.PDFControl control = document.AcroForm.Fields[PDConstants.Id_Pharse_1];
-                if (control == null)
-                    return null;
-                id = (control as PDFTech.PDFEdit).Text;
+                if (control != null)
+                    id = (control as PDFTech.PDFEdit).Text;
             }
             catch (Exception ex)
             {
@@ -518,7 +517,7 @@ namespace DORMERIX.KS.NopThueDT
         /// <summary>
         /// Sends the transactions in list order and stops at the first one the server rejects.
         /// Transactions already sent keep their saved state, so a partial batch can remain. Returns
-        /// 1, -3 on rejection, or -1 on an exception.
+        /// 1, or -3 on rejection or an exception.
         /// </summary>
         private int SendFiles()
         {
@@ -567,7 +566,7 @@ namespace DORMERIX.KS.NopThueDT
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 bgwSending.ReportProgress(noOfDone, -3);
-                return -1;
+                return -3;
             }
         }
         #endregion
