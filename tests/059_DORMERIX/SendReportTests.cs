@@ -1,6 +1,9 @@
+using System.ComponentModel;
 using System.IO;
 using System.Reflection;
+using DORMERIX.KS.OBLATIX;
 using DORMERIX.KS.OBLATIX.US;
+using DORMERIX.TO.ServerUtil;
 using Xunit;
 
 namespace Tests.P059_DORMERIX
@@ -32,6 +35,20 @@ namespace Tests.P059_DORMERIX
             {
                 File.Delete(file);
             }
+        }
+
+        // A report the service took (status 3) is passed on to listeners as sent (1).
+        [Fact]
+        public void SentReportIsPassedOnAsSent()
+        {
+            int state = 0;
+            using (var form = new frmSendReport())
+            {
+                form.SendingReport = (tk, s) => state = s;
+                typeof(frmSendReport).GetMethod("backgroundWorker1_ProgressChanged", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { form, new ProgressChangedEventArgs(1, new TTHoSoOblatix { tinhTrang = 3 }) });
+            }
+            Assert.Equal(1, state);
         }
     }
 }

@@ -642,7 +642,7 @@ namespace DORMERIX.KS.OBLATIX
             {
                 DORMERIX.TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 backgroundWorker1.ReportProgress(i, -3);
-                return -1;
+                return -3;
             }
 
             #endregion
