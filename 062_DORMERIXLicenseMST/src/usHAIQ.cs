@@ -283,13 +283,18 @@ namespace DORMERIX.LicenseMST
             // Inserts a dash after the tenth character, e.g. "0123456789001" becomes
             // "0123456789-001". A code that already contains a dash is left as it is.
             if (masothue.Length > 10 && !masothue.Contains("-")) masothue = masothue.Substring(0, 10) + "-" + masothue.Substring(10, Math.Min(3, masothue.Length - 10));
-            // If this call throws, the worker ends with an error, dtDanhSachKey stays null and the
-            // completed handler leaves the labels blank.
+            // If this call throws, the worker ends with an error, which the completed handler
+            // shows.
             dtDanhSachKey = wsWeb.getDanhSachKeyAdv(drChung["Tendndangnhap"].ToString(), "", userLogin, "", "", "", "", drChung["Phanhe"].ToString(), drChung["Loaihd"].ToString(), -99, masothue);
         }
 
         private void bgwLoadKey_RunWorkerCompleted(object e, RunWorkerCompletedEventArgs o)
         {
+            if (o.Error != null)
+            {
+                XtraMessageBox.Show(o.Error.Message);
+                return;
+            }
             // Only the first returned row is shown; any other rows are ignored.
             if (dtDanhSachKey != null && dtDanhSachKey.Rows.Count > 0)
             {

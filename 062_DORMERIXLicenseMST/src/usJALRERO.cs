@@ -7,6 +7,7 @@ namespace DORMERIX.LicenseMST
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
     using System.Runtime.CompilerServices;
+    using System.Security;
 
     public class usJALRERO : System.Windows.Forms.UserControl
     {
@@ -261,8 +262,7 @@ namespace DORMERIX.LicenseMST
         {
             try
             {
-                // With no company row, only the closing tag is appended, so strXML ends with a
-                // close tag and no matching open tag.
+                // With no company row, nothing is appended.
                 if (dtCongTy != null && dtCongTy.Rows.Count > 0)
                 {
                     // Only the first company row is used.
@@ -272,10 +272,9 @@ namespace DORMERIX.LicenseMST
                     string taikhoan = drCongTy["TAIKHOAN"].ToString();
                     string masothueout = masothue;
                     // Same 10 + 3 split as in the worker, e.g. "0101234567001" becomes
-                    // "0101234567-001"; a code of 11 or 12 characters throws, and the catch below
-                    // then swallows it and strXML is left unclosed.
-                    if (masothue.Length > 10)
-                        masothueout = masothue.Substring(0, 10) + "-" + masothue.Substring(10, 3);
+                    // "0101234567-001"; a code that already contains a dash is left as it is.
+                    if (masothue.Length > 10 && !masothue.Contains("-"))
+                        masothueout = masothue.Substring(0, 10) + "-" + masothue.Substring(10, Math.Min(3, masothue.Length - 10));
                     string tencongty = drCongTy["TENCONGTY"].ToString();
                     string diachi = drCongTy["DIACHI"].ToString();
                     string nguoilienhe = drCongTy["NGUOILIENHE"].ToString();
@@ -287,31 +286,31 @@ namespace DORMERIX.LicenseMST
                     strXML += "<DLieu>";
                     strXML += "<Dong>";
                     strXML += "<Ten>TenDN</Ten>";
-                    strXML = strXML + "<GiaTri>" + tencongty + "</GiaTri>";
+                    strXML = strXML + "<GiaTri>" + SecurityElement.Escape(tencongty) + "</GiaTri>";
                     strXML += "</Dong>";
                     strXML += "<Dong>";
                     strXML += "<Ten>MaSoThue</Ten>";
-                    strXML = strXML + "<GiaTri>" + masothue + "</GiaTri>";
+                    strXML = strXML + "<GiaTri>" + SecurityElement.Escape(masothue) + "</GiaTri>";
                     strXML += "</Dong>";
                     strXML += "<Dong>";
                     strXML += "<Ten>DiaChi</Ten>";
-                    strXML = strXML + "<GiaTri>" + diachi + "</GiaTri>";
+                    strXML = strXML + "<GiaTri>" + SecurityElement.Escape(diachi) + "</GiaTri>";
                     strXML += "</Dong>";
                     strXML += "<Dong>";
                     strXML += "<Ten>NguoiLienHe</Ten>";
-                    strXML = strXML + "<GiaTri>" + nguoilienhe + "</GiaTri>";
+                    strXML = strXML + "<GiaTri>" + SecurityElement.Escape(nguoilienhe) + "</GiaTri>";
                     strXML += "</Dong>";
                     strXML += "<Dong>";
                     strXML += "<Ten>DienThoai</Ten>";
-                    strXML = strXML + "<GiaTri>" + dienthoai + "</GiaTri>";
+                    strXML = strXML + "<GiaTri>" + SecurityElement.Escape(dienthoai) + "</GiaTri>";
                     strXML += "</Dong>";
                     strXML += "<Dong>";
                     strXML += "<Ten>NguoiLienHe</Ten>";
-                    strXML = strXML + "<GiaTri>" + nguoilienhe + "</GiaTri>";
+                    strXML = strXML + "<GiaTri>" + SecurityElement.Escape(nguoilienhe) + "</GiaTri>";
                     strXML += "</Dong>";
                     strXML += "<Dong>";
                     strXML += "<Ten>Email</Ten>";
-                    strXML = strXML + "<GiaTri>" + email + "</GiaTri>";
+                    strXML = strXML + "<GiaTri>" + SecurityElement.Escape(email) + "</GiaTri>";
                     strXML += "</Dong>";
                     strXML += "</DLieu>";
                     // The second DLieu block is written only for LOAIHINH "406". The values read
@@ -331,35 +330,35 @@ namespace DORMERIX.LicenseMST
                         strXML += "<DLieu>";
                         strXML += "<Dong>";
                         strXML += "<Ten>TenND</Ten>";
-                        strXML = strXML + "<GiaTri>" + TenND + "</GiaTri>";
+                        strXML = strXML + "<GiaTri>" + SecurityElement.Escape(TenND) + "</GiaTri>";
                         strXML += "</Dong>";
                         strXML += "<Dong>";
                         strXML += "<Ten>ChucVu</Ten>";
-                        strXML = strXML + "<GiaTri>" + ChucVu + "</GiaTri>";
+                        strXML = strXML + "<GiaTri>" + SecurityElement.Escape(ChucVu) + "</GiaTri>";
                         strXML += "</Dong>";
                         strXML += "<Dong>";
                         strXML += "<Ten>SoDT</Ten>";
-                        strXML = strXML + "<GiaTri>" + SoDT + "</GiaTri>";
+                        strXML = strXML + "<GiaTri>" + SecurityElement.Escape(SoDT) + "</GiaTri>";
                         strXML += "</Dong>";
                         strXML += "<Dong>";
                         strXML += "<Ten>NguoiLienHe</Ten>";
-                        strXML = strXML + "<GiaTri>" + SoFax + "</GiaTri>";
+                        strXML = strXML + "<GiaTri>" + SecurityElement.Escape(SoFax) + "</GiaTri>";
                         strXML += "</Dong>";
                         strXML += "<Dong>";
                         strXML += "<Ten>SoFax</Ten>";
-                        strXML = strXML + "<GiaTri>" + Email + "</GiaTri>";
+                        strXML = strXML + "<GiaTri>" + SecurityElement.Escape(Email) + "</GiaTri>";
                         strXML += "</Dong>";
                         strXML += "<Dong>";
                         strXML += "<Ten>DiaChi</Ten>";
-                        strXML = strXML + "<GiaTri>" + SoHdong + " (" + NgayHdongP2 + ", " + NgayHdongP3 + ", " + NgayHdong + ")</GiaTri>";
+                        strXML = strXML + "<GiaTri>" + SecurityElement.Escape(SoHdong + " (" + NgayHdongP2 + ", " + NgayHdongP3 + ", " + NgayHdong + ")") + "</GiaTri>";
                         strXML += "</Dong>";
                         strXML += "<Dong>";
                         strXML += "<Ten>NgayHD</Ten>";
-                        strXML = strXML + "<GiaTri>" + NgayTao + "</GiaTri>";
+                        strXML = strXML + "<GiaTri>" + SecurityElement.Escape(NgayTao) + "</GiaTri>";
                         strXML += "</Dong>";
                         strXML += "<Dong>";
                         strXML += "<Ten>NgayTao</Ten>";
-                        strXML = strXML + "<GiaTri>" + NgayTao + "</GiaTri>";
+                        strXML = strXML + "<GiaTri>" + SecurityElement.Escape(NgayTao) + "</GiaTri>";
                         strXML += "</Dong>";
                         strXML += "</DLieu>";
                     }
@@ -412,9 +411,9 @@ namespace DORMERIX.LicenseMST
                         string NgayBDH = drCongTy["NGAYHANDAU"].ToString();
                         string NgayKTH = drCongTy["NGAYHANCUOI"].ToString();
                     }
+                    // Any exception above is swallowed, and this closing tag is then never appended.
+                    strXML += "</TTinXuatHDonDORMERIX>";
                 }
-                // Any exception above is swallowed, and this closing tag is then never appended.
-                strXML += "</TTinXuatHDonDORMERIX>";
             }
             catch (Exception)
             {
@@ -427,6 +426,11 @@ namespace DORMERIX.LicenseMST
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void backgroundWorker1_RunWorkerCompleted(object e, RunWorkerCompletedEventArgs o)
         {
+            if (o.Error != null)
+            {
+                XtraMessageBox.Show(o.Error.Message);
+                return;
+            }
             // With no row returned, the labels keep the empty text that setData gave them. Only
             // the first row is shown when several keys match.
             if (dtKey != null && dtKey.Rows.Count > 0)
@@ -484,10 +488,10 @@ namespace DORMERIX.LicenseMST
             string masothue = dr["MASOTHUE"].ToString();
             string masothueout = masothue;
             // Splits a tax code longer than 10 characters as first ten, dash, next three, e.g.
-            // "0101234567001" becomes "0101234567-001". A code of 11 or 12 characters throws here,
-            // because Substring(10, 3) needs at least 13 characters.
-            if (masothue.Length > 10)
-                masothueout = masothue.Substring(0, 10) + "-" + masothue.Substring(10, 3);
+            // "0101234567001" becomes "0101234567-001". A code that already contains a dash is
+            // left as it is.
+            if (masothue.Length > 10 && !masothue.Contains("-"))
+                masothueout = masothue.Substring(0, 10) + "-" + masothue.Substring(10, Math.Min(3, masothue.Length - 10));
             // The tax code is sent with a dash after the tenth character, while setTax strips
             // dashes before its lookup, so the two lookups use different forms of the same code.
             dtKey = ws.getDanhSachKeyAdv(dr["TAIKHOAN"].ToString(), "", user, "", "", "", "", dr["LOAIHINH"].ToString(), dr["SOHOPDONG"].ToString(), -99, masothueout);

@@ -252,8 +252,7 @@ namespace DORMERIX.LicenseMST
             try
             {
 
-                // Only the first company row is used. With no rows, strXML receives just the
-                // closing tag "</DIST>".
+                // Only the first company row is used. With no rows, nothing is appended.
                 if (dtCongTy != null && dtCongTy.Rows.Count > 0)
                 {
                     DataRow drct = dtCongTy.Rows[0];
@@ -261,10 +260,10 @@ namespace DORMERIX.LicenseMST
                     string v_TenDangNhap = drct["TenDangNhap"].ToString();
                     string masothue = v_MaSoThue;
                     // A 13-character tax code is split into 10 digits, a dash and 3 digits, e.g.
-                    // "0123456789001" becomes "0123456789-001". A length of 11 or 12 makes
-                    // Substring throw, which skips all XML below, including the closing tag.
-                    if (v_MaSoThue.Length > 10)
-                        masothue = v_MaSoThue.Substring(0, 10) + "-" + v_MaSoThue.Substring(10, 3);
+                    // "0123456789001" becomes "0123456789-001". A code that already contains a
+                    // dash is left as it is.
+                    if (v_MaSoThue.Length > 10 && !v_MaSoThue.Contains("-"))
+                        masothue = v_MaSoThue.Substring(0, 10) + "-" + v_MaSoThue.Substring(10, Math.Min(3, v_MaSoThue.Length - 10));
                     string v_Email = drct["Email"].ToString();
                     string v_TinhTp = drct["TinhTp"].ToString();
                     string v_QuanHuyen = drct["QuanHuyen"].ToString();
@@ -519,11 +518,10 @@ namespace DORMERIX.LicenseMST
                         strXML += "</NDUNG>";
                         strXML += "</DLIEU>";
                     }
+                    // Reached after the company block. An exception raised earlier jumps past this
+                    // line; the catch then removes the partial block and rethrows.
+                    strXML += "</DIST>";
                 }
-                // Reached after the company block or when there is no company row. An exception
-                // raised earlier jumps past this line; the catch then removes the partial block
-                // and rethrows.
-                strXML += "</DIST>";
             }
             catch (Exception)
             {
@@ -546,8 +544,8 @@ namespace DORMERIX.LicenseMST
             string masothue = v_MaSoThue;
             // Same 10 plus 3 split as in setTax, so the service receives the dashed form of a
             // 13-character code.
-            if (v_MaSoThue.Length > 10)
-                masothue = v_MaSoThue.Substring(0, 10) + "-" + v_MaSoThue.Substring(10, 3);
+            if (v_MaSoThue.Length > 10 && !v_MaSoThue.Contains("-"))
+                masothue = v_MaSoThue.Substring(0, 10) + "-" + v_MaSoThue.Substring(10, Math.Min(3, v_MaSoThue.Length - 10));
             // Only TenDangNhap, the two status filters, userLogin and the formatted tax code come
             // from data. The other arguments are passed empty or as constants.
             dtKetQua = sv.getDanhSachKeyAdv(drChung["TenDangNhap"].ToString(), "", userLogin, "", "", "", "", drChung["TrangThaiKH"].ToString(), drChung["TrangThaiKey"].ToString(), -99, masothue);

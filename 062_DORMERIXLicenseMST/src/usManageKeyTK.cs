@@ -69,8 +69,8 @@ namespace DORMERIX.LicenseMST
                     // Codes longer than ten characters get a branch suffix, for example
                     // "0123456789001" becomes "0123456789-001". Ten-character codes pass through
                     // unchanged.
-                    if (masothuedv.Length > 10)
-                        masothueDLT = masothuedv.Substring(0, 10) + "-" + masothuedv.Substring(10, 3);
+                    if (masothuedv.Length > 10 && !masothuedv.Contains("-"))
+                        masothueDLT = masothuedv.Substring(0, 10) + "-" + masothuedv.Substring(10, Math.Min(3, masothuedv.Length - 10));
                     string MaNhom = drs["ma_nhom"].ToString();
                     string soKyHieuTB = drs["sokyhieu_tb"].ToString();
                     string ngaychapnhanDKKtu = drs["ngaychapnhanDKK_tu"].ToString();

@@ -234,9 +234,9 @@ namespace DORMERIX.LicenseMST
         /// <summary>
         /// The company row and the tax-office rows come from the tables passed to the constructor,
         /// while the invoice type comes from dr. The two tbody sections are only written for the
-        /// VAT invoice type. The closing table tag is always appended, so for other types or an
-        /// empty company table strXML ends up holding just "&lt;/table&gt;". Any exception stops
-        /// the build and leaves strXML partly written.
+        /// VAT invoice type, and so is the closing table tag; for other types or an empty company
+        /// table nothing is appended. Any exception stops the build and leaves strXML partly
+        /// written.
         /// </summary>
         public void setTax(DataRow dr)
         {
@@ -326,6 +326,7 @@ namespace DORMERIX.LicenseMST
                         strXML += @"<td><span>" + email + @"</span></td>";
                         strXML += @"</tr>";
                         strXML += @"</tbody>";
+                        strXML += @"</table>";
                     }
 
                     // The dashes are removed from the tax code here, which reverses the
@@ -337,8 +338,6 @@ namespace DORMERIX.LicenseMST
                     };
                     v1.GetMe();
                 }
-
-                strXML += @"</table>";
             }
             catch (Exception ex)
             {
@@ -351,12 +350,12 @@ namespace DORMERIX.LicenseMST
         private void bgwDetail_DoWork(object sender, DoWorkEventArgs e)
         {
             // A tax code longer than 10 characters is split into the form the service expects. For
-            // example, "0101234567001" becomes "0101234567-001". Substring(10, 3) needs at least
-            // 13 characters, and anything past the 13th is dropped. Codes of 10 characters or
-            // fewer pass unchanged.
+            // example, "0101234567001" becomes "0101234567-001". Anything past the 13th
+            // character is dropped. Codes of 10 characters or fewer, or that already contain a
+            // dash, pass unchanged.
             string mst = drChung["MA_SO_THUE"].ToString();
-            if (mst.Length > 10)
-                mst = mst.Substring(0, 10) + "-" + mst.Substring(10, 3);
+            if (mst.Length > 10 && !mst.Contains("-"))
+                mst = mst.Substring(0, 10) + "-" + mst.Substring(10, Math.Min(3, mst.Length - 10));
 
             // Empty strings leave the unused filters blank, and -99 is passed as given. The branch
             // suffix is sent in dashed form here, while setTax strips dashes for the same kind of

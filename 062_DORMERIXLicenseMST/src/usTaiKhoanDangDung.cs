@@ -103,11 +103,11 @@ namespace DORMERIX.LicenseMST
 					string pwd = dataRow["Pwd"].ToString();
 					string mST = maSoThue;
 					// A tax code longer than 10 characters is shown as 10 digits, a dash, then the
-					// next 3. Example: 0123456789001 becomes 0123456789-001. Lengths 11 or 12 make
-					// Substring throw, and the empty catch then ends the method silently.
-					if (maSoThue.Length > 10)
+					// next 3. Example: 0123456789001 becomes 0123456789-001. A code that already
+					// contains a dash is left as it is.
+					if (maSoThue.Length > 10 && !maSoThue.Contains("-"))
 					{
-						mST = maSoThue.Substring(0, 10) + "-" + maSoThue.Substring(10, 3);
+						mST = maSoThue.Substring(0, 10) + "-" + maSoThue.Substring(10, Math.Min(3, maSoThue.Length - 10));
 					}
 					string coQuanThueDT = dataRow["CoQuanThueDTu"].ToString();
 					string hoTen = dataRow["HoTen"].ToString();

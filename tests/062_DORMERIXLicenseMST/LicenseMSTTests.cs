@@ -36,6 +36,23 @@ namespace Tests.P062_DORMERIXLicenseMST
         }
 
         [Fact]
+        public void KeyLookupTakesATaxCodeOfElevenCharacters()
+        {
+            PointServiceAtRefusingHost();
+            DataTable company = new DataTable();
+            company.Columns.Add("Ma_Dvcs");
+            company.Columns.Add("Tendndangnhap");
+            company.Columns.Add("Phanhe");
+            company.Columns.Add("Loaihd");
+            DataRow row = company.Rows.Add("01234567890", "user01", "", "");
+            using (usHAIQ panel = new usHAIQ(row, null, company, "user01"))
+            {
+                typeof(usHAIQ).GetMethod("bgwLoadKey_DoWork", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { null, null });
+                Assert.Null(typeof(usHAIQ).GetField("dtDanhSachKey", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel));
+            }
+        }
+
+        [Fact]
         public void TranferProperiesCopiesAServiceRecordByName()
         {
             licensekeyAccount key = new licensekeyAccount { licensekeyID = "K-01", tenDangNhap = "mst0101", kichHoat = 1, tinhTrang = -1 };
