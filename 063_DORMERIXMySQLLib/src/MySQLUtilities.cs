@@ -424,7 +424,9 @@ namespace DORMERIX.MySQLLib
 
             try
             {
-                if (!OnConnected())
+                if (objTran != null && objTran.Connection != null && objTran.Connection.State == ConnectionState.Open)
+                    mSqlConn = objTran.Connection;
+                else if (!OnConnected())
                     return null;
                 if (mSqlConn.ConnectionString == null || mSqlConn.ConnectionString.Trim() == "")
                     OnConnected();
@@ -500,7 +502,9 @@ namespace DORMERIX.MySQLLib
 
             try
             {
-                if (!OnConnected())
+                if (objTran != null && objTran.Connection != null && objTran.Connection.State == ConnectionState.Open)
+                    mSqlConn = objTran.Connection;
+                else if (!OnConnected())
                     return null;
                 if (mSqlConn.ConnectionString == null || mSqlConn.ConnectionString.Trim() == "")
                     OnConnected();
@@ -672,7 +676,9 @@ namespace DORMERIX.MySQLLib
 
             try
             {
-                if (!OnConnected())
+                if (objTran != null && objTran.Connection != null && objTran.Connection.State == ConnectionState.Open)
+                    mSqlConn = objTran.Connection;
+                else if (!OnConnected())
                     return null;
                 if (mSqlConn.ConnectionString == null || mSqlConn.ConnectionString.Trim() == "")
                     OnConnected();
@@ -1827,7 +1833,7 @@ namespace DORMERIX.MySQLLib
 
             string sql = string.Format("UPDATE {0} SET {1} WHERE {2}", tablename, columnParams, columnUnique);
 
-            int rs = ExecuteNonQuery(sql, listSqlparams.ToArray());
+            int rs = ExecuteNonQuery(sql, CommandType.Text, trans, listSqlparams.ToArray());
 
             if (rs == 0) rs = 1;
 

@@ -60,6 +60,27 @@ namespace Tests.P063_DORMERIXMySQLLib
         }
 
         [Fact]
+        public void SavedRowIsDeletedByItsID()
+        {
+            var nv = new NhanVien063 { HoTen = "Xoá", Tuoi = 5, NgaySinh = new DateTime(2010, 1, 1) };
+            Assert.Equal(1, nv.OnSave<NhanVien063>());
+
+            Assert.Equal(1, nv.SaveDelete());
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM t063_nhanvien WHERE HoTen = 'Xoá'"));
+        }
+
+        [Fact]
+        public void UpdateOfAnUnsavedRowChangesNoOtherRow()
+        {
+            var kept = new NhanVien063 { HoTen = "Giữ", Tuoi = 7, NgaySinh = new DateTime(2011, 1, 1) };
+            Assert.Equal(1, kept.OnSave<NhanVien063>());
+
+            new NhanVien063 { HoTen = "Mới" }.OnUpdate<NhanVien063>("ID", new[] { "HoTen" });
+
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM t063_nhanvien WHERE ID = '" + kept.ID + "' AND HoTen = 'Giữ'"));
+        }
+
+        [Fact]
         public void RolledBackTransactionLeavesNoRow()
         {
             var nv = new NhanVien063 { HoTen = "Tạm", Tuoi = 1, NgaySinh = new DateTime(2020, 1, 1) };
