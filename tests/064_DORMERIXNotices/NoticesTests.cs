@@ -42,6 +42,18 @@ namespace Tests.P064_DORMERIXNotices
         }
 
         [Fact]
+        public void Database_button_stopped_during_a_check_stays_stopped()
+        {
+            Assert.True(new ConnectionInfo { Host = "127.0.0.1", Port = "3306", UserID = "suite", Pwd = "suite", DBName = "suite_test" }.OnSave());
+            var b = new DatabaseBarButton();
+            int calls = 0;
+            b.RealTimeCheck(300, v => { Interlocked.Increment(ref calls); b.StopTimer(); });
+
+            Thread.Sleep(2000);
+            Assert.Equal(1, calls);
+        }
+
+        [Fact]
         public void Notice_button_click_opens_the_notices_window()
         {
             var b = new NoticeBarButton();
@@ -53,6 +65,24 @@ namespace Tests.P064_DORMERIXNotices
             {
                 Assert.Equal(b.URL, frm.URL);
                 Assert.Equal("Thông báo", b.Caption);
+            }
+            finally
+            {
+                frm.Close();
+                frm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Chat_window_opens_the_address_it_is_given()
+        {
+            var frm = DORMERIX.Notices.Chat.frmChatFAQ.GetInstance();
+            try
+            {
+                frm.URL = "http://notices.example/chat";
+                frm.Show();
+                var browser = frm.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<Gecko.GeckoWebBrowser>().Single();
+                Assert.Equal(frm.URL, browser.Url.OriginalString);
             }
             finally
             {

@@ -15,6 +15,7 @@ namespace DORMERIX.Notices.Menu
         private System.Timers.Timer t = null;
         private long PingCheck = 0;
         private PArgument.Argument arg = null;
+        private volatile bool stopped = false;
 
         /// <summary>
         /// True only when the run arguments carry VPN settings; the value is cached after the first
@@ -45,11 +46,13 @@ namespace DORMERIX.Notices.Menu
         /// </summary>
         public void StartTimer()
         {
+            stopped = false;
             t.Start();
         }
 
         public void StopTimer()
         {
+            stopped = true;
             t.Stop();
         }
 
@@ -78,12 +81,15 @@ namespace DORMERIX.Notices.Menu
                         result = CheckTimer();
                         if (CompletedThread != null)
                             CompletedThread(result);
-                        // Restarts only after a normal return from the callback.
-                        t.Start();
+                        // Restarts only after a normal return from the callback, and not after
+                        // StopTimer.
+                        if (!stopped)
+                            t.Start();
                     };
                     DORMERIX.TO.Commons.Common.AddWorkerThread(null, work);
                 };
             }
+            stopped = false;
             t.Start();
         }
 
