@@ -1120,6 +1120,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
 
         public bool SaveMaster()
         {
+            if (DataAccountInfo == null || DataAccountInfo.Rows.Count == 0) return false;
             xnopNSNNMaster = new NopNSNNMastercs();
             xnopNSNNMaster.DirectoryDB = BaseCommon.PathData();
             xnopNSNNMaster.MaCongTy = DataAccountInfo.Rows[0][AccountInfo.ColumnsName.TaxID.ToString()].ToString();

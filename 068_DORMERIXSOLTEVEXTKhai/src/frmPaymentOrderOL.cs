@@ -269,8 +269,8 @@ namespace DORMERIX.SOLTEVEX.TKhai
         }
 
         /// <summary>
-        /// btnXoa sets isClicked, so the first selection change after a reset is swallowed and only
-        /// clears the flag.
+        /// btnXoa sets isClicked during its reset, so a selection change the reset causes is
+        /// swallowed and only clears the flag.
         /// </summary>
         private void cbSoTK_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -478,6 +478,7 @@ namespace DORMERIX.SOLTEVEX.TKhai
             if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, "Bạn có muốn nhập lại không ?") == DialogResult.No) return;
             isClicked = true;
             ResetControls();
+            isClicked = false;
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using DORMERIX.SOLTEVEX.PAY24DB;
 using DORMERIX.SOLTEVEX.TKhai;
+using DORMERIX.SOLTEVEX.TKhai.UserControl;
 using Xunit;
 
 namespace Tests.P068_DORMERIXSOLTEVEXTKhai
@@ -64,6 +65,25 @@ namespace Tests.P068_DORMERIXSOLTEVEXTKhai
                 Assert.Equal("754", printed.Rows[1]["NDKT"]);
                 Assert.Equal("1052", printed.Rows[1]["MaND"]);
                 Assert.Equal("250000", printed.Rows[1]["SoTien"]);
+            }
+        }
+
+        [Fact]
+        public void AmountsAreSpeltOutWordByWord()
+        {
+            Assert.Equal("Hai trăm năm mươi đồng", UtilStatement.DocTienBangChu(250, "đồng"));
+            Assert.Equal("Một ngàn đồng", UtilStatement.DocTienBangChu(1000, "đồng"));
+            Assert.Null(Record.Exception(() => UtilStatement.DocTienBangChu(0.5, "đồng")));
+        }
+
+        [Fact]
+        public void OfflineSlipFormLoadsWithNoStoredAccount()
+        {
+            using (var form = new FrmNopNSNNOL())
+            {
+                form.InitData();
+                Assert.Null(form.DataAccountInfo);
+                form.formLoad();
             }
         }
     }

@@ -189,7 +189,7 @@ namespace DORMERIX.SOLTEVEX.TKhai.UserControl
             }
             // Drops the separator left after the last group when the lowest groups read as empty.
             if (doc.EndsWith(",")) doc = doc.Substring(0, doc.Length - 1);
-            doc = doc.Trim() + strTail;
+            doc = (doc.Trim() + " " + strTail.Trim()).Trim();
             // Capitalises the first letter of the whole result, tail included.
             return doc.Length == 0 ? doc : doc.Substring(0, 1).ToUpper() + doc.Substring(1);
         }
