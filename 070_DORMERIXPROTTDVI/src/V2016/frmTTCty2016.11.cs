@@ -90,14 +90,15 @@ namespace DORMERIX.PRO.TTDVI.V2016
         private void OnPhuongXaChanged(object sender, EventArgs e)
         {
             // The ward list is stored in Properties.Tag. The ward code goes into both the editor
-            // Tag and cty.MaPhuongXa only when a ward with the typed name exists; otherwise the
-            // old code stays while the name changes.
+            // Tag and cty.MaPhuongXa when a ward with the typed name exists; otherwise both are
+            // cleared while the name changes.
             var list = LG8sv82OG2.Properties.Tag as List<PhuongXa>;
             if (list != null && list.Count > 0)
             {
                 cty.TenPhuongXa = LG8sv82OG2.Text;
                 var ttk = list.Where(c => c.TEN == LG8sv82OG2.Text);
                 if (ttk.Count() > 0) LG8sv82OG2.Tag = cty.MaPhuongXa = ttk.First().MA;
+                else LG8sv82OG2.Tag = cty.MaPhuongXa = null;
             }
         }
         #endregion
@@ -171,9 +172,8 @@ namespace DORMERIX.PRO.TTDVI.V2016
             if (e.Button.Index == 1)
             {
                 var a = new frmMdvi();
-                // EditValue is converted with ToString(), so an empty social-insurance office
-                // selection throws here.
-                a.MaCoQuanJALRERO = CBupmoDL7e.EditValue.ToString();
+                // An empty social-insurance office selection passes an empty string.
+                a.MaCoQuanJALRERO = Convert.ToString(CBupmoDL7e.EditValue);
                 a.MST = qmL1kPomSp.Text;
                 a.FormClosing += HZwFfI28nE;
                 a.ShowDialog();
