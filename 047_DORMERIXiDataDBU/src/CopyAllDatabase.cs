@@ -14,7 +14,6 @@ namespace DORMERIX.iData.DBU
         public string DatabaseName { get; set; }
         private int MaxTablePercent;
         private int CurrTablePercent;
-        private string TriggersDisabledOn;
 
         public delegate void EventReportProcessingHandler(int percent, string tblname, string error);
         public event EventReportProcessingHandler ReportProcessing;
@@ -129,7 +128,7 @@ namespace DORMERIX.iData.DBU
             return sbStructure.ToString();
         }
 
-        private void ManageRelationTable(MySQLUtilities conn, string tblName)
+        private bool ManageRelationTable(MySQLUtilities conn, string tblName)
         {
             // Triggers are disabled only for names in this list. The match uses ordinal,
             // case-sensitive string equality against the table name, so a name differing only in
@@ -138,8 +137,9 @@ namespace DORMERIX.iData.DBU
             if (arrPriKey.Contains(tblName))
             {
                 conn.ExecuteNonQuery("DISABLE TRIGGER ALL ON " + tblName, CommandType.Text);
-                TriggersDisabledOn = tblName;
+                return true;
             }
+            return false;
         }
 
         private int BulkCopyTable(Table[] ss, ConnectionInfo desconn)
@@ -160,15 +160,14 @@ namespace DORMERIX.iData.DBU
                 {
                     // Triggers are switched off before the rows are inserted, so trigger logic on
                     // the destination does not fire during the load, and switched on again after.
-                    TriggersDisabledOn = null;
-                    ManageRelationTable(desCon, tblstru.Name);
+                    bool triggersDisabled = ManageRelationTable(desCon, tblstru.Name);
                     try
                     {
                         cnt += InsertAllTableData(desCon, tblstru.DataSource, tblstru.Name);
                     } finally
                     {
-                        if (TriggersDisabledOn != null)
-                            desCon.ExecuteNonQuery("ENABLE TRIGGER ALL ON " + TriggersDisabledOn, CommandType.Text);
+                        if (triggersDisabled)
+                            desCon.ExecuteNonQuery("ENABLE TRIGGER ALL ON " + tblstru.Name, CommandType.Text);
                     }
                 }
                
