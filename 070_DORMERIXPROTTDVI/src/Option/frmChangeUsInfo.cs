@@ -140,7 +140,7 @@ namespace DORMERIX.PRO.TTDVI.Option
             this.btnAddNew.Name = "btnAddNew";
             this.btnAddNew.Size = new Size(80, 0x19);
             this.btnAddNew.TabIndex = 2;
-            this.btnAddNew.Text = "Chấp nhận";
+            this.btnAddNew.Text = "Nhập lại";
             this.btnAddNew.Click += new EventHandler(this.btnConfirm_Click);
             this.simpleButton3.Location = new Point(0x157, 0x133);
             this.simpleButton3.Name = "simpleButton3";
@@ -152,7 +152,7 @@ namespace DORMERIX.PRO.TTDVI.Option
             this.btnExit.Name = "btnExit";
             this.btnExit.Size = new Size(80, 0x19);
             this.btnExit.TabIndex = 1;
-            this.btnExit.Text = "Nhập lại";
+            this.btnExit.Text = "Chấp nhận";
             this.btnExit.Click += new EventHandler(this.btnConfirm_Click);
             this.cntrlInput.AppearanceCaption.Font = new Font("Tahoma", 8.25f, FontStyle.Bold);
             this.cntrlInput.AppearanceCaption.Options.UseFont = true;
