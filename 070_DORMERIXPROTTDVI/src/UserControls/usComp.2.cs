@@ -144,7 +144,7 @@ namespace DORMERIX.PRO.TTDVI.UserControls
                 if(_AllCoQuanThue == null)
                     _AllCoQuanThue = this.GetAllCoQuanThue();
                
-                return _AllCoQuanThue;
+                return _AllCoQuanThue ?? new List<DORMERIX.TO.ServerUtil.CoQuanThue>();
 }
         }
         public List<DORMERIX.TO.ServerUtil.CoQuanThue> GetAllCoQuanThue()
@@ -157,8 +157,8 @@ namespace DORMERIX.PRO.TTDVI.UserControls
             }
             catch(Exception ex)
             {
-                // Failures are only logged, and null is returned. Callers such as iniCbTinh then
-                // dereference the result without checking.
+                // Failures are only logged, and null is returned. The AllCoQuanThue getter hands
+                // its callers an empty list in that case.
                 TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 return null;
             }
@@ -170,11 +170,11 @@ namespace DORMERIX.PRO.TTDVI.UserControls
             get
             {
                 // This is a lazy cache with the same retry-on-null behaviour as AllCoQuanThue. If
-                // loading fails, the lookups that use AllQuanHuyen throw on null.
+                // loading fails, an empty list is returned, so the lookups find nothing.
                 if (_AllQuanHuyen == null)
                     _AllQuanHuyen = this.GetAllQuanHuyen();
                
-                return _AllQuanHuyen;
+                return _AllQuanHuyen ?? new List<DORMERIX.TO.ServerUtil.QuanHuyen>();
             }
         }
         public List<DORMERIX.TO.ServerUtil.QuanHuyen> GetAllQuanHuyen()
