@@ -82,7 +82,7 @@ namespace DORMERIX.PRO.TTDVI.UserControls
 
         public void ExportEXCEL()
         {
-            JPw5PsCcp4.ExportToXls("Mẫu thu thập TTDVi mức độ 3 (22122018 - v2.0).xlsx");
+            JPw5PsCcp4.ExportToXlsx("Mẫu thu thập TTDVi mức độ 3 (22122018 - v2.0).xlsx");
         }
 
         private void EmptyToolTipInfo(object c, ToolTipControllerGetActiveObjectInfoEventArgs e)
@@ -118,6 +118,8 @@ namespace DORMERIX.PRO.TTDVI.UserControls
             else
                 importForm.SheetForRead.Add(new SheetRead("Data", 5, 0, 62));
             importForm.ShowDialog();            
+            importForm.EventReadComplete -= OnReadComplete;
+            importForm.Dispose();
         }
 
         private string GetQuanHuyen(string tenquanhuyen)
@@ -187,11 +189,14 @@ namespace DORMERIX.PRO.TTDVI.UserControls
                     }
                 }
 
-                // On any failure nothing is removed from the list, even rows whose delete
-                // succeeded, so the grid can show rows already deleted from the database.
+                // On a failure the rows whose delete succeeded are still removed from the list,
+                // so the grid does not show rows already deleted from the database.
                 if (!bResult)
-
+                {
                     Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, "Không thể xóa một số đăng ký");
+                    sources.RemoveAll(x=>x.Chon);
+                    MainGrid.RefreshDataSource();
+                }
                 else
                 {
                     // Only rows still ticked, that is deleted without error, are removed from the
@@ -233,9 +238,9 @@ namespace DORMERIX.PRO.TTDVI.UserControls
 
                     var row = view.GetRow(hi.RowHandle) as TTinCongTyViewerV2;
                     if (row == null) return;
-                    // The object key combines hit type and row handle, so the tooltip is rebuilt
-                    // when the pointer moves to another row.
-                    objinfo = hi.HitTest.ToString() + hi.RowHandle.ToString();
+                    // The object key combines hit type, row handle and column, so the tooltip is rebuilt
+                    // when the pointer moves to another cell.
+                    objinfo = hi.HitTest.ToString() + hi.RowHandle.ToString() + hi.Column.FieldName;
                     string strCol = hi.Column.FieldName;
                     if (row.Error != null && row.Error.ContainsKey(strCol))
                     {
