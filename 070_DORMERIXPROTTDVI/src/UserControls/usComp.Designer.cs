@@ -137,10 +137,9 @@ namespace DORMERIX.PRO.TTDVI.UserControls
 
                     if (hd.Count() > 0)
                     {
-                        foreach (var i in hd)
-                            ikkm9upiIL.Items.Add(i.TEN);
-
-                        ikkm9upiIL.Tag = hd.ToList();
+                        H09mbarM0k.DisplayMember = "TEN";
+                        H09mbarM0k.ValueMember = "MAPHUONG";
+                        H09mbarM0k.DataSource = hd.ToList();
                     }
 
                 }
@@ -261,11 +260,11 @@ namespace DORMERIX.PRO.TTDVI.UserControls
                     Rq0moc0OlA.ValueMember = "MaCCB";
                     if (pMaccBan != "-1")
                     {
-                        var hd = data.Where(point => point.MaCCB == pMaccBan);
+                        var hd = coquanthue.Where(point => point.MaCCB == pMaccBan);
                         Rq0moc0OlA.DataSource = hd.ToList();
                     }
                     else
-                        Rq0moc0OlA.DataSource = data;
+                        Rq0moc0OlA.DataSource = coquanthue.ToList();
                 }
                 else
                 {
@@ -291,7 +290,7 @@ namespace DORMERIX.PRO.TTDVI.UserControls
                 RepositoryItemTextEdit repositoryItemTextEdit1 = new RepositoryItemTextEdit();//Mat khau
                 repositoryItemTextEdit1.PasswordChar = '*';
                 RepositoryItemTextEdit repositoryItemTextEdit2 = new RepositoryItemTextEdit();
-                repositoryItemTextEdit2.Mask.MaskType = MaskType.RegEx;
+                repositoryItemTextEdit2.Mask.MaskType = MaskType.DateTime;
                 repositoryItemTextEdit2.Mask.EditMask = "dd/MM/yyyy";
                 repositoryItemTextEdit2.Mask.UseMaskAsDisplayFormat = true;
                 for (int i = 0; i < this.JPw5PsCcp4.Columns.Count; i++)
@@ -304,7 +303,8 @@ namespace DORMERIX.PRO.TTDVI.UserControls
                     if (band.Tag != null && band.Tag.ToString() == "DateTime")
                         band.ColumnEdit = repositoryItemTextEdit2;
 
-                    band.Caption = "DN " + (i + 1) + " (Bang 5 - Muc 5.2)";
+                    if (string.IsNullOrEmpty(band.Caption))
+                        band.Caption = "DN " + (i + 1) + " (Bang 5 - Muc 5.2)";
                 }
 
                 foreach (var item in DictionaryMargin().Keys)
