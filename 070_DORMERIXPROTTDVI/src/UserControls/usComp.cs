@@ -344,9 +344,9 @@ namespace DORMERIX.PRO.TTDVI.UserControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InitData()
         {
-            // Any exception is swallowed, and the steps after the one that failed are skipped. For
-            // example, if ReadQuanHuyen throws, no dropdown gets its source and the grid is
-            // neither cleared nor refreshed, with no message shown.
+            // Any exception is reported in a message, and the steps after the one that failed are
+            // skipped. For example, if ReadQuanHuyen throws, no dropdown gets its source and the
+            // grid is neither cleared nor refreshed.
             try
             {
                 // The three reads must come before the assignments below, which take AllQuanHuyen
@@ -369,8 +369,9 @@ namespace DORMERIX.PRO.TTDVI.UserControls
 				OnClear();
                 RefreshData();
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message);
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -380,12 +381,15 @@ namespace DORMERIX.PRO.TTDVI.UserControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void RefreshData()
 		{
-            // On a null or empty list this only swaps in a new list with one blank row; MainGrid
-            // is not rebound in this branch. The else branch rebinds and then forces a refresh.
+            // On a null or empty list this swaps in a new list with one blank row and binds it to
+            // MainGrid. The else branch rebinds and then forces a refresh.
             // The refresh matters because the same list object may have been edited in place, for
             // example by OnDelEmptyRows.
             if (DataSource == null || DataSource.Count == 0)
+            {
                 OnClear();
+                MainGrid.DataSource = DataSource;
+            }
             else
             {
                 MainGrid.DataSource = DataSource;
