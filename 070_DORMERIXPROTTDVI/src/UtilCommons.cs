@@ -48,28 +48,34 @@ namespace DORMERIX.PRO.TTDVI
             filter = "Excel file|*.xlsx;*.xls";
           else
             filter = "Excel file|*" + str;
-          SaveFileDialog saveFileDialog = new SaveFileDialog();
-          saveFileDialog.Filter = filter;
-          saveFileDialog.FileName = FileName;
-          if (saveFileDialog.ShowDialog() == DialogResult.OK)
+          using (SaveFileDialog saveFileDialog = new SaveFileDialog())
           {
-            using (FileStream fileStream = new FileStream(saveFileDialog.FileName, FileMode.Create))
+            saveFileDialog.Filter = filter;
+            saveFileDialog.FileName = FileName;
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-              byte[] buffer = new byte[32768];
-              int count;
-              while ((count = manifestResourceStream.Read(buffer, 0, buffer.Length)) > 0)
-                fileStream.Write(buffer, 0, count);
+              using (FileStream fileStream = new FileStream(saveFileDialog.FileName, FileMode.Create))
+              {
+                byte[] buffer = new byte[32768];
+                int count;
+                while ((count = manifestResourceStream.Read(buffer, 0, buffer.Length)) > 0)
+                  fileStream.Write(buffer, 0, count);
+              }
+              if (hidecols.Length != 0)
+              {
+              }
+              Process.Start(saveFileDialog.FileName);
             }
-            if (hidecols.Length != 0)
-            {
-            }
-            Process.Start(saveFileDialog.FileName);
           }
         }
         catch (Exception ex)
         {
           Log.WriteLog(ex);
           return 0;
+        }
+        finally
+        {
+          manifestResourceStream.Dispose();
         }
         return 1;
       }
