@@ -550,8 +550,8 @@ namespace DORMERIX.PRO.TTDVI.V2016
                 donvibhxh dv = new donvibhxh() { MaCongTy = MaSoThue };
                 TTinLicense ti = new TTinLicense() { MaSoThue = MaSoThue };
                 dv.DeleteByProperyties(new string[] { "MaCongTy" });
-                thongTinNguoiKy.DeleteBy(new string[] { "MaCongTy" });
-                _kichHoat.DeleteBy(new string[] { "MaSoThue" });
+                thongTinNguoiKy.DeleteBy(new string[] { "MaSoThue" });
+                _kichHoat.DeleteBy(new string[] { "MaCongTy" });
                 ti.DeleteBy(new string[] { "MaSoThue" });
                 return 1;
             }
