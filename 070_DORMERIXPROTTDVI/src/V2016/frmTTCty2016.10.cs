@@ -177,8 +177,8 @@ namespace DORMERIX.PRO.TTDVI.V2016
                 if (!Directory.Exists(jrf1NsXCds.DefaultPath)) Directory.CreateDirectory(jrf1NsXCds.DefaultPath);
                 if (!string.IsNullOrEmpty(cty.TaiKhoanKichHoat)) jrf1NsXCds.TaiKhoanDORMERIX = cty.TaiKhoanKichHoat;
                 jrf1NsXCds.NguoiKy = cty.NguoiKy != null ? cty.NguoiKy.HoTen : null;
-                // EmailNguoiKy receives the tax code, not an email.
-                jrf1NsXCds.EmailNguoiKy = cty.MaSoThue;
+                // EmailNguoiKy receives the signer's email.
+                jrf1NsXCds.EmailNguoiKy = cty.NguoiKy != null ? cty.NguoiKy.Email : null;
                 jrf1NsXCds.TenCongTy = cty.TenCongTy;
                 jrf1NsXCds.LoadData();
             }
