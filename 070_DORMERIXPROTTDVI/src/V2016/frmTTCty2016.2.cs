@@ -36,13 +36,13 @@ namespace DORMERIX.PRO.TTDVI.V2016
                 if (IsNew)
                 {
                     TTinCongTyView2016 ttcty = new TTinCongTyView2016() { UngDung = ProgramType.ToString() };
+                    if (s5ZaMQmW0C != null)
+                        ttcty = s5ZaMQmW0C(this, ttcty);
                     Fill(ttcty);
                     SetEnabledEdit(2);
                     if (Login.TypeLog == Argument.ETypeLog.ServiceTyping)
                     {
                     }
-                    if (s5ZaMQmW0C != null)
-                        ttcty = s5ZaMQmW0C(this, ttcty);
                 }
             }
 
@@ -110,9 +110,8 @@ namespace DORMERIX.PRO.TTDVI.V2016
             timer.Tick += new EventHandler(OnTimerTick);
             timer.Start();
             // Local function so the tick handler can reach the timer variable itself. The first
-            // tick flips both labels between "bat" and "tat", shows or hides lnkItem, and sets
-            // timer.Enabled to false only inside the loop. With zero links the loop never runs and
-            // the timer keeps ticking every second.
+            // tick flips both labels between "bat" and "tat", shows or hides lnkItem, and then
+            // stops and disposes the timer.
             void OnTimerTick(object tickSender, EventArgs tickArgs)
             {
                 if (hienthi.Text == "bat")
@@ -144,6 +143,8 @@ namespace DORMERIX.PRO.TTDVI.V2016
                         //tat timmer
                     }
                 }
+                timer.Stop();
+                timer.Dispose();
             }
         }
 
@@ -240,19 +241,26 @@ namespace DORMERIX.PRO.TTDVI.V2016
                         }
                         else
                             selected = source.Where(r => r.ID.Equals(ID)).FirstOrDefault();
+                        if (selected == null)
+                        {
+                            selected = source.First();
+                            ID = selected.ID;
+                        }
 
                         OnLoad(selected);
                     }
                     else
                         OnLoad(new TTinCongTyView2016());
-                    // Skipped if an exception is thrown above, so the wait dialog stays open in
-                    // that case. The catch only logs the message.
+                    // Skipped if an exception is thrown above; the catch then closes the wait
+                    // dialog and clears the loading flag.
                     Common.CloseWaitDialog();
                 }
             }
             catch (Exception ex)
             {
                 Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+                IsLoading = false;
+                Common.CloseWaitDialog();
             }
 
         }
