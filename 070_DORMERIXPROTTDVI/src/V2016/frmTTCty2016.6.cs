@@ -82,7 +82,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
                         string ss = cty.GetIdbyMST();
                         // In JALRERO mode an existing tax code must belong to this same record; a
                         // match on a different ID means a duplicate and blocks the save.
-                        if (!cty.ID.Equals(ss))
+                        if (!object.Equals(cty.ID, ss))
                         {
                             Common.ShowMsgBox(this, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, Thanhngữ.Lỗi);
                             return false;
@@ -325,7 +325,8 @@ namespace DORMERIX.PRO.TTDVI.V2016
                                         }
                                     }
                                     break;
-                                case "SoTK":
+                                case "Ngaybatdauhd1":
+                                case "Ngaybatdauhd2":
                                     string datepick = val1.ToString();
                                     // The value is compared as text in the current culture's date
                                     // format, so only these two exact renderings of 01/01/1800 are
