@@ -86,7 +86,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
                                 DORMERIX.TO.Commons.Common.CloseWaitDialog();
                                 break;
                             case AppType.IHMR:
-                                if(aLUIznDggv.CheckValid(false))
+                                if(eHrIuisR18.CheckValid(false) && pJiSHLfTCO.CheckValid(false))
                                 {
                                     DORMERIX.TO.Commons.Common.WaitDialog("Đang lưu thông tin ...");
                                     eHrIuisR18.Save(cty);
@@ -124,7 +124,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
 
                         if (user_ok)
                         {
-                            if (ProgramType.ToString() == "TONG")
+                            if (ProgramType == AppType.HETHONG)
                             {
                                 DORMERIX.TO.Commons.Common.WaitDialog("Đang lưu thông tin ...");
                                 cty.AppTypeCurrent = "TO";
@@ -166,7 +166,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
                         }
                         if (all_ok)
                         {
-                            if (ProgramType.ToString() == "TONG")
+                            if (ProgramType == AppType.HETHONG)
                             {
                                 DORMERIX.TO.Commons.Common.WaitDialog("Đang lưu thông tin ...");
                                 cty.AppTypeCurrent = "TO";
@@ -201,6 +201,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
             }
             catch (Exception ex)
             {
+                DORMERIX.TO.Commons.Common.CloseWaitDialog();
                 TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 TO.Commons.Common.CallMsgBox(MessageBoxButtons.OK, "Có lỗi xảy ra khi cập nhật thông tin doanh nghiệp");
                 return false;
@@ -346,7 +347,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
                 AUaIYGDTHN.ErrorText = JnMI7scJD4.ErrorText = k6CSuQ42u3.ErrorText = gE7SLPH0T8.ErrorText = cL9SbWQSHN.ErrorText = J2OIXCXO63.ErrorText = PrDIBygxDP.ErrorText = "";
                 int errCount = 0;
                 {
-                    if (string.IsNullOrEmpty(AUaIYGDTHN.EditValue.ToString()))
+                    if (string.IsNullOrEmpty(Convert.ToString(AUaIYGDTHN.EditValue)))
                     {
                         AUaIYGDTHN.ErrorText = input_invalid_notify;
                         errCount++;
