@@ -363,6 +363,9 @@ namespace DORMERIX.PRO.TTDVI.V2016
             }
             catch (Exception e)
             {
+                if (Login != null && Login.TypeLog == Argument.ETypeLog.tlReal)
+                    Npm1TmEcI3.Visible = DjRa2NWwmU.Visible = lE6a6t64vm.Visible = qoAaEWUkEy.Visible = yNwa03kpss.Visible = false;
+                DORMERIX.TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, e.Message);
             }
         }
     }
