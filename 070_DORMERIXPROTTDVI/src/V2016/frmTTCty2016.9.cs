@@ -34,13 +34,12 @@ namespace DORMERIX.PRO.TTDVI.V2016
                 "11c06", "01g06", "04c08", "11c07", "11c14", "11c13", "11c20", "10c14", "10c12", "10c20", "10c21", "10c07", "11c10", "10c17", "11c16", "52c06", "52c10", "16c10", "15c07", "15c04", "12c10", "11c09", "11c04", "04c06", "04c07", "15c05",
                 "11c12", "11c21", "10c08", "52c07", "11c17"};
 
-                // The entered unit code is lowered before the lookup. Mixed-case entries such as
-                // "02C13" in the list can only match after ToLower if they are lowercase in the
-                // list, so lowercase is the form to use when adding codes.
-                if (String.IsNullOrEmpty(cbMST.Text) == false && arr.Contains(cbMST.Text.ToLower()))
+                // The entered unit code is compared without regard to case, so mixed-case entries
+                // such as "02C13" in the list match however the code is typed.
+                if (String.IsNullOrEmpty(cbMST.Text) == false && arr.Contains(cbMST.Text, StringComparer.OrdinalIgnoreCase))
                 {
                     var strOld = cbMST.Text;
-                    if (String.IsNullOrEmpty(txtMaNhanVien.Text) == false && arr.Contains(cbMST.Text.ToLower()))
+                    if (String.IsNullOrEmpty(txtMaNhanVien.Text) == false && arr.Contains(cbMST.Text, StringComparer.OrdinalIgnoreCase))
                     {
                         strOld = txtMaNhanVien.Text;
                     }
@@ -83,16 +82,15 @@ namespace DORMERIX.PRO.TTDVI.V2016
                         if (string.IsNullOrEmpty(strSaft))
                             return true;
 
-                        // Every "005" is stripped from the entered code before its tail is
+                        // A leading "005" is stripped from the entered code before its tail is
                         // compared. For example, "0051234567" becomes "1234567", which passes if
                         // the district suffix is "567".
-                        val = val.Replace("005", "");
+                        val = val.StartsWith("005") ? val.Substring(3) : val;
                         if (val.Length != 7)
                             bret = false;
-
-                        // A match on the district's suffix alone decides the result here; the
-                        // length test above does not change it.
-                        if (val.EndsWith(strSaft))
+                        // A match on the district's suffix decides the result only when the
+                        // length test above passes.
+                        else if (val.EndsWith(strSaft))
                         {
                             bret = true;
                         } else
@@ -427,6 +425,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
                 Email = rcobj.email
             };
             frm.ShowDialog(this);
+            frm.Dispose();
 
             #endregion
         }
