@@ -142,7 +142,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
         {
             get => programType;
             // Each application shows only its own section panels. The flags left true decide which
-            // sections the user sees. THKE turns every section off, including ThongKe. Cases not
+            // sections the user sees. THKE shows only the ThongKe section. Cases not
             // listed, such as All, leave the current visibility unchanged.
             set
             {
@@ -163,7 +163,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
                     case AppType.THKE:
                         sce.Visible = false;
                         XoaTruyenControl();
-                        Tax2014 = HaiQuan = this.JALRERO = KeToan = VALRINOR = false; this.ThongKe = false;
+                        Tax2014 = HaiQuan = this.JALRERO = KeToan = VALRINOR = false; this.ThongKe = true;
                         break;
                     case AppType.KETO:
                         sce.Visible = false;
