@@ -115,13 +115,14 @@ namespace DORMERIX.PRO.TTDVI.VELRENIA
                         int deleted = _mysql.ExecuteNonQuery(excuSQL);
                         break;
                 }
-                // WriteData gets every table that was read, not listablefilter.
-                int rowrender = WriteData(lstable.Values.ToArray(),IsAppend );
+                // In filter mode WriteData gets listablefilter, otherwise every table that was read.
+                int rowrender = WriteData(TypeOfCopy == TypeCopy.FilterMST ? listablefilter.ToArray() : lstable.Values.ToArray(),IsAppend );
                 Common.CloseWaitDialog();
                 return true;
             }
             catch (Exception ex)
             {
+                Common.CloseWaitDialog();
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 return false;
             }
@@ -162,7 +163,7 @@ namespace DORMERIX.PRO.TTDVI.VELRENIA
                     }
                     else
                     {
-                        rowrender += InsertTableRows(tb.DataSource, "", IsAppend);
+                        rowrender += InsertTableRows(tb.DataSource, tb.Name, IsAppend);
                     }
                 }
                 // Progress advances once per table, even when the table is empty or its insert
@@ -247,9 +248,10 @@ namespace DORMERIX.PRO.TTDVI.VELRENIA
                 int rowc = _mysql.InsertData(table, cols);
                 return rowc;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // A failure counts as zero rows inserted and is not logged.
+                // A failure counts as zero rows inserted and is logged.
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 return 0;
             }
         }
