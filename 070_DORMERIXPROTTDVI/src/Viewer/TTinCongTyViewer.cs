@@ -442,7 +442,7 @@ namespace DORMERIX.PRO.TTDVI.Viewer
             var list = u.AllQuanHuyenColect();
             var obj = list.Where(x => x.MAQHTK == macqthongke && x.LOAI == "0").FirstOrDefault();
             if (obj != null)
-                return obj.MAQHTK;
+                return obj.MAQH;
             return null;
         }
 
@@ -827,10 +827,10 @@ namespace DORMERIX.PRO.TTDVI.Viewer
                 {
                     MaCongTy = MaSoThue
                 };
-                donvibh.DeleteByProperyties(new String[] { "MaSoThue" });
+                donvibh.DeleteByProperyties(new String[] { "MaCongTy" });
                 tt0.DeleteBy(new String[] { "MaSoThue" });
                 tt.DeleteBy(new String[] { "MaCongTy" });
-                tt1.DeleteBy(new String[] { "MaCongTy" });
+                tt1.DeleteBy(new String[] { "MaSoThue" });
                 var license = new TTinLicense { MaSoThue = MaSoThue };
                 license.DeleteBy(new string[] { "MaCongTy" });
                 return 1;
