@@ -83,7 +83,7 @@ namespace DORMERIX.PRO.TTDVI.Viewer
                 _TaiKhoanNKC = value;
                 if (TTinNguoiKy != null && TTinNguoiKy.Count > 0)
                 {
-                    TTinNguoiKy[0].Email = _TaiKhoanNKC;
+                    TTinNguoiKy[0].TaiKhoan = _TaiKhoanNKC;
                 }
             }
         }
@@ -425,16 +425,16 @@ namespace DORMERIX.PRO.TTDVI.Viewer
                             // digits: "0101234567" and "0101234567-001" match, "010123456" does
                             // not.
                             if (!Regex.IsMatch(str, @"^(\d{10})$|^(\d{10}-\d{3})$|^(\d{13})$", RegexOptions.IgnoreCase))
-                            { SetError(field, "IDS_CHECKVALUE_MSTFORMAT"); numerr++; continue; }
+                            { SetError(field, Common.GetErrMessage("IDS_CHECKVALUE_MSTFORMAT")); numerr++; continue; }
                             // The checksum rule depends on KoSuDungMST: when it is false the value
                             // must pass CheckTaxID, and when it is true it must pass IsValidNSNN
                             // instead.
-                            if (!KoSuDungMST) { if (!Common.CheckTaxID(o.ToString())) { SetError(field, "IDS_CHECKVALUE_TAXIS_DVALID"); numerr++; continue; } }
+                            if (!KoSuDungMST) { if (!Common.CheckTaxID(o.ToString())) { SetError(field, Common.GetErrMessage("IDS_CHECKVALUE_TAXIS_DVALID")); numerr++; continue; } }
                             else
                             {
                                 if (!Common.IsValidNSNN(o.ToString()))
                                 {
-                                    SetError(field, "IDS_CHECKVALUE_NSNN_INVALID"); numerr++; continue;
+                                    SetError(field, Common.GetErrMessage("IDS_CHECKVALUE_NSNN_INVALID")); numerr++; continue;
                                 }
                             }
                             break;
@@ -447,7 +447,7 @@ namespace DORMERIX.PRO.TTDVI.Viewer
                             }
                             break;
                         case "Email":
-                            if (!Common.IsValidEmail(o as String)) { SetError(field, "IDS_CHECKVALUE_EMAILFORMAT"); numerr++; continue; }
+                            if (!Common.IsValidEmail(o as String)) { SetError(field, Common.GetErrMessage("IDS_CHECKVALUE_EMAILFORMAT")); numerr++; continue; }
                             break;
                     }
                 }
