@@ -284,6 +284,8 @@ namespace DORMERIX.PRO.TTDVI
             txtQuanHuyen.ErrorText = "";
             txtTinhTP.ErrorText = "";
             txtEmail.ErrorText = "";
+            cboCoQuanThue.ErrorText = "";
+            cboChiCucThue.ErrorText = "";
 
             int checkError = 0;
 
@@ -390,6 +392,7 @@ namespace DORMERIX.PRO.TTDVI
         /// </summary>
         public override bool OnSave()
         {
+            bool saved = false;
             try
             {
                 if (base.OnSave())
@@ -440,6 +443,7 @@ namespace DORMERIX.PRO.TTDVI
                         // inserted.
                         if (EventSaveDataComplete != null) EventSaveDataComplete();
                         Common.CallMsgBox("saveComplete");
+                        saved = true;
                         return true;
                     }
                     else
@@ -458,7 +462,7 @@ namespace DORMERIX.PRO.TTDVI
             finally
             {
                 //Reset lại properties object_Modify
-                Modify = false;
+                if (saved) Modify = false;
             }
         }
 
