@@ -146,6 +146,7 @@ namespace DORMERIX.PRO.XML
         {
             // Kept so the A5 toggle can re-render the string when no file path was set.
             XMLString = xml;
+            XMLFile = null;
             ctlViewXML.IsAlternateMode = this.cbkIsA5.Checked;
             return ctlViewXML.ViewXML(xml);
         }
