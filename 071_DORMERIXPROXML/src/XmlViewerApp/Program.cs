@@ -102,9 +102,8 @@ namespace DORMERIX.PRO.XML
 
                     nlen--;
 
-                    // The scale word is added only for a group with a nonzero digit; at index 3 it
-                    // is added even when the group is all zeros.
-                    if (unidade > 0 || dezena > 0 || centena > 0 || count == 3)
+                    // The scale word is added only for a group with a nonzero digit.
+                    if (unidade > 0 || dezena > 0 || centena > 0)
                         strReturn = reais[count] + strReturn;
 
                     count += 1;
@@ -117,7 +116,7 @@ namespace DORMERIX.PRO.XML
                         strReturn = dezb[dezena] + " e " + deza[unidade] + strReturn;
                     else
                     {
-                        if (unidade == 5 && dezena > 0)
+                        if (unidade == 5 && dezena == 1)
                             strReturn = "quinze" + strReturn;
                         else if (unidade > 0)
                             strReturn = deza[unidade] + " " + strReturn;
@@ -131,7 +130,7 @@ namespace DORMERIX.PRO.XML
                     if (dezena == 1)
                         strReturn = "dez" + strReturn;
                     if (dezena > 1)
-                        strReturn = deza[dezena] + " " + strReturn;
+                        strReturn = dezb[dezena] + " " + strReturn;
 
                     if (centena < 0)
                         break;
