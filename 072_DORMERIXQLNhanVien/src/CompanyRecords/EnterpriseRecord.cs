@@ -382,7 +382,6 @@ namespace CompanyRecords
             {
                 if (string.IsNullOrEmpty(this.ID))
                     this.ID = Guid.NewGuid().ToString();
-                SetRevenue(DateTime.Now.ToOADate());
                 ColumnParam o = OnSetColumValue(false, false);
                 o.Key = null;
                 int nAffects = Command.InsertData(this.TableName, o);
