@@ -25,14 +25,16 @@ namespace DORMERIX.QLNhanVien.Config
                     mst = masothue,
                 };
                 var raws = sysautoconfig.GetAllInfoAnd<Sysautoconfig>();
-                if (raws == null || raws.Count == 0) KSDVT_CONFIG = false;
+                bool ketqua;
+                if (raws == null || raws.Count == 0) ketqua = false;
                 else
                 {
                     var data = raws.Count( m => m.name == StringLookup.BpI4bsbttQh(72146) && m.config == StringLookup.BpI4bsbttQh(2168));
-                    if (data > 0) KSDVT_CONFIG = true;
-                    else KSDVT_CONFIG = false;
+                    if (data > 0) ketqua = true;
+                    else ketqua = false;
                 }
-                return KSDVT_CONFIG;
+                KSDVT_CONFIG = ketqua;
+                return ketqua;
             }
             catch
             {
