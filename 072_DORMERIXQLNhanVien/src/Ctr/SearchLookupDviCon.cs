@@ -104,6 +104,7 @@ namespace DORMERIX.QLNhanVien.Ctr
                 {
                     frm.MaSoThueDVi = MaSoThueDVi;
                     frm.ShowDialog();
+                    frm.Dispose();
                     // Reloads after the dialog closes so that units added or deactivated there
                     // show up at once.
                     InitData();
