@@ -140,6 +140,10 @@ namespace DORMERIX.QLNhanVien.DB
 				AutomaticID automaticID = new AutomaticID(tiento, soluongso);
 				automaticID.ID = Guid.NewGuid().ToString();
 				automaticID.SoTT = automaticID.STTSuDung();
+				if (automaticID.SoTT <= 0)
+				{
+					return null;
+				}
 				if (automaticID.SaveInsert() > 0)
 				{
 					string result = automaticID.TienTo + automaticID.SoTT.ToString().PadLeft(automaticID.SoLuongSo, '0');
