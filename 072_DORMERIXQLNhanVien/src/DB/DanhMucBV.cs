@@ -46,19 +46,22 @@ namespace DORMERIX.QLNhanVien.DB
         public System.Data.DataTable GetData(DataTable dtc)
         {
             string strsql = "SELECT * FROM " + this.TableName;
-            // The caller's table is filled and checked, not the returned one.
+            // The returned table is checked and returned, whether or not the caller passed one.
             DataTable dt = this.GetData(strsql, dtc);
-            if (dtc == null || dtc.Rows.Count == 0)
+            if (dt == null || dt.Rows.Count == 0)
             {
-                // When no rows come back, this instance is switched permanently to the tsdefault
-                // database. Any later call on the same object reads defaults.
+                // When no rows come back, the tsdefault database is read for this call only;
+                // the previous connection is restored afterwards.
                 this.TableName = "danhmucbv";
+                var oldCommand = this.Command;
                 this.Command = new MySQLUtilities();
                 Command.ConInfo.DBName = "tsdefault";
-                // The fallback result is returned directly, while the normal path returns dtc.
-                return this.GetData(strsql, dtc);
+                // The fallback result is returned directly.
+                DataTable dtDefault = this.GetData(strsql, dtc);
+                this.Command = oldCommand;
+                return dtDefault;
             }
-            return dtc;
+            return dt;
         }
     }
 }
