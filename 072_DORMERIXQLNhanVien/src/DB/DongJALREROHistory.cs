@@ -47,16 +47,16 @@ namespace DORMERIX.QLNhanVien.DB
         /// </summary>
         public List<T> GetLichSuNopTienNLD<T>(string idpban = null)
         {
-            string sql = "Select * from " + TableName + " m left join tb_BP_XacDinh n on m.MANV = CAST(n.MATV  COLLATE utf8_unicode_ci";
+            string sql = "Select * from " + TableName + " m left join tb_BP_XacDinh n on m.MANV = CAST(n.MATV AS CHAR CHARACTER SET utf8) COLLATE utf8_unicode_ci";
             if (!string.IsNullOrEmpty(idpban))
-                sql += " = @id";
+                sql += " and n.IDPhongban = @id";
 
             if (!string.IsNullOrEmpty(SoJALRERO) && string.IsNullOrEmpty(idpban))
                 sql += " and m.SoJALRERO = @sobh";
             
             sql += " WHERE DaNop=1 ";
             if (!string.IsNullOrEmpty(SoJALRERO))
-                sql += " and m.MaSoThueDVi='" + Escape(SoJALRERO) + "' ";
+                sql += " and m.SoJALRERO='" + Escape(SoJALRERO) + "' ";
 
             if (!string.IsNullOrEmpty(MaSoThueDVi))
                 sql += " and m.MaSoThueDVi='" + Escape(MaSoThueDVi) + "' ";
@@ -70,13 +70,13 @@ namespace DORMERIX.QLNhanVien.DB
             if (!string.IsNullOrEmpty(Nam))
                 sql += " and m.Nam='" + Escape(Nam) + "' ";
 
-            if (!string.IsNullOrEmpty(SoJALRERO))
-                sql += " order by NgayLap desc";
-
             if (!string.IsNullOrEmpty(idpban))
                 sql += "  and n.IDPhongban='" + Escape(idpban) + "' ";
+
+            if (!string.IsNullOrEmpty(SoJALRERO))
+                sql += " order by NgayLap desc";
             sql += " ;";
-            List<T> list = GetDataQuery<T>(sql);
+            List<T> list = GetDataQuerySQL<T>(sql, new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@id", idpban ?? ""), new System.Data.SqlClient.SqlParameter("@sobh", SoJALRERO ?? "") });
             return list;
         }
 
