@@ -99,7 +99,7 @@ namespace DORMERIX.QLNhanVien.DB
                 if (string.IsNullOrEmpty(_MaViTris)) _MaViTris = MaViTri;
                 else
                 {
-                    if (!string.IsNullOrEmpty(MaViTri) && !_MaViTris.Contains(MaViTri)) _MaViTris = _MaViTris + ";" + MaViTri;
+                    if (!string.IsNullOrEmpty(MaViTri) && !_MaViTris.Split(';').Contains(MaViTri)) _MaViTris = _MaViTris + ";" + MaViTri;
                 }
                 return _MaViTris;
             }
@@ -251,7 +251,7 @@ namespace DORMERIX.QLNhanVien.DB
             List<T> LstNhanVienChiTieu = null;  // danh sach nhan su
             if (ll > 0)         // Them dieu kien loc theo so luong dong
             {
-                var qr = "SELECT " + fds + "  FROM (SELECT * FROM " + TableName + " where Xoa=0 order by AutoIndex desc  Limit " + ll + ") n WHERE n.MaSoThueDVi = '" + mst + "' OR n.MaSoThueDVi LIKE '" + mst + "-%' OR n.MaSoThue LIKE '" + mst + "-%'";
+                var qr = "SELECT " + fds + "  FROM (SELECT * FROM " + TableName + " where Xoa=0 AND (MaSoThueDVi = '" + mst + "' OR MaSoThueDVi LIKE '" + mst + "-%' OR MaSoThue LIKE '" + mst + "-%') order by AutoIndex desc  Limit " + ll + ") n";
 
                 LstNhanVienChiTieu = GetDataQuery<T>(qr);
             }
@@ -266,8 +266,8 @@ namespace DORMERIX.QLNhanVien.DB
             {
                 if (ll > 0)         // Them dieu kien loc theo so luong dong
                 {
-                    var qr = "SELECT " + fds + " FROM (SELECT * FROM " + TableName + @" where Xoa=0                   
-                    Order by AutoIndex desc Limit " + ll + ") n WHERE n.MaSoThueDVi = '" + mst + "' OR n.MaSoThueDVi LIKE '" + mst + "-%'";
+                    var qr = "SELECT " + fds + " FROM (SELECT * FROM " + TableName + @" where Xoa=0 AND (MaSoThueDVi = '" + mst + "' OR MaSoThueDVi LIKE '" + mst + @"-%')
+                    Order by AutoIndex desc Limit " + ll + ") n";
 
                     LstNhanVienChiTieu = GetDataQuery<T>(qr);
                 }
@@ -286,10 +286,10 @@ namespace DORMERIX.QLNhanVien.DB
         public DataTable GetNVOfPBan(string mapban, string column = "MANV, MaSoThue")
         {
             var sql = string.Format(@" SELECT {1} FROM " + TableName + @" 
-                            WHERE (isnull(MaPhongBan, '') LIKE '{0}%'
-                            OR isnull(PhongBanCTac, '') LIKE '%{0}%')
+                            WHERE (IFNULL(MaPhongBan, '') LIKE '{0}%'
+                            OR IFNULL(PhongBanCTac, '') LIKE '%{0}%')
                             AND Xoa = 0
-                            AND isnull(TinhTrangCongTac, '') NOT LIKE N'Nghỉ việc%'
+                            AND IFNULL(TinhTrangCongTac, '') NOT LIKE N'Nghỉ việc%'
                             ORDER BY MANV", SqlEscape(mapban), column);
 
             return GetData(sql);
@@ -312,7 +312,7 @@ namespace DORMERIX.QLNhanVien.DB
                     {
                         var olv = new NhanVien { ID = ID };
                         var dmlist = olv.GetDataList<NhanVien>(new string[] { Constant.MYSQL_ID });
-                        if (dmlist.Count > 0) Common.TranferProperies(dmlist.First(), this);
+                        if (dmlist != null && dmlist.Count > 0) Common.TranferProperies(dmlist.First(), this);
                         EventOnSaveCompleted(this, new RunWorkerCompletedEventArgs(ret, null, false));
                     }
                 return ret;
