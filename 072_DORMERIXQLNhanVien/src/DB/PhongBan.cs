@@ -63,8 +63,8 @@ namespace DORMERIX.QLNhanVien.DB
         {
             string strsql = "SELECT * FROM " + this.TableName;
             string w = null;
-            // An empty code list leaves w null, which gives the clause "WHERE ()", and MySQL
-            // rejects that.
+            // An empty code list leaves w null, and then an empty list is returned without
+            // querying.
             foreach(string s in mpban)
             {
                 if (!string.IsNullOrEmpty(w))
@@ -73,6 +73,7 @@ namespace DORMERIX.QLNhanVien.DB
                 // "A1" matches "|A1|" but not "|A12|".
                 w += "(MaPhongBan like '%|" + EscapeSql(s) + "|%')";
             }
+            if (string.IsNullOrEmpty(w)) return new System.Collections.Generic.List<T>();
             strsql += " WHERE (" + w + ") ";
             // Rows are also restricted to this instance's MaSoThueDVi, so it must be set before
             // the call. Otherwise it is compared against an empty value.
