@@ -83,6 +83,7 @@ namespace DORMERIX.QLNhanVien.DB
                 list.Add("2012", new TyLeThu(new Tyle(15, 5), new Tyle(2, 1), new Tyle(0, 0), new Tyle(0, 0)));
                 list.Add("2013", new TyLeThu(new Tyle(15, 5), new Tyle(2, 1), new Tyle(0, 0), new Tyle(0, 0)));
                 list.Add("2014", new TyLeThu(new Tyle(15, 5), new Tyle(2, 1), new Tyle(0, 0), new Tyle(0, 0)));
+                list.Add("2015", new TyLeThu(new Tyle(15, 5), new Tyle(2, 1), new Tyle(1, 1), new Tyle(0, 0)));
                 list.Add("2016", new TyLeThu(new Tyle(15, 5), new Tyle(2, 1), new Tyle(1, 1), new Tyle(0, 0)));
                 list.Add("2017", new TyLeThu(new Tyle(16, 6), new Tyle(3, 1.5), new Tyle(1, 1), new Tyle(0, 0)));
                 list.Add("2018", new TyLeThu(new Tyle(16, 6), new Tyle(3, 1.5), new Tyle(1, 1), new Tyle(2, 1)));
@@ -108,8 +109,8 @@ namespace DORMERIX.QLNhanVien.DB
                 Dictionary<string, TyLeThu> list = AllTylethu;
                 // Years missing from the table fall back to 15 employer / 5 employee social
                 // insurance with no health, unemployment or union fee, the same rates as the
-                // "2008" entry. There is no "2015" key, so "2015" gets this fallback rather than
-                // the 2014 or 2016 rates.
+                // "2008" entry. A year outside the table, such as "2007", gets this fallback
+                // rather than the rates of a neighbouring year.
                 if (!list.ContainsKey(nam)) return new TyLeThu(new Tyle(15, 5), new Tyle(0, 0), new Tyle(0, 0), new Tyle(0, 0));
                 return list[nam];
             }
