@@ -271,13 +271,13 @@ namespace DORMERIX.QLNhanVien.DB
                     if (runWorkerCompletedEventHandler != null)
                     {
                         // The reload is done only when someone is listening, through a separate
-                        // instance that has only ID set and is filtered on the ID column.
-                        UserIdata modDataClass = new UserIdata
+                        // instance on the same host that has only ID set and is filtered on the ID column.
+                        UserIdata modDataClass = new UserIdata(Command.ConInfo.Host)
                         {
                             ID = ID
                         };
                         List<UserIdata> dataList = modDataClass.GetDataList<UserIdata>(new string[1] { "ID" }, null);
-                        if (dataList.Count > 0)
+                        if (dataList != null && dataList.Count > 0)
                         {
                             // Copies the stored row back onto this object, so listeners see
                             // database values rather than the values as typed. If no row comes
