@@ -305,7 +305,7 @@ namespace DORMERIX.QLNhanVien.DB
         {
             string _query = "SELECT * FROM " + TableName;
 
-            // Stays null when ids is empty, so the query ends in "WHERE ()".
+            // Stays null when ids is empty; an empty list is returned then.
             string _CondiOfOutCome = null;
             // Throws if ids itself is null.
             foreach (var _lID in ids)
@@ -318,6 +318,9 @@ namespace DORMERIX.QLNhanVien.DB
                 string _safeID = (_lID ?? string.Empty).Replace("\\", "\\\\").Replace("'", "''");
                 _CondiOfOutCome += " MaViTri = '" + _safeID + "' ";
             }
+
+            if (string.IsNullOrEmpty(_CondiOfOutCome))
+                return new List<T>();
 
             _query += " WHERE (" + _CondiOfOutCome + ")";
 
