@@ -72,7 +72,7 @@ namespace DORMERIX.QLNhanVien.Forms
         private void SetBandVisible(BandedGridColumn col, bool visible)
         {
             if (col.OwnerBand == null) return;
-            col.OwnerBand.Visible = visible;
+            visible = visible || col.OwnerBand.Columns.Cast<BandedGridColumn>().Any(c => c.Visible);
             SetBandAndParentsVisible(col.OwnerBand, visible);
         }
 
