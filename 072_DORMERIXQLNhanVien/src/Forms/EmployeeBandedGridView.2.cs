@@ -67,7 +67,7 @@ namespace DORMERIX.QLNhanVien.Forms
         private void ConfigureColumns()
         {
             RepositoryItemTextEdit _reItemDate = new RepositoryItemTextEdit();
-            _reItemDate.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            _reItemDate.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             _reItemDate.Mask.EditMask = "dd/MM/yyyy";
             string[] _Col_Date = new string[] { LichSuNLDViewer._.NgayHieuLucHD, LichSuNLDViewer._.NgayKyKetHD, LichSuNLDViewer._.NgayHopDongDen, LichSuNLDViewer._.NgayHopDongTu,
                 LichSuNLDViewer._.NgayNghi};
@@ -242,7 +242,7 @@ namespace DORMERIX.QLNhanVien.Forms
                         error++;
                 }
                 // Tình trạng trùng lặp quyết định điều
-                var ItemCheckQuyetDinhDieuDong = lstChange.GroupBy(x => Common.ObjectToDouble(x.QuyetDinhDieuDong)).Where(x => x.Count() > 1);
+                var ItemCheckQuyetDinhDieuDong = lstChange.Where(x => Common.ObjectToDouble(x.QuyetDinhDieuDong) != 0).GroupBy(x => Common.ObjectToDouble(x.QuyetDinhDieuDong)).Where(x => x.Count() > 1);
                 if (ItemCheckQuyetDinhDieuDong.Count() > 0)
                 {
                     foreach (var hienthiloi in ItemCheckQuyetDinhDieuDong)
@@ -416,18 +416,21 @@ namespace DORMERIX.QLNhanVien.Forms
             dlg.Filter = "MS Excel (.xls)|*.xls|MS Excel (.xlsx)|*.xlsx";
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                Stream rStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.QLNhanVien.Templates.TemplateExcel.DanhSachNhanVien.xlsx");
+                using (Stream rStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.QLNhanVien.Templates.TemplateExcel.DanhSachNhanVien.xlsx"))
                 // The file is created with the size of the embedded resource as its buffer size;
                 // the resource name must match the project's default namespace and folder path, or
                 // rStream is null and this line throws.
                 using (FileStream fileStream = File.Create(dlg.FileName, (int)rStream.Length))
                 {
                     byte[] bytesInStream = new byte[rStream.Length];
-                    // A single Read call is expected to fill the whole buffer; a short read would
+                    // Read is repeated until the whole buffer is filled, so a short read does not
                     // leave zero bytes at the end of the saved template.
-                    rStream.Read(bytesInStream, 0, (int)bytesInStream.Length);
+                    int offset = 0;
+                    int read;
+                    while (offset < bytesInStream.Length && (read = rStream.Read(bytesInStream, offset, bytesInStream.Length - offset)) > 0)
+                        offset += read;
 
-                    fileStream.Write(bytesInStream, 0, bytesInStream.Length);
+                    fileStream.Write(bytesInStream, 0, offset);
                     fileStream.Flush();
                     fileStream.Close();
                 }
@@ -500,18 +503,22 @@ namespace DORMERIX.QLNhanVien.Forms
                             if (item.Table.Columns[i].ColumnName == LichSuNLDViewer._.MaTTCT)
                             {
                                 // A cell that matches no work-status entry by code or by name
-                                // makes FirstOrDefault return null, so .MaLoai throws and the
-                                // outer catch returns null for the whole import, not just this
-                                // row.
-                                item[i] = TinhTrangCongTac.Init().Where(c => c.MaLoai == item[i].ToString() || c.TenLoai == item[i].ToString()).FirstOrDefault().MaLoai;
+                                // keeps its original text, so only that row is left invalid.
+                                var _tinhTrang = TinhTrangCongTac.Init().Where(c => c.MaLoai == item[i].ToString() || c.TenLoai == item[i].ToString()).FirstOrDefault();
+                                if (_tinhTrang != null)
+                                    item[i] = _tinhTrang.MaLoai;
                             }
                             else if (item.Table.Columns[i].ColumnName == LichSuNLDViewer._.MaLoaiHDong)
                             {
-                                item[i] = LoaiHDong.Init().Where(c => c.MaLoai == item[i].ToString() || c.TenLoai == item[i].ToString()).FirstOrDefault().MaLoai;
+                                var _loaiHDong = LoaiHDong.Init().Where(c => c.MaLoai == item[i].ToString() || c.TenLoai == item[i].ToString()).FirstOrDefault();
+                                if (_loaiHDong != null)
+                                    item[i] = _loaiHDong.MaLoai;
                             }
                             else if (item.Table.Columns[i].ColumnName == LichSuNLDViewer._.MaDTuong)
                             {
-                                item[i] = LoaiDTuong.Init().Where(c => c.MaLoai == item[i].ToString() || c.TenLoai == item[i].ToString()).FirstOrDefault().MaLoai;
+                                var _loaiDTuong = LoaiDTuong.Init().Where(c => c.MaLoai == item[i].ToString() || c.TenLoai == item[i].ToString()).FirstOrDefault();
+                                if (_loaiDTuong != null)
+                                    item[i] = _loaiDTuong.MaLoai;
                             }
                         }
                     }
