@@ -863,7 +863,7 @@ namespace DORMERIX.QLNhanVien.Forms
 			this.gradeColumn.AppearanceHeader.Options.UseTextOptions = true;
 			this.gradeColumn.AppearanceHeader.TextOptions.HAlignment = HorzAlignment.Center;
 			this.gradeColumn.Caption = "Thời gian";
-			this.gradeColumn.DisplayFormat.FormatString = "dd/MM/yyyy";
+			this.gradeColumn.DisplayFormat.FormatString = "n0";
 			this.gradeColumn.DisplayFormat.FormatType = FormatType.Numeric;
 			this.gradeColumn.Name = "TGDOAN";
 			this.gradeColumn.Visible = true;
@@ -883,7 +883,7 @@ namespace DORMERIX.QLNhanVien.Forms
 			this.levelColumn.AppearanceHeader.Options.UseTextOptions = true;
 			this.levelColumn.AppearanceHeader.TextOptions.HAlignment = HorzAlignment.Center;
 			this.levelColumn.Caption = "Thời gian";
-			this.levelColumn.DisplayFormat.FormatString = "dd/MM/yyyy";
+			this.levelColumn.DisplayFormat.FormatString = "n0";
 			this.levelColumn.DisplayFormat.FormatType = FormatType.Numeric;
 			this.levelColumn.Name = "TG_THUVIEC";
 			this.levelColumn.Visible = true;
@@ -903,7 +903,7 @@ namespace DORMERIX.QLNhanVien.Forms
 			this.commentColumn.AppearanceHeader.Options.UseTextOptions = true;
 			this.commentColumn.AppearanceHeader.TextOptions.HAlignment = HorzAlignment.Center;
 			this.commentColumn.Caption = "Thời gian";
-			this.commentColumn.DisplayFormat.FormatString = "dd/MM/yyyy";
+			this.commentColumn.DisplayFormat.FormatString = "n0";
 			this.commentColumn.DisplayFormat.FormatType = FormatType.Numeric;
 			this.commentColumn.Name = "TG_TUYENMOI";
 			this.commentColumn.Visible = true;
