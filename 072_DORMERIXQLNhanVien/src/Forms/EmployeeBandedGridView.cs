@@ -342,10 +342,10 @@ namespace DORMERIX.QLNhanVien.Forms
                      if (bandedView.FocusedColumn == null || tfTenGoi.Item == null) return;
                      if (bandedView.FocusedColumn != null)
                      {
-                         // The focused cell value is an object, so == compares references and not
-                         // string content. The match works only when the same string instance is
-                         // stored.
-                         DORMERIX.QLNhanVien.View.ViTriCongViecViewer viTriViewer = viTriSource.FirstOrDefault(n => n.TenViTri == bandedView.GetFocusedRowCellValue(bandedView.FocusedColumn)) as DORMERIX.QLNhanVien.View.ViTriCongViecViewer;
+                         // The editor's current value is read as text and compared by string
+                         // content with each position name.
+                         string tenViTri = Convert.ToString((sender as BaseEdit)?.EditValue);
+                         DORMERIX.QLNhanVien.View.ViTriCongViecViewer viTriViewer = viTriSource.FirstOrDefault(n => string.Equals(n.TenViTri, tenViTri)) as DORMERIX.QLNhanVien.View.ViTriCongViecViewer;
                          if (viTriViewer != null)
                              bandedView.SetFocusedRowCellValue(tfTenGoi.Item._fieldName, viTriViewer._tenViTriGoiLanh);
                          else
