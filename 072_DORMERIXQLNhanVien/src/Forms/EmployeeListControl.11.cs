@@ -129,9 +129,9 @@ namespace DORMERIX.QLNhanVien.Forms
 
             internal bool MatchesTaxCode(NguoiPThuocViewer dependent)
             {
-                // Two employees with the same MaSoThue, including two with the same null value,
-                // both get the same dependents.
-                return dependent.Column03 == Target.MaSoThue;
+                // Two employees with the same non-empty MaSoThue both get the same dependents; an
+                // employee without a MaSoThue matches none.
+                return !string.IsNullOrEmpty(Target.MaSoThue) && dependent.Column03 == Target.MaSoThue;
             }
         }
 
