@@ -293,7 +293,7 @@ namespace DORMERIX.QLNhanVien.Forms
 		{
 			RepositoryItemTextEdit repositoryItemTextEdit = new RepositoryItemTextEdit();
 			repositoryItemTextEdit.Mask.MaskType = MaskType.RegEx;
-			repositoryItemTextEdit.Mask.EditMask = "HH:mm";
+			repositoryItemTextEdit.Mask.EditMask = "\\d+(:\\d\\d)?";
 			// All five fields share one RegEx-masked text editor instance, so a change to this
 			// mask affects every one of them.
 			string[] array = new string[5] { "SoDoanHopDoanThanhNien", "SoDeNghiKetNap", "TuoiKetNap", "GioKetNap", "SoCapThe" };
