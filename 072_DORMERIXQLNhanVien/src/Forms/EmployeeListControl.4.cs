@@ -65,10 +65,10 @@ namespace DORMERIX.QLNhanVien.Forms
                     // control's MaSoThueDVi. When there are any, the user must agree to assign the
                     // code, or the load is abandoned with false.
                     var numSoThe = (Source != null) ? Source.Where(
-                    p => p.MaSoThueDVi.Equals(null) || p.MaSoThueDVi.Equals("") || p.MaSoThueDVi.Equals(MaSoThueDVi)).Count() : 0;
+                    p => string.IsNullOrEmpty(p.MaSoThueDVi) || p.MaSoThueDVi.Equals(MaSoThueDVi)).Count() : 0;
                     if (numSoThe > 0)
                     {
-                        var listAddedRecord_maso = Source.Where(p => p.MaSoThueDVi.Equals(null) || p.MaSoThueDVi.Equals("") || p.MaSoThueDVi.Equals(MaSoThueDVi));
+                        var listAddedRecord_maso = Source.Where(p => string.IsNullOrEmpty(p.MaSoThueDVi) || p.MaSoThueDVi.Equals(MaSoThueDVi));
                         if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, "Danh sách lưu tạm có dữ liệu của nhân viên chưa gán mã số đơn vị sử dụng lao động!!\n\nBạn có muốn lưu gán mã số đơn vị sử dụng lao động bây giờ không?") == DialogResult.No)
                             return false;
                         var alist = listAddedRecord_maso.ToList();
@@ -118,7 +118,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 {
                     try
                     {
-                        List<View.NhanVienViewer> items = LoadList_NhanVien();
+                        List<View.NhanVienViewer> items = LoadList_NhanVien() ?? new List<View.NhanVienViewer>();
                         Wk.ReportProgress(10);
                         if (items != null)
                         {
@@ -162,7 +162,7 @@ namespace DORMERIX.QLNhanVien.Forms
                         // A row counts as having no position when MaChucVu is "-1" or empty. The
                         // user's answer only sets IsLoadChucVu. The sort is the same in every
                         // branch, and when no such row exists every row gets IsLoadChucVu = true.
-                        var listKoCoChucVu = items.Where(w => w.MaChucVu.Equals("-1") || w.MaChucVu.Equals(null) || w.MaChucVu.Equals(""));
+                        var listKoCoChucVu = items.Where(w => string.IsNullOrEmpty(w.MaChucVu) || w.MaChucVu.Equals("-1"));
                         if (listKoCoChucVu.Count() > 0)
                         {
                             if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question,
@@ -491,9 +491,9 @@ namespace DORMERIX.QLNhanVien.Forms
 
                 Wk.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler((s, e) =>
                 {
-                    // Syncing, reloading and the success message all depend on CheckValid(). When
-                    // it returns false, the wait dialog and progress bar are left as they are.
-                    if (CheckValid())
+                    // Syncing, reloading and the success message all depend on the worker finishing
+                    // without error and on CheckValid(). The wait dialog and progress bar are closed either way.
+                    if (e.Error == null && CheckValid())
                     {
                         if (CallSOLNEVAN)
                         {
@@ -556,6 +556,17 @@ namespace DORMERIX.QLNhanVien.Forms
                         Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Asterisk, "Lưu thành công");
 
                     }
+                    else
+                    {
+                        Common.CloseWaitDialog();
+                        ProgressBar.EditValue = 0;
+                        ProgressBar.Visible = false;
+                        if (e.Error != null)
+                        {
+                            Log.WriteLog(this, "Wk.RunWorkerAsync", e.Error.Message);
+                            Common.ShowMsgBox(this, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, e.Error.Message);
+                        }
+                    }
                 });
 
                 Wk.RunWorkerAsync();
@@ -617,10 +628,10 @@ namespace DORMERIX.QLNhanVien.Forms
                 foreach (var item in list)
                 {
                     // An employee row is deleted only after its dependants are deleted. numdelete
-                    // holds the result of the last row that got that far.
+                    // keeps the lowest result, so a failure on any row stays negative.
                     if (item.SaveDeleteNPT())
                     {
-                        numdelete = item.SaveDelete();
+                        numdelete = Math.Min(numdelete, item.SaveDelete());
                     }
                 }
 
@@ -703,13 +714,17 @@ namespace DORMERIX.QLNhanVien.Forms
                     if (!HasLocation) resource = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.QLNhanVien.template_nhanvien_luong.xlsx");
                     else resource = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.QLNhanVien.template_nhanvien_kvitri.xlsx");
                 }
-                // The whole resource is copied in one read, sized from resource.Length. The buffer
-                // size is limited to int.
+                // The whole resource is copied, sized from resource.Length, reading until the
+                // buffer is full. The buffer size is limited to int.
+                using (resource)
                 using (var fileStream = File.Create(dlg.FileName, (int)resource.Length))
                 {
                     byte[] bytesInStream = new byte[resource.Length];
-                    resource.Read(bytesInStream, 0, (int)bytesInStream.Length);
-                    fileStream.Write(bytesInStream, 0, bytesInStream.Length);
+                    int offset = 0;
+                    int read;
+                    while (offset < bytesInStream.Length && (read = resource.Read(bytesInStream, offset, bytesInStream.Length - offset)) > 0)
+                        offset += read;
+                    fileStream.Write(bytesInStream, 0, offset);
                     fileStream.Flush();
                     fileStream.Close();
                 }
