@@ -288,7 +288,7 @@ namespace DORMERIX.QLNhanVien.Forms
 
                         // An exception thrown here is not caught by the outer try.
                         // BackgroundWorker stores it in the completed event arguments, and the
-                        // completed handler still offers to open the file.
+                        // completed handler logs it instead of offering to open the file.
                         worker.DoWork += delegate (object s, DoWorkEventArgs e)
                         {
                             ExportDSNV.ExportToExcel(listNV, pathExcel);
@@ -298,8 +298,14 @@ namespace DORMERIX.QLNhanVien.Forms
                         };
 
                         // Runs back on the UI thread, because the worker was started from there.
-                        worker.RunWorkerCompleted += delegate
+                        worker.RunWorkerCompleted += delegate (object s, RunWorkerCompletedEventArgs e)
                         {
+                            if (e.Error != null)
+                            {
+                                Log.WriteLog(e.Error);
+                                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "Xuất file excel không thành công.");
+                                return;
+                            }
                             if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, "File xuất ra đã được lưu vào thư mục. Bạn có muốn mở ra không?") == DialogResult.Yes)
                             {
                                 System.Diagnostics.Process.Start(pathExcel);
@@ -351,8 +357,14 @@ namespace DORMERIX.QLNhanVien.Forms
                             Thread.Sleep(500);
                         };
 
-                        worker.RunWorkerCompleted += delegate
+                        worker.RunWorkerCompleted += delegate (object s, RunWorkerCompletedEventArgs e)
                         {
+                            if (e.Error != null)
+                            {
+                                Log.WriteLog(e.Error);
+                                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "Xuất file excel không thành công.");
+                                return;
+                            }
                             if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, "File xuất ra đã được lưu vào thư mục. Bạn có muốn mở ra không?") == DialogResult.Yes)
                             {
                                 System.Diagnostics.Process.Start(pathExcel);
@@ -403,8 +415,14 @@ namespace DORMERIX.QLNhanVien.Forms
                             Thread.Sleep(500);
                         };
 
-                        worker.RunWorkerCompleted += delegate
+                        worker.RunWorkerCompleted += delegate (object s, RunWorkerCompletedEventArgs e)
                         {
+                            if (e.Error != null)
+                            {
+                                Log.WriteLog(e.Error);
+                                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, "Xuất file excel không thành công.");
+                                return;
+                            }
                             if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, "File xuất ra đã được lưu vào thư mục. Bạn có muốn mở ra không?") == DialogResult.Yes)
                             {
                                 System.Diagnostics.Process.Start(pathExcel);
