@@ -86,9 +86,9 @@ namespace DORMERIX.QLNhanVien.Forms
                 string strError = string.Empty;
                 if (info.HitTest == GridHitTest.RowCell)
                 {
-                    // The object key is hit type plus row handle, so moving between cells of the
-                    // same row keeps the same key.
-                    object o = info.HitTest.ToString() + info.RowHandle.ToString();
+                    // The object key is hit type plus row handle plus column, so moving between
+                    // cells of the same row gives a new key.
+                    object o = info.HitTest.ToString() + info.RowHandle.ToString() + info.Column.FieldName;
                     NhanVienViewer gfr = view.GetRow(info.RowHandle) as NhanVienViewer;
                     // Comparison is on the upper-cased, trimmed field name, so the lookup strings
                     // these are matched against must be in that form for a column to qualify.
