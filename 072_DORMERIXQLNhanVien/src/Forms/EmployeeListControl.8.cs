@@ -92,9 +92,8 @@ namespace DORMERIX.QLNhanVien.Forms
                 if (nVien == null) return;
                 
                 SearchLookUpEdit se = sender as SearchLookUpEdit;
-                // EditValue is dereferenced without a null check; when the lookup is cleared the
-                // exception is swallowed below and the row keeps its previous QuocTich.
-                nVien.QuocTich = se.EditValue.ToString();
+                // A cleared lookup sets QuocTich to null.
+                nVien.QuocTich = se.EditValue == null ? null : se.EditValue.ToString();
                 // Only code "231" keeps DanToc; any other nationality clears it, so switching away
                 // and back leaves the ethnicity empty.
                 if (nVien.QuocTich != "231")
@@ -356,11 +355,14 @@ namespace DORMERIX.QLNhanVien.Forms
 
         private void OnAddDepartment(object sender, EventArgs e)
         {
-            frmPhongBan frmPhongBan = new frmPhongBan();
-            frmPhongBan.MaSoThueDVi = this.MaSoThueDVi;
-            frmPhongBan.StartPosition = FormStartPosition.CenterScreen;
-            frmPhongBan.SaveCompleted += new HandledEventHandler(OnDepartmentSaved);
-            frmPhongBan.ShowDialog(this);
+            using (frmPhongBan frmPhongBan = new frmPhongBan())
+            {
+                frmPhongBan.MaSoThueDVi = this.MaSoThueDVi;
+                frmPhongBan.StartPosition = FormStartPosition.CenterScreen;
+                frmPhongBan.SaveCompleted += new HandledEventHandler(OnDepartmentSaved);
+                frmPhongBan.ShowDialog(this);
+                frmPhongBan.SaveCompleted -= new HandledEventHandler(OnDepartmentSaved);
+            }
         }
         private void OnDepartmentSaved(object sender, HandledEventArgs e)
         {
@@ -385,10 +387,13 @@ namespace DORMERIX.QLNhanVien.Forms
 
         private void OnAddPosition(object sender, EventArgs e)
         {
-            frmViTri frmViTri = new frmViTri();
-            frmViTri.MaSoThueDVi = this.MaSoThueDVi;
-            frmViTri.SaveCompleted += new HandledEventHandler(OnPositionSaved);
-            frmViTri.ShowDialog(this);
+            using (frmViTri frmViTri = new frmViTri())
+            {
+                frmViTri.MaSoThueDVi = this.MaSoThueDVi;
+                frmViTri.SaveCompleted += new HandledEventHandler(OnPositionSaved);
+                frmViTri.ShowDialog(this);
+                frmViTri.SaveCompleted -= new HandledEventHandler(OnPositionSaved);
+            }
         }
         private void OnPositionSaved(object sender, HandledEventArgs e)
         {
