@@ -255,7 +255,7 @@ namespace DORMERIX.QLNhanVien.Forms
 
             internal void OnLoadCompleted(object sender, RunWorkerCompletedEventArgs e)
             {
-                List<NhanVienViewer> list = e.Result as List<NhanVienViewer>;
+                List<NhanVienViewer> list = e.Error == null ? e.Result as List<NhanVienViewer> : null;
                 // Each record gets the selected unit's host and a position-pay sync before the
                 // grid binds to the list.
                 if (list != null && list.Count > 0)
