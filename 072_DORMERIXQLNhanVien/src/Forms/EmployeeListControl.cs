@@ -19,14 +19,17 @@ namespace DORMERIX.QLNhanVien.Forms
 		{
 			try
 			{
-				// A failure while loading the search lookup's data is swallowed. The lookup then
+				// A failure while loading the search lookup's data is logged. The lookup then
 				// keeps whatever data source it had, and the rest of Init still runs.
 				UserIdata userIdata = new UserIdata();
 				List<UserIdata> dataSource = userIdata.GetAllInfo<UserIdata>(null);
 				this.employeeSearchLookUp.DataSource = dataSource;
 			}
-			catch
+			catch (Exception ex)
 			{
+				MethodBase currentMethod = MethodBase.GetCurrentMethod();
+				string name = currentMethod.Name;
+				Log.WriteLog(this, name, ex.Message);
 			}
 			// The getter returns the selected unit's tax code when there is one. The fallback
 			// string is applied only when that is empty and nothing was set before.
