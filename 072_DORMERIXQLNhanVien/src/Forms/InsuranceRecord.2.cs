@@ -67,11 +67,10 @@ namespace DORMERIX.QLNhanVien.Forms
                             int c = 0;
                             foreach (var item in lstEmp)
                             {
-                                // The file name comes from HoTen, so two employees with the same
-                                // name map to the same path and the later export overwrites the
-                                // earlier one. Employees without TTinNVien all share the fallback
-                                // name.
-                                string saveFileName = string.Format(@"{0}\{1}.xlsx", path, item.TTinNVien != null ? item.TTinNVien.HoTen : "DanhSachLSTGia");
+                                // The file name comes from HoTen followed by the employee's
+                                // position in the list, so employees with the same name, or
+                                // without TTinNVien, still get separate files.
+                                string saveFileName = string.Format(@"{0}\{1}_{2}.xlsx", path, item.TTinNVien != null ? item.TTinNVien.HoTen : "DanhSachLSTGia", c + 1);
                                 item.PathXls = saveFileName;
                                 bool bReturn = excel.ExportRateTable(item);
                                 c += 1;
@@ -229,13 +228,21 @@ namespace DORMERIX.QLNhanVien.Forms
                         nvtype.MaCongTy = TS24Config.CurrentConfig.MaCongTy;
                         nvtype.MaSoThueDVi = ReadViewer().MaSoThueDVi;
                         clientS.HT1_NhanVien_CRUDQuaTrinhGiaHD(nvtype, strXml, out string strOutErr);
+                        if (!string.IsNullOrEmpty(strOutErr))
+                            throw new Exception(strOutErr);
                     }
                 };
                 bw1.ProgressChanged += (s, e) => { };
                 bw1.RunWorkerCompleted += (s, e) =>
                 {
                     Common.CloseWaitDialog();
-                    Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Information, "Ghi dữ liệu thành công!");
+                    if (e.Error != null)
+                    {
+                        Log.WriteLog(this, nameof(OnSave), e.Error.Message);
+                        Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, "Ghi dữ liệu không thành công!");
+                    }
+                    else
+                        Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Information, "Ghi dữ liệu thành công!");
                 };
                 bw1.RunWorkerAsync();
                 // The return value means the save was started; the server call runs afterwards on
@@ -306,7 +313,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 Mask =
                 {
                     MaskType = MaskType.RegEx,
-                    EditMask =  "N2"
+                    EditMask =  @"\d{1,2}/\d{4}"
                 }
             };
             // TuThang and DenThang share the same masked editor instance.
