@@ -116,7 +116,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 this.Owner.loadingBar.Visible = false;
                 // Convert.ToBoolean(null) returns false. A worker that set no Result is therefore
                 // treated as a failed load.
-                bool result = Convert.ToBoolean(h.Result);
+                bool result = h.Error == null && !h.Cancelled && Convert.ToBoolean(h.Result);
                 if (!result)
                 {
                     if (this.ShowErrorMessage)
@@ -130,10 +130,10 @@ namespace DORMERIX.QLNhanVien.Forms
                 if (String.IsNullOrEmpty(this.Owner.ReadViewer().InsuranceNumber))
                 {
                     var columnJALRERO = this.Owner.bandedGridView.Columns.ColumnByFieldName(nameof(CTietTGiaJALREROViewer.SoJALRERO));
-                    columnJALRERO.Caption = "1-Họ và tên";
-                    columnJALRERO.FieldNameSortGroup = null;
                     if (columnJALRERO != null)
                     {
+                        columnJALRERO.Caption = "1-Họ và tên";
+                        columnJALRERO.FieldNameSortGroup = null;
                         if (this.Owner.Edit)
                             columnJALRERO.GroupIndex = -1;
                         else
@@ -263,14 +263,17 @@ namespace DORMERIX.QLNhanVien.Forms
                 // the shell. Nothing is written if the dialog is cancelled.
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.QLNhanVien.Resources.TemplateTGiaJALRERO.xlsx");
+                    using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.QLNhanVien.Resources.TemplateTGiaJALRERO.xlsx"))
                     using (FileStream fileStream = File.Create(saveFileDialog.FileName, (int)stream.Length))
                     {
                         // Reads the whole resource into a buffer the size of the stream and writes
                         // it out in a single call.
                         byte[] array = new byte[stream.Length];
-                        stream.Read(array, 0, array.Length);
-                        fileStream.Write(array, 0, array.Length);
+                        int offset = 0;
+                        int read;
+                        while (offset < array.Length && (read = stream.Read(array, offset, array.Length - offset)) > 0)
+                            offset += read;
+                        fileStream.Write(array, 0, offset);
                         fileStream.Flush();
                         fileStream.Close();
                     }
