@@ -923,7 +923,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnRate.AppearanceHeader.Options.UseTextOptions = true;
             this.columnRate.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.columnRate.Caption = "Số ngày";
-            this.columnRate.DisplayFormat.FormatString = "c2";
+            this.columnRate.DisplayFormat.FormatString = "#,##0.##";
             this.columnRate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.columnRate.Name = "pefYP87pXL";
             this.columnRate.Visible = true;
