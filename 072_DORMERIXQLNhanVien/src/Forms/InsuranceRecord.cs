@@ -39,6 +39,8 @@ namespace DORMERIX.QLNhanVien.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string pendingText;
 
+        private bool edit;
+
         private IContainer components = null;
 
         private TSGridControl gridControl;
@@ -326,14 +328,15 @@ namespace DORMERIX.QLNhanVien.Forms
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return this.editPanel.Visible;
+                return this.edit;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                // The two panels are always shown opposite to each other, and the getter reads
-                // editPanel.Visible, so the mode and the panel stay in step.
+                // The two panels are always shown opposite to each other, and the getter returns
+                // the stored mode, which stays in step with the panels.
+                this.edit = value;
                 this.viewPanel.Visible = !value;
                 this.editPanel.Visible = value;
                 if (value)
@@ -434,10 +437,12 @@ namespace DORMERIX.QLNhanVien.Forms
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable GetDataAssembly(string path)
         {
-            Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(path);
-            string[] resources = Assembly.GetExecutingAssembly().GetManifestResourceNames();
             DataSet dataGet = new DataSet();
-            dataGet.ReadXml(stream);
+            using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(path))
+            {
+                string[] resources = Assembly.GetExecutingAssembly().GetManifestResourceNames();
+                dataGet.ReadXml(stream);
+            }
             // Only the first table in the XML is used; the dataGet null test never fails because
             // the DataSet was just created.
             if (dataGet != null && dataGet.Tables.Count > 0)
