@@ -372,7 +372,7 @@ namespace DORMERIX.QLNhanVien.Forms
 
         private void gvDanhSach_CustomDrawCell(object sender, RowCellCustomDrawEventArgs e)
         {
-            PhongBanViewer obj = gvDanhSach.GetRow(e.RowHandle) as PhongBanViewer;
+            ViTriCongViecViewer obj = gvDanhSach.GetRow(e.RowHandle) as ViTriCongViecViewer;
             if (obj == null) return;
 
             if (obj.Error != null && obj.Error.ContainsKey(e.Column.FieldName)) e.Appearance.BackColor = TSColor.GridColorErrorRed;
