@@ -346,6 +346,8 @@ namespace DORMERIX.QLNhanVien.Forms
 
                 frm.ShowDialog();
 
+                frm.Dispose();
+
                 return true;
             }
             catch (Exception ex)
@@ -370,6 +372,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 // The name must match the embedded resource's namespace and file path exactly;
                 // otherwise stream is null and the Length access below throws.
                 stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.QLNhanVien.Reports.PhieuXacNhan_TT3.xlsx");
+                using (stream)
                 using (FileStream fileStream = File.Create(dialog.FileName, (int)stream.Length))
                 {
                     byte[] bytesInStream = new byte[stream.Length];
@@ -387,6 +390,8 @@ namespace DORMERIX.QLNhanVien.Forms
                 if (File.Exists(dialog.FileName))
                     Process.Start(dialog.FileName);
             }
+
+            dialog.Dispose();
         }
 
         public void grview_FocusedRowChanged(PhieuXNhanTDoiThongTinViewer obj)
