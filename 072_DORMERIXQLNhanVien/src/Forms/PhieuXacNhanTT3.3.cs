@@ -43,9 +43,9 @@ namespace DORMERIX.QLNhanVien.Forms
                     Common.TranferProperies(nv, pnv);
                     pnv.HKDiaChi = nv.HKDiaChi;
                     // Address fields are copied one by one after TranferProperies. Each target
-                    // receives the source field assigned here, even where the names differ.
-                    pnv.GKSXaPhuong = nv.HKXaPhuong;
-                    pnv.HKXaPhuong = nv.HKQuanHuyen;
+                    // receives the source field of the same name.
+                    pnv.HKXaPhuong = nv.HKXaPhuong;
+                    pnv.HKQuanHuyen = nv.HKQuanHuyen;
                     pnv.LHDiaChi = nv.LHDiaChi;
                     pnv.LHXaPhuong = nv.LHXaPhuong;
                     pnv.LHQuanHuyen = nv.LHQuanHuyen;
@@ -67,8 +67,8 @@ namespace DORMERIX.QLNhanVien.Forms
                 PhieuXNhanTDoiThongTinViewer row = bandedGridView.GetFocusedRow() as PhieuXNhanTDoiThongTinViewer;
                 if (row == null) return;
                 SearchLookUpEdit s = sender as SearchLookUpEdit;
-                // A null EditValue throws here. The empty catch then leaves the row unchanged.
-                row.QuocTich = s.EditValue.ToString();
+                // A null EditValue clears the nationality.
+                row.QuocTich = s.EditValue == null ? null : s.EditValue.ToString();
                 // Any nationality other than "VN" drops the ethnicity value.
                 if (row.QuocTich != "VN")
                     row.DanToc = null;
@@ -168,8 +168,8 @@ namespace DORMERIX.QLNhanVien.Forms
             {
                 try
                 {
-                    // With no sheets, Result stays null, and OnImportCompleted then fails on
-                    // db.ToList and only logs it.
+                    // With no sheets, Result stays null, and OnImportCompleted then shows a
+                    // warning and keeps the current grid.
                     if (sh5.AllSheets == null || sh5.AllSheets.Length == 0)
                         return;
                     IPhieuXNhanTDoiThongTinViewer dig = new IPhieuXNhanTDoiThongTinViewer();
@@ -201,6 +201,11 @@ namespace DORMERIX.QLNhanVien.Forms
             {
                 Common.CloseWaitDialog();
                 List<PhieuXNhanTDoiThongTinViewer> db = e.Result as List<PhieuXNhanTDoiThongTinViewer>;
+                if (db == null)
+                {
+                    Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, "Không đọc được dữ liệu từ Excel");
+                    return;
+                }
                 // The grid is bound to a copy of the imported list, so mainGrid.Tag still refers
                 // to the list from the last load.
                 mainGrid.DataSource = db.ToList();
