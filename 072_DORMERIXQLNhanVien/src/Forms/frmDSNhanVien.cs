@@ -283,10 +283,17 @@ namespace DORMERIX.QLNhanVien.Forms
                     strMaCongTy = objOdooRest.GetJsonString(arrCongTy[0], "code");
                     string[] listDM = new string[] { "i_code", strMaCongTy };
 
-                    // Departments and positions are saved before employees are fetched, so the
-                    // codes the employees refer to already exist locally.
-                    SyncPhongBan(objOdooRest, listDM, ref bolSyncPhongban);
-                    SyncViTriCongViec(objOdooRest, listDM, ref bolSyncViTri);
+                    // Departments and positions, when chosen, are saved before employees are
+                    // fetched, so the codes the employees refer to already exist locally.
+                    if (bolIsSyncPhongBan)
+                        SyncPhongBan(objOdooRest, listDM, ref bolSyncPhongban);
+                    if (bolIsSyncViTri)
+                        SyncViTriCongViec(objOdooRest, listDM, ref bolSyncViTri);
+                    if (!bolSyncPhongban || !bolSyncViTri)
+                    {
+                        DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, "Dữ liệu đồng bộ thất bại!");
+                        return;
+                    }
 
                     JArray arrNhanVien = objOdooRest.GetOdooRecords("api_get_ns_s24", listDM, listFieldNV);
                     // Only contracts are limited to the chosen date range. Employees and employee
@@ -302,25 +309,24 @@ namespace DORMERIX.QLNhanVien.Forms
 
                     // Missing or empty edit or contract data does not stop the sync. The rows are
                     // still merged, and the flag only changes which message is shown at the end.
-                    if (arrNhanVienSua == null || arrNhanVienSua.Count == 0 || arrHopDong == null || arrHopDong.Count == 0)
-                        bolIsSyncLuong = true;
+                    bolIsSyncLuong = (arrNhanVienSua == null || arrNhanVienSua.Count == 0 || arrHopDong == null || arrHopDong.Count == 0);
 
                     List<NhanVienViewer> listNVImport = objOdooRest.ParseEmployees(arrNhanVien, arrNhanVienSua, arrHopDong);
                     // Order matters: existing data is filled in first, then employees already in
                     // the grid are removed, and only the rest are appended.
                     objOdooRest.MappingNhanVien(listNVImport, dSNhanVien1.LoadList_NhanVien());
                     objOdooRest.RemoveExistingEmployees(listNVImport, dSNhanVien1.Source);
-                    if (listNVImport != null && listNVImport.Count > 0) listNVImport.ForEach(delegate (NhanVienViewer entryViewer) 
-                    {
-                        dSNhanVien1.Source.Add(entryViewer);
-                    });
-                    // This check runs after the rows are already added to Source. On failure they
-                    // stay in the list but the grid is not refreshed.
+                    // This check runs before the rows are added to Source. On failure nothing is
+                    // added and the grid is not refreshed.
                     if (!objOdooRest.IsSuccess)
                     {
                         DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, "Có lỗi khi kết nối đến Odoo. Quý vị vui lòng xác nhận lại thông tin Tài khoản đồng bộ và đường truyền Internet.");
                         return;
                     }
+                    if (listNVImport != null && listNVImport.Count > 0) listNVImport.ForEach(delegate (NhanVienViewer entryViewer) 
+                    {
+                        dSNhanVien1.Source.Add(entryViewer);
+                    });
 
                     if (bolIsSyncLuong)
                         DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, "Dữ liệu đồng bộ thất bại!");
@@ -493,6 +499,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 frm.SheetForRead.Add(new SheetRead(0, 0, 0, 30));
 
                 frm.ShowDialog();
+                frm.Dispose();
             }
             catch
             {
@@ -550,10 +557,10 @@ namespace DORMERIX.QLNhanVien.Forms
                             entry.NgaySinh = DORMERIX.TO.Commons.Common.ConvertToDateTimeString(item.ngaysinh, null);
 
 
-                        // Only "NAM" (any case) or "0" gives Nu = "1". Every other value,
+                        // Only "NỮ" (any case) or "0" gives Nu = "1". Every other value,
                         // including empty, gives "0".
                         if (!string.IsNullOrEmpty(System.Convert.ToString(item.gioitinh)) &&
-                            (item.gioitinh.ToUpper() == "NAM" || item.gioitinh == "0"))
+                            (item.gioitinh.ToUpper() == "NỮ" || item.gioitinh == "0"))
                             entry.Nu = "1";
                         else
                             entry.Nu = "0";
@@ -601,16 +608,16 @@ namespace DORMERIX.QLNhanVien.Forms
                             entry.MucLuongJALRERO = DORMERIX.TO.Commons.Common.ToDouble(item.SalaryCoefficient, -1);
                             entry.PCapCV = DORMERIX.TO.Commons.Common.ToDouble(item.Allowance1, -1);
                             // Seniority percentage = Allowance3 / (coefficient + Allowance1 +
-                            // Allowance2 + Allowance4) × 100. For example, 2.34, 0.3, 0.5 and 0
+                            // Allowance2) × 100. For example, 2.34, 0.3 and 0.5
                             // give a sum of 3.14, and with Allowance3 = 0.314 the result is 10. A
                             // zero sum skips the field.
-                            if ((DORMERIX.TO.Commons.Common.ToDouble(item.SalaryCoefficient, -1) + DORMERIX.TO.Commons.Common.ToDouble(item.Allowance1, -1) + DORMERIX.TO.Commons.Common.ToDouble(item.Allowance2, -1) + DORMERIX.TO.Commons.Common.ToDouble(item.Allowance4, -1)) != 0)
-                                entry.PCapTNNghe = Common.CvertDbRound((DORMERIX.TO.Commons.Common.ToDouble(item.Allowance3, -1) / (DORMERIX.TO.Commons.Common.ToDouble(item.SalaryCoefficient, -1) + DORMERIX.TO.Commons.Common.ToDouble(item.Allowance1, -1) + DORMERIX.TO.Commons.Common.ToDouble(item.Allowance2, -1) + DORMERIX.TO.Commons.Common.ToDouble(item.Allowance4, -1))) * 100, 0);
+                            if ((DORMERIX.TO.Commons.Common.ToDouble(item.SalaryCoefficient, -1) + DORMERIX.TO.Commons.Common.ToDouble(item.Allowance1, 0) + DORMERIX.TO.Commons.Common.ToDouble(item.Allowance2, 0)) != 0)
+                                entry.PCapTNNghe = Common.CvertDbRound((DORMERIX.TO.Commons.Common.ToDouble(item.Allowance3, 0) / (DORMERIX.TO.Commons.Common.ToDouble(item.SalaryCoefficient, -1) + DORMERIX.TO.Commons.Common.ToDouble(item.Allowance1, 0) + DORMERIX.TO.Commons.Common.ToDouble(item.Allowance2, 0))) * 100, 0);
 
                             // Over-frame percentage = Allowance2 / coefficient × 100. For example,
                             // 0.5 / 2.34 × 100 is about 21.37 before rounding.
                             if (DORMERIX.TO.Commons.Common.ToDouble(item.SalaryCoefficient, -1) != 0)
-                                entry.PCapTNVuotKhung = Common.CvertDbRound((DORMERIX.TO.Commons.Common.ToDouble(item.Allowance2, -1) / (DORMERIX.TO.Commons.Common.ToDouble(item.SalaryCoefficient, -1))) * 100, 0);
+                                entry.PCapTNVuotKhung = Common.CvertDbRound((DORMERIX.TO.Commons.Common.ToDouble(item.Allowance2, 0) / (DORMERIX.TO.Commons.Common.ToDouble(item.SalaryCoefficient, -1))) * 100, 0);
 
                             entry.PCapKhac = DORMERIX.TO.Commons.Common.ToDouble(item.Allowance4, -1);
                         }
