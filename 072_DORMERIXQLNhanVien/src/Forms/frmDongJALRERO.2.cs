@@ -150,6 +150,7 @@ namespace DORMERIX.QLNhanVien.Forms
             catch (Exception ex)
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+                Common.CloseWaitDialog();
                 return false;
             }
             finally
@@ -431,9 +432,10 @@ namespace DORMERIX.QLNhanVien.Forms
 
                 foreach (DongJALREROViewer item in dsNV)
                 {
-                    // Every row is deleted from storage before any row is removed from memory. If
-                    // one deletion throws, no rows leave the grid, even those already deleted.
+                    // Each row leaves memory right after it is deleted from storage. If one
+                    // deletion throws, rows already deleted have still left the grid.
                     item.SaveDelete();
+                    ds.Remove(item);
                 }
 
                 ds.RemoveAll(p => p.Flags);
@@ -443,6 +445,7 @@ namespace DORMERIX.QLNhanVien.Forms
             catch (Exception ex)
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+                gridControl.RefreshDataSource();
                 Common.ShowMsgBox(this, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ex.Message);
                 return false;
             }
