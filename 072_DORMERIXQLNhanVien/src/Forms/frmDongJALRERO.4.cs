@@ -33,7 +33,7 @@ namespace DORMERIX.QLNhanVien.Forms
         public void SyncData(string strDate_From, string strDate_To)
         {
             // isCheck turns true when payroll data is missing or a row has no ERP match. The
-            // message after the loop is shown only while it stays false.
+            // message after the loop is shown only when it is true.
             bool isCheck = false;
             // isCheckAll holds the user's single Yes/No answer, which then applies to every later
             // differing row.
@@ -46,7 +46,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 OdooSyncService objNV = new OdooSyncService();
                 objNV.MaSoThueDVi = MaSoThueDVi;
                 // Authentication has to succeed before any record is fetched. On failure the
-                // method returns before the grid is refreshed or the wait dialog is closed.
+                // method returns before the grid is refreshed.
                 if (!objNV.Authenticate())
                 {
                     Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, "CánBộChưaĐượcKháiBáoKýHiệuChấmCông!");
@@ -105,7 +105,7 @@ namespace DORMERIX.QLNhanVien.Forms
                         Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, "KhôngThểLấyDữLiệuĐơnVịCủaCôngTyHóaĐơnTrênOdoo.Vuilòngkiểmtalạiđơnvịtínhlương");
                         return;
                     }
-                    // Any missing or empty payroll or salary result sets isCheck, which suppresses
+                    // Any missing or empty payroll or salary result sets isCheck, which triggers
                     // the message after the loop.
                     if (!(aHr_salary_Payroll != null && aHr_salary_Payroll.Count != 0 && aLuong != null) || aLuong.Count == 0)
                     {
@@ -157,7 +157,7 @@ namespace DORMERIX.QLNhanVien.Forms
 
 
                             }
-                        if (!isCheck)
+                        if (isCheck)
                             Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Information, "DữLiệuThamChiếuKhôngTồnTạiHãyKiếnTraLạiDữLiệuThamChiếuTrênOdoo");
 
 
@@ -167,7 +167,6 @@ namespace DORMERIX.QLNhanVien.Forms
 
                 // The refresh makes both the error marks and any copied rates visible in the grid.
                 gridControl.RefreshDataSource();
-                Common.CloseWaitDialog();
 
             }
             catch (Exception ex)
@@ -175,6 +174,10 @@ namespace DORMERIX.QLNhanVien.Forms
                 Log.WriteLog(this, MethodBase.GetCurrentMethod()?.Name, ex.Message);
                 Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, "KhôngThểĐồngDữLiệuChấmCôngTừOdoo");
                 throw;
+            }
+            finally
+            {
+                Common.CloseWaitDialog();
             }
         }
 
@@ -282,7 +285,14 @@ namespace DORMERIX.QLNhanVien.Forms
             // An empty end date is passed, so only the start bound goes into the filter.
             string strDate_From = Common.ConvertDatetime(ThangKeKhai + "-" + DeclarationYear, "%M-%y").ToShortDateString();
             // Sync data
-            SyncData(strDate_From, "");
+            try
+            {
+                SyncData(strDate_From, "");
+            }
+            catch (Exception)
+            {
+                // SyncData has already logged and reported the error.
+            }
 
         }
         protected override void Dispose(bool disposing)
