@@ -91,10 +91,9 @@ namespace DORMERIX.QLNhanVien.Forms
                     SearchLookUpEdit item = o as SearchLookUpEdit;
                     if (item != null)
                     {
-                        // EditValue is matched against MANV here, while the repository item's
-                        // ValueMember is HoTen; a row is only filled when the edit value equals an
-                        // employee's MANV.
-                        var itemData = lstNhanVien.FirstOrDefault(f => f.MANV == item.EditValue as string);
+                        // The employee is the lookup row whose ValueMember (HoTen) equals the edit
+                        // value.
+                        var itemData = item.Properties.GetRowByKeyValue(item.EditValue) as NhanVienViewer;
                         if (itemData != null)
                         {
                             // Position data is loaded on demand; without a Vitri the previous
