@@ -81,10 +81,10 @@ namespace DORMERIX.QLNhanVien.Forms
         {
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.FileName = "DongJALRERO_" + ThangKeKhai + "_" + NamKeKhai + ".xlsx";
-            sfd.Filter = "Excel";
+            sfd.Filter = "Excel|*.xlsx";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                Stream myStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.QLNhanVien.Resources.Excel.Template.TMPL_DongJALRERO.xlsx");
+                using (Stream myStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.QLNhanVien.Resources.Excel.Template.TMPL_DongJALRERO.xlsx"))
                 using (FileStream outStream = File.Create(sfd.FileName, (int)myStream.Length))
                 {
                     // A single Read call fills the buffer from the embedded template; the whole
