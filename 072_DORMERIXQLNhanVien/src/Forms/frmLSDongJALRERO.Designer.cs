@@ -255,7 +255,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.repositoryTextEdit1.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm:ss";
             this.repositoryTextEdit1.EditFormat.FormatString = "dd/MM/yyyy HH:mm:ss";
             this.repositoryTextEdit1.Mask.EditMask = "dd/MM/yyyy HH:mm:ss";
-            this.repositoryTextEdit1.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.repositoryTextEdit1.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
             this.repositoryTextEdit1.Mask.UseMaskAsDisplayFormat = true;
             this.repositoryTextEdit1.Name = "repositoryItemTextEdit9";
             // 
@@ -354,7 +354,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.repositoryTextEdit10.DisplayFormat.FormatString = "#,##0";
             this.repositoryTextEdit10.EditFormat.FormatString = "#,##0";
             this.repositoryTextEdit10.Mask.EditMask = "#,##0";
-            this.repositoryTextEdit10.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.repositoryTextEdit10.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
             this.repositoryTextEdit10.Mask.UseMaskAsDisplayFormat = true;
             this.repositoryTextEdit10.Name = "repositoryItemTextEdit29";
             // 
@@ -365,7 +365,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.repositoryTextEdit11.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm:ss";
             this.repositoryTextEdit11.EditFormat.FormatString = "dd/MM/yyyy HH:mm:ss";
             this.repositoryTextEdit11.Mask.EditMask = "dd/MM/yyyy HH:mm:ss";
-            this.repositoryTextEdit11.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.repositoryTextEdit11.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.repositoryTextEdit11.Mask.UseMaskAsDisplayFormat = true;
             this.repositoryTextEdit11.Name = "repositoryItemTextEdit30";
             // 
@@ -398,7 +398,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.repositoryTextEdit14.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm:ss";
             this.repositoryTextEdit14.EditFormat.FormatString = "dd/MM/yyyy HH:mm:ss";
             this.repositoryTextEdit14.Mask.EditMask = "dd/MM/yyyy HH:mm:ss";
-            this.repositoryTextEdit14.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.repositoryTextEdit14.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.repositoryTextEdit14.Mask.UseMaskAsDisplayFormat = true;
             this.repositoryTextEdit14.Name = "repositoryItemTextEdit33";
             // 
@@ -409,7 +409,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.repositoryTextEdit15.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm:ss";
             this.repositoryTextEdit15.EditFormat.FormatString = "dd/MM/yyyy HH:mm:ss";
             this.repositoryTextEdit15.Mask.EditMask = "dd/MM/yyyy HH:mm:ss";
-            this.repositoryTextEdit15.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.repositoryTextEdit15.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.repositoryTextEdit15.Mask.UseMaskAsDisplayFormat = true;
             this.repositoryTextEdit15.Name = "repositoryItemTextEdit34";
             // 
@@ -970,8 +970,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnTreeKey});
             this.bandedGridView.GridControl = this.gridControl;
             this.bandedGridView.GroupSummary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SoSoJALRERO", this.columnAmount, ""),
-            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Sum, "HoVaTen", this.columnEmployeeCount, "")});
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Count, "SoSoJALRERO", this.columnAmount, ""),
+            new DevExpress.XtraGrid.GridGroupSummaryItem(DevExpress.Data.SummaryItemType.Count, "HoVaTen", this.columnEmployeeCount, "")});
             this.bandedGridView.Name = "advBandedGridView1";
             this.bandedGridView.OptionsSelection.EnableAppearanceFocusedRow = false;
             this.bandedGridView.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CellSelect;
@@ -1150,7 +1150,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnReceiveDate.Caption = "CMND/CCCD";
             this.columnReceiveDate.ColumnEdit = this.repositoryTextEdit1;
             this.columnReceiveDate.DisplayFormat.FormatString = "dd/MM/yyyy";
-            this.columnReceiveDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.columnReceiveDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.None;
             this.columnReceiveDate.FieldName = "CMND";
             this.columnReceiveDate.Name = "colCMNDCCCD_6";
             this.columnReceiveDate.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
@@ -1508,7 +1508,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnRowNumber.Caption = "Điện thoại";
             this.columnRowNumber.ColumnEdit = this.repositoryTextEdit10;
             this.columnRowNumber.DisplayFormat.FormatString = StringResources.StringLookup.BpI4bsbttQh(34044);
-            this.columnRowNumber.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.columnRowNumber.DisplayFormat.FormatType = DevExpress.Utils.FormatType.None;
             this.columnRowNumber.FieldName = "DienThoai";
             this.columnRowNumber.Name = "colDienThoai_10";
             this.columnRowNumber.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
@@ -2049,7 +2049,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.dateTextBox.Location = new System.Drawing.Point(649, 5);
             this.dateTextBox.Name = "NgayGiamJALRERO";
             this.dateTextBox.Properties.Mask.EditMask = "dd/MM/yyyy";
-            this.dateTextBox.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.dateTextBox.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
             this.dateTextBox.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.dateTextBox.Properties.ReadOnly = true;
             this.dateTextBox.Size = new System.Drawing.Size(168, 20);
@@ -2061,7 +2061,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.referenceTextBox.Location = new System.Drawing.Point(422, 5);
             this.referenceTextBox.Name = "NgayTang";
             this.referenceTextBox.Properties.Mask.EditMask = "dd/MM/yyyy";
-            this.referenceTextBox.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.referenceTextBox.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
             this.referenceTextBox.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.referenceTextBox.Properties.ReadOnly = true;
             this.referenceTextBox.Size = new System.Drawing.Size(137, 20);
@@ -2082,7 +2082,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.firstDateTextBox.Location = new System.Drawing.Point(159, 5);
             this.firstDateTextBox.Name = "txtNgayChot1";
             this.firstDateTextBox.Properties.Mask.EditMask = "dd/MM/yyyy";
-            this.firstDateTextBox.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.firstDateTextBox.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.firstDateTextBox.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.firstDateTextBox.Properties.ReadOnly = true;
             this.firstDateTextBox.Size = new System.Drawing.Size(121, 20);
@@ -2103,7 +2103,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.periodTextBox.Location = new System.Drawing.Point(159, 28);
             this.periodTextBox.Name = "txtMaDV";
             this.periodTextBox.Properties.Mask.EditMask = "N7";
-            this.periodTextBox.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.periodTextBox.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
             this.periodTextBox.Size = new System.Drawing.Size(94, 20);
             this.periodTextBox.TabIndex = 3;
             // 
