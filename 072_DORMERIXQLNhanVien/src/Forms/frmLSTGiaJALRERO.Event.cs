@@ -22,11 +22,11 @@ namespace DORMERIX.QLNhanVien.Forms
         /// </summary>
         private void button_Click(object sender, EventArgs e)
         {
-            if (sender.Equals(btn_nap))
+            if (sender.Equals(btnExport))
             {
                 ucRecOneData.OnExport();
             }
-            else if (sender.Equals(btnExport))
+            else if (sender.Equals(btn_nap))
             {
                 this.Close();
             }
