@@ -38,7 +38,7 @@ namespace DORMERIX.QLNhanVien.Forms
             btn_reg.Click += btn_reg_Click;
             ceEdit.CheckedChanged += ceEdit_CheckedChanged;
             // Brings the controls in line with the designer state. ceEdit starts checked, so
-            // btn_nap starts visible and the record control's Edit follows radioSingleEdit.
+            // btn_nap starts visible and the record control's Edit follows ceEdit.
             ChangeRadioButton();
         }
 
@@ -49,7 +49,7 @@ namespace DORMERIX.QLNhanVien.Forms
         /// </summary>
         private void ChangeRadioButton()
         {
-            ucRecOneData.Edit = radioSingleEdit.Checked;
+            ucRecOneData.Edit = ceEdit.Checked;
             btn_nap.Visible = ceEdit.Checked;
         }
 
