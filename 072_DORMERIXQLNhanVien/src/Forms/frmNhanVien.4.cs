@@ -460,6 +460,7 @@ namespace DORMERIX.QLNhanVien.Forms
                     }
                 };
                 frmPB.ShowDialog(this);
+                frmPB.Dispose();
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -493,10 +494,10 @@ namespace DORMERIX.QLNhanVien.Forms
             }
             else
             {
-                inputEdit22.Properties.Mask.MaskType = MaskType.Numeric;
-                amountEdit.Properties.Mask.MaskType = MaskType.Numeric;
-                inputEdit21.Properties.Mask.MaskType = MaskType.Numeric;
-                firstValueEdit.Properties.Mask.MaskType = MaskType.Numeric;
+                inputEdit22.Properties.Mask.MaskType = MaskType.Simple;
+                amountEdit.Properties.Mask.MaskType = MaskType.Simple;
+                inputEdit21.Properties.Mask.MaskType = MaskType.Simple;
+                firstValueEdit.Properties.Mask.MaskType = MaskType.Simple;
                 // Unchecked: "9" placeholders make digits optional, and a literal " - " splits the
                 // number into a 13-digit part and an 8-digit part.
                 inputEdit22.Properties.Mask.EditMask = amountEdit.Properties.Mask.EditMask = inputEdit21.Properties.Mask.EditMask = firstValueEdit.Properties.Mask.EditMask = "9999999999999 - 99999999";
@@ -511,19 +512,19 @@ namespace DORMERIX.QLNhanVien.Forms
             double soTien = DORMERIX.TO.Commons.Common.ToDouble(amountEdit.EditValue, -1);
             if (H9Apou54Sf.Checked)
             {
-                double tietKiem = DORMERIX.TO.Commons.Common.ToDouble(amountEdit.EditValue, -1);
-                double soThang = DORMERIX.TO.Commons.Common.ToDouble(inputEdit24.EditValue, -1);
+                double tietKiem = DORMERIX.TO.Commons.Common.ToDouble(amountEdit.EditValue, 0);
+                double soThang = DORMERIX.TO.Commons.Common.ToDouble(inputEdit24.EditValue, 0);
                 // With the monthly option on, the total is amount times months: 2,000,000 over 12
-                // months gives 24,000,000. If either field is empty, the -1 fallback enters the
-                // product, giving -1 times the other value, or 1 when both are empty.
+                // months gives 24,000,000. If either field is empty, it counts as zero, so the
+                // total is zero.
                 soTien = tietKiem * soThang;
             }
             captionLabel41.Text = DORMERIX.TO.Commons.Common.FormatVN(soTien);
             soTien = DORMERIX.TO.Commons.Common.ToDouble(inputEdit22.EditValue, -1);
             if (H9Apou54Sf.Checked)
             {
-                double tietKiem = DORMERIX.TO.Commons.Common.ToDouble(inputEdit22.EditValue, -1);
-                double soThang = DORMERIX.TO.Commons.Common.ToDouble(inputEdit24.EditValue, -1);
+                double tietKiem = DORMERIX.TO.Commons.Common.ToDouble(inputEdit22.EditValue, 0);
+                double soThang = DORMERIX.TO.Commons.Common.ToDouble(inputEdit24.EditValue, 0);
                 soTien = tietKiem * soThang;
             }
             captionLabel34.Text = DORMERIX.TO.Commons.Common.FormatVN(soTien);
@@ -543,6 +544,7 @@ namespace DORMERIX.QLNhanVien.Forms
             {
                 var dlg = new frmViTri();
                 dlg.ShowDialog(this);
+                dlg.Dispose();
                 // Reloads the positions after the dialog closes, whether or not anything changed.
                 LoadLookUpViTriNoiLamViec();
             }
