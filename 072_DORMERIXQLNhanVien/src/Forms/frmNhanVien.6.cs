@@ -64,7 +64,8 @@ namespace DORMERIX.QLNhanVien.Forms
             // The row is taken from the focused row, not from the sender, so the toggled cell must
             // belong to the focused row.
             PhongBanViewer pban = DepartmentView.GetRow(DepartmentView.FocusedRowHandle) as PhongBanViewer;
-            if (pban != null) pban.PBanChinh = edit.Checked;
+            if (pban == null) return;
+            pban.PBanChinh = edit.Checked;
             // Unchecking only clears the flag on this row; the employee's department and history
             // stay as they were.
             if (edit.Checked)
