@@ -441,8 +441,9 @@ namespace DORMERIX.QLNhanVien.Forms
 
                 return true;
             }
-            catch
+            catch (System.Exception ex)
             {
+                Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
                 return false;
             }
             finally
