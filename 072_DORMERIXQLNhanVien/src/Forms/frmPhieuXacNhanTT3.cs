@@ -113,8 +113,8 @@ namespace DORMERIX.QLNhanVien.Forms
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // F12 closes, F3 deletes, F5 saves, F8 imports and Escape clears, matching the button
-            // captions; F9 and F6 appear on buttons but are not handled here.
+            // F12 closes, F3 deletes, F5 saves, F8 imports, F9 exports and F6 or Escape clears,
+            // matching the button captions.
             if (keyData == Keys.F12)
             {
                 this.Close();
@@ -128,9 +128,13 @@ namespace DORMERIX.QLNhanVien.Forms
                         if (keyData != Keys.F8)
                         {
                             // Escape clears the form rather than closing the window.
-                            if (keyData == Keys.Escape)
+                            if (keyData == Keys.Escape || keyData == Keys.F6)
                             {
                                 this.phieuXacNhanTT31.OnClear();
+                            }
+                            else if (keyData == Keys.F9)
+                            {
+                                this.phieuXacNhanTT31.ExportExcel();
                             }
                         }
                         else
