@@ -272,9 +272,8 @@ namespace DORMERIX.QLNhanVien.Forms
                             completed.Add(1);
                     }
                 }
-                catch { }
-                // An exception thrown inside the loop is swallowed, so Result stays at whatever it
-                // was when the exception happened, possibly still true.
+                catch { result = false; }
+                // An exception thrown inside the loop is swallowed and marks the save as failed.
                 e.Result = result;
             };
 
@@ -325,7 +324,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 {
                     // The template is copied out of an embedded resource; the whole stream is read
                     // into memory at once, so its Length must be known.
-                    Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(StringLookup.GetString(74418));
+                    using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(StringLookup.GetString(74418)))
 
                     using (FileStream fileStream = File.Create(dialog.FileName, (int)stream.Length))
                     {
@@ -498,7 +497,9 @@ namespace DORMERIX.QLNhanVien.Forms
                 frm.SheetForRead = new List<SheetRead>();
                 // Reads only the first sheet.
                 frm.SheetForRead.Add(new SheetRead(0, 1, 0));
-                if (frm.ShowDialog(this) == DialogResult.OK) return true;
+                DialogResult result = frm.ShowDialog(this);
+                frm.Dispose();
+                if (result == DialogResult.OK) return true;
                 return false;
             }
             catch (Exception ex)
