@@ -26,11 +26,11 @@ namespace DORMERIX.QLNhanVien.Forms
                 // name and as the caption.
                 var mappedColumns = new Dictionary<GridColumn, string>()
                 {
-                    {MA_TDO, "TEN_GQD"},
+                    {MA_TDO, "MA_TDO"},
                     {TEN_NLD, "TEN_NLD"},
                     {QLHS_MA_TEN, "QLHS_MA_TEN"},
                     {MA_GIOI_TINH, "MA_GIOI_TINH"},
-                    {TEN_GQD, "MA_C_VU"},
+                    {TEN_GQD, "TEN_GQD"},
                     {NGAY_LLUONG, "NGAY_LLUONG"},
                     {NGAY_CONG_TAC, "NGAY_CONG_TAC"},
                     {DC_TT_MA_TINH_TP, "DC_TT_MA_TINH_TP"},
