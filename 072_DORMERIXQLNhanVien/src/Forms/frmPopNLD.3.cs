@@ -216,7 +216,7 @@ namespace DORMERIX.QLNhanVien.Forms
         {
             RepositoryItemTextEdit repMaskCMND = new RepositoryItemTextEdit();
             repMaskCMND.Mask.MaskType = MaskType.RegEx;
-            repMaskCMND.Mask.EditMask = "n0";
+            repMaskCMND.Mask.EditMask = @"\d*";
 
             // One mask editor instance is shared by every column in this list. A column name that
             // does not exist is skipped.
@@ -466,8 +466,9 @@ namespace DORMERIX.QLNhanVien.Forms
             if (col.OwnerBand == null) return;
             // A column's owner band follows the column. Hiding the last visible column in a band
             // also hides the band header, and showing any column brings it back.
-            col.OwnerBand.Visible = visible;
-            UpdateParentBandVisibility(col.OwnerBand, visible);
+            bool bandVisible = visible || col.OwnerBand.Columns.Cast<BandedGridColumn>().Any(c => c.Visible);
+            col.OwnerBand.Visible = bandVisible;
+            UpdateParentBandVisibility(col.OwnerBand, bandVisible);
         }
 
         private void UpdateParentBandVisibility(GridBand bnd, bool visible)
