@@ -122,14 +122,14 @@ namespace DORMERIX.QLNhanVien.Forms
                         str = "DSC Nhân viên (JALRERO).xls";
                     }
                     SaveFileDialog saveFileDialog = new SaveFileDialog();
-                    saveFileDialog.Filter = "Excel (*.xls)|*.xls|Excel (*.xlsx)|*.xlsx";
+                    saveFileDialog.Filter = "Excel (*.xls)|*.xls";
                     if (saveFileDialog.ShowDialog() == DialogResult.OK)
                     {
                         string FileName = saveFileDialog.FileName;
                         // The template is an embedded resource whose name is built from the output
                         // file name. If no resource has that exact name, the stream is null and
                         // nothing is written, but the method still returns true.
-                        Stream templateFile = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.QLNhanVien.Excel." + str);
+                        using (Stream templateFile = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.QLNhanVien.Excel." + str))
                         if (templateFile != null && Arr != null && Arr.Count > 0)
                         {
                             // The .xlsx flag comes from the template name, which always ends in
