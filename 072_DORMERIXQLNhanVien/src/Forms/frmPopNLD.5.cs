@@ -57,9 +57,8 @@ namespace DORMERIX.QLNhanVien.Forms
                 var item = bandedView.GetFocusedRow() as NhanVienViewer;
                 if (item == null) return;
                 var ss = sender as SearchLookUpEdit;
-                // A null EditValue throws here, and the empty catch below swallows it, so the edit
-                // is then ignored.
-                item.QuocTich = ss.EditValue.ToString();
+                // A cleared picker leaves the nationality empty.
+                item.QuocTich = ss.EditValue == null ? null : ss.EditValue.ToString();
                 // Ethnicity only applies to one nationality; every other nationality clears it.
                 if (item.QuocTich != QuocTichEntity.VietNamCode)
                     item.DanToc = null;
