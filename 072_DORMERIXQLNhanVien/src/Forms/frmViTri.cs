@@ -411,9 +411,13 @@ namespace DORMERIX.QLNhanVien.Forms
                             }
                         }
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+                        saveOk = false;
+                    }
                     // RunWorkerCompleted reads this as a bool. It is true unless a row's OnSave
-                    // returned zero or less.
+                    // returned zero or less or an exception was thrown.
                     e.Result = saveOk;
                 });
                 backgroundWorkerSave.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundWorkerSave_RunWorkerCompleted);
@@ -473,7 +477,9 @@ namespace DORMERIX.QLNhanVien.Forms
                 fImport.EventReadComplete += new frmImport.EventReadCompleteHandler(OnEventReadComplete);
                 fImport.SheetForRead = new List<SheetRead>();
                 fImport.SheetForRead.Add(new SheetRead(0, 2, 0));
-                if (fImport.ShowDialog(this) == DialogResult.OK)
+                DialogResult result = fImport.ShowDialog(this);
+                fImport.Dispose();
+                if (result == DialogResult.OK)
                     return true;
                 else
                     return false;
@@ -502,7 +508,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 saveDialog.Filter = StringResources.StringLookup.Get(29816);
                 if (saveDialog.ShowDialog() == DialogResult.OK)
                 {
-                    System.IO.Stream resourceStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(StringResources.StringLookup.Get(74632));
+                    using (System.IO.Stream resourceStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(StringResources.StringLookup.Get(74632)))
                     // The template is copied from an embedded resource into the chosen file, then
                     // opened with its default program.
                     using (System.IO.FileStream newFile = System.IO.File.Create(saveDialog.FileName, (int)resourceStream.Length))
@@ -1442,10 +1448,10 @@ namespace DORMERIX.QLNhanVien.Forms
 
         private void gridViewViTriCV_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            ViTriCongViecViewer viTri = gridViewViTriCV.GetFocusedRow() as ViTriCongViecViewer;
+            ViTriCongViecViewer viTri = gridViewViTriCV.GetRow(e.RowHandle) as ViTriCongViecViewer;
             if (viTri == null)
                 return;
-            // Marking the focused row assumes the changed cell belongs to it.
+            // The row that owns the changed cell is marked.
             viTri.IsModify = true;
         }
 
