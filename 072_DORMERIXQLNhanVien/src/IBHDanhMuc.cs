@@ -51,10 +51,17 @@ namespace DORMERIX.QLNhanVien
         {
             try
             {
-                // The file is only written after the fetch succeeds; on any exception the old file
+                // The file is only written after the fetch succeeds; if the fetch fails the old file
                 // stays and null is returned.
                 var ls = base.ToList<T>(limit);
-                Common.XMLFileFromClass(ls, PathFile);
+                try
+                {
+                    Common.XMLFileFromClass(ls, PathFile);
+                }
+                catch (Exception ex)
+                {
+                    LogOut.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
+                }
                 return ls;
             }
             catch (Exception e)
