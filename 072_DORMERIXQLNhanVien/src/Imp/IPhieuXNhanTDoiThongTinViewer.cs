@@ -128,9 +128,8 @@ namespace DORMERIX.QLNhanVien.Imp
                             lstWithNull.RemoveAt(i);
                         else
                         {
-                            // Rewrites the female marker to "1"; a null Nu throws, the catch logs
-                            // it and the whole sheet yields null.
-                            if (lstWithNull[i].Nu.ToUpper() == "Nữ".ToUpper())
+                            // Rewrites the female marker to "1"; a null Nu is left as it is.
+                            if (lstWithNull[i].Nu != null && lstWithNull[i].Nu.ToUpper() == "Nữ".ToUpper())
                                 lstWithNull[i].Nu = "1";
 
                            
