@@ -206,7 +206,7 @@ namespace PayrollSync
 
                 string filter = string.Empty;
                 if (!string.IsNullOrEmpty(emp_Id))
-                    filter = $"(\"{filterBy}\",{emp_Id}]";
+                    filter = $"[\"{filterBy}\",{emp_Id}]";
 
                 string lstFields = string.Empty;
                 if (!string.IsNullOrEmpty(arrFilter[0]))
@@ -297,6 +297,7 @@ namespace PayrollSync
                     nhanVien.LHTinhTP = GetDepartment(GetJsonString(x, "street_province"));
                     nhanVien.LHQuanHuyen = nhanVien.LHTinhTP + ", " + GetDepartment(GetJsonString(x, "street_district"));
                     nhanVien.LHXaPhuong = nhanVien.LHQuanHuyen + ", " + GetDepartment(GetJsonString(x, "street_ward"));
+                    if (GetJsonString(x, "residence") == "1") nhanVien.CuTru = true;
 
                     // Payroll data is read and saved only when both the payslip array and the pay
                     // run array have rows. A failed save sets IsSuccess to false, but the loop
@@ -320,7 +321,6 @@ namespace PayrollSync
                         if (!SavePayroll(nhanVien.DuLieuLuongOdoo))
                             IsSuccess = false;
                     }
-                    if (GetJsonString(x, "residence") == "1") nhanVien.CuTru = true;
                     if (GetJsonString(x, "is_foreign_worker") == "1") nhanVien.KoCuTru = true;
                     if (x["image_medium"] != null)
                         nhanVien.HinhAnh = x["image_medium"].ToString();
@@ -372,9 +372,7 @@ namespace PayrollSync
                         nhanVien.DuLieuLuongOdoo.TuNgay = lstPayRunFilter[0].date_from;
                         nhanVien.DuLieuLuongOdoo.DenNgay = lstPayRunFilter[0].date_to;
                     }
-                    // CuTru is still false at this point for every employee, because
-                    // ParseEmployees sets it from "residence" only after this method returns.
-                    // LoaiCuTru is therefore always "0" when this is called from ParseEmployees.
+                    // ParseEmployees sets CuTru from "residence" before calling this method.
                     nhanVien.DuLieuLuongOdoo.LoaiCuTru = nhanVien.CuTru ? "1" : "0";
                     if (lstPayRunTemp != null && lstPayRunTemp.Count() > 0)
                     {
@@ -536,9 +534,8 @@ namespace PayrollSync
                 foreach (var x in lstGD)
                 {
                     // && binds tighter than ||, so this reads (same MANV and MANV is not "0") or
-                    // (same MaChamCong). Two employees whose MaChamCong are both empty strings
-                    // also match each other.
-                    if (lstThongTin[i].MANV == x.MANV && lstThongTin[i].MANV != "0" || lstThongTin[i].MaChamCong == x.MaChamCong)
+                    // (same non-empty MaChamCong). An empty MaChamCong never matches.
+                    if (lstThongTin[i].MANV == x.MANV && lstThongTin[i].MANV != "0" || (lstThongTin[i].MaChamCong == x.MaChamCong && !string.IsNullOrEmpty(x.MaChamCong)))
                     {
                         x.HoTen = lstThongTin[i].HoTen;
                         x.MaPhongBan = lstThongTin[i].MaPhongBan;
