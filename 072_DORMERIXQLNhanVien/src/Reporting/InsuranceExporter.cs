@@ -114,18 +114,18 @@ namespace Reporting
                 content.Add("ndkb", request.GetContactName());
                 content.Add("Tel", "SĐT: " + request.DienThoai);
                 content.Add("date", "Về việc đóng JALRERO tháng: " + request.GetMonth() + "/" + request.GetYear());
-                // The suffix is never incremented, so all four totals are added under the same key
-                // "s10".
+                // The suffix is incremented after each total, so the four totals are added under
+                // consecutive keys starting at "s10".
                 double total = request.Source.Sum(eu => eu.MucLuongJALRERO);
                 int suffix = 10;
-                content.Add("s" + suffix, total.FormatEn());
+                content.Add("s" + suffix++, total.FormatEn());
                 total = request.Source.Sum(t => t.TongJALRERO);
-                content.Add("s" + suffix, total.FormatEn());
+                content.Add("s" + suffix++, total.FormatEn());
                 total = request.Source.Sum(t => t.TongCD);
-                content.Add("s" + suffix, total.FormatEn());
+                content.Add("s" + suffix++, total.FormatEn());
                 //Tong tien
                 total = request.Source.Sum(t => t.TongCong);
-                content.Add("s" + suffix, total.FormatEn());
+                content.Add("s" + suffix++, total.FormatEn());
 
                 // Signer names, titles and the amount already paid are taken from the first row
                 // only; the list is known to be non-empty at this point.
@@ -379,7 +379,7 @@ namespace Reporting
                                 var result = false;
                                 var excel = new ExportxlsTool();
                                 var contents = new List<Content>();
-                                var excel_path = "\\mau_phieuxnhanthongtinJALRERO.xls";
+                                var excel_path = "mau_phieuxnhanthongtinJALRERO.xls";
                                 var excel_stream = Assembly.GetExecutingAssembly().
                                 GetManifestResourceStream(resource_head + excel_path);
                                 var sheetCount = 0;
@@ -402,10 +402,10 @@ namespace Reporting
                                         // give clashing sheet names.
                                         itemExcel.NameOfSheet = ele.SoJALRERO;
                                         contents.Add(itemExcel);
+                                        // The counter moves on only when a record was built, so
+                                        // the sheets stay contiguous.
+                                        sheetCount++;
                                     }
-                                    // The counter moves on even when a record could not be built,
-                                    // so later sheets keep the index of their original position.
-                                    sheetCount++;
                                 }
 
                                 if (contents != null && contents.Count > 0)
