@@ -218,7 +218,7 @@ namespace DORMERIX.QLNhanVien
             {
                 // The parameterless LoadAll refreshes, so each call reloads the whole district
                 // list before filtering by the province code p.
-                List<QuanHuyen> items = LoadAll();
+                List<QuanHuyen> items = LoadAll() ?? new List<QuanHuyen>();
                 var result = items.Where(e => e.ma_tinh == p);
                 return result.ToList();
             }
@@ -330,7 +330,7 @@ namespace DORMERIX.QLNhanVien
             {
                 // The parameterless LoadAll refreshes, so every filter call fetches the list again
                 // and replaces the shared cache.
-                List<XaPhuong> items = LoadAll();
+                List<XaPhuong> items = LoadAll() ?? new List<XaPhuong>();
                 // The key is rebuilt from each ward's own codes, so wards from different provinces
                 // that share a district code are kept apart.
                 var result = items.Where(e => e.ma_tinh + "." + e.ma_huyen == h);
