@@ -37,9 +37,9 @@ namespace DORMERIX.QLNhanVien
             // Resource names are the default namespace plus the XML folder plus the file name, so
             // the file must be embedded from that folder.
             string FileFullName = "DORMERIX.QLNhanVien.XML." + FileName;
-            Stream streamXML = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(FileFullName);
             DataSet ds = new DataSet();
-            ds.ReadXml(streamXML);
+            using (Stream streamXML = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(FileFullName))
+                ds.ReadXml(streamXML);
             if (ds == null)
                 return null;
 
@@ -104,7 +104,7 @@ namespace DORMERIX.QLNhanVien
                     if (extFile == null || extFile == "")
                         extFile = "*.*";
                     else
-                        extFile = "Tập tin khuôn (*" + extFile + ")";
+                        extFile = "*.*|Tập tin khuôn (*" + extFile + ")|*" + extFile;
 
                     var sfdg = new SaveFileDialog();
                     sfdg.Filter = "Tất cả tập tin (*.*)|" + extFile;
@@ -133,6 +133,10 @@ namespace DORMERIX.QLNhanVien
                 {
                     Log.WriteLog(e);
                     return 0;
+                }
+                finally
+                {
+                    streamXML.Dispose();
                 }
                 return 1;
             }
