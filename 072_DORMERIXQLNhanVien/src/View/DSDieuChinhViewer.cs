@@ -24,7 +24,7 @@ namespace DORMERIX.QLNhanVien.View
         }
         public DSDieuChinhViewer(DSDieuChinh p)
         {
-            DORMERIX.TO.Commons.Common.TranferProperies(this, p);
+            DORMERIX.TO.Commons.Common.TranferProperies(p, this);
         }
         public DSDieuChinhViewer()
         {
@@ -172,10 +172,9 @@ namespace DORMERIX.QLNhanVien.View
                     var s = prop.GetValue(o);
                     if (s == null) return true;
                     var next = property.Replace(first + ".", "");
-                    // The nested result is discarded, so a dotted path is null only when its first
-                    // object is null.
+                    // A dotted path is null when its nested value is null or blank.
                     if (!string.IsNullOrEmpty(next))
-                        IsNull(s, next);
+                        return IsNull(s, next);
 
                 }
                 return false;
