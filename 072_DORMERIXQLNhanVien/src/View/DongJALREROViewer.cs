@@ -309,15 +309,14 @@ namespace DORMERIX.QLNhanVien.View
             }
         }
         /// <summary>
-        /// Sets rates before looking up the employee, so they come from whatever TTinNVien resolves
-        /// for the current keys. Looks up by code when ma is true, otherwise by full name; the
+        /// Sets rates after looking up the employee, so they come from the record TTinNVien resolves
+        /// for the matched keys. Looks up by code when ma is true, otherwise by full name; the
         /// first match wins.
         /// </summary>
         public void SetFullTTin(List<NhanVienViewer> src, string value, bool ma, string namkekhai)
         {
             string s = value;
             this.Nam = namkekhai;
-            SetTyLeDong();
             if (ma)
             {
                 var first = src.Where(e => e.MANV == s);
@@ -345,6 +344,8 @@ namespace DORMERIX.QLNhanVien.View
                     this.MANV = fst.MANV;
                 }
             }
+            mNVien = null;
+            SetTyLeDong();
         }
         public void SetTyLeDong()
         {
@@ -488,6 +489,7 @@ namespace DORMERIX.QLNhanVien.View
                         mVitri = xxx.First();
                         return mVitri;
                     }
+                    mVitri = null;
                     return null;
 
                 }
