@@ -373,7 +373,7 @@ namespace DORMERIX.QLNhanVien.View
                     if (obj1 == null)
                         return true;
                     string next = columnWithDot.Replace(firstCol + ".", "");
-                    if (!string.IsNullOrEmpty(next)) IsNullOrEmptyColumn(obj1, next);
+                    if (!string.IsNullOrEmpty(next)) return IsNullOrEmptyColumn(obj1, next);
                 }
                 return false;
             }
