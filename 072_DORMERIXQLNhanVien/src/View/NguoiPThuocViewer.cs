@@ -206,7 +206,7 @@ namespace DORMERIX.QLNhanVien.View
                                 }
                                 catch
                                 {
-                                    // ignored
+                                    b = SetError(item, "Thông tin về thời gian không đúng định dạng");
                                 }
 
                                 break;
@@ -302,7 +302,7 @@ namespace DORMERIX.QLNhanVien.View
                                 }
                                 catch
                                 {
-                                    // ignored
+                                    b = SetError(item, "Thông tin về thời gian không đúng định dạng");
                                 }
 
                                 break;
