@@ -81,6 +81,7 @@ namespace DORMERIX.QLNhanVien.View
                     // viewer fields such as _vtri and _pBan are therefore looked up again for the
                     // snapshot.
                     LichSuTTinNLD t = this.ToLSNLDong(this);
+                    if (t == null) return r;
                     LichSuTTinNLD lsnld = new LichSuTTinNLD(this.Cmd.ConInfo.Host) { MaSoThueDVi = t.MaSoThueDVi, IDNLD = t.IDNLD, NgayHieuLucHD = t.NgayHieuLucHD };
                     // Only one history row is kept per unit, employee and contract effective date.
                     // Any row with the same key is deleted before the new snapshot is saved.
@@ -606,7 +607,7 @@ namespace DORMERIX.QLNhanVien.View
                         return true;
                     string next = n.Replace(firstNParts + ".", "");
                     if (!string.IsNullOrEmpty(next))
-                        IsNullOrEmpty(val, next);
+                        return IsNullOrEmpty(val, next);
                 }
                 return false;
             }
@@ -708,7 +709,7 @@ namespace DORMERIX.QLNhanVien.View
                 if (_blVTriCongTac == null && !string.IsNullOrEmpty(MaViTris))
                 {
                     ViTriCongViec vt = new ViTriCongViec(this.Cmd.ConInfo.Host) { MaSoThueDVi = MaSoThueDVi };
-                    var vList = MaViTris.Split(',');
+                    var vList = MaViTris.Split(',', ';');
                     v = vt.GetViTriByMVTList<ViTriCongViecViewer>(vList);
                 }
                 if (v == null)
@@ -744,14 +745,13 @@ namespace DORMERIX.QLNhanVien.View
                 {
                     foreach (var v in _blVTriCongTac)
                     {
-                        // A code that Contains has already seen as a substring of MaViTris is not
-                        // appended again.
-                        if (!string.IsNullOrEmpty(MaViTris) && !MaViTris.Contains(v.MaViTri))
+                        // A code already in MaViTris is not appended again.
+                        if (!string.IsNullOrEmpty(MaViTris) && !MaViTris.Split(';').Contains(v.MaViTri))
                         {
                             MaViTris += ';';
                             MaViTris += v.MaViTri;
                         }
-                        else
+                        else if (string.IsNullOrEmpty(MaViTris))
                         {
                             MaViTris += v.MaViTri;
                         }
@@ -953,7 +953,7 @@ namespace DORMERIX.QLNhanVien.View
                 if (_blPBanCongTac == null && !string.IsNullOrEmpty(PhongBanCTac))
                 {
                     PhongBan p_ = new PhongBan(this.Cmd.ConInfo.Host) { MaSoThueDVi = MaSoThueDVi };
-                    var pList = PhongBanCTac.Split(',');
+                    var pList = PhongBanCTac.Split(',', ';');
                     p = p_.GetPBanByMaPBanList<PhongBanViewer>(pList);
                 }
                 if (p == null)
@@ -1162,12 +1162,12 @@ namespace DORMERIX.QLNhanVien.View
                     MaViTris = null;
                     foreach (var v in _blVTriCongTac)
                     {
-                        if (!string.IsNullOrEmpty(MaViTris) && !MaViTris.Contains(v.MaViTri))
+                        if (!string.IsNullOrEmpty(MaViTris) && !MaViTris.Split(';').Contains(v.MaViTri))
                         {
                             MaViTris += ';';
                             MaViTris += v.MaViTri;
                         }
-                        else
+                        else if (string.IsNullOrEmpty(MaViTris))
                         {
                             MaViTris += v.MaViTri;
                         }
