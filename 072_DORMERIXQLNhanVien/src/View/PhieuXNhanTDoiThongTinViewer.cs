@@ -177,13 +177,13 @@ namespace DORMERIX.QLNhanVien.View
                     var single = s.Split('.').First();
                     PropertyInfo prop = e.GetType().GetProperty(single);
                     object val = prop.GetValue(e, null);
-                    // For a dotted path, only a null first segment counts as empty. The recursive
-                    // result is discarded, so a deeper empty segment still returns false.
+                    // For a dotted path, a null first segment or an empty deeper segment counts
+                    // as empty.
                     if (val == null)
                         return true;
                     var another = s.Replace(single + ".", "");
                     if (!string.IsNullOrEmpty(another))
-                        IsPropertyEmpty(val, another);
+                        return IsPropertyEmpty(val, another);
                 }
                 return false;
             }
@@ -227,19 +227,21 @@ namespace DORMERIX.QLNhanVien.View
                     if (!string.IsNullOrEmpty(n.SoJALRERO))
                     {
                         TGThamGia tgThamGia = new TGThamGia() { SoJALRERO = n.SoJALRERO, MaSoThueDVi = n.MaSoThueDVi };
+                        var participants = n.Participants;
                         // Existing rows for this SoJALRERO and MaSoThueDVi are deleted before the
                         // in-memory lists are written back, so the stored set ends up equal to the
                         // lists.
                         tgThamGia.DeleteBy(new string[] { "SoJALRERO", "MaSoThueDVi" });
-                        // Reading Participants loads from storage when no list is cached, so this
-                        // can re-save the rows that were just deleted. A list set to empty is
-                        // turned into one blank row, and that row is saved too.
+                        // Participants was read before the delete, so stored rows are loaded
+                        // first and saved back. A list set to empty is turned into one blank row,
+                        // and that row is saved too.
                         if (n.Participants != null && n.Participants.Count > 0)
                         {
                             n.Participants.ForEach(SaveParticipant);
                         }
 
                         DSDieuChinh dsDieuChinh = new DSDieuChinh() { SoJALRERO = n.SoJALRERO, MaSoThueDVi = n.MaSoThueDVi };
+                        var adjustments = n.Adjustments;
                         dsDieuChinh.DeleteBy(new string[] { "SoJALRERO", "MaSoThueDVi" });
                         if (n.Adjustments != null && n.Adjustments.Count > 0)
                         {
@@ -276,8 +278,8 @@ namespace DORMERIX.QLNhanVien.View
                 if (_participants == null && !string.IsNullOrEmpty(SoJALRERO))
                 {
                     _participants = new List<TGThamGiaViewer>();
-                    TGThamGiaViewer tgViewer = new TGThamGiaViewer() { SoJALRERO = SoJALRERO };
-                    _participants = tgViewer.GetDataList<TGThamGiaViewer>(new string[] { "SoJALRERO" }, null);
+                    TGThamGiaViewer tgViewer = new TGThamGiaViewer() { SoJALRERO = SoJALRERO, MaSoThueDVi = MaSoThueDVi };
+                    _participants = tgViewer.GetDataList<TGThamGiaViewer>(new string[] { "SoJALRERO", "MaSoThueDVi" }, null);
                 }
                 if (_participants == null || _participants.Count == 0)
                 {
@@ -326,8 +328,8 @@ namespace DORMERIX.QLNhanVien.View
                 if (_adjustments == null && !string.IsNullOrEmpty(SoJALRERO))
                 {
                     _adjustments = new List<DSDieuChinhViewer>();
-                    DSDieuChinhViewer dsViewer = new DSDieuChinhViewer() { SoJALRERO = SoJALRERO };
-                    _adjustments = dsViewer.GetDataList<DSDieuChinhViewer>(new string[] { "SoJALRERO" }, null);
+                    DSDieuChinhViewer dsViewer = new DSDieuChinhViewer() { SoJALRERO = SoJALRERO, MaSoThueDVi = MaSoThueDVi };
+                    _adjustments = dsViewer.GetDataList<DSDieuChinhViewer>(new string[] { "SoJALRERO", "MaSoThueDVi" }, null);
                 }
                 if (_adjustments == null || _adjustments.Count == 0)
                 {
