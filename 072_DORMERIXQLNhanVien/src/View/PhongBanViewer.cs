@@ -11,7 +11,7 @@ namespace DORMERIX.QLNhanVien.View
 
         public PhongBanViewer(DB.PhongBan p)
         {
-            DORMERIX.TO.Commons.Common.TranferProperies(this, p);
+            DORMERIX.TO.Commons.Common.TranferProperies(p, this);
         }
         public PhongBanViewer()
         {
@@ -140,7 +140,7 @@ namespace DORMERIX.QLNhanVien.View
                     // A null intermediate object counts as a missing value.
                     if (o == null) return true;//Nếu object null thì đương nhiên là nhập thiếu.
                     string srr = col.Replace(srf + ".", "");
-                    if (!String.IsNullOrEmpty(srr)) Required(o, srr);
+                    if (!String.IsNullOrEmpty(srr)) return Required(o, srr);
                 }
                 return false;
             }
