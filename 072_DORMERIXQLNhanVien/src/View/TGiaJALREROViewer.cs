@@ -107,8 +107,8 @@ namespace DORMERIX.QLNhanVien.View
 
                     // DThangNam is rendered as text and split after the fourth character. For
                     // example, 202403 becomes "2024/03".
-                    var dThangMin = Common.ConvertDatetime(iThangMin.ToString().Insert(4, "/"), "");
-                    var dThangMax = Common.ConvertDatetime(iThangMax.ToString().Insert(4, "/"), "");
+                    var dThangMin = Common.ConvertDatetime(iThangMin.ToString().Insert(4, "/"), "yyyy/MM");
+                    var dThangMax = Common.ConvertDatetime(iThangMax.ToString().Insert(4, "/"), "yyyy/MM");
 
                     var citem = new CTietTGiaJALREROViewer();
                     var i = 0;
@@ -118,7 +118,7 @@ namespace DORMERIX.QLNhanVien.View
                     // periods.
                     for (var dt = dThangMin; dt <= dThangMax; dt = dt.AddMonths(1))
                     {
-                        var lstCheck = from GroupItem in @group where GroupItem.DThangNam == Convert.ToInt32(dt.ToString("HH-i-s")) select GroupItem;
+                        var lstCheck = from GroupItem in @group where GroupItem.DThangNam == Convert.ToInt32(dt.ToString("yyyyMM")) select GroupItem;
                         if (lstCheck.Count() == 0)
                         {
                             // Resetting i makes the next found month set a fresh TuThang.
@@ -273,8 +273,8 @@ namespace DORMERIX.QLNhanVien.View
                 ctviewer.FullName = ctviewer.RateDetails.First().HoTen;
                 ctviewer.InsuranceNumber = ctviewer.RateDetails.First().MaNV;
 
-                // Payment records are assigned to each viewer by matching HoTen.
-                ctviewer.CTDong = CTDong.Where(item => item.HoTen == ctviewer.FullName).ToList();
+                // Payment records are assigned to each viewer by matching HoTen and SoJALRERO.
+                ctviewer.CTDong = CTDong.Where(item => item.HoTen == ctviewer.FullName && item.SoJALRERO == citem.Key.SoJALRERO).ToList();
 
                 // The range is computed per viewer from that viewer's own periods, the same way as
                 // in Find.
