@@ -315,7 +315,7 @@ namespace DORMERIX.QLNhanVien.View
                     //Bỏ field đầu tiên đi lấy field mới
                     string new_name = name.Replace(key + ".", "");
                     if (!String.IsNullOrEmpty(new_name))
-                        CheckNull(val, new_name);
+                        return CheckNull(val, new_name);
                 }
                 return false;
             }
