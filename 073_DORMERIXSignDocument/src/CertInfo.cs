@@ -76,7 +76,7 @@ namespace DORMERIX.SignDocument
     foreach ( string str in strArray)
     {
           if (str.Contains("CN="))
-            this.TenChuThe = str.Replace("CN=", "").Trim();
+            this.TenChuThe = x509.GetNameInfo(X509NameType.SimpleName, false);
           // "E=" also matches inside other parts, such as "OID.1.2.840.113549.1.9.1=" variants or
           // values containing "E=", so Email may be set more than once.
           if (str.Contains("E="))
@@ -189,8 +189,8 @@ namespace DORMERIX.SignDocument
      public override string ToString()
     {
     // A holder name containing this phrase is shown as organisation-owned, without validity dates.
-    // It throws if TenChuThe is null.
-    return !this.TenChuThe.Contains("Cơ quan, tổ chức cấp cho cá nhân")
+    // A null TenChuThe is shown with validity dates.
+    return this.TenChuThe == null || !this.TenChuThe.Contains("Cơ quan, tổ chức cấp cho cá nhân")
     ? string.Format("{0} : [ Từ {1} đến {2} ]", (object) this.TenChuThe, (object) this.TuNgay.ToString("dd/MM/yyyy"), (object) this.DenNgay.ToString("dd/MM/yyyy"))
     : string.Format("Thuộc tổ chức: {0}", (object) this.TenChuThe);
     }
