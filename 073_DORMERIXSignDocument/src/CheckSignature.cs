@@ -152,6 +152,7 @@ namespace DORMERIX.SignDocument
         /// <returns></returns>
         public bool IsSignedPDF(string strFileName)
         {
+            IO.FileStream fs = null;
             try
             {
                 if (string.IsNullOrEmpty(strFileName))
@@ -165,7 +166,7 @@ namespace DORMERIX.SignDocument
                     return false;
                 }
 
-                IO.FileStream fs = new IO.FileStream(strFileName, IO.FileMode.Open, IO.FileAccess.Read);
+                fs = new IO.FileStream(strFileName, IO.FileMode.Open, IO.FileAccess.Read);
 
                 _PdfDocumnet.Open(fs);
 
@@ -182,6 +183,20 @@ namespace DORMERIX.SignDocument
                 strError = "File PDF không hợp lệ !";
                 return false;
             }
+            finally
+            {
+                if (fs != null)
+                {
+                    try
+                    {
+                        _PdfDocumnet.Close(false);
+                    }
+                    catch
+                    {
+                    }
+                    fs.Close();
+                }
+            }
             return true;
         } 
         /// <summary>
@@ -191,6 +206,7 @@ namespace DORMERIX.SignDocument
         /// <returns></returns>
         public bool IsSignedOffice(string strFileName)
         {
+            IO.FileStream fs = null;
             try
             {
                 if (string.IsNullOrEmpty(strFileName))
@@ -203,7 +219,7 @@ namespace DORMERIX.SignDocument
                     strError = "File không tồn tại !";
                     return false;
                 }
-                IO.FileStream fs = new IO.FileStream(strFileName, IO.FileMode.Open, IO.FileAccess.Read);
+                fs = new IO.FileStream(strFileName, IO.FileMode.Open, IO.FileAccess.Read);
                 _OfficeDocument.Open(fs, false);
                 if (!_OfficeDocument.IsSigned)
                 {
@@ -218,6 +234,20 @@ namespace DORMERIX.SignDocument
             {
                 strError = "File PDF không hợp lệ !";
                 return false;
+            }
+            finally
+            {
+                if (fs != null)
+                {
+                    try
+                    {
+                        _OfficeDocument.Close();
+                    }
+                    catch
+                    {
+                    }
+                    fs.Close();
+                }
             }
             return true;
         } 
@@ -285,12 +315,14 @@ namespace DORMERIX.SignDocument
                                     try
                                     {
                                         bRes = false;
+                                        bool blnInvalid = false;
                                         for (int i = 0; i < documentSigCount; i++)
                                         {
                                             SBPDF.TElPDFSignature sig = _PdfDocumnet.get_Signatures(i);
 
                                             if (!ValidatePDF(sig))
                                             {
+                                                blnInvalid = true;
                                                 SBPDFSecurity.TElPDFPublicKeySecurityHandler handler = (SBPDFSecurity.TElPDFPublicKeySecurityHandler)sig.Handler;
                                                 {
                                                     SignatureInfo s;
@@ -349,6 +381,7 @@ namespace DORMERIX.SignDocument
                                                 catch { }
                                             }
                                         }
+                                        if (blnInvalid) bRes = false;
                                     }
                                     catch (Exception ex)
                                     {
@@ -432,8 +465,11 @@ namespace DORMERIX.SignDocument
                                                     }
                                                     break;
                                                 case X509ChainStatusFlags.NoError:
-                                                default:
                                                     bRes = true;
+                                                    return bRes;
+                                                default:
+                                                    strError = "Chữ ký không hợp lệ!";
+                                                    bRes = false;
                                                     return bRes;
                                             }
                                         }
@@ -491,7 +527,7 @@ namespace DORMERIX.SignDocument
 
                                         System.Security.Cryptography.X509Certificates.X509Certificate2 CerS = Certificate.ToX509Certificate2();
                                         SignatureInfo s = new SignatureInfo(CerS);
-                                        s.IsVerify = true;
+                                        s.IsVerify = false;
                                         if (string.IsNullOrEmpty(s.MaSoThue)) s.MaSoThue = Util.GetTaxCodeInSubName(Certificate.SubjectName.EMailAddress);
 
                                         try
@@ -689,11 +725,13 @@ namespace DORMERIX.SignDocument
                                     try
                                     {
                                         bRes = false;
+                                        bool blnInvalid = false;
                                         for (int i = 0; i < documentSigCount; i++)
                                         {
                                             SBPDF.TElPDFSignature sig = _PdfDocumnet.get_Signatures(i);
                                             if (!ValidatePDF(sig))
                                             {
+                                                blnInvalid = true;
                                                 SBPDFSecurity.TElPDFPublicKeySecurityHandler handler = (SBPDFSecurity.TElPDFPublicKeySecurityHandler)sig.Handler;
                                                 {
                                                     SignatureInfo s;
@@ -752,6 +790,7 @@ namespace DORMERIX.SignDocument
                                                 catch { }
                                             }
                                         }
+                                        if (blnInvalid) bRes = false;
                                     }
                                     catch (Exception ex)
                                     {
@@ -829,8 +868,11 @@ namespace DORMERIX.SignDocument
                                                     }
                                                     break;
                                                 case X509ChainStatusFlags.NoError:
-                                                default:
                                                     bRes = true;
+                                                    return lstsign;
+                                                default:
+                                                    strError = "Chữ ký không hợp lệ!";
+                                                    bRes = false;
                                                     return lstsign;
                                             }
                                         }
@@ -888,7 +930,7 @@ namespace DORMERIX.SignDocument
 
                                         System.Security.Cryptography.X509Certificates.X509Certificate2 CerS = Certificate.ToX509Certificate2();
                                         SignatureInfo s = new SignatureInfo(CerS);
-                                        s.IsVerify = true;
+                                        s.IsVerify = false;
                                         if (string.IsNullOrEmpty(s.MaSoThue)) s.MaSoThue = Util.GetTaxCodeInSubName(Certificate.SubjectName.EMailAddress);
 
                                         try
@@ -2295,7 +2337,7 @@ namespace DORMERIX.SignDocument
         }
 
         /// <summary>
-        /// Trả về true nếu chứng thư số đã bị revocation
+        /// Trả về true nếu chứng thư số đã bị revocation hoặc không tải được danh sách thu hồi
         /// </summary>
         /// <param name="strURL"></param>
         /// <param name="strFilName"></param>
@@ -2348,6 +2390,7 @@ namespace DORMERIX.SignDocument
                     catch (Exception ex)
                     {
                         LogOut.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, string.Format("Error connect {0}", ex.Message));
+                        bRes = false;
                         IO.Stream stream = IO.Stream.Null;
                         if (strURL == "http://www.rootca.gov.vn/enroll/setup_files/RootCA.CER")
                         {
@@ -2411,6 +2454,8 @@ namespace DORMERIX.SignDocument
 
 
                 IO.FileStream fsw = new IO.FileStream(strFilName, IO.FileMode.Open, IO.FileAccess.ReadWrite);
+                try
+                {
                
                 if (fsw.Length > 100)
                 {
@@ -2422,9 +2467,18 @@ namespace DORMERIX.SignDocument
                     IO.Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.SignDocument.CRLVNPT.crl");
                     _CRL.LoadFromStream(stream);
                 }
-                fsw.Close();
+                }
+                finally
+                {
+                    fsw.Close();
+                }
                 IO.FileInfo inFile = new System.IO.FileInfo(strFilName);
                 inFile.Delete();
+                if (!bRes)
+                {
+                    strError = "Không tải được chứng thư số!";
+                    return true;
+                }
 
                 if (_CRL.Count > 0)
                 {
@@ -2447,7 +2501,8 @@ namespace DORMERIX.SignDocument
             catch (Exception ex)
             {
                 LogOut.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, string.Format("Loi: {0}", ex.Message));
-                return false;
+                strError = "Không tải được chứng thư số!";
+                return true;
             }
         }
 
@@ -2467,6 +2522,8 @@ namespace DORMERIX.SignDocument
             bool blnTrue = false;
 
             IO.FileStream fin = new IO.FileStream(sPathFile, IO.FileMode.Open, IO.FileAccess.Read);
+            try
+            {
             TallComponents.PDF.Document _doc = new TallComponents.PDF.Document(fin);
             foreach (TallComponents.PDF.Forms.Fields.Field f in _doc.Fields)
             {
@@ -2500,6 +2557,11 @@ namespace DORMERIX.SignDocument
                 }
             }
             return blnTrue;
+            }
+            finally
+            {
+                fin.Close();
+            }
         }
         #endregion method
     }
