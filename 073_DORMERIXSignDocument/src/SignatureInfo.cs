@@ -33,7 +33,7 @@ namespace DORMERIX.SignDocument
                 // The subject uses the same substring matching, so "C=" also matches "CN=" parts,
                 // and SubCountry can take a common-name value when the CN comes later in the
                 // subject.
-                if (val.Contains("CN=")) SubCommonName = val.Replace("CN=", "").Trim();
+                if (val.Contains("CN=")) SubCommonName = cert.GetNameInfo(X509NameType.SimpleName, false);
                 if (val.Contains("E=")) SubEmail = val.Replace("E=", "").Trim();
                 if (val.Contains("O=")) SubOrganization = val.Replace("O=", "").Trim();
                 if (val.Contains("C=")) SubCountry = val.Replace("C=", "").Trim();
@@ -89,6 +89,7 @@ namespace DORMERIX.SignDocument
 	            }
             }            
             
+            chain.Reset();
             return IsVerify;
         }
 
@@ -157,6 +158,8 @@ namespace DORMERIX.SignDocument
             X509Store store = new X509Store("My", StoreLocation.CurrentUser);
             // OpenExistingOnly throws if the personal store does not exist instead of creating it.
             store.Open(OpenFlags.OpenExistingOnly);
+            try
+            {
 
 
             X509Certificate2Collection certCollection = store.Certificates;
@@ -181,10 +184,9 @@ namespace DORMERIX.SignDocument
                     sb.AppendLine(String.Format("Certificate Verified?:{0}{1}", x509.Verify(),Environment.NewLine));
                     sb.AppendLine(String.Format("Simple Name: {0}{1}", x509.GetNameInfo(X509NameType.SimpleName, true),Environment.NewLine));
                     sb.AppendLine(String.Format("Signature Algorithm: {0}{1}", x509.SignatureAlgorithm.FriendlyName,Environment.NewLine));
-                    // PrivateKey is null for certificates without a private key, which raises
-                    // NullReferenceException; only CryptographicException is caught, so that case
-                    // ends the whole method.
-                    sb.AppendLine(String.Format("Private Key: {0}{1}", x509.PrivateKey.ToXmlString(false),Environment.NewLine));
+                    // PrivateKey is null for certificates without a private key, so an empty value
+                    // is written for them.
+                    sb.AppendLine(String.Format("Private Key: {0}{1}", x509.HasPrivateKey ? x509.PrivateKey.ToXmlString(false) : "",Environment.NewLine));
                     sb.AppendLine(String.Format("Public Key: {0}{1}", x509.PublicKey.Key.ToXmlString(false),Environment.NewLine));
                     sb.AppendLine(String.Format("Certificate Archived?:{0}{1}", x509.Archived,Environment.NewLine));
                     sb.AppendLine(String.Format("Length of Raw Data: {0}{1}", x509.RawData.Length, Environment.NewLine));
@@ -203,8 +205,12 @@ namespace DORMERIX.SignDocument
                 }
             }
 
-            store.Close();
             return sb.ToString();
+            }
+            finally
+            {
+                store.Close();
+            }
         }
     }
 }
