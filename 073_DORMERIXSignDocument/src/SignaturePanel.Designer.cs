@@ -153,7 +153,7 @@ namespace DORMERIX.SignDocument
                         {
                             if (string.IsNullOrEmpty(strPass))
                             {
-                                if (!string.IsNullOrEmpty(MaSoThue))
+                                if (!string.IsNullOrEmpty(MaDonVi))
                                 {
                                     var ts2 = new TO.ServerUtil.Utilities().GetCKSFileFromDORMERIX(MaDonVi, hashPass, outfile);
                                     if (ts2 != null && System.IO.File.Exists(outfile))
@@ -174,7 +174,7 @@ namespace DORMERIX.SignDocument
                 if (!System.IO.File.Exists(strPathCert)) return null;
 
                 SBX509.TElX509Certificate cert = new SBX509.TElX509Certificate();
-                using (System.IO.FileStream fs = new System.IO.FileStream(strPathCert, System.IO.FileMode.Open))
+                using (System.IO.FileStream fs = new System.IO.FileStream(strPathCert, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                 {
                     int nfileFormat = SBX509.TElX509Certificate.DetectCertFileFormat(fs);
                     fs.Position = 0;
