@@ -61,9 +61,9 @@ namespace DORMERIX.SignDocument
             {
                 return null;
             }
-            // Without a properties block, the base lookup is used and any exception from it yields
-            // null. With a block, every non-null id resolves to that block.
-            if (signaturePropertiesRoot == null)
+            // The properties id resolves to the properties block; any other id goes to the base
+            // lookup, and any exception from it is passed on to the caller.
+            if (signaturePropertiesRoot == null || id != signaturePropertiesRoot.GetAttribute("Id"))
             {
                 try
                 {
@@ -71,6 +71,7 @@ namespace DORMERIX.SignDocument
                 }
                 catch
                 {
+                    throw;
                 }
             }
             return signaturePropertiesRoot;
