@@ -34,7 +34,7 @@ namespace DORMERIX.SignDocument
         public bool VerifyXmlFile(string Name)
         {
             XmlDocument xmlDocument = new XmlDocument();
-            xmlDocument.PreserveWhitespace = false;
+            xmlDocument.PreserveWhitespace = true;
             try
             {
                 Signs = new List<SignatureInfo>();
@@ -82,8 +82,9 @@ namespace DORMERIX.SignDocument
                         {
                             X509Certificate2 x509Certificate2 = keyInfoX509Data.Certificates[0] as X509Certificate2;
                                 SignatureInfo info = new SignatureInfo(x509Certificate2);
-                                info.IsVerifyXML = result;
-                            info.IsVerifySign = result = info.Verify();
+                                info.IsVerifyXML = signedXml.CheckSignature(x509Certificate2, false);
+                            info.IsVerifySign = info.Verify();
+                            result = result && info.IsVerifyXML && info.IsVerifySign;
                             XmlNodeList xmlNodeList = (item as XmlElement).GetElementsByTagName("SigningTime");
                             if (xmlNodeList != null && xmlNodeList.Count > 0 && !string.IsNullOrEmpty(xmlNodeList[0].InnerText))
                             {
@@ -137,13 +138,13 @@ namespace DORMERIX.SignDocument
                         X509Certificate2 certificate = new X509Certificate2(Convert.FromBase64String(signedXml.Signature.KeyInfo.GetXml().GetElementsByTagName("X509Certificate").Item(0).InnerText));
                         X509Certificate2 issuer = Program.GetIssuer(certificate);
                         string seriaNumber = certificate.GetSerialNumberString();
-                        result = signedXml.CheckSignature(certificate, false);
+                        bool xmlValid = signedXml.CheckSignature(certificate, false);
                         if (certificate != null)
                         {
                             SignatureInfo info = new SignatureInfo(certificate);
-                            info.IsVerifyXML = result;
+                            info.IsVerifyXML = xmlValid;
                             info.IsVerifySign = info.Verify();
-                            result = result && info.IsVerifySign;
+                            result = result && xmlValid && info.IsVerifySign;
                             XmlNodeList xmlNodeList = (item as XmlElement).GetElementsByTagName("SigningTime");
                             if (xmlNodeList != null && xmlNodeList.Count > 0 && !string.IsNullOrEmpty(xmlNodeList[0].InnerText))
                             {                                
@@ -221,11 +222,11 @@ namespace DORMERIX.SignDocument
                                     result2 = false;
                                 }
                                 SignatureInfo info = new SignatureInfo(certificate);
-                                info.IsVerifyXML = result;
-                                info.IsVerifySign = result;
+                                info.IsVerifyXML = result2;
+                                info.IsVerifySign = info.Verify();
 
                                 info.IsVerify = result2;
-                                if (!result2)
+                                if (!result2 || !info.IsVerifySign)
                                     result = false;
 
                                 XmlNodeList xmlNodeList = (item as XmlElement).GetElementsByTagName("Windows.Files.SignerList");
