@@ -52,9 +52,9 @@ namespace DORMERIX.SignDocument
                     string ext = Path.GetExtension(openfile.FileName);
                     // The copy goes beside the original, so "doc.xml" becomes
                     // "doc_ddMMyyyyHHmmss.xml" and the picked file itself is left untouched.
-                    // File.Copy throws if that name already exists; the exception is only logged,
-                    // and the path box and FilePath keep their earlier values.
-                    string filePath = openfile.FileName.Replace(ext, DateTime.Now.ToString("_ddMMyyyyHHmmss") + ext);
+                    // File.Copy throws if that name already exists; the error is logged and shown,
+                    // and the path box and FilePath are cleared.
+                    string filePath = openfile.FileName.Substring(0, openfile.FileName.Length - ext.Length) + DateTime.Now.ToString("_ddMMyyyyHHmmss") + ext;
                     File.Copy(openfile.FileName, filePath);
                     txt_Path.Text = filePath;
                     FilePath = filePath;
@@ -63,6 +63,9 @@ namespace DORMERIX.SignDocument
             catch (Exception ex)
             {
                 DORMERIX.TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+                txt_Path.Text = "";
+                FilePath = null;
+                MessageBox.Show(ex.Message, "Ký", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
