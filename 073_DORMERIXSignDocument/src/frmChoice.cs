@@ -241,8 +241,9 @@ namespace DORMERIX.SignDocument
                 }
                 return a;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
                 return false;
             }
 
