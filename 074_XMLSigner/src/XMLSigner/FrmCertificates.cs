@@ -414,12 +414,11 @@ namespace XMLSigner
 					if (c_certificados.SelectedIndex == 0)
 						throw new Exception("Selecione um certificado!");
 
-					// Only warns here: a store certificate without a private key is still saved
-					// after the message.
+					// A store certificate without a private key cannot sign, so it is rejected
+					// before the settings are saved.
 					if (!l_certificados[c_certificados.SelectedIndex - 1].HasPrivateKey)
-						MessageBox.Show("Certificado não especifica chave privada para assinatura!" +
-						                "\nSelecione outro certificado.", Txt.XmlNames.RootElementName, MessageBoxButtons.OK ,
-						                MessageBoxIcon.Error);
+						throw new Exception("Certificado não especifica chave privada para assinatura!" +
+						                "\nSelecione outro certificado.");
 				}
 
 				if (r_pfx.Checked)
