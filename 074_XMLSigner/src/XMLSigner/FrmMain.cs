@@ -690,6 +690,7 @@ namespace XMLSigner
                     // Set visible progressbar
                     pbProgress.Maximum = files2.Length + 1;
                     pbProgress.Visible = true;
+                    btSign.Enabled = btClose.Enabled = mFileSign.Enabled = mExit.Enabled = false;
 
                     int counter = 1;
                     foreach (FileInfo file in files2)
@@ -725,6 +726,7 @@ namespace XMLSigner
 
                     // Set invisible progressbar
                     pbProgress.Visible = false;
+                    btSign.Enabled = btClose.Enabled = mFileSign.Enabled = mExit.Enabled = true;
 
                     if (errorsDetected)
                     {
@@ -766,12 +768,15 @@ namespace XMLSigner
         {
             try
             {
-                // Saves before exiting. If saving throws, the exception is swallowed, Exit is
+                // Saves before exiting. If saving throws, the error is shown, Exit is
                 // skipped and the form stays open.
                 SaveConfiguration();
                 Application.Exit();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Txt.XmlNames.RootElementName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
 
@@ -1437,7 +1442,14 @@ namespace XMLSigner
                     {
                         // Get certificate with file and password
                         X509Certificate2 certificate = new X509Certificate2(config.PFXFileDigitalCertificatePath, config.PFXDigitalCertificatePassword);
-                        lbCertificateInfo.Text = Helper.getCertificateInfo(certificate, true);
+                        try
+                        {
+                            lbCertificateInfo.Text = Helper.getCertificateInfo(certificate, true);
+                        }
+                        finally
+                        {
+                            certificate.Reset();
+                        }
                     }
                     else
                     {
@@ -1469,7 +1481,10 @@ namespace XMLSigner
             // afterwards picks up whatever certificate the dialog stored and refreshes
             // IsCertificateOK.
             SaveConfiguration();
-            new FrmCertificates().ShowDialog();
+            using (FrmCertificates frmCertificates = new FrmCertificates())
+            {
+                frmCertificates.ShowDialog();
+            }
             OpenConfiguration(false);
         }
         #endregion
@@ -1551,7 +1566,7 @@ namespace XMLSigner
                 }
                 // The full paths are compared case-insensitively, so C:\Data and c:\data count as
                 // the same folder. Signing into the source folder is refused.
-                if (Path.GetFullPath(tbSourcePath.Text).ToUpper() == Path.GetFullPath(tbDestinationPath.Text).ToUpper())
+                if (Path.GetFullPath(tbSourcePath.Text).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar).ToUpper() == Path.GetFullPath(tbDestinationPath.Text).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar).ToUpper())
                 {
                     throw new Exception(StringTable.LookupStrings.GetString(12722));
                 }
