@@ -57,8 +57,10 @@ namespace XMLSigner
                 try
                 {
                     // Deleting may fail, for example when the path is invalid; that error is
-                    // swallowed so the original exception is the one rethrown.
-                    System.IO.File.Delete(outputFile);
+                    // swallowed so the original exception is the one rethrown. An output path
+                    // that is the input file itself is left alone.
+                    if (!string.Equals(Path.GetFullPath(inputFile), Path.GetFullPath(outputFile), StringComparison.OrdinalIgnoreCase))
+                        System.IO.File.Delete(outputFile);
                 }
                 catch
                 {
@@ -86,7 +88,8 @@ namespace XMLSigner
             {
                 try
                 {
-                    System.IO.File.Delete(outputFile);
+                    if (!string.Equals(Path.GetFullPath(inputFile), Path.GetFullPath(outputFile), StringComparison.OrdinalIgnoreCase))
+                        System.IO.File.Delete(outputFile);
                 }
                 catch
                 {
@@ -112,7 +115,8 @@ namespace XMLSigner
             {
                 try
                 {
-                    System.IO.File.Delete(outputFile);
+                    if (!string.Equals(Path.GetFullPath(inputFile), Path.GetFullPath(outputFile), StringComparison.OrdinalIgnoreCase))
+                        System.IO.File.Delete(outputFile);
                 }
                 catch
                 {
@@ -394,6 +398,8 @@ namespace XMLSigner
                         doc.InnerXml = innerXml;
                         XmlNode xmlNode = doc.GetElementsByTagName(StringTable.LookupStrings.Get(16148))[0];
                         xmlNode.Attributes.RemoveAll();
+                        signedXml.ComputeSignature();
+                        xml = signedXml.GetXml();
                         xmlNode.AppendChild(doc.ImportNode((XmlNode)xml, true));
                     }
                     else if (innerXml.Contains(StringTable.LookupStrings.Get(16926)))
@@ -402,20 +408,29 @@ namespace XMLSigner
                         doc.InnerXml = innerXml;
                         XmlNode xmlNode = doc.GetElementsByTagName(StringTable.LookupStrings.Get(16148))[0];
                         xmlNode.Attributes.RemoveAll();
+                        signedXml.ComputeSignature();
+                        xml = signedXml.GetXml();
                         xmlNode.AppendChild(doc.ImportNode((XmlNode)xml, true));
                     }
                     else
                     {
                         // When a holder name is set but RootXml no longer matches any element, the
-                        // new holder is never attached and the signature is not written into the
-                        // document.
+                        // signature is appended to the document's last child without a holder
+                        // node.
                         if (!string.IsNullOrEmpty(profile.nodeaddsignature))
                         {
                             XmlElement node = doc.CreateElement(profile.nodeaddsignature);
-                            node.AppendChild(doc.ImportNode((XmlNode)xml, true));
                             XmlNodeList xmlNodeList2 = doc.GetElementsByTagName(profile.RootXml);
                             if (xmlNodeList2 != null && xmlNodeList2.Count > 0)
-                                xmlNodeList2[0].AppendChild(doc.ImportNode((XmlNode)node, true));
+                            {
+                                // The holder is added before the signature is computed again, so
+                                // the digest covers it.
+                                xmlNodeList2[0].AppendChild(node);
+                                signedXml.ComputeSignature();
+                                node.AppendChild(doc.ImportNode((XmlNode)signedXml.GetXml(), true));
+                            }
+                            else
+                                doc.LastChild.AppendChild(doc.ImportNode((XmlNode)xml, true));
                         }
                         else
                         {
