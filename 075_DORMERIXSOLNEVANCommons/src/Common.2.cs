@@ -219,9 +219,9 @@ namespace DORMERIX.SOLNEVAN.Commons
                         }
                         if (txt.Tag.ToString().Contains("dongia"))
                         {
-                            // _s_thap_phan carries over from the block above when a tag holds
-                            // several keys. For example, ".00" padded to 3 stays ".00", because
-                            // PadRight never shortens a string.
+                            // _s_thap_phan is cleared first, so a suffix built by the block above
+                            // is not reused when a tag holds several keys.
+                            _s_thap_phan = "";
                             _s_thap_phan = _s_thap_phan.PadRight(Convert.ToInt32(BaseParam.soThapPhanDongia == null ? "" : BaseParam.soThapPhanDongia), '0');
                             if (!string.IsNullOrEmpty(_s_thap_phan.Trim())) _s_thap_phan = "." + _s_thap_phan;
                             txt.CustomDisplayText += new CustomDisplayTextEventHandler(txt_CustomDisplayTextDonGia);
@@ -232,6 +232,7 @@ namespace DORMERIX.SOLNEVAN.Commons
                         }
                         if (txt.Tag.ToString().Contains("thanhtien"))
                         {
+                            _s_thap_phan = "";
                             _s_thap_phan = _s_thap_phan.PadRight(Convert.ToInt32(BaseParam.soThapPhanThanhTien == null ? "" : BaseParam.soThapPhanThanhTien), '0');
                             if (!string.IsNullOrEmpty(_s_thap_phan.Trim())) _s_thap_phan = "." + _s_thap_phan;
                             txt.CustomDisplayText += new CustomDisplayTextEventHandler(txt_CustomDisplayTextThanhTien);
@@ -242,6 +243,7 @@ namespace DORMERIX.SOLNEVAN.Commons
                         }
                         if (txt.Tag.ToString().Contains("tilebh"))
                         {
+                            _s_thap_phan = "";
                             _s_thap_phan = _s_thap_phan.PadRight(Convert.ToInt32(BaseParam.soThapPhanTiLe == null ? "" : BaseParam.soThapPhanTiLe), '0');
                             if (!string.IsNullOrEmpty(_s_thap_phan.Trim())) _s_thap_phan = "." + _s_thap_phan;
                             txt.CustomDisplayText += new CustomDisplayTextEventHandler(txt_CustomDisplayTextTiLe);
@@ -328,8 +330,7 @@ namespace DORMERIX.SOLNEVAN.Commons
 
                                 }
                                 // The tag handling matches the standalone TextEdit branch above,
-                                // including the forced Numeric mask type and the carried-over
-                                // decimal suffix.
+                                // including the forced Numeric mask type.
                                 if (txt.Tag != null && !string.IsNullOrEmpty(txt.Tag.ToString()))
                                 {
                                     string _s = "";
@@ -347,6 +348,7 @@ namespace DORMERIX.SOLNEVAN.Commons
                                     }
                                     if (txt.Tag.ToString().Contains("dongia"))
                                     {
+                                        _s_thap_phan = "";
                                         _s_thap_phan = _s_thap_phan.PadRight(Convert.ToInt32(BaseParam.soThapPhanDongia == null ? "" : BaseParam.soThapPhanDongia), '0');
                                         if (!string.IsNullOrEmpty(_s_thap_phan.Trim())) _s_thap_phan = "." + _s_thap_phan;
                                         txt.CustomDisplayText += new CustomDisplayTextEventHandler(txt_CustomDisplayTextDonGia);
@@ -357,6 +359,7 @@ namespace DORMERIX.SOLNEVAN.Commons
                                     }
                                     if (txt.Tag.ToString().Contains("thanhtien"))
                                     {
+                                        _s_thap_phan = "";
                                         _s_thap_phan = _s_thap_phan.PadRight(Convert.ToInt32(BaseParam.soThapPhanThanhTien == null ? "" : BaseParam.soThapPhanThanhTien), '0');
                                         if (!string.IsNullOrEmpty(_s_thap_phan.Trim())) _s_thap_phan = "." + _s_thap_phan;
                                         txt.CustomDisplayText += new CustomDisplayTextEventHandler(txt_CustomDisplayTextThanhTien);
@@ -374,6 +377,7 @@ namespace DORMERIX.SOLNEVAN.Commons
                                     }
                                     if (txt.Tag.ToString().Contains("tilebh"))
                                     {
+                                        _s_thap_phan = "";
                                         _s_thap_phan = _s_thap_phan.PadRight(Convert.ToInt32(BaseParam.soThapPhanTiLe == null ? "" : BaseParam.soThapPhanTiLe), '0');
                                         if (!string.IsNullOrEmpty(_s_thap_phan.Trim())) _s_thap_phan = "." + _s_thap_phan;
                                         txt.CustomDisplayText += new CustomDisplayTextEventHandler(txt_CustomDisplayTextTiLe);
@@ -503,6 +507,7 @@ namespace DORMERIX.SOLNEVAN.Commons
                                     }
                                     if (it.Tag.ToString().Contains("dongia"))
                                     {
+                                        _s_thap_phan = "";
                                         _s_thap_phan = _s_thap_phan.PadRight(Convert.ToInt32(BaseParam.soThapPhanDongia == null ? "" : BaseParam.soThapPhanDongia), '0');
                                         if (!string.IsNullOrEmpty(_s_thap_phan.Trim())) _s_thap_phan = "." + _s_thap_phan;
                                         it.CustomDisplayText += new CustomDisplayTextEventHandler(txt_CustomDisplayTextDonGia);
@@ -511,6 +516,7 @@ namespace DORMERIX.SOLNEVAN.Commons
                                     }
                                     if (it.Tag.ToString().Contains("thanhtien"))
                                     {
+                                        _s_thap_phan = "";
                                         _s_thap_phan = _s_thap_phan.PadRight(Convert.ToInt32(BaseParam.soThapPhanThanhTien == null ? "" : BaseParam.soThapPhanThanhTien), '0');
                                         if (!string.IsNullOrEmpty(_s_thap_phan.Trim())) _s_thap_phan = "." + _s_thap_phan;
                                         it.CustomDisplayText += new CustomDisplayTextEventHandler(txt_CustomDisplayTextThanhTien);
@@ -523,6 +529,7 @@ namespace DORMERIX.SOLNEVAN.Commons
                                     }
                                     if (it.Tag.ToString().Contains("tilebh"))
                                     {
+                                        _s_thap_phan = "";
                                         _s_thap_phan = _s_thap_phan.PadRight(Convert.ToInt32(BaseParam.soThapPhanTiLe == null ? "" : BaseParam.soThapPhanTiLe), '0');
                                         if (!string.IsNullOrEmpty(_s_thap_phan.Trim())) _s_thap_phan = "." + _s_thap_phan;
                                         it.CustomDisplayText += new CustomDisplayTextEventHandler(txt_CustomDisplayTextTiLe);
