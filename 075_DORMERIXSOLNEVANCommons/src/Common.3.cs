@@ -353,11 +353,11 @@ namespace DORMERIX.SOLNEVAN.Commons
         {
             if (e.NewValue != null && e.NewValue.ToString() != "")
             {
-                // Only values above 100 are refused, so exactly 100 is still accepted. Null or
+                // Only values above 100 are replaced by 99, so exactly 100 is still accepted. Null or
                 // empty input is never checked.
                 if (ConvertDouble(e.NewValue) > 100)
                 {
-                    e.Cancel = true;
+                    e.Cancel = false;
                     e.NewValue = 99;
                 }
             }
@@ -565,9 +565,8 @@ namespace DORMERIX.SOLNEVAN.Commons
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool IsValidEmail(string email)
         {
-            // The \b anchors let the pattern match a substring, so any text that contains an
-            // address-like part succeeds.
-            Regex regex = new Regex(@"\b[A-Z0-9._%+-]+@[A-Z0-9.-]+\.[A-Z]{2,4}\b");
+            // The pattern is anchored to the whole text and ignores letter case.
+            Regex regex = new Regex(@"^[A-Z0-9._%+-]+@[A-Z0-9.-]+\.[A-Z]{2,4}$", RegexOptions.IgnoreCase);
             Match match = regex.Match(email);
             return match.Success;
         }
