@@ -108,7 +108,7 @@ public static int GetOfficeVersion()
             return 9;
         }
         /// <summary>
-        /// Reads from the stream's current position with a single Read call, so the stream must
+        /// Reads from the stream's current position until the stream ends, so the stream must
         /// support Length. An empty stream, or any I/O failure, returns false and writes nothing.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -123,8 +123,10 @@ public static bool SaveStreamToFile(string sFilename, Stream sResource)
                 using (System.IO.FileStream fs = File.Create(sFilename, (int)sResource.Length))
                 {
                     byte[] bytes = new byte[sResource.Length];
-                    sResource.Read(bytes, 0, bytes.Length);
-                    fs.Write(bytes, 0, bytes.Length);
+                    int total = 0, n;
+                    while (total < bytes.Length && (n = sResource.Read(bytes, total, bytes.Length - total)) > 0)
+                        total += n;
+                    fs.Write(bytes, 0, total);
                 }
                 return true;
             }
@@ -168,8 +170,8 @@ public static bool CompareVersion(Object oNguon, Object oKiemtra)
 
         }
         /// <summary>
-        /// Scans every uninstall entry without stopping. The result is cleared to null whenever a
-        /// matching entry's location is not an existing directory.
+        /// Scans every uninstall entry without stopping. The result is the location of the last
+        /// matching entry that is an existing directory, or null when there is none.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public static string GetInstalledSoftware(string sSoftware)
@@ -190,9 +192,9 @@ public static string GetInstalledSoftware(string sSoftware)
                             {
                                 if (aKey.GetValue(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3694)) != null)
                                 {
-                                    sLocal += aKey.GetValue(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3694));
-                                    if (!System.IO.Directory.Exists(sLocal))
-                                        sLocal = null;
+                                    string sPath = Convert.ToString(aKey.GetValue(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3694)));
+                                    if (System.IO.Directory.Exists(sPath))
+                                        sLocal = sPath;
                                 }
                             }
                         }
@@ -229,9 +231,9 @@ public static bool InstalledSoftware(string sSoftware)
                             {
                                 if (aKey.GetValue(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3694)) != null)
                                 {
-                                    sLocal += aKey.GetValue(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3694));
-                                    if (!System.IO.Directory.Exists(sLocal))
-                                        sLocal = null;
+                                    string sPath = Convert.ToString(aKey.GetValue(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3694)));
+                                    if (System.IO.Directory.Exists(sPath))
+                                        sLocal = sPath;
                                 }
                             }
                         }
@@ -537,8 +539,8 @@ public static void InputNumber_KeyDown(object sender, KeyEventArgs e)
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public static double MilimeterToPixel(double Milimeter)
         {
-            Form frm = new Form();
             double Pixel = -1;
+            using (Form frm = new Form())
             using (Graphics graph = frm.CreateGraphics())
             {
                 Pixel = ((Milimeter / 10) * graph.DpiY) / 2.54;
@@ -553,8 +555,8 @@ public static double MilimeterToPixel(double Milimeter)
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public static double PixelToMilimeter(double pixel)
         {
-            Form frm = new Form();
             double Milimeter = -1;
+            using (Form frm = new Form())
             using (Graphics graph = frm.CreateGraphics())
             {
                 Milimeter = (pixel * 2.54) / graph.DpiY;
