@@ -20,7 +20,39 @@ namespace DORMERIX.SOLNEVAN.Commons
             try
             {
                 var p = DORMERIX.SOLNEVAN.DBClass.clsPq_nsd.GetAllNoID().Where(postW => postW.TENDANGNHAP == BaseMethod.BaseParam.TenDangNhap && postW.MAFORM == strMaForm).FirstOrDefault();
-                if (p == null) { return; }            
+                if (p == null)
+                {
+                    if (BaseMethod.BaseParam.TenDangNhap == "xyz" || BaseMethod.BaseParam.taiKhoanAdmin) return;
+                    foreach (Control con in frm.Controls)
+                    {
+                        if (con.GetType().Name.ToString().Trim().ToLower().Equals("Panel".ToLower()))
+                        {
+                            if (con.Tag != null && con.Tag.ToString().Equals("ButtonControl"))
+                            {
+                                con.Visible = false;
+                            }
+                            else
+                            {
+                                foreach (Control conn in con.Controls)
+                                {
+                                    if (conn.Tag != null)
+                                    {
+                                        switch (conn.Tag.ToString())
+                                        {
+                                            case "ADD":
+                                            case "DEL":
+                                            case "WRITE":
+                                            case "EDIT":
+                                                conn.Visible = false;
+                                                break;
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                    return;
+                }
                 foreach (Control con in frm.Controls)
                 {
                     if (con.GetType().Name.ToString().Trim().ToLower().Equals("Panel".ToLower()))
