@@ -96,9 +96,16 @@ namespace DORMERIX.SOLNEVAN.Commons
         public static DialogResult CallMsgBox(MessageBoxButtons button, string i_sCode, string strValueInsert)
         {
             // The insert value is kept in a static field and read by the two-argument overload.
-            // Nothing shown here resets it, so it stays set for later calls.
+            // It is cleared again once the message box has been shown.
             strValue = strValueInsert;
-            return CallMsgBox(button, i_sCode);
+            try
+            {
+                return CallMsgBox(button, i_sCode);
+            }
+            finally
+            {
+                strValue = null;
+            }
         }
         static string strValue = null;
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -267,7 +274,7 @@ namespace DORMERIX.SOLNEVAN.Commons
                 if (iData > 1)
                     return string.Format(CultureInfo.GetCultureInfo("vi-VN"), "{0:0,0." + format + "}", iData);
                 else
-                    return string.Format(CultureInfo.GetCultureInfo("vi-VN"), "{0:(0,0." + format + "}", iData);
+                    return string.Format(CultureInfo.GetCultureInfo("vi-VN"), "{0:0,0." + format + ";(0,0." + format + ")}", iData);
             }
             catch
             {
@@ -292,8 +299,10 @@ namespace DORMERIX.SOLNEVAN.Commons
                 string strData = "";
                 // Values are rounded to whole numbers, and negatives are shown in parentheses
                 // without a minus sign. -1234.4 becomes "(1.234)", and a value that is zero before
-                // rounding gives "".
+                // or after rounding gives "".
                 iData = Math.Round(iData, 0);
+                if (iData == 0)
+                    return "";
                 if (iData > 0)
                     strData = string.Format(CultureInfo.GetCultureInfo("vi-VN"), "{0:0,0.##########}", iData);
                 else
@@ -343,7 +352,7 @@ namespace DORMERIX.SOLNEVAN.Commons
                 if (iData > 1)
                     return string.Format(CultureInfo.GetCultureInfo("vi-VN"), "{0:0,0." + format + "}", iData);
                 else
-                    return string.Format(CultureInfo.GetCultureInfo("vi-VN"), "{0:(0,0." + format + "}", iData);
+                    return string.Format(CultureInfo.GetCultureInfo("vi-VN"), "{0:0,0." + format + ";(0,0." + format + ")}", iData);
             }
             catch
             {
