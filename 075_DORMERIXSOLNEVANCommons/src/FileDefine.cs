@@ -43,6 +43,8 @@ namespace DORMERIX.SOLNEVAN.Commons
             {
                 get
                 {
+                    if (sPath == null)
+                        return null;
                     FileInfo file = new FileInfo(sPath);
                     if (file.Exists)
                         return file.Name;
@@ -54,6 +56,8 @@ namespace DORMERIX.SOLNEVAN.Commons
             {
                 get
                 {
+                    if (sPath == null)
+                        return null;
                     FileInfo file = new FileInfo(sPath);
                     if (file.Exists)
                         return file.Extension.Replace(".", "");
