@@ -224,7 +224,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                 if (!string.IsNullOrEmpty(cty.TaiKhoanKichHoat)) nbDICHVUKYSO.TaiKhoanDORMERIX = cty.TaiKhoanKichHoat;
                 // A null signer yields a null signer name instead of throwing.
                 nbDICHVUKYSO.NguoiKy = cty.NguoiKy != null ? cty.NguoiKy.HoTen : null;
-                nbDICHVUKYSO.EmailNguoiKy = cty.MaSoThue;
+                nbDICHVUKYSO.EmailNguoiKy = cty.NguoiKy != null ? cty.NguoiKy.Email : null;
                 nbDICHVUKYSO.TenCongTy = cty.TenCongTy;
                 nbDICHVUKYSO.LoadData();
             }
