@@ -66,5 +66,63 @@ namespace Tests.P072_DORMERIXQLNhanVien
                 Assert.All(shown, n => Assert.True(n.IsLoadChucVu));
             }
         }
+
+        /// <summary>A unit with no employees yet loads an empty list, not an error message.</summary>
+        [Fact]
+        public void LoadOfAUnitWithoutEmployeesShowsNoError()
+        {
+            var messages = new List<string>();
+            using (var form = new Form())
+            using (var list = new EmployeeListControl { MaSoThueDVi = Unit })
+            using (var timer = AnswerDialogs(messages))
+            {
+                form.Controls.Add(list);
+                form.Show();
+                Assert.True(list.OnLoadData(false));
+                var clock = Stopwatch.StartNew();
+                while (Application.OpenForms.Cast<Form>().Any(f => f != form && !f.Modal) && messages.Count == 0 && clock.ElapsedMilliseconds < 10000) Application.DoEvents();
+
+                Assert.Empty(messages);
+                Assert.Null(list.MainGrid.DataSource);
+            }
+        }
+
+        /// <summary>
+        /// Rows confirmed in the import pop-up reach the grid even when the grid holds a row the
+        /// user typed in, which has no unit tax code yet.
+        /// </summary>
+        [Fact]
+        public void PopRowsReachTheGridBesideARowWithoutUnitCode()
+        {
+            var messages = new List<string>();
+            using (var form = new Form())
+            using (var list = new EmployeeListControl { MaSoThueDVi = Unit })
+            using (var timer = AnswerDialogs(messages))
+            {
+                form.Controls.Add(list);
+                form.Show();
+                list.MainGrid.DataSource = new List<NhanVienViewer> { new NhanVienViewer { MANV = "NV075", HoTen = "Tran Van E" } };
+
+                Assert.True(list.OnLoadFromPop(new List<NhanVienViewer> { new NhanVienViewer { MaSoThueDVi = Unit, MANV = "NV076", HoTen = "Ngo Thi F" } }));
+
+                var shown = Assert.IsType<List<NhanVienViewer>>(list.MainGrid.DataSource);
+                Assert.Equal(new[] { "NV076", "NV075" }, shown.Select(n => n.MANV));
+            }
+        }
+
+        private static Timer AnswerDialogs(List<string> messages)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (o, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    messages.Add(f.GetType().Name);
+                    f.DialogResult = DialogResult.Yes;
+                }
+            };
+            timer.Start();
+            return timer;
+        }
     }
 }
