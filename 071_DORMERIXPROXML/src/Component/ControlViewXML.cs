@@ -234,15 +234,16 @@ namespace DORMERIX.PRO.XML.Component
             {
                 if (res != null && res.Count > 0)
                 {
-                    // Clearing the tabs here also removes xtcBangDinhKem and any tabs already
+                    // All tabs except xtcBangDinhKem are removed here, including any tabs already
                     // added during ProgressChanged, which are disposed. The views are then rebuilt
                     // from the final list.
                     for (int i = this.xtraTabControl1.TabPages.Count - 1; i >= 0; i--)
                     {
                         XtraTabPage removed = this.xtraTabControl1.TabPages[i];
+                        if (removed == xtcBangDinhKem)
+                            continue;
                         this.xtraTabControl1.TabPages.RemoveAt(i);
-                        if (removed != xtcBangDinhKem)
-                            removed.Dispose();
+                        removed.Dispose();
                     }
                     foreach (DocumentView o in res)
                     {
@@ -422,11 +423,11 @@ namespace DORMERIX.PRO.XML.Component
                                     node = this.treeList1.AppendNode(null, parentNode);
 
                                     node.ImageIndex = node.SelectImageIndex = -1;
-                                    node.SetValue("Caption", "Người ký: " + i.IssuerCommonName);
+                                    node.SetValue("Caption", "Người ký: " + i.SubOrganization);
 
                                     node = this.treeList1.AppendNode(null, parentNode);
                                     node.ImageIndex = node.SelectImageIndex = -1;
-                                    node.SetValue("Caption", "Tổ chức cấp: " + i.SubOrganization);
+                                    node.SetValue("Caption", "Tổ chức cấp: " + i.IssuerCommonName);
 
                                     node = this.treeList1.AppendNode(null, parentNode);
                                     node.ImageIndex = node.SelectImageIndex = -1;
