@@ -50,9 +50,10 @@ namespace DORMERIX.PRO.XML.Component
                         strFileFullPath = strPath + "\\XSDFiles";
                         if (!System.IO.Directory.Exists(strFileFullPath))
                             System.IO.Directory.CreateDirectory(strFileFullPath);
-                        // SchemaPath is appended as it stands, so the folder layout under XSDFiles
-                        // follows the form in which SchemaPath is stored.
-                        strFileFullPath += style.SchemaPath;
+                        // SchemaPath is appended after a separator and its folders are created
+                        // under XSDFiles, matching the path that Verify looks up.
+                        strFileFullPath += "\\" + style.SchemaPath;
+                        System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(strFileFullPath));
                         // A zero-length stream writes nothing and leaves any earlier copy of the
                         // file in place.
                         using (stream)
@@ -279,11 +280,12 @@ namespace DORMERIX.PRO.XML.Component
                 // not loaded from disk or network.
                 xsettext.XmlResolver = null;
 
-                System.IO.Stream stream = pro.GetAssembly(@"Schemas\XSDFiles\XSLT_w3.org.XMLSchema.xsd");
-                XmlReader reader = XmlReader.Create(stream, xsettext);
-
-                //Doc xsd de build colletions
-                settings.Schemas.Add(null, reader);
+                using (System.IO.Stream stream = pro.GetAssembly(@"Schemas\XSDFiles\XSLT_w3.org.XMLSchema.xsd"))
+                using (XmlReader reader = XmlReader.Create(stream, xsettext))
+                {
+                    //Doc xsd de build colletions
+                    settings.Schemas.Add(null, reader);
+                }
             }
             catch
             {
