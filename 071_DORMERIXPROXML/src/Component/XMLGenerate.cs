@@ -140,6 +140,7 @@ namespace DORMERIX.PRO.XML.Component
                         }
                     }
                 }
+                TotalFile = docs.Count;
                 foreach (XmlDocument doc in docs)
                 {
                     if (viewSign)
