@@ -90,14 +90,61 @@ namespace Tests.ProXml
         }
 
         [Fact]
+        public void AlternateSizeRedrawsTheTextShownLastNotAnEarlierFile()
+        {
+            string path = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid() + ".xml");
+            File.WriteAllText(path, "<HSoThueDTu><TTinChung><maTKhai>01/GTGT</maTKhai><tenNNT>Cong ty F</tenNNT></TTinChung></HSoThueDTu>");
+            try
+            {
+                using (var form = new Form())
+                {
+                    var viewer = new Viewer { Dock = DockStyle.Fill };
+                    form.Controls.Add(viewer);
+                    form.Show();
+                    Assert.True(viewer.ViewXMLFile(path));
+                    Assert.NotNull(WaitForBrowser(viewer, "Cong ty F", null));
+                    Assert.True(viewer.ViewXMLString("<HSoThueDTu><TTinChung><maTKhai>01/GTGT</maTKhai><tenNNT>Cong ty S</tenNNT></TTinChung></HSoThueDTu>"));
+                    XmlBrowser shown = WaitForBrowser(viewer, "Cong ty S", null);
+                    Assert.NotNull(shown);
+
+                    Find<DevExpress.XtraEditors.CheckEdit>(viewer, c => c.Name == "cbkIsA5").Checked = true;
+
+                    XmlBrowser redrawn = WaitForBrowser(viewer, "Cong ty", shown);
+                    Assert.NotNull(redrawn);
+                    Assert.Contains("Cong ty S", redrawn.DocumentText);
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        private static XmlBrowser WaitForBrowser(Control viewer, string text, XmlBrowser other)
+        {
+            XmlBrowser browser = null;
+            var clock = Stopwatch.StartNew();
+            while (browser == null && clock.ElapsedMilliseconds < 15000)
+            {
+                Application.DoEvents();
+                browser = Find<XmlBrowser>(viewer, b => b != other && b.Visible && b.DocumentText != null && b.DocumentText.Contains(text));
+            }
+            return browser;
+        }
+
+        [Fact]
         public void SettlementWithVatPartIsShownAsTwoDeclarations()
         {
             string xml = "<HSoThueDTu><maThongDiep>2</maThongDiep><BoHoSoKhaiQuyetToanThue2><TNCN>Thu nhap</TNCN>" +
                          "<phanVATUNC><VAT>Gia tri gia tang</VAT></phanVATUNC></BoHoSoKhaiQuyetToanThue2></HSoThueDTu>";
 
-            var views = new XMLGenerate().GenerateView(xml, false);
+            var generator = new XMLGenerate();
+            var progress = new System.Collections.Generic.List<int>();
+            generator.EventViewProcess += (percent, total, view) => progress.Add(percent);
+            var views = generator.GenerateView(xml, false);
 
             Assert.Equal(2, views.Count);
+            Assert.Equal(new[] { 50, 100 }, progress);
             string settlement = File.ReadAllText(views[0].HtmlContent);
             string vat = File.ReadAllText(views[1].HtmlContent);
             Assert.Contains("Thu nhap", settlement);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using XMLSigner;
 using Xunit;
 
@@ -40,6 +41,49 @@ namespace Tests.P074_XMLSigner
             {
                 Directory.Delete(Path.GetDirectoryName(file), true);
             }
+        }
+
+        [Fact]
+        public void SourceFolderTypedAgainAsDestinationIsRefused()
+        {
+            string source = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            string other = source + "_out";
+            Directory.CreateDirectory(source);
+            Directory.CreateDirectory(other);
+            try
+            {
+                using (FrmMain form = new FrmMain())
+                {
+                    Func<string, Exception> check = destination =>
+                    {
+                        SetText(form, "tbSourcePath", source);
+                        SetText(form, "tbDestinationPath", destination);
+                        try
+                        {
+                            typeof(FrmMain).GetMethod("CheckFolderInput", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                            return null;
+                        }
+                        catch (TargetInvocationException ex)
+                        {
+                            return ex.InnerException;
+                        }
+                    };
+
+                    Assert.Null(check(other));
+                    Assert.NotNull(check(source));
+                    Assert.NotNull(check(source + Path.DirectorySeparatorChar));
+                }
+            }
+            finally
+            {
+                Directory.Delete(source, true);
+                Directory.Delete(other, true);
+            }
+        }
+
+        private static void SetText(FrmMain form, string field, string text)
+        {
+            ((System.Windows.Forms.TextBox)typeof(FrmMain).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text = text;
         }
     }
 }

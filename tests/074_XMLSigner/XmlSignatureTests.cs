@@ -85,5 +85,60 @@ namespace Tests.P074_XMLSigner
                 File.Delete(output);
             }
         }
+
+        [Theory]
+        [InlineData("Khac", "<Bang><Dong>1</Dong></Bang>")]
+        [InlineData("ToKhai", "<ToKhai><Dong>1</Dong></ToKhai>")]
+        public void DocumentWithoutHolderGetsASignatureThatChecks(string root, string xml)
+        {
+            X509Certificate2 certificate = new X509Certificate2(Convert.FromBase64String(TestPfx), "test", X509KeyStorageFlags.Exportable);
+            string input = Path.GetTempFileName();
+            string output = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(input, xml);
+                ProfileXML profile = new ProfileXML { FileName = input, SignedFile = output, RootXml = root, nodeaddsignature = "CKy", ProSign = ProSignType.Tax };
+
+                Assert.True(new XmlSignature().SignXmlFile(profile, certificate));
+
+                XmlDocument signed = new XmlDocument { PreserveWhitespace = true };
+                signed.Load(output);
+                XmlNodeList signatures = signed.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl);
+                Assert.Equal(1, signatures.Count);
+                SignedXml check = new SignedXml(signed);
+                check.LoadXml((XmlElement)signatures[0]);
+                Assert.True(check.CheckSignature(certificate, true));
+            }
+            finally
+            {
+                File.Delete(input);
+                File.Delete(output);
+            }
+        }
+
+        [Fact]
+        public void SigningInPlaceThatFailsKeepsTheFile()
+        {
+            X509Certificate2 certificate = new X509Certificate2(Convert.FromBase64String(TestPfx), "test", X509KeyStorageFlags.Exportable);
+            string path = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(path, "<HSoThue><TTinChung>01/GTGT</TTinChung><CKyDTu /></HSoThue>");
+                // No certificate set: the SHA-1 entry point fails before signing.
+                Assert.ThrowsAny<Exception>(() => new XmlSignature().ApplyDigitalSignature(path, path));
+                Assert.Contains("01/GTGT", File.ReadAllText(path));
+
+                new XmlSignature { DigitalSignatureCertificate = certificate }.ApplyDigitalSignature(path, path);
+                string signed = File.ReadAllText(path);
+                // The file already holds a signature, so the SHA-256 and SHA-512 entry points refuse it.
+                Assert.ThrowsAny<Exception>(() => new XmlSignature { DigitalSignatureCertificate = certificate }.ApplyDigitalSignatureSha256(path, path));
+                Assert.ThrowsAny<Exception>(() => new XmlSignature { DigitalSignatureCertificate = certificate }.ApplyDigitalSignatureSha512(path, path));
+                Assert.Equal(signed, File.ReadAllText(path));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }
