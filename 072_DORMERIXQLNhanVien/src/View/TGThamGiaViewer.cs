@@ -24,7 +24,7 @@ namespace DORMERIX.QLNhanVien.View
         }
         public TGThamGiaViewer(TGThamGia p)
         {
-            DORMERIX.TO.Commons.Common.TranferProperies(this, p);
+            DORMERIX.TO.Commons.Common.TranferProperies(p, this);
         }
         public TGThamGiaViewer()
         {
@@ -170,10 +170,9 @@ namespace DORMERIX.QLNhanVien.View
                     var s = prop.GetValue(o);
                     if (s == null) return true;
                     var next = property.Replace(first + ".", "");
-                    // The nested result is ignored; only a null first object makes a dotted path
-                    // count as null.
+                    // A dotted path is null when its nested value is null or blank.
                     if (!string.IsNullOrEmpty(next))
-                        IsNull(s, next);
+                        return IsNull(s, next);
 
                 }
                 return false;
