@@ -234,7 +234,7 @@ namespace DORMERIX.QLNhanVien.View
 
         public string ThangNam
         {
-            get { return Thang + "_" + Nam; }
+            get { return Thang + "/" + Nam; }
         }
 
         public double TongTyLeBHXHDN
