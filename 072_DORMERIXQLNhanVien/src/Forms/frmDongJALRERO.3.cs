@@ -47,7 +47,9 @@ namespace DORMERIX.QLNhanVien.Forms
                 frm.EventReadComplete += ImportSheets;
                 frm.SheetForRead = new List<SheetRead>();
                 frm.SheetForRead.Add(new SheetRead(0, 2, 0));
-                if (frm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK) return true;
+                System.Windows.Forms.DialogResult result = frm.ShowDialog(this);
+                frm.Dispose();
+                if (result == System.Windows.Forms.DialogResult.OK) return true;
                 return false;
             }
             catch (Exception ex)

@@ -497,7 +497,9 @@ namespace DORMERIX.QLNhanVien.Forms
                 frmImport.EventReadComplete += ImportExcelSheets;
                 frmImport.SheetForRead = new List<SheetRead>();
                 frmImport.SheetForRead.Add(new SheetRead(0, 2, 0));
-                if (frmImport.ShowDialog(this) == DialogResult.OK) return true;
+                DialogResult result = frmImport.ShowDialog(this);
+                frmImport.Dispose();
+                if (result == DialogResult.OK) return true;
                 return false;
             }
             catch (Exception ex)
