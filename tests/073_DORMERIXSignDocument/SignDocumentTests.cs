@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
 using System.Text;
 using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography.Xml;
 using System.Xml;
 using DORMERIX.SignDocument;
 using Xunit;
@@ -23,13 +24,13 @@ namespace Tests.P073_DORMERIXSignDocument
 
         // A certificate made here by openssl (Mono has no CertificateRequest), its subject holding a
         // tax code as Vietnamese signing certificates do.
-        private static X509Certificate2 MakeCertificate()
+        private static X509Certificate2 MakeCertificate(string subject = "/CN=Cong ty Thu/UID=MST:0101234567-001")
         {
             string dir = Path.Combine(Path.GetTempPath(), "cert073_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             try
             {
-                Run(dir, "req -x509 -newkey rsa:2048 -nodes -days 365 -keyout key.pem -out cert.pem -subj \"/CN=Cong ty Thu/UID=MST:0101234567-001\"");
+                Run(dir, "req -x509 -utf8 -newkey rsa:2048 -nodes -days 365 -keyout key.pem -out cert.pem -subj \"" + subject + "\"");
                 Run(dir, "pkcs12 -export -inkey key.pem -in cert.pem -out cert.pfx -passout pass:t -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1");
                 return new X509Certificate2(File.ReadAllBytes(Path.Combine(dir, "cert.pfx")), "t", X509KeyStorageFlags.Exportable);
             }
@@ -73,9 +74,9 @@ namespace Tests.P073_DORMERIXSignDocument
             }
         }
 
-        private bool Sign(X509Certificate2 cert)
+        private bool Sign(X509Certificate2 cert, string xml = "<HSoKhaiThue><DLieu Id=\"D1\"><MaDVi>DV00001</MaDVi><SoTien>1000</SoTien></DLieu></HSoKhaiThue>")
         {
-            File.WriteAllText(file, "<HSoKhaiThue><DLieu Id=\"D1\"><MaDVi>DV00001</MaDVi><SoTien>1000</SoTien></DLieu></HSoKhaiThue>");
+            File.WriteAllText(file, xml);
             var signer = new SignXML { ProSign = ProSignType.JALRERO };
             var profile = new SignXML.ProfileXML { FileName = file, ProSign = ProSignType.JALRERO };
             return signer.SignXmlFile(profile, cert);
@@ -123,6 +124,67 @@ namespace Tests.P073_DORMERIXSignDocument
                 Assert.False(verifier.VerifyXmlFile(file));
                 Assert.True(verifier.Signs.All(s => !s.IsVerifyXML));
             });
+        }
+
+        [Fact]
+        public void VerifySignXML_KeepsTheIndentationThatWasSigned_AndTheStringFormChecksTheContent()
+        {
+            X509Certificate2 cert = MakeCertificate();
+            Assert.True(Sign(cert, "<HSoKhaiThue>\n  <DLieu Id=\"D1\">\n    <SoTien>1000</SoTien>\n  </DLieu>\n</HSoKhaiThue>"));
+
+            Trusted(cert, () =>
+            {
+                Assert.True(new VerifySignXML().VerifyXmlFile(file));
+                Assert.True(new VerifySignXML().VerifyXmlString(File.ReadAllText(file)));
+                Assert.False(new VerifySignXML().VerifyXmlString(File.ReadAllText(file).Replace("<SoTien>1000</SoTien>", "<SoTien>9000</SoTien>")));
+            });
+        }
+
+        // A signature of the DLieu element, put beside it, as a second signer of a document adds it.
+        private static void AddSignature(XmlDocument doc, X509Certificate2 cert)
+        {
+            var signed = new SignedXml(doc) { SigningKey = cert.PrivateKey };
+            signed.AddReference(new System.Security.Cryptography.Xml.Reference("#D1"));
+            signed.KeyInfo.AddClause(new KeyInfoX509Data(cert));
+            signed.ComputeSignature();
+            doc.DocumentElement.AppendChild(doc.ImportNode(signed.GetXml(), true));
+        }
+
+        [Fact]
+        public void IsSignedAndVerify_XmlWithASecondSignerWhoseCertificateIsNotTrusted_IsRefused()
+        {
+            X509Certificate2 cert = MakeCertificate();
+            var doc = new XmlDocument { PreserveWhitespace = true };
+            doc.LoadXml("<HSoKhaiThue><DLieu Id=\"D1\"><SoTien>1000</SoTien></DLieu></HSoKhaiThue>");
+            AddSignature(doc, cert);
+            AddSignature(doc, MakeCertificate());
+            doc.Save(file);
+
+            Trusted(cert, () =>
+            {
+                var check = new CheckSignature();
+                Assert.False(check.IsSignedAndVerify(file));
+                Assert.Equal("Chữ ký không hợp lệ!", check.StrError);
+            });
+        }
+
+        [Fact]
+        public void IsCertRevocation_RevocationListServerDown_DoesNotPassTheCertificate()
+        {
+            string url;
+            using (var server = new Tests.P042_DORMERIXJALREROIService.LocalSoapServer(request => ""))
+                url = server.Url + "ca.crl";
+            string crl = file + ".crl";
+            try
+            {
+                var check = new CheckSignature();
+                Assert.True(check.IsCertRevocation(url, crl, new SBX509.TElX509Certificate(MakeCertificate())));
+                Assert.Equal("Không tải được chứng thư số!", check.StrError);
+            }
+            finally
+            {
+                if (File.Exists(crl)) File.Delete(crl);
+            }
         }
 
         [Fact]
@@ -268,6 +330,17 @@ namespace Tests.P073_DORMERIXSignDocument
             Assert.Equal("0101234567001", info.MaSoThue);
             Assert.Equal("0101234", info.MaDVi);
             Assert.Equal("Cong ty Thu", info.TenChuThe);
+        }
+
+        [Fact]
+        public void CertInfo_HolderNameWithAComma_IsShownAsTheOrganisations()
+        {
+            X509Certificate2 cert = MakeCertificate("/CN=Cơ quan\\, tổ chức cấp cho cá nhân Thu/UID=MST:0101234567");
+            var info = new CertInfo(cert);
+            Assert.Equal("Cơ quan, tổ chức cấp cho cá nhân Thu", info.TenChuThe);
+            Assert.Equal("Thuộc tổ chức: Cơ quan, tổ chức cấp cho cá nhân Thu", info.ToString());
+            // The signer's name that a signature check reports is the whole name too.
+            Assert.Equal("Cơ quan, tổ chức cấp cho cá nhân Thu", new SignatureInfo(cert).SubCommonName);
         }
     }
 }
