@@ -58,6 +58,7 @@ namespace Tests.P077_DORMERIXSOLNEVANDBClass
             DBFunctions.ExecuteNoneQuery("CREATE TABLE PQ_NSD (ID varchar(40), GUID varchar(40), TENDANGNHAP varchar(50), GUID_PHONGBAN varchar(40), GUID_CONGTY varchar(40), GUIID_LOAIHH varchar(40), TENMENU varchar(50), MAFORM varchar(50), TENFORM varchar(50), THEM int, XEM int, XOA int, SUA int, DINHKHOAN int, HUY int, DAVIET int, KY int, TATCA int, NGAYTHUCHIEN datetime, NGUOITHUCHIEN varchar(50))");
             DBFunctions.ExecuteNoneQuery("INSERT INTO PQ_NSD (ID, TENDANGNHAP, MAFORM, THEM, XOA, SUA) VALUES ('1', 'an', 'frmHangHoa', 1, 0, 0), ('2', 'binh', 'frmHangHoa', 0, 1, 0)");
             BaseParam.TenDangNhap = "an";
+            BaseParam.taiKhoanAdmin = false;
 
             using (var frm = new XtraForm())
             {
@@ -74,9 +75,11 @@ namespace Tests.P077_DORMERIXSOLNEVANDBClass
                 Assert.False(del.Visible);
                 Assert.True(write.Visible);
 
-                // A form with no permission row for the user is left as it was.
+                // A form with no permission row for the user gets no add, edit or delete buttons.
                 Common.GetPermission(frm, "frmKhac");
+                Assert.False(add.Visible);
                 Assert.False(del.Visible);
+                Assert.False(write.Visible);
                 frm.Close();
             }
         }
