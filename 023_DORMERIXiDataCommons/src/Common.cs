@@ -2073,9 +2073,9 @@ namespace DORMERIX.iData.Commons
                             {
                                 if (sk.GetValue("InstallLocation") != null)
                                 {
-                                    sInstall += sk.GetValue("InstallLocation");
+                                    string sPath = Convert.ToString(sk.GetValue("InstallLocation"));
                                     // check if this directory exists
-                                    if (!Directory.Exists(sInstall)) sInstall = null;
+                                    if (Directory.Exists(sPath)) sInstall = sPath;
                                 }
                             }
                                     
@@ -2113,9 +2113,9 @@ namespace DORMERIX.iData.Commons
                             {
                                 if (sk.GetValue("InstallLocation") != null)
                                 {
-                                    sInstall += sk.GetValue("InstallLocation");
+                                    string sPath = Convert.ToString(sk.GetValue("InstallLocation"));
                                     // check if this directory exists
-                                    if (!Directory.Exists(sInstall)) sInstall = null;
+                                    if (Directory.Exists(sPath)) sInstall = sPath;
                                 }
                             }
 
