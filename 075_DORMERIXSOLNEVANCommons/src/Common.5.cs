@@ -122,11 +122,7 @@ public static bool SaveStreamToFile(string sFilename, Stream sResource)
                 // must be under 2 GB.
                 using (System.IO.FileStream fs = File.Create(sFilename, (int)sResource.Length))
                 {
-                    byte[] bytes = new byte[sResource.Length];
-                    int total = 0, n;
-                    while (total < bytes.Length && (n = sResource.Read(bytes, total, bytes.Length - total)) > 0)
-                        total += n;
-                    fs.Write(bytes, 0, total);
+                    sResource.CopyTo(fs);
                 }
                 return true;
             }

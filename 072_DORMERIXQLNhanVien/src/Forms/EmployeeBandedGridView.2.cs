@@ -422,15 +422,9 @@ namespace DORMERIX.QLNhanVien.Forms
                 // rStream is null and this line throws.
                 using (FileStream fileStream = File.Create(dlg.FileName, (int)rStream.Length))
                 {
-                    byte[] bytesInStream = new byte[rStream.Length];
-                    // Read is repeated until the whole buffer is filled, so a short read does not
-                    // leave zero bytes at the end of the saved template.
-                    int offset = 0;
-                    int read;
-                    while (offset < bytesInStream.Length && (read = rStream.Read(bytesInStream, offset, bytesInStream.Length - offset)) > 0)
-                        offset += read;
-
-                    fileStream.Write(bytesInStream, 0, offset);
+                    // The whole resource is copied, so a short read does not leave zero bytes at
+                    // the end of the saved template.
+                    rStream.CopyTo(fileStream);
                     fileStream.Flush();
                     fileStream.Close();
                 }

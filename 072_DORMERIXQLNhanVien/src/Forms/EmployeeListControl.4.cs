@@ -714,17 +714,12 @@ namespace DORMERIX.QLNhanVien.Forms
                     if (!HasLocation) resource = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.QLNhanVien.template_nhanvien_luong.xlsx");
                     else resource = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.QLNhanVien.template_nhanvien_kvitri.xlsx");
                 }
-                // The whole resource is copied, sized from resource.Length, reading until the
-                // buffer is full. The buffer size is limited to int.
+                // The whole resource is copied; the file's buffer size comes from resource.Length,
+                // limited to int.
                 using (resource)
                 using (var fileStream = File.Create(dlg.FileName, (int)resource.Length))
                 {
-                    byte[] bytesInStream = new byte[resource.Length];
-                    int offset = 0;
-                    int read;
-                    while (offset < bytesInStream.Length && (read = resource.Read(bytesInStream, offset, bytesInStream.Length - offset)) > 0)
-                        offset += read;
-                    fileStream.Write(bytesInStream, 0, offset);
+                    resource.CopyTo(fileStream);
                     fileStream.Flush();
                     fileStream.Close();
                 }

@@ -266,14 +266,8 @@ namespace DORMERIX.QLNhanVien.Forms
                     using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.QLNhanVien.Resources.TemplateTGiaJALRERO.xlsx"))
                     using (FileStream fileStream = File.Create(saveFileDialog.FileName, (int)stream.Length))
                     {
-                        // Reads the whole resource into a buffer the size of the stream and writes
-                        // it out in a single call.
-                        byte[] array = new byte[stream.Length];
-                        int offset = 0;
-                        int read;
-                        while (offset < array.Length && (read = stream.Read(array, offset, array.Length - offset)) > 0)
-                            offset += read;
-                        fileStream.Write(array, 0, offset);
+                        // Copies the whole resource to the file.
+                        stream.CopyTo(fileStream);
                         fileStream.Flush();
                         fileStream.Close();
                     }
