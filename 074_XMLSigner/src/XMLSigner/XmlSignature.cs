@@ -54,18 +54,23 @@ namespace XMLSigner
             }
             catch
             {
-                try
-                {
-                    // Deleting may fail, for example when the path is invalid; that error is
-                    // swallowed so the original exception is the one rethrown. An output path
-                    // that is the input file itself is left alone.
-                    if (!string.Equals(Path.GetFullPath(inputFile), Path.GetFullPath(outputFile), StringComparison.OrdinalIgnoreCase))
-                        System.IO.File.Delete(outputFile);
-                }
-                catch
-                {
-                }
+                DeletePartialOutput(inputFile, outputFile);
                 throw;
+            }
+        }
+
+        // Deleting may fail, for example when the path is invalid; that error is swallowed so the
+        // caller's original exception is the one rethrown. An output path that is the input file
+        // itself is left alone.
+        private static void DeletePartialOutput(string inputFile, string outputFile)
+        {
+            try
+            {
+                if (!string.Equals(Path.GetFullPath(inputFile), Path.GetFullPath(outputFile), StringComparison.OrdinalIgnoreCase))
+                    System.IO.File.Delete(outputFile);
+            }
+            catch
+            {
             }
         }
 
@@ -86,14 +91,7 @@ namespace XMLSigner
             }
             catch
             {
-                try
-                {
-                    if (!string.Equals(Path.GetFullPath(inputFile), Path.GetFullPath(outputFile), StringComparison.OrdinalIgnoreCase))
-                        System.IO.File.Delete(outputFile);
-                }
-                catch
-                {
-                }
+                DeletePartialOutput(inputFile, outputFile);
                 throw;
             }
         }
@@ -113,14 +111,7 @@ namespace XMLSigner
             }
             catch
             {
-                try
-                {
-                    if (!string.Equals(Path.GetFullPath(inputFile), Path.GetFullPath(outputFile), StringComparison.OrdinalIgnoreCase))
-                        System.IO.File.Delete(outputFile);
-                }
-                catch
-                {
-                }
+                DeletePartialOutput(inputFile, outputFile);
                 throw;
             }
         }
