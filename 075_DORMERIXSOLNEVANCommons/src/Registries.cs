@@ -38,15 +38,15 @@ namespace DORMERIX.SOLNEVAN.Commons
         {
             this.subKey = @"SOFTWARE\TaRy5xz\";
             baseRegistryKey = Registry.LocalMachine;
-            // sUserKey is still null here, so SubKey becomes just "SOFTWARE\" until a method sets
-            // it again; the sUser argument is not stored.
+            // The sUser argument becomes UserKey, and SubKey is built from it.
+            this.sUserKey = sUser;
             this.subKey = @"SOFTWARE\" + this.sUserKey;
         }
         public Registries()
         {
             this.subKey = @"SOFTWARE\";
             baseRegistryKey = Registry.LocalMachine;
-            // Same as the other constructor: UserKey is unset, so SubKey ends as "SOFTWARE\" until
+            // UserKey is unset here, so SubKey ends as "SOFTWARE\" until
             // a read or write rebuilds it.
             this.subKey = @"SOFTWARE\" + this.sUserKey;
         }
@@ -100,6 +100,10 @@ namespace DORMERIX.SOLNEVAN.Commons
                 // C'mon .. catch it!!! Keep your program always working...
                 return null;
             }
+            finally
+            {
+                sk1.Dispose();
+            }
         }
         /// <summary>
         /// Reads from the fixed shared key rather than the user key, and works even when UserKey is
@@ -125,6 +129,10 @@ namespace DORMERIX.SOLNEVAN.Commons
             {
                 // C'mon .. catch it!!! Keep your program always working...
                 return null;
+            }
+            finally
+            {
+                sk1.Dispose();
             }
         }
         /// <summary>
@@ -186,9 +194,11 @@ namespace DORMERIX.SOLNEVAN.Commons
                 // I have to use CreateSubKey 
                 // (create or open it if already exits), 
                 // 'cause OpenSubKey open a subKey as read-only
-                RegistryKey sk1 = rk.CreateSubKey(subKey);
-                // Save the value
-                sk1.SetValue(KeyName.ToUpper(), Value1);
+                using (RegistryKey sk1 = rk.CreateSubKey(subKey))
+                {
+                    // Save the value
+                    sk1.SetValue(KeyName.ToUpper(), Value1);
+                }
                 return true;
             }
             catch
@@ -219,9 +229,11 @@ namespace DORMERIX.SOLNEVAN.Commons
                 // I have to use CreateSubKey 
                 // (create or open it if already exits), 
                 // 'cause OpenSubKey open a subKey as read-only
-                RegistryKey sk1 = rk.CreateSubKey(subKey);
-                // Save the value
-                sk1.SetValue(KeyName.ToUpper(), Value1);
+                using (RegistryKey sk1 = rk.CreateSubKey(subKey))
+                {
+                    // Save the value
+                    sk1.SetValue(KeyName.ToUpper(), Value1);
+                }
                 return true;
             }
             catch
@@ -245,10 +257,10 @@ namespace DORMERIX.SOLNEVAN.Commons
                 this.subKey = @"SOFTWARE\" + this.sUserKey;
                 // Setting
                 RegistryKey rk = baseRegistryKey;
-                // I have to use CreateSubKey 
-                // (create or open it if already exits), 
-                // 'cause OpenSubKey open a subKey as read-only
-                RegistryKey sk1 = rk.CreateSubKey(subKey);
+                // I have to use OpenSubKey with write access
+                // (open it only if it already exists), 
+                // 'cause OpenSubKey alone opens a subKey as read-only
+                RegistryKey sk1 = rk.OpenSubKey(subKey, true);
                 // If the RegistrySubKey Doesnt exists -> (null)
                 if (sk1 == null)
                     return true;
