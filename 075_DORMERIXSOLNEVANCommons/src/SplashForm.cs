@@ -8,6 +8,7 @@ namespace DORMERIX.SOLNEVAN.Commons
     public class SplashForm
     {
         private static WaitDialogForm splashForm;//WaitDialogForm
+        private static readonly ManualResetEvent splashReady = new ManualResetEvent(false);
         public static void ShowSplashScreen()
         {
             Thread splashThread = new Thread(new ThreadStart(ShowForm));
@@ -15,21 +16,24 @@ namespace DORMERIX.SOLNEVAN.Commons
             splashThread.IsBackground = true;
             // Windows Forms requires an STA thread for its message loop.
             splashThread.SetApartmentState(ApartmentState.STA);
+            splashReady.Reset();
             splashThread.Start();
+            splashReady.WaitOne();
         }
         private static void ShowForm()
         {
             splashForm = new WaitDialogForm();
+            splashForm.HandleCreated += (s, e) => splashReady.Set();
             Application.Run(splashForm);
         }
         public static void CloseSplashScreen()
         {
             try {
-                // Throws if called before ShowForm has created the form; the empty catch swallows
-                // it, so early calls close nothing.
+                // ShowSplashScreen waits until the form's window exists, so this throws only when
+                // no splash was shown; the empty catch swallows it.
                 if (splashForm.InvokeRequired)
                     splashForm.Invoke(new CloseDelegate(CloseFormInternal));
-                else Application.ExitThread();
+                else if (splashForm.IsHandleCreated) splashForm.Close();
             }
             catch { }
             
