@@ -108,6 +108,7 @@ namespace DORMERIX.SOLNEVAN.DataProvider
             }
             catch (Exception ex)
             {
+                MessageBox.Show("Error: " + ex.Message);
                 return null;
             }
             finally
