@@ -692,6 +692,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                     obj.MATKCHIPHI = Helper.GetStringValue(dr, "MATKCHIPHI");
                     obj.GUID_TKDOANHTHU = Helper.GetStringValue(dr, "GUID_TKDOANHTHU");
                     obj.MATKDOANHTHU = Helper.GetStringValue(dr, "MATKDOANHTHU");
+                    obj.THANHTIENDAUKY = Helper.GetDoubleValue(dr, "THANHTIENDAUKY");
                     lst_obj.Add(obj);
                 }
                 return lst_obj.OrderBy(o => o.ID).ToList();
