@@ -49,8 +49,9 @@ namespace DORMERIX.SOLNEVAN.DBClass
                     return Insert(obj);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                DORMERIX.TO.Commons.Log.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
                 return "";
             }
         }
@@ -65,7 +66,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
         private static string EscapeSql(string value)
         {
-            return value == null ? "" : value.Replace("'", "''");
+            return value == null ? "" : value.Replace("\\", "\\\\").Replace("'", "''");
         }
 
         /// <summary>
