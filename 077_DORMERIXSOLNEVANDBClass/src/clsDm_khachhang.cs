@@ -12,7 +12,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
         private static string SqlText(string value)
         {
-            return value == null ? null : value.Replace("'", "''");
+            return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "''");
         }
 
         public static string Insert(dm_khachhang obj)
@@ -182,7 +182,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             dm_khachhang obj = new dm_khachhang();
             try
             {
-                DataTable objTable = DBFunctions.SelectData("SELECT * FROM DM_KHACHHANG WHERE MA='KL'");
+                DataTable objTable = DBFunctions.SelectData($"SELECT * FROM DM_KHACHHANG WHERE MA='KL' AND GUID_CONGTY='{BaseParam.ActiveID}'");
                 DataRow row = objTable.Rows[0];
                 obj.ID = Helper.GetStringValue(row, "ID");
                 obj.GUID = Helper.GetStringValue(row, "GUID");
