@@ -24,7 +24,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         /// </summary>
         private static string EscapeSql(string value)
         {
-            return value == null ? null : value.Replace("'", "''");
+            return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "''");
         }
 
         /// <summary>
@@ -73,8 +73,9 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 else
                     return Insert(obj);
             }
-            catch
+            catch (Exception ex)
             {
+                DORMERIX.TO.Commons.Log.WriteLog(MethodInfo.GetCurrentMethod().Name + " _ ", ex.Message);
                 return "";
             }
         }
@@ -173,8 +174,13 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 }
                 return obj;
             }
-            catch
+            catch (IndexOutOfRangeException)
             {
+                return null;
+            }
+            catch (Exception ex)
+            {
+                DORMERIX.TO.Commons.Log.WriteLog(MethodInfo.GetCurrentMethod().Name + " _ ", ex.Message);
                 // null means either no row matched or the read failed. Callers cannot tell these
                 // two cases apart.
                 return null;
