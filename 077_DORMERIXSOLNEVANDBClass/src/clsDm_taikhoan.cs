@@ -66,7 +66,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Single quotes are doubled so the key stays inside the SQL string literal; a null
                 // GUID becomes an empty string and matches nothing.
-                DataTable dt = DBFunctions.SelectData("select top 1 * from DM_TAIKHOAN where ID='" + (GUID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBFunctions.SelectData("select top 1 * from DM_TAIKHOAN where ID='" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 // With no match, Rows[0] throws and the catch turns it into a null result.
                 DataRow row = dt.Rows[0];
                 
@@ -133,7 +133,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<dm_taikhoan> list = new List<dm_taikhoan>();
             try
             {
-                DataTable dt = DBFunctions.SelectData("select * from DM_TAIKHOAN");
+                DataTable dt = DBFunctions.SelectData("select * from DM_TAIKHOAN where ID_CONGTY='" + (BaseParam.ActiveID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 foreach (DataRow row in dt.Rows)
                 {
                     dm_taikhoan obj = new dm_taikhoan();
