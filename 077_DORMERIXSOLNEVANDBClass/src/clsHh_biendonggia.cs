@@ -47,7 +47,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             hh_biendonggia ret = new hh_biendonggia();
             try
             {
-                DataTable dt = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("Select * from hh_biendonggia Where GUID = " + GUID + "; ");
+                DataTable dt = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("Select * from hh_biendonggia Where GUID = " + SqlText(GUID) + "; ");
                 DataRow r = dt.Rows[0];
                 ret.ID = Helper.GetStringValue(r, "ID");
                 ret.GUID = Helper.GetStringValue(r, "GUID");
@@ -80,7 +80,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             hh_biendonggia ret = new hh_biendonggia();
             try
             {
-                DataTable dt = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("Select * from hh_biendonggia Where ID = " + ID + "; ");
+                DataTable dt = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("Select * from hh_biendonggia Where ID = " + SqlText(ID) + "; ");
                 DataRow r = dt.Rows[0];
                 ret.ID = Helper.GetStringValue(r, "ID");
                 ret.GUID = Helper.GetStringValue(r, "GUID");
@@ -107,6 +107,10 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 return null;
             }
+        }
+        private static string SqlText(string value)
+        {
+            return "'" + value.Replace("\\", "\\\\").Replace("'", "''") + "'";
         }
         public static List<hh_biendonggia> GetAll()
         {
