@@ -43,7 +43,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         /// </summary>
         /// <param name="obj"></param>
         public static string InsertorUpdate(hh_dathangban obj)
-        { try { if (!string.IsNullOrEmpty(obj.ID)) { return Update(obj); } else { return Insert(obj); } } catch { return ""; } }
+        { try { if (!string.IsNullOrEmpty(obj.ID)) { return Update(obj); } else { return Insert(obj); } } catch (Exception ex) { Log.WriteLog(MethodBase.GetCurrentMethod().Name, ex.Message); return ""; } }
         /// <summary>
         /// Xóa đối tượng
         /// </summary>
@@ -144,6 +144,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 objReturn.NGAYGIAO_GIO = Helper.GetStringValue(item, "NGAYGIAO_GIO");
                 objReturn.DENGHIXHD = Helper.GetIntValue(item, "DENGHIXHD");
                 objReturn.KHOANGCACHVANCHUYEN = Helper.GetStringValue(item, "KHOANGCACHVANCHUYEN");
+                objReturn.CONGNO = Helper.GetIntValue(item, "CONGNO");
                 return objReturn;
             }
             catch { return null; }
@@ -236,6 +237,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 objReturn.NGAYGIAO_GIO = Helper.GetStringValue(item, "NGAYGIAO_GIO");
                 objReturn.DENGHIXHD = Helper.GetIntValue(item, "DENGHIXHD");
                 objReturn.KHOANGCACHVANCHUYEN = Helper.GetStringValue(item, "KHOANGCACHVANCHUYEN");
+                objReturn.CONGNO = Helper.GetIntValue(item, "CONGNO");
                 return objReturn;
             }
             catch { return null; }
