@@ -35,6 +35,10 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 obj.ID = (obj.GUID = Guid.NewGuid().ToString().ToUpper());
             }
+            else if (string.IsNullOrEmpty(obj.GUID))
+            {
+                obj.GUID = obj.ID;
+            }
             obj.GUID_CONGTY = BaseParam.ActiveID;
             return DBFunctions.InsertGUID(obj, DBFunctions.TableName.hh_dathangbanct, new string[0], "ID", obj.GUID);
         }
@@ -59,8 +63,9 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 }
                 return Update(obj);
             }
-            catch
+            catch (Exception ex)
             {
+                DORMERIX.TO.Commons.Log.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
                 str = "";
             }
             return str;
