@@ -229,7 +229,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 if (BaseParam.taiKhoanAdmin)
                     dt = DBFunctions.SelectData("SELECT * FROM hh_dathangmua WHERE GUID_CONGTY='" + BaseParam.ActiveID + "' ");
                 else
-                    dt = DBFunctions.SelectData("SELECT GuidDAOFKeyTable FROM exportpq_user_danhmucdarow WHERE GuidMaster_XacDinhPQ='" + BaseParam.ActiveID + "' AND GuidDAOFKeyTable = '" + BaseParam.GuidKhoUser + "' ");
+                    dt = DBFunctions.SelectData("SELECT * FROM hh_dathangmua WHERE GUID_CONGTY='" + BaseParam.ActiveID + "' AND GUID_KHO IN (SELECT GuidDAOFKeyTable FROM exportpq_user_danhmucdarow WHERE GuidMaster_XacDinhPQ='" + BaseParam.ActiveID + "' AND GuidDAOFKeyTable = '" + BaseParam.GuidKhoUser + "') ");
                 foreach (DataRow _row in dt.Rows)
                 {
                     hh_dathangmua obj = new hh_dathangmua();
