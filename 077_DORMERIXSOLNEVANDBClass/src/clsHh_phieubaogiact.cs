@@ -11,7 +11,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
     {
         private static string SqlEscape(string value)
         {
-            return value == null ? null : value.Replace("'", "''");
+            return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "''");
         }
 
         public static string Insert(hh_phieubaogiact obj)
@@ -207,7 +207,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 {
                     if (!string.IsNullOrEmpty(s)) strC_THU += "'" + SqlEscape(s) + "',";
                 }
-                strC_THU = strC_THU.Substring(0, strC_THU.Length - 1);
+                strC_THU = strC_THU.TrimEnd(',');
                 if (string.IsNullOrEmpty(strC_THU)) return lst;
                 DataTable dt = DBFunctions.SelectData("SELECT * FROM hh_phieubaogiact WHERE GUID_CONGTY= '" + BaseParam.ActiveID+ "' AND GUID_PBG IN (" + strC_THU +")");
 				foreach (DataRow r in dt.Rows)
