@@ -66,8 +66,9 @@ namespace DORMERIX.SOLNEVAN.DBClass
             }
             catch (Exception ex)
             {
-                // Exceptions are swallowed here, so a thrown error and a failed update both reach
+                // Exceptions are logged here. A thrown error and a failed update both still reach
                 // the caller as an empty string.
+                TO.Commons.Log.WriteLog(System.Reflection.MethodInfo.GetCurrentMethod().Name, ex.Message);
                 return "";
             }
         }
@@ -87,7 +88,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         /// </summary>
         private static string EscapeSql(string value)
         {
-            return (value ?? "").Replace("'", "''");
+            return (value ?? "").Replace("\\", "\\\\").Replace("'", "''");
         }
 
         /// <summary>
