@@ -199,9 +199,10 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 }
                 return _lst.OrderBy(o => o.ID).ToList();
             }
-            catch
+            catch (Exception ex)
             {
-                return null;
+                DORMERIX.TO.Commons.Log.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+                return new List<hh_phieuxuatct_cbo>();
             }
         }
     }
