@@ -19,11 +19,9 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // An empty key list is passed because the id is given to InsertGUID separately.
             var keys = new string[] { };
-            // An object with no id is never inserted, and an empty string is returned instead.
-            if (string.IsNullOrEmpty(obj.id)) return "";
-            // When idlinked is empty, a new upper-case GUID replaces the caller's id, and that
+            // When id is empty, a new upper-case GUID is given as the id, and that
             // GUID is written to the row.
-            if (string.IsNullOrEmpty(obj.idlinked))
+            if (string.IsNullOrEmpty(obj.id))
                 obj.id = Guid.NewGuid().ToString().ToUpper();
             return DBFunctions.InsertGUID(obj, DBFunctions.TableName.kt_hdbanra_lienket, keys, "id", obj.id);
         }
