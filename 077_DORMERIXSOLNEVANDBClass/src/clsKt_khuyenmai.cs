@@ -19,7 +19,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // Doubles single quotes so the value can sit inside an N'...' literal. Null passes
             // through as null, and concatenating it yields N'' in the query.
-            return value == null ? null : value.Replace("'", "''");
+            return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "''");
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string Insert(kt_khuyenmai obj)
@@ -281,8 +281,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 try
                 {
                     // Only the first request is used; any later elements in objRemove are ignored.
-                    // An empty array throws IndexOutOfRange, which the inner catch swallows
-                    // without logging.
+                    // An empty array throws IndexOutOfRange, which the inner catch logs.
                     if (objRemove != null && objRemove[0].listGuid.Count > 0)
                     {
                         List<OnRemoveRequest> lstItem = new List<OnRemoveRequest>();
@@ -309,8 +308,9 @@ namespace DORMERIX.SOLNEVAN.DBClass
                         lstItem.Clear();
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    Log.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
                 }
             }
             catch (Exception ex)
