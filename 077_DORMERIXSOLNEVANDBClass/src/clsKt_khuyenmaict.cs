@@ -259,6 +259,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 temp.TENTINHTHANH = Helper.GetStringValue(dr, "TENTINHTHANH");
                 temp.LINKKHUYENMAI = Helper.GetStringValue(dr, "LINKKHUYENMAI");
                 temp.KEYTIMKIEM = Helper.GetStringValue(dr, "KEYTIMKIEM");
+                temp.IDLOAIHH = Helper.GetIntValue(dr, "IDLOAIHH");
                 temp.DONGIAGOC = Helper.GetDoubleValue(dr, "DONGIAGOC");
                 temp.DEAL_ID = Helper.GetIntValue(dr, "DEAL_ID");
                 return temp;
