@@ -214,9 +214,10 @@ namespace DORMERIX.SOLNEVAN.DBClass
                     obj.TINHTRANGSD = Helper.GetIntValue(Row, "TINHTRANGSD");
                     obj.SODUDK = Helper.GetIntValue(Row, "SODUDK");
                     obj.TENKHACHHANG = Helper.GetStringValue(Row, "TENKHACHHANG");
-                    // TENKHACHHANG is the last column copied here, so MASOTHUE and DIACHI stay at
-                    // their defaults in listed objects; use GetById or GetByGuid when those are
-                    // needed.
+                    obj.MASOTHUE = Helper.GetStringValue(Row, "MASOTHUE");
+                    obj.DIACHI = Helper.GetStringValue(Row, "DIACHI");
+                    // DIACHI is the last column copied here, so listed objects carry the same
+                    // columns as those from GetById or GetByGuid.
                     Objlist.Add(obj);
                 }
                 // Sorts by ID as a string, so the order is ordinal on the uppercase GUID text, not
