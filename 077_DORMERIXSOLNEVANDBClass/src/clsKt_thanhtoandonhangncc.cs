@@ -27,8 +27,8 @@ public class clsKt_thanhtoandonhangncc
         string[] array = new string[0];
         kt_thanhtoandonhangncc kt_thanhtoandonhangncc = obj;
         // ID and GUID always get the same new GUID, in uppercase text. These are assigned before
-        // the insert runs, so if InsertGUID throws, obj keeps the new ID. A later InsertorUpdate
-        // on the same object would then go down the Update path.
+        // the insert runs, so if InsertGUID throws, obj keeps the new ID unless the caller puts
+        // the earlier values back, as InsertorUpdate does.
         obj.ID = (kt_thanhtoandonhangncc.GUID = Guid.NewGuid().ToString().ToUpper());
         // Any company already set on obj is overwritten, so a new record always belongs to the
         // active company.
@@ -53,6 +53,8 @@ public class clsKt_thanhtoandonhangncc
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string InsertorUpdate(kt_thanhtoandonhangncc obj)
     {
+        string oldId = obj?.ID;
+        string oldGuid = obj?.GUID;
         try
         {
             // A null or empty ID means the record is new. Any other ID is treated as an existing
@@ -63,10 +65,15 @@ public class clsKt_thanhtoandonhangncc
             }
             return Insert(obj);
         }
-        catch
+        catch (Exception ex)
         {
-            // Every exception from Insert or Update is swallowed, and callers see only "". They
-            // cannot tell a failed insert from a failed update.
+            // Every exception from Insert or Update is logged, and callers see only "".
+            DORMERIX.TO.Commons.Log.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+            if (obj != null && string.IsNullOrEmpty(oldId))
+            {
+                obj.ID = oldId;
+                obj.GUID = oldGuid;
+            }
             return "";
         }
     }
