@@ -231,9 +231,10 @@ namespace DORMERIX.SOLNEVAN.DBClass
                     clsObj.XOA = Helper.GetIntValue(row, "XOA");
                     clsObj.TINHTRANGSD = Helper.GetIntValue(row, "TINHTRANGSD");
                     clsObj.SODUDK = Helper.GetIntValue(row, "SODUDK");
-                    // Unlike the single-record loaders, MASOTHUE and DIACHI are not read here, so
-                    // list items leave those fields at their defaults.
+                    // As in the single-record loaders, MASOTHUE and DIACHI are read here too.
                     clsObj.TENKHACHHANG = Helper.GetStringValue(row, "TENKHACHHANG");
+                    clsObj.MASOTHUE = Helper.GetStringValue(row, "MASOTHUE");
+                    clsObj.DIACHI = Helper.GetStringValue(row, "DIACHI");
                     list.Add(clsObj);
                 }
                 // Sorting happens in memory after loading, since the query has no ORDER BY.
