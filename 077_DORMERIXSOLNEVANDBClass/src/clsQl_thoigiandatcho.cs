@@ -52,10 +52,11 @@ namespace DORMERIX.SOLNEVAN.DBClass
                     return Insert(obj);
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                // Exceptions from either branch are swallowed into an empty string, so a failed
-                // save looks the same as a failed update.
+                // Exceptions from either branch are logged and come back as an empty string, so
+                // the cause of a failed save is kept in the log.
+                DORMERIX.TO.Commons.Log.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
                 return "";
             }
         }
