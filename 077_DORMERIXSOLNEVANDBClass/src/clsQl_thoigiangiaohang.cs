@@ -27,8 +27,8 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
             // ID and GUID share one new upper-case value, so both lookups find the same slot.
             obj.ID = obj.GUID = Guid.NewGuid().ToString().ToUpper();
-            // The new slot is stamped with the active id as its company; GetAll below filters on
-            // the store column instead.
+            // The new slot is stamped with the active id as its company; GetAll below matches the
+            // active id on either the store or the company column.
             obj.GUID_CONGTY = BaseParam.ActiveID;
 
 
@@ -154,10 +154,9 @@ namespace DORMERIX.SOLNEVAN.DBClass
             try
             {
 
-                // Filters on GUID_CUAHANG against the active id, whereas Insert stores that id in
-                // GUID_CONGTY; slots appear here only when their store column matches the active
-                // id.
-                DataTable dt = DBFunctions.SelectData("Select * from ql_thoigiangiaohang where GUID_CUAHANG='" + BaseParam.ActiveID + "'");
+                // Matches the active id on GUID_CUAHANG or on GUID_CONGTY, where Insert stores that
+                // id, so both existing and newly inserted slots are listed.
+                DataTable dt = DBFunctions.SelectData("Select * from ql_thoigiangiaohang where GUID_CUAHANG='" + BaseParam.ActiveID + "' or GUID_CONGTY='" + BaseParam.ActiveID + "'");
                 foreach (DataRow rd in dt.Rows)
                 {
                     ql_thoigiangiaohang obj = new ql_thoigiangiaohang();
