@@ -11,10 +11,10 @@ namespace DORMERIX.SOLNEVAN.DBClass
     {
         private static string EscapeSql(string value)
         {
-            // Doubling each single quote keeps a value inside the quoted SQL literal it is spliced
+            // Doubling each backslash and single quote keeps a value inside the quoted SQL literal it is spliced
             // into, so O'Brien becomes O''Brien. A null input stays null and concatenates as an
             // empty string, which makes the query match an empty key.
-            return value == null ? null : value.Replace("'", "''");
+            return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "''");
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string Insert(sddk_hanghoa obj)
