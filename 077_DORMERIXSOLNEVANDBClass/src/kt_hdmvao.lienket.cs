@@ -19,12 +19,8 @@ namespace DORMERIX.SOLNEVAN.DBClass
         public static string Insert(kt_hdmvao_lienket obj)
         {
             var keys = new string[] { };
-            // An object with no id is never inserted, and an empty string is returned instead.
-            if (string.IsNullOrEmpty(obj.id)) return "";
-            // When idlinked is empty, the caller's id is replaced by a new upper-case GUID, which
-            // becomes the stored key.
-            if (string.IsNullOrEmpty(obj.idlinked))
-                obj.id = Guid.NewGuid().ToString().ToUpper();
+            // An object with no id is given a new upper-case GUID as its id before it is inserted.
+            if (string.IsNullOrEmpty(obj.id)) obj.id = Guid.NewGuid().ToString().ToUpper();
             return DBFunctions.InsertGUID(obj, DBFunctions.TableName.kt_hdmvao_lienket, keys, "id", obj.id);
         }
 
