@@ -127,10 +127,10 @@ namespace DORMERIX.SOLNEVAN.DBConnect
         public static int Insert(object objClass, TableName tbName, string[] colNoIns, string colidentity)
         {
             int id = 0;
+            DBConnect dbConnect = new DBConnect();
             try
             {
                 string sql;
-                DBConnect dbConnect = new DBConnect();
                 if (dbConnect.OpenConnection() == true)
                 {
                     sql = fncAddQueryInsert(objClass, tbName, colNoIns);
@@ -142,6 +142,7 @@ namespace DORMERIX.SOLNEVAN.DBConnect
                 }
             }
             catch (Exception ex) {
+                dbConnect.CloseConnection();
                 Log.WriteLog(MethodBase.GetCurrentMethod().Name, ex.Message);
             }
             return id;
@@ -152,10 +153,10 @@ namespace DORMERIX.SOLNEVAN.DBConnect
         {
             int id = 0;
             string QUERY_2 = "F0170B061E1A0D551B0201160F171D";
+            DBConnect dbConnect = new DBConnect();
             try
             {
                 string sql;
-                DBConnect dbConnect = new DBConnect();
                 int result = 0;
                 if (dbConnect.OpenConnection() == true)
                 {
@@ -176,6 +177,7 @@ namespace DORMERIX.SOLNEVAN.DBConnect
                 }
             }
             catch (Exception ex) {
+                dbConnect.CloseConnection();
                 Log.WriteLog(MethodBase.GetCurrentMethod().Name, ex.Message);
             }
             return id;
@@ -211,10 +213,10 @@ namespace DORMERIX.SOLNEVAN.DBConnect
         public static string InsertGUID(object objClass, TableName tbName, string[] colNoIns, string colidentity, string sGuid)
         {
             string Guid = "";
+            DBConnect dbConnect = new DBConnect();
             try
             {
                 string sql;
-                DBConnect dbConnect = new DBConnect();
                 if (dbConnect.OpenConnection() == true)
                 {
                     sql = fncAddQueryInsert(objClass, tbName, colNoIns);
@@ -227,6 +229,7 @@ namespace DORMERIX.SOLNEVAN.DBConnect
                 }
             }
             catch (Exception ex) {
+                dbConnect.CloseConnection();
                 Log.WriteLog(MethodBase.GetCurrentMethod().Name, ex.Message);
             }
             return Guid;
@@ -524,13 +527,13 @@ namespace DORMERIX.SOLNEVAN.DBConnect
                         }
 
                         if (!fncCheck_notGet(sPro, sCondition))
-                            builder2.Append(sPro + " = '" + (value != null ? EscapeValue(value) : null) + "',");
+                            builder2.Append(sPro + " = '" + (value != null ? EscapeValue(value) : null) + "' AND ");
                     }
                     catch { }
                 }
                 if (CheckData == true)
                 {
-                    string tt = "UPDATE " + tbName.ToString() + " SET " + builder1.ToString().Substring(0, builder1.Length - 1) + " WHERE " + builder2.ToString().Substring(0, builder2.Length - 1).Replace(",", " AND ");
+                    string tt = "UPDATE " + tbName.ToString() + " SET " + builder1.ToString().Substring(0, builder1.Length - 1) + " WHERE " + builder2.ToString().Substring(0, builder2.Length - 5);
                     return tt;
                 }
                 return builder1.ToString();
@@ -626,7 +629,7 @@ namespace DORMERIX.SOLNEVAN.DBConnect
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static int ExecuteNoneQuery(string strSql)
         {
-            int n = 0;
+            int n = -1;
             DBConnect connection = new DBConnect();
             try
             {
