@@ -63,7 +63,7 @@ namespace DORMERIX.SOLNEVAN.HopDong
                     // Cancelling skips only this contract and the loop goes on.
                     if (data.Exist() && !replaceall)
                     {
-                        frmReplace o1 = new frmReplace();
+                        using (frmReplace o1 = new frmReplace())
                         if (o1.ShowDialog() == DialogResult.OK)
                         {
                             create = true;
