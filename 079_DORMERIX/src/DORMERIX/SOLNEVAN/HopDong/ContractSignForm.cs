@@ -220,30 +220,32 @@ namespace DORMERIX.SOLNEVAN.HopDong
         {
             try
             {
-                OpenFileDialog dialog = new OpenFileDialog();
-                dialog.RestoreDirectory = true;
-                dialog.Filter = "(Pkcs12)|*.pfx|All Files|*.*";
-                dialog.Title = "Vui lòng chọn file Chứng Thư Số";
-                if (dialog.ShowDialog() != DialogResult.OK) return;
-                // The chosen file is copied into the data folder shown in pathLink. With no folder
-                // set, the method returns after the dialog and nothing changes.
-                string dataPath = pathLink.Text;
-                if (string.IsNullOrEmpty(dataPath)) return;
-                if (!Directory.Exists(dataPath)) Directory.CreateDirectory(dataPath);
-                string sourceFile = Path.Combine(dataPath, Path.GetFileName(dialog.FileName));
-                // When the chosen file already sits in the data folder, the target equals the
-                // source; the method returns there without copying, updating the path or touching
-                // the record.
-                if (sourceFile == dialog.FileName) return;
-                // Overwrite is true, so a certificate with the same file name already in the
-                // folder is replaced.
-                File.Copy(dialog.FileName, sourceFile, true);
-                certificatePathEdit.Text = sourceFile;
-                // A new certificate resets the record to status 0 and saves it straight away,
-                // before the user presses Save.
-                CurrentBind.TINHTRANGKY = 0;
-                CurrentBind.OnSave();
-                RefreshGrid();
+                using (OpenFileDialog dialog = new OpenFileDialog())
+                {
+                    dialog.RestoreDirectory = true;
+                    dialog.Filter = "(Pkcs12)|*.pfx|All Files|*.*";
+                    dialog.Title = "Vui lòng chọn file Chứng Thư Số";
+                    if (dialog.ShowDialog() != DialogResult.OK) return;
+                    // The chosen file is copied into the data folder shown in pathLink. With no folder
+                    // set, the method returns after the dialog and nothing changes.
+                    string dataPath = pathLink.Text;
+                    if (string.IsNullOrEmpty(dataPath)) return;
+                    if (!Directory.Exists(dataPath)) Directory.CreateDirectory(dataPath);
+                    string sourceFile = Path.Combine(dataPath, Path.GetFileName(dialog.FileName));
+                    // When the chosen file already sits in the data folder, the target equals the
+                    // source; the method returns there without copying, updating the path or touching
+                    // the record.
+                    if (sourceFile == dialog.FileName) return;
+                    // Overwrite is true, so a certificate with the same file name already in the
+                    // folder is replaced.
+                    File.Copy(dialog.FileName, sourceFile, true);
+                    certificatePathEdit.Text = sourceFile;
+                    // A new certificate resets the record to status 0 and saves it straight away,
+                    // before the user presses Save.
+                    CurrentBind.TINHTRANGKY = 0;
+                    CurrentBind.OnSave();
+                    RefreshGrid();
+                }
             }
             catch (Exception ex)
             {
@@ -326,8 +328,9 @@ namespace DORMERIX.SOLNEVAN.HopDong
             }
             catch (Exception ex)
             {
-                // Errors are only logged; records updated by OnSignEvent before the failure keep
-                // their new status.
+                // Errors are shown to the user and logged; records updated by OnSignEvent before
+                // the failure keep their new status.
+                DevExpress.XtraEditors.XtraMessageBox.Show("Ký hợp đồng không thành công", "TS24CloudUpload", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
             }
         }
