@@ -59,7 +59,7 @@ namespace DORMERIX.TKTX.Client
                 _eventProxy.RequestSync += MyDelegate;
                 Hashtable myHashtable = new Hashtable();
                 myHashtable["name"] = "TKTX.Client_";
-                myHashtable["portName"] = 0;
+                myHashtable["port"] = 0;
                 _tcpChannel = new TcpChannel((IDictionary)myHashtable, clientProvider, serverProvider);
                 ChannelServices.RegisterChannel(_tcpChannel);
 
@@ -92,8 +92,11 @@ namespace DORMERIX.TKTX.Client
                 DORMERIX.TO.Commons.Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
 
                 IChannel[] lstChannels = ChannelServices.RegisteredChannels;
-                IChannel chl = ChannelServices.GetChannel(lstChannels[0].ChannelName);
-                ChannelServices.UnregisterChannel(chl);
+                if (lstChannels != null && lstChannels.Length > 0)
+                {
+                    IChannel chl = ChannelServices.GetChannel(lstChannels[0].ChannelName);
+                    ChannelServices.UnregisterChannel(chl);
+                }
                 return false;
             }
         }
@@ -107,8 +110,11 @@ namespace DORMERIX.TKTX.Client
                     ChannelServices.UnregisterChannel(_tcpChannel);
                 }
                 IChannel[] lstChannels = ChannelServices.RegisteredChannels;
-                IChannel chl = ChannelServices.GetChannel(lstChannels[0].ChannelName);
-                ChannelServices.UnregisterChannel(chl);
+                if (lstChannels != null && lstChannels.Length > 0)
+                {
+                    IChannel chl = ChannelServices.GetChannel(lstChannels[0].ChannelName);
+                    ChannelServices.UnregisterChannel(chl);
+                }
                 if (_service != null)
                 {
                     _service.EventRequestSyncClient -= _eventProxy.HandleRequestSyncClient;
