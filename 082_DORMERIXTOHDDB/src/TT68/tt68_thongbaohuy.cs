@@ -490,8 +490,8 @@ namespace DORMERIX.TO.HDDB.TT68
         /// Returns the next notice number as a string for an invoice form (mauSo) and symbol
         /// (kyHieu). When id is given, the form and symbol are read from that notice's detail rows
         /// and replace the passed values. The result is one more than the highest stored number,
-        /// and it falls back to "1" when no rows are found, when either value is empty, or when any
-        /// step throws.
+        /// and it falls back to "1" when no rows are found or when either value is empty. Any
+        /// error is logged and rethrown.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string GetSoThongBao(string id, string mauSo = null, string kyHieu = null)
@@ -501,11 +501,11 @@ namespace DORMERIX.TO.HDDB.TT68
                 if (!string.IsNullOrEmpty(id))
                 {
                     tt68_thongbaohuyct id_p = new tt68_thongbaohuyct() { ID_TBH = id };
-                    // FirstOrDefault yields null when the notice has no detail rows, and reading
-                    // resp then throws; the catch below turns that into the "1" result.
+                    // FirstOrDefault yields null when the notice has no detail rows; both values
+                    // then become null, which leads to the "1" result.
                     var resp = id_p.GetAllInfo<tt68_thongbaohuyct>(new string[] { "FILTER_COLUMN" }).FirstOrDefault();
-                    mauSo = resp.KHMSHDon;
-                    kyHieu = resp.KHHDon;
+                    mauSo = resp?.KHMSHDon;
+                    kyHieu = resp?.KHHDon;
                 }
                 //Load tat ca so thong bao theo Ky Hieu, Mau So
                 if (!string.IsNullOrEmpty(kyHieu) && !string.IsNullOrEmpty(mauSo))
@@ -538,7 +538,7 @@ namespace DORMERIX.TO.HDDB.TT68
                         if (lSoReplace != null && lSoReplace.Count > 0)
                         {
                             // Every number must parse as Int32. Any non-numeric text or a value
-                            // above Int32.MaxValue throws, and the method then returns "1". Max
+                            // above Int32.MaxValue throws, and the error reaches the caller. Max
                             // plus one also overflows silently at Int32.MaxValue, because the
                             // project is not shown to use checked arithmetic. For example, stored
                             // numbers "3", "7" and null give 7 + 1 = "8".
@@ -552,9 +552,10 @@ namespace DORMERIX.TO.HDDB.TT68
             }
             catch (Exception ex)
             {
-                // Failures are logged and swallowed, so a caller cannot tell an error from a
+                // Failures are logged and rethrown, so a caller can tell an error from a
                 // genuine first number.
                 Log.WriteLog(ex);
+                throw;
             }
             return "1";
         }
