@@ -34,9 +34,10 @@ namespace DORMERIX.TO.HDDB.Views.Reports
         public void getBanRaBc26(List<string> ids, ref DataTable dt)
         {
             // index, rowCount and lsr are static, so every instance and every call shares them;
-            // each call resets index and lsr, while rowCount is only overwritten in the small path
+            // each call resets index, rowCount and lsr; rowCount is then set in the small path
             // and accumulated with += in the batched path.
             index = 0;
+            rowCount = 0;
             int size = 50;
             int maxRow = 10000;
             lsr = new List<DataTable>();
@@ -110,6 +111,7 @@ namespace DORMERIX.TO.HDDB.Views.Reports
                     catch (Exception ex)
                     {
                         Log.WriteLog(ex);
+                        throw;
                     }
                 } while (index < ids.Count);
                 // The last partial chunk is trimmed with Take so the trailing null slots of the
