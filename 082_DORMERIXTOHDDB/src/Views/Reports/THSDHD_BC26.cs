@@ -171,7 +171,7 @@ namespace DORMERIX.TO.HDDB.Views.Reports
                 }
 
                 // tongSoSuDung
-                int soDaSDung = lst.Count(o => (o.TinhTrang == "Dùng") || (o.TinhTrang == "Xóa"));
+                int soDaSDung = lst.Count(o => o.TinhTrang == "Dùng");
                 int tongSoSuDung_cong = soDaSDung + huy_so + mat_so + xoabo_so;
 
                 // These bounds are the lowest and highest numbers seen in the period, whatever
@@ -351,6 +351,7 @@ and KYTINHTHUE = '{1}' and LOAIKY = '{2}' order by RowIndex,GHICHU";
                             && DateTime.ParseExact(item.NgayHuy, "yyyyMMdd", CultureInfo.InvariantCulture) < start
                             && item.TinhTrang == "Hủy")
                         {
+                            cur++;
                             continue;
                         }
 
@@ -426,15 +427,16 @@ and KYTINHTHUE = '{1}' and LOAIKY = '{2}' order by RowIndex,GHICHU";
                             // leaves the earlier rows saved. Errors are logged per issue and the
                             // loop continues.
                             if (save) post.SaveInsert();
-                            // cur follows the count of rows built, which is what the progress
+                            // cur follows the count of issues handled, which is what the progress
                             // display compares with total.
-                            cur = index;
+                            cur++;
 
                             result.Add(post);
                         }
                     }
                     catch (Exception ex)
                     {
+                        cur++;
                         Log.WriteLog(ex);
                     }
                 }
