@@ -204,8 +204,8 @@ namespace DORMERIX.TO.HDDB.Views
 
         public string NgayLap
         {
-            get { return obj.SoLien; }
-            set { obj.SoLien = value; }
+            get { return obj.NgayLap; }
+            set { obj.NgayLap = value; }
         }
 
         public string TinhTrang
