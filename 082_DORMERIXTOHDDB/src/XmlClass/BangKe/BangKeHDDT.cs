@@ -77,7 +77,7 @@ namespace DORMERIX.TO.HDDB.XmlClass.BangKe
             try
             {
                 DORMERIX.TO.HDDB.hoadon tktoandau = new TO.HDDB.hoadon();
-                string Sql = @"SELECT * FROM vm_INVOICE_noPrint where ID=@ID ";
+                string Sql = @"SELECT * FROM vm_INVOICE_noPrint where ID=@ID AND NLap >= @TuNgay AND NLap <= @DenNgay ";
                 
                 int i_thang = Convert.ToInt32(thang);
                 
@@ -109,11 +109,13 @@ namespace DORMERIX.TO.HDDB.XmlClass.BangKe
                 // Quarter 3 sets month 9, so the range runs from 1 September back two months to 1
                 // July through 30 September.
                 int endDay = DateTime.DaysInMonth(i_nam, i_thang);
-                // The query text has no {0} or {1}, so this range leaves it unchanged and only the
-                // @ID filter applies.
-                Sql = string.Format(Sql, new DateTime(i_nam, i_quy > 0 ? (i_thang - 2) : i_thang, 1).ToString("yyyyMMdd"), new DateTime(i_nam, i_thang, endDay).ToString("yyyyMMdd"));
+                // The range fills @TuNgay and @DenNgay to limit NLap alongside the @ID filter; the
+                // whole year (month -1, quarter -1) starts on 1 January.
+                int startMonth = i_quy > 0 ? (i_thang - 2) : (Convert.ToInt32(thang) == -1 && i_quy == -1 ? 1 : i_thang);
                 List<SqlParameter> lspaPa = new List<SqlParameter>();
                 lspaPa.Add(new SqlParameter("@ID", (object)DORMERIX.TO.BaseMethod.BaseParam.ActiveID ?? DBNull.Value));
+                lspaPa.Add(new SqlParameter("@TuNgay", new DateTime(i_nam, startMonth, 1).ToString("yyyyMMdd")));
+                lspaPa.Add(new SqlParameter("@DenNgay", new DateTime(i_nam, i_thang, endDay).ToString("yyyyMMdd")));
                 List<ViewHoaDon> dsview= tktoandau.GetDataQuerySQL<ViewHoaDon>(Sql, lspaPa.ToArray());
                 return dsview;
             }
