@@ -13,7 +13,7 @@ namespace DORMERIX.TO.HDDB
         public _dm_dvt()
         {
             // Each instance builds its own MySQLUtilities, so records share no command object.
-            TableName = "TABLE_NAME_PLACEHOLDER";
+            TableName = "_dm_dvt";
             Command = new MySQLLib.MySQLUtilities();
         }
 
