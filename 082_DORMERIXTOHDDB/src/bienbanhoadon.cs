@@ -137,10 +137,10 @@ namespace DORMERIX.TO.HDDB
                 if ((sKey != null) && (!sKey.Equals("")))
                 {
                     sKey = sKey.Replace("'", "''");
-                    // Only TenDonVi is wrapped in UPPER. Every other column is matched by LIKE
-                    // exactly as the DataView compares it, and the keyword itself is not
+                    // Every column, TenDonVi included, is matched by LIKE exactly as the DataView
+                    // compares it, and the keyword itself is not
                     // upper-cased here.
-                    sWhere = "((UPPER(TenDonVi) LIKE '%" + sKey + "%')"
+                    sWhere = "((TenDonVi LIKE '%" + sKey + "%')"
                                     + " OR MaSoThue LIKE '%" + sKey + "%'"
                                     + " OR DiaChi LIKE '%" + sKey + "%'"
                                     + " OR NguoiDaiDien LIKE '%" + sKey + "%'"
@@ -259,7 +259,7 @@ namespace DORMERIX.TO.HDDB
                     // As in the search, the keyword is escaped for RowFilter rather than for SQL,
                     // because it is evaluated in memory after the query returns.
                     sKey = sKey.Replace("'", "''");
-                    sWhere = "((UPPER(TenDonVi) LIKE '%" + sKey + "%')"
+                    sWhere = "((TenDonVi LIKE '%" + sKey + "%')"
                                     + " OR MaSoThue LIKE '%" + sKey + "%'"
                                     + " OR DiaChi LIKE '%" + sKey + "%'"
                                     + " OR NguoiDaiDien LIKE '%" + sKey + "%'"
