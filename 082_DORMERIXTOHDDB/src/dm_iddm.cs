@@ -52,7 +52,7 @@ namespace DORMERIX.TO.HDDB
                     // DIENGIAI columns so its slot is still non-null.
                     if (o.TEN != "du_lieu_sach")
                     {
-                        string sqlStr = "SELECT * FROM " + (o.TEN == "kt_bangxacdinhls" ? "kt_bangxacdinh" : "TEN") + " WHERE 1=1 AND " + o.TEN + ".MA = TRUE AND GUID_CONGTY = '" + guidCongTy + "'";
+                        string sqlStr = "SELECT * FROM " + (o.TEN == "kt_bangxacdinhls" ? "kt_bangxacdinh" : o.TEN) + " WHERE 1=1 AND " + o.TEN + ".MA = TRUE AND GUID_CONGTY = '" + guidCongTy + "'";
                         // dm_mahangtonkho replaces the query built above and filters on MA = 1
                         // without a table prefix.
                         if (o.TEN == "dm_mahangtonkho")
