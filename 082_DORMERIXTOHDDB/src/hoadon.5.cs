@@ -24,18 +24,18 @@ namespace DORMERIX.TO.HDDB
 
                 // Users who are neither admin nor allowed to see everything are limited to their
                 // own signed invoices, but only for the "hoaDonCoMa" form. A null sHinhThucHD
-                // throws here, before the null checks further down.
-                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && sHinhThucHD.Equals("hoaDonCoMa"))
+                // (no form chosen) simply does not match.
+                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && "hoaDonCoMa".Equals(sHinhThucHD))
                 {
                     // Single quotes are doubled so that a user name containing an apostrophe stays
                     // inside the literal.
-                    sWhere += "AND TimKiemHD.USERKY = '" + (BaseParam.UserName ?? "").Replace("'", "''") + "' ";
+                    sWhere += "AND USERKY = '" + (BaseParam.UserName ?? "").Replace("'", "''") + "' ";
                 }
 
-                // The date range is skipped only when the signing state is "Đã ký". That branch
+                // The date range is skipped only when the signing state is "Đã ký" and a form is chosen. That branch
                 // below then matches TUTHOIDIEM against the start date exactly, so a null start
                 // date there makes SoSql throw.
-                if (string.IsNullOrEmpty(sTinhTrangKy) || (!string.IsNullOrEmpty(sTinhTrangKy) && sTinhTrangKy != "Đã ký" ))
+                if (string.IsNullOrEmpty(sTinhTrangKy) || (!string.IsNullOrEmpty(sTinhTrangKy) && sTinhTrangKy != "Đã ký" ) || string.IsNullOrEmpty(sHinhThucHD))
                 {
                     if (sBegin != null && sBegin != "" && (sEnd == null || sEnd == ""))
                         sWhere += "AND LEFT(TUTHOIDIEM,8) >= " + SoSql(sBegin) + " ";
@@ -50,7 +50,7 @@ namespace DORMERIX.TO.HDDB
                 // chosen, it is read as a status label instead, and any label other than "Hoạt
                 // động" maps to TINHTRANG = 2.
                 if (sTinhTrang != null && sTinhTrang != "" && string.IsNullOrEmpty(sHinhThucHD))//neu khong chon hinh thuc hd (tat ca)
-                    sWhere += "AND (SELECT BASED.TinhTrang from Users BASED where BASED.TKID = " + SoSql(sTinhTrang) + " and TimKiemHD.TKID = BASED.TKID) ";
+                    sWhere += "AND (SELECT BASED.TinhTrang from Users BASED where BASED.TKID = " + SoSql(sTinhTrang) + " and User_HoaDons.TKID = BASED.TKID) ";
                 else if (sTinhTrang != null && sTinhTrang != "" && !string.IsNullOrEmpty(sHinhThucHD))// neu chon hinh thuc hd: hd ky so hoac hd khong ky so
                     sWhere += sTinhTrang.Equals("Hoạt động") ? "AND TINHTRANG = 1 " : "AND TINHTRANG = 2 ";
 
@@ -82,10 +82,10 @@ namespace DORMERIX.TO.HDDB
                 else if (!string.IsNullOrEmpty(sTinhTrangKy) && !string.IsNullOrEmpty(sHinhThucHD))// neu chon hinh thuc hd: hd ky so hoac hd khong ky so
                 {
                     // When a form is chosen, the same parameter carries both invoice states and
-                    // signing states. "Hoạt động" filters TimKiemHD.TINHTRANG, while "Lỗi" and
+                    // signing states. "Hoạt động" filters TINHTRANG, while "Lỗi" and
                     // "Chờ duyệt" both give TINHTRANGKY = 2.
                     if (sTinhTrangKy == "Hoạt động")
-                        sWhere += "AND TimKiemHD.TINHTRANG = 1 ";
+                        sWhere += "AND TINHTRANG = 1 ";
                     else if(sTinhTrangKy == "Lỗi")
                         sWhere += "AND TINHTRANGKY = 2 ";
                     else if (sTinhTrangKy == "Chờ cấp số")
@@ -149,10 +149,9 @@ namespace DORMERIX.TO.HDDB
                 // matched with LIKE '%key%' against text, date and amount columns alike.
                 if (sKey != null && !sKey.Equals(""))
                 {
-                    // Doubling quotes keeps the keyword inside the RowFilter string literal. The
-                    // characters * and % inside the keyword still act as wildcards in DataView
-                    // expressions.
-                    sKey = sKey.Replace("'", "''");
+                    // Doubling quotes keeps the keyword inside the RowFilter string literal, and
+                    // [, ], * and % are bracketed so DataView LIKE reads them as plain characters.
+                    sKey = System.Text.RegularExpressions.Regex.Replace(sKey.Replace("'", "''"), @"[\[\]*%]", "[$0]");
                     sWhereFilter = "(SO LIKE '%" + sKey + "%' or TUTHOIDIEM LIKE '%" + sKey + "%' or THOIDIEMLAP LIKE '%" + sKey + "%' or USERKY LIKE '%" + sKey + "%'" +
                     "or  NGUOIMUA LIKE '%" + sKey + "%' or MAHOSO LIKE '%" + sKey + "%' or TENKHACHHANG LIKE '%" + sKey + "%' or TENKHACH LIKE '%" + sKey + "%' or DIACHI LIKE '%" + sKey + "%'" +
                     "or  MGIAODICH LIKE '%" + sKey + "%' or TONGTIENTHANHTOAN LIKE '%" + sKey + "%' or TONGTHANHTIEN LIKE '%" + sKey + "%' or TONGTIENTHUE LIKE '%" + sKey + "%' " +
@@ -211,10 +210,10 @@ namespace DORMERIX.TO.HDDB
                 **/
                 string sWhere = "";
                 // Same rule as in the search above: own signed invoices only for restricted users
-                // on "hoaDonCoMa". A null sHinhThucHD throws here.
-                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && sHinhThucHD.Equals("hoaDonCoMa"))
+                // on "hoaDonCoMa". A null sHinhThucHD does not match.
+                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && "hoaDonCoMa".Equals(sHinhThucHD))
                 {
-                    sWhere += "AND TimKiemHD.USERKY = '" + (BaseParam.UserName ?? "").Replace("'", "''") + "' ";
+                    sWhere += "AND USERKY = '" + (BaseParam.UserName ?? "").Replace("'", "''") + "' ";
                 }
 
                 // Unlike the search above, the date range applies for every signing state. The "Đã
@@ -229,7 +228,7 @@ namespace DORMERIX.TO.HDDB
                     sWhere += "AND LEFT(TUTHOIDIEM,8) >= " + SoSql(sBegin) + " AND LEFT(TUTHOIDIEM,8) <= " + SoSql(sEnd) + " ";
 
                 if (sTinhTrang != null && sTinhTrang != "" && string.IsNullOrEmpty(sHinhThucHD))//neu khong chon hinh thuc hd (tat ca)
-                    sWhere += "AND (SELECT BASED.TinhTrang from Users BASED where BASED.TKID = " + SoSql(sTinhTrang) + " and TimKiemHD.TKID = BASED.TKID) ";
+                    sWhere += "AND (SELECT BASED.TinhTrang from Users BASED where BASED.TKID = " + SoSql(sTinhTrang) + " and User_HoaDons.TKID = BASED.TKID) ";
                 else if (sTinhTrang != null && sTinhTrang != "" && !string.IsNullOrEmpty(sHinhThucHD))// neu chon hinh thuc hd: hd ky so hoac hd khong ky so
                     sWhere += sTinhTrang.Equals("Hoạt động") ? "AND TINHTRANG = 1 " : "AND TINHTRANG = 2 ";
 
@@ -261,7 +260,7 @@ namespace DORMERIX.TO.HDDB
                 else if (!string.IsNullOrEmpty(sTinhTrangKy) && !string.IsNullOrEmpty(sHinhThucHD))// neu chon hinh thuc hd: hd ky so hoac hd khong ky so
                 {
                     if (sTinhTrangKy == "Hoạt động")
-                        sWhere += "AND TimKiemHD.TINHTRANG = 1 ";
+                        sWhere += "AND TINHTRANG = 1 ";
                     else if (sTinhTrangKy == "Lỗi")
                         sWhere += "AND TINHTRANGKY = 2 ";
                     else if (sTinhTrangKy == "Chờ cấp số")
@@ -313,7 +312,7 @@ namespace DORMERIX.TO.HDDB
                 string sWhereFilter = "";
                 if (sKey != null && !sKey.Equals(""))
                 {
-                    sKey = sKey.Replace("'", "''");
+                    sKey = System.Text.RegularExpressions.Regex.Replace(sKey.Replace("'", "''"), @"[\[\]*%]", "[$0]");
                     sWhereFilter = "(SO LIKE '%" + sKey + "%' or TUTHOIDIEM LIKE '%" + sKey + "%' or THOIDIEMLAP LIKE '%" + sKey + "%' or USERKY LIKE '%" + sKey + "%'" +
                     "or  NGUOIMUA LIKE '%" + sKey + "%' or MAHOSO LIKE '%" + sKey + "%' or TENKHACHHANG LIKE '%" + sKey + "%' or TENKHACH LIKE '%" + sKey + "%' or DIACHI LIKE '%" + sKey + "%'" +
                     "or  MGIAODICH LIKE '%" + sKey + "%' or TONGTIENTHANHTOAN LIKE '%" + sKey + "%' or TONGTHANHTIEN LIKE '%" + sKey + "%' or TONGTIENTHUE LIKE '%" + sKey + "%' " +
