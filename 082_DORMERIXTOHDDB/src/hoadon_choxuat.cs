@@ -7,6 +7,7 @@ namespace DORMERIX.TO.HDDB
     using System.Diagnostics;
     using System.Reflection;
     using System.Runtime.CompilerServices;
+    using System.Text;
     using DORMERIX.TO.BaseMethod;
     using DORMERIX.MySQLLib;
     using DORMERIX.TO.Commons;
@@ -1237,7 +1238,7 @@ namespace DORMERIX.TO.HDDB
             try
             {
                 string text = "";
-                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && sHinhThucHD.Equals(PPUEHOe01A0kplIm30.ObsGoDItdS(3548)))
+                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && PPUEHOe01A0kplIm30.ObsGoDItdS(3548).Equals(sHinhThucHD))
                 {
                     text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(3554) + BaseParam.UserName + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
                 }
@@ -1314,6 +1315,7 @@ namespace DORMERIX.TO.HDDB
                 string text2 = "";
                 if (sKey != null && !sKey.Equals(""))
                 {
+                    sKey = EscapeRowFilterValue(sKey);
                     text2 = PPUEHOe01A0kplIm30.ObsGoDItdS(1930) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(1968) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2018) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2084) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2150) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2208) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2276) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2322) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2368) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2432) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2488) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2546) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2610) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2670) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2716) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2760) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2824) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2876) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(4366) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2936);
                 }
                 DataTable dataAnd = this.Command.getDataAnd(base.TableName, text);
@@ -1446,6 +1448,7 @@ namespace DORMERIX.TO.HDDB
                 string text2 = "";
                 if (sKey != null && !sKey.Equals(""))
                 {
+                    sKey = EscapeRowFilterValue(sKey);
                     text2 = PPUEHOe01A0kplIm30.ObsGoDItdS(1930) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(1968) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2018) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2084) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2150) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2208) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2276) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2322) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2368) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2432) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2488) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2546) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2610) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2670) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2716) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2760) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2824) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2876) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2936);
                 }
                 text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(2946) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
@@ -1462,8 +1465,9 @@ namespace DORMERIX.TO.HDDB
                 }
                 return dataAnd;
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, PPUEHOe01A0kplIm30.ObsGoDItdS(4450) + ex.Message);
                 return null;
             }
         }
@@ -1554,6 +1558,7 @@ namespace DORMERIX.TO.HDDB
                 string text2 = "";
                 if (sKey != null && !sKey.Equals(""))
                 {
+                    sKey = EscapeRowFilterValue(sKey);
                     text2 = PPUEHOe01A0kplIm30.ObsGoDItdS(1930) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(1968) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2018) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2084) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2150) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2208) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2276) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2322) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2368) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2432) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2488) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2546) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2610) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2670) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2716) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2760) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2824) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2876) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2936);
                 }
                 DataTable dataAnd = this.Command.getDataAnd(base.TableName, text);
@@ -1569,10 +1574,32 @@ namespace DORMERIX.TO.HDDB
                 }
                 return dataAnd;
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, PPUEHOe01A0kplIm30.ObsGoDItdS(4450) + ex.Message);
                 return null;
             }
+        }
+
+        private static string EscapeRowFilterValue(string value)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in value)
+            {
+                if (c == '\'')
+                {
+                    sb.Append("''");
+                }
+                else if (c == '[' || c == ']' || c == '*' || c == '%')
+                {
+                    sb.Append('[').Append(c).Append(']');
+                }
+                else
+                {
+                    sb.Append(c);
+                }
+            }
+            return sb.ToString();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1656,7 +1683,7 @@ namespace DORMERIX.TO.HDDB
                         text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(7914) + sBeginD + PPUEHOe01A0kplIm30.ObsGoDItdS(7868) + sEndD + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
                     }
                 }
-                sKey = sKey.Trim();
+                sKey = sKey == null ? null : sKey.Trim();
                 DataTable result;
                 if (sKey != null && !sKey.Equals(""))
                 {
@@ -1934,6 +1961,7 @@ namespace DORMERIX.TO.HDDB
                 string text2 = "";
                 if (sKey != null && !sKey.Equals(""))
                 {
+                    sKey = EscapeRowFilterValue(sKey);
                     text2 = PPUEHOe01A0kplIm30.ObsGoDItdS(1930) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(1968) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2018) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2084) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2150) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2208) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2276) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2322) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2368) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2432) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2488) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2546) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2610) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2670) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2716) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2760) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2824) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2876) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2936);
                 }
                 text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(2946) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
@@ -1950,8 +1978,9 @@ namespace DORMERIX.TO.HDDB
                 }
                 return dataAnd;
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, PPUEHOe01A0kplIm30.ObsGoDItdS(4450) + ex.Message);
                 return null;
             }
         }
@@ -1980,7 +2009,7 @@ namespace DORMERIX.TO.HDDB
             try
             {
                 string text = "";
-                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && sHinhThucHD.Equals(PPUEHOe01A0kplIm30.ObsGoDItdS(3548)))
+                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && PPUEHOe01A0kplIm30.ObsGoDItdS(3548).Equals(sHinhThucHD))
                 {
                     text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(3554) + BaseParam.UserName + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
                 }
@@ -2061,6 +2090,7 @@ namespace DORMERIX.TO.HDDB
                 string text2 = "";
                 if (sKey != null && !sKey.Equals(""))
                 {
+                    sKey = EscapeRowFilterValue(sKey);
                     text2 = PPUEHOe01A0kplIm30.ObsGoDItdS(1930) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(1968) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2018) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2084) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2150) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2208) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2276) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2322) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2368) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2432) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2488) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2546) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2610) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2670) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2716) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2760) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2824) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2876) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2936);
                 }
                 DataTable dataAnd = this.Command.getDataAnd(base.TableName, text);
@@ -2075,6 +2105,7 @@ namespace DORMERIX.TO.HDDB
                     Process currentProcess = Process.GetCurrentProcess();
                     long num = 0L;
                     num = currentProcess.WorkingSet64 / 1024L;
+                    currentProcess.Dispose();
                     if (num > 400000L)
                     {
                         MemoryManagement.FlushMemory();
@@ -2098,7 +2129,7 @@ namespace DORMERIX.TO.HDDB
                 string text = "";
                 string sqlSelect = PPUEHOe01A0kplIm30.ObsGoDItdS(18658);
                 this.Command.ExecuteNonQuery(sqlSelect);
-                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && sHinhThucHD.Equals(PPUEHOe01A0kplIm30.ObsGoDItdS(3548)))
+                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && PPUEHOe01A0kplIm30.ObsGoDItdS(3548).Equals(sHinhThucHD))
                 {
                     text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(3554) + BaseParam.UserName + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
                 }
@@ -2144,6 +2175,7 @@ namespace DORMERIX.TO.HDDB
                 string text2 = "";
                 if (sKey != null && !sKey.Equals(""))
                 {
+                    sKey = EscapeRowFilterValue(sKey);
                     text2 = PPUEHOe01A0kplIm30.ObsGoDItdS(1930) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(1968) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2018) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2084) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19362) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2208) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2276) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19422) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19470) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19536) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19594) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19654) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19708);
                 }
                 string str = PPUEHOe01A0kplIm30.ObsGoDItdS(19718);
@@ -2160,6 +2192,7 @@ namespace DORMERIX.TO.HDDB
                     Process currentProcess = Process.GetCurrentProcess();
                     long num = 0L;
                     num = currentProcess.WorkingSet64 / 1024L;
+                    currentProcess.Dispose();
                     if (num > 400000L)
                     {
                         MemoryManagement.FlushMemory();
@@ -2409,7 +2442,7 @@ namespace DORMERIX.TO.HDDB
             try
             {
                 string text = "";
-                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && sHinhThucHD.Equals(PPUEHOe01A0kplIm30.ObsGoDItdS(3548)))
+                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && PPUEHOe01A0kplIm30.ObsGoDItdS(3548).Equals(sHinhThucHD))
                 {
                     text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(3554) + BaseParam.UserName + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
                 }
@@ -2490,6 +2523,7 @@ namespace DORMERIX.TO.HDDB
                 string text2 = "";
                 if (sKey != null && !sKey.Equals(""))
                 {
+                    sKey = EscapeRowFilterValue(sKey);
                     text2 = PPUEHOe01A0kplIm30.ObsGoDItdS(1930) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(1968) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2018) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2084) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19362) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2208) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2276) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19422) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19470) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19536) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19594) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(32160) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(32226) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(32288) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(32336) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19654) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(32402) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(32464) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19708);
                 }
                 string str = PPUEHOe01A0kplIm30.ObsGoDItdS(32514);
@@ -2506,6 +2540,7 @@ namespace DORMERIX.TO.HDDB
                     Process currentProcess = Process.GetCurrentProcess();
                     long num = 0L;
                     num = currentProcess.WorkingSet64 / 1024L;
+                    currentProcess.Dispose();
                     if (num > 400000L)
                     {
                         MemoryManagement.FlushMemory();
