@@ -1755,8 +1755,9 @@ namespace DORMERIX.TO.HDDB
                 }
                 return dataAnd;
             }
-            catch
+            catch (Exception ex)
             {
+                DORMERIX.TO.Commons.Log.WriteLog(ex);
                 return null;
             }
         }
