@@ -168,9 +168,10 @@ namespace DORMERIX.TO.HDDB
             try
             {
                 DataTable dt = null;
-                // Unlike the Excel configuration, a null or empty result is not checked here.
-                // Rows[0] throws, and the catch turns that into null.
+                // A null or empty result (no configuration row) gives null without a log entry;
+                // failures are logged in the catch before null is returned.
                 dt = Command.OnLoadDataTable(StringTable.Get(43268) + EscapeSql(BaseParam.ActiveID) + StringTable.Get(326));
+                if (dt == null || dt.Rows.Count == 0) return null;
                 // Only the first row for the active company is used.
                 DataRow dr = dt.Rows[0];
                 param.ID = dr[StringTable.Get(626)].ToString();
@@ -192,8 +193,9 @@ namespace DORMERIX.TO.HDDB
                 param.Passworddv = dr[StringTable.Get(43600)].ToString();
                 return param;
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog(ex);
                 
                 return null;
             }
@@ -216,8 +218,9 @@ namespace DORMERIX.TO.HDDB
                 string sSQLFunction = StringTable.Get(43268) + EscapeSql(BaseParam.ActiveID) + StringTable.Get(326);
                 return Command.OnLoadDataTable(sSQLFunction);
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog(ex);
                 return null;
             }
         }
