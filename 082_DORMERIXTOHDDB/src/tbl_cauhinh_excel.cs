@@ -224,11 +224,11 @@ namespace DORMERIX.TO.HDDB
                 // ignored.
                 DataRow dr = dt.Rows[0];
                 param.ID = dr[StringTable.Get(626)].ToString();
-                // Convert.ToInt16 limits these row numbers to the range -32768 to 32767, and a
+                // Convert.ToInt32 reads these row numbers as 32-bit values, and a
                 // DBNull value throws. The exception is caught below and the method returns null.
-                param.DONGTIEUDE = Convert.ToInt16(dr[StringTable.Get(42620)]);
-                param.DONGDULIEU = Convert.ToInt16(dr[StringTable.Get(42644)]);
-                param.DONGCUOIDULIEU = Convert.ToInt16(dr[StringTable.Get(42668)]);
+                param.DONGTIEUDE = Convert.ToInt32(dr[StringTable.Get(42620)]);
+                param.DONGDULIEU = Convert.ToInt32(dr[StringTable.Get(42644)]);
+                param.DONGCUOIDULIEU = Convert.ToInt32(dr[StringTable.Get(42668)]);
                 param.KHOACHINH = dr[StringTable.Get(42700)].ToString();
 
                 param.CHONFIELD = dr[StringTable.Get(42722)].ToString();
@@ -275,10 +275,11 @@ namespace DORMERIX.TO.HDDB
                 // row matched formName, and -1 comes only from the catch.
                 return Command.ExecuteNonQuery(sSQLFunction, CommandType.Text);
             }
-            catch
+            catch (Exception ex)
             {
-                // The exception is swallowed without logging, unlike GetInfo_Cus, so a failed
-                // update leaves no trace.
+                // The exception is logged, as in GetInfo_Cus, so a failed
+                // update leaves a trace.
+                Log.WriteLog(ex);
                 return -1;
             }
         }
@@ -302,10 +303,11 @@ namespace DORMERIX.TO.HDDB
                 if (!string.IsNullOrEmpty(formName)) sSQLFunction += StringTable.Get(43060) + EscapeSql(formName) + StringTable.Get(43094) + EscapeSql(mau) + StringTable.Get(43124);
                 return Command.OnLoadDataTable(sSQLFunction);
             }
-            catch
+            catch (Exception ex)
             {
                 // A null return covers every failure, so callers must check for null before they
                 // use the table.
+                Log.WriteLog(ex);
                 return null;
             }
         }
