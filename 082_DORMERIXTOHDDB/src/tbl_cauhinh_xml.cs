@@ -209,14 +209,14 @@ namespace DORMERIX.TO.HDDB
             {
                 DataTable dt = Command.OnLoadDataTable(@"select * from  tbl_cauhinh_xml    where GUID_CONGTY='" + EscapeSql(BaseParam.ActiveID) + "'");
                 if (dt == null || dt.Rows.Count == 0) return null;
-                // Clears this instance even though the values go into clsInfo, so the caller's
-                // object is left empty after the call.
-                ClearData(null);
+                // Clears the new instance before the values go into it; the caller's object is
+                // left as it was.
+                clsInfo.ClearData(null);
                 DataRow drtH = dt.Rows[0];
                 clsInfo.ID = drtH["ID"].ToString(); ;
-                // Convert.ToInt16 throws on values outside -32768..32767 or on DBNull; the catch
-                // then logs it and returns null.
-                clsInfo.AUTOINDEX = Convert.ToInt16(drtH["AUTOINDEX"]);
+                // Convert.ToInt32 and Convert.ToInt16 throw on DBNull or out-of-range values; the
+                // catch then logs it and returns null.
+                clsInfo.AUTOINDEX = Convert.ToInt32(drtH["AUTOINDEX"]);
                 clsInfo.TAOKYSOHSM = Convert.ToInt16(drtH["TAOKYSOHSM"]);
                 clsInfo.TAOKYSOSAU = Convert.ToInt16(drtH["TAOKYSOSAU"]);
                 clsInfo.TAODSXML = Convert.ToInt16(drtH["TAODSXML"]);
@@ -245,8 +245,9 @@ namespace DORMERIX.TO.HDDB
             {
                 return Command.OnLoadDataTable(@"select * from  tbl_cauhinh_xml    where GUID_CONGTY='" + EscapeSql(BaseParam.ActiveID) + "'");
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog(ex);
                 return null;
             }
         }
@@ -258,8 +259,9 @@ namespace DORMERIX.TO.HDDB
             {
                 return Command.OnLoadDataTable(@"select * from  tbl_cauhinh_xml");
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog(ex);
                 return null;
             }
         }
