@@ -562,8 +562,8 @@ namespace DORMERIX.TO.HDDB
 				tbl_ht_cauhinh.KichHoat = dataRow["KichHoat"].ToString();
 				tbl_ht_cauhinh.GETSQL = dataRow["GETSQL"].ToString();
 				tbl_ht_cauhinh.GUID_CONGTY = dataRow["GUID_CONGTY"].ToString();
-				// TAOHDONTUDONG is filled from the GUID_CONGTY column, so it holds the company id.
-				tbl_ht_cauhinh.TAOHDONTUDONG = dataRow["GUID_CONGTY"].ToString();
+				// TAOHDONTUDONG is filled from its own column.
+				tbl_ht_cauhinh.TAOHDONTUDONG = dataRow["TAOHDONTUDONG"].ToString();
 				// ToString on a DBNull column gives an empty string, so empty stands for both
 				// missing and blank values.
 				tbl_ht_cauhinh.LOAILICHBIEU = dataRow["LOAILICHBIEU"].ToString();
@@ -579,9 +579,8 @@ namespace DORMERIX.TO.HDDB
 				tbl_ht_cauhinh.EMAILTHONGBAOLOI = dataRow["EMAILTHONGBAOLOI"].ToString();
 				tbl_ht_cauhinh.KYSOTUDONG = dataRow["KYSOTUDONG"].ToString();
 				tbl_ht_cauhinh.MASOTHUE = dataRow["MASOTHUE"].ToString();
-				// KYSOTUDONG is assigned a second time here, and MOHINHXHD, SoHoSo_FieldName and
-				// every BC_ field are left null.
-				tbl_ht_cauhinh.KYSOTUDONG = dataRow["KYSOTUDONG"].ToString();
+				// SoHoSo_FieldName and every BC_ field are left null.
+				tbl_ht_cauhinh.MOHINHXHD = dataRow["MOHINHXHD"].ToString();
 				tbl_ht_cauhinh.GHICHU = dataRow["GHICHU"].ToString();
 				return tbl_ht_cauhinh;
 			}
