@@ -148,9 +148,9 @@ namespace DORMERIX.TO.HDDB
                 // company given by BaseParam.ActiveID.
                 string sSql = "select max(IF(SOTOKHAI is not null, SOTOKHAI, 0)) SOTOKHAI From " + this.TableName + "  where NAM = '" + namSql + "' and guid_congty = '" + BaseParam.ActiveID + "'";
                 // MAX over a table with no matching rows still returns one row holding NULL, so
-                // this branch is normally taken even for a year with no declarations.
+                // that NULL is checked before this branch is taken.
                 DataTable dt = base.Command.OnLoadDataTable(sSql);
-                if (dt != null && dt.Rows.Count > 0)
+                if (dt != null && dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value)
                 {
                     // The stored maximum is converted to a number and increased by one, so
                     // 2024000007 gives 2024000008. Any leading zeros in the stored text are
@@ -161,7 +161,7 @@ namespace DORMERIX.TO.HDDB
                 else
                 {
                     // This fallback builds the year followed by 000001, so "2024" gives
-                    // "2024000001". It runs only when no DataTable or no row comes back.
+                    // "2024000001". It runs when no DataTable, no row or a NULL maximum comes back.
                     return namPH + "000001";
                 }
             }
