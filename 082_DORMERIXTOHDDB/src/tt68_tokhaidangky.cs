@@ -712,10 +712,10 @@ namespace DORMERIX.TO.HDDB
                 string SQL = "select C3  from " + BankConnectStatic.BankCodeInformation + "." + BaseParam.ActiveID + "_1 ";
                 string SQL2 = "select C3  from " + BankConnectStatic.BankCodeInformation + "." + BaseParam.ActiveID + "_2 ";
 
-                // Only the "_2" table is queried here. For example, ActiveID "abc" reads from
-                // "<BankCodeInformation>.abc_2". The table name must already exist on the server,
-                // or the load fails or returns null.
-                DataTable DT = Command.OnLoadDataTable(SQL2);
+                // The "_1" table is queried first, then the "_2" table. For example, ActiveID "abc"
+                // reads from "<BankCodeInformation>.abc_1" and "<BankCodeInformation>.abc_2". The
+                // table names must already exist on the server, or the load fails or returns null.
+                DataTable DT = Command.OnLoadDataTable(SQL);
                 // Cleared before the lookup, so a null table or zero rows leaves an empty serial,
                 // which triggers the fallback below.
                 BaseParam.SeriCertDKTD = "";
@@ -730,7 +730,7 @@ namespace DORMERIX.TO.HDDB
                 {
                     SQL = "select C3 from " + BankInformationManage.strBankConnect + ".bank_inf_" + BaseParam.ActiveID + "";
                     SQL2 = "select C3  from " + BankInformationManage.strBankConnect + ".bank_inf_" + BaseParam.ActiveID + "_2";
-                    DT = Command.OnLoadDataTable(SQL2);
+                    DT = Command.OnLoadDataTable(SQL);
                     // Cleared again, so a value that was empty above and still missing here ends
                     // as "", never null.
                     BaseParam.SeriCertDKTD = "";
