@@ -36,29 +36,37 @@ public partial class Security
             switch (eType)
             {
                 case EncryptType.TripleDES:
-                    TripleDESCryptoServiceProvider tdes = new TripleDESCryptoServiceProvider();
-                    tdes.Key = getKeyArray(keyArray, keyArray, eType);
-                    tdes.Mode = CipherMode.ECB;
-                    tdes.Padding = PaddingMode.PKCS7;
+                    using (TripleDESCryptoServiceProvider tdes = new TripleDESCryptoServiceProvider())
+                    {
+                        tdes.Key = getKeyArray(keyArray, keyArray, eType);
+                        tdes.Mode = CipherMode.ECB;
+                        tdes.Padding = PaddingMode.PKCS7;
 
-                    ICryptoTransform cTransform = tdes.CreateEncryptor();
-                    byte[] resultArray =
-                      cTransform.TransformFinalBlock(toEncryptArray, 0,
-                      toEncryptArray.Length);
-                    tdes.Clear();
+                        using (ICryptoTransform cTransform = tdes.CreateEncryptor())
+                        {
+                            byte[] resultArray =
+                              cTransform.TransformFinalBlock(toEncryptArray, 0,
+                              toEncryptArray.Length);
+                            tdes.Clear();
 
-                    strCipherString = Convert.ToBase64String(resultArray, 0, resultArray.Length);
+                            strCipherString = Convert.ToBase64String(resultArray, 0, resultArray.Length);
+                        }
+                    }
                     break;
                 case EncryptType.DES:
-                    DESCryptoServiceProvider des = new DESCryptoServiceProvider();
-                    des.Key = DefaultVectorSingle;
-                    des.Mode = CipherMode.ECB;
-                    ICryptoTransform cTransform2 = des.CreateEncryptor();
-                    byte[] resultArray2 =
-                      cTransform2.TransformFinalBlock(toEncryptArray, 0,
-                      toEncryptArray.Length);
-                    des.Clear();
-                    strCipherString = Convert.ToBase64String(resultArray2, 0, resultArray2.Length);
+                    using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
+                    {
+                        des.Key = DefaultVectorSingle;
+                        des.Mode = CipherMode.ECB;
+                        using (ICryptoTransform cTransform2 = des.CreateEncryptor())
+                        {
+                            byte[] resultArray2 =
+                              cTransform2.TransformFinalBlock(toEncryptArray, 0,
+                              toEncryptArray.Length);
+                            des.Clear();
+                            strCipherString = Convert.ToBase64String(resultArray2, 0, resultArray2.Length);
+                        }
+                    }
                     break;
             }
             
@@ -77,7 +85,7 @@ public partial class Security
         {
             if (cipherString == null) return null;
             byte[] keyArray;
-            byte[] toEncryptArray = appendBase64(cipherString, 0, cipherString.Length, false);
+            byte[] toEncryptArray = cipherString;
             Seckey seckey = new Seckey();
             string sKey = seckey.sKeyxml;
             sKey += '~';
@@ -97,32 +105,40 @@ public partial class Security
             switch (eType)
             {
                 case EncryptType.TripleDES:
-                    TripleDESCryptoServiceProvider tdes3 = new TripleDESCryptoServiceProvider();
-                    tdes3.Key = getKeyArray(keyArray, keyArray, eType);
-                    tdes3.Mode = CipherMode.ECB;
-                    tdes3.Padding = PaddingMode.PKCS7;
+                    using (TripleDESCryptoServiceProvider tdes3 = new TripleDESCryptoServiceProvider())
+                    {
+                        tdes3.Key = getKeyArray(keyArray, keyArray, eType);
+                        tdes3.Mode = CipherMode.ECB;
+                        tdes3.Padding = PaddingMode.PKCS7;
 
-                    ICryptoTransform cTransform = tdes3.CreateDecryptor();
-                    byte[] resultArray =
-                        cTransform.TransformFinalBlock(toEncryptArray, 0,
-                        toEncryptArray.Length);
-                    tdes3.Clear();
+                        using (ICryptoTransform cTransform = tdes3.CreateDecryptor())
+                        {
+                            byte[] resultArray =
+                                cTransform.TransformFinalBlock(toEncryptArray, 0,
+                                toEncryptArray.Length);
+                            tdes3.Clear();
 
-                    strCipherString = UTF8Encoding.UTF8.GetString(resultArray);
+                            strCipherString = UTF8Encoding.UTF8.GetString(resultArray);
+                        }
+                    }
                     break;
                 case EncryptType.DES:
-                    DESCryptoServiceProvider tdesdes = new DESCryptoServiceProvider();
-                    tdesdes.Mode = CipherMode.ECB;
-                    tdesdes.Key = DefaultVectorSingle;
-                    tdesdes.Padding = PaddingMode.None;
+                    using (DESCryptoServiceProvider tdesdes = new DESCryptoServiceProvider())
+                    {
+                        tdesdes.Mode = CipherMode.ECB;
+                        tdesdes.Key = DefaultVectorSingle;
+                        tdesdes.Padding = PaddingMode.PKCS7;
 
-                    ICryptoTransform cTransformersult = tdesdes.CreateDecryptor();
-                    byte[] resultAry =
-                        cTransformersult.TransformFinalBlock(toEncryptArray, 0,
-                        toEncryptArray.Length);
-                    tdesdes.Clear();
+                        using (ICryptoTransform cTransformersult = tdesdes.CreateDecryptor())
+                        {
+                            byte[] resultAry =
+                                cTransformersult.TransformFinalBlock(toEncryptArray, 0,
+                                toEncryptArray.Length);
+                            tdesdes.Clear();
 
-                    strCipherString = UTF8Encoding.UTF8.GetString(resultAry);
+                            strCipherString = UTF8Encoding.UTF8.GetString(resultAry);
+                        }
+                    }
                     break;
             }
 
@@ -161,32 +177,40 @@ public partial class Security
             switch (eType)
             {
                 case EncryptType.TripleDES:
-                    TripleDESCryptoServiceProvider tdes3 = new TripleDESCryptoServiceProvider();
-                    tdes3.Key = getKeyArray(keyArray, keyArray, eType);
-                    tdes3.Mode = CipherMode.ECB;
-                    tdes3.Padding = PaddingMode.PKCS7;
+                    using (TripleDESCryptoServiceProvider tdes3 = new TripleDESCryptoServiceProvider())
+                    {
+                        tdes3.Key = getKeyArray(keyArray, keyArray, eType);
+                        tdes3.Mode = CipherMode.ECB;
+                        tdes3.Padding = PaddingMode.PKCS7;
 
-                    ICryptoTransform cTransform = tdes3.CreateDecryptor();
-                    byte[] resultArray =
-                        cTransform.TransformFinalBlock(toEncryptArray, 0,
-                        toEncryptArray.Length);
-                    tdes3.Clear();
+                        using (ICryptoTransform cTransform = tdes3.CreateDecryptor())
+                        {
+                            byte[] resultArray =
+                                cTransform.TransformFinalBlock(toEncryptArray, 0,
+                                toEncryptArray.Length);
+                            tdes3.Clear();
 
-                    strCipherString = UTF8Encoding.UTF8.GetString(resultArray);
+                            strCipherString = UTF8Encoding.UTF8.GetString(resultArray);
+                        }
+                    }
                     break;
                 case EncryptType.DES:
-                    DESCryptoServiceProvider tdesdes = new DESCryptoServiceProvider();
-                    tdesdes.Mode = CipherMode.ECB;
-                    tdesdes.Key = DefaultVectorSingle;
-                    tdesdes.Padding = PaddingMode.None;
+                    using (DESCryptoServiceProvider tdesdes = new DESCryptoServiceProvider())
+                    {
+                        tdesdes.Mode = CipherMode.ECB;
+                        tdesdes.Key = DefaultVectorSingle;
+                        tdesdes.Padding = PaddingMode.PKCS7;
 
-                    ICryptoTransform cTransformersult = tdesdes.CreateDecryptor();
-                    byte[] resultAry =
-                        cTransformersult.TransformFinalBlock(toEncryptArray, 0,
-                        toEncryptArray.Length);
-                    tdesdes.Clear();
+                        using (ICryptoTransform cTransformersult = tdesdes.CreateDecryptor())
+                        {
+                            byte[] resultAry =
+                                cTransformersult.TransformFinalBlock(toEncryptArray, 0,
+                                toEncryptArray.Length);
+                            tdesdes.Clear();
 
-                    strCipherString = UTF8Encoding.UTF8.GetString(resultAry);
+                            strCipherString = UTF8Encoding.UTF8.GetString(resultAry);
+                        }
+                    }
                     break;
             }
 
@@ -239,29 +263,37 @@ public partial class Security
                     strCipherString = Convert.ToBase64String(AesTransform(keyArray, toEncryptArray, true));
                     break;
                 case EncryptType.TripleDES:
-                    TripleDESCryptoServiceProvider tdes = new TripleDESCryptoServiceProvider();
-                    tdes.Key = getKeyArray(keyArray, keyArray, eType);
-                    tdes.Mode = CipherMode.ECB;
-                    tdes.Padding = PaddingMode.PKCS7;
+                    using (TripleDESCryptoServiceProvider tdes = new TripleDESCryptoServiceProvider())
+                    {
+                        tdes.Key = getKeyArray(keyArray, keyArray, eType);
+                        tdes.Mode = CipherMode.ECB;
+                        tdes.Padding = PaddingMode.PKCS7;
 
-                    ICryptoTransform cTransform = tdes.CreateEncryptor();
-                    byte[] resultArray =
-                      cTransform.TransformFinalBlock(toEncryptArray, 0,
-                      toEncryptArray.Length);
-                    tdes.Clear();
+                        using (ICryptoTransform cTransform = tdes.CreateEncryptor())
+                        {
+                            byte[] resultArray =
+                              cTransform.TransformFinalBlock(toEncryptArray, 0,
+                              toEncryptArray.Length);
+                            tdes.Clear();
 
-                    strCipherString = Convert.ToBase64String(resultArray, 0, resultArray.Length);
+                            strCipherString = Convert.ToBase64String(resultArray, 0, resultArray.Length);
+                        }
+                    }
                     break;
                 case EncryptType.DES:
-                    DESCryptoServiceProvider des = new DESCryptoServiceProvider();
-                    des.Key = DefaultVectorSingle;
-                    des.Mode = CipherMode.ECB;
-                    ICryptoTransform cTransform2 = des.CreateEncryptor();
-                    byte[] resultArray2 =
-                      cTransform2.TransformFinalBlock(toEncryptArray, 0,
-                      toEncryptArray.Length);
-                    des.Clear();
-                    strCipherString = Convert.ToBase64String(resultArray2, 0, resultArray2.Length);
+                    using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
+                    {
+                        des.Key = DefaultVectorSingle;
+                        des.Mode = CipherMode.ECB;
+                        using (ICryptoTransform cTransform2 = des.CreateEncryptor())
+                        {
+                            byte[] resultArray2 =
+                              cTransform2.TransformFinalBlock(toEncryptArray, 0,
+                              toEncryptArray.Length);
+                            des.Clear();
+                            strCipherString = Convert.ToBase64String(resultArray2, 0, resultArray2.Length);
+                        }
+                    }
                     break;
             }
 
@@ -285,29 +317,37 @@ public partial class Security
             switch (eType)
             {
                 case EncryptType.TripleDES:
-                    TripleDESCryptoServiceProvider tdes = new TripleDESCryptoServiceProvider();
-                    tdes.Key = Keys;
-                    tdes.Mode = CipherMode.ECB;
-                    tdes.Padding = PaddingMode.PKCS7;
+                    using (TripleDESCryptoServiceProvider tdes = new TripleDESCryptoServiceProvider())
+                    {
+                        tdes.Key = Keys;
+                        tdes.Mode = CipherMode.ECB;
+                        tdes.Padding = PaddingMode.PKCS7;
 
-                    ICryptoTransform cTransform = tdes.CreateEncryptor();
-                    byte[] resultArray =
-                      cTransform.TransformFinalBlock(toEncryptArray, 0,
-                      toEncryptArray.Length);
-                    tdes.Clear();
+                        using (ICryptoTransform cTransform = tdes.CreateEncryptor())
+                        {
+                            byte[] resultArray =
+                              cTransform.TransformFinalBlock(toEncryptArray, 0,
+                              toEncryptArray.Length);
+                            tdes.Clear();
 
-                    strCipherString = Convert.ToBase64String(resultArray, 0, resultArray.Length);
+                            strCipherString = Convert.ToBase64String(resultArray, 0, resultArray.Length);
+                        }
+                    }
                     break;
                 case EncryptType.DES:
-                    DESCryptoServiceProvider des = new DESCryptoServiceProvider();
-                    des.Key = Keys;
-                    des.Mode = CipherMode.ECB;
-                    ICryptoTransform cTransform2 = des.CreateEncryptor();
-                    byte[] resultArray2 =
-                      cTransform2.TransformFinalBlock(toEncryptArray, 0,
-                      toEncryptArray.Length);
-                    des.Clear();
-                    strCipherString = Convert.ToBase64String(resultArray2, 0, resultArray2.Length);
+                    using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
+                    {
+                        des.Key = Keys;
+                        des.Mode = CipherMode.ECB;
+                        using (ICryptoTransform cTransform2 = des.CreateEncryptor())
+                        {
+                            byte[] resultArray2 =
+                              cTransform2.TransformFinalBlock(toEncryptArray, 0,
+                              toEncryptArray.Length);
+                            des.Clear();
+                            strCipherString = Convert.ToBase64String(resultArray2, 0, resultArray2.Length);
+                        }
+                    }
                     break;
             }
 
@@ -332,27 +372,34 @@ public partial class Security
             switch (eType)
             {
                 case EncryptType.TripleDES:
-                    TripleDESCryptoServiceProvider tdes = new TripleDESCryptoServiceProvider();
-                    tdes.Key = Keys;
-                    tdes.Mode = CipherMode.ECB;
-                    tdes.Padding = PaddingMode.PKCS7;
+                    using (TripleDESCryptoServiceProvider tdes = new TripleDESCryptoServiceProvider())
+                    {
+                        tdes.Key = Keys;
+                        tdes.Mode = CipherMode.ECB;
+                        tdes.Padding = PaddingMode.PKCS7;
 
-                    ICryptoTransform cTransform = tdes.CreateEncryptor();
-                    result =
-                      cTransform.TransformFinalBlock(toEncryptArray, 0,
-                      toEncryptArray.Length);
-                    tdes.Clear();
-
+                        using (ICryptoTransform cTransform = tdes.CreateEncryptor())
+                        {
+                            result =
+                              cTransform.TransformFinalBlock(toEncryptArray, 0,
+                              toEncryptArray.Length);
+                            tdes.Clear();
+                        }
+                    }
                     break;
                 case EncryptType.DES:
-                    DESCryptoServiceProvider des = new DESCryptoServiceProvider();
-                    des.Key = Keys;
-                    des.Mode = CipherMode.ECB;
-                    ICryptoTransform cTransform2 = des.CreateEncryptor();
-                    result =
-                      cTransform2.TransformFinalBlock(toEncryptArray, 0,
-                      toEncryptArray.Length);
-                    des.Clear();
+                    using (DESCryptoServiceProvider des = new DESCryptoServiceProvider())
+                    {
+                        des.Key = Keys;
+                        des.Mode = CipherMode.ECB;
+                        using (ICryptoTransform cTransform2 = des.CreateEncryptor())
+                        {
+                            result =
+                              cTransform2.TransformFinalBlock(toEncryptArray, 0,
+                              toEncryptArray.Length);
+                            des.Clear();
+                        }
+                    }
                     break;
             }
 
@@ -405,32 +452,40 @@ public partial class Security
                     strCipherString = UTF8Encoding.UTF8.GetString(AesTransform(keyArray, toEncryptArray, false));
                     break;
                 case EncryptType.TripleDES:
-                    TripleDESCryptoServiceProvider tdes3 = new TripleDESCryptoServiceProvider();
-                    tdes3.Key = getKeyArray(keyArray, keyArray, eType);
-                    tdes3.Mode = CipherMode.ECB;
-                    tdes3.Padding = PaddingMode.PKCS7;
+                    using (TripleDESCryptoServiceProvider tdes3 = new TripleDESCryptoServiceProvider())
+                    {
+                        tdes3.Key = getKeyArray(keyArray, keyArray, eType);
+                        tdes3.Mode = CipherMode.ECB;
+                        tdes3.Padding = PaddingMode.PKCS7;
 
-                    ICryptoTransform cTransform = tdes3.CreateDecryptor();
-                    byte[] resultArray =
-                        cTransform.TransformFinalBlock(toEncryptArray, 0,
-                        toEncryptArray.Length);
-                    tdes3.Clear();
+                        using (ICryptoTransform cTransform = tdes3.CreateDecryptor())
+                        {
+                            byte[] resultArray =
+                                cTransform.TransformFinalBlock(toEncryptArray, 0,
+                                toEncryptArray.Length);
+                            tdes3.Clear();
 
-                    strCipherString = UTF8Encoding.UTF8.GetString(resultArray);
+                            strCipherString = UTF8Encoding.UTF8.GetString(resultArray);
+                        }
+                    }
                     break;
                 case EncryptType.DES:
-                    DESCryptoServiceProvider tdesdes = new DESCryptoServiceProvider();
-                    tdesdes.Mode = CipherMode.ECB;
-                    tdesdes.Key = DefaultVectorSingle;
-                    tdesdes.Padding = PaddingMode.None;
+                    using (DESCryptoServiceProvider tdesdes = new DESCryptoServiceProvider())
+                    {
+                        tdesdes.Mode = CipherMode.ECB;
+                        tdesdes.Key = DefaultVectorSingle;
+                        tdesdes.Padding = PaddingMode.PKCS7;
 
-                    ICryptoTransform cTransformersult = tdesdes.CreateDecryptor();
-                    byte[] resultAry =
-                        cTransformersult.TransformFinalBlock(toEncryptArray, 0,
-                        toEncryptArray.Length);
-                    tdesdes.Clear();
+                        using (ICryptoTransform cTransformersult = tdesdes.CreateDecryptor())
+                        {
+                            byte[] resultAry =
+                                cTransformersult.TransformFinalBlock(toEncryptArray, 0,
+                                toEncryptArray.Length);
+                            tdesdes.Clear();
 
-                    strCipherString = UTF8Encoding.UTF8.GetString(resultAry);
+                            strCipherString = UTF8Encoding.UTF8.GetString(resultAry);
+                        }
+                    }
                     break;
             }
 
@@ -479,9 +534,11 @@ public partial class Security
     public static string EncrypMD5(string TextEncyrt)
     {
         string linetemp = string.Empty;
-        MD5 md5 = new MD5CryptoServiceProvider();
         byte[] temp = Encoding.Default.GetBytes(TextEncyrt);
-        temp = md5.ComputeHash(temp);
+        using (MD5 md5 = new MD5CryptoServiceProvider())
+        {
+            temp = md5.ComputeHash(temp);
+        }
         for (int i = 0; i < temp.Length; i++)
         {
             linetemp += temp[i].ToString("x").ToLower();
@@ -492,13 +549,16 @@ public partial class Security
 
     public static string calculateHMAC(string data, string key)
     {
-        HMACSHA1 hmac = new HMACSHA1(System.Text.Encoding.ASCII.GetBytes(key));
-
-        byte[] dataBytes = System.Text.Encoding.ASCII.GetBytes(data);
-        MemoryStream stream = new MemoryStream(dataBytes);
-        byte[] hmacBytes = hmac.ComputeHash(stream);
-        string hmacResult = BitConverter.ToString(hmacBytes).Replace("-", "").ToLower();
-        return hmacResult;
+        using (HMACSHA1 hmac = new HMACSHA1(System.Text.Encoding.ASCII.GetBytes(key)))
+        {
+            byte[] dataBytes = System.Text.Encoding.ASCII.GetBytes(data);
+            using (MemoryStream stream = new MemoryStream(dataBytes))
+            {
+                byte[] hmacBytes = hmac.ComputeHash(stream);
+                string hmacResult = BitConverter.ToString(hmacBytes).Replace("-", "").ToLower();
+                return hmacResult;
+            }
+        }
     }
 
     public static string EncryptFileToString(string sInputFile)
@@ -576,7 +636,7 @@ public partial class Security
     public static byte[] appendBase64(byte[] data, int offset, int size, bool addLineBreaks = false)
     {
         int riz = 4 * ((size + 2) / 3);
-        if (addLineBreaks) riz += riz + riz / (19 * 2);
+        if (addLineBreaks) riz += 2 * (size / 3 / 19);
         byte[] outp = new byte[riz];
 
         const int cmsk = 63, pmsk = 61, lmsk = 10, rmsk = 13;
