@@ -119,7 +119,7 @@ namespace DORMERIX.TOT.BHXHRULES
                 if (ngay == 0 || ngay == 30)
                 {
                     DateTime datenext = new DateTime(dtnow.Year, dtnow.Month, 1, 0, 0, 0);
-                    if(dtnow.Day > ngay)
+                    if(dtnow.Day > ngay || ngay == 30)
                          datenext = datenext.AddMonths(1);
                     datenext = datenext.AddDays(-1);
                     return datenext;
@@ -133,12 +133,12 @@ namespace DORMERIX.TOT.BHXHRULES
                     if (dtnow.Day > ngay)
                         datenext = datenext.AddMonths(1);
                     // If the day does not exist in that month (or the lookup gave -1), this
-                    // throws, and the catch returns the current time.
+                    // throws, and the catch returns DateTime.MinValue.
                     DateTime datesend = new DateTime(datenext.Year, datenext.Month, ngay);
                     return datesend;
                 }
             }
-            catch (Exception) { return System.DateTime.Now; }
+            catch (Exception) { return DateTime.MinValue; }
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace DORMERIX.TOT.BHXHRULES
                 if (ngay == 0 || ngay == 30 || _withoutDay)
                 {
                     DateTime datenext = new DateTime(dtnow.Year, dtnow.Month, 1, 0, 0, 0);
-                    if (dtnow.Day > ngay)
+                    if (dtnow.Day > ngay || ngay == 30)
                         datenext = datenext.AddMonths(1);
                     datenext = datenext.AddDays(-1);
                     return datenext;
@@ -170,7 +170,7 @@ namespace DORMERIX.TOT.BHXHRULES
                     return datesend;
                 }
             }
-            catch (Exception) { return System.DateTime.Now; }
+            catch (Exception) { return DateTime.MinValue; }
         }
 
         /// <summary>
@@ -289,7 +289,7 @@ namespace DORMERIX.TOT.BHXHRULES
         public bool HienThiTheoCQBHHN(string _macqbh)
         {
             string macq = _macqbh.Substring(0, 3);
-            if (Danhsachtuyenhuyen.Contains(macq))
+            if (Danhsachtuyenhuyen.Exists(x => _macqbh.StartsWith(x, StringComparison.Ordinal)))
                 return false;
             return true;
         }
@@ -302,9 +302,9 @@ namespace DORMERIX.TOT.BHXHRULES
             if (string.IsNullOrEmpty(_macqbh)) return 20;
             string k = _macqbh.Substring(0, 3); 
             {
-                    if (k == "HNTETTRN")
+                    if (_macqbh.StartsWith("HNTETTRN", StringComparison.Ordinal))
                         return 6;
-                      if (k == "HNLE")
+                      if (_macqbh.StartsWith("HNLE", StringComparison.Ordinal))
                       return 20; 
                     // Otherwise the limit is the number of days in the given month. For example,
                     // February 2024 gives 29. Convert throws on text that is not a number.
@@ -322,7 +322,7 @@ namespace DORMERIX.TOT.BHXHRULES
             if (string.IsNullOrEmpty(_macqbh)) return false;
             string k = _macqbh.Substring(0, 3);
             {
-                if (k == "HNLE")
+                if (_macqbh.StartsWith("HNLE", StringComparison.Ordinal))
                 {
                     return true;
                 }
