@@ -15,9 +15,9 @@ namespace DORMERIX.TOT.Email.Class
         /// </summary>
         public static int GetAttachedContents(string sServer, int sPort, string sUserName, string sPassword, bool bSSLConnection, string IDMessage, string sCheckSubject, string sSavePath, List<string> sFileNames)
         {
+            Pop3Client client = null;
             try
             {
-                Pop3Client client;
                 List<Pop3Message> lstPop3Message = new List<Pop3Message>();
                 List<Pop3Content> lstContents = new List<Pop3Content>();
                 client = new Pop3Client(sUserName, sPassword, sServer);
@@ -78,6 +78,19 @@ namespace DORMERIX.TOT.Email.Class
             catch(Exception Ex)
             {
                 return -1;
+            }
+            finally
+            {
+                if (client != null)
+                {
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
             }
         }
     }
