@@ -147,7 +147,10 @@ namespace DORMERIX.TOT.Email.Form
         private void HandleFormLoad(object sender, EventArgs e)
         {
             if (!CheckLauchAsemly())
+            {
                 this.Close();
+                return;
+            }
             InitData();
             OnloadData(CUSTOMCODEVALUE.RPT_TRC);
             FolderTag = CUSTOMCODEVALUE.RPT_TRC;
@@ -165,6 +168,7 @@ namespace DORMERIX.TOT.Email.Form
             catch (Exception)
             {
                 Common.CloseWaitDialog(); 
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, "Không thể tải nội dung!");
             }
         }
 
@@ -209,6 +213,7 @@ namespace DORMERIX.TOT.Email.Form
                 processes = Process.GetProcessesByName(CUSTOMCODEVALUE.PRO_ASE);
                 if (processes == null || processes.Length == 0)
                 {
+                    Common.CloseWaitDialog();
                     Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, "Không tính thấy process of asemly!");
                     return false;
                 }
@@ -258,6 +263,7 @@ namespace DORMERIX.TOT.Email.Form
                 catch (Exception)
                 {
                     Common.CloseWaitDialog();
+                    Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error, "Không thể tải dữ liệu!");
                 }
             }
         }
@@ -334,6 +340,8 @@ namespace DORMERIX.TOT.Email.Form
             BindGrid();
         }
 
+        private static readonly Font boldFileNameFont = new Font("Arial", 8, FontStyle.Bold);
+
         /// <summary>
         ///Define   : format grid cells by row state
         ///Parameter:
@@ -360,7 +368,7 @@ namespace DORMERIX.TOT.Email.Form
                         switch (dr[TABLENAME.DOC_FILEID].ToString().Trim())
                         {
                             case COLUMNVALUE.RECORRECT_Y:
-                                r.Appearance.Font = new Font("Arial", 8, FontStyle.Bold);
+                                r.Appearance.Font = boldFileNameFont;
                                 break;
                             default:
                                 break;
