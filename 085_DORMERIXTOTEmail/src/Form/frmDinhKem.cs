@@ -301,7 +301,7 @@ namespace DORMERIX.TOT.Email.Form
                     pnlProgress.Dock = DockStyle.Bottom;
                     this.Height = 450;
 
-                    gBandColCLICK.Visible = checkAll.Visible = btnDownload.Visible = isAutoDownload;
+                    gBandColCLICK.Visible = checkAll.Visible = btnDownload.Visible = !isAutoDownload;
                 }
             }
             catch (Exception ex)
@@ -579,8 +579,10 @@ namespace DORMERIX.TOT.Email.Form
         /// <returns></returns>
         public int TaiDinhKem(string sServer, int sPort, string sUserName, string sPassword, bool bSSLConnection, string IDMessage, string sCheckSubject, string sSavePath, List<string> sFileNames)
         {
+            Higuchi.Net.Pop3.Pop3Client _email = null;
             try
             {
+                isHaveSignature = false;
                 // _cnt counts progress steps against the maximum from makeProgressBar. Step 1 is
                 // connecting, step 2 is scanning, a match adds one more, and each saved file adds
                 // one. With 2 files ticked the maximum is 3 + 2 = 5, and the reports go 1, 2, 2…,
@@ -588,7 +590,7 @@ namespace DORMERIX.TOT.Email.Form
                 int _cnt = 1;
                 bgwDinhKem.ReportProgress(_cnt, CONSTANT.PROCESSBAR_TEXT2);
                 _cnt++;
-                Higuchi.Net.Pop3.Pop3Client _email = new Higuchi.Net.Pop3.Pop3Client(sUserName, sPassword, sServer);
+                _email = new Higuchi.Net.Pop3.Pop3Client(sUserName, sPassword, sServer);
                 _email.Port = sPort;
                 _email.Ssl = bSSLConnection;
                 // The receive timeout is in milliseconds, so 60000 allows one minute per read.
@@ -649,7 +651,7 @@ namespace DORMERIX.TOT.Email.Form
                                     c.DecodeData(sFilePath);
                                     // The check stops after the first file that verifies. Once
                                     // isHaveSignature is true, later files are not checked, and
-                                    // the flag keeps its value on this form instance.
+                                    // the flag is cleared again at the start of each run.
                                     if (isHaveSignature == false)
                                     {
                                         // The extension is upper-cased first, so ".xml" and ".XML"
@@ -678,6 +680,14 @@ namespace DORMERIX.TOT.Email.Form
             catch (Exception ex)
             {
                 return -1;
+            }
+            finally
+            {
+                if (_email != null)
+                {
+                    try { _email.Close(); }
+                    catch (Exception) { }
+                }
             }
         }
 
