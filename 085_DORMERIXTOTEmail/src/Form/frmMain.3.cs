@@ -23,6 +23,8 @@ namespace DORMERIX.TOT.Email.Form
     {
         #region "OVERRIDES FUNCTION - FORM EVENTS"
 
+        private static readonly Font boldCellFont = new Font("Arial", 8, FontStyle.Bold);
+
         /// <summary>
         /// Runs only when exactly one email address is known. Setting ccColumn as the focused
         /// column first makes the click handler act as if that cell had been clicked; it is called
@@ -112,7 +114,7 @@ namespace DORMERIX.TOT.Email.Form
                     DataRow dr = tempTable.Select("MALVB='" + v + "'")[0];
 
                     //Cap nhat so luong ho so
-                    int sl = CountRows(v.Split('_')[0], v.Split('_')[1]);
+                    int sl = CountRows(v.Split('_')[0], v.Split(new char[] { '_' }, 2)[1]);
                     if (sl > 0)
                     {
                         // A positive count is shown through FormatVNRpt. Zero or a negative count
@@ -137,7 +139,7 @@ namespace DORMERIX.TOT.Email.Form
                             v = nc.Tag.ToString();
                             dr = tempTable.Select("MALVB='" + v + "'")[0];
 
-                            sl = CountRows(v.Split('_')[0], v.Split('_')[1]);
+                            sl = CountRows(v.Split('_')[0], v.Split(new char[] { '_' }, 2)[1]);
                             if (sl > 0)
                             {
                                 s = DORMERIX.iData.Commons.Common.FormatVNRpt(sl);
@@ -176,7 +178,7 @@ namespace DORMERIX.TOT.Email.Form
                 // The MALVB is trimmed for parents but not for children (see the child Tag).
                 // Split('_')[1] then throws for a code that has no underscore.
                 parentItem.Tag = v = item["MALVB"].ToString().Trim();
-                int sl = CountRows(v.Split('_')[0], v.Split('_')[1]);
+                int sl = CountRows(v.Split('_')[0], v.Split(new char[] { '_' }, 2)[1]);
                 string s = "";
                 if (sl > 0)
                 {
@@ -202,7 +204,7 @@ namespace DORMERIX.TOT.Email.Form
 
                     chilTolist.Tag = v = chilitem["MALVB"].ToString();
 
-                    sl = CountRows(v.Split('_')[0], v.Split('_')[1]);
+                    sl = CountRows(v.Split('_')[0], v.Split(new char[] { '_' }, 2)[1]);
                     if (sl > 0)
                     {
                         s = DORMERIX.iData.Commons.Common.FormatVNRpt(sl);
@@ -294,14 +296,22 @@ namespace DORMERIX.TOT.Email.Form
                 pc = Process.GetProcessesByName("DORMERIX.GDTS24.Sign");
                 if (pc == null || pc.Length == 0)
                 {
+                    Common.CloseWaitDialog();
                     Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error,
                         "Không thể tích hợp với USB Token!");
                     return false;
                 }
             }
 
-            bool res = ReportHelper.SyncDatabaseSchema();
-            Common.CloseWaitDialog();
+            bool res;
+            try
+            {
+                res = ReportHelper.SyncDatabaseSchema();
+            }
+            finally
+            {
+                Common.CloseWaitDialog();
+            }
             if (!res)
             {
                 Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Error,
@@ -399,11 +409,16 @@ namespace DORMERIX.TOT.Email.Form
                 for (int i = 0; i < emailMap.Count; i++)
                 {
                     // The loop exits as soon as the key is missing. When the map is empty, the
-                    // loop never runs and the next step indexes the map directly.
+                    // loop never runs, so the key is checked again below.
                     if (!emailMap.ContainsKey(maLVB))
                     {
                         return;
                     }
+                }
+
+                if (!emailMap.ContainsKey(maLVB))
+                {
+                    return;
                 }
 
                 frmSendMail aB = frmSendMail.GetInstance();
@@ -494,7 +509,7 @@ namespace DORMERIX.TOT.Email.Form
                         switch (dr["Success"].ToString().Trim())
                         {
                             case "False":
-                                r.Appearance.Font = new Font("Arial", 8, FontStyle.Bold);
+                                r.Appearance.Font = boldCellFont;
                                 break;
                             default:
                                 break;
