@@ -317,15 +317,17 @@ namespace DORMERIX.TOT.Email.Form
         #endregion
 
         #region Treelist Event
+        private static readonly Font boldNodeCellFont = new Font("Tahoma", 8, FontStyle.Bold);
+
         private void CustomDrawNodeCellEventHandle(object sender, CustomDrawNodeCellEventArgs e)
         {
             // Root, IDLayer7 and the currently focused node are drawn bold. All other nodes keep
             // the tree's default font.
             string strTag = e.Node.Tag.ToString();
-            string stFocusedTag = folderTree.FocusedNode.Tag.ToString();
+            string stFocusedTag = (folderTree.FocusedNode != null && folderTree.FocusedNode.Tag != null) ? folderTree.FocusedNode.Tag.ToString() : null;
             if (strTag == GlobalVariable.RootID || strTag == GlobalVariable.IDLayer7 ||
                 strTag == stFocusedTag)
-                e.Appearance.Font = new Font("Tahoma", 8, FontStyle.Bold);
+                e.Appearance.Font = boldNodeCellFont;
         }
         #endregion
 
