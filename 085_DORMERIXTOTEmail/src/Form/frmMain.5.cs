@@ -121,7 +121,7 @@ namespace DORMERIX.TOT.Email.Form
                                  frmAttach.isAutoDownload = true;
                                  frmAttach.SavePath = basePath + StringResources.DOC + documentSubFolder + StringResources.DOC + inboxFolder;
                              }
-                             else if (currentItemId.StartsWith(StringResources.INVOICES))
+                             else if (!currentItemId.StartsWith(StringResources.INVOICES))
                              {
                                  frmAttach.isAutoDownload = false;
                                  frmAttach.SavePath = basePath + StringResources.DOC + documentSubFolder + StringResources.DOC + documentFolder;
@@ -209,7 +209,8 @@ namespace DORMERIX.TOT.Email.Form
         /// <summary>
         /// Sets KY to UnSign for every id in emailAddresses, first in the store and then in the
         /// in-memory dataSource rows, so the grid matches without a reload. A row changes only when
-        /// the store update returns true; every exception is swallowed.
+        /// the store update returns true; an exception for one id is logged and the other ids are
+        /// still updated.
         /// </summary>
         public void fncUpdateTTKy()
         {
@@ -218,27 +219,34 @@ namespace DORMERIX.TOT.Email.Form
                 if (emailAddresses == null || emailAddresses.Count == 0) return;
                 foreach (string mVBNhan in emailAddresses)
                 {
-                    VanBanNhan VBNHAN = new VanBanNhan();
-                    VBNHAN.IDEMAIL = mVBNhan;
-                    VBNHAN.KY = StringResources.UnSign;
-                    bool kq = VBNHAN.Update();
-                    if (kq)
+                    try
                     {
-
-                        // Single quotes are doubled because the id is placed inside a quoted
-                        // DataTable.Select filter literal.
-                        DataRow[] rowDr = dataSource.Select("IDMESSAGE = '" + mVBNhan.Replace("'", "''") + "'");
-                        if (rowDr != null && rowDr.Length > 0)
+                        VanBanNhan VBNHAN = new VanBanNhan();
+                        VBNHAN.IDEMAIL = mVBNhan;
+                        VBNHAN.KY = StringResources.UnSign;
+                        bool kq = VBNHAN.Update();
+                        if (kq)
                         {
-                            foreach (DataRow dr in rowDr)
-                                dr["KY"] = StringResources.UnSign;
+
+                            // Single quotes are doubled because the id is placed inside a quoted
+                            // DataTable.Select filter literal.
+                            DataRow[] rowDr = dataSource.Select("IDMESSAGE = '" + mVBNhan.Replace("'", "''") + "'");
+                            if (rowDr != null && rowDr.Length > 0)
+                            {
+                                foreach (DataRow dr in rowDr)
+                                    dr["KY"] = StringResources.UnSign;
+                            }
                         }
+                    }
+                    catch (Exception ex)
+                    {
+                        Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
             }
         }
 
