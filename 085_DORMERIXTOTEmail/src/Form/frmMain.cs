@@ -317,10 +317,10 @@ namespace DORMERIX.TOT.Email.Form
             try
             {
                 // The tag is split on '_' into group and document type, as in "0301100261_T_T".
-                // Only the first two parts are read, so a three-part tag yields type "T". A tag
+                // Everything after the first '_' is the type, so a three-part tag yields type "T_T". A tag
                 // without '_' throws; the empty catch leaves the grid showing the previous data.
                 string _sNhom = sTAG.Split('_')[0].ToUpper();
-                string _sLOAI = sTAG.Split('_')[1].ToUpper();
+                string _sLOAI = sTAG.Split(new char[] { '_' }, 2)[1].ToUpper();
 
                 dataSource = fncLoadData(_sNhom, _sLOAI);
                 ReportHelper.SetIndicatorWidth(ref documentGrid2, dataSource);
