@@ -36,11 +36,12 @@ namespace DORMERIX.TOT.Email.Form
 
         private int CheckMailbox(string server, int port, string userName, string password, bool ssl)
         {
+            Higuchi.Net.Pop3.Pop3Client pop3 = null;
             try
             {
-                Higuchi.Net.Pop3.Pop3Client pop3 = new Higuchi.Net.Pop3.Pop3Client(userName, password, server);
+                pop3 = new Higuchi.Net.Pop3.Pop3Client(userName, password, server);
                 pop3.Port = port;
-                pop3.Ssl = false;
+                pop3.Ssl = ssl;
                 pop3.ReceiveTimeout = 60000;
                 pop3.AuthenticateMode = Higuchi.Net.Pop3.Pop3AuthenticateMode.Pop;
                 pop3.Authenticate();
@@ -104,6 +105,7 @@ namespace DORMERIX.TOT.Email.Form
                         }
                     }
                     pop3.Close();
+                    pop3 = null;
                     int messageIndex = 0;
                     for (messageIndex = 0; messageIndex < messages.Count; messageIndex++)
                     {
@@ -112,6 +114,8 @@ namespace DORMERIX.TOT.Email.Form
                         {
                             // tach tieu de
                             subjectParts = mail.Subject.Split('#');
+                            if (subjectParts.Length < 4)
+                                continue;
                             DORMERIX.GDTS24.Business.VanBanNhan record = new DORMERIX.GDTS24.Business.VanBanNhan();
                             record.TENVB = mail.Subject.Replace("'", "\"");
                             record.NOIDUNG = RemoveMarkup(DORMERIX.GDTS24.Code.Common.Constant.TinhTrangBo, mail.BodyText.Trim()).Replace("'", "\"");
@@ -173,9 +177,21 @@ namespace DORMERIX.TOT.Email.Form
             {
                 return -1;
             }
+            finally
+            {
+                try
+                {
+                    if (pop3 != null)
+                        pop3.Close();
+                }
+                catch (Exception)
+                {
+                }
+            }
         }
         private int SignAttachments(string server, int port, string userName, string password, bool ssl)
         {
+            Higuchi.Net.Pop3.Pop3Client pop3 = null;
             try
             {
                 DataRow[] pendingRows = mailTable.Select("TTKYSO is null and PHANHOI = 'Ư'");
@@ -197,6 +213,7 @@ namespace DORMERIX.TOT.Email.Form
                         fileNames.Add(Path.GetFileName(attachmentPath));
                     }
                     attachmentNames.Add(fileNames);
+                    signedFiles.Add(new List<string>());
                 }
                 int progress = 1;
                 int foundCount = 0;
@@ -204,7 +221,7 @@ namespace DORMERIX.TOT.Email.Form
                 worker.ReportProgress(progress, "Chuẩn bị kết nối POP3 Server...");
                 progress++;
                 // connect to POP3
-                Higuchi.Net.Pop3.Pop3Client pop3 = new Higuchi.Net.Pop3.Pop3Client(userName, password, server);
+                pop3 = new Higuchi.Net.Pop3.Pop3Client(userName, password, server);
                 pop3.Port = port;
                 pop3.Ssl = ssl;
                 pop3.ReceiveTimeout = 60000;
@@ -239,6 +256,7 @@ namespace DORMERIX.TOT.Email.Form
                         for (int i = 0; i < matchedMessages.Count; i++)
                         {
                             Higuchi.Net.Pop3.Pop3Message mail = matchedMessages[i];
+                            int rowIndex = emailIds.IndexOf(mail.MessageID);
                             // get contents
                             contents = mail.Contents;
                             int contentCount = contents.Count;
@@ -249,9 +267,9 @@ namespace DORMERIX.TOT.Email.Form
                                 for (int contentIndex = 0; contentIndex < contentCount; contentIndex++)
                                 {
                                     Higuchi.Net.Pop3.Pop3Content content = contents[contentIndex];
-                                    if (content.IsAttachment && !string.IsNullOrEmpty(content.FileName) && attachmentNames[i].Contains(content.FileName))
+                                    if (content.IsAttachment && !string.IsNullOrEmpty(content.FileName) && attachmentNames[rowIndex].Contains(content.FileName))
                                     {
-                                        worker.ReportProgress(progress, "Đang tải về attachment thứ " + attachmentNumber + "/" + attachmentNames[i].Count.ToString() + ": " + content.FileName);
+                                        worker.ReportProgress(progress, "Đang tải về attachment thứ " + attachmentNumber + "/" + attachmentNames[rowIndex].Count.ToString() + ": " + content.FileName);
                                         string folder = RootSavePath + "\\" + SignFolder;
                                         if (!Directory.Exists(folder))
                                             Directory.CreateDirectory(folder);
@@ -302,7 +320,7 @@ namespace DORMERIX.TOT.Email.Form
                                         attachmentNumber++;
                                     }
                                 }
-                                signedFiles.Add(messageFiles);
+                                signedFiles[rowIndex] = messageFiles;
                             }
                         }
                         worker.ReportProgress(progress, "Đang cập nhật lại CSDL...");
@@ -351,6 +369,17 @@ namespace DORMERIX.TOT.Email.Form
             catch (Exception)
             {
                 return -1;
+            }
+            finally
+            {
+                try
+                {
+                    if (pop3 != null)
+                        pop3.Close();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
         private string RemoveMarkup(string mode, string text)
