@@ -222,17 +222,23 @@ namespace DORMERIX.TOT.Email.Form
                
         }
 
+        private System.Drawing.Font emphasizedNodeFont;
+
         private void EmphasizeFocusedNodeFont(object o, DevExpress.XtraTreeList.CustomDrawNodeCellEventArgs r)
         {
-            // Both Tag values are read without null checks, so every node must carry a Tag and a
-            // node must be focused while the tree draws.
+            // The node's Tag is read without a null check, so every node must carry a Tag. While
+            // no node is focused, only the two fixed tags are drawn bold.
             string str1 = r.Node.Tag.ToString();
-            string str2 = treeList.FocusedNode.Tag.ToString();
+            string str2 = (treeList.FocusedNode != null && treeList.FocusedNode.Tag != null) ? treeList.FocusedNode.Tag.ToString() : null;
 
             // The two fixed tags are always drawn bold, whether focused or not, in addition to the
             // focused node.
             if (str1 == Helpers2.StringLookup.jsa1zUnCCo(5360) || str1 == Helpers2.StringLookup.jsa1zUnCCo(6290) || str1 == str2)
-                r.Appearance.Font = new System.Drawing.Font(Helpers2.StringLookup.jsa1zUnCCo(1210), 8F, FontStyle.Bold);
+            {
+                if (emphasizedNodeFont == null)
+                    emphasizedNodeFont = new System.Drawing.Font(Helpers2.StringLookup.jsa1zUnCCo(1210), 8F, FontStyle.Bold);
+                r.Appearance.Font = emphasizedNodeFont;
+            }
         }
 
 
