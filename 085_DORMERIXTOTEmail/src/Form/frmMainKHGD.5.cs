@@ -257,30 +257,38 @@ namespace DORMERIX.TOT.Email.Form
                 VanBanNhan vBNhan;
                 foreach (string messID in EmailIds)
                 {
-                    vBNhan = new VanBanNhan();
-                    vBNhan.IDEMAIL = messID;
-                    // The mail's grid rows are changed only after the database update succeeds, so
-                    // the grid never shows a signed flag the store rejected.
-                    vBNhan.KY = "1";
-                    if (vBNhan.Update())
+                    try
                     {
-                        // Single quotes are doubled so an id containing ' stays a valid
-                        // DataTable.Select string literal; "a'b" becomes 'a''b'.
-                        string escapedID = messID == null ? messID : messID.Replace("'", "''");
-                        DataRow[] dr = mailTable.Select("IDMESSAGE = '" + escapedID + "'");
-                        if (dr != null && dr.Length > 0)
+                        vBNhan = new VanBanNhan();
+                        vBNhan.IDEMAIL = messID;
+                        // The mail's grid rows are changed only after the database update succeeds, so
+                        // the grid never shows a signed flag the store rejected.
+                        vBNhan.KY = "1";
+                        if (vBNhan.Update())
                         {
-                            // Every row with a matching IDMESSAGE is flagged, so duplicate rows
-                            // for the same mail stay consistent.
-                            foreach (DataRow item in dr)
-                                item["TT_KY"] = "1";
+                            // Single quotes are doubled so an id containing ' stays a valid
+                            // DataTable.Select string literal; "a'b" becomes 'a''b'.
+                            string escapedID = messID == null ? messID : messID.Replace("'", "''");
+                            DataRow[] dr = mailTable.Select("IDMESSAGE = '" + escapedID + "'");
+                            if (dr != null && dr.Length > 0)
+                            {
+                                // Every row with a matching IDMESSAGE is flagged, so duplicate rows
+                                // for the same mail stay consistent.
+                                foreach (DataRow item in dr)
+                                    item["TT_KY"] = "1";
 
+                            }
                         }
+                    }
+                    catch (Exception ex)
+                    {
+                        Log.WriteLog(this, System.Reflection.MethodInfo.GetCurrentMethod().Name, ex.Message);
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Log.WriteLog(this, System.Reflection.MethodInfo.GetCurrentMethod().Name, ex.Message);
             }
         }
     }
