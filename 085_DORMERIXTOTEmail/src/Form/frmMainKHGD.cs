@@ -210,15 +210,19 @@ namespace DORMERIX.TOT.Email.Form
             try
             {
                 // A tag needs at least one '_' to reach the second part. Otherwise the index
-                // throws, and the empty catch below leaves the grid as it was.
+                // throws, and the catch below shows the error and leaves the grid as it was.
                 string senderType = sTAG.Split('_')[0].ToUpper();
                 string documentType = sTAG.Split('_')[1].ToUpper();
-                mailTable = fncLoadData(senderType, documentType);
+                DataTable loaded = fncLoadData(senderType, documentType);
+                if (loaded == null)
+                    throw new InvalidOperationException();
+                mailTable = loaded;
                 GridReports.ReportHelper.SetIndicatorWidth(ref gridView, mailTable);
                 BindGrid();
             }
             catch (Exception)
             {
+                XtraMessageBox.Show("Không thể tải dữ liệu!", Helpers2.StringLookup.jsa1zUnCCo(2404), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
