@@ -454,6 +454,8 @@ namespace DORMERIX.TOT.Email.Form
         #region [SendMail]
         private int SendMail()
         {
+            MailMessage Message = null;
+            SmtpClient Smtp = null;
             try
             {
                 int result = 0;
@@ -471,16 +473,21 @@ namespace DORMERIX.TOT.Email.Form
                 MailAddress MAddTo = new MailAddress(_To);
                 MailAddress MAddFrom = new MailAddress(_From);
 
-                MailMessage Message = new MailMessage(MAddFrom, MAddTo);
+                string sTieuDe = string.Empty;
+                string sNoiDung = string.Empty;
+                MethodInvoker readInput = delegate { sTieuDe = txt_TieuDe.Text; sNoiDung = txt_NoiDung.Text; };
+                if (InvokeRequired) Invoke(readInput); else readInput();
+
+                Message = new MailMessage(MAddFrom, MAddTo);
                 NetworkCredential Credentials = new NetworkCredential(_SMTPUsername, _SMTPPassword);
                 // Single quotes in the typed subject become double quotes before the tagged prefix
                 // is prepended. The stored document name is the tagged subject, not the raw text.
-                Message.Subject = MaSoDanhBa(true) + txt_TieuDe.Text.Replace('\''.ToString(), '"'.ToString());
-                Message.Body = txt_NoiDung.Text;
+                Message.Subject = MaSoDanhBa(true) + sTieuDe.Replace('\''.ToString(), '"'.ToString());
+                Message.Body = sNoiDung;
 
                 Message.IsBodyHtml = true;
 
-                SmtpClient Smtp = new SmtpClient();
+                Smtp = new SmtpClient();
                 Smtp.SendCompleted += new SendCompletedEventHandler(Smtp_SendCompleted);
 
                 Smtp.Host = _SMTPServer;
@@ -516,6 +523,8 @@ namespace DORMERIX.TOT.Email.Form
                 backgroundWorker.ReportProgress(count, "Gửi thư...");
                 // The archive copies are made before this call, so they remain even if sending
                 // throws.
+                if (backgroundWorker.CancellationPending)
+                    return 0;
                 Smtp.Send(Message);
 
                 #endregion
@@ -526,7 +535,7 @@ namespace DORMERIX.TOT.Email.Form
                 // "05/03/2024 14:07:09" style.
                 vb.NGAYGUI = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss");
                 vb.NGUOINHAN = _To;
-                vb.NOIDUNG = txt_NoiDung.Text;
+                vb.NOIDUNG = sNoiDung;
                 vb.TENVB = Message.Subject;
                 if (lstPath != null && lstPath.Count > 0)
                 {
@@ -547,22 +556,35 @@ namespace DORMERIX.TOT.Email.Form
                     }
 
                 }
-                vb.TTEMAIL = "Gửi thư thất bại";
-                vb.PHANHOI = "Gửi thư thất bại";
+                vb.TTEMAIL = "Gửi thư thành công";
+                vb.PHANHOI = "Gửi thư thành công";
                 vb.IDEMAIL = "";
                 vb.TTKYSO = "";
 
-                if(vb.Insert())
+                bool bSaved;
+                try
                 {
+                    bSaved = vb.Insert();
                 }
+                catch (Exception)
+                {
+                    bSaved = false;
+                }
+                if (!bSaved)
+                    return 2;
                 #endregion
-                // 1 means the mail was sent and the record step ran. -1 means an exception
-                // anywhere in the method, including after the mail already went out.
+                // 1 means the mail was sent and recorded. 2 means it was sent but not recorded.
+                // 0 means the send was cancelled. -1 means an exception elsewhere in the method.
                 return 1;
             }
             catch (Exception)
             {
                 return -1;
+            }
+            finally
+            {
+                if (Message != null) Message.Dispose();
+                if (Smtp != null) Smtp.Dispose();
             }
         }
         #endregion
@@ -683,6 +705,7 @@ namespace DORMERIX.TOT.Email.Form
         private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             e.Result = SendMail();
+            if ((int)e.Result == 0) e.Cancel = true;
         }
 
         private void backgroundWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -700,6 +723,14 @@ namespace DORMERIX.TOT.Email.Form
 
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (IsDisposed) return;
+            if (e.Cancelled)
+            {
+                panelProgress.Visible = bProgress = false;
+                lblPTxtProgress.Text = "Sẵn sàng...";
+                SetPanelProgressStatus(bProgress);
+                return;
+            }
             try
             {
                 if (e.Result != null)
