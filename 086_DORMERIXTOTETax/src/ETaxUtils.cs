@@ -348,6 +348,7 @@ namespace DORMERIX.TOT.ETax
                 Program.ForceInstall = ForceInstall;
                 Program.vereSigner = Version_JVCAAd;
                 Program.oldEsigner = path_JVCAAd;
+                result = true;
             }
             catch (Exception ex)
             {
@@ -416,12 +417,17 @@ namespace DORMERIX.TOT.ETax
             if (registryKey != null)
             {
                 var subKeyNames = registryKey.GetSubKeyNames();
-                foreach (RegistryKey subKey in subKeyNames.Select(registryKey.OpenSubKey))
+                foreach (string subKeyName in subKeyNames)
                 {
-                    displayName = subKey.GetValue("DisplayName") as string;
-                    if (displayName != null && displayName.Contains("Esigner"))
+                    using (RegistryKey subKey = registryKey.OpenSubKey(subKeyName))
                     {
-                        return true;
+                        if (subKey == null) continue;
+                        displayName = subKey.GetValue("DisplayName") as string;
+                        if (displayName != null && displayName.Contains("Esigner"))
+                        {
+                            registryKey.Close();
+                            return true;
+                        }
                     }
                 }
                 registryKey.Close();
@@ -432,12 +438,17 @@ namespace DORMERIX.TOT.ETax
             if (registryKey != null)
             {
                 var subKeyNames = registryKey.GetSubKeyNames();
-                foreach (RegistryKey subKey in subKeyNames.Select(registryKey.OpenSubKey))
+                foreach (string subKeyName in subKeyNames)
                 {
-                    displayName = subKey.GetValue("DisplayName") as string;
-                    if (displayName != null && displayName.Contains("Esigner"))
+                    using (RegistryKey subKey = registryKey.OpenSubKey(subKeyName))
                     {
-                        return true;
+                        if (subKey == null) continue;
+                        displayName = subKey.GetValue("DisplayName") as string;
+                        if (displayName != null && displayName.Contains("Esigner"))
+                        {
+                            registryKey.Close();
+                            return true;
+                        }
                     }
                 }
                 registryKey.Close();
@@ -520,7 +531,7 @@ namespace DORMERIX.TOT.ETax
                 catch (WebException ex)
                 {
                     Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
-                    OnLogin(mstTTDVI);
+                    return false;
                 }
 
                 if (string.IsNullOrEmpty(json_result))
@@ -734,7 +745,7 @@ namespace DORMERIX.TOT.ETax
                 string pmst = "";
                 toKhaiETaxBus.coquanquanly = ((digidanhsachtokhai)f).coQuanThueQLy;
                 string nstrr = MST.Replace("_", "");
-                if (MST.Length > 10) pmst = nstrr.Substring(0, 10) + "_" + nstrr.Substring(10);
+                if (nstrr.Length > 10) pmst = nstrr.Substring(0, 10) + "_" + nstrr.Substring(10);
                 else pmst = nstrr;
                 toKhaiETaxBus.masothue = pmst;
                 toKhaiETaxBus.username = f.TenDangNhap;
