@@ -15,6 +15,9 @@ namespace DORMERIX.TOT.HoanThue.Class
             uint uFlags
         );
 
+        [DllImport("user32.dll")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Icon GetFileIcon(string fileName, bool largeIcon)
         {
@@ -39,12 +42,18 @@ namespace DORMERIX.TOT.HoanThue.Class
             // An icon that cannot be built from the handle is reported as null rather than thrown.
             try
             {
-                Icon icon = Icon.FromHandle(shinfo.hIcon);
-                return icon;
+                using (Icon icon = Icon.FromHandle(shinfo.hIcon))
+                {
+                    return (Icon)icon.Clone();
+                }
             }
             catch
             {
                 return null;
+            }
+            finally
+            {
+                DestroyIcon(shinfo.hIcon);
             }
         }
     }
