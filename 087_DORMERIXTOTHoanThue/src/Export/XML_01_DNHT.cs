@@ -155,7 +155,7 @@ namespace DORMERIX.TOT.HoanThue.Export
             public string ct8 { get; set; }
             [XmlElement(IsNullable = true)]
             public string ct9 { get; set; }
-            [XmlElement(IsNullable = true)]
+            [XmlElement("ct10", IsNullable = true)]
             public string ct20 { get; set; }
             public decimal ct11 { get; set; }
             [XmlAttribute("id")]
