@@ -114,12 +114,12 @@ public class frmBoSungDNHT : FormInformation
         this.optionForGridHoz1.DeletedRowCompleteEvent += new OptionForGridHoz.DeletedRowCompleteEventHandle(this.RowsDelete);
         gridView1.OptionsView.ShowColumnHeaders = false;
         this.Cmdrefresh.Click += new EventHandler(this.GetData);
-        // The handlers are crossed over: the button captioned "Nộp hồ sơ" closes the form, the "In
-        // hồ sơ" button runs validation and submission, and the "Đóng" button runs validation and
-        // forwarding for approval. Keep this wiring in step with the captions the user sees.
-        this.CmdNop.Click += new EventHandler(this.Cmdclose_Click);
-        this.CmdExport.Click += new EventHandler(this.btnNopHoSo_Click);
-        this.Cmdclose.Click += new EventHandler(this.btnTrinhKy_Click);
+        // The button captioned "Nộp hồ sơ" runs validation and submission, the "In hồ sơ" button
+        // runs validation and forwarding for approval, and the "Đóng" button closes the form. Keep
+        // this wiring in step with the captions the user sees.
+        this.CmdNop.Click += new EventHandler(this.btnNopHoSo_Click);
+        this.CmdExport.Click += new EventHandler(this.btnTrinhKy_Click);
+        this.Cmdclose.Click += new EventHandler(this.Cmdclose_Click);
         // Initialization runs before LoadDinhKem and GetDataAssembly, so TTinKKhai is filled
         // before any grid data exists. The lookup list must be loaded before the first row is
         // shown, so the name column can display names instead of codes.
@@ -135,6 +135,7 @@ public class frmBoSungDNHT : FormInformation
         this.gridView1.DoubleClick += new EventHandler(this.gridView1_DoubleClick);
         this.gridView1.ShowingEditor += new CancelEventHandler(this.gridView1_ShowingEditor);
         this.gridView1.CustomDrawCell += new RowCellCustomDrawEventHandler(this.gridView1_CustomDrawCell);
+        gridControl1.ToolTipController = toolTipController1;
         toolTipController1.GetActiveObjectInfo += new ToolTipControllerGetActiveObjectInfoEventHandler(this.toolTipController1_GetActiveObjectInfo);
     }
     #endregion
@@ -993,6 +994,8 @@ public class frmBoSungDNHT : FormInformation
             string boHoSoToKhai = Guid.NewGuid().ToString();
             foreach (DinhKemView dinhKem in Source)
             {
+                if (dinhKem.IsNullRow())
+                    continue;
                 string bangKeTK = dinhKem.TenDK;
                 string tenBangKe = string.Empty;
                 if (lstDinhKem != null && lstDinhKem.Count > 0)
@@ -1785,7 +1788,8 @@ public class frmBoSungDNHT : FormInformation
     #region GridView
     private void BtnAddToKhai_Click(object src, ButtonPressedEventArgs e)
     {
-        OpenFileDialog choofdlog = new OpenFileDialog();
+        using (OpenFileDialog choofdlog = new OpenFileDialog())
+        {
         choofdlog.Filter = "XML Files(*.xml)|*.xml|PDF Files(*.pdf)|*.pdf|All Files(*.*)|*.*";
         if (choofdlog.ShowDialog() == DialogResult.OK)
         {
@@ -1798,6 +1802,7 @@ public class frmBoSungDNHT : FormInformation
                 dinhKem.PathDK = CopyFileDK(choofdlog.FileName, "7821", dinhKem.TenDK);
                 gridView1.RefreshRow(gridView1.FocusedRowHandle);
             }
+        }
         }
     }
 
