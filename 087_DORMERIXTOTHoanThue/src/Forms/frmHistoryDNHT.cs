@@ -1217,12 +1217,13 @@ namespace DORMERIX.TOT.HoanThue.Forms
             if (detailView == null) return;
             GridHitInfo info = detailView.CalcHitInfo(e.ControlMousePosition);
             string key = string.Empty;
-            if (info.HitTest == GridHitTest.ColumnPanel)
+            if (info.HitTest == GridHitTest.RowCell && info.Column != null)
             {
                 object o = info.HitTest.ToString() + info.RowHandle.ToString();
                 if (e.SelectedControl == gridCtrHistory)
                 {
                     KetQuaTraCuu _KetQuaTraCuu = detailView.GetRow(info.RowHandle) as KetQuaTraCuu;
+                    if (_KetQuaTraCuu == null) return;
                     switch (info.Column.FieldName)
                     {
                         case "colSTT":
@@ -1501,7 +1502,7 @@ namespace DORMERIX.TOT.HoanThue.Forms
                     dm_dinhkem bangKe = cmbBangKe.SelectedItem as dm_dinhkem;
                     if (bangKe != null)
                     {
-                        var filter = bangKe.MA_BKE.Equals("-1") ? lst.Where(o => string.IsNullOrEmpty(o.maphuluc)) : lst.Where(o => o.maphuluc == bangKe.MA_BKE);
+                        var filter = bangKe.MA_BKE.Equals("-1") ? lst.Where(o => true) : lst.Where(o => o.maphuluc == bangKe.MA_BKE);
                         if (filter != null && filter.Count() > 0) lst = new List<wThongtinhoso>(filter);
                         else lst.Clear();
                     }
