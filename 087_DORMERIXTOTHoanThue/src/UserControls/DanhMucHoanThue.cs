@@ -118,7 +118,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         #endregion
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string ToString()
+        public override string ToString()
         {
             // For example, Ma "1131" and LyDo "X" give "1131-X".
             return Ma + "-" + LyDo;
@@ -170,9 +170,9 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                             itemTxtDouble = new RepositoryItemTextEdit();
                         itemTxtDouble.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
                         // The mask is built from _SoLuongThapPhan, so a value of 2 gives the
-                        // string "#,##0.2". Because the editor is shared, the mask from the latest
+                        // string "#,##0.00". Because the editor is shared, the mask from the latest
                         // call applies to every double column.
-                        itemTxtDouble.Mask.EditMask = "#,##0." + _SoLuongThapPhan.ToString();
+                        itemTxtDouble.Mask.EditMask = _SoLuongThapPhan > 0 ? "#,##0." + new string('0', _SoLuongThapPhan) : "#,##0";
                         col.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Far;
                         col.AppearanceCell.TextOptions.VAlignment = VertAlignment.Center;
                         col.ColumnEdit = itemTxtDouble;
