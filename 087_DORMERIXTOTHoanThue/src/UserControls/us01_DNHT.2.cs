@@ -36,10 +36,9 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             // The screen only offers treasuries whose MA_QLT equals this form's MaQuanLyThue.
             var lstKhoBac = dm_khobac.Init().Where(p => p.MA_QLT == MaQuanLyThue).ToList();
             var lstKhoBacEmpty = dm_khobac.Init().Where(p => string.IsNullOrEmpty(p.MA_QLT)).ToList();
-            // The columns, bindings and _hsKhoBac are set up only when at least one treasury has
-            // an empty MA_QLT. When there is none, the treasury list stays unbound, even if
-            // lstKhoBac has entries.
-            if (lstKhoBacEmpty != null && lstKhoBacEmpty.Count > 0)
+            // The columns, bindings and _hsKhoBac are set up only when lstKhoBac has entries.
+            // When it has none, the treasury list stays unbound.
+            if (lstKhoBac != null && lstKhoBac.Count > 0)
             {
                 if (JVT9k8dZb3.Properties.View.Columns.Count > 0) JVT9k8dZb3.Properties.View.Columns.Clear();
                 JVT9k8dZb3.Properties.View.Columns.Add(NewLookUpColumn(nameof(dm_khobac.SHKB), (int)headerVisible.hidden, "None", null));
