@@ -56,6 +56,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                     // would never end.
                     bw.RunWorkerAsync();
                     while (ischecking) Application.DoEvents();
+                    frw.Close();
                     return true;
             }
             catch (Exception ex)
@@ -170,6 +171,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 bw.ProgressChanged += new ProgressChangedEventHandler(frw.bw_ProgressChanged);
                 bw.RunWorkerAsync();
                 while (ischecking) Application.DoEvents();
+                frw.Close();
                 return flagTTKT;
             }
             catch (Exception ex)
@@ -213,6 +215,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 bw.ProgressChanged += new ProgressChangedEventHandler(frw.bw_ProgressChanged);
                 bw.RunWorkerAsync();
                 while (ischecking) Application.DoEvents();
+                frw.Close();
                 return flagHTDNHT;
             }
             catch (Exception ex)
@@ -298,7 +301,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 DORMERIX_01DNHT_TTKT objTTKT = new DORMERIX_01DNHT_TTKT();
                 objTTKT.ID = null;
                 objTTKT.IDRef = this.ID;
-                objTTKT.DeleteBy("MaCongTy");
+                objTTKT.DeleteBy("IDRef");
                 return true;
             }
             catch
@@ -313,7 +316,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 DORMERIX_01DNHT_HTDNHT objTTBT = new DORMERIX_01DNHT_HTDNHT();
                 objTTBT.ID = null;
                 objTTBT.IDRef = this.ID;
-                objTTBT.DeleteBy("MaCongTy");
+                objTTBT.DeleteBy("IDRef");
                 return true;
             }
             catch
