@@ -305,8 +305,8 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             this.de_Ngay.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.de_Ngay.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.de_Ngay.Properties.Mask.EditMask = "Dd/MM/yyyy";
-            this.de_Ngay.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.de_Ngay.Properties.Mask.EditMask = "dd/MM/yyyy";
+            this.de_Ngay.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.de_Ngay.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.de_Ngay.Size = new System.Drawing.Size(136, 20);
@@ -1116,8 +1116,8 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             // riKhauTru
             // 
             this.riKhauTru.AutoHeight = false;
-            this.riKhauTru.Mask.EditMask = "Dd/MM/yyyy";
-            this.riKhauTru.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.riKhauTru.Mask.EditMask = "#,#";
+            this.riKhauTru.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.riKhauTru.Name = "riKhauTru";
             // 
             // gb_SoThue_BuTru
@@ -1417,7 +1417,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             this.MaCQThu.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.MaCQThu.Caption = "Tài liệu đính kèm";
             this.MaCQThu.ColumnEdit = this.riMaCQThu;
-            this.MaCQThu.FieldName = "ChuongMuc";
+            this.MaCQThu.FieldName = "MaCQThu";
             this.MaCQThu.Name = "MaCQThu";
             this.MaCQThu.Visible = true;
             this.MaCQThu.Width = 100;
@@ -1461,7 +1461,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             this.ChuongMuc.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.ChuongMuc.Caption = "Mã cơ quan thu";
             this.ChuongMuc.ColumnEdit = this.riChuongMuc;
-            this.ChuongMuc.FieldName = "NoiDung";
+            this.ChuongMuc.FieldName = "ChuongMuc";
             this.ChuongMuc.Name = "ChuongMuc";
             this.ChuongMuc.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.ChuongMuc.OptionsColumn.AllowMove = false;
@@ -1500,7 +1500,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             this.NoiDung.AppearanceHeader.Options.UseTextOptions = true;
             this.NoiDung.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.NoiDung.Caption = "Kỳ";
-            this.NoiDung.FieldName = "TieuMuc";
+            this.NoiDung.FieldName = "NoiDung";
             this.NoiDung.Name = "NoiDung";
             this.NoiDung.Visible = true;
             this.NoiDung.Width = 100;
