@@ -118,6 +118,11 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 this.txtTT_ptkqstv_sosclt.EditValue = 0;
                 this.txtTT_ptkqstv_sltclt_ct.Text = "";
                 this.txt_tem_nh_tm.EditValue = this.searchDNHT_MaSoThue.EditValue = null;
+                this.ID = "";
+                this.cboTT_mtmstll_mlll.Checked = this.cboTT_mtdc_SogiayDK_pl_qdth.Checked = false;
+                this.cboTT_ptktcshqhb_nmsl.Checked = this.cboTT_ttntkktk_dnkkp.Checked = false;
+                SetSource_TTKT(new List<DORMERIX_01DNHT_TTKTView> { new DORMERIX_01DNHT_TTKTView() });
+                SetSource_HTDNHT(new List<DORMERIX_01DNHT_HTDNHView> { new DORMERIX_01DNHT_HTDNHView() });
                 DataTable dt = LoadDataTTC();
                 if (dt != null && dt.Rows.Count > 0)
                 {
