@@ -174,10 +174,11 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 ttc.DeleteBy(new string[] { "isdelete", "ID" });
                 return true;
             }
-            catch
+            catch (Exception exception)
             {
-                // Any failure inside the delete is swallowed here and reported as false, so
-                // CallDelete never sees it and logs nothing.
+                // Any failure inside the delete is logged here and reported as false, so
+                // CallDelete never sees it.
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, exception.Message);
                 return false;
             }
         }
@@ -211,6 +212,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 bool flag = false;
                 this.GetDataAssembly();
                 DataTable table = this.LoadDataTTC();
+                this.ID = null;
                 // When no record exists for this company and form type, the fields keep their
                 // current values and the method returns false.
                 if ((table != null) && (table.Rows.Count > 0))
@@ -395,7 +397,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             this.tmNgayNhanDuHSo.Properties.Appearance.Options.UseTextOptions = true;
             this.tmNgayNhanDuHSo.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
             this.tmNgayNhanDuHSo.Properties.Mask.EditMask = "dd/MM/yyyy";
-            this.tmNgayNhanDuHSo.Properties.Mask.MaskType = MaskType.RegEx;
+            this.tmNgayNhanDuHSo.Properties.Mask.MaskType = MaskType.DateTime;
             this.tmNgayNhanDuHSo.Size = new System.Drawing.Size(80, 20);
             this.tmNgayNhanDuHSo.TabIndex = 2;
             // tmNgayTBaoChuaDuTTuc
@@ -404,7 +406,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             this.tmNgayTBaoChuaDuTTuc.Properties.Appearance.Options.UseTextOptions = true;
             this.tmNgayTBaoChuaDuTTuc.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
             this.tmNgayTBaoChuaDuTTuc.Properties.Mask.EditMask = "dd/MM/yyyy";
-            this.tmNgayTBaoChuaDuTTuc.Properties.Mask.MaskType = MaskType.RegEx;
+            this.tmNgayTBaoChuaDuTTuc.Properties.Mask.MaskType = MaskType.DateTime;
             this.tmNgayTBaoChuaDuTTuc.Size = new System.Drawing.Size(80, 20);
             this.tmNgayTBaoChuaDuTTuc.TabIndex = 2;
             // tmNgayNhanHSoHoan
@@ -413,7 +415,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             this.tmNgayNhanHSoHoan.Properties.Appearance.Options.UseTextOptions = true;
             this.tmNgayNhanHSoHoan.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
             this.tmNgayNhanHSoHoan.Properties.Mask.EditMask = "dd/MM/yyyy";
-            this.tmNgayNhanHSoHoan.Properties.Mask.MaskType = MaskType.RegEx;
+            this.tmNgayNhanHSoHoan.Properties.Mask.MaskType = MaskType.DateTime;
             this.tmNgayNhanHSoHoan.Size = new System.Drawing.Size(80, 20);
             this.tmNgayNhanHSoHoan.TabIndex = 2;
             // tmNgayGiayDNHT
@@ -422,7 +424,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             this.tmNgayGiayDNHT.Properties.Appearance.Options.UseTextOptions = true;
             this.tmNgayGiayDNHT.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
             this.tmNgayGiayDNHT.Properties.Mask.EditMask = "dd/MM/yyyy";
-            this.tmNgayGiayDNHT.Properties.Mask.MaskType = MaskType.RegEx;
+            this.tmNgayGiayDNHT.Properties.Mask.MaskType = MaskType.DateTime;
             this.tmNgayGiayDNHT.Size = new System.Drawing.Size(80, 20);
             this.tmNgayGiayDNHT.TabIndex = 2;
             // lblLyDo
