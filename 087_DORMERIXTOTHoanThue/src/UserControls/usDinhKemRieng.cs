@@ -304,12 +304,15 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 };
                 bkgWorker.RunWorkerCompleted += (s, e) =>
                 {
+                    if (e.Error != null)
+                        _kq = false;
                     _isLoop = false;
                     wait.Close();
                 };
-                // SaveRows runs on a worker thread and reads the same list the grid is bound to,
-                // so the grid list should not be edited while the waiting form is open.
-                bkgWorker.DoWork += (s, e) => SaveRows(bkgWorker, dataSource, _lstCol, _lstBulkDataWork);
+                // SaveRows runs on a worker thread and reads a copy of the list the grid is bound
+                // to, so rows added or removed while the waiting form is open do not disturb it.
+                List<DinhKemView> rows = dataSource.ToList();
+                bkgWorker.DoWork += (s, e) => SaveRows(bkgWorker, rows, _lstCol, _lstBulkDataWork);
                 bkgWorker.ProgressChanged += (s, e) => wait.fncSetProcessBar(e.ProgressPercentage);
                 bkgWorker.RunWorkerAsync();
                 // Blocks the caller until the worker finishes while still pumping UI messages, so
@@ -691,7 +694,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                             rep.Barcode = SoHoSo;
                             rep.BPhuongAn = PhuongAn;
                             rep.MaToKhaiChinh = MaToKhaiChinh;
-                            rep.RptID += rep.RptID + "_" + i++;
+                            rep.RptID = rep.RptID + "_" + i++;
                             rep.MaDonVi = MaDonVi;
                             reports.Add(rep);
                         }
@@ -717,7 +720,8 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             try
             {
                 var oBJ = bandedGridView.GetRow(bandedGridView.FocusedRowHandle) as DinhKemView;
-                OpenFileDialog dialog = new OpenFileDialog();
+                using (OpenFileDialog dialog = new OpenFileDialog())
+                {
                 dialog.Filter = "Excel, Word, PDF|*.xls;*.xlsx;*.doc;*.docx;*.pdf";
                 dialog.Multiselect = false;
                 DialogResult result = dialog.ShowDialog();
@@ -730,11 +734,10 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 if (result == DialogResult.OK)
                 {
                     string ext = Path.GetExtension(dialog.FileName);
-                    // The copy is named from TaxType, the one-based focused row and NamTinhThue.
-                    // Picking a file for row 2 with TaxType "X" and year "2020" gives
-                    // "DK_X_2_2020.pdf"; choosing again for the same row on the same day
-                    // overwrites that copy.
-                    string fileDK = folder + "\\DK_" + TaxType + "_" + (bandedGridView.FocusedRowHandle + 1) + "_" + NamTinhThue + ext;
+                    // The copy is named from TaxType, the one-based focused row, NamTinhThue and a
+                    // new unique suffix, so each choice gets its own copy and no other row's file
+                    // is replaced.
+                    string fileDK = folder + "\\DK_" + TaxType + "_" + (bandedGridView.FocusedRowHandle + 1) + "_" + NamTinhThue + "_" + Guid.NewGuid().ToString("N") + ext;
                     // The third argument allows overwrite, so an existing copy with the same name
                     // is replaced.
                     File.Copy(dialog.FileName, fileDK, true);
@@ -742,6 +745,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                     // Focus moves to the STT column so the button editor closes and the new path
                     // shows in the cell.
                     bandedGridView.FocusedColumn = colSTT;
+                }
                 }
             }
             catch (Exception ex)
