@@ -166,17 +166,17 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                             int quyNow = UtilCommon.GetQuarter(DateTime.Now.Month);
                             int namNow = DateTime.Now.Year;
                             // StrToDate is read here before its own length check further down, so
-                            // a short To value throws and ends up in the catch block.
+                            // a short or slash-less To value is read as 0 and left to that check.
                             double kyhandauFrom = Common.ConvertDouble(StrFromDate.Substring(1, 1));
-                            double kyhandauTo = Common.ConvertDouble(StrToDate.Substring(1, 1));
+                            double kyhandauTo = StrToDate.Length >= 7 ? Common.ConvertDouble(StrToDate.Substring(1, 1)) : 0;
 
                             double namkhandauFrom = Common.ConvertDouble(StrFromDate.Split('/')[1]);
-                            double namkhandauTo = Common.ConvertDouble(StrToDate.Split('/')[1]);
+                            double namkhandauTo = StrToDate.Contains("/") ? Common.ConvertDouble(StrToDate.Split('/')[1]) : 0;
 
-                            // A quarter is later than the current one only if its number is higher
-                            // and its year is not earlier; for example Q4/2023 passes in Q2/2024,
-                            // but Q3/2024 does not.
-                            if (kyhandauFrom > quyNow && namkhandauFrom >= namNow)
+                            // A quarter is later than the current one if its year is later, or if its
+                            // year is the same and its number is higher; for example Q4/2023 passes
+                            // in Q2/2024, but Q3/2024 does not.
+                            if (namkhandauFrom > namNow || (namkhandauFrom == namNow && kyhandauFrom > quyNow))
                             {
                                 strError = "Kỳ khai bổ sung hiện tại không được lớn hơn kỳ hiện tại";
                                 dxError.SetError(txtFrom, strError);
@@ -184,7 +184,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                                 bRes = false;
                                 bFrom = false;
                             }
-                            if (kyhandauTo > quyNow && namkhandauTo >= namNow)
+                            if (namkhandauTo > namNow || (namkhandauTo == namNow && kyhandauTo > quyNow))
                             {
                                 strError = "Nhập không đúng định dạng Qx/yyyy(không lớn hơn Qx/yyyy hiện tại)";
                                 dxError.SetError(txtTo, strError);
@@ -460,6 +460,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 StackFrame frame = trace.GetFrame(trace.FrameCount - 1);
                 int line = frame.GetFileLineNumber();
                 LogOut.WriteLog(MethodBase.GetCurrentMethod().Name, (line + ") ") + ex.Message);
+                bRes = false;
             }
             // Errors are cleared only when every check passed; otherwise the markers stay on the
             // controls.
