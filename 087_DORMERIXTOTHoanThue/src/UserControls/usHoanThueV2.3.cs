@@ -364,9 +364,9 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             // Init runs after the default tax type, period range and refund reason are copied from
             // the form, so it sees those values.
             Row.Init();
-            // With no source the list starts empty, so the grid is rebound to a list holding only
-            // the new row and earlier rows are dropped from the grid.
-            if (src == null)
+            // With no source and no list bound to the grid, a new empty list is started for the
+            // new row; rows already in the grid are kept.
+            if (src == null && KhoanThuViews == null)
             {
                 KhoanThuViews = new List<DORMERIX_01DNHT_TTKTView>();
             }
