@@ -41,7 +41,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             // the list is left untouched.
             if (nwYQSc6YiJ.UpdateCurrentRow())
             {
-                var postion = nwYQSc6YiJ.FocusedRowHandle <= 0 ? 0 : nwYQSc6YiJ.FocusedRowHandle;
+                var postion = isload || nwYQSc6YiJ.FocusedRowHandle <= 0 ? 0 : nwYQSc6YiJ.FocusedRowHandle;
                 // This only inserts or adds when the position is within the list, or when the list
                 // is empty with position 0. Any other position leaves the list unchanged.
                 if (postion < dataSource.Count)
@@ -67,7 +67,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             }
             if (FOQJ9gq84U.UpdateCurrentRow())
             {
-                var postion = FOQJ9gq84U.FocusedRowHandle <= 0 ? 0 : FOQJ9gq84U.FocusedRowHandle;
+                var postion = isload || FOQJ9gq84U.FocusedRowHandle <= 0 ? 0 : FOQJ9gq84U.FocusedRowHandle;
                 if (postion < dataSource.Count)
                     dataSource.Insert(postion + 1, row);
                 else if (postion == 0)
@@ -179,11 +179,11 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             }
             else
             {
-                // For quarters, only the second character of the first part is compared. "02"
-                // gives 2 and "04" gives 4, so 02/2024 to 04/2024 passes. The first part must be
-                // at least two characters long.
-                var thangTuKyInt = thangTuKy.Substring(1, 1);
-                var thangDenKyInt = thangDenKy.Substring(1, 1);
+                // For quarters, only the last character of the first part is compared. "02"
+                // gives 2 and "04" gives 4, so 02/2024 to 04/2024 passes. The first part must not
+                // be empty.
+                var thangTuKyInt = thangTuKy.Substring(thangTuKy.Length - 1, 1);
+                var thangDenKyInt = thangDenKy.Substring(thangDenKy.Length - 1, 1);
                 if (namTuKy == namDenKy)
                 {
                     if (Convert.ToInt32(thangTuKyInt) > Convert.ToInt32(thangDenKyInt))
@@ -214,11 +214,11 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             txtFrom.Properties.Mask.IgnoreMaskBlank = true;
             // Year part: 1900 to 2999. Month mode accepts 01 to 12 or 1 to 9. Quarter mode
             // additionally accepts any one or two digits.
-            txtFrom.Properties.Mask.EditMask = (kyTinh.Equals("THÁNG") == true ? "((0[1-9]|1[0-2])|([1-9]))" : @"((0[1-9]|1[0-2])|([1-9]))|[0-9]{1,2}") + "/(19[0-9]{2}|2[0-9]{3})$";
+            txtFrom.Properties.Mask.EditMask = (kyTinh.Equals("THÁNG") == true ? "((0[1-9]|1[0-2])|([1-9]))" : @"(((0[1-9]|1[0-2])|([1-9]))|[0-9]{1,2})") + "/(19[0-9]{2}|2[0-9]{3})$";
             //mask edit txtTo
             txtTo.Properties.Mask.MaskType = MaskType.RegEx;
             txtTo.Properties.Mask.IgnoreMaskBlank = true;
-            txtTo.Properties.Mask.EditMask = (kyTinh.Equals("THÁNG") == true ? "((0[1-9]|1[0-2])|([1-9]))" : @"((0[1-9]|1[0-2])|([1-9]))|[0-9]{1,2}") + "/(19[0-9]{2}|2[0-9]{3})$";
+            txtTo.Properties.Mask.EditMask = (kyTinh.Equals("THÁNG") == true ? "((0[1-9]|1[0-2])|([1-9]))" : @"(((0[1-9]|1[0-2])|([1-9]))|[0-9]{1,2})") + "/(19[0-9]{2}|2[0-9]{3})$";
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -279,7 +279,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                     if (lquocgia != null)
                     {
                         db.MaQuocTich = maQuocTich;
-                        db.TenQuocTich = lquocgia.Find(x => x.MAQG == maQuocTich).TENQG;
+                        db.TenQuocTich = lquocgia.Find(x => x.MAQG == maQuocTich)?.TENQG ?? "";
                     }
                 }
                 var maLoaiHoanThue = cbLoaiHoanThue.EditValue != null ? cbLoaiHoanThue.EditValue.ToString() : "";
@@ -287,9 +287,9 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 {
                     db.MaLoaiHoanThue = cbLoaiHoanThue.EditValue.ToString();
                     // The refund type name comes from loaiHoanThue(), matched on Ma.
-                    db.TenLoaiHoanThue = loaiHoanThue().Find(x => x.Ma == maLoaiHoanThue).LyDo;
+                    db.TenLoaiHoanThue = loaiHoanThue().Find(x => x.Ma == maLoaiHoanThue)?.LyDo ?? "";
                 }
-                db.LyDoHoan = cbLyDoHoan.EditValue.ToString();
+                db.LyDoHoan = cbLyDoHoan.EditValue != null ? cbLyDoHoan.EditValue.ToString() : "";
                 db.NgayKy = NgayKy;
                 db.MaHSDADT = Q9N9PNdSue.Text;
                 db.TenDADT = dRZ9nq30I8.Text;
