@@ -262,7 +262,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             #region Load Loai KyTinhThue
 
             if (jBsogOwhFc == null)
-                FuEQB7AYEP = new RepositoryItemSearchLookUpEdit();
+                jBsogOwhFc = new RepositoryItemSearchLookUpEdit();
             if (jBsogOwhFc.View.Columns.Count > 0)
                 jBsogOwhFc.View.Columns.Clear();
             jBsogOwhFc.View.OptionsView.RowAutoHeight = true;
