@@ -54,7 +54,8 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void WGm7XftEun(object d, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            OpenFileDialog openfile = new OpenFileDialog();
+            using (OpenFileDialog openfile = new OpenFileDialog())
+            {
             openfile.Filter = "Excel Files (*.xlsx)|*.xlsx|All Files (*.*)|*.*";
             if (openfile.ShowDialog() == DialogResult.OK)
             {
@@ -68,6 +69,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                     // Redraws only the focused row so the new path and its icon show at once.
                     this.FOQJ9gq84U.RefreshRow(this.FOQJ9gq84U.FocusedRowHandle);
                 }
+            }
             }
         }
 
