@@ -209,8 +209,8 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                         // earlier validation do not carry over.
                         item.RedErrors = new System.Collections.Hashtable();
                         double SoThueTinhThue = DORMERIX.TO.Commons.Common.ConvertDouble(item.SoThueGTGTChuaKT);
-                        // This is the sum over every line, not this line's value, so the same
-                        // total is compared against each line's own amount below.
+                        // This is the sum over every line, not this line's value; it is used for
+                        // the zero and minimum checks below.
                         double SoTienNopNSNN = DORMERIX.TO.Commons.Common.ConvertDouble(src.KhoanThu.Sum(k => k.SoTienDeNghiHoan));
                         if (SoThueTinhThue == 0)
                         {
@@ -229,10 +229,9 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                         else
                         {
                             // A line is rejected when the total requested across all lines is
-                            // below 300000000 or above this line's own amount. For example, lines
-                            // of 200000000 and 150000000 sum to 350000000, which fails for a line
-                            // whose amount is 300000000 but passes for one of 400000000.
-                            if (SoTienNopNSNN < 300000000 || SoTienNopNSNN > SoThueTinhThue)
+                            // below 300000000 or when this line's requested amount is above this
+                            // line's own amount.
+                            if (SoTienNopNSNN < 300000000 || DORMERIX.TO.Commons.Common.ConvertDouble(item.SoTienDeNghiHoan) > SoThueTinhThue)
                             {
                                 key = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16312) + i;
                                 value = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16386);
@@ -806,7 +805,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.TTinDNHT.CTietTTinDNHT = new List<TSCTietTTinDNHT>();
                     }
                     var ButRu = _data.BuTru;
-                    if (ButRu != null && ButRu.Count > 0)
+                    if (ButRu != null)
                     {
 
                         var i = 1;
@@ -886,8 +885,8 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                                 ct11 = DORMERIX.TO.Commons.Common.ConvertDecimal(item.SoTien)
                             });
                         }
-                        // The direct-repayment block is written only when there is at least one
-                        // offset row.
+                        // The direct-repayment block is written whenever the offset list is
+                        // present, even when it has no rows.
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.HoanTraTrucTiep = new TSHoanTraTrucTiep();
                         // The explicit cast converts the stored amount to decimal for the XML
                         // field.
@@ -927,8 +926,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                         foreach (var item in _data.DinhKem)
                         {
                             // Attachments whose file is missing are left out of the XML list. The
-                            // child report loop below copies every attachment without this check,
-                            // so a missing file makes File.Copy throw.
+                            // child report loop below skips them the same way.
                             if (System.IO.File.Exists(item.PathDK))
                             {
                                 var name = item.TenDK;
@@ -993,8 +991,11 @@ namespace DORMERIX.TOT.HoanThue.Viewer
 						{
 							report.Childs = new List<ReportDefine>();
 							var LDanhMuc = dm_dinhkem.Init();
+							var usedPaths = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 							foreach (var item in _data.DinhKem)
 							{
+								if (!System.IO.File.Exists(item.PathDK))
+									continue;
 								var maDinhKem = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18542);
 								var name = string.Empty;
 								// The attachment name is built only when the attachment catalog is
@@ -1020,9 +1021,10 @@ namespace DORMERIX.TOT.HoanThue.Viewer
 								if (!System.IO.Directory.Exists(folder))
 									System.IO.Directory.CreateDirectory(folder);
 								Filepath = System.IO.Path.Combine(folder, System.IO.Path.GetFileName(item.PathDK));
-								// An existing copy with the same file name is overwritten, so two
-								// attachments with the same name in one subfolder leave only the
-								// last one.
+								for (int n = 1; !usedPaths.Add(Filepath); n++)
+									Filepath = System.IO.Path.Combine(folder, System.IO.Path.GetFileNameWithoutExtension(item.PathDK) + "_" + n + System.IO.Path.GetExtension(item.PathDK));
+								// An existing copy from an earlier export is overwritten; attachments
+								// with the same name in this export get a numbered suffix.
 								System.IO.File.Copy(item.PathDK, Filepath, true);
 
 								var rp = new ReportDefine
