@@ -812,6 +812,7 @@ namespace DORMERIX.TOT.HoanThue
 			// are closed first. Deletion is not attempted if that step fails.
 			if (!this.KillProcessByDiretory(text))
 			{
+				Common.CloseWaitDialog();
 				return false;
 			}
 			this.DeleteFile(text);
