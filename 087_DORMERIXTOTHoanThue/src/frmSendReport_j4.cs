@@ -47,8 +47,7 @@ namespace DORMERIX.TOT.HoanThue {
                     }
                     if (isSigned) {
                         // The provider serial loses ':' and '-' and is upper-cased. The count
-                        // below compares against this form exactly as given, with no further
-                        // normalising of the signature serial.
+                        // below normalises each signature serial the same way before comparing.
                         string serialTvan = ctyTvan.serial != null ? ctyTvan.serial.Replace(":", "").Replace("-", "").ToUpper() : null;
                         CheckSignature checkSign = new CheckSignature();
                         foreach (ToKhaiThue tk in this.FileReports) {
@@ -90,7 +89,7 @@ namespace DORMERIX.TOT.HoanThue {
                                     }
                                     // At least one signature on the file must carry the provider's
                                     // serial.
-                                    int cnt = checkSign.Sign.Count(c => c.SeriaNumber == serialTvan);
+                                    int cnt = checkSign.Sign.Count(c => c.SeriaNumber != null && c.SeriaNumber.Replace(":", "").Replace("-", "").ToUpper() == serialTvan);
                                     if (cnt == 0) {
                                         strError = "Lỗi ký điện tử bên thứ nhất. Vui lòng kiểm tra lại.";
                                         isSigned = false;
