@@ -92,6 +92,7 @@ namespace DORMERIX.TOT.HoanThue
                 {
                     Invoke(new Action(() =>
                     {
+                        Common.CloseWaitDialog();
                         Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, ex.Message);
                     }));
                 }
@@ -438,8 +439,9 @@ namespace DORMERIX.TOT.HoanThue
                     }
                     else Process.Start(FilePath);
                 }
-                catch
+                catch (Exception ex)
                 {
+                    Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, ex.Message);
                 }
             }
             else
@@ -467,8 +469,9 @@ namespace DORMERIX.TOT.HoanThue
                             File.WriteAllBytes(save.FileName, objResponseTB.content);
                             Process.Start(Path.GetDirectoryName(save.FileName));
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, ex.Message);
                         }
                     }
                 }
@@ -477,7 +480,7 @@ namespace DORMERIX.TOT.HoanThue
 
         private void Grv_tt_thongbao_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
-            var row = grv_tt_thongbao.GetRow(e.ListSourceRowIndex) as objChiTietThongBao;
+            var row = grv_tt_thongbao.GetRow(grv_tt_thongbao.GetRowHandle(e.ListSourceRowIndex)) as objChiTietThongBao;
             if (row != null)
             {
                 switch (e.Column.FieldName)
