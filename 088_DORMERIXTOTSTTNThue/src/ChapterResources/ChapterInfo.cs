@@ -42,11 +42,13 @@ namespace ChapterResources
         {
             // The resource name must match the embedded file's namespace path exactly, or no
             // chapters load.
-            Stream resAss = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.TOT.STTNThue.DanhMuc.dm_chuong.xml");
-            // A missing resource yields null rather than an empty list.
-            if (resAss == null) return null;
-            List<ChapterInfo> lstResult = Common.AssemblyToClass<ChapterInfo>(resAss);
-            return lstResult;
+            using (Stream resAss = Assembly.GetExecutingAssembly().GetManifestResourceStream("DORMERIX.TOT.STTNThue.DanhMuc.dm_chuong.xml"))
+            {
+                // A missing resource yields null rather than an empty list.
+                if (resAss == null) return null;
+                List<ChapterInfo> lstResult = Common.AssemblyToClass<ChapterInfo>(resAss);
+                return lstResult;
+            }
         }
     }
 }
