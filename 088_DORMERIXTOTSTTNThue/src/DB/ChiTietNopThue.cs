@@ -127,8 +127,9 @@ namespace DORMERIX.TOT.STTNThue.DB
                     return null;
                 return temps.ToArray();
             }
-            catch
+            catch (Exception ex)
             {
+                DORMERIX.TO.Commons.Log.WriteLog(ex);
                 return null;
             }
         }
@@ -255,8 +256,9 @@ where masothue = '{0}'
 
                 return retVal;
             }
-            catch
+            catch (Exception ex)
             {
+                DORMERIX.TO.Commons.Log.WriteLog(ex);
                 return -1;
             }
         }
