@@ -46,8 +46,9 @@ namespace DORMERIX.TOT.STTNThue.DB
                 if (temp == null || temp.Length == 0) return null;
                 return temp.ToArray();
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog(ex);
                 return null;
             }
         }
@@ -119,7 +120,11 @@ namespace DORMERIX.TOT.STTNThue.DB
 
                 return res;
             }
-            catch { return -1; }
+            catch (Exception ex)
+            {
+                Log.WriteLog(ex);
+                return -1;
+            }
         }
 
         public int SaveUpdate()
