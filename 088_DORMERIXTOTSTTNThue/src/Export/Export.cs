@@ -69,7 +69,6 @@ namespace DORMERIX.TOT.STTNThue.Export
                         }
 
                         t.Save(f.FileName);
-                        Common.CloseWaitDialog();
                         // This opens the saved file in whatever application Windows associates
                         // with .xls.
                         System.Diagnostics.Process.Start(f.FileName);
@@ -78,6 +77,10 @@ namespace DORMERIX.TOT.STTNThue.Export
                 catch (System.Exception ex)
                 {
                     LogOut.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+                }
+                finally
+                {
+                    Common.CloseWaitDialog();
                 }
             }
         }
@@ -99,6 +102,7 @@ namespace DORMERIX.TOT.STTNThue.Export
 
                 GridView v = g.MainGridView;
                 bool tempshow = v.OptionsView.ShowColumnHeaders;
+                HashSet<GridBand> bands = new HashSet<GridBand>();
                 // The header row is forced on so the exported sheet always carries column names.
                 // The previous setting is restored after the export.
                 v.OptionsView.ShowColumnHeaders = true;
@@ -121,6 +125,7 @@ namespace DORMERIX.TOT.STTNThue.Export
                             // rendered check mark.
                             item.ColumnEdit.ExportMode = DevExpress.XtraEditors.Repository.ExportMode.Value;
                             GridBand band = (item as BandedGridColumn).OwnerBand;
+                            if (!bands.Add(band)) continue;
                             band.Tag = band.Caption;
                             // The band's original caption is kept in its Tag and restored after
                             // the export.
@@ -128,21 +133,26 @@ namespace DORMERIX.TOT.STTNThue.Export
                         }
                 }
                 // TextExportMode.Value writes cell values, not display-formatted text.
-                g.ExportToXls(path, new XlsExportOptions() { TextExportMode = TextExportMode.Value });
-
-                foreach (GridColumn item in v.Columns)
+                try
                 {
-                    // This restores each caption from the Tag set in the loop above, so the two
-                    // loops must touch the same columns.
-                    item.Caption = item.Tag as string;
-                    if (item is BandedGridColumn)
-                        if (item.ColumnEdit is RepositoryItemCheckEdit)
-                        {
-                            GridBand band = (item as BandedGridColumn).OwnerBand;
-                            band.Caption = band.Tag as string;
-                        }
+                    g.ExportToXls(path, new XlsExportOptions() { TextExportMode = TextExportMode.Value });
                 }
-                v.OptionsView.ShowColumnHeaders = tempshow;
+                finally
+                {
+                    foreach (GridColumn item in v.Columns)
+                    {
+                        // This restores each caption from the Tag set in the loop above, so the two
+                        // loops must touch the same columns.
+                        item.Caption = item.Tag as string;
+                        if (item is BandedGridColumn)
+                            if (item.ColumnEdit is RepositoryItemCheckEdit)
+                            {
+                                GridBand band = (item as BandedGridColumn).OwnerBand;
+                                band.Caption = band.Tag as string;
+                            }
+                    }
+                    v.OptionsView.ShowColumnHeaders = tempshow;
+                }
 
                 return File.Exists(path);
             }
@@ -265,7 +275,7 @@ namespace DORMERIX.TOT.STTNThue.Export
                         builder.AppendFormat("<TR>");
                         for (int i = 0; i < Tab.Columns.Count; i++)
                         {
-                            builder.AppendFormat("<TD>{0}</TD>", t[i].ToString());
+                            builder.AppendFormat("<TD>{0}</TD>", System.Net.WebUtility.HtmlEncode(t[i].ToString()));
                         }
                         builder.AppendFormat("</TR>");
                     }
@@ -305,7 +315,7 @@ namespace DORMERIX.TOT.STTNThue.Export
                     //FileInfo Name
                     FileInfo fi = new FileInfo(saveUrl);
                     StringBuilder builder = new StringBuilder();
-                    builder.Append(" <?xml version='1.0' encoding='utf-16' ?> <NewDataSet> ");
+                    builder.Append("<?xml version='1.0' encoding='utf-8' ?> <NewDataSet> ");
                     builder.AppendFormat("<!-- Quantity -->");
                     foreach (DataRow t in Tab.Rows)
                     {
@@ -314,7 +324,7 @@ namespace DORMERIX.TOT.STTNThue.Export
                         {
                             // Each value is written with ToString(), so a DBNull value becomes
                             // empty element content.
-                            builder.AppendFormat("<{0}>{1}</{0}>", Tab.Columns[i].ColumnName.ToUpper(), t[i].ToString());
+                            builder.AppendFormat("<{0}>{1}</{0}>", System.Xml.XmlConvert.EncodeName(Tab.Columns[i].ColumnName.ToUpper()), System.Security.SecurityElement.Escape(t[i].ToString()));
                         }
                         builder.AppendFormat("</ROW>");
                     }
