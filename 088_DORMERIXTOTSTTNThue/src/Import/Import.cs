@@ -45,6 +45,7 @@ namespace DORMERIX.TOT.STTNThue.Import
             frm.EventReadComplete += Import_EventReadComplete<T>;
             frm.SheetForRead = new List<DORMERIX.TOT.Excel.SheetRead> { sheetsInfo };
             frm.ShowDialog();
+            frm.Dispose();
         }
         /// <summary>
         /// Defaults to reading columns 0 through 20 from row index 1 of the first sheet.
@@ -80,6 +81,7 @@ namespace DORMERIX.TOT.STTNThue.Import
             frm.EventReadComplete += Import_EventReadComplete;
             frm.SheetForRead = new List<DORMERIX.TOT.Excel.SheetRead> { sheetsInfo };
             frm.ShowDialog();
+            frm.Dispose();
 
         }
         public void ImportToDataTable(int imaxcolum)
@@ -150,9 +152,8 @@ namespace DORMERIX.TOT.STTNThue.Import
                 BackgroundWorker bw = new BackgroundWorker() { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
                 bw.DoWork += delegate(object s, DoWorkEventArgs ee)
                 {
-                    // The conversion runs off the UI thread. If it throws, accessing ee.Result in
-                    // the completion handler rethrows the error there, before the wait dialog is
-                    // closed.
+                    // The conversion runs off the UI thread. If it throws, the completion handler
+                    // logs the error and closes the wait dialog without reading ee.Result.
                     T[] data = DORMERIX.TO.Commons.Common.DataToClass<T>(item.Data, 0);
                     ee.Result = data;
                 };
@@ -164,6 +165,12 @@ namespace DORMERIX.TOT.STTNThue.Import
                     // RunWorkerCompleted runs on the thread that started the worker, so listeners
                     // can touch controls. DeleteOldData tells them whether to clear existing rows
                     // before adding these.
+                    if (ee.Error != null)
+                    {
+                        DORMERIX.TO.Commons.Common.CloseWaitDialog();
+                        DORMERIX.TO.Commons.Log.WriteLog(this, "Import_EventReadComplete", ee.Error.Message);
+                        return;
+                    }
                     if (EventReadDataCompleted != null) EventReadDataCompleted(this, ee.Result, item.DeleteOldData);
                     DORMERIX.TO.Commons.Common.CloseWaitDialog();
                 };
