@@ -546,6 +546,13 @@ namespace TaxReport
                                 DaBuTru = nn.DaBuTru,
                                 PSKDeNghiHoanGTGT = nn.PSKDeNghiHoanGTGT,
                                 DHNopThua = nn.DHNopThua,
+                                DKSConKhauTru = nn.DKSConKhauTru,
+                                PSKKhauTru = nn.PSKKhauTru,
+                                DNHoatDongVangLai = nn.DNHoatDongVangLai,
+                                DNTinhKhac = nn.DNTinhKhac,
+                                DaHoanKhauTru = nn.DaHoanKhauTru,
+                                KhongDuocHoanNNT = nn.KhongDuocHoanNNT,
+                                KhongDuocHoanCQT = nn.KhongDuocHoanCQT,
                                 
                             };
                 // The query is deferred, so the join runs here. Output rows keep the order of
@@ -831,7 +838,7 @@ namespace TaxReport
             // Định nghĩa tên cột
             string headerMau = "TieuMuc,TieuMuc,LoaiThue,DKSConPN,DKSNopThua,DKSConHoanTra,PSKPhaiNop,PSKKhac,PSKMienGiam"
                     + ",PSKXoaNo,DNKhac,DaBuTru,PSKDeNghiHoanGTGT,DHNopThua,LoaiTaiKhoan,CQDKSConPN,CQDKSNopThua,CQDKSConHoanTra,CQPSKPhaiNop,CQPSKKhac"
-                    + ",CQPSKMienGiam,CQPSKXoaNo,CQDNKhac ,CQDaBuTru,CQPSKDeNghiHoanGTGT ,CQDHNopThua"; 
+                    + ",CQPSKMienGiam,CQPSKXoaNo,CQDNKhac,CQDaBuTru,CQPSKDeNghiHoanGTGT,CQDHNopThua"; 
 
             // Các cột kiểu chuỗi
             string[] paramHeaderChuoi = "TieuMuc,LoaiThue,LoaiTaiKhoan".Split(',');
