@@ -26,13 +26,13 @@ namespace DORMERIX.TOT.STTNThue.TienThue
             if (e.RowHandle == this.bandedGridView.FocusedRowHandle)
             {
                 e.Appearance.BackColor = Color.Turquoise;
-                e.Appearance.ForeColor = Color.Turquoise;
+                e.Appearance.ForeColor = Color.Black;
             }
         }
 
         private void FormatDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
-            STCTNopThueChenhLechViewer data = (this.bandedGridView.GetRow(e.ListSourceRowIndex) as STCTNopThueChenhLechViewer);
+            STCTNopThueChenhLechViewer data = (this.bandedGridView.GetRow(this.bandedGridView.GetRowHandle(e.ListSourceRowIndex)) as STCTNopThueChenhLechViewer);
             if (data == null) return;
             // Fields listed in FieldNotDisplay are blanked for this row only, whatever their
             // value.
@@ -279,7 +279,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
 
         private void OnDifferencesLoaded(object sender, RunWorkerCompletedEventArgs e)
         {
-            List<STCTNopThueChenhLechViewer> list = (e.Result as List<STCTNopThueChenhLechViewer>);
+            List<STCTNopThueChenhLechViewer> list = e.Error == null ? (e.Result as List<STCTNopThueChenhLechViewer>) : null;
 
             // A null or empty result leaves the previous grid contents in place. The wait dialog
             // is still closed in every case.
