@@ -187,35 +187,31 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                         var backgroundWorker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
                         backgroundWorker.DoWork += (a, b) =>
                         {
-                            var backgroundWorker1 = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
-                            backgroundWorker1.DoWork += (x, y) =>
-                            {
-                                // The updates run one after another in this order on a single
-                                // worker. An exception in one of them skips all the later ones.
-                                webservice.UpdateThongTinNNT_KK700();
-                                webservice.UpdateThongTinNNT();
-                                webservice.UpdateSoThue();
-                                webservice.UpdateKKThue();
-                                webservice.UpdateCTTuTinh();
-                                webservice.UpdateTotalCT();
-                            };
-                            backgroundWorker1.ProgressChanged += (x, y) => { int i = y.ProgressPercentage; };
-                            backgroundWorker1.RunWorkerCompleted += (x, y) =>
-                            {
-                                Common.WaitDialog();
-                            };
-                            backgroundWorker1.RunWorkerAsync();
+                            // The updates run one after another in this order on a single
+                            // worker. An exception in one of them skips all the later ones.
+                            webservice.UpdateThongTinNNT_KK700();
+                            webservice.UpdateThongTinNNT();
+                            webservice.UpdateSoThue();
+                            webservice.UpdateKKThue();
+                            webservice.UpdateCTTuTinh();
+                            webservice.UpdateTotalCT();
                         };
                         backgroundWorker.ProgressChanged += (a, b) => { int i = b.ProgressPercentage; };
                         backgroundWorker.RunWorkerCompleted += (a, b) => {
-                            Common.WaitDialog();
+                            Common.CloseWaitDialog();
+                            if (b.Error != null)
+                            {
+                                Log.WriteLog(this, "DongBoDuLieuLenHeThong", b.Error.Message);
+                                XtraMessageBox.Show("Hệ thống đồng bộ lên đang bận bạnh quay lại thử sau!", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                return;
+                            }
                             XtraMessageBox.Show("Đồng bộ lên hệ thống thành công!", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         };
                         backgroundWorker.RunWorkerAsync();
                     }
                     else if (CheckWSDL == 1)
                     {
-                        Common.WaitDialog();
+                        Common.CloseWaitDialog();
                         XtraMessageBox.Show("Hệ thống đồng bộ lên đang bận bạnh quay lại thử sau!", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 };
@@ -310,15 +306,18 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                 if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, "Anh có chắc muốn xóa?") == DialogResult.Yes)
                 {
                     Common.WaitDialog("Đang xóa dữ liệu");
+                    int[] selectedRows = MainGridView.GetSelectedRows();
+                    var selectedItems = selectedRows.Length > 1
+                        ? selectedRows.Select(h => MainGridView.GetRow(h) as STCTNopThueTuNguoiNopViewer).ToList()
+                        : new List<STCTNopThueTuNguoiNopViewer> { MainGridView.GetFocusedRow_() as STCTNopThueTuNguoiNopViewer };
                     var backgroundWorker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
                     backgroundWorker.DoWork += (ee, obj) => {
                         // With more than one selected row, each selected row is deleted. Otherwise
                         // only the focused row is deleted, and nothing happens when there is none.
-                        if (MainGridView.GetSelectedRows().Length > 1)
+                        if (selectedRows.Length > 1)
                         {
-                            foreach (int rowHandle in MainGridView.GetSelectedRows())
+                            foreach (var selected in selectedItems)
                             {
-                                var selected = MainGridView.GetRow(rowHandle) as STCTNopThueTuNguoiNopViewer;
                                 if (selected != null)
                                 {
                                     selected.SaveDelete();
@@ -327,7 +326,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                         }
                         else
                         {
-                            var row = MainGridView.GetFocusedRow_() as STCTNopThueTuNguoiNopViewer;
+                            var row = selectedItems[0];
                             if (row != null)
                             {
                                 row.SaveDelete();
@@ -357,9 +356,9 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                 // Rows without an ID were never stored, so there is nothing to delete for them.
                 if (!string.IsNullOrEmpty(item.ID))
                 {
-                    // The result is overwritten on each delete, so the returned value reflects the
-                    // last stored row only. When no row has an ID, true is returned.
-                    result = item.SaveDelete() > 0;
+                    // The result is combined over every delete, so false is returned when any
+                    // stored row fails. When no row has an ID, true is returned.
+                    result &= item.SaveDelete() > 0;
                 }                
             }
             return result;
