@@ -31,7 +31,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
 
         private void OnCustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
-            var m = MainGridView.GetRow(e.ListSourceRowIndex) as STCTNopThueTuNguoiNopViewer;
+            var m = MainGridView.GetRow(MainGridView.GetRowHandle(e.ListSourceRowIndex)) as STCTNopThueTuNguoiNopViewer;
             if (m == null)
                 return;
             // Zero amounts in numeric columns are shown blank, so only nonzero figures stand out.
@@ -51,6 +51,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                 // row's period and TieuMuc. With no focused row, nothing opens.
                 frmChiTietQLThue frmChiTiet = new frmChiTietQLThue() { MaSoThueDVi = ttnguoinopthue.MaSoThueDVi, KyLapBo = c.PeriodText, LoaiThue = c.TieuMuc };
                 frmChiTiet.ShowDialog(this);
+                frmChiTiet.Dispose();
             }
         }
 
@@ -75,9 +76,9 @@ namespace DORMERIX.TOT.STTNThue.TienThue
             if (e.RowHandle == this.MainGridView.FocusedRowHandle)
             {
                 e.Appearance.BackColor = Color.Turquoise;
-                // Back and fore colours are the same, so the focused row's text blends into its
-                // background.
-                e.Appearance.ForeColor = Color.Turquoise;
+                // The fore colour contrasts with the back colour, so the focused row's text stays
+                // readable.
+                e.Appearance.ForeColor = Color.Black;
             }
         }
 
@@ -95,7 +96,8 @@ namespace DORMERIX.TOT.STTNThue.TienThue
             // from scratch.
             if (refresh)
             {
-                DeleteBeforeImport();
+                if (!DeleteBeforeImport())
+                    return;
                 MainGrid.DataSource = new List<STCTNopThueTuNguoiNopViewer>();
                 MainGrid.RefreshDataSource();
             }
