@@ -376,6 +376,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
             catch (Exception ex)
             {
                 DORMERIX.TO.Commons.Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
+                XtraMessageBox.Show(ex.Message, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // After an exception, list is null rather than empty, so callers must check for
                 // null.
                 list = null;
