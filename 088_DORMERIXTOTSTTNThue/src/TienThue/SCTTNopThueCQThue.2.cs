@@ -31,7 +31,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                 // Entries of the shorter list that are not already offices are appended with code
                 // and name joined into the code field, because the drop-down shows only that
                 // field. Offices keep the bare code.
-                var lst = from n in lstLoaiThue.Where(m => !lstCQT.Exists(c => c.ID == m.ID)) select new dm_nd_kte() { ID = n.ID, Ma = n.Ma, Ten = n.Ma + " - " + n.Ten };
+                var lst = from n in lstLoaiThue.Where(m => !lstCQT.Exists(c => c.ID == m.ID)) select new dm_nd_kte() { ID = n.ID, Ma = n.Ma + " - " + n.Ten, Ten = n.Ten };
                 // Union compares by reference here, so the ID filter above is what keeps an entry
                 // from appearing twice.
                 List<dm_nd_kte> lstCoQuan = lstCQT.Union(lst).ToList();
@@ -129,7 +129,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
 
         private void ApplyPayerUpdates(STCTNopThueTuNguoiNopViewer sender)
         {
-            // The loop variable is not used; every pass updates the first row whose date matches,
+            // The loop variable is not used; every pass updates all rows whose date matches,
             // so repeating it changes nothing beyond one pass.
             var lstFiltered = Source.Where(o => o.DKSNgayKeKhai == sender.KSNgayKeKhai).OrderBy(o => o.DKSNgayKeKhai).ToList();
             if (lstFiltered != null)
@@ -141,17 +141,15 @@ namespace DORMERIX.TOT.STTNThue.TienThue
         }
         private void UpdateSourceRow(STCTNopThueTuNguoiNopViewer sender)
         {
-            // Only the first row with the matching declaration date is updated; later rows with
-            // the same date keep their old figures.
-            int rowHandle = Source.FindIndex(o => o.DKSNgayKeKhai == sender.KSNgayKeKhai);
-            if (rowHandle >= 0)
+            // Every row with the matching declaration date is updated.
+            foreach (var row in Source.Where(o => o.DKSNgayKeKhai == sender.KSNgayKeKhai))
             {
-                Source[rowHandle].DKSConPN = sender.CKSConPhaiNop;
-                Source[rowHandle].DKSNopThua = sender.CKSNopThua;
-                Source[rowHandle].DKSConKhauTru = sender.CKSConKhauTru;
-                Source[rowHandle].DKSConHoanTra = sender.CKSConHoanTra;
+                row.DKSConPN = sender.CKSConPhaiNop;
+                row.DKSNopThua = sender.CKSNopThua;
+                row.DKSConKhauTru = sender.CKSConKhauTru;
+                row.DKSConHoanTra = sender.CKSConHoanTra;
                 // Marking the row modified is what makes OnSave write it.
-                Source[rowHandle].IsModify = true;
+                row.IsModify = true;
             }
         }
         #region Save - Delete - Export - Check
@@ -234,9 +232,8 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                 {
                     if (!string.IsNullOrEmpty(viewer.ID))
                     {
-                        // The result reflects only the last stored row deleted; an earlier failure
-                        // is overwritten by a later success.
-                        result = viewer.SaveDelete() > 0;
+                        // Any failed delete makes the result false.
+                        if (viewer.SaveDelete() <= 0) result = false;
                     }
                 }
                 return result;
