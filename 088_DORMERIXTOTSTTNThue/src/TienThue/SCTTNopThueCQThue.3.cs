@@ -37,9 +37,9 @@ namespace DORMERIX.TOT.STTNThue.TienThue
             if (e.RowHandle == this.bandedGridView.FocusedRowHandle)
             {
                 e.Appearance.BackColor = Color.Turquoise;
-                // Foreground matches background, so the focused row's text is drawn in the same
-                // colour as its fill.
-                e.Appearance.ForeColor = Color.Turquoise;
+                // Foreground differs from background, so the focused row's text stays readable on
+                // its fill.
+                e.Appearance.ForeColor = Color.Black;
             }
         }
 
@@ -49,7 +49,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
         /// </summary>
         private void HideZeroDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
-            var DuToanThue = bandedGridView.GetRow(e.ListSourceRowIndex) as STCTNopThueCQThueViewer;
+            var DuToanThue = bandedGridView.GetRow(bandedGridView.GetRowHandle(e.ListSourceRowIndex)) as STCTNopThueCQThueViewer;
             if (DuToanThue == null) return;
 
             if (e.Column.DisplayFormat.FormatType == FormatType.Numeric)
@@ -128,7 +128,8 @@ namespace DORMERIX.TOT.STTNThue.TienThue
             // empty list before importing.
             if (likely)
             {
-                DeleteBeforeImport();
+                if (!DeleteBeforeImport())
+                    return;
                 DataGrid.DataSource = new List<STCTNopThueCQThueViewer>();
                 DataGrid.RefreshDataSource();
             }
