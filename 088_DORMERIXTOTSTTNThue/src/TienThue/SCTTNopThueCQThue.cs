@@ -175,7 +175,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
         /// </summary>
         private void OnDeleteRowRequested(object e, out bool flag1)
         {
-            var xx = bandedGridView.GetFocusedRow() as STCTNopThueTuNguoiNopViewer;
+            var xx = bandedGridView.GetFocusedRow() as STCTNopThueCQThueViewer;
             if (xx != null && !string.IsNullOrEmpty(xx.ID))
             {
                 if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question,
@@ -452,6 +452,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                         frmDangKiTraCuuThue frm = new frmDangKiTraCuuThue() { TaxpayerInfo = ttnguoinopthue };
                         frm.dktracuu = OnTaxLookupRegistered;
                         frm.ShowDialog(owner);
+                        frm.Dispose();
                     }
                     break;
                 // Re-registration goes through the form only if the user agrees. Answering No ends
@@ -463,6 +464,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                         frmDangKiTraCuuThue frm = new frmDangKiTraCuuThue() { TaxpayerInfo = ttnguoinopthue };
                         frm.dktracuu = OnTaxLookupRegistered;
                         frm.ShowDialog(owner);
+                        frm.Dispose();
                     }
                     break;
             }
@@ -532,7 +534,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                         
                     List<STCTNopThueCQThueViewer> vSourcef = new List<STCTNopThueCQThueViewer>();
                     // Items whose tthai is "-1" are excluded before conversion.
-                    foreach (var x in LoadV2.items.Where(x => x.tthai != "-1"))
+                    foreach (var x in (LoadV2.items ?? new nghiaVuThue[0]).Where(x => x.tthai != "-1"))
                     {
                         Ky_Hieu_Hoa_Don kyhh = new Ky_Hieu_Hoa_Don();
                         var getDRALAVO_Nghia_vu = new STCTNopThueCQThueViewer();
@@ -542,7 +544,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                         if (getDRALAVO_Nghia_vu != null && !string.IsNullOrEmpty(getDRALAVO_Nghia_vu.ID))
                             vSourcef.Add(getDRALAVO_Nghia_vu);
                     }
-                    DataGrid.DataSource = vSourcef.ToList();
+                    e.Result = vSourcef.ToList();
                 }
                 else
                 {
@@ -557,7 +559,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                     });
 
                     List<STCTNopThueCQThueViewer> vSourcef = new List<STCTNopThueCQThueViewer>();
-                    foreach (var x in LoadV31.items.Where(x => x.tthai != "-1"))
+                    foreach (var x in (LoadV31.items ?? new nghiaVuThue[0]).Where(x => x.tthai != "-1"))
                     {
                         Ky_Hieu_Hoa_Don kyhh = new Ky_Hieu_Hoa_Don();
                         var getDRALAVO_Nghia_vu = new STCTNopThueCQThueViewer();
@@ -565,7 +567,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                         if (getDRALAVO_Nghia_vu != null && !string.IsNullOrEmpty(getDRALAVO_Nghia_vu.ID))
                             vSourcef.Add(getDRALAVO_Nghia_vu);
                     }
-                    DataGrid.DataSource = vSourcef.ToList();
+                    e.Result = vSourcef.ToList();
                 }
             };
 
@@ -583,6 +585,13 @@ namespace DORMERIX.TOT.STTNThue.TienThue
 
             workder.RunWorkerCompleted += (object sender, System.ComponentModel.RunWorkerCompletedEventArgs e) =>
             {
+                Common.CloseWaitDialog();
+                if (e.Error != null)
+                {
+                    Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, e.Error.Message);
+                    return;
+                }
+                DataGrid.DataSource = e.Result;
             };
             
             workder.RunWorkerAsync();
