@@ -216,6 +216,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                         var frm = new frmDangKiTraCuuThue() { TaxpayerInfo = ttnguoinopthue };
                         frm.dktracuu = (success) => { KetQuaDangKyTraCuu(success); };
                         frm.ShowDialog(owner);
+                        frm.Dispose();
                     }
                     break;
                 case 3:
@@ -224,7 +225,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                         var frm = new frmDangKiTraCuuThue() { TaxpayerInfo = ttnguoinopthue };
                         frm.dktracuu = (success) => { KetQuaDangKyTraCuu(success); };
                         frm.ShowDialog(owner);
-
+                        frm.Dispose();
                     }
                     break;
             }
@@ -386,17 +387,17 @@ namespace DORMERIX.TOT.STTNThue.TienThue
         }
         void MainGridview_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
         {
-            // Only the focused row is recoloured. Its text uses the same colour as the background.
+            // Only the focused row is recoloured. Its text uses the normal control text colour.
             if (e.RowHandle == MainGridview.FocusedRowHandle)
             {
                 e.Appearance.BackColor = System.Drawing.Color.Turquoise;
-                e.Appearance.ForeColor = System.Drawing.Color.Turquoise;
+                e.Appearance.ForeColor = System.Drawing.SystemColors.ControlText;
             }
         }
 
         void MainGridview_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
-            STCTNopThueCQThueViewer temp = MainGridview.GetRow(e.ListSourceRowIndex) as STCTNopThueCQThueViewer;
+            STCTNopThueCQThueViewer temp = MainGridview.GetRow(MainGridview.GetRowHandle(e.ListSourceRowIndex)) as STCTNopThueCQThueViewer;
             if (temp == null)
                 return;
             // Numeric cells equal to zero are shown blank. Non-numeric columns and nonzero values
@@ -500,22 +501,25 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                     var backgroundWorker = new BackgroundWorker();
                     backgroundWorker.WorkerReportsProgress = true;
                     backgroundWorker.WorkerSupportsCancellation = true;
+                    var lst = Source;
+                    var rows = lst.ToList();
+                    var removed = new List<STCTNopThueCQThueViewer>();
                     backgroundWorker.DoWork += delegate
                     {
                         int kect = 0;
                         // j is the count before any removal. If it is 0 the loop body never runs,
                         // so there is no division by zero.
-                        int j = Source.Count;
-                        // The loop walks backwards so RemoveAt does not shift indexes that have
-                        // not been visited yet. Every row, ticked or not, counts toward progress.
-                        for (int i = Source.Count - 1; i >= 0; i--)
+                        int j = rows.Count;
+                        // The loop walks a copy of the rows backwards. Ticked rows are removed from
+                        // the bound list on the UI thread after the worker has finished. Every row,
+                        // ticked or not, counts toward progress.
+                        for (int i = rows.Count - 1; i >= 0; i--)
                         {
-                            var temp = Source[i];
+                            var temp = rows[i];
                             if (temp.Chon)
                             {
-                                if (!string.IsNullOrEmpty(temp.ID))
-                                    temp.SaveDelete();
-                                Source.RemoveAt(i);
+                                if (string.IsNullOrEmpty(temp.ID) || temp.SaveDelete() > 0)
+                                    removed.Add(temp);
                             }
                             backgroundWorker.ReportProgress(kect * 100 / j, temp);
                             kect++;
@@ -529,6 +533,8 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                     backgroundWorker.RunWorkerCompleted += delegate
                     {
                         Common.CloseWaitDialog();
+                        foreach (var r in removed)
+                            lst.Remove(r);
                         MainGridControl.RefreshDataSource();
 
                     };
@@ -552,13 +558,12 @@ namespace DORMERIX.TOT.STTNThue.TienThue
             else
             {
                 bool kect = true;
-                // kect reflects only the last row that had an ID. A failure on an earlier row is
-                // overwritten by a later success.
+                // kect becomes false if any row that had an ID fails to delete.
                 foreach (var temp in Source)
                 {
                     if (!string.IsNullOrEmpty(temp.ID))
                     {
-                        kect = temp.SaveDelete() > 0;
+                        kect &= temp.SaveDelete() > 0;
                     }
                 }
                 return kect;
@@ -598,7 +603,8 @@ namespace DORMERIX.TOT.STTNThue.TienThue
         {
             if (IsClearOldData)
             {
-                DeleteBeforeImport();
+                if (!DeleteBeforeImport())
+                    return;
                 MainGridControl.DataSource = new List<STCTNopThueCQThueViewer>();
                 MainGridControl.RefreshDataSource();
             }
