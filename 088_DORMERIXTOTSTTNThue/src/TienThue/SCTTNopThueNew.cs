@@ -524,11 +524,11 @@ namespace DORMERIX.TOT.STTNThue.TienThue
 
         private void BandedGridView1_RowStyle(object sender, RowStyleEventArgs e)
         {
-            // Fore and back colour are the same, so the focused row shows as a solid block.
+            // The fore colour contrasts with the back colour, so the focused row stays readable.
             if (e.RowHandle == this.bandedGridView1.FocusedRowHandle)
             {
                 e.Appearance.BackColor = Color.Turquoise;
-                e.Appearance.ForeColor = Color.Turquoise;
+                e.Appearance.ForeColor = Color.Black;
             }
         }
 
@@ -608,6 +608,11 @@ namespace DORMERIX.TOT.STTNThue.TienThue
             worker.RunWorkerCompleted += (sender, e) =>
             {
                 Common.CloseWaitDialog();
+                if (e.Error != null)
+                {
+                    Log.WriteLog(this, nameof(DongBoDuLieuLenHeThong), e.Error.Message);
+                    result = 0;
+                }
                 switch (result)
                 {
                     case 1:
@@ -705,29 +710,33 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                 {
                     Common.WaitDialog(StringLookup.StringLookup.GetString(6634));
                     var worker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
+                    List<STCTNopThueTuNguoiNopViewer> lstSource = Source?.ToList();
 
                     worker.DoWork += (sender, e) =>
                     {
                         int i = 0;
-                        int count = Source.Count;
-                        // The loop runs backwards so RemoveAt does not shift rows that have not
-                        // yet been visited.
-                        for (int j = Source.Count-1; j>=0; j--)
+                        int count = lstSource.Count;
+                        List<STCTNopThueTuNguoiNopViewer> lstRemoved = new List<STCTNopThueTuNguoiNopViewer>();
+                        // The loop runs over a copy of the rows. The grid list itself is changed
+                        // on the UI thread once the worker has finished.
+                        for (int j = lstSource.Count-1; j>=0; j--)
                         {
-                            STCTNopThueTuNguoiNopViewer viewer = Source[j];
+                            STCTNopThueTuNguoiNopViewer viewer = lstSource[j];
                             if (viewer.Chon)
                             {
+                                bool xoa = true;
                                 if (!String.IsNullOrEmpty(viewer.ID))
                                 {
-                                    viewer.SaveDelete();
+                                    xoa = viewer.SaveDelete() > 0;
                                 }
-                                Source.RemoveAt(j);
+                                if (xoa) lstRemoved.Add(viewer);
                             }
                             // Progress is computed against the starting count. With 4 rows, it
                             // reports 0, 25, 50 and 75.
                             worker.ReportProgress((i * 100) / count, viewer);
                             i++;
                         }
+                        e.Result = lstRemoved;
                     };
                     worker.RunWorkerCompleted += OnDeleteCompleted;
                     worker.ProgressChanged += (sender, e) =>
@@ -749,6 +758,10 @@ namespace DORMERIX.TOT.STTNThue.TienThue
         private void OnDeleteCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Common.CloseWaitDialog();
+            List<STCTNopThueTuNguoiNopViewer> lstRemoved = e.Error == null ? e.Result as List<STCTNopThueTuNguoiNopViewer> : null;
+            if (lstRemoved != null && Source != null)
+                foreach (STCTNopThueTuNguoiNopViewer viewer in lstRemoved)
+                    Source.Remove(viewer);
             gridControl.RefreshDataSource();
         }
         /// <summary>
@@ -763,7 +776,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
             {
                 if (!String.IsNullOrEmpty(viewer.ID))
                 {
-                    ret = viewer.SaveDelete() > 0;
+                    if (viewer.SaveDelete() <= 0) ret = false;
                 }
             }
             return ret;
@@ -812,7 +825,8 @@ namespace DORMERIX.TOT.STTNThue.TienThue
         {
             if (confirm)
             {
-                DeleteBeforeImport();
+                if (!DeleteBeforeImport())
+                    return;
                 gridControl.DataSource = new List<STCTNopThueTuNguoiNopViewer>();
                 gridControl.RefreshDataSource();
             }
@@ -863,7 +877,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
         // Behind Column Displaytext
         void GridView1_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
-            STCTNopThueTuNguoiNopViewer viewer = bandedGridView1.GetRow(e.ListSourceRowIndex) as STCTNopThueTuNguoiNopViewer;
+            STCTNopThueTuNguoiNopViewer viewer = bandedGridView1.GetRow(bandedGridView1.GetRowHandle(e.ListSourceRowIndex)) as STCTNopThueTuNguoiNopViewer;
             if (viewer == null) return;
             // Numeric cells whose value converts to zero are shown blank rather than as 0.
             if (e.Column.DisplayFormat.FormatType == DevExpress.Utils.FormatType.Numeric)
@@ -901,11 +915,13 @@ namespace DORMERIX.TOT.STTNThue.TienThue
             STCTNopThueTuNguoiNopViewer viewer = bandedGridView1.GetFocusedRow() as STCTNopThueTuNguoiNopViewer;
             if (viewer != null)
             {
-                frmChiTietQLThue form = new frmChiTietQLThue();
-                form.MaSoThueDVi = ttnguoinopthue.MaSoThueDVi;
-                form.KyLapBo = viewer.PeriodText;
-                form.LoaiThue = viewer.TieuMuc;
-                form.ShowDialog(this);
+                using (frmChiTietQLThue form = new frmChiTietQLThue())
+                {
+                    form.MaSoThueDVi = ttnguoinopthue.MaSoThueDVi;
+                    form.KyLapBo = viewer.PeriodText;
+                    form.LoaiThue = viewer.TieuMuc;
+                    form.ShowDialog(this);
+                }
             }
 
         }
