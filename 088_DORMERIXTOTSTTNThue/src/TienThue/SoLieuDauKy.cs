@@ -205,10 +205,11 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                 tnguoinop.isDLDauKy = true;
                 detailResult = tnguoinop.OnSaveDLDauKy();
 
-                // A ledger failure breaks the loop but saveResult is still non-negative, so the
-                // success message below is still shown.
+                // A ledger failure breaks the loop and is carried into saveResult, so the error
+                // message below is shown.
                 if (detailResult < 0)
                 {
+                    saveResult = detailResult;
                     break;
                 }
                 DuLieuThue dulieuthue = new DuLieuThue();
@@ -237,7 +238,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                 dulieuthue.OnSave();
                 item.IsModify = false;
             }
-            // Only the row save result decides the message; the ledger and tax data writes do not
+            // The row and ledger save results decide the message; the tax data write does not
             // affect it.
             if (saveResult >= 0)
             {
@@ -306,23 +307,27 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                     var worker = new BackgroundWorker();
                     worker.WorkerReportsProgress = true;
                     worker.WorkerSupportsCancellation = true;
+                    var removed = new List<int>();
+                    Exception workerError = null;
+                    var source = this.Source;
                     worker.DoWork += delegate (object e, DoWorkEventArgs g)
                     {
                         int processed = 0;
-                        int total = this.Source.Count;
+                        int total = source.Count;
                         // Rows are walked from last to first so RemoveAt(i) does not shift the
                         // indexes still to be visited; a forward loop would skip the row after
                         // each removal.
-                        for (var i = this.Source.Count - 1; i >= 0; i--)
+                        for (var i = source.Count - 1; i >= 0; i--)
                         {
-                            var item = this.Source[i];
+                            var item = source[i];
                             if (item.Chon)
                             {
                                 // Rows without an ID were never stored, so they are only dropped
                                 // from the list, with no database or ledger delete.
+                                var deleted = true;
                                 if (!string.IsNullOrEmpty(item.ID))
                                 {
-                                    item.SaveDelete();
+                                    deleted = item.SaveDelete() > 0;
 
                                     var tnguoinop = new STCTNopThueTuNguoiNopViewer();
                                     tnguoinop.MaSoThueDVi = this.MaSoThueDVi;
@@ -334,10 +339,10 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                                     tnguoinop.DKSConPN = item.DKSConPN;
                                     tnguoinop.DKSNopThua = item.DKSNopThua;
 
-                                    tnguoinop.DeleteDuLieuDaTonTai();
+                                    if (deleted) tnguoinop.DeleteDuLieuDaTonTai();
                                 }
 
-                                this.Source.RemoveAt(i);
+                                if (deleted) removed.Add(i);
                             }
                             // The percentage is computed before processed is incremented, so it
                             // starts at 0 and the last report is below 100; with 4 rows it reports
@@ -350,6 +355,9 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                     worker.RunWorkerCompleted += delegate (object e, RunWorkerCompletedEventArgs g)
                     {
                         Common.CloseWaitDialog();
+                        workerError = g.Error;
+                        foreach (var idx in removed)
+                            source.RemoveAt(idx);
                         gridMain.RefreshDataSource();
                     };
                     worker.ProgressChanged += delegate (object e, ProgressChangedEventArgs g)
@@ -362,12 +370,18 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                     // UI thread meanwhile.
                     while (worker.IsBusy)
                         Application.DoEvents();
+                    if (workerError != null)
+                    {
+                        Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, workerError.Message);
+                        return false;
+                    }
                     return true;
                 }
                 return false;
             }
-            catch
+            catch (Exception ex)
             {
+                Log.WriteLog(this, MethodInfo.GetCurrentMethod().Name, ex.Message);
                 return false;
             }
 
@@ -382,9 +396,9 @@ namespace DORMERIX.TOT.STTNThue.TienThue
             {
                 if (!string.IsNullOrEmpty(row.ID))
                 {
-                    // result keeps only the outcome of the last stored row; an earlier failure is
-                    // overwritten by a later success.
-                    result = row.SaveDelete() > 0;
+                    // result becomes false if any stored row fails to delete; later rows are
+                    // still attempted.
+                    if (row.SaveDelete() <= 0) result = false;
                 }
             }
 
@@ -857,13 +871,13 @@ namespace DORMERIX.TOT.STTNThue.TienThue
             if (e.RowHandle == this.gridviewMain.FocusedRowHandle)
             {
                 e.Appearance.BackColor = System.Drawing.Color.Turquoise;
-                e.Appearance.ForeColor = System.Drawing.Color.Turquoise;
+                e.Appearance.ForeColor = System.Drawing.Color.Black;
             }
         }
 
         private void GridviewMain_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
-            var row = gridviewMain.GetRow(e.ListSourceRowIndex) as SoLieuDauKyViewer;
+            var row = gridviewMain.GetRow(gridviewMain.GetRowHandle(e.ListSourceRowIndex)) as SoLieuDauKyViewer;
             if (row == null)
                 return;
             if (e.Column.DisplayFormat.FormatType == DevExpress.Utils.FormatType.Numeric)
@@ -893,10 +907,11 @@ namespace DORMERIX.TOT.STTNThue.TienThue
         private void Import_EventReadDataCompleted(object sender, object result, bool isReset)
         {
             // In reset mode the stored rows are deleted and the grid is emptied before imported
-            // rows are added. If the user declines the deletion, the grid is still cleared.
+            // rows are added. If the user declines the deletion or a delete fails, the import stops.
             if (isReset)
             {
-                DeleteBeforeImport();
+                if (!DeleteBeforeImport())
+                    return;
                 gridMain.DataSource = new List<SoLieuDauKyViewer>();
                 gridMain.RefreshDataSource();
             }
