@@ -78,6 +78,8 @@ namespace DORMERIX.TOT.STTNThue
                 return null;
             }
         }
+        private static readonly Font _fontBold = new Font("Microsoft Sans Serif", 8f, FontStyle.Bold);
+        private static readonly Font _fontRegular = new Font("Microsoft Sans Serif", 8f, FontStyle.Regular);
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void CustomDrawCell(GridView grview, ref RowCellCustomDrawEventArgs e)
         {
@@ -108,7 +110,7 @@ namespace DORMERIX.TOT.STTNThue
                 // logged and the cell keeps whatever appearance was already set.
                 if (Convert.ToInt32(ApcTeh["BOLD"]) == 1)
                 {
-                    e.Appearance.Font = new Font(new FontFamily("Microsoft Sans Serif"), 8f, FontStyle.Bold);
+                    e.Appearance.Font = _fontBold;
                     e.Appearance.TextOptions.VAlignment = VertAlignment.Top;
                     e.Appearance.BackColor = TSColor.GridColorReadOnly;
                 }
@@ -117,9 +119,9 @@ namespace DORMERIX.TOT.STTNThue
                     // On non-bold rows only the CHI_TIEU column is bold, so row labels stand out
                     // from the numbers.
                     if (FieldNames.Equals("CHI_TIEU"))
-                        e.Appearance.Font = new Font(new FontFamily("Microsoft Sans Serif"), 8f, FontStyle.Bold);
+                        e.Appearance.Font = _fontBold;
                     else
-                        e.Appearance.Font = new Font(new FontFamily("Microsoft Sans Serif"), 8f, FontStyle.Regular);
+                        e.Appearance.Font = _fontRegular;
                     e.Appearance.TextOptions.VAlignment = VertAlignment.Top;
                 }
                 // Title rows that are not editable get the read-only colour whether or not they
@@ -297,6 +299,8 @@ namespace DORMERIX.TOT.STTNThue
                             case "4":
                                 start = new DateTime(Convert.ToInt32(_NamTinhThue), 10, 1);
                                 break;
+                            default:
+                                return;
                         }
                         _TuNgay = start.ToString("dd/MM/yyyy");
                         // Same rule over three months: quarter 3 of 2024 gives 01/07/2024 to
@@ -607,7 +611,7 @@ namespace DORMERIX.TOT.STTNThue
                         }
                         break;
                     default:
-                        break;
+                        return dt;
                 }
 
                 // Data rows are imported only after header rows exist. ImportRow keeps each row's
