@@ -45,9 +45,10 @@ namespace DORMERIX.ELROLOR.SynciData
             catch
             {
                 // On any failure the new form is closed and disposed so no half-attached window
-                // remains; the exception is swallowed.
+                // remains; the exception is then passed on to the caller.
                 xtraForm.Close();
                 xtraForm.Dispose();
+                throw;
             }
             finally
             {
