@@ -304,7 +304,7 @@ namespace DORMERIX.TOT.SynciData.Forms
             // 
             this.repositoryItemTextEdit5.AutoHeight = false;
             this.repositoryItemTextEdit5.Mask.EditMask = "dd/MM/yyyy";
-            this.repositoryItemTextEdit5.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.repositoryItemTextEdit5.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.repositoryItemTextEdit5.Mask.UseMaskAsDisplayFormat = true;
             this.repositoryItemTextEdit5.Name = "repositoryItemTextEdit5";
             // 
@@ -339,7 +339,7 @@ namespace DORMERIX.TOT.SynciData.Forms
             // 
             this.repositoryItemTextEdit4.AutoHeight = false;
             this.repositoryItemTextEdit4.Mask.EditMask = "dd/MM/yyyy";
-            this.repositoryItemTextEdit4.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.repositoryItemTextEdit4.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.repositoryItemTextEdit4.Mask.UseMaskAsDisplayFormat = true;
             this.repositoryItemTextEdit4.Name = "repositoryItemTextEdit4";
             // 
@@ -374,7 +374,7 @@ namespace DORMERIX.TOT.SynciData.Forms
             // 
             this.SaleDateRepository.AutoHeight = false;
             this.SaleDateRepository.Mask.EditMask = "dd/MM/yyyy";
-            this.SaleDateRepository.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.SaleDateRepository.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.SaleDateRepository.Mask.UseMaskAsDisplayFormat = true;
             this.SaleDateRepository.Name = "SaleDateRepository";
             // 
@@ -408,7 +408,7 @@ namespace DORMERIX.TOT.SynciData.Forms
             // 
             this.ClientDateRepository.AutoHeight = false;
             this.ClientDateRepository.Mask.EditMask = "dd/MM/yyyy";
-            this.ClientDateRepository.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.ClientDateRepository.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.ClientDateRepository.Mask.UseMaskAsDisplayFormat = true;
             this.ClientDateRepository.Name = "ClientDateRepository";
             // 
