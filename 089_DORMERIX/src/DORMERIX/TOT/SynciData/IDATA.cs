@@ -271,6 +271,7 @@ namespace DORMERIX.TOT.SynciData
                 {
                     aMenus = DORMERIX.TO.Commons.Common.XMLStringToClass<RuleItems>(Ruleschecked);
                 }
+                if (aMenus == null) return list;
                 PhanQuyenCongTy item = null;
                 List<DORMERIX.TO.Commons.RuleItem> lstc = aMenus.AllMenus.Where(o => o.ID.Contains(tenfile)).ToList();
                 foreach (DORMERIX.TO.Commons.RuleItem _item in lstc)
@@ -304,8 +305,9 @@ namespace DORMERIX.TOT.SynciData
 
                 return list;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                DORMERIX.TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 return null;
             }
 
