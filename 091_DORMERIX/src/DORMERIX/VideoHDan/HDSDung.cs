@@ -49,7 +49,7 @@ namespace DORMERIX.VideoHDan
                 e.Cancel = true;
             else
             {
-                Video[] allVideos = Video.Init();
+                Video[] allVideos = Video.Init() ?? new Video[0];
                 this.Properties.Items.Clear();
 
                 // Only entries switched to ImageIndex 0 count; InitData creates all with -1, so
@@ -59,8 +59,6 @@ namespace DORMERIX.VideoHDan
                 // so a click opens it directly.
                 if (listThatDaAdd.Count() == 1)
                 {
-                    // allVideos is null when the resource is missing or unreadable; this lookup
-                    // then throws.
                     var firstVideo = allVideos.FirstOrDefault(o => o.ID == listThatDaAdd.First().Value as string);
                     if (firstVideo != null)
                         this.EditValue = firstVideo.Link;
@@ -110,10 +108,10 @@ namespace DORMERIX.VideoHDan
 
         void InitData()
         {
-            // Throws on a null array when the resource is missing.
+            // A missing resource gives an empty list.
             Video[] totalVideo = Video.Init();
             List<ImageComboBoxItem> coll = new List<ImageComboBoxItem>();
-            foreach (Video v in totalVideo)
+            foreach (Video v in totalVideo ?? new Video[0])
             {
                 if (v == null)
                     continue;
