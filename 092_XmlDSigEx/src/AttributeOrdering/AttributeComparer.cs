@@ -16,10 +16,10 @@ namespace AttributeOrdering
 		{
 			// Namespace URI is compared first, so attributes are grouped by namespace and then
 			// ordered by local name within each group.
-			int result = String.Compare(x.NamespaceURI, y.NamespaceURI);
+			int result = String.CompareOrdinal(x.NamespaceURI, y.NamespaceURI);
 			if (result != 0) return result;
 
-			return String.Compare(x.LocalName, y.LocalName);
+			return String.CompareOrdinal(x.LocalName, y.LocalName);
 		}
 	}
 }
