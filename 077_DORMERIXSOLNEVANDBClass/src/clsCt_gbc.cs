@@ -87,7 +87,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 // Quotes are doubled so a key containing an apostrophe stays inside the SQL string
                 // literal; a null key becomes an empty string and matches no row unless a row has
                 // an empty GUID.
-                DataTable table = DBFunctions.SelectData("SELECT TOP 1 * FROM CT_GBC WHERE GUID='" + (GUID ?? "").Replace("'", "''") + "'");
+                DataTable table = DBFunctions.SelectData("SELECT TOP 1 * FROM CT_GBC WHERE GUID='" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 // When no row matches, Rows[0] throws and the catch turns that into a null result,
                 // so callers must treat null as "not found" as well as "failed".
                 DataRow dr = table.Rows[0];
@@ -133,7 +133,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             try
             {
                 // Same quoting and null handling as GetByGuid, applied to the ID column.
-                DataTable table = DBFunctions.SelectData("SELECT TOP 1 * FROM CT_GBC WHERE ID='" + (ID ?? "").Replace("'", "''") + "'");
+                DataTable table = DBFunctions.SelectData("SELECT TOP 1 * FROM CT_GBC WHERE ID='" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 // No matching row throws here and yields null from the catch below.
                 DataRow dr = table.Rows[0];
                 Obj.ID = Helper.GetStringValue(dr, "ID");
