@@ -76,7 +76,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Single quotes are doubled so the value stays inside the SQL string literal; a
                 // null GUID becomes '' and matches no row.
-                var dt = DBFunctions.SelectData("select * from ct_gbn where GUID = '" + (GUID ?? "").Replace("'", "''") + "'");  // lay rowsample
+                var dt = DBFunctions.SelectData("select * from ct_gbn where GUID = '" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");  // lay rowsample
                 // With no matching row, Rows[0] throws and the catch returns null, so "not found"
                 // and a database error both give null. With several matches only the first row is
                 // used.
@@ -127,7 +127,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Same quoting and null handling as GetByGuid; because Insert sets ID equal to
                 // GUID, both lookups match records created by Insert.
-                var dt = DBFunctions.SelectData("select * from ct_gbn where ID = '" + (ID ?? "").Replace("'", "''") + "'");  // lay rowsample
+                var dt = DBFunctions.SelectData("select * from ct_gbn where ID = '" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");  // lay rowsample
                 DataRow row = dt.Rows[0];
                 obj.ID = Helper.GetStringValue(row, "ID");
                 obj.GUID = Helper.GetStringValue(row, "GUID");
@@ -177,7 +177,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // The active company id is quoted the same way; a null ActiveID becomes '' and
                 // matches no row.
-                var dt = DBFunctions.SelectData("select * from ct_gbn where GUID_CONGTY = '" + (BaseParam.ActiveID ?? "").Replace("'", "''") + "'");
+                var dt = DBFunctions.SelectData("select * from ct_gbn where GUID_CONGTY = '" + (BaseParam.ActiveID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
 
                 foreach (DataRow row in dt.Rows)
                 {
