@@ -73,7 +73,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             dm_bananct obj = new dm_bananct();
             try
             {
-                DataTable dtb = DBFunctions.SelectData("Select * from dm_bananct WHERE GUID = '" + GUID.Replace("'", "''") + "'");                
+                DataTable dtb = DBFunctions.SelectData("Select * from dm_bananct WHERE GUID = '" + GUID.Replace("\\", "\\\\").Replace("'", "''") + "'");                
                 // Throws when nothing matches, and the catch turns that into a null result.
                 DataRow row = dtb.Rows[0];
                 obj.ID = Helper.GetStringValue(row, "ID");
@@ -105,7 +105,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             dm_bananct obj = new dm_bananct();
             try
             {
-                DataTable dtb = DBFunctions.SelectData("Select * from dm_bananct WHERE ID = '" + ID.Replace("'", "''") + "'");                
+                DataTable dtb = DBFunctions.SelectData("Select * from dm_bananct WHERE ID = '" + ID.Replace("\\", "\\\\").Replace("'", "''") + "'");                
                 DataRow row = dtb.Rows[0];
                 obj.ID = Helper.GetStringValue(row, "ID");
                 obj.GUID = Helper.GetStringValue(row, "GUID");
