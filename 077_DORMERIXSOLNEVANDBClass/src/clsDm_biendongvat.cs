@@ -67,7 +67,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Quotes are doubled so a value containing a single quote stays inside the string
                 // literal; no row, a null argument or a read error gives null.
-                DataTable dtb = DBFunctions.SelectData("select * from DM_BIENDONGVAT  where GUID = '" + GUID.Replace("'", "''") + "'");                
+                DataTable dtb = DBFunctions.SelectData("select * from DM_BIENDONGVAT  where GUID = '" + GUID.Replace("\\", "\\\\").Replace("'", "''") + "'");                
                 DataRow row = dtb.Rows[0];
                 obj.ID = Helper.GetStringValue(row, "ID");
                 obj.GUID = Helper.GetStringValue(row, "GUID");
@@ -106,7 +106,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             dm_biendongvat obj = new dm_biendongvat();
             try
             {
-                DataTable dtb = DBFunctions.SelectData("select * from DM_BIENDONGVAT WHERE ID = '" + ID.Replace("'", "''") + "'");                
+                DataTable dtb = DBFunctions.SelectData("select * from DM_BIENDONGVAT WHERE ID = '" + ID.Replace("\\", "\\\\").Replace("'", "''") + "'");                
                 DataRow row = dtb.Rows[0];
                 obj.ID = Helper.GetStringValue(row, "ID");
                 obj.GUID = Helper.GetStringValue(row, "GUID");
