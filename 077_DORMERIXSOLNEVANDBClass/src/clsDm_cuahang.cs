@@ -147,7 +147,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // Doubling each single quote keeps the value inside the quoted SQL literal, so O'Brien
             // is sent as O''Brien; a null value is sent as empty text.
-            return (value ?? "").Replace("'", "''");
+            return (value ?? "").Replace("\\", "\\\\").Replace("'", "''");
         }
     }
 }
