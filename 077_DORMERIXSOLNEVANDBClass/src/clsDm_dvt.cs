@@ -144,7 +144,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             // Doubling single quotes keeps the value inside the quoted SQL literal; null is sent
             // as empty text.
-            return (value ?? "").Replace("'", "''");
+            return (value ?? "").Replace("\\", "\\\\").Replace("'", "''");
         }
     }
 }
