@@ -66,7 +66,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Quotes are doubled to keep the value a single literal; a null GUID is sent as an
                 // empty string.
-                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOA_CHEBIEN WHERE GUID='" + (GUID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOA_CHEBIEN WHERE GUID='" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 // No row makes this index throw, which the catch turns into null.
                 DataRow tmpRow = dt.Rows[0];
 
@@ -95,7 +95,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             dm_hanghoa_chebien obj = new dm_hanghoa_chebien();
             try
             {
-                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOA_CHEBIEN WHERE ID='" + (ID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOA_CHEBIEN WHERE ID='" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 DataRow tmpRow = dt.Rows[0];
 
                 obj.ID = Helper.GetStringValue(tmpRow, "ID");
@@ -123,7 +123,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             try
             {
                 // Rows are limited to the active company.
-                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOA_CHEBIEN WHERE GUID_CONGTY='" + (DORMERIX.TO.BaseMethod.BaseParam.ActiveID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOA_CHEBIEN WHERE GUID_CONGTY='" + (DORMERIX.TO.BaseMethod.BaseParam.ActiveID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 foreach (DataRow tmpRow in dt.Rows)
                 {
                     dm_hanghoa_chebien obj = new dm_hanghoa_chebien();
