@@ -21,7 +21,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         {
             if (value == null)
                 return null;
-            return value.Replace("'", "''");
+            return value.Replace("\\", "\\\\").Replace("'", "''");
         }
         public static string Insert(dm_hanghoa_dinhluong obj)
         {
