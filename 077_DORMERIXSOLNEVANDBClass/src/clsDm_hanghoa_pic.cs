@@ -65,7 +65,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
         private static string EscapeSql(string value)
         {
-            return value == null ? "" : value.Replace("'", "''");
+            return value == null ? "" : value.Replace("\\", "\\\\").Replace("'", "''");
         }
 
         /// <summary>
