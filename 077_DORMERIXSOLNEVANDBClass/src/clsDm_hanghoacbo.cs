@@ -71,7 +71,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Single quotes are doubled so the value stays inside the SQL literal; a null GUID
                 // becomes an empty string and matches no usual row.
-                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOACBO WHERE GUID='" + (GUID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOACBO WHERE GUID='" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 // With no matching row, Rows[0] throws and the catch returns null. If several rows
                 // match, only the first is used.
                 DataRow tmpRow = dt.Rows[0];
@@ -115,7 +115,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             dm_hanghoacbo obj = new dm_hanghoacbo();
             try
             {
-                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOACBO WHERE ID='" + (ID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOACBO WHERE ID='" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 DataRow tmpRow = dt.Rows[0];
 
                 obj.ID = Helper.GetStringValue(tmpRow, "ID");
@@ -154,7 +154,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Only rows of the active company are read; a null ActiveID is sent as an empty
                 // string.
-                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOACBO WHERE GUID_CONGTY='" + (DORMERIX.TO.BaseMethod.BaseParam.ActiveID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBConnect.DBFunctions.SelectData("SELECT * FROM DM_HANGHOACBO WHERE GUID_CONGTY='" + (DORMERIX.TO.BaseMethod.BaseParam.ActiveID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 foreach (DataRow tmpRow in dt.Rows)
                 {
                     dm_hanghoacbo obj = new dm_hanghoacbo();
