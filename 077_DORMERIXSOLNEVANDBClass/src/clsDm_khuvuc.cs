@@ -64,7 +64,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 DataTable dt = new DataTable();
                 // A null key is searched as an empty string, and single quotes are doubled to stay
                 // inside the SQL literal. This lookup is not limited to the active company.
-                dt = DBFunctions.SelectData("SELECT TOP 1 * FROM dm_khuvuc  WHERE GUID = '" + (GUID ?? "").Replace("'", "''") + "'");
+                dt = DBFunctions.SelectData("SELECT TOP 1 * FROM dm_khuvuc  WHERE GUID = '" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 // With no match, Rows[0] throws and the method returns null instead of an empty
                 // object.
                 DataRow row = dt.Rows[0];
@@ -89,7 +89,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             try
             {
                 DataTable dt = new DataTable();
-                dt = DBFunctions.SelectData("SELECT TOP 1 * FROM dm_khuvuc  WHERE ID = '" + (ID ?? "").Replace("'", "''") + "'");
+                dt = DBFunctions.SelectData("SELECT TOP 1 * FROM dm_khuvuc  WHERE ID = '" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 DataRow row = dt.Rows[0];
                 {
                     obj.ID = Helper.GetStringValue(row, "ID");
