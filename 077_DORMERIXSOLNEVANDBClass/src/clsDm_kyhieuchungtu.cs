@@ -61,7 +61,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 DataTable dt = new DataTable();
                 // A null GUID becomes an empty search value, and quotes are doubled. Rows from
                 // other companies can still match.
-                dt = DBFunctions.SelectData("SELECT TOP 1 * FROM dm_kyhieuchungtu  WHERE GUID = '" + (GUID ?? "").Replace("'", "''") + "'");
+                dt = DBFunctions.SelectData("SELECT TOP 1 * FROM dm_kyhieuchungtu  WHERE GUID = '" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 // An empty result makes Rows[0] throw, so the caller receives null.
                 DataRow row = dt.Rows[0];
                 {
@@ -88,7 +88,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             try
             {
                 DataTable dt = new DataTable();
-                dt = DBFunctions.SelectData("SELECT TOP 1 * FROM dm_kyhieuchungtu  WHERE ID = '" + (ID ?? "").Replace("'", "''") + "'");
+                dt = DBFunctions.SelectData("SELECT TOP 1 * FROM dm_kyhieuchungtu  WHERE ID = '" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 DataRow row = dt.Rows[0];
                 {
                     obj.ID = Helper.GetStringValue(row, "ID");
