@@ -76,7 +76,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 
                 // Single quotes are doubled so the value stays inside the SQL string literal, and
                 // a null key becomes an empty string before Replace is called.
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM CH_DM_PHANLOAI WHERE GUID = '" + (GUID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM CH_DM_PHANLOAI WHERE GUID = '" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 // With no matching row, Rows[0] throws and the catch returns null, so callers must
                 // treat null as "not found" as well as "failed".
                 DataRow r = dt.Rows[0];
@@ -105,7 +105,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             List<dm_phanloai> listvd = new List<dm_phanloai>();
             try
             {
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM CH_DM_PHANLOAI WHERE GUID_CUAHANG = '" + (GUID_CUAHANG ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM CH_DM_PHANLOAI WHERE GUID_CUAHANG = '" + (GUID_CUAHANG ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 foreach (DataRow r in dt.Rows)
                 {
                     dm_phanloai obj= new dm_phanloai();
@@ -139,7 +139,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             try
             {
 
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM CH_DM_PHANLOAI WHERE ID = '" + (ID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM CH_DM_PHANLOAI WHERE ID = '" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 DataRow r = dt.Rows[0];
                 obj.ID = Helper.GetStringValue(r, "ID");
                 obj.GUID = Helper.GetStringValue(r, "GUID");
