@@ -48,7 +48,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             hh_dathangmuact obj = new hh_dathangmuact();
             try
             {
-                DataTable dt = DBFunctions.SelectData("Select * From hh_dathangmuact Where GUID = '" + (GUID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBFunctions.SelectData("Select * From hh_dathangmuact Where GUID = '" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 DataRow dr = dt.Rows[0];
                 obj.ID = Helper.GetStringValue(dr, "ID");
                 obj.GUID = Helper.GetStringValue(dr, "GUID");
@@ -88,7 +88,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             hh_dathangmuact obj = new hh_dathangmuact();
             try
             {
-                DataTable dt = DBFunctions.SelectData("Select * From hh_dathangmuact Where ID = '" + (ID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBFunctions.SelectData("Select * From hh_dathangmuact Where ID = '" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 DataRow dr = dt.Rows[0];
                 obj.ID = Helper.GetStringValue(dr, "ID");
                 obj.GUID = Helper.GetStringValue(dr, "GUID");
@@ -206,7 +206,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 {
                     if (string.IsNullOrEmpty(sGuid))
                         continue;
-                    sWhereGuids += "'"+sGuid.Replace("'", "''") + "',";
+                    sWhereGuids += "'"+sGuid.Replace("\\", "\\\\").Replace("'", "''") + "',";
                 }
                 if (sWhereGuids.Length > 0)
                     sWhereGuids = sWhereGuids.Substring(0, sWhereGuids.Length - 1);
