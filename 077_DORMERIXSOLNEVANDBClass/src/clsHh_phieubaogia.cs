@@ -368,7 +368,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
         private static string EscapeSql(string value)
         {
-            return value == null ? null : value.Replace("'", "''");
+            return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "''");
         }
 
     }
