@@ -17,7 +17,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         /// </summary>
         private static string SqlText(string value)
         {
-            return (value ?? "").Replace("'", "''");
+            return (value ?? "").Replace("\\", "\\\\").Replace("'", "''");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
