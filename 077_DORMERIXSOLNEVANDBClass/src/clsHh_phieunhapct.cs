@@ -78,7 +78,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // Doubles every single quote so a value can sit inside a '...' SQL literal; for
             // example O'Brien becomes O''Brien. Null passes through as null, and concatenating it
             // gives '' in the query text, which matches only an empty-string key.
-            return value == null ? null : value.Replace("'", "''");
+            return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "''");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
