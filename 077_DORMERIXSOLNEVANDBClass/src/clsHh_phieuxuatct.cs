@@ -486,7 +486,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 
         private static string SqlText(string value)
         {
-            return value == null ? null : value.Replace("'", "''");
+            return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "''");
         }
     }
 }
