@@ -21,7 +21,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             // Doubling each single quote keeps a value inside its SQL string literal, so O'Brien
             // becomes O''Brien. Null stays null, and concatenating null into the query gives an
             // empty literal ''.
-            return value == null ? null : value.Replace("'", "''");
+            return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "''");
         }
 
         private static string EscapeSqlList(string values)
