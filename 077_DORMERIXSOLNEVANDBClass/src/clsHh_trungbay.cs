@@ -72,7 +72,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 // add a space when editing.
                 string sql = "SELECT TOP 1 *" +
                       "FROM hh_trungbay " +
-                      "WHERE GUID = '" + (GUID ?? "").Replace("'", "''") + "'";
+                      "WHERE GUID = '" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'";
 
                 DataTable dt = DBFunctions.SelectData(sql);
                 // With no matching row this indexer throws, and the catch turns that into a null
@@ -116,7 +116,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 string sql = "SELECT TOP 1 *" +
                       "FROM hh_trungbay " +
-                      "WHERE ID = '" + (ID ?? "").Replace("'", "''") + "'";
+                      "WHERE ID = '" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'";
 
                 DataTable dt = DBFunctions.SelectData(sql);
                 DataRow dr = dt.Rows[0];
@@ -162,7 +162,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 string sql = "SELECT *" +
                       "FROM hh_trungbay " +
-                      "where GUID_CONGTY = '" + (BaseParam.ActiveID ?? "").Replace("'", "''") + "'";
+                      "where GUID_CONGTY = '" + (BaseParam.ActiveID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'";
                 DataTable dt = DBFunctions.SelectData(sql);
                 foreach (DataRow dr in dt.Rows)
                 {
