@@ -53,7 +53,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             hh_yeucaumuahang item = new hh_yeucaumuahang();
             try
             {
-                DataTable dt = DBFunctions.SelectData(@"SELECT * from hh_yeucaumuahang where GUID = '" + (GUID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBFunctions.SelectData(@"SELECT * from hh_yeucaumuahang where GUID = '" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 DataRow r = dt.Rows[0];
                 item.ID = Helper.GetStringValue(r, "ID");
                 item.GUID = Helper.GetStringValue(r, "GUID");
@@ -93,7 +93,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             hh_yeucaumuahang item = new hh_yeucaumuahang();
             try
             {
-                DataTable dt = DBFunctions.SelectData(@"SELECT * from hh_yeucaumuahang where ID = '" + (ID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBFunctions.SelectData(@"SELECT * from hh_yeucaumuahang where ID = '" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 DataRow r = dt.Rows[0];
                 item.ID = Helper.GetStringValue(r, "ID");
                 item.GUID = Helper.GetStringValue(r, "GUID");
@@ -229,7 +229,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             try
             {
                 DataTable dt = new DataTable();
-                dt = DBFunctions.SelectData(@"SELECT * from hh_yeucaumuahang WHERE GUID_CONGTY='" + BaseParam.ActiveID + "' AND ID_PHIEU_PO = '" + (sID ?? "").Replace("'", "''") + "'");
+                dt = DBFunctions.SelectData(@"SELECT * from hh_yeucaumuahang WHERE GUID_CONGTY='" + BaseParam.ActiveID + "' AND ID_PHIEU_PO = '" + (sID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 foreach (DataRow r in dt.Rows)
                 {
                     hh_yeucaumuahang item = new hh_yeucaumuahang();
