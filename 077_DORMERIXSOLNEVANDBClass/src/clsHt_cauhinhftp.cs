@@ -105,7 +105,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Single quotes are doubled and a null GUID becomes empty, so the value stays
                 // inside the SQL string literal.
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM HT_CAUHINHFTP WHERE GUID='" + (GUID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM HT_CAUHINHFTP WHERE GUID='" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 // With no matching row this index throws, and the catch turns that into a null
                 // result.
                 DataRow dr = dt.Rows[0];
@@ -145,7 +145,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             try
             {
                 // Same quoting as GetByGuid, matching on ID instead of GUID.
-                DataTable dt = DBFunctions.SelectData("SELECT * FROM HT_CAUHINHFTP WHERE ID='" + (ID ?? "").Replace("'", "''") + "'");
+                DataTable dt = DBFunctions.SelectData("SELECT * FROM HT_CAUHINHFTP WHERE ID='" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 DataRow dr = dt.Rows[0];
                 objOut.ID = Helper.GetStringValue(dr, "ID");
                 objOut.GUID = Helper.GetStringValue(dr, "GUID");
