@@ -71,7 +71,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 // Single quotes are doubled so a quote inside the identifier stays part of the
                 // string literal; a null GUID becomes an empty string and matches no normal
                 // record.
-                DataTable dt = DBFunctions.SelectData(" SELECT * FROM dbo.ht_thongtincongtydkkm  WHERE Guid = '" + (GUID ?? "").Replace("'", "''") + "' ");
+                DataTable dt = DBFunctions.SelectData(" SELECT * FROM dbo.ht_thongtincongtydkkm  WHERE Guid = '" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "' ");
                 // When no row matches, indexing Rows[0] throws, and the catch below turns that
                 // into a null result, so a missing record and a query failure look the same to the
                 // caller.
@@ -128,7 +128,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Despite the name, this filters on the Guid column exactly as GetByGuid does, so
                 // the argument must be the record's GUID rather than a separate ID value.
-                DataTable dt = DBFunctions.SelectData(" SELECT * FROM dbo.ht_thongtincongtydkkm  WHERE Guid = '" + (GUID ?? "").Replace("'", "''") + "' ");
+                DataTable dt = DBFunctions.SelectData(" SELECT * FROM dbo.ht_thongtincongtydkkm  WHERE Guid = '" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "' ");
                 // A missing row throws here and yields null, as in GetByGuid.
                 var dr = dt.Rows[0];
                 _ht_thongtincongtydkkm.ID = Helper.GetStringValue(dr, "ID");
