@@ -88,7 +88,7 @@ public static kt_congnopthutheoctups GetByGuid(string GUID)
             // A GUID argument of null is queried as the empty string, and single quotes are
             // doubled so the value stays inside the SQL string literal. The query is not limited
             // to the active company, so a record of any company can be returned.
-            var dt = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("SELECT * FROM [KT_CONGNOPTHUTHEOCTUPS] where [GUID]='" + (GUID ?? "").Replace("'", "''") + "'");
+            var dt = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("SELECT * FROM [KT_CONGNOPTHUTHEOCTUPS] where [GUID]='" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
             // When no row matches, Rows[0] throws; the catch below turns that, and any query
             // failure, into a null result, so callers must check for null rather than expect an
             // exception.
@@ -139,7 +139,7 @@ public static kt_congnopthutheoctups GetById(string ID)
    {
             // Same lookup as GetByGuid but keyed on ID; since Insert sets ID and GUID to the same
             // value, both methods find the same record for rows written by Insert.
-            var dt = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("SELECT * FROM [KT_CONGNOPTHUTHEOCTUPS] where [ID]='" + (ID ?? "").Replace("'", "''") + "'");
+            var dt = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("SELECT * FROM [KT_CONGNOPTHUTHEOCTUPS] where [ID]='" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
             DataRow data = dt.Rows[0];
             info.ID = Helper.GetStringValue(data, "ID");
 info.GUID = Helper.GetStringValue(data, "GUID");
