@@ -62,7 +62,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Single quotes are doubled before the value is placed inside the quoted literal,
                 // so O'Brien becomes O''Brien; a null GUID becomes an empty string.
-                System.Data.DataTable t = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("SELECT * FROM dbo.kt_hdbanra WHERE GUID = '" + (GUID ?? "").Replace("'", "''") + "'");
+                System.Data.DataTable t = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("SELECT * FROM dbo.kt_hdbanra WHERE GUID = '" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 // When no row matches, Rows[0] throws and the catch below turns that into a null
                 // return, so null means either "not found" or a query failure.
                 System.Data.DataRow r = t.Rows[0];
@@ -113,7 +113,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // ID is quoted the same way as GUID in GetByGuid. Only the first matching row is
                 // read.
-                System.Data.DataTable t = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("SELECT * FROM dbo.kt_hdbanra WHERE ID = '" + (ID ?? "").Replace("'", "''") + "'");
+                System.Data.DataTable t = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData("SELECT * FROM dbo.kt_hdbanra WHERE ID = '" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 System.Data.DataRow r = t.Rows[0];
                 o.ID = Helper.GetStringValue(r, "ID");
                 o.GUID = Helper.GetStringValue(r, "GUID");
@@ -158,7 +158,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Only invoices of the active company are listed. A null ActiveID is compared as
                 // an empty string and returns no rows unless such rows exist.
-                System.Data.DataTable t = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(@"SELECT * FROM dbo.kt_hdbanra WHERE GUID_CONGTY = '" + (BaseParam.ActiveID ?? "").Replace("'", "''") + "'");
+                System.Data.DataTable t = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(@"SELECT * FROM dbo.kt_hdbanra WHERE GUID_CONGTY = '" + (BaseParam.ActiveID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 foreach (System.Data.DataRow r in t.Rows)
                 {
                     kt_hdbanra o = new kt_hdbanra();
