@@ -65,7 +65,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 // Quotes in the value are doubled so it stays inside one SQL string literal; a
                 // null identifier becomes an empty string and so matches no row unless a row has
                 // an empty GUID.
-                DataTable table = DBFunctions.SelectData(@"AND ""GUID"" = '" + (GUID ?? "").Replace("'", "''") + @"'");
+                DataTable table = DBFunctions.SelectData(@"AND ""GUID"" = '" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + @"'");
                 // With no matching row, Rows[0] throws and the catch turns that into a null
                 // return, so callers must test for null rather than for an empty object.
                 DataRow row = table.Rows[0];
@@ -105,7 +105,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Same lookup as GetByGuid but keyed on ID; for rows added by Insert both keys
                 // hold the same value.
-                DataTable table = DBFunctions.SelectData(@"AND ""ID"" = '" + (ID ?? "").Replace("'", "''") + @"'");
+                DataTable table = DBFunctions.SelectData(@"AND ""ID"" = '" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + @"'");
                 DataRow row = table.Rows[0];
                 data.ID = Helper.GetStringValue(row, "ID");
                 data.GUID = Helper.GetStringValue(row, "GUID");
