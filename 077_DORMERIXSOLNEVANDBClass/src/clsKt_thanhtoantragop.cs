@@ -72,7 +72,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 				// Single quotes are doubled so the value stays inside the SQL string literal; a
 				// null key becomes an empty string, which matches no generated GUID. When no row
 				// matches, Rows[0] throws, the catch swallows it and the method returns null.
-				System.Data.DataRow dataRow = DBConnect.DBFunctions.SelectData("SELECT TOP 1 * FROM kt_thanhtoantragop WHERE [GUID] = '" + (GUID ?? "").Replace("'", "''") + "'").Rows[0];
+				System.Data.DataRow dataRow = DBConnect.DBFunctions.SelectData("SELECT TOP 1 * FROM kt_thanhtoantragop WHERE [GUID] = '" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'").Rows[0];
 				kt_thanhtoantragop2.ID = Helper.GetStringValue(dataRow, "ID");
 				kt_thanhtoantragop2.GUID = Helper.GetStringValue(dataRow, "GUID");
 				kt_thanhtoantragop2.GUID_CONGTY = Helper.GetStringValue(dataRow, "GUID_CONGTY");
@@ -125,7 +125,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 			{
 				// Same lookup as GetByGuid but on ID; an absent row throws on Rows[0] and the
 				// method returns null rather than an empty object.
-				System.Data.DataRow dataRow = DBConnect.DBFunctions.SelectData("SELECT TOP 1 * FROM kt_thanhtoantragop WHERE [ID] = '" + (ID ?? "").Replace("'", "''") + "'").Rows[0];
+				System.Data.DataRow dataRow = DBConnect.DBFunctions.SelectData("SELECT TOP 1 * FROM kt_thanhtoantragop WHERE [ID] = '" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'").Rows[0];
 				kt_thanhtoantragop2.ID = Helper.GetStringValue(dataRow, "ID");
 				kt_thanhtoantragop2.GUID = Helper.GetStringValue(dataRow, "GUID");
 				kt_thanhtoantragop2.GUID_CONGTY = Helper.GetStringValue(dataRow, "GUID_CONGTY");
@@ -180,7 +180,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 				// Only rows of the active company are read, the same company value that Insert
 				// stamps into GUID_CONGTY, so entries saved under one company never show up while
 				// another is active.
-				System.Data.DataTable dataTable = DBConnect.DBFunctions.SelectData("SELECT * FROM kt_thanhtoantragop WHERE GUID_CONGTY = '" + (DORMERIX.TO.BaseMethod.BaseParam.ActiveID ?? "").Replace("'", "''") + "'");
+				System.Data.DataTable dataTable = DBConnect.DBFunctions.SelectData("SELECT * FROM kt_thanhtoantragop WHERE GUID_CONGTY = '" + (DORMERIX.TO.BaseMethod.BaseParam.ActiveID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
 				foreach (System.Data.DataRow row in dataTable.Rows)
 				{
 					kt_thanhtoantragop kt_thanhtoantragop2 = new kt_thanhtoantragop();
