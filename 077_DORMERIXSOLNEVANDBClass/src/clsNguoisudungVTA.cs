@@ -19,7 +19,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         /// </summary>
         private static string SqlText(string value)
         {
-            return value == null ? null : value.Replace("'", "''");
+            return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "''");
         }
 
         public static string Insert(nguoisudungVTA obj)
