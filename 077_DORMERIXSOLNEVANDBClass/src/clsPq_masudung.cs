@@ -57,7 +57,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             try
             {
                 // Quotes are doubled so the GUID stays inside the SQL literal.
-                DataTable data = DBFunctions.SelectData("SELECT * FROM pq_masudung WHERE GUID = '" + GUID.Replace("'", "''") + "'");
+                DataTable data = DBFunctions.SelectData("SELECT * FROM pq_masudung WHERE GUID = '" + GUID.Replace("\\", "\\\\").Replace("'", "''") + "'");
                 // An empty result throws on Rows[0]; the catch turns that into null.
                 DataRow r = data.Rows[0];
                 obj.ID = Helper.GetStringValue(r, "ID");
@@ -86,7 +86,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             pq_masudung obj = new pq_masudung();
             try
             {
-                DataTable data = DBFunctions.SelectData("SELECT *  FROM pq_masudung WHERE ID = '" + ID.Replace("'", "''") + "'");
+                DataTable data = DBFunctions.SelectData("SELECT *  FROM pq_masudung WHERE ID = '" + ID.Replace("\\", "\\\\").Replace("'", "''") + "'");
                 DataRow r = data.Rows[0];
                 obj.ID = Helper.GetStringValue(r, "ID");
                 obj.GUID = Helper.GetStringValue(r, "GUID");
