@@ -18,7 +18,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         /// </summary>
         private static string SqlText(string value)
         {
-            return value == null ? "" : value.Replace("'", "''");
+            return value == null ? "" : value.Replace("\\", "\\\\").Replace("'", "''");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
