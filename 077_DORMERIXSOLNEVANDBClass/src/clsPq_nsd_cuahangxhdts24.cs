@@ -64,7 +64,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             try
             {
                 // Single quotes are doubled to keep the value inside the SQL string literal.
-                DataTable data = DBFunctions.SelectData("SELECT * FROM pq_nsd_cuahangxhdts24 WHERE GUID = '" + GUID.Replace("'", "''") + "'");
+                DataTable data = DBFunctions.SelectData("SELECT * FROM pq_nsd_cuahangxhdts24 WHERE GUID = '" + GUID.Replace("\\", "\\\\").Replace("'", "''") + "'");
                 // No matching row throws here and the method returns null instead of an empty
                 // object.
                 DataRow r = data.Rows[0];
@@ -88,7 +88,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             pq_nsd_cuahangxhdts24 obj = new pq_nsd_cuahangxhdts24();
             try
             {
-                DataTable data = DBFunctions.SelectData("SELECT *  FROM pq_nsd_cuahangxhdts24 WHERE ID = '" + ID.Replace("'", "''") + "'");
+                DataTable data = DBFunctions.SelectData("SELECT *  FROM pq_nsd_cuahangxhdts24 WHERE ID = '" + ID.Replace("\\", "\\\\").Replace("'", "''") + "'");
                 DataRow r = data.Rows[0];
                 obj.ID = Helper.GetStringValue(r, "ID");
                 obj.GUID = Helper.GetStringValue(r, "GUID");
