@@ -18,7 +18,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         /// </summary>
         private static string SqlText(string value)
         {
-            return value == null ? null : value.Replace("'", "''");
+            return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "''");
         }
 
         public static string Insert(ql_calamviec obj)
