@@ -80,7 +80,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {              
                 // The N prefix makes the literal Unicode. Single quotes are doubled so a quote in
                 // the key stays inside the string literal.
-                DataTable dt = DBFunctions.SelectData("select * from QL_GIAOHANG where GUID = N'" + GUID.Replace("'", "''") + "'");
+                DataTable dt = DBFunctions.SelectData("select * from QL_GIAOHANG where GUID = N'" + GUID.Replace("\\", "\\\\").Replace("'", "''") + "'");
                 // If there is no matching row, Rows[0] throws and the catch returns null. If there
                 // are several matches, only the first is used.
                 DataRow dr = dt.Rows[0];
@@ -138,7 +138,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // The ID is compared as a plain string literal without the N prefix. Quotes are
                 // doubled the same way as in GetByGuid.
-                DataTable dt = DBFunctions.SelectData("select * from QL_GIAOHANG where ID = '" + ID.Replace("'", "''") + "'");
+                DataTable dt = DBFunctions.SelectData("select * from QL_GIAOHANG where ID = '" + ID.Replace("\\", "\\\\").Replace("'", "''") + "'");
                 DataRow dr = dt.Rows[0];
                 obj.ID = Helper.GetStringValue(dr, "ID");
                 obj.GUID = Helper.GetStringValue(dr, "GUID");
@@ -188,7 +188,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 // A row must match both the dispatch slip and the acting user name. The same slip
                 // handled by another user is not returned, and if several rows match, only the
                 // first one comes back.
-                DataTable dt = DBFunctions.SelectData("select * from QL_GIAOHANG where GUID_PHIEUXUAT = '" + GUID_PX.Replace("'", "''") + "' and NGUOITHUCHIEN = N'" + tenDangNhap.Replace("'", "''") + "'");
+                DataTable dt = DBFunctions.SelectData("select * from QL_GIAOHANG where GUID_PHIEUXUAT = '" + GUID_PX.Replace("\\", "\\\\").Replace("'", "''") + "' and NGUOITHUCHIEN = N'" + tenDangNhap.Replace("\\", "\\\\").Replace("'", "''") + "'");
                 DataRow dr = dt.Rows[0];
                 obj.ID = Helper.GetStringValue(dr, "ID");
                 obj.GUID = Helper.GetStringValue(dr, "GUID");
