@@ -96,7 +96,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Single quotes are doubled so the value stays inside the N'' literal. A null GUID
                 // gives an empty literal, which only matches rows whose GUID is empty.
-                string lsSQL = "Select * from solnevan_hopdong where GUID =N'" + GUID?.Replace("'", "''") + "'";
+                string lsSQL = "Select * from solnevan_hopdong where GUID =N'" + GUID?.Replace("\\", "\\\\").Replace("'", "''") + "'";
                 DataTable lsTable = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(lsSQL);
                 // Rows[0] throws when no row matches; the catch turns that into a null return, so
                 // callers must treat null as "not found".
@@ -138,7 +138,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             try
             {
                 // Quotes are doubled as in GetByGuid; a null ID becomes an empty literal.
-                string lsSQL = "Select * from solnevan_hopdong where ID =N'" + ID?.Replace("'", "''") + "'";
+                string lsSQL = "Select * from solnevan_hopdong where ID =N'" + ID?.Replace("\\", "\\\\").Replace("'", "''") + "'";
                 DataTable lsTable = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(lsSQL);
                 // An unmatched ID makes Rows[0] throw, and the method then returns null rather
                 // than an empty object.
@@ -181,7 +181,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // Only rows for the active company are read, matching what Insert stamps. The
                 // literal has no N prefix, unlike the lookups by ID and GUID.
-                string lsSQL = "Select * from solnevan_hopdong where GUID_CONGTY='" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID?.Replace("'", "''") + "'";
+                string lsSQL = "Select * from solnevan_hopdong where GUID_CONGTY='" + DORMERIX.TO.BaseMethod.BaseParam.ActiveID?.Replace("\\", "\\\\").Replace("'", "''") + "'";
                 DataTable lsTable = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(lsSQL);
 
                 foreach (DataRow dr in lsTable.Rows)
