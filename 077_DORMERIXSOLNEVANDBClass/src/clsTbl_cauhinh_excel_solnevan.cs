@@ -217,7 +217,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
     /// </summary>
     private static string SqlValue(string value)
     {
-      return value == null ? null : value.Replace("'", "''");
+      return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "''");
     }
   }
 }
