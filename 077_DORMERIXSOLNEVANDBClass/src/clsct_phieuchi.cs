@@ -65,7 +65,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                 // Single quotes are doubled so that a value containing an apostrophe stays inside
                 // the N'...' literal; for example, ab'c becomes ab''c. A null GUID is turned into
                 // an empty string first, so it simply matches no row.
-                DataTable tbl = DBFunctions.SelectData(@"select * from ct_phieuchi where GUID=N'" + (GUID ?? "").Replace("'", "''") + "'" );
+                DataTable tbl = DBFunctions.SelectData(@"select * from ct_phieuchi where GUID=N'" + (GUID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'" );
                 // If no row matches, Rows[0] throws and the catch returns null. If several rows
                 // match, only the first is read.
                 DataRow dr = tbl.Rows[0];
@@ -105,7 +105,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             {
                 // This uses the same quoting as GetByGuid. Because Insert writes the same value to
                 // ID and GUID, both lookups return the same row for records created here.
-                DataTable tbl = DBFunctions.SelectData(@"select * from ct_phieuchi where ID=N'" + (ID ?? "").Replace("'", "''") + "'");
+                DataTable tbl = DBFunctions.SelectData(@"select * from ct_phieuchi where ID=N'" + (ID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 DataRow dr = tbl.Rows[0];
                 obj.ID = Helper.GetStringValue(dr, "ID");
                 obj.GUID = Helper.GetStringValue(dr, "GUID");
@@ -144,7 +144,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
                  // Only rows belonging to the currently active company are listed. A null ActiveID
                  // becomes an empty string, which matches no row unless some row actually stores
                  // an empty company value.
-                 DataTable tbl = DBFunctions.SelectData("select * from ct_phieuchi where GUID_CONGTY = N'" + (DORMERIX.TO.BaseMethod.BaseParam.ActiveID ?? "").Replace("'", "''") + "'");
+                 DataTable tbl = DBFunctions.SelectData("select * from ct_phieuchi where GUID_CONGTY = N'" + (DORMERIX.TO.BaseMethod.BaseParam.ActiveID ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 foreach (DataRow dr in tbl.Rows)
                 {
                     ct_phieuchi obj = new ct_phieuchi();
