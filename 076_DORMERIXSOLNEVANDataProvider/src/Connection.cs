@@ -81,6 +81,7 @@ namespace DORMERIX.SOLNEVAN.DataProvider
                             break;
 
                     }
+                    throw;
 
                 }
 
@@ -181,10 +182,11 @@ namespace DORMERIX.SOLNEVAN.DataProvider
                         case "INSERT":
                             if (textLine.Contains(") VALUES ("))
                                 textLine = textLine.Replace(") VALUES (", ") VALUES (");
+                            bool endInsert = textLine.EndsWith(");");
                             if(textLine.Contains(");"))
-                                textLine = textLine.Replace(");", "");
+                                textLine = textLine.Replace(");", ")");
                             strSql = strSql + textLine + "\r\n";
-                            if (textLine == ")"){
+                            if (textLine == ")" || endInsert){
                                
                                 break;                               
                             }
