@@ -75,7 +75,7 @@ namespace DORMERIX.SOLNEVAN.HopDong.XML
                 string xml = Security.DecryptString(stest, false, EncryptType.TripleDES);
                 // Strips characters outside the ranges XML allows, so stray decrypted bytes do not
                 // make the serializer reject the text.
-                string xurl = Regex.Replace(xml, @"[^\u0009\u000A\u000D\u0020-\uD7FF\uE000-\uFFFD\u10000-\u10FFFF]+", "");
+                string xurl = Regex.Replace(xml, @"[^\u0009\u000A\u000D\u0020-\uFFFD]+|[\uD800-\uDBFF](?![\uDC00-\uDFFF])|(?<![\uD800-\uDBFF])[\uDC00-\uDFFF]", "");
                 // Drops anything after the last '>'. With no '>' at all, LastIndexOf gives -1 and
                 // the result is an empty string, so null is returned.
                 xurl = xurl.Substring(0, xurl.LastIndexOf(">") + 1);
