@@ -143,9 +143,8 @@ namespace DORMERIX.TO.HDDB
             {
                 string Condition = "";
                 // Non-admin users without the view-all right see only their own unissued invoices.
-                // This dereferences sHinhThucHD before any null check, so a null value throws and
-                // the method returns null.
-                if(DORMERIX.TO.BaseMethod.BaseParam.taiKhoanAdmin ==false && DORMERIX.TO.BaseMethod.BaseParam.XemTatCa == false && sHinhThucHD.Equals("ChuaPhatHanh"))
+                // A null sHinhThucHD does not match.
+                if(DORMERIX.TO.BaseMethod.BaseParam.taiKhoanAdmin ==false && DORMERIX.TO.BaseMethod.BaseParam.XemTatCa == false && "ChuaPhatHanh".Equals(sHinhThucHD))
                 {
                     Condition = Condition + " AND UserName = '" + SqlText(DORMERIX.TO.BaseMethod.BaseParam.UserName) + "'";
                 }    

@@ -218,7 +218,7 @@ namespace DORMERIX.TO.HDDB
             {
                 string StrAnd = "";
 
-                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && sHinhThucHD.Equals("1"))
+                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && "1".Equals(sHinhThucHD))
                 {
                     StrAnd += " AND " + "Description = " + "'" + EscapeSqlValue(BaseParam.UserName) + "'";
                 }
@@ -318,6 +318,7 @@ namespace DORMERIX.TO.HDDB
                     var proc = System.Diagnostics.Process.GetCurrentProcess();
                     long sMemoryUsed = 0;
                     sMemoryUsed = proc.WorkingSet64 / 1024;
+                    proc.Dispose();
                     if (sMemoryUsed > 400000)
                     {
                         DORMERIX.TO.Commons.MemoryManagement.FlushMemory();
