@@ -24,12 +24,13 @@ namespace DORMERIX.TOT.Email.Form
         /// <returns></returns>
         private int CheckMail(string pop3Server, int nPort, string fromAddress, string userPassword, bool isSSL)
         {
+            Higuchi.Net.Pop3.Pop3Client client = null;
             try
             {
 
-                Higuchi.Net.Pop3.Pop3Client client = new Higuchi.Net.Pop3.Pop3Client(fromAddress, userPassword, pop3Server);
+                client = new Higuchi.Net.Pop3.Pop3Client(fromAddress, userPassword, pop3Server);
                 client.Port = nPort;
-                client.Ssl = false;
+                client.Ssl = isSSL;
                 client.ReceiveTimeout = 60000;
                 client.AuthenticateMode = Higuchi.Net.Pop3.Pop3AuthenticateMode.Pop;
 
@@ -106,6 +107,7 @@ namespace DORMERIX.TOT.Email.Form
 
                     }
                     client.Close();
+                    client = null;
 
 
                     for (int i = 0; i < listMail.Count; i++)
@@ -115,6 +117,8 @@ namespace DORMERIX.TOT.Email.Form
                         {
                             string str = message.Subject;
                             MaVB = str.Split(new char[] { '#' });
+                            if (MaVB.Length < 4)
+                                continue;
 
                             DORMERIX.GDTS24.Business.VanBanNhan temp = new DORMERIX.GDTS24.Business.VanBanNhan();
                             temp.TENVB = message.Subject.Replace("'", '"'.ToString());
@@ -188,6 +192,17 @@ namespace DORMERIX.TOT.Email.Form
             {
                 return -1;
             }
+            finally
+            {
+                try
+                {
+                    if (client != null)
+                        client.Close();
+                }
+                catch (Exception)
+                {
+                }
+            }
         }
 
         /// <summary>
@@ -201,6 +216,7 @@ namespace DORMERIX.TOT.Email.Form
         /// <returns></returns>
         private int SignDocuments(string pop3Server, int nPort, string fromAddress, string userPassword, bool isSSL)
         {
+            Higuchi.Net.Pop3.Pop3Client client = null;
             try
             {
                 DataRow[] dr_TrinhKy = dataSource.Select("CMD = 'UPDATE'");
@@ -233,6 +249,7 @@ namespace DORMERIX.TOT.Email.Form
                     }
                     DS_FullFileAttachKy.Add(temp_FullFileAttachKy);
                     DS_FileAttachKyName.Add(temp_FileAttachKyName);
+                    DS_FullFolderAttachKy.Add(new List<string>());
                 }
 
 
@@ -248,7 +265,7 @@ namespace DORMERIX.TOT.Email.Form
                 worker.ReportProgress(progress, DORMERIX.Properties.Resources.STRING_MAIL_GET_FILE_ATTACH);
                 progress += 1;
 
-                Higuchi.Net.Pop3.Pop3Client client = new Higuchi.Net.Pop3.Pop3Client(fromAddress, userPassword, pop3Server);
+                client = new Higuchi.Net.Pop3.Pop3Client(fromAddress, userPassword, pop3Server);
                 client.Port = nPort;
                 client.Ssl = isSSL;
                 client.ReceiveTimeout = 60000;
@@ -287,6 +304,7 @@ namespace DORMERIX.TOT.Email.Form
                         for (int i = 0; i < listMail.Count; i++)
                         {
                             Higuchi.Net.Pop3.Pop3Message mail = listMail[i];
+                            int k = DS_TrinhKyID.IndexOf(mail.MessageID);
                             listAllAttachment = mail.Contents;
                             int n = listAllAttachment.Count;
                             int s = 1;
@@ -300,9 +318,9 @@ namespace DORMERIX.TOT.Email.Form
                                     Higuchi.Net.Pop3.Pop3Content attachmentFile = listAllAttachment[j];
                                     if (attachmentFile.IsAttachment && !string.IsNullOrEmpty(attachmentFile.FileName))
                                     {
-                                        if (DS_FileAttachKyName[i].Contains(attachmentFile.FileName))
+                                        if (DS_FileAttachKyName[k].Contains(attachmentFile.FileName))
                                         {
-                                            string temp_nameFile1 = Resources.Strings.STRING_MAIL_FILE + s + Resources.Strings.STRING_OF + DS_FileAttachKyName[i].Count.ToString() + Resources.Strings.STRING_NAME_FILE + attachmentFile.FileName;
+                                            string temp_nameFile1 = Resources.Strings.STRING_MAIL_FILE + s + Resources.Strings.STRING_OF + DS_FileAttachKyName[k].Count.ToString() + Resources.Strings.STRING_NAME_FILE + attachmentFile.FileName;
                                             worker.ReportProgress(progress, temp_nameFile1);
 
                                             string folderDownloadAttach = basePath + "\\" + archiveFolder;
@@ -357,7 +375,7 @@ namespace DORMERIX.TOT.Email.Form
                                     }
                                 }
 
-                                DS_FullFolderAttachKy.Add(listfullFolderAttachKy);
+                                DS_FullFolderAttachKy[k] = listfullFolderAttachKy;
                             }
 
 
@@ -416,6 +434,17 @@ namespace DORMERIX.TOT.Email.Form
             catch (Exception ex)
             {
                 return -1;
+            }
+            finally
+            {
+                try
+                {
+                    if (client != null)
+                        client.Close();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
