@@ -225,6 +225,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
                         DenNam = StringLookup.StringLookup.GetString(19450)
                     };
                     frm.ShowDialog(this);
+                    frm.Dispose();
                     break;
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -1169,6 +1170,7 @@ namespace DORMERIX.TOT.STTNThue.TienThue
             frmSoLieuDauKy f = new frmSoLieuDauKy();
             f.MaSoThueDVi = ttnguoinopthue.MaSoThueDVi;
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void GuiDuLieu(object sender, EventArgs e)
