@@ -17,7 +17,7 @@ namespace DORMERIX.VideoHDan
             hdsDung = new HDSDung();
             hdsDung.Location = new Point(12, 12);
             hdsDung.Size = new Size(260, 30);
-            hdsDung.Videos = Video.Init().Select(v => new ImageComboBoxItem(v.Name, v.ID, v.Use ? 0 : -1)).ToArray();
+            hdsDung.Videos = (Video.Init() ?? new Video[0]).Select(v => new ImageComboBoxItem(v.Name, v.ID, v.Use ? 0 : -1)).ToArray();
             Controls.Add(hdsDung);
             ClientSize = new Size(284, 62);
             Text = "Video HDan";
