@@ -5,7 +5,7 @@ namespace AttributeOrdering2
 {
 	/// <summary>
 	/// Orders a default namespace declaration before all others, then by local name using
-	/// culture-sensitive comparison.
+	/// ordinal (code-point) comparison.
 	/// </summary>
 	internal class AttributeComparer : IComparer<XmlAttribute>
 	{
@@ -19,7 +19,7 @@ namespace AttributeOrdering2
 				if (y.Name == "xmlns") return 1;
 			}
 
-			return string.Compare(x.LocalName, y.LocalName);
+			return string.CompareOrdinal(x.LocalName, y.LocalName);
 		}
 	}
 }
