@@ -1,12 +1,16 @@
 using System.Globalization;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DORMERIX.TO.BaseMethod;
+using Microsoft.Win32;
 using Xunit;
 using Common = DORMERIX.SOLNEVAN.Commons.Common;
 using Param = DORMERIX.SOLNEVAN.Commons.Param;
+using Registries = DORMERIX.SOLNEVAN.Commons.Registries;
+using SplashForm = DORMERIX.SOLNEVAN.Commons.SplashForm;
 
 namespace Tests.P075_DORMERIXSOLNEVANCommons
 {
@@ -62,6 +66,42 @@ namespace Tests.P075_DORMERIXSOLNEVANCommons
         {
             Assert.True(Common.IsValidEmail("ke.toan@congty.vn"));
             Assert.False(Common.IsValidEmail("Gửi cho KE@CONGTY.VN nhé"));
+        }
+
+        [Fact]
+        public void RegistriesMadeForAUserKeepItsValuesAndDeletingForAnAbsentUserMakesNoKey()
+        {
+            var reg = new Registries("Tests075") { BaseRegistryKey = Registry.CurrentUser };
+            var absent = new Registries("Tests075Absent") { BaseRegistryKey = Registry.CurrentUser };
+            try
+            {
+                Assert.True(reg.Write("MaKho", "K01"));
+                Assert.Equal("K01", reg.Read("MaKho"));
+
+                Assert.True(absent.DeleteKey("MaKho"));
+                Assert.Null(Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Tests075Absent"));
+            }
+            finally
+            {
+                Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\Tests075", false);
+                Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\Tests075Absent", false);
+            }
+        }
+
+        [Fact]
+        public void ASplashClosedRightAfterItIsShownCloses()
+        {
+            SplashForm.ShowSplashScreen();
+            SplashForm.CloseSplashScreen();
+
+            FieldInfo field = typeof(SplashForm).GetField("splashForm", BindingFlags.NonPublic | BindingFlags.Static);
+            Form splash = null;
+            for (int i = 0; i < 50 && (splash == null || !splash.IsDisposed); i++)
+            {
+                Thread.Sleep(100);
+                splash = (Form)field.GetValue(null);
+            }
+            Assert.True(splash != null && splash.IsDisposed);
         }
     }
 }
