@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.IO;
 using DORMERIX.SOLNEVAN.DataProvider;
@@ -58,6 +59,40 @@ namespace Tests.P076_DORMERIXSOLNEVANDataProvider
             Assert.Single(dt.Rows);
             Assert.Equal("bảy", dt.Rows[0]["name"]);
             File.Delete(path);
+        }
+
+        [Fact]
+        public void ImportRunsInsertsThatEndWithTheirSemicolon()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllLines(path, new[]
+            {
+                "DROP TABLE IF EXISTS t076_semi;",
+                "CREATE TABLE t076_semi (",
+                "id int,",
+                "name varchar(20)",
+                ")",
+                ";",
+                "INSERT INTO t076_semi (id, name) VALUES (1, 'một');",
+                "INSERT INTO t076_semi (id, name) VALUES",
+                "(2, 'hai'),",
+                "(3, 'ba');",
+            });
+
+            Assert.True(Connection.Import(path));
+
+            DataTable dt = Excution.Select_Where("SELECT name FROM t076_semi ORDER BY id");
+            Assert.Equal(3, dt.Rows.Count);
+            Assert.Equal("ba", dt.Rows[2]["name"]);
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void CheckDatabaseTellsOfRejectedCredentials()
+        {
+            Connection.CheckDatabase();
+            Connection.strPassword = "wrong";
+            Assert.ThrowsAny<Exception>(() => Connection.CheckDatabase());
         }
 
         [Fact]
