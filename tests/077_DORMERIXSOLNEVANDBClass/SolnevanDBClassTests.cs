@@ -110,6 +110,82 @@ namespace Tests.P077_DORMERIXSOLNEVANDBClass
             Assert.Equal("Kinh doanh", clsDm_phongban.GetByGuidTO("P2").TenPhongBan);
         }
 
+        /// <summary>Makes a table with a column for each property of the row class the table class writes.</summary>
+        private static void CreateTableOf<T>(string table)
+        {
+            var cols = new System.Collections.Generic.List<string>();
+            foreach (var p in typeof(T).GetProperties())
+            {
+                var t = System.Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                string type = t == typeof(string) ? "varchar(100)" : t == typeof(int) ? "int" : t == typeof(System.DateTime) ? "datetime" : "double";
+                cols.Add(p.Name + " " + type);
+            }
+            DBFunctions.ExecuteNoneQuery("DROP TABLE IF EXISTS " + table);
+            DBFunctions.ExecuteNoneQuery("CREATE TABLE " + table + " (" + string.Join(", ", cols) + ")");
+        }
+
+        [Fact]
+        public void NewInvoiceLinksAreStoredAndKeepTheCallersId()
+        {
+            CreateTableOf<kt_hdbanra_lienket>("kt_hdbanra_lienket");
+            CreateTableOf<kt_hdmvao_lienket>("kt_hdmvao_lienket");
+
+            var sale = new kt_hdbanra_lienket { idlinked = "HD1", typelinked = "PX" };
+            string saleId = clsKt_hdbanra_lienket.InsertorUpdate(sale);
+            Assert.False(string.IsNullOrEmpty(saleId));
+            Assert.Equal("HD1", clsKt_hdbanra_lienket.GetByGuid(saleId).idlinked);
+            Assert.Equal("L2", clsKt_hdbanra_lienket.Insert(new kt_hdbanra_lienket { id = "L2", typelinked = "PX" }));
+            Assert.Equal("PX", clsKt_hdbanra_lienket.GetByGuid("L2").typelinked);
+
+            var buy = new kt_hdmvao_lienket { idlinked = "HD2", typelinked = "PN" };
+            string buyId = clsKt_hdmvao_lienket.InsertorUpdate(buy);
+            Assert.False(string.IsNullOrEmpty(buyId));
+            Assert.Equal("HD2", clsKt_hdmvao_lienket.GetByGuid(buyId).idlinked);
+            Assert.Equal("L3", clsKt_hdmvao_lienket.Insert(new kt_hdmvao_lienket { id = "L3", typelinked = "PN" }));
+        }
+
+        [Fact]
+        public void PriceChangeIsFoundByTheKeyInsertReturned()
+        {
+            CreateTableOf<hh_biendonggia>("hh_biendonggia");
+            string id = clsHh_biendonggia.Insert(new hh_biendonggia { MA = "HH01", DGBANLE = 15000 });
+
+            Assert.Equal("HH01", clsHh_biendonggia.GetByGuid(id).MA);
+            Assert.Equal(15000.0, clsHh_biendonggia.GetById(id).DGBANLE);
+        }
+
+        [Fact]
+        public void SalesOrderKeepsItsDebtFlagWhenLoadedEditedAndSaved()
+        {
+            CreateTableOf<hh_dathangban>("hh_dathangban");
+            BaseParam.ActiveID = "CTY-A";
+            BaseParam.GuidKhoUser = "K1";
+            string id = clsHh_dathangban.Insert(new hh_dathangban { SOCT = 1, CONGNO = 1 });
+
+            var order = clsHh_dathangban.GetByGuid(id);
+            order.GHICHU = "giao sau";
+            Assert.Equal(id, clsHh_dathangban.InsertorUpdate(order));
+            Assert.Equal(1, clsHh_dathangban.GetById(id).CONGNO);
+        }
+
+        [Fact]
+        public void NonAdminUserListsThePurchaseOrdersOfTheirPermittedWarehouse()
+        {
+            CreateTableOf<hh_dathangmua>("hh_dathangmua");
+            DBFunctions.ExecuteNoneQuery("DROP TABLE IF EXISTS exportpq_user_danhmucdarow");
+            DBFunctions.ExecuteNoneQuery("CREATE TABLE exportpq_user_danhmucdarow (GuidMaster_XacDinhPQ varchar(40), GuidDAOFKeyTable varchar(40))");
+            DBFunctions.ExecuteNoneQuery("INSERT INTO exportpq_user_danhmucdarow VALUES ('CTY-A', 'K1')");
+            BaseParam.ActiveID = "CTY-A";
+            clsHh_dathangmua.Insert(new hh_dathangmua { SOCT = 7, GUID_KHO = "K1", TENKHACHHANG = "NCC 1" });
+            clsHh_dathangmua.Insert(new hh_dathangmua { SOCT = 8, GUID_KHO = "K2", TENKHACHHANG = "NCC 2" });
+            BaseParam.GuidKhoUser = "K1";
+            BaseParam.taiKhoanAdmin = false;
+
+            var order = Assert.Single(clsHh_dathangmua.GetAllPQ());
+            Assert.Equal(7, order.SOCT);
+            Assert.Equal("NCC 1", order.TENKHACHHANG);
+        }
+
         public class Source { public string Ma { get; set; } public string Ten { get; set; } public int? SoLuong { get; set; } }
         public class Target { public string MA { get; set; } public int Ten { get; set; } public int? SOLUONG { get; set; } }
 
