@@ -52,6 +52,18 @@ namespace Tests.P078_DORMERIXSOLNEVANDBConnect
         }
 
         [Fact]
+        public void UpdateFindsAKeyHoldingACommaAndReportsAFailedStatement()
+        {
+            Assert.True(DBFunctions.Insert(new TinhTrang { ma = "B,1", ten = "Bàn cũ" }, DBFunctions.TableName.dm_tinhtrangbanan));
+
+            Assert.True(DBFunctions.Update(new TinhTrang { ma = "B,1", ten = "Bàn mới" }, DBFunctions.TableName.dm_tinhtrangbanan, new[] { "ma" }));
+            Assert.Equal("Bàn mới", DBFunctions.SelectData("SELECT ten FROM dm_tinhtrangbanan WHERE ma = 'B,1'").Rows[0]["ten"]);
+
+            DBFunctions.ExecuteNoneQuery("DROP TABLE dm_tinhtrangbanan");
+            Assert.False(DBFunctions.Update(new TinhTrang { ma = "B,1", ten = "Bàn" }, DBFunctions.TableName.dm_tinhtrangbanan, new[] { "ma" }));
+        }
+
+        [Fact]
         public void ExcuteSqlReadsTheCol1ValueOfTheLastRow()
         {
             DBFunctions.ExecuteNoneQuery("INSERT INTO dm_tinhtrangbanan (ma, gia) VALUES ('1', 1), ('9', 2)");
