@@ -74,6 +74,17 @@ namespace Tests.P079_DORMERIX
         }
 
         [Fact]
+        public void Package_KeepsCharactersBeyondTheBasicPlane()
+        {
+            string file = Path.Combine(dir, "pkg.dat");
+            HopDongXML package = Package("UserTwo", true);
+            package.ChiTiet[0].TENHOPDONG = "Dịch vụ 😀 𠀀";
+            Assert.True(package.ZipToFile(file));
+
+            Assert.Equal("Dịch vụ 😀 𠀀", HopDongXML.Init(file).ChiTiet.Single().TENHOPDONG);
+        }
+
+        [Fact]
         public void OpenFile_ExtractsTheContractsAndStoresThemFromTheCustomersSide()
         {
             string file = Path.Combine(dir, "pkg.dat");
