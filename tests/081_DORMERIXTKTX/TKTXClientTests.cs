@@ -26,6 +26,15 @@ namespace Tests.P081_DORMERIXTKTX
         }
 
         [Fact]
+        public void DisconnectWithNoChannelLeftClearsTheConnection()
+        {
+            var connection = new ServerUtilities { Connected = true };
+
+            Assert.True(connection.Disconnect());
+            Assert.False(connection.Connected);
+        }
+
+        [Fact]
         public void DatesAreReadDayFirst()
         {
             Assert.Equal(new DateTime(2020, 12, 25, 8, 30, 0), UtilCommon.ConvertDatetime("25/12/2020 08:30:00"));
