@@ -1,6 +1,8 @@
 using DORMERIX.MySQLLib;
 using DORMERIX.TO.BaseMethod;
+using System.Linq;
 using DORMERIX.TO.HDDB;
+using DORMERIX.TO.HDDB.XmlClass.BangKe;
 using Xunit;
 
 namespace Tests.P082_DORMERIXTOHDDB
@@ -16,8 +18,8 @@ namespace Tests.P082_DORMERIXTOHDDB
             BaseParam.ActiveID = "CTY-A";
 
             Assert.Equal("2024000008", new tt68_nghiepvu().GetMaxSOTOKHAI("2024"));
-            // A year without declarations: MAX gives NULL, counted as 0.
-            Assert.Equal("1", new tt68_nghiepvu().GetMaxSOTOKHAI("2025"));
+            // A year without declarations starts the year's numbering.
+            Assert.Equal("2025000001", new tt68_nghiepvu().GetMaxSOTOKHAI("2025"));
         }
 
         [Fact]
@@ -30,6 +32,34 @@ namespace Tests.P082_DORMERIXTOHDDB
 
             Assert.Equal(4, new hoadon().GetSoBangKeHoaDon("01GTKT", "AA/24E", "", "", ""));
             Assert.Equal(1, new hoadon().GetSoBangKeHoaDon("02GTTT", "", "", "", ""));
+        }
+
+        [Fact]
+        public void InvoiceListTakesOnlyTheActiveCompanysInvoicesOfTheChosenPeriod()
+        {
+            InvoiceDatabase.Prepare();
+            var db = new MySQLUtilities();
+            db.ExecuteNonQuery("INSERT INTO vm_INVOICE_noPrint VALUES ('CTY-A','1','20231220'),('CTY-A','2','20240115'),('CTY-A','3','20240520'),('CTY-A','4','20240815'),('CTY-B','5','20240516')");
+            BaseParam.ActiveID = "CTY-A";
+
+            Assert.Equal(new[] { "3" }, BangKeHDDT.GetHDons("0", "2", "2024").Select(o => o.SHDon));
+            Assert.Equal(new[] { "4" }, BangKeHDDT.GetHDons("8", "0", "2024").Select(o => o.SHDon));
+            // Month -1 with quarter -1: the whole year.
+            Assert.Equal(new[] { "2", "3", "4" }, BangKeHDDT.GetHDons("-1", "-1", "2024").Select(o => o.SHDon).OrderBy(o => o));
+        }
+
+        [Fact]
+        public void CompanySettingsLoadEachFlagFromItsOwnColumn()
+        {
+            InvoiceDatabase.Prepare();
+            var db = new MySQLUtilities();
+            db.ExecuteNonQuery("INSERT INTO tbl_ht_cauhinh (ID, GUID_CONGTY, TAOHDONTUDONG, KYSOTUDONG, MOHINHXHD) VALUES ('1','CTY-A','1','0','2')");
+            BaseParam.ActiveID = "CTY-A";
+
+            var settings = new tbl_ht_cauhinh().GetInfo_VALRINOR();
+            Assert.Equal("1", settings.TAOHDONTUDONG);
+            Assert.Equal("0", settings.KYSOTUDONG);
+            Assert.Equal("2", settings.MOHINHXHD);
         }
 
         [Fact]
