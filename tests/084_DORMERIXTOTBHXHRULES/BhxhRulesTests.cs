@@ -34,4 +34,25 @@ public class BhxhRulesTests
         Assert.Equal(new DateTime(2024, 2, 20), rules.ThoiHanNopHSHT("7902000055", "DORMERIX_THE_KCB_DTRI"));
         Assert.Equal(1, RulesOn(2024, 1, 10).ThangNopHSHT("7902000055", "DORMERIX_THE_KCB_DTRI"));
     }
+
+    [Fact]
+    public void AgencyCodesMatchTheirLongerPrefixes()
+    {
+        Rules rules = new Rules();
+        Assert.False(rules.HienThiTheoCQBHHN("HNLE001"));
+        Assert.True(rules.HienThiTheoCQBHHN("7902000055"));
+        Assert.Equal(6, rules.GetPaymentLimitDay("HNTETTRN01", "2", "2024"));
+        Assert.Equal(20, rules.GetPaymentLimitDay("HNLE001", "2", "2024"));
+        Assert.Equal(29, rules.GetPaymentLimitDay("7902000055", "2", "2024"));
+        Assert.True(rules.BatBuocQDinhGiam("HNLE001"));
+        Assert.False(rules.BatBuocQDinhGiam("7902000055"));
+    }
+
+    [Fact]
+    public void AnUnknownAgencyGivesNoDeadlineRatherThanNow()
+    {
+        Rules rules = RulesOn(2024, 1, 25);
+        Assert.Equal(DateTime.MinValue, rules.ThoiHanNopHSHT("1111111111", "DORMERIX_THE_KCB_DTRI"));
+        Assert.Equal(DateTime.MinValue, rules.ThoiHanNopHSHT("1111111111", "DORMERIX_THE_KCB_DTRI", false));
+    }
 }
