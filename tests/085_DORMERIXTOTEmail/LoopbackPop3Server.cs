@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 
 namespace Tests.P085_DORMERIXTOTEmail
@@ -17,6 +18,7 @@ namespace Tests.P085_DORMERIXTOTEmail
         private readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
         private readonly List<string> _messages;
         private readonly Task _session;
+        private readonly ManualResetEventSlim _quit = new ManualResetEventSlim();
 
         public LoopbackPop3Server(params string[] messages)
         {
@@ -28,6 +30,12 @@ namespace Tests.P085_DORMERIXTOTEmail
         public int Port
         {
             get { return ((IPEndPoint)_listener.LocalEndpoint).Port; }
+        }
+
+        /// <summary>Whether the client ends its session with QUIT within the given time.</summary>
+        public bool QuitWithin(int milliseconds)
+        {
+            return _quit.Wait(milliseconds);
         }
 
         private void Serve()
@@ -70,6 +78,7 @@ namespace Tests.P085_DORMERIXTOTEmail
                     else if (verb == "QUIT")
                     {
                         writer.WriteLine("+OK bye");
+                        _quit.Set();
                         break;
                     }
                     else

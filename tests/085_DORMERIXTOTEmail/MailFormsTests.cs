@@ -46,9 +46,10 @@ namespace Tests.P085_DORMERIXTOTEmail
                 Assert.Equal(1, CallPrivate(form, "SendMail"));
                 Assert.Contains("Noi dung tra loi", server.Message);
             }
-            DataTable sent = ReportHelper.ExecuteQueryTable("select NGUOINHAN, TENVB from VanBanGui where MALVB = '" + code + "'");
+            DataTable sent = ReportHelper.ExecuteQueryTable("select NGUOINHAN, TENVB, TTEMAIL from VanBanGui where MALVB = '" + code + "'");
             Assert.Equal("cqt@example.com", sent.Rows[0]["NGUOINHAN"]);
             Assert.EndsWith("Bao cao thang", sent.Rows[0]["TENVB"].ToString());
+            Assert.Equal("Gửi thư thành công", sent.Rows[0]["TTEMAIL"]);
         }
 
         [Fact]
@@ -73,6 +74,39 @@ namespace Tests.P085_DORMERIXTOTEmail
             Assert.Equal(1, stored.Rows.Count);
             Assert.Equal("HD01", stored.Rows[0]["MALVB"]);
             Assert.Equal(0, ReportHelper.ExecuteQueryTable("select * from VanBanNhan where IDEMAIL = 'other" + id + "'").Rows.Count);
+        }
+
+        private static string Mail(string subject, string id)
+        {
+            return "From: cqt@example.com\r\nTo: dn@example.com\r\nSubject: " + subject + "\r\nMessage-ID: <" + id + ">\r\n"
+                + "Date: Mon, 01 Jan 2024 10:00:00 +0700\r\nContent-Type: text/plain\r\n\r\nThong bao\r\n";
+        }
+
+        [Fact]
+        public void CheckMail_AMailWithoutDocumentTypeDoesNotStopTheImport()
+        {
+            // The newest mail (the last one) is read first; its subject has no document type part.
+            string id = Guid.NewGuid().ToString("N") + "@x";
+            using (frmMain form = new frmMain())
+            {
+                form.TaxOfficeCode = "T1";
+                form.IDAccount = "5";
+                form.MaSoThue = "M";
+                using (LoopbackPop3Server server = new LoopbackPop3Server(Mail("T1@5@M@#a#b#HD01", id), Mail("T1@5@M@#a", "short" + id)))
+                    Assert.Equal(1, CallPrivate(form, "CheckMail", "127.0.0.1", server.Port, "user", "pass", false));
+            }
+            // The other form's account key joins the values with the hidden separator, whose stand-in gives its number.
+            string id2 = Guid.NewGuid().ToString("N") + "@x";
+            using (frmMainKHGD form = new frmMainKHGD())
+            {
+                form.TaxOfficeCode = "T1";
+                form.IDAccount = "5";
+                form.MaSoThue = "M";
+                using (LoopbackPop3Server server = new LoopbackPop3Server(Mail("T1206452064M2064#a#b#HD02", id2), Mail("T1206452064M2064#a", "short" + id2)))
+                    Assert.Equal(1, CallPrivate(form, "CheckMailbox", "127.0.0.1", server.Port, "user", "pass", false));
+            }
+            Assert.Equal("HD01", ReportHelper.ExecuteQueryTable("select MALVB from VanBanNhan where IDEMAIL = '" + id + "'").Rows[0]["MALVB"]);
+            Assert.Equal("HD02", ReportHelper.ExecuteQueryTable("select MALVB from VanBanNhan where IDEMAIL = '" + id2 + "'").Rows[0]["MALVB"]);
         }
     }
 }
