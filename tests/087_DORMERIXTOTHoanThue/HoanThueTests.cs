@@ -1,6 +1,10 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Text.RegularExpressions;
+using System.Xml.Serialization;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.SendTvan;
 using DORMERIX.TOT.HoanThue;
+using DORMERIX.TOT.HoanThue.Export;
 using DORMERIX.TOT.HoanThue.Forms;
 using DORMERIX.TOT.HoanThue.Viewer;
 using Xunit;
@@ -69,6 +73,36 @@ namespace Tests.P087_DORMERIXTOTHoanThue
             request.CheckValidSource(request, ref errors, "01/04/2024");
 
             Assert.Empty(line.RedErrors);
+        }
+
+        [Fact]
+        public void EachRefundLineIsCheckedAgainstItsOwnTax()
+        {
+            var request = new DORMERIX_01DNHTView();
+            var first = new DORMERIX_01DNHT_TTKTView { SoThueGTGTChuaKT = 500000000, SoTienDeNghiHoan = 400000000 };
+            var second = new DORMERIX_01DNHT_TTKTView { SoThueGTGTChuaKT = 200000000, SoTienDeNghiHoan = 100000000 };
+            var over = new DORMERIX_01DNHT_TTKTView { SoThueGTGTChuaKT = 50000000, SoTienDeNghiHoan = 60000000 };
+            request.KhoanThu = new List<DORMERIX_01DNHT_TTKTView> { first, second, over };
+            var errors = new Dictionary<string, string>();
+
+            request.CheckValidSource(request, ref errors, "01/04/2024");
+
+            Assert.Empty(first.RedErrors);
+            Assert.Empty(second.RedErrors);
+            Assert.NotEmpty(over.RedErrors);
+        }
+
+        [Fact]
+        public void AnOffsetRowWritesItsTenthColumnAsCt10()
+        {
+            var offsets = new XML_01_DNHT.TSBuTruChoKhoanPNop
+            {
+                CTietBuTru = new List<XML_01_DNHT.TSCTietBuTru> { new XML_01_DNHT.TSCTietBuTru { ct9 = "a", ct20 = "b", ct11 = 5 } }
+            };
+            var xml = new StringWriter();
+            new XmlSerializer(typeof(XML_01_DNHT.TSBuTruChoKhoanPNop)).Serialize(xml, offsets);
+
+            Assert.Contains("<ct9>a</ct9><ct10>b</ct10><ct11>5</ct11>", Regex.Replace(xml.ToString(), @">\s+<", "><"));
         }
     }
 }

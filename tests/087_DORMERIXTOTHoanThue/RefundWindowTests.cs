@@ -80,6 +80,20 @@ namespace Tests.P087_DORMERIXTOTHoanThue
         }
 
         [Fact]
+        public void ARequestWithoutARefundTypeFailsValidation()
+        {
+            using (var form = new frmMain())
+            {
+                form.Show();
+                usHoanThueV2 panel = Field<usHoanThueV2>(form, "ucHoanThutV2");
+
+                panel.cbLoaiHoanThue.EditValue = null;
+
+                Assert.False(panel.CheckValidAll());
+            }
+        }
+
+        [Fact]
         public void AddingARoundOnTheOpenedTreeKeepsTheWindowOpen()
         {
             using (var form = new frmMain())
