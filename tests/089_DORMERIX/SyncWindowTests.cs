@@ -147,4 +147,15 @@ namespace Tests.P089_DORMERIX
             });
         }
     }
+
+    public class PhanQuyenTests
+    {
+        [Fact]
+        public void NoStoredRulesGiveAnEmptyRightsList()
+        {
+            var rights = new DORMERIX.TOT.SynciData.IDATA().GetDataPhanQuyen("", "NoSuchApp", "frmMain");
+            Assert.NotNull(rights);
+            Assert.Empty(rights);
+        }
+    }
 }
