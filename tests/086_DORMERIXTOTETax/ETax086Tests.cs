@@ -74,36 +74,13 @@ namespace Tests.P086_DORMERIXTOTETax
             Assert.Equal("1", row.Rows[0]["loaibangke"]);
             Assert.Equal("842", row.Rows[0]["maphuluc"]);
             Assert.Equal("<xml/>", row.Rows[0]["NoiDungFile"]);
-        }
 
-        [Fact]
-        public void OnSaveETax_StoresATenDigitTaxCodeWithoutAStrayUnderscore()
-        {
-            var db = new MySQLUtilities();
-            db.ExecuteNonQuery("DROP TABLE IF EXISTS t086_tokhaietax");
-            Assert.Equal(0, db.ExecuteNonQuery(Schema().Replace("`3160`", "t086_tokhaietax")));
-            var etax = new ETaxUtils();
-            object bus = typeof(ETaxUtils).GetField("toKhaiETaxBus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(etax);
-            typeof(IDDataClass).GetField("TableName", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(bus, "t086_tokhaietax");
-            string tid = Guid.NewGuid().ToString("N");
-            var tk = new ToKhaiThue
-            {
-                TenDangNhap = "0101234567-ql",
-                KYTINHTHUE = "03/2024",
-                TNgayTrinhKy = "05/04/2024",
-                coQuanThueQLy = "10105",
-                tenToKhai = "Tờ khai GTGT",
-                lanNop = 1,
-                fileDuongDan = "tk.xml",
-                loaiBangKe = 1,
-                maTvan = "842",
-                loaiKyThue = "T",
-            };
-
-            Assert.True(etax.OnSaveETax(tid, "0101234567_", tk, "<xml/>"));
-
-            DataTable row = db.OnLoadDataTable("SELECT * FROM t086_tokhaietax WHERE magiaodich = '" + tid + "'");
-            Assert.Equal("0101234567", row.Rows[0]["masothue"]);
+            // A ten-digit code typed with the mask's trailing underscore is stored without it.
+            var etax2 = new ETaxUtils();
+            typeof(IDDataClass).GetField("TableName", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(typeof(ETaxUtils).GetField("toKhaiETaxBus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(etax2), "t086_tokhaietax");
+            string tid2 = Guid.NewGuid().ToString("N");
+            Assert.True(etax2.OnSaveETax(tid2, "0101234567_", tk, "<xml/>"));
+            Assert.Equal("0101234567", db.OnLoadDataTable("SELECT masothue FROM t086_tokhaietax WHERE magiaodich = '" + tid2 + "'").Rows[0][0]);
         }
     }
 }
