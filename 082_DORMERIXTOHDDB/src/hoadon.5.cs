@@ -29,7 +29,7 @@ namespace DORMERIX.TO.HDDB
                 {
                     // Single quotes are doubled so that a user name containing an apostrophe stays
                     // inside the literal.
-                    sWhere += "AND USERKY = '" + (BaseParam.UserName ?? "").Replace("'", "''") + "' ";
+                    sWhere += "AND USERKY = '" + (BaseParam.UserName ?? "").Replace("\\", "\\\\").Replace("'", "''") + "' ";
                 }
 
                 // The date range is skipped only when the signing state is "Đã ký" and a form is chosen. That branch
@@ -58,13 +58,13 @@ namespace DORMERIX.TO.HDDB
                     sWhere += "AND HTTHDON = " + SoSql(sLoaiHD) + " ";
 
                 if (sHinhThucHD != null && sHinhThucHD != "")
-                    sWhere += "AND HINHTHUCHD = '" + sHinhThucHD.Replace("'", "''") + "' ";
+                    sWhere += "AND HINHTHUCHD = '" + sHinhThucHD.Replace("\\", "\\\\").Replace("'", "''") + "' ";
 
                 if (sMaCaiDat != null && sMaCaiDat != "")
                     sWhere += "AND HDCODE = " + SoSql(sMaCaiDat) + " ";
 
                 if (sID != null && sID != "")
-                    sWhere += "AND ID = '" + sID.Replace("'", "''") + "' ";
+                    sWhere += "AND ID = '" + sID.Replace("\\", "\\\\").Replace("'", "''") + "' ";
 
                 if (!string.IsNullOrEmpty(sTinhTrangKy) && string.IsNullOrEmpty(sHinhThucHD))//neu khong chon hinh thuc hd (tat ca)
                 {
@@ -213,7 +213,7 @@ namespace DORMERIX.TO.HDDB
                 // on "hoaDonCoMa". A null sHinhThucHD does not match.
                 if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && "hoaDonCoMa".Equals(sHinhThucHD))
                 {
-                    sWhere += "AND USERKY = '" + (BaseParam.UserName ?? "").Replace("'", "''") + "' ";
+                    sWhere += "AND USERKY = '" + (BaseParam.UserName ?? "").Replace("\\", "\\\\").Replace("'", "''") + "' ";
                 }
 
                 // Unlike the search above, the date range applies for every signing state. The "Đã
@@ -236,13 +236,13 @@ namespace DORMERIX.TO.HDDB
                     sWhere += "AND HTTHDON = " + SoSql(sLoaiHD) + " ";
 
                 if (sHinhThucHD != null && sHinhThucHD != "")
-                    sWhere += "AND HINHTHUCHD = '" + sHinhThucHD.Replace("'", "''") + "' ";
+                    sWhere += "AND HINHTHUCHD = '" + sHinhThucHD.Replace("\\", "\\\\").Replace("'", "''") + "' ";
 
                 if (sMaCaiDat != null && sMaCaiDat != "")
                     sWhere += "AND HDCODE = " + SoSql(sMaCaiDat) + " ";
 
                 if (sID != null && sID != "")
-                    sWhere += "AND ID = '" + sID.Replace("'", "''") + "' ";
+                    sWhere += "AND ID = '" + sID.Replace("\\", "\\\\").Replace("'", "''") + "' ";
 
                 if (!string.IsNullOrEmpty(sTinhTrangKy) && string.IsNullOrEmpty(sHinhThucHD))//neu khong chon hinh thuc hd (tat ca)
                 {

@@ -455,7 +455,7 @@ namespace DORMERIX.TO.HDDB.LichSuGiaoDich
 
         private static string QuoteLiteral(string value)
         {
-            return value == null ? null : value.Replace("'", "''");
+            return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "''");
         }
     }
 
