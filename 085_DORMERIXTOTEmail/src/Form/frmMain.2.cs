@@ -156,7 +156,7 @@ namespace DORMERIX.TOT.Email.Form
                             temp.KY = DORMERIX.Global.Helper.CheckNull;
                             temp.TTKYSO = DORMERIX.Global.Helper.CheckNull;
                             temp.PHANHOI = DORMERIX.Global.Helper.CheckNull;
-                            if (!temp.Check_Exist_Condition(" IDEMAIL = '" + (message.MessageID ?? string.Empty).Replace("'", "''") + "'"))
+                            if (!temp.Check_Exist_Condition(" IDEMAIL = '" + (message.MessageID ?? string.Empty).Replace("\\", "\\\\").Replace("'", "''") + "'"))
                             {
                                 if (temp.Insert())
                                 {

@@ -371,14 +371,14 @@ namespace DORMERIX.TOT.Email.Form
                 {
                     // For type "T_T" every file type under this account matches, because the LIKE
                     // pattern ends in '%' after the account key.
-                    sSQL = " AND (LOAITEPTIN = N'" + sCOL + "' OR LOAITEPTIN LIKE N'" + BuildAccountKey().Replace("'", "''") + "%') ";
+                    sSQL = " AND (LOAITEPTIN = N'" + sCOL + "' OR LOAITEPTIN LIKE N'" + BuildAccountKey().Replace("\\", "\\\\").Replace("'", "''") + "%') ";
                 }
                 else
                 {
                     // For other types the LIKE has no wildcard, so it behaves as an exact match on
                     // account key plus type. If the key is "A@B@C@" and the type is "X", only
                     // LOAITEPTIN "A@B@C@X" matches, besides the group caption.
-                    sSQL = " AND (LOAITEPTIN = N'" + sCOL + "' OR LOAITEPTIN LIKE N'" + BuildAccountKey().Replace("'", "''") + (sLOAIVB ?? string.Empty).Replace("'", "''") + "') ";
+                    sSQL = " AND (LOAITEPTIN = N'" + sCOL + "' OR LOAITEPTIN LIKE N'" + BuildAccountKey().Replace("\\", "\\\\").Replace("'", "''") + (sLOAIVB ?? string.Empty).Replace("\\", "\\\\").Replace("'", "''") + "') ";
                 }
 
                 // Here sCOL is the group caption, not a column name. The CASE expressions compare

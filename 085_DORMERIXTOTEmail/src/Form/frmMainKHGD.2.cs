@@ -18,7 +18,7 @@ namespace DORMERIX.TOT.Email.Form
     {
         private static string EscapeSqlText(string value)
         {
-            return value == null ? null : value.Replace("'", "''");
+            return value == null ? null : value.Replace("\\", "\\\\").Replace("'", "''");
         }
 
         private static bool IsInsideFolder(string folder, string path)

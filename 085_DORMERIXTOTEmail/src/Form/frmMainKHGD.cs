@@ -257,7 +257,7 @@ namespace DORMERIX.TOT.Email.Form
                 string tableName = tableNames[sGUINHAN].ToString();
                 // Single quotes are doubled because the key is pasted into the filter text rather
                 // than passed as a parameter. For example, O'Neil becomes O''Neil.
-                string accountKey = BuildAccountKey().Replace("'", "''");
+                string accountKey = BuildAccountKey().Replace("\\", "\\\\").Replace("'", "''");
                 string condition;
                 if (sLOAIVB == Helpers2.StringLookup.jsa1zUnCCo(3470))
                 {
@@ -269,7 +269,7 @@ namespace DORMERIX.TOT.Email.Form
                 {
                     condition = Helpers2.StringLookup.jsa1zUnCCo(3484) + tableName
                         + Helpers2.StringLookup.jsa1zUnCCo(3502) + accountKey
-                        + (sLOAIVB ?? string.Empty).Replace("'", "''")
+                        + (sLOAIVB ?? string.Empty).Replace("\\", "\\\\").Replace("'", "''")
                         + Helpers2.StringLookup.jsa1zUnCCo(3540);
                 }
 
