@@ -375,7 +375,7 @@ namespace DORMERIX.TOT.HoanThue
         public Hashtable iconsItem;
         private void OngrvReportFile_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
-            ReportFile item = grvReportFile.GetRow(e.ListSourceRowIndex) as ReportFile;
+            ReportFile item = grvReportFile.GetRow(grvReportFile.GetRowHandle(e.ListSourceRowIndex)) as ReportFile;
             if (item != null && e.Column.FieldName.Equals("SoThuTu"))
             {
                 // The displayed number is the row's index in the list plus one, not its position
