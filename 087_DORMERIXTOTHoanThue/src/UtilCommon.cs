@@ -146,6 +146,8 @@ namespace DORMERIX.TOT.HoanThue
 
         }
 
+        private static readonly System.Drawing.Font _fontBold = new System.Drawing.Font(new FontFamily("Tahoma"), 8, System.Drawing.FontStyle.Bold);
+        private static readonly System.Drawing.Font _fontRegular = new System.Drawing.Font(new FontFamily("Tahoma"), 8, System.Drawing.FontStyle.Regular);
         /// <summary>
         /// Dùng cho màu nền
         /// </summary>
@@ -173,16 +175,16 @@ namespace DORMERIX.TOT.HoanThue
                 // Any failure is only logged, and the cell keeps its default look.
                 if (Convert.ToInt32(dtr["Bold"]) == 1)
                 {
-                    e.Appearance.Font = new System.Drawing.Font(new FontFamily("Tahoma"), 8, System.Drawing.FontStyle.Bold);
+                    e.Appearance.Font = _fontBold;
                     e.Appearance.TextOptions.VAlignment = VertAlignment.Top;
                     e.Appearance.BackColor = TSColor.GridColorReadOnly;
                 }
                 else
                 {
                     if (strFielName.Equals("SO_TIEN_THUE"))
-                        e.Appearance.Font = new System.Drawing.Font(new FontFamily("Tahoma"), 8, System.Drawing.FontStyle.Bold);
+                        e.Appearance.Font = _fontBold;
                     else
-                        e.Appearance.Font = new System.Drawing.Font(new FontFamily("Tahoma"), 8, System.Drawing.FontStyle.Regular);
+                        e.Appearance.Font = _fontRegular;
                     e.Appearance.TextOptions.VAlignment = VertAlignment.Top;
                 }
                 // Rows marked IsColback=1 with Define=0 get the read-only background.
@@ -225,12 +227,12 @@ namespace DORMERIX.TOT.HoanThue
             {
                 if (e.Column.FieldName == "KHAU_TRU_DEN_NAY")
                 {
-                    e.Appearance.Font = new System.Drawing.Font(new FontFamily("Tahoma"), 8, System.Drawing.FontStyle.Regular);
+                    e.Appearance.Font = _fontRegular;
                     e.Appearance.TextOptions.VAlignment = VertAlignment.Top;
                 }
                 else
                 {
-                    e.Appearance.Font = new System.Drawing.Font(new FontFamily("Tahoma"), 8, System.Drawing.FontStyle.Bold);
+                    e.Appearance.Font = _fontBold;
                     e.Appearance.TextOptions.VAlignment = VertAlignment.Top;
                 }
             }
@@ -238,7 +240,7 @@ namespace DORMERIX.TOT.HoanThue
             {
                 if (e.Column.FieldName != "CHU_HOAN_THUE")
                 {
-                    e.Appearance.Font = new System.Drawing.Font(new FontFamily("Tahoma"), 8, System.Drawing.FontStyle.Regular);
+                    e.Appearance.Font = _fontRegular;
                     e.Appearance.TextOptions.VAlignment = VertAlignment.Top;
                 }
             }
@@ -907,8 +909,7 @@ namespace DORMERIX.TOT.HoanThue
                         _DenNgay = dtDn.ToString("dd/MM/yyyy");
                         break;
                     case "quy":
-                        // An unrecognised quarter label leaves dtTime at DateTime.MinValue, which
-                        // gives 01/01/0001 to 31/03/0001.
+                        // An unrecognised quarter label leaves both dates empty.
                         switch (_ThangQuyTinhThue.Trim())
                         {
                             case "Quý I":
@@ -923,6 +924,8 @@ namespace DORMERIX.TOT.HoanThue
                             case "Quý IV":
                                 dtTime = new DateTime(Convert.ToInt32(_NamTinhThue), 10, 1);
                                 break;
+                            default:
+                                return;
                         }
                         _TuNgay = dtTime.ToString("dd/MM/yyyy");
                         dtDn = dtTime.AddMonths(3);
