@@ -20,6 +20,15 @@ namespace Tests.P087_DORMERIXTOTHoanThue
         }
 
         [Fact]
+        public void AnUnknownQuarterGivesNoDates()
+        {
+            string from, to;
+            UtilCommon.fncGetTN_DN("quy", "01", "2024", out from, out to);
+            Assert.Equal("", from);
+            Assert.Equal("", to);
+        }
+
+        [Fact]
         public void ALookedUpRequestReadsItsPeriodFromItsCodes()
         {
             var row = new KetQuaTraCuu(new wThongtinhoso
