@@ -316,6 +316,8 @@ namespace EmailManager
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int SendEmsOrder()
         {
+            MailMessage msg = null;
+            SmtpClient smtpClient = null;
             try
             {
                 if (ToAddress2 == null || _body == null || _subject == null)
@@ -326,13 +328,13 @@ namespace EmailManager
                 // changed.
                 MailAddress _to = new MailAddress(ToAddress2);
                 MailAddress _from = new MailAddress(From);
-                MailMessage msg = new MailMessage(_from, _to);
+                msg = new MailMessage(_from, _to);
                 NetworkCredential login = new NetworkCredential(User, Pass);
                 msg.Subject = _subject;
                 msg.Body = _body;
                 // Body is sent as HTML, matching the HtmlPart used by Send.
                 msg.IsBodyHtml = true;
-                SmtpClient smtpClient = new SmtpClient();
+                smtpClient = new SmtpClient();
                 smtpClient.SendCompleted += new SendCompletedEventHandler(OnSendCompleted);
                 smtpClient.Host = this._host;
                 smtpClient.Port = this._port;
@@ -358,6 +360,11 @@ namespace EmailManager
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 return -3;
+            }
+            finally
+            {
+                if (msg != null) msg.Dispose();
+                if (smtpClient != null) smtpClient.Dispose();
             }
         }
 
