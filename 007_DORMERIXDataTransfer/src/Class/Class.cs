@@ -114,6 +114,7 @@ namespace DORMERIX.DataTransfer.Class
                         case 18456:
                             break;
                     }
+                    throw;
                 }
             }
 
