@@ -13,6 +13,9 @@ namespace DORMERIX.iData.Server.Class
         [DllImport("shell32.dll", CharSet = CharSet.Auto)]
         private static extern int ExtractIconEx(string lpszFile, int nIconIndex, IntPtr[] phiconLarge, IntPtr[] phiconSmall, int nIcons);
 
+        [DllImport("user32.dll")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
+
         public static Icon ExtractIconFromFile(string iconPath, bool isLarge)
         {
             try
@@ -24,8 +27,20 @@ namespace DORMERIX.iData.Server.Class
                     file = file.Substring(0, comma).Trim('"');
                 IntPtr[] large = new IntPtr[1], small = new IntPtr[1];
                 if (ExtractIconEx(file, index, large, small, 1) <= 0) return null;
-                IntPtr handle = isLarge ? large[0] : small[0];
-                return handle == IntPtr.Zero ? null : Icon.FromHandle(handle);
+                try
+                {
+                    IntPtr handle = isLarge ? large[0] : small[0];
+                    if (handle == IntPtr.Zero) return null;
+                    using (Icon icon = Icon.FromHandle(handle))
+                    {
+                        return (Icon)icon.Clone();
+                    }
+                }
+                finally
+                {
+                    if (large[0] != IntPtr.Zero) DestroyIcon(large[0]);
+                    if (small[0] != IntPtr.Zero) DestroyIcon(small[0]);
+                }
             }
             catch
             {
