@@ -23,35 +23,8 @@ namespace DORMERIX.SOLNEVAN.Commons
                 if (p == null)
                 {
                     if (BaseMethod.BaseParam.TenDangNhap == "xyz" || BaseMethod.BaseParam.taiKhoanAdmin) return;
-                    foreach (Control con in frm.Controls)
-                    {
-                        if (con.GetType().Name.ToString().Trim().ToLower().Equals("Panel".ToLower()))
-                        {
-                            if (con.Tag != null && con.Tag.ToString().Equals("ButtonControl"))
-                            {
-                                con.Visible = false;
-                            }
-                            else
-                            {
-                                foreach (Control conn in con.Controls)
-                                {
-                                    if (conn.Tag != null)
-                                    {
-                                        switch (conn.Tag.ToString())
-                                        {
-                                            case "ADD":
-                                            case "DEL":
-                                            case "WRITE":
-                                            case "EDIT":
-                                                conn.Visible = false;
-                                                break;
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
-                    return;
+                    // A non-admin with no permission row has no rights: the loop below hides every button.
+                    p = new DORMERIX.SOLNEVAN.DBClass.pq_nsd();
                 }
                 foreach (Control con in frm.Controls)
                 {
