@@ -81,15 +81,23 @@ namespace DORMERIX.TOT.Email.Class
             }
             finally
             {
-                if (client != null)
+                ClosePop3(client);
+            }
+        }
+
+        /// <summary>
+        /// Ends a POP3 session that is still open; an error while closing is ignored.
+        /// </summary>
+        internal static void ClosePop3(Pop3Client client)
+        {
+            if (client != null)
+            {
+                try
                 {
-                    try
-                    {
-                        client.Close();
-                    }
-                    catch (Exception)
-                    {
-                    }
+                    client.Close();
+                }
+                catch (Exception)
+                {
                 }
             }
         }

@@ -683,11 +683,7 @@ namespace DORMERIX.TOT.Email.Form
             }
             finally
             {
-                if (_email != null)
-                {
-                    try { _email.Close(); }
-                    catch (Exception) { }
-                }
+                DORMERIX.TOT.Email.Class.EmailManager.ClosePop3(_email);
             }
         }
 

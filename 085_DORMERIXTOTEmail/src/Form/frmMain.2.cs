@@ -194,14 +194,7 @@ namespace DORMERIX.TOT.Email.Form
             }
             finally
             {
-                try
-                {
-                    if (client != null)
-                        client.Close();
-                }
-                catch (Exception)
-                {
-                }
+                DORMERIX.TOT.Email.Class.EmailManager.ClosePop3(client);
             }
         }
 
@@ -437,14 +430,7 @@ namespace DORMERIX.TOT.Email.Form
             }
             finally
             {
-                try
-                {
-                    if (client != null)
-                        client.Close();
-                }
-                catch (Exception)
-                {
-                }
+                DORMERIX.TOT.Email.Class.EmailManager.ClosePop3(client);
             }
         }
 

@@ -179,14 +179,7 @@ namespace DORMERIX.TOT.Email.Form
             }
             finally
             {
-                try
-                {
-                    if (pop3 != null)
-                        pop3.Close();
-                }
-                catch (Exception)
-                {
-                }
+                DORMERIX.TOT.Email.Class.EmailManager.ClosePop3(pop3);
             }
         }
         private int SignAttachments(string server, int port, string userName, string password, bool ssl)
@@ -372,14 +365,7 @@ namespace DORMERIX.TOT.Email.Form
             }
             finally
             {
-                try
-                {
-                    if (pop3 != null)
-                        pop3.Close();
-                }
-                catch (Exception)
-                {
-                }
+                DORMERIX.TOT.Email.Class.EmailManager.ClosePop3(pop3);
             }
         }
         private string RemoveMarkup(string mode, string text)
