@@ -151,7 +151,7 @@ namespace DORMERIX.TO.HDDB
                 {
                     // Doubling quotes keeps the keyword inside the RowFilter string literal, and
                     // [, ], * and % are bracketed so DataView LIKE reads them as plain characters.
-                    sKey = System.Text.RegularExpressions.Regex.Replace(sKey.Replace("'", "''"), @"[\[\]*%]", "[$0]");
+                    sKey = hoadon_choxuat.EscapeRowFilterValue(sKey);
                     sWhereFilter = "(SO LIKE '%" + sKey + "%' or TUTHOIDIEM LIKE '%" + sKey + "%' or THOIDIEMLAP LIKE '%" + sKey + "%' or USERKY LIKE '%" + sKey + "%'" +
                     "or  NGUOIMUA LIKE '%" + sKey + "%' or MAHOSO LIKE '%" + sKey + "%' or TENKHACHHANG LIKE '%" + sKey + "%' or TENKHACH LIKE '%" + sKey + "%' or DIACHI LIKE '%" + sKey + "%'" +
                     "or  MGIAODICH LIKE '%" + sKey + "%' or TONGTIENTHANHTOAN LIKE '%" + sKey + "%' or TONGTHANHTIEN LIKE '%" + sKey + "%' or TONGTIENTHUE LIKE '%" + sKey + "%' " +
@@ -312,7 +312,7 @@ namespace DORMERIX.TO.HDDB
                 string sWhereFilter = "";
                 if (sKey != null && !sKey.Equals(""))
                 {
-                    sKey = System.Text.RegularExpressions.Regex.Replace(sKey.Replace("'", "''"), @"[\[\]*%]", "[$0]");
+                    sKey = hoadon_choxuat.EscapeRowFilterValue(sKey);
                     sWhereFilter = "(SO LIKE '%" + sKey + "%' or TUTHOIDIEM LIKE '%" + sKey + "%' or THOIDIEMLAP LIKE '%" + sKey + "%' or USERKY LIKE '%" + sKey + "%'" +
                     "or  NGUOIMUA LIKE '%" + sKey + "%' or MAHOSO LIKE '%" + sKey + "%' or TENKHACHHANG LIKE '%" + sKey + "%' or TENKHACH LIKE '%" + sKey + "%' or DIACHI LIKE '%" + sKey + "%'" +
                     "or  MGIAODICH LIKE '%" + sKey + "%' or TONGTIENTHANHTOAN LIKE '%" + sKey + "%' or TONGTHANHTIEN LIKE '%" + sKey + "%' or TONGTIENTHUE LIKE '%" + sKey + "%' " +

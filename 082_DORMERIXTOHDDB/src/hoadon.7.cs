@@ -136,7 +136,7 @@ namespace DORMERIX.TO.HDDB
 				string text2 = "";
 				if (sKey != null && !sKey.Equals(""))
 				{
-					sKey = System.Text.RegularExpressions.Regex.Replace(sKey.Replace("'", "''"), @"[\[\]*%]", "[$0]");
+					sKey = hoadon_choxuat.EscapeRowFilterValue(sKey);
 					text2 = "IDFunction LIKE '%" + sKey + "%' OR IDFunction LIKE '%" + sKey + "%' OR  CCCD LIKE '%" + sKey + "%' OR " + "MSTNGUOIMUA LIKE '%" + sKey + "%' OR SERVICE_BOOK_NUMBER LIKE '%" + sKey + "%' OR " + "MA_KHOA_PHONG LIKE '%" + sKey + "%' OR MA_BAC_SI LIKE '%" + sKey + "%'OR " + "MA_DOI_TUONG_KCB LIKE '%" + sKey + "%' OR MA_DKBD LIKE '%" + sKey + "%'OR " + "GHICHUCHITIET LIKE '%" + sKey + "%' OR GHICHUTONGQUAN LIKE '%" + sKey + "%'OR " + "HO_PHAN_TU_TRA_CUU LIKE '%" + sKey + "%' OR MOI_PHAN_TU_TRA_CUU LIKE '%" + sKey + "%'OR " + "TEN_TU_TRA_CUU LIKE '%" + sKey + "%' OR TEN_PHAN_TU_TRA_CUU LIKE '%" + sKey + "%' OR " + "MA_DICH_VU LIKE '%" + sKey + "%' OR MA_BENH LIKE '%" + sKey + "%' OR MA_CSKCB LIKE '%" + sKey + "%'";
 				}
 				string text3 = "SELECT * FROM v_hoadon_benh_vien ";

@@ -1581,7 +1581,7 @@ namespace DORMERIX.TO.HDDB
             }
         }
 
-        private static string EscapeRowFilterValue(string value)
+        internal static string EscapeRowFilterValue(string value)
         {
             StringBuilder sb = new StringBuilder();
             foreach (char c in value)

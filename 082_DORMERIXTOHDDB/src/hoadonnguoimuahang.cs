@@ -179,7 +179,7 @@ namespace DORMERIX.TO.HDDB
                     // Doubles single quotes so the keyword stays inside the quoted LIKE patterns
                     // of the DataView filter. The keyword is applied in memory after the query,
                     // not sent to the database.
-                    sKey = System.Text.RegularExpressions.Regex.Replace(sKey.Replace("'", "''"), @"[\[\]*%]", "[$0]");
+                    sKey = hoadon_choxuat.EscapeRowFilterValue(sKey);
                     // Searches many columns at once. Only the first OR has a space before it; the
                     // rest follow a closing quote with no space. Each named column must exist in
                     // the returned table, or setting RowFilter throws and the method returns null.
