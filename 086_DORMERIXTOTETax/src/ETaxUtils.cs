@@ -411,47 +411,21 @@ namespace DORMERIX.TOT.ETax
         }
         private bool CheckInstallEsigner()
         {
-            Microsoft.Win32.RegistryKey registryKey;
-            string displayName = @"SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall";
-            registryKey = Registry.LocalMachine.OpenSubKey(displayName);
-            if (registryKey != null)
+            foreach (string uninstall in new[] { @"SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall", @"SOFTWARE\\Wow6432Node\\Microsoft\\Windows\\CurrentVersion\\Uninstall" })
             {
-                var subKeyNames = registryKey.GetSubKeyNames();
-                foreach (string subKeyName in subKeyNames)
+                using (RegistryKey registryKey = Registry.LocalMachine.OpenSubKey(uninstall))
                 {
-                    using (RegistryKey subKey = registryKey.OpenSubKey(subKeyName))
+                    if (registryKey == null) continue;
+                    foreach (string subKeyName in registryKey.GetSubKeyNames())
                     {
-                        if (subKey == null) continue;
-                        displayName = subKey.GetValue("DisplayName") as string;
-                        if (displayName != null && displayName.Contains("Esigner"))
+                        using (RegistryKey subKey = registryKey.OpenSubKey(subKeyName))
                         {
-                            registryKey.Close();
-                            return true;
+                            string displayName = subKey?.GetValue("DisplayName") as string;
+                            if (displayName != null && displayName.Contains("Esigner"))
+                                return true;
                         }
                     }
                 }
-                registryKey.Close();
-            }
-
-            displayName = @"SOFTWARE\\Wow6432Node\\Microsoft\\Windows\\CurrentVersion\\Uninstall";
-            registryKey = Registry.LocalMachine.OpenSubKey(displayName);
-            if (registryKey != null)
-            {
-                var subKeyNames = registryKey.GetSubKeyNames();
-                foreach (string subKeyName in subKeyNames)
-                {
-                    using (RegistryKey subKey = registryKey.OpenSubKey(subKeyName))
-                    {
-                        if (subKey == null) continue;
-                        displayName = subKey.GetValue("DisplayName") as string;
-                        if (displayName != null && displayName.Contains("Esigner"))
-                        {
-                            registryKey.Close();
-                            return true;
-                        }
-                    }
-                }
-                registryKey.Close();
             }
             return false;
         }
