@@ -12,14 +12,23 @@ namespace UriResolution
             string id = uri.TrimStart(new char[] { '#' });
             XmlElement element = documentContext.GetElementById(id);
             if (element == null)
-                element = documentContext.SelectSingleNode(string.Format("//*[@*[local-name(.) = \"{0}\"]=\"{1}\"]", "id", id)) as XmlElement;
+                element = documentContext.SelectSingleNode(string.Format("//*[@*[local-name(.) = \"{0}\"]={1}]", "id", XPathLiteral(id))) as XmlElement;
             if (element == null)
-                element = documentContext.SelectSingleNode(string.Format("//*[@*[local-name(.) = \"{0}\"]=\"{1}\"]", "Id", id)) as XmlElement;
+                element = documentContext.SelectSingleNode(string.Format("//*[@*[local-name(.) = \"{0}\"]={1}]", "Id", XPathLiteral(id))) as XmlElement;
             if (element == null)
-                element = documentContext.SelectSingleNode(string.Format("//*[@*[local-name(.) = \"{0}\"]=\"{1}\"]", "Name", id)) as XmlElement;
+                element = documentContext.SelectSingleNode(string.Format("//*[@*[local-name(.) = \"{0}\"]={1}]", "Name", XPathLiteral(id))) as XmlElement;
             if (element == null)
                 throw new XmlDSigEx.IDUriNotFoundException(string.Format("Unable to resolve ID: {0}", uri));
             return XmlSignatureExtensions.ExtensionMethods.ToTypedList<XmlNode>(element.SelectNodes(".//. | .//@* | .//namespace::*"));
+        }
+
+        private static string XPathLiteral(string value)
+        {
+            if (!value.Contains("\""))
+                return "\"" + value + "\"";
+            if (!value.Contains("'"))
+                return "'" + value + "'";
+            return "concat(\"" + value.Replace("\"", "\", '\"', \"") + "\")";
         }
     }
 }
