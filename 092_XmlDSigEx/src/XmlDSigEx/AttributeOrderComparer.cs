@@ -11,10 +11,10 @@ namespace XmlDSigEx
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int Compare(XmlAttribute x, XmlAttribute y)
         {
-            int namespaceCompare = String.Compare(x.NamespaceURI, y.NamespaceURI);
+            int namespaceCompare = String.CompareOrdinal(x.NamespaceURI, y.NamespaceURI);
             if (namespaceCompare != 0) return namespaceCompare;
 
-            return String.Compare(x.LocalName, y.LocalName);
+            return String.CompareOrdinal(x.LocalName, y.LocalName);
         }
 
         #endregion
