@@ -18,9 +18,10 @@ namespace XmlDSigEx
         [MethodImpl(MethodImplOptions.NoInlining)]
         public byte[] CreateDigest(Stream input)
         {
-            HashAlgorithm hash = HashAlgorithm.Create(_uri);
-
-            return hash.ComputeHash(input);
+            using (HashAlgorithm hash = HashAlgorithm.Create(_uri))
+            {
+                return hash.ComputeHash(input);
+            }
         }
 
         #endregion
