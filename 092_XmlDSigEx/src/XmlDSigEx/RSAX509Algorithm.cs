@@ -29,12 +29,14 @@ namespace XmlDSigEx
 
         internal RSAX509Algorithm(XmlElement signatureElement) : base(signatureElement)
         {
-            XmlElement keyInfo = signatureElement.SelectSingleNode("X:KeyInfo") as XmlElement;
-            foreach (XmlElement element in keyInfo.ChildNodes)
+            XmlElement keyInfo = signatureElement.SelectSingleNode("*[local-name()='KeyInfo']") as XmlElement;
+            if (keyInfo == null)
+                return;
+            foreach (XmlNode element in keyInfo.ChildNodes)
             {
-                if (element.LocalName == "X509Data")
+                if (element is XmlElement && element.LocalName == "X509Data")
                 {
-                    ReadX509Data(element);
+                    ReadX509Data((XmlElement)element);
                     break;
                 }
             }
@@ -42,8 +44,8 @@ namespace XmlDSigEx
 
         void ReadX509Data(XmlElement element)
         {
-            XmlElement cert = element.FirstChild as XmlElement;
-            if (cert.LocalName != "X509Certificate")
+            XmlElement cert = element.SelectSingleNode("*") as XmlElement;
+            if (cert == null || cert.LocalName != "X509Certificate")
                 throw new InvalidOperationException("Unable to find certificate value");
 
             byte[] certData = Convert.FromBase64String(cert.InnerText);
