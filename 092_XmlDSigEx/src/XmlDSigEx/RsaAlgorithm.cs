@@ -30,12 +30,16 @@ namespace XmlDSigEx
 
         internal RsaAlgorithm(XmlElement signatureElement)
         {
-            XmlElement keyInfo = signatureElement.SelectSingleNode("X:KeyInfo") as XmlElement;
-            foreach (XmlElement element in keyInfo.ChildNodes)
+            XmlNamespaceManager nsm = new XmlNamespaceManager(signatureElement.OwnerDocument.NameTable);
+            nsm.AddNamespace("X", "http://www.w3.org/2000/09/xmldsig#");
+            XmlElement keyInfo = signatureElement.SelectSingleNode("X:KeyInfo", nsm) as XmlElement;
+            if (keyInfo == null)
+                return;
+            foreach (XmlNode element in keyInfo.ChildNodes)
             {
-                if (element.LocalName == "KeyValue" && element.FirstChild.LocalName == "RSAKeyValue")
+                if (element.LocalName == "KeyValue" && element.SelectSingleNode("*")?.LocalName == "RSAKeyValue")
                 {
-                    ReadRsaKeyValue(element);
+                    ReadRsaKeyValue((XmlElement)element);
                     break;
                 }
             }
@@ -112,7 +116,7 @@ namespace XmlDSigEx
         {
             publicKey = new RSACryptoServiceProvider();
             publicKey.PersistKeyInCsp = false;
-            publicKey.FromXmlString(element.OuterXml);
+            publicKey.FromXmlString(element.SelectSingleNode("*").OuterXml);
         }
 
         string GetHashAlgorithm(string signatureMethod)
