@@ -20,7 +20,7 @@ namespace XmlDSigEx
                     XmlElement element = context.GetElementById(id);
 
                     if (element == null && safeId)
-                        element = context.SelectSingleNode(String.Format("//*[@wsu:Id='{0}']", id)) as XmlElement;
+                        element = context.SelectSingleNode(String.Format("//*[@*[local-name()='Id' and namespace-uri()!='']='{0}']", id)) as XmlElement;
                     if (element == null && safeId)
                         element = context.SelectSingleNode(String.Format("//*[@ID='{0}']", id)) as XmlElement;
                     if (element == null && safeId)
