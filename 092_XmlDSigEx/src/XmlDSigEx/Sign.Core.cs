@@ -99,7 +99,9 @@ namespace XmlDSigEx
         private void ComputeSignatureValue(XmlDocument document, ISignatureAlgorithm signatureAlgorithm)
         {
             byte[] signatureValue = SignElement(document.DocumentElement.FirstChild as XmlElement, signatureAlgorithm);
-            document.DocumentElement.SelectSingleNode("SignatureValue").InnerText = Convert.ToBase64String(signatureValue);
+            XmlNamespaceManager namespaceManager = new XmlNamespaceManager(document.NameTable);
+            namespaceManager.AddNamespace("ds", "http://www.w3.org/2000/09/xmldsig#");
+            document.DocumentElement.SelectSingleNode("ds:SignatureValue", namespaceManager).InnerText = Convert.ToBase64String(signatureValue);
         }
 
         private void ComputeReferenceDigests(XmlDocument document)
@@ -225,7 +227,7 @@ namespace XmlDSigEx
                     reference.AddTransformElement(transformElement.Attributes["Algorithm"].Value, transformElement);
                 }
 
-                bool referenceVerified = reference.VerifyDigest(contextDocument, referenceElement);
+                bool referenceVerified = reference.VerifyDigest(contextDocument == signatureDocument ? signature.OwnerDocument : contextDocument, referenceElement);
                 
                 if (!referenceVerified)
                     return false;
@@ -241,7 +243,7 @@ namespace XmlDSigEx
 
             CanonicalisationMethod = ((XmlElement)signature.SelectSingleNode("ds:SignedInfo/ds:CanonicalizationMethod", namespaceManager)).Attributes["Algorithm"].Value;
 
-            Stream outputStream = CanonicaliseElement(signature.FirstChild as XmlElement);
+            Stream outputStream = CanonicaliseElement(signature.SelectSingleNode("ds:SignedInfo", namespaceManager) as XmlElement);
 
             SignatureValue = Convert.FromBase64String(signatureValueElement.InnerText);
 
