@@ -22,7 +22,10 @@ namespace XmlDSigEx
 
         internal static ISignatureAlgorithm CreateSignatureAlgorithm(XmlElement signatureElement)
         {
-            foreach (ISignatureProvider provider in providers)
+            ISignatureProvider[] snapshot;
+            lock (typeof(SignatureAlgorithmFactory))
+                snapshot = providers.ToArray();
+            foreach (ISignatureProvider provider in snapshot)
             {
                 if (provider.CanHandle(signatureElement))
                     return provider.GetSignatureAlgorithm(signatureElement);
