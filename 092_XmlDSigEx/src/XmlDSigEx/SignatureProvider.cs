@@ -16,7 +16,10 @@ namespace XmlDSigEx
         {
             XmlNamespaceManager nsmgr = new XmlNamespaceManager(signatureElement.OwnerDocument.NameTable);
             nsmgr.AddNamespace("X", "http://www.w3.org/2000/09/xmldsig#");
-            return signatureElement.SelectSingleNode("X:SignedInfo/X:SignatureMethod/@Algorithm", nsmgr).Value;
+            XmlNode algorithm = signatureElement.SelectSingleNode("X:SignedInfo/X:SignatureMethod/@Algorithm", nsmgr);
+            if (algorithm == null)
+                throw new XmlException("The signature method algorithm attribute is missing.");
+            return algorithm.Value;
         }
     }
 }
