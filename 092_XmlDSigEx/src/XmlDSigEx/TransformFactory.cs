@@ -23,7 +23,10 @@ namespace XmlDSigEx
 
         public static ITransform GetTransform(string algorithm, XmlDocument documentContext)
         {
-            foreach (ITransformProvider provider in Providers)
+            ITransformProvider[] snapshot;
+            lock (typeof(TransformFactory))
+                snapshot = Providers.ToArray();
+            foreach (ITransformProvider provider in snapshot)
             {
                 if (provider.CanHandle(algorithm))
                     return provider.GetTransform(documentContext);
