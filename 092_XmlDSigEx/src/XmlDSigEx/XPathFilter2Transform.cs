@@ -80,6 +80,9 @@ namespace XmlDSigEx
 
                 var expressions = new List<XmlElement>(transformElement.GetElementsByTagName("XPath", URI_XPATH2TRANSFORM).OfType<XmlElement>());
 
+                // The stored filter list is rebuilt from this Transform element on every call.
+                filterExpressions.Clear();
+
                 // Loop through all XPathExpression elements
                 foreach (var t in expressions)
                 {
@@ -87,8 +90,8 @@ namespace XmlDSigEx
                     // A missing Filter attribute makes the indexer return null and the Value
                     // access throw; unknown values throw from ParseFilter.
                     var filterType = ParseFilter(xpathElement.Attributes["Filter"].Value);
-                    // Each processed filter is also appended to filterExpressions, so calling
-                    // Process twice on one instance makes WriteXml emit every filter twice.
+                    // Each processed filter is also appended to filterExpressions, which
+                    // WriteXml emits.
                     var expression = AddExpression(filterType, xpathElement.InnerText);
 
                     // Find all in-scope declared namespaces
