@@ -11,7 +11,7 @@ namespace XmlDSigEx
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal XPathHereFunction(XmlElement element)
         {
-            _nodeList = element.SelectNodes("ancestor::node()");
+            _nodeList = element.SelectNodes("self::node()");
         }
 
         #region IXsltContextFunction Members
@@ -55,7 +55,7 @@ namespace XmlDSigEx
         [MethodImpl(MethodImplOptions.NoInlining)]
         public object Invoke(XsltContext xsltContext, object[] args, XPathNavigator docContext)
         {
-            return _nodeList;
+            return _nodeList[0].CreateNavigator().Select("self::node()");
         }
 
         #endregion
