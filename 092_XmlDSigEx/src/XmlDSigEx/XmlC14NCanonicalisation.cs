@@ -84,6 +84,10 @@ namespace XmlDSigEx
             // declarations in this one.
             _ns_rendered = new Dictionary<string, string>();
 
+            // Comments are written only by the with-comments form.
+            if (!withComments)
+                nodeSet.RemoveAll(node => node is XmlComment);
+
             // Each pass handles whatever node is first in the list. Element and document handlers
             // remove every node they covered, so nodes already written as part of a subtree are
             // not written a second time.
@@ -93,6 +97,7 @@ namespace XmlDSigEx
 
 
                 ProcessNode(n, nodeSet, outputWriter);
+                nodeSet.Remove(n);
             }
 
             outputWriter.Flush();
@@ -129,6 +134,9 @@ namespace XmlDSigEx
                 case XmlNodeType.SignificantWhitespace:
                     ProcessSignificantWhitespaceNode(node as XmlSignificantWhitespace, nodeSet, outputWriter);
                     break;
+                case XmlNodeType.Comment:
+                    ProcessCommentNode(node as XmlComment, nodeSet, outputWriter);
+                    break;
             }
         }
 
@@ -150,9 +158,36 @@ namespace XmlDSigEx
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ProcessCommentNode(XmlComment node, List<XmlNode> nodeSet, StreamWriter outputWriter)
+        {
+            if (!nodeSet.Contains(node))
+            {
+                return;
+            }
+            XmlDocument containingDocument = node.OwnerDocument;
+            List<XmlNode> topLevel = containingDocument.ChildNodes.OfType<XmlNode>().ToList();
+            bool atTop = node.ParentNode == containingDocument;
+            if (atTop && topLevel.IndexOf(node) > topLevel.IndexOf(containingDocument.DocumentElement))
+            {
+                outputWriter.Write("\n");
+            }
+            outputWriter.Write(@"<!--");
+            outputWriter.Write(node.Value);
+            outputWriter.Write(@"-->");
+            if (atTop && topLevel.IndexOf(node) < topLevel.IndexOf(containingDocument.DocumentElement))
+            {
+                outputWriter.Write("\n");
+            }
+            nodeSet.Remove(node);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ProcessCDataNode(XmlCDataSection node, List<XmlNode> nodeSet, StreamWriter outputWriter)
         {
-            outputWriter.Write(XmlEncodeCharacterData(node.Value));
+            if (nodeSet.Contains(node))
+            {
+                outputWriter.Write(XmlEncodeCharacterData(node.Value));
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -319,7 +354,10 @@ namespace XmlDSigEx
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ProcessTextNode(XmlText node, List<XmlNode> nodeSet, StreamWriter outputWriter)
         {
-            outputWriter.Write(XmlEncodeCharacterData(node.Value));
+            if (nodeSet.Contains(node))
+            {
+                outputWriter.Write(XmlEncodeCharacterData(node.Value));
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -471,9 +509,12 @@ namespace XmlDSigEx
                 // The current node has been lifted from the input set, find the
                 // first child of this node in the nodeSet (if there is one) so that
                 // we can resume processing
-                foreach (var elementChild in xmlElement.ChildNodes.OfType<XmlElement>())
+                foreach (XmlNode childNode in xmlElement.ChildNodes)
                 {
-                    ProcessXmlElement(elementChild, nodeSet, outputWriter);
+                    if (childNode is XmlElement || nodeSet.Contains(childNode))
+                    {
+                        ProcessNode(childNode, nodeSet, outputWriter);
+                    }
                 }
             }
         }
