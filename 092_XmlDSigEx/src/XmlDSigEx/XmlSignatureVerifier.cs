@@ -18,12 +18,12 @@ namespace XmlDSigEx
         private void CheckSignature(XmlElement signature)
         {
             XmlElement signatureValue = 
-                signature.SelectSingleNode("Signature/SignedInfo/SignatureValue") as XmlElement;
+                signature["SignatureValue", signature.NamespaceURI];
 
             if (signatureValue == null)
                 throw new Exception();
 
-            byte[] sigData = Convert.FromBase64String(signatureValue.Value);
+            byte[] sigData = Convert.FromBase64String(signatureValue.InnerText);
         }
     }
 }
