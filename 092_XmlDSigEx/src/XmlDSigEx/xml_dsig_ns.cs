@@ -55,9 +55,9 @@ namespace XmlDSigEx {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public object Invoke(XsltContext xsltContext, object[] args, XPathNavigator docContext) {
-            // The node set is the stored element and every ancestor element, built from the
+            // The node set is the stored element alone, built from the
             // element given at construction. The arguments and the evaluation context are ignored.
-            return _element.CreateNavigator().Select("ancestor-or-self::*");
+            return _element.CreateNavigator().Select("self::node()");
         }
 
         public int Maxargs {
@@ -141,7 +141,7 @@ namespace XmlDSigEx {
                 case "http://www.w3.org/2001/10/xml-exc-c14n#WithComments":
                     return new ExcXmlC14NCanonicalisation();
                 case "http://www.w3.org/TR/2001/REC-xml-c14n-20010315#WithComments":
-                    return new ExcXmlC14NCanonicalisation();
+                    return new XmlC14NCanonicalisation();
                 default:
                     throw new ArgumentException("Unrecognised URI for canonicalisation");
             }
