@@ -31,16 +31,15 @@ namespace XmlDSigEx
 
 			namespaceManager.AddNamespace(PayloadLoader.DecryptPayloadString(954), PayloadLoader.DecryptPayloadString(962));
 
-			// If KeyInfo is absent, keyInfo is null and the loop below throws.
 			XmlElement keyInfo = signatureElement.SelectSingleNode(PayloadLoader.DecryptPayloadString(1034), namespaceManager) as XmlElement;
+			if (keyInfo == null)
+				return;
 
-			// The foreach casts every child to XmlElement, so a comment or text child under
-			// KeyInfo throws InvalidCastException.
-			foreach (XmlElement child in keyInfo.ChildNodes)
+			foreach (XmlNode child in keyInfo.ChildNodes)
 			{
 				if (child.LocalName == PayloadLoader.DecryptPayloadString(1062))
 				{
-					LoadKey(child);
+					LoadKey((XmlElement)child);
 					break;
 				}
 			}
