@@ -18,7 +18,7 @@ namespace XmlDSigEx
                 if (y.Name == "xmlns") return 1;
             }
 
-            return String.Compare(x.LocalName, y.LocalName);
+            return String.CompareOrdinal(x.LocalName, y.LocalName);
         }
 
         #endregion
