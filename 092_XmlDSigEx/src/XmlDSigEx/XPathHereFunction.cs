@@ -6,12 +6,12 @@ namespace XmlDSigEx
 {
     internal class XPathHereFunction : IXsltContextFunction
     {
-        private XmlNodeList _nodeList;
+        private XmlElement _element;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal XPathHereFunction(XmlElement element)
         {
-            _nodeList = element.SelectNodes("self::node()");
+            _element = element;
         }
 
         #region IXsltContextFunction Members
@@ -55,7 +55,7 @@ namespace XmlDSigEx
         [MethodImpl(MethodImplOptions.NoInlining)]
         public object Invoke(XsltContext xsltContext, object[] args, XPathNavigator docContext)
         {
-            return _nodeList[0].CreateNavigator().Select("self::node()");
+            return _element.CreateNavigator().Select("self::node()");
         }
 
         #endregion
