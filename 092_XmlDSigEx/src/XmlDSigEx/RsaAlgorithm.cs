@@ -37,9 +37,9 @@ namespace XmlDSigEx
                 return;
             foreach (XmlNode element in keyInfo.ChildNodes)
             {
-                if (element.LocalName == "KeyValue" && element.SelectSingleNode("*")?.LocalName == "RSAKeyValue")
+                if (element.LocalName == "KeyValue" && element.SelectSingleNode("*") is XmlElement rsaKeyValue && rsaKeyValue.LocalName == "RSAKeyValue")
                 {
-                    ReadRsaKeyValue((XmlElement)element);
+                    ReadRsaKeyValue(rsaKeyValue);
                     break;
                 }
             }
@@ -116,7 +116,7 @@ namespace XmlDSigEx
         {
             publicKey = new RSACryptoServiceProvider();
             publicKey.PersistKeyInCsp = false;
-            publicKey.FromXmlString(element.SelectSingleNode("*").OuterXml);
+            publicKey.FromXmlString(element.OuterXml);
         }
 
         string GetHashAlgorithm(string signatureMethod)
