@@ -164,20 +164,7 @@ namespace XmlDSigEx
             {
                 return;
             }
-            XmlDocument containingDocument = node.OwnerDocument;
-            List<XmlNode> topLevel = containingDocument.ChildNodes.OfType<XmlNode>().ToList();
-            bool atTop = node.ParentNode == containingDocument;
-            if (atTop && topLevel.IndexOf(node) > topLevel.IndexOf(containingDocument.DocumentElement))
-            {
-                outputWriter.Write("\n");
-            }
-            outputWriter.Write(@"<!--");
-            outputWriter.Write(node.Value);
-            outputWriter.Write(@"-->");
-            if (atTop && topLevel.IndexOf(node) < topLevel.IndexOf(containingDocument.DocumentElement))
-            {
-                outputWriter.Write("\n");
-            }
+            WriteWithDocumentLineFeeds(node, @"<!--" + node.Value + @"-->", outputWriter);
             nodeSet.Remove(node);
         }
 
@@ -393,45 +380,37 @@ namespace XmlDSigEx
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ProcessProcessingInstructionNode(XmlProcessingInstruction node, List<XmlNode> nodeSet, StreamWriter outputWriter)
         {
-            XmlDocument containingDocument = node.OwnerDocument;
-
-            //Add a line feed before the processing node if it's a direct child of the document and it 
-            //comes after the document element
-            if (node.ParentNode == containingDocument)
-            {
-                List<XmlNode> areNodesHere = new List<XmlNode>(containingDocument.ChildNodes.OfType<XmlNode>());
-                // A processing instruction after the root element is preceded by a line feed, and
-                // one before it is followed by a line feed, so there is exactly one line feed
-                // between top-level items.
-                if (areNodesHere.IndexOf(node) > areNodesHere.IndexOf(containingDocument.DocumentElement))
-                {
-                    outputWriter.Write("\n");
-                }
-            }
-
-            outputWriter.Write(@"<?");
-            outputWriter.Write(node.Target);
             // With an empty value, only the target is written, with no trailing space, e.g.
             // <?pi?>.
-            if (!string.IsNullOrEmpty(node.Value))
-            {
-                outputWriter.Write(@" ");
-                outputWriter.Write(node.Value);
-            }
-            outputWriter.Write(@"?>");
-
-            //Add a line feed after the processing node if it's a direct child of the document
-            //and it comes before the document element
-            if (node.ParentNode == containingDocument)
-            {
-                List<XmlNode> areNodesHere = containingDocument.ChildNodes.OfType<XmlNode>().ToList();
-                if (areNodesHere.IndexOf(node) < areNodesHere.IndexOf(containingDocument.DocumentElement))
-                {
-                    outputWriter.Write("\n");
-                }
-            }
+            string value = string.IsNullOrEmpty(node.Value) ? "" : @" " + node.Value;
+            WriteWithDocumentLineFeeds(node, @"<?" + node.Target + value + @"?>", outputWriter);
 
             nodeSet.Remove(node);
+        }
+
+        /// <summary>
+        /// Writes a processing instruction or comment. One that is a direct child of the document
+        /// is preceded by a line feed when it comes after the document element, and followed by
+        /// one when it comes before it, so there is exactly one line feed between top-level items.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void WriteWithDocumentLineFeeds(XmlNode node, string markup, StreamWriter outputWriter)
+        {
+            XmlDocument containingDocument = node.OwnerDocument;
+            List<XmlNode> areNodesHere = containingDocument.ChildNodes.OfType<XmlNode>().ToList();
+            bool atTop = node.ParentNode == containingDocument;
+
+            if (atTop && areNodesHere.IndexOf(node) > areNodesHere.IndexOf(containingDocument.DocumentElement))
+            {
+                outputWriter.Write("\n");
+            }
+
+            outputWriter.Write(markup);
+
+            if (atTop && areNodesHere.IndexOf(node) < areNodesHere.IndexOf(containingDocument.DocumentElement))
+            {
+                outputWriter.Write("\n");
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
