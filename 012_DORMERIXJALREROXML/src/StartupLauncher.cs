@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using DORMERIX.JALRERO.XML;
 
-namespace Startup2
+namespace DORMERIX.JALRERO.XML
 {
     static class StartupLauncher
     {
