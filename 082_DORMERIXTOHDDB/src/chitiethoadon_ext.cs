@@ -11,7 +11,7 @@ namespace DORMERIX.TO.HDDB
 		public chitiethoadon_ext()
 		{
 			// The table name comes from a numbered lookup, as in the other records.
-			TableName = ProgSettings.PPUEHOe01A0kplIm30.jIruid8Dms(38886);
+			TableName = StringTable.Get(38886);
 			Command = new MySQLUtilities();
 		}		
          #endregion

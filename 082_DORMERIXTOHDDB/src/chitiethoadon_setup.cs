@@ -11,7 +11,7 @@ namespace DORMERIX.TO.HDDB
 		public chitiethoadon_setup()
 		{
 			// The table name comes from a numbered lookup, as in the other records.
-			TableName = ProgSettings.PPUEHOe01A0kplIm30.jIruid8Dms(38924);
+			TableName = StringTable.Get(38924);
 			Command = new MySQLUtilities();
 		}		
          #endregion

@@ -11,7 +11,6 @@ namespace DORMERIX.TO.HDDB
     using DORMERIX.TO.BaseMethod;
     using DORMERIX.MySQLLib;
     using DORMERIX.TO.Commons;
-    using V5PIE9C2PnUXIcannQ;
 
     public class hoadon_choxuat : IDDataBase
     {
@@ -178,7 +177,7 @@ namespace DORMERIX.TO.HDDB
         public hoadon_choxuat()
         {
             VBxAt7prgBajuNxHor.q7jGrYTztEoEC();
-            base.TableName = PPUEHOe01A0kplIm30.ObsGoDItdS(3516);
+            base.TableName = StringTable.Get(3516);
             base.Command = new DORMERIX.MySQLLib.MySQLUtilities();
         }
 
@@ -1238,74 +1237,74 @@ namespace DORMERIX.TO.HDDB
             try
             {
                 string text = "";
-                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && PPUEHOe01A0kplIm30.ObsGoDItdS(3548).Equals(sHinhThucHD))
+                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && StringTable.Get(3548).Equals(sHinhThucHD))
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(3554) + BaseParam.UserName + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(3554) + BaseParam.UserName + StringTable.Get(934);
                 }
                 if (sBegin != null && sBegin != "" && (sEnd == null || sEnd == ""))
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(874) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(874) + sBegin + StringTable.Get(934);
                 }
                 if ((sBegin == null || sBegin == "") && sEnd != null && sEnd != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(942) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(942) + sEnd + StringTable.Get(934);
                 }
                 if (sBegin != null && sBegin != "" && sEnd != null && sEnd != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(874) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(1002) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(874) + sBegin + StringTable.Get(1002) + sEnd + StringTable.Get(934);
                 }
                 if (sTinhTrang != null && sTinhTrang != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1238) + sTinhTrang + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1238) + sTinhTrang + StringTable.Get(934);
                 }
                 if (sLoaiHD != null && sLoaiHD != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(3596) + sLoaiHD + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(3596) + sLoaiHD + StringTable.Get(934);
                 }
                 if (sHinhThucHD != null && sHinhThucHD != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1310) + sHinhThucHD + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1310) + sHinhThucHD + StringTable.Get(934);
                 }
                 if (sMaCaiDat != null && sMaCaiDat != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1360) + sMaCaiDat + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1360) + sMaCaiDat + StringTable.Get(934);
                 }
                 if (sID != null && sID != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1398) + sID + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1398) + sID + StringTable.Get(934);
                 }
                 if (sTinhTrangKy != null && sTinhTrangKy != "")
                 {
-                    if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(3638))
+                    if (sTinhTrangKy == StringTable.Get(3638))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1430);
+                        text += StringTable.Get(1430);
                     }
-                    else if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(3644))
+                    else if (sTinhTrangKy == StringTable.Get(3644))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(3650);
+                        text += StringTable.Get(3650);
                     }
-                    else if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1726))
+                    else if (sTinhTrangKy == StringTable.Get(1726))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(3936);
+                        text += StringTable.Get(3936);
                     }
-                    else if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1574))
+                    else if (sTinhTrangKy == StringTable.Get(1574))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(4150);
+                        text += StringTable.Get(4150);
                     }
-                    else if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                    else if (sTinhTrangKy == StringTable.Get(1424))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(4224);
+                        text += StringTable.Get(4224);
                     }
                 }
                 if (sTinhTrangEmail != null && sTinhTrangEmail != "")
                 {
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                    if (sTinhTrangEmail == StringTable.Get(1424))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1808);
+                        text += StringTable.Get(1808);
                     }
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1574))
+                    if (sTinhTrangEmail == StringTable.Get(1574))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1870);
+                        text += StringTable.Get(1870);
                     }
                 }
                 if (text.Length > 0)
@@ -1316,7 +1315,7 @@ namespace DORMERIX.TO.HDDB
                 if (sKey != null && !sKey.Equals(""))
                 {
                     sKey = EscapeRowFilterValue(sKey);
-                    text2 = PPUEHOe01A0kplIm30.ObsGoDItdS(1930) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(1968) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2018) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2084) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2150) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2208) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2276) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2322) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2368) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2432) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2488) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2546) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2610) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2670) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2716) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2760) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2824) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2876) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(4366) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2936);
+                    text2 = StringTable.Get(1930) + sKey + StringTable.Get(1968) + sKey + StringTable.Get(2018) + sKey + StringTable.Get(2084) + sKey + StringTable.Get(2150) + sKey + StringTable.Get(2208) + sKey + StringTable.Get(2276) + sKey + StringTable.Get(2322) + sKey + StringTable.Get(2368) + sKey + StringTable.Get(2432) + sKey + StringTable.Get(2488) + sKey + StringTable.Get(2546) + sKey + StringTable.Get(2610) + sKey + StringTable.Get(2670) + sKey + StringTable.Get(2716) + sKey + StringTable.Get(2760) + sKey + StringTable.Get(2824) + sKey + StringTable.Get(2876) + sKey + StringTable.Get(4366) + sKey + StringTable.Get(2936);
                 }
                 DataTable dataAnd = this.Command.getDataAnd(base.TableName, text);
                 if (dataAnd.Rows.Count > 0)
@@ -1326,14 +1325,14 @@ namespace DORMERIX.TO.HDDB
                     {
                         defaultView.RowFilter = text2;
                     }
-                    defaultView.Sort = PPUEHOe01A0kplIm30.ObsGoDItdS(4416);
+                    defaultView.Sort = StringTable.Get(4416);
                     dataAnd = defaultView.ToTable();
                 }
                 return dataAnd;
             }
             catch (Exception ex)
             {
-                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, PPUEHOe01A0kplIm30.ObsGoDItdS(4450) + ex.Message);
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, StringTable.Get(4450) + ex.Message);
                 return null;
             }
         }
@@ -1348,98 +1347,98 @@ namespace DORMERIX.TO.HDDB
                 {
                     if (sBegin != null && sBegin != "" && (sEnd == null || sEnd == ""))
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(874) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                        text = text + StringTable.Get(874) + sBegin + StringTable.Get(934);
                     }
                     if ((sBegin == null || sBegin == "") && sEnd != null && sEnd != "")
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(942) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                        text = text + StringTable.Get(942) + sEnd + StringTable.Get(934);
                     }
                     if (sBegin != null && sBegin != "" && sEnd != null && sEnd != "")
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(874) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(1002) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                        text = text + StringTable.Get(874) + sBegin + StringTable.Get(1002) + sEnd + StringTable.Get(934);
                     }
                 }
                 if (bDateCD)
                 {
                     if (sBegin_cd != null && sBegin_cd != "" && (sEnd_cd == null || sEnd_cd == ""))
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(4494) + sBegin_cd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                        text = text + StringTable.Get(4494) + sBegin_cd + StringTable.Get(934);
                     }
                     if ((sBegin_cd == null || sBegin_cd == "") && sEnd_cd != null && sEnd_cd != "")
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(4566) + sEnd_cd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                        text = text + StringTable.Get(4566) + sEnd_cd + StringTable.Get(934);
                     }
                     if (sBegin_cd != null && sBegin_cd != "" && sEnd_cd != null && sEnd_cd != "")
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(4494) + sBegin_cd + PPUEHOe01A0kplIm30.ObsGoDItdS(4638) + sEnd_cd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                        text = text + StringTable.Get(4494) + sBegin_cd + StringTable.Get(4638) + sEnd_cd + StringTable.Get(934);
                     }
                 }
-                if (sLoaiHD != null && sLoaiHD != "" && !sLoaiHD.Equals(PPUEHOe01A0kplIm30.ObsGoDItdS(1064)))
+                if (sLoaiHD != null && sLoaiHD != "" && !sLoaiHD.Equals(StringTable.Get(1064)))
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1080) + sLoaiHD + PPUEHOe01A0kplIm30.ObsGoDItdS(1120);
+                    text = text + StringTable.Get(1080) + sLoaiHD + StringTable.Get(1120);
                 }
                 if (sSoHoaDon != null && sSoHoaDon != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1130) + sSoHoaDon + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1130) + sSoHoaDon + StringTable.Get(934);
                 }
                 if (sSoThuTu != null && sSoThuTu != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1168) + sSoThuTu + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1168) + sSoThuTu + StringTable.Get(934);
                 }
                 if (sKyHieu != null && sKyHieu != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1204) + sKyHieu + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1204) + sKyHieu + StringTable.Get(934);
                 }
                 if (sTinhTrang != null && sTinhTrang != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1238) + sTinhTrang + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1238) + sTinhTrang + StringTable.Get(934);
                 }
                 if (sMauSo != null && sMauSo != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1278) + sMauSo + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1278) + sMauSo + StringTable.Get(934);
                 }
                 if (sHinhThucHD != null && sHinhThucHD != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1310) + sHinhThucHD + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1310) + sHinhThucHD + StringTable.Get(934);
                 }
                 if (sMaCaiDat != null && sMaCaiDat != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1360) + sMaCaiDat + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1360) + sMaCaiDat + StringTable.Get(934);
                 }
                 if (sID != null && sID != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1398) + sID + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1398) + sID + StringTable.Get(934);
                 }
                 if (sTinhTrangKy != null && sTinhTrangKy != "")
                 {
-                    if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                    if (sTinhTrangKy == StringTable.Get(1424))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1430);
+                        text += StringTable.Get(1430);
                     }
-                    if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1574))
+                    if (sTinhTrangKy == StringTable.Get(1574))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1580);
+                        text += StringTable.Get(1580);
                     }
-                    if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1726))
+                    if (sTinhTrangKy == StringTable.Get(1726))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1732);
+                        text += StringTable.Get(1732);
                     }
                 }
                 if (sTinhTrangEmail != null && sTinhTrangEmail != "")
                 {
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                    if (sTinhTrangEmail == StringTable.Get(1424))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1808);
+                        text += StringTable.Get(1808);
                     }
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1574))
+                    if (sTinhTrangEmail == StringTable.Get(1574))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1870);
+                        text += StringTable.Get(1870);
                     }
                 }
-                if (sLoaiTimKiem != "" && sLoaiTimKiem == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                if (sLoaiTimKiem != "" && sLoaiTimKiem == StringTable.Get(1424))
                 {
-                    text += PPUEHOe01A0kplIm30.ObsGoDItdS(4712);
-                    text += PPUEHOe01A0kplIm30.ObsGoDItdS(4788);
+                    text += StringTable.Get(4712);
+                    text += StringTable.Get(4788);
                 }
                 if (text.Length > 0)
                 {
@@ -1449,9 +1448,9 @@ namespace DORMERIX.TO.HDDB
                 if (sKey != null && !sKey.Equals(""))
                 {
                     sKey = EscapeRowFilterValue(sKey);
-                    text2 = PPUEHOe01A0kplIm30.ObsGoDItdS(1930) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(1968) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2018) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2084) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2150) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2208) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2276) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2322) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2368) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2432) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2488) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2546) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2610) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2670) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2716) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2760) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2824) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2876) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2936);
+                    text2 = StringTable.Get(1930) + sKey + StringTable.Get(1968) + sKey + StringTable.Get(2018) + sKey + StringTable.Get(2084) + sKey + StringTable.Get(2150) + sKey + StringTable.Get(2208) + sKey + StringTable.Get(2276) + sKey + StringTable.Get(2322) + sKey + StringTable.Get(2368) + sKey + StringTable.Get(2432) + sKey + StringTable.Get(2488) + sKey + StringTable.Get(2546) + sKey + StringTable.Get(2610) + sKey + StringTable.Get(2670) + sKey + StringTable.Get(2716) + sKey + StringTable.Get(2760) + sKey + StringTable.Get(2824) + sKey + StringTable.Get(2876) + sKey + StringTable.Get(2936);
                 }
-                text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(2946) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                text = text + StringTable.Get(2946) + BaseParam.ActiveID + StringTable.Get(934);
                 DataTable dataAnd = this.Command.getDataAnd(base.TableName, text);
                 if (dataAnd.Rows.Count > 0)
                 {
@@ -1460,14 +1459,14 @@ namespace DORMERIX.TO.HDDB
                     {
                         defaultView.RowFilter = text2;
                     }
-                    defaultView.Sort = PPUEHOe01A0kplIm30.ObsGoDItdS(2984);
+                    defaultView.Sort = StringTable.Get(2984);
                     dataAnd = defaultView.ToTable();
                 }
                 return dataAnd;
             }
             catch (Exception ex)
             {
-                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, PPUEHOe01A0kplIm30.ObsGoDItdS(4450) + ex.Message);
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, StringTable.Get(4450) + ex.Message);
                 return null;
             }
         }
@@ -1478,7 +1477,7 @@ namespace DORMERIX.TO.HDDB
             try
             {
                 string strCondition = MySQLLib.Util.GetStrCondition(this, true);
-                strCondition = strCondition + PPUEHOe01A0kplIm30.ObsGoDItdS(4850) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(1002) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(4912);
+                strCondition = strCondition + StringTable.Get(4850) + sBegin + StringTable.Get(1002) + sEnd + StringTable.Get(4912);
                 return this.Command.getDataAnd(base.TableName, strCondition);
             }
             catch
@@ -1495,60 +1494,60 @@ namespace DORMERIX.TO.HDDB
                 string text = "";
                 if (sBegin != null && sBegin != "" && (sEnd == null || sEnd == ""))
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(874) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(874) + sBegin + StringTable.Get(934);
                 }
                 if ((sBegin == null || sBegin == "") && sEnd != null && sEnd != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(942) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(942) + sEnd + StringTable.Get(934);
                 }
                 if (sBegin != null && sBegin != "" && sEnd != null && sEnd != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(874) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(1002) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(874) + sBegin + StringTable.Get(1002) + sEnd + StringTable.Get(934);
                 }
                 if (sTinhTrang != null && sTinhTrang != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1238) + sTinhTrang + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1238) + sTinhTrang + StringTable.Get(934);
                 }
                 if (sLoaiHD != null && sLoaiHD != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(3596) + sLoaiHD + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(3596) + sLoaiHD + StringTable.Get(934);
                 }
                 if (sHinhThucHD != null && sHinhThucHD != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1310) + sHinhThucHD + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1310) + sHinhThucHD + StringTable.Get(934);
                 }
                 if (sMaCaiDat != null && sMaCaiDat != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1360) + sMaCaiDat + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1360) + sMaCaiDat + StringTable.Get(934);
                 }
                 if (sID != null && sID != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1398) + sID + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1398) + sID + StringTable.Get(934);
                 }
                 if (sTinhTrangKy != null && sTinhTrangKy != "")
                 {
-                    if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                    if (sTinhTrangKy == StringTable.Get(1424))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1430);
+                        text += StringTable.Get(1430);
                     }
-                    if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1574))
+                    if (sTinhTrangKy == StringTable.Get(1574))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1580);
+                        text += StringTable.Get(1580);
                     }
-                    if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1726))
+                    if (sTinhTrangKy == StringTable.Get(1726))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1732);
+                        text += StringTable.Get(1732);
                     }
                 }
                 if (sTinhTrangEmail != null && sTinhTrangEmail != "")
                 {
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                    if (sTinhTrangEmail == StringTable.Get(1424))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1808);
+                        text += StringTable.Get(1808);
                     }
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1574))
+                    if (sTinhTrangEmail == StringTable.Get(1574))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1870);
+                        text += StringTable.Get(1870);
                     }
                 }
                 if (text.Length > 0)
@@ -1559,7 +1558,7 @@ namespace DORMERIX.TO.HDDB
                 if (sKey != null && !sKey.Equals(""))
                 {
                     sKey = EscapeRowFilterValue(sKey);
-                    text2 = PPUEHOe01A0kplIm30.ObsGoDItdS(1930) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(1968) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2018) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2084) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2150) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2208) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2276) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2322) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2368) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2432) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2488) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2546) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2610) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2670) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2716) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2760) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2824) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2876) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2936);
+                    text2 = StringTable.Get(1930) + sKey + StringTable.Get(1968) + sKey + StringTable.Get(2018) + sKey + StringTable.Get(2084) + sKey + StringTable.Get(2150) + sKey + StringTable.Get(2208) + sKey + StringTable.Get(2276) + sKey + StringTable.Get(2322) + sKey + StringTable.Get(2368) + sKey + StringTable.Get(2432) + sKey + StringTable.Get(2488) + sKey + StringTable.Get(2546) + sKey + StringTable.Get(2610) + sKey + StringTable.Get(2670) + sKey + StringTable.Get(2716) + sKey + StringTable.Get(2760) + sKey + StringTable.Get(2824) + sKey + StringTable.Get(2876) + sKey + StringTable.Get(2936);
                 }
                 DataTable dataAnd = this.Command.getDataAnd(base.TableName, text);
                 if (dataAnd.Rows.Count > 0)
@@ -1569,14 +1568,14 @@ namespace DORMERIX.TO.HDDB
                     {
                         defaultView.RowFilter = text2;
                     }
-                    defaultView.Sort = PPUEHOe01A0kplIm30.ObsGoDItdS(2984);
+                    defaultView.Sort = StringTable.Get(2984);
                     dataAnd = defaultView.ToTable();
                 }
                 return dataAnd;
             }
             catch (Exception ex)
             {
-                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, PPUEHOe01A0kplIm30.ObsGoDItdS(4450) + ex.Message);
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, StringTable.Get(4450) + ex.Message);
                 return null;
             }
         }
@@ -1613,7 +1612,7 @@ namespace DORMERIX.TO.HDDB
         {
             try
             {
-                DataTable dataTable = this.Command.OnLoadDataTable(PPUEHOe01A0kplIm30.ObsGoDItdS(4950) + sBeginD + PPUEHOe01A0kplIm30.ObsGoDItdS(1002) + sEndD + PPUEHOe01A0kplIm30.ObsGoDItdS(5518) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(326));
+                DataTable dataTable = this.Command.OnLoadDataTable(StringTable.Get(4950) + sBeginD + StringTable.Get(1002) + sEndD + StringTable.Get(5518) + BaseParam.ActiveID + StringTable.Get(326));
                 return dataTable;
             }
             catch (Exception)
@@ -1627,7 +1626,7 @@ namespace DORMERIX.TO.HDDB
         {
             try
             {
-                string sql = PPUEHOe01A0kplIm30.ObsGoDItdS(5578) + sBeginD + PPUEHOe01A0kplIm30.ObsGoDItdS(1002) + sEndD + PPUEHOe01A0kplIm30.ObsGoDItdS(6680) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(6732);
+                string sql = StringTable.Get(5578) + sBeginD + StringTable.Get(1002) + sEndD + StringTable.Get(6680) + BaseParam.ActiveID + StringTable.Get(6732);
                 return this.Command.OnLoadDataTable(sql);
             }
             catch (Exception)
@@ -1641,7 +1640,7 @@ namespace DORMERIX.TO.HDDB
         {
             try
             {
-                string sql = PPUEHOe01A0kplIm30.ObsGoDItdS(6838) + sBeginD + PPUEHOe01A0kplIm30.ObsGoDItdS(7266) + sEndD + PPUEHOe01A0kplIm30.ObsGoDItdS(7310) + masothue + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                string sql = StringTable.Get(6838) + sBeginD + StringTable.Get(7266) + sEndD + StringTable.Get(7310) + masothue + StringTable.Get(326);
                 return this.Command.OnLoadDataTable(sql);
             }
             catch (Exception)
@@ -1655,7 +1654,7 @@ namespace DORMERIX.TO.HDDB
         {
             try
             {
-                return this.Command.OnLoadDataTable(PPUEHOe01A0kplIm30.ObsGoDItdS(7350));
+                return this.Command.OnLoadDataTable(StringTable.Get(7350));
             }
             catch (Exception)
             {
@@ -1676,11 +1675,11 @@ namespace DORMERIX.TO.HDDB
                 {
                     if (!text.Equals(""))
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(7824) + sBeginD + PPUEHOe01A0kplIm30.ObsGoDItdS(7868) + sEndD + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        text = text + StringTable.Get(7824) + sBeginD + StringTable.Get(7868) + sEndD + StringTable.Get(326);
                     }
                     else
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(7914) + sBeginD + PPUEHOe01A0kplIm30.ObsGoDItdS(7868) + sEndD + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        text = text + StringTable.Get(7914) + sBeginD + StringTable.Get(7868) + sEndD + StringTable.Get(326);
                     }
                 }
                 sKey = sKey == null ? null : sKey.Trim();
@@ -1689,11 +1688,11 @@ namespace DORMERIX.TO.HDDB
                 {
                     if (!text.Equals(""))
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(7948) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(8012) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(8054) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(8102) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        text = text + StringTable.Get(7948) + sKey + StringTable.Get(8012) + sKey + StringTable.Get(8054) + sKey + StringTable.Get(8102) + sKey + StringTable.Get(326);
                     }
                     else
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(8152) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(8012) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(8054) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(8102) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        text = text + StringTable.Get(8152) + sKey + StringTable.Get(8012) + sKey + StringTable.Get(8054) + sKey + StringTable.Get(8102) + sKey + StringTable.Get(326);
                     }
                     defaultView.RowFilter = text;
                     result = defaultView.ToTable();
@@ -1715,9 +1714,9 @@ namespace DORMERIX.TO.HDDB
         {
             try
             {
-                string text = PPUEHOe01A0kplIm30.ObsGoDItdS(8206);
+                string text = StringTable.Get(8206);
                 text += MySQLLib.Util.GetStrCondition(this, true);
-                text += PPUEHOe01A0kplIm30.ObsGoDItdS(8386);
+                text += StringTable.Get(8386);
                 return this.Command.OnLoadDataTable(text);
             }
             catch (Exception)
@@ -1731,23 +1730,23 @@ namespace DORMERIX.TO.HDDB
         {
             try
             {
-                string str = PPUEHOe01A0kplIm30.ObsGoDItdS(8464);
+                string str = StringTable.Get(8464);
                 str += MySQLLib.Util.GetStrCondition(this, true);
-                string str2 = sBeginD.Substring(6, 4) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sBeginD.Substring(0, 2) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sBeginD.Substring(3, 2);
-                string str3 = sEndD.Substring(6, 4) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sEndD.Substring(0, 2) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sEndD.Substring(3, 2);
+                string str2 = sBeginD.Substring(6, 4) + StringTable.Get(9708) + sBeginD.Substring(0, 2) + StringTable.Get(9708) + sBeginD.Substring(3, 2);
+                string str3 = sEndD.Substring(6, 4) + StringTable.Get(9708) + sEndD.Substring(0, 2) + StringTable.Get(9708) + sEndD.Substring(3, 2);
                 if (chkDate)
                 {
                     if (!str.Equals(""))
                     {
-                        str = str + PPUEHOe01A0kplIm30.ObsGoDItdS(9714) + str2 + PPUEHOe01A0kplIm30.ObsGoDItdS(9774) + str3 + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        str = str + StringTable.Get(9714) + str2 + StringTable.Get(9774) + str3 + StringTable.Get(326);
                     }
                     else
                     {
-                        str = str + PPUEHOe01A0kplIm30.ObsGoDItdS(9836) + str2 + PPUEHOe01A0kplIm30.ObsGoDItdS(9774) + str3 + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        str = str + StringTable.Get(9836) + str2 + StringTable.Get(9774) + str3 + StringTable.Get(326);
                     }
                 }
-                str = str.Replace(PPUEHOe01A0kplIm30.ObsGoDItdS(9888), PPUEHOe01A0kplIm30.ObsGoDItdS(9940));
-                str += PPUEHOe01A0kplIm30.ObsGoDItdS(10000);
+                str = str.Replace(StringTable.Get(9888), StringTable.Get(9940));
+                str += StringTable.Get(10000);
                 DataTable result = this.Command.OnLoadDataTable(str);
                 return result;
             }
@@ -1763,8 +1762,8 @@ namespace DORMERIX.TO.HDDB
             try
             {
                 string strCondition = MySQLLib.Util.GetStrCondition(this, true);
-                strCondition = MySQLLib.Util.GetStrCondition(this, true) + PPUEHOe01A0kplIm30.ObsGoDItdS(10098);
-                strCondition = strCondition + PPUEHOe01A0kplIm30.ObsGoDItdS(7824) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(7868) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(10134);
+                strCondition = MySQLLib.Util.GetStrCondition(this, true) + StringTable.Get(10098);
+                strCondition = strCondition + StringTable.Get(7824) + sBegin + StringTable.Get(7868) + sEnd + StringTable.Get(10134);
                 return this.Command.getDataAnd(base.TableName, strCondition);
             }
             catch (Exception)
@@ -1779,7 +1778,7 @@ namespace DORMERIX.TO.HDDB
             try
             {
                 string strCondition = MySQLLib.Util.GetStrCondition(this, true);
-                strCondition = strCondition + PPUEHOe01A0kplIm30.ObsGoDItdS(10174) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(10206) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(10248);
+                strCondition = strCondition + StringTable.Get(10174) + sBegin + StringTable.Get(10206) + sEnd + StringTable.Get(10248);
                 return this.Command.getDataAnd(base.TableName, strCondition);
             }
             catch (Exception)
@@ -1793,7 +1792,7 @@ namespace DORMERIX.TO.HDDB
         {
             try
             {
-                string text = PPUEHOe01A0kplIm30.ObsGoDItdS(10346);
+                string text = StringTable.Get(10346);
                 text += MySQLLib.Util.GetStrCondition(this, true);
                 return this.Command.OnLoadDataTable(text);
             }
@@ -1812,20 +1811,20 @@ namespace DORMERIX.TO.HDDB
                 {
                     '/'
                 });
-                string str = parts[1] + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + parts[2] + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + parts[0];
+                string str = parts[1] + StringTable.Get(9708) + parts[2] + StringTable.Get(9708) + parts[0];
                 parts = sEndD.ToString().Split(new char[]
                 {
                     '/'
                 });
-                string str2 = parts[1] + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + parts[2] + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + parts[0];
+                string str2 = parts[1] + StringTable.Get(9708) + parts[2] + StringTable.Get(9708) + parts[0];
                 string text = string.Empty;
                 if (iChiTiet == 0)
                 {
-                    text = PPUEHOe01A0kplIm30.ObsGoDItdS(10522) + sBeginD + PPUEHOe01A0kplIm30.ObsGoDItdS(1002) + sEndD + PPUEHOe01A0kplIm30.ObsGoDItdS(13526) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(13576) + str + PPUEHOe01A0kplIm30.ObsGoDItdS(13676) + str2 + PPUEHOe01A0kplIm30.ObsGoDItdS(6680) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(13728);
+                    text = StringTable.Get(10522) + sBeginD + StringTable.Get(1002) + sEndD + StringTable.Get(13526) + BaseParam.ActiveID + StringTable.Get(13576) + str + StringTable.Get(13676) + str2 + StringTable.Get(6680) + BaseParam.ActiveID + StringTable.Get(13728);
                 }
                 else
                 {
-                    text = PPUEHOe01A0kplIm30.ObsGoDItdS(13944) + sBeginD + PPUEHOe01A0kplIm30.ObsGoDItdS(1002) + sEndD + PPUEHOe01A0kplIm30.ObsGoDItdS(13526) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(13576) + str + PPUEHOe01A0kplIm30.ObsGoDItdS(13676) + str2 + PPUEHOe01A0kplIm30.ObsGoDItdS(6680) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(16956);
+                    text = StringTable.Get(13944) + sBeginD + StringTable.Get(1002) + sEndD + StringTable.Get(13526) + BaseParam.ActiveID + StringTable.Get(13576) + str + StringTable.Get(13676) + str2 + StringTable.Get(6680) + BaseParam.ActiveID + StringTable.Get(16956);
                 }
                 DataTable result = this.Command.OnLoadDataTable(text);
                 return result;
@@ -1842,7 +1841,7 @@ namespace DORMERIX.TO.HDDB
             try
             {
                 string sql = string.Empty;
-                sql = PPUEHOe01A0kplIm30.ObsGoDItdS(17070) + sBeginD + PPUEHOe01A0kplIm30.ObsGoDItdS(1002) + sEndD + PPUEHOe01A0kplIm30.ObsGoDItdS(18280) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                sql = StringTable.Get(17070) + sBeginD + StringTable.Get(1002) + sEndD + StringTable.Get(18280) + BaseParam.ActiveID + StringTable.Get(326);
                 return this.Command.OnLoadDataTable(sql);
             }
             catch (Exception)
@@ -1861,98 +1860,98 @@ namespace DORMERIX.TO.HDDB
                 {
                     if (sBegin != null && sBegin != "" && (sEnd == null || sEnd == ""))
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(874) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                        text = text + StringTable.Get(874) + sBegin + StringTable.Get(934);
                     }
                     if ((sBegin == null || sBegin == "") && sEnd != null && sEnd != "")
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(942) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                        text = text + StringTable.Get(942) + sEnd + StringTable.Get(934);
                     }
                     if (sBegin != null && sBegin != "" && sEnd != null && sEnd != "")
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(874) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(1002) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                        text = text + StringTable.Get(874) + sBegin + StringTable.Get(1002) + sEnd + StringTable.Get(934);
                     }
                 }
                 if (bDateCD)
                 {
                     if (sBegin_cd != null && sBegin_cd != "" && (sEnd_cd == null || sEnd_cd == ""))
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(4494) + sBegin_cd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                        text = text + StringTable.Get(4494) + sBegin_cd + StringTable.Get(934);
                     }
                     if ((sBegin_cd == null || sBegin_cd == "") && sEnd_cd != null && sEnd_cd != "")
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(4566) + sEnd_cd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                        text = text + StringTable.Get(4566) + sEnd_cd + StringTable.Get(934);
                     }
                     if (sBegin_cd != null && sBegin_cd != "" && sEnd_cd != null && sEnd_cd != "")
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(4494) + sBegin_cd + PPUEHOe01A0kplIm30.ObsGoDItdS(4638) + sEnd_cd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                        text = text + StringTable.Get(4494) + sBegin_cd + StringTable.Get(4638) + sEnd_cd + StringTable.Get(934);
                     }
                 }
-                if (sLoaiHD != null && sLoaiHD != "" && !sLoaiHD.Equals(PPUEHOe01A0kplIm30.ObsGoDItdS(1064)))
+                if (sLoaiHD != null && sLoaiHD != "" && !sLoaiHD.Equals(StringTable.Get(1064)))
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1080) + sLoaiHD + PPUEHOe01A0kplIm30.ObsGoDItdS(1120);
+                    text = text + StringTable.Get(1080) + sLoaiHD + StringTable.Get(1120);
                 }
                 if (sSoHoaDon != null && sSoHoaDon != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(18330) + sSoHoaDon + PPUEHOe01A0kplIm30.ObsGoDItdS(10206) + sDenSoHoaDon + PPUEHOe01A0kplIm30.ObsGoDItdS(18372);
+                    text = text + StringTable.Get(18330) + sSoHoaDon + StringTable.Get(10206) + sDenSoHoaDon + StringTable.Get(18372);
                 }
                 if (sSoThuTu != null && sSoThuTu != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1168) + sSoThuTu + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1168) + sSoThuTu + StringTable.Get(934);
                 }
                 if (sKyHieu != null && sKyHieu != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1204) + sKyHieu + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1204) + sKyHieu + StringTable.Get(934);
                 }
                 if (sTinhTrang != null && sTinhTrang != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1238) + sTinhTrang + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1238) + sTinhTrang + StringTable.Get(934);
                 }
                 if (sMauSo != null && sMauSo != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1278) + sMauSo + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1278) + sMauSo + StringTable.Get(934);
                 }
                 if (sHinhThucHD != null && sHinhThucHD != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1310) + sHinhThucHD + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1310) + sHinhThucHD + StringTable.Get(934);
                 }
                 if (sMaCaiDat != null && sMaCaiDat != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1360) + sMaCaiDat + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1360) + sMaCaiDat + StringTable.Get(934);
                 }
                 if (sID != null && sID != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1398) + sID + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1398) + sID + StringTable.Get(934);
                 }
                 if (sTinhTrangKy != null && sTinhTrangKy != "")
                 {
-                    if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                    if (sTinhTrangKy == StringTable.Get(1424))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1430);
+                        text += StringTable.Get(1430);
                     }
-                    if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1574))
+                    if (sTinhTrangKy == StringTable.Get(1574))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1580);
+                        text += StringTable.Get(1580);
                     }
-                    if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1726))
+                    if (sTinhTrangKy == StringTable.Get(1726))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1732);
+                        text += StringTable.Get(1732);
                     }
                 }
                 if (sTinhTrangEmail != null && sTinhTrangEmail != "")
                 {
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                    if (sTinhTrangEmail == StringTable.Get(1424))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1808);
+                        text += StringTable.Get(1808);
                     }
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1574))
+                    if (sTinhTrangEmail == StringTable.Get(1574))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1870);
+                        text += StringTable.Get(1870);
                     }
                 }
-                if (sLoaiTimKiem != "" && sLoaiTimKiem == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                if (sLoaiTimKiem != "" && sLoaiTimKiem == StringTable.Get(1424))
                 {
-                    text += PPUEHOe01A0kplIm30.ObsGoDItdS(4712);
-                    text += PPUEHOe01A0kplIm30.ObsGoDItdS(4788);
+                    text += StringTable.Get(4712);
+                    text += StringTable.Get(4788);
                 }
                 if (text.Length > 0)
                 {
@@ -1962,9 +1961,9 @@ namespace DORMERIX.TO.HDDB
                 if (sKey != null && !sKey.Equals(""))
                 {
                     sKey = EscapeRowFilterValue(sKey);
-                    text2 = PPUEHOe01A0kplIm30.ObsGoDItdS(1930) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(1968) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2018) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2084) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2150) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2208) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2276) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2322) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2368) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2432) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2488) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2546) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2610) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2670) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2716) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2760) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2824) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2876) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2936);
+                    text2 = StringTable.Get(1930) + sKey + StringTable.Get(1968) + sKey + StringTable.Get(2018) + sKey + StringTable.Get(2084) + sKey + StringTable.Get(2150) + sKey + StringTable.Get(2208) + sKey + StringTable.Get(2276) + sKey + StringTable.Get(2322) + sKey + StringTable.Get(2368) + sKey + StringTable.Get(2432) + sKey + StringTable.Get(2488) + sKey + StringTable.Get(2546) + sKey + StringTable.Get(2610) + sKey + StringTable.Get(2670) + sKey + StringTable.Get(2716) + sKey + StringTable.Get(2760) + sKey + StringTable.Get(2824) + sKey + StringTable.Get(2876) + sKey + StringTable.Get(2936);
                 }
-                text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(2946) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                text = text + StringTable.Get(2946) + BaseParam.ActiveID + StringTable.Get(934);
                 DataTable dataAnd = this.Command.getDataAnd(base.TableName, text);
                 if (dataAnd.Rows.Count > 0)
                 {
@@ -1973,14 +1972,14 @@ namespace DORMERIX.TO.HDDB
                     {
                         defaultView.RowFilter = text2;
                     }
-                    defaultView.Sort = PPUEHOe01A0kplIm30.ObsGoDItdS(2984);
+                    defaultView.Sort = StringTable.Get(2984);
                     dataAnd = defaultView.ToTable();
                 }
                 return dataAnd;
             }
             catch (Exception ex)
             {
-                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, PPUEHOe01A0kplIm30.ObsGoDItdS(4450) + ex.Message);
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, StringTable.Get(4450) + ex.Message);
                 return null;
             }
         }
@@ -1992,7 +1991,7 @@ namespace DORMERIX.TO.HDDB
             {
                 if (TongHop)
                 {
-                    strselect += PPUEHOe01A0kplIm30.ObsGoDItdS(18382);
+                    strselect += StringTable.Get(18382);
                 }
                 DataTable result = this.Command.OnLoadDataTable(strselect);
                 return result;
@@ -2009,79 +2008,79 @@ namespace DORMERIX.TO.HDDB
             try
             {
                 string text = "";
-                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && PPUEHOe01A0kplIm30.ObsGoDItdS(3548).Equals(sHinhThucHD))
+                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && StringTable.Get(3548).Equals(sHinhThucHD))
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(3554) + BaseParam.UserName + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(3554) + BaseParam.UserName + StringTable.Get(934);
                 }
                 if (sBegin != null && sBegin != "" && (sEnd == null || sEnd == ""))
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(874) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(874) + sBegin + StringTable.Get(934);
                 }
                 if ((sBegin == null || sBegin == "") && sEnd != null && sEnd != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(942) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(942) + sEnd + StringTable.Get(934);
                 }
                 if (sBegin != null && sBegin != "" && sEnd != null && sEnd != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(874) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(1002) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(874) + sBegin + StringTable.Get(1002) + sEnd + StringTable.Get(934);
                 }
                 if (sTinhTrang != null && sTinhTrang != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1238) + sTinhTrang + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1238) + sTinhTrang + StringTable.Get(934);
                 }
                 if (sLoaiHD != null && sLoaiHD != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(3596) + sLoaiHD + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(3596) + sLoaiHD + StringTable.Get(934);
                 }
                 if (sHinhThucHD != null && sHinhThucHD != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1310) + sHinhThucHD + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1310) + sHinhThucHD + StringTable.Get(934);
                 }
                 if (sMaCaiDat != null && sMaCaiDat != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1360) + sMaCaiDat + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1360) + sMaCaiDat + StringTable.Get(934);
                 }
                 if (sID != null && sID != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1398) + sID + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1398) + sID + StringTable.Get(934);
                 }
                 if (sTinhTrangKy != null && sTinhTrangKy != "")
                 {
-                    if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(3638))
+                    if (sTinhTrangKy == StringTable.Get(3638))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1430);
+                        text += StringTable.Get(1430);
                     }
-                    else if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(3644))
+                    else if (sTinhTrangKy == StringTable.Get(3644))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(3650);
+                        text += StringTable.Get(3650);
                     }
-                    else if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1726))
+                    else if (sTinhTrangKy == StringTable.Get(1726))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(3936);
+                        text += StringTable.Get(3936);
                     }
-                    else if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1574))
+                    else if (sTinhTrangKy == StringTable.Get(1574))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(4150);
+                        text += StringTable.Get(4150);
                     }
-                    else if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                    else if (sTinhTrangKy == StringTable.Get(1424))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(4224);
+                        text += StringTable.Get(4224);
                     }
                 }
                 if (sTinhTrangEmail != null && sTinhTrangEmail != "")
                 {
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                    if (sTinhTrangEmail == StringTable.Get(1424))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1808);
+                        text += StringTable.Get(1808);
                     }
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1574))
+                    if (sTinhTrangEmail == StringTable.Get(1574))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(18458);
+                        text += StringTable.Get(18458);
                     }
                 }
                 if (!string.IsNullOrEmpty(sTuSo) && !string.IsNullOrEmpty(sDenSo))
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(18578) + sTuSo + PPUEHOe01A0kplIm30.ObsGoDItdS(18618) + sDenSo + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                    text = text + StringTable.Get(18578) + sTuSo + StringTable.Get(18618) + sDenSo + StringTable.Get(326);
                 }
                 if (text.Length > 0)
                 {
@@ -2091,7 +2090,7 @@ namespace DORMERIX.TO.HDDB
                 if (sKey != null && !sKey.Equals(""))
                 {
                     sKey = EscapeRowFilterValue(sKey);
-                    text2 = PPUEHOe01A0kplIm30.ObsGoDItdS(1930) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(1968) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2018) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2084) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2150) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2208) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2276) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2322) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2368) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2432) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2488) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2546) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2610) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2670) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2716) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2760) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2824) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2876) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2936);
+                    text2 = StringTable.Get(1930) + sKey + StringTable.Get(1968) + sKey + StringTable.Get(2018) + sKey + StringTable.Get(2084) + sKey + StringTable.Get(2150) + sKey + StringTable.Get(2208) + sKey + StringTable.Get(2276) + sKey + StringTable.Get(2322) + sKey + StringTable.Get(2368) + sKey + StringTable.Get(2432) + sKey + StringTable.Get(2488) + sKey + StringTable.Get(2546) + sKey + StringTable.Get(2610) + sKey + StringTable.Get(2670) + sKey + StringTable.Get(2716) + sKey + StringTable.Get(2760) + sKey + StringTable.Get(2824) + sKey + StringTable.Get(2876) + sKey + StringTable.Get(2936);
                 }
                 DataTable dataAnd = this.Command.getDataAnd(base.TableName, text);
                 if (dataAnd.Rows.Count > 0)
@@ -2101,7 +2100,7 @@ namespace DORMERIX.TO.HDDB
                     {
                         defaultView.RowFilter = text2;
                     }
-                    defaultView.Sort = PPUEHOe01A0kplIm30.ObsGoDItdS(4416);
+                    defaultView.Sort = StringTable.Get(4416);
                     Process currentProcess = Process.GetCurrentProcess();
                     long num = 0L;
                     num = currentProcess.WorkingSet64 / 1024L;
@@ -2116,7 +2115,7 @@ namespace DORMERIX.TO.HDDB
             }
             catch (Exception ex)
             {
-                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, PPUEHOe01A0kplIm30.ObsGoDItdS(4450) + ex.Message);
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, StringTable.Get(4450) + ex.Message);
                 return null;
             }
         }
@@ -2127,45 +2126,45 @@ namespace DORMERIX.TO.HDDB
             try
             {
                 string text = "";
-                string sqlSelect = PPUEHOe01A0kplIm30.ObsGoDItdS(18658);
+                string sqlSelect = StringTable.Get(18658);
                 this.Command.ExecuteNonQuery(sqlSelect);
-                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && PPUEHOe01A0kplIm30.ObsGoDItdS(3548).Equals(sHinhThucHD))
+                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && StringTable.Get(3548).Equals(sHinhThucHD))
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(3554) + BaseParam.UserName + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(3554) + BaseParam.UserName + StringTable.Get(934);
                 }
                 if (sBegin != null && sBegin != "" && (sEnd == null || sEnd == ""))
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(18936) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(18936) + sBegin + StringTable.Get(934);
                 }
                 if ((sBegin == null || sBegin == "") && sEnd != null && sEnd != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(19036) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(19036) + sEnd + StringTable.Get(934);
                 }
                 if (sBegin != null && sBegin != "" && sEnd != null && sEnd != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(18936) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(19136) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(18936) + sBegin + StringTable.Get(19136) + sEnd + StringTable.Get(934);
                 }
                 if (sTinhTrang != null && sTinhTrang != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(19238) + sTinhTrang + PPUEHOe01A0kplIm30.ObsGoDItdS(18372);
+                    text = text + StringTable.Get(19238) + sTinhTrang + StringTable.Get(18372);
                 }
                 if (sMaCaiDat != null && sMaCaiDat != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(19286) + sMaCaiDat + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(19286) + sMaCaiDat + StringTable.Get(934);
                 }
                 if (sID != null && sID != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(19330) + sID + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(19330) + sID + StringTable.Get(934);
                 }
                 if (sTinhTrangEmail != null && sTinhTrangEmail != "")
                 {
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                    if (sTinhTrangEmail == StringTable.Get(1424))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1808);
+                        text += StringTable.Get(1808);
                     }
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1574))
+                    if (sTinhTrangEmail == StringTable.Get(1574))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(18458);
+                        text += StringTable.Get(18458);
                     }
                 }
                 if (text.Length > 0)
@@ -2176,9 +2175,9 @@ namespace DORMERIX.TO.HDDB
                 if (sKey != null && !sKey.Equals(""))
                 {
                     sKey = EscapeRowFilterValue(sKey);
-                    text2 = PPUEHOe01A0kplIm30.ObsGoDItdS(1930) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(1968) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2018) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2084) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19362) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2208) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2276) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19422) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19470) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19536) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19594) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19654) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19708);
+                    text2 = StringTable.Get(1930) + sKey + StringTable.Get(1968) + sKey + StringTable.Get(2018) + sKey + StringTable.Get(2084) + sKey + StringTable.Get(19362) + sKey + StringTable.Get(2208) + sKey + StringTable.Get(2276) + sKey + StringTable.Get(19422) + sKey + StringTable.Get(19470) + sKey + StringTable.Get(19536) + sKey + StringTable.Get(19594) + sKey + StringTable.Get(19654) + sKey + StringTable.Get(19708);
                 }
-                string str = PPUEHOe01A0kplIm30.ObsGoDItdS(19718);
+                string str = StringTable.Get(19718);
                 str += text;
                 DataTable dataTable = this.Command.OnLoadDataTable(str);
                 if (dataTable.Rows.Count > 0)
@@ -2188,7 +2187,7 @@ namespace DORMERIX.TO.HDDB
                     {
                         defaultView.RowFilter = text2;
                     }
-                    defaultView.Sort = PPUEHOe01A0kplIm30.ObsGoDItdS(21734);
+                    defaultView.Sort = StringTable.Get(21734);
                     Process currentProcess = Process.GetCurrentProcess();
                     long num = 0L;
                     num = currentProcess.WorkingSet64 / 1024L;
@@ -2203,7 +2202,7 @@ namespace DORMERIX.TO.HDDB
             }
             catch (Exception ex)
             {
-                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, PPUEHOe01A0kplIm30.ObsGoDItdS(4450) + ex.Message);
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, StringTable.Get(4450) + ex.Message);
                 return null;
             }
         }
@@ -2217,38 +2216,38 @@ namespace DORMERIX.TO.HDDB
             {
                 if (grThueSuat)
                 {
-                    text = PPUEHOe01A0kplIm30.ObsGoDItdS(21780);
+                    text = StringTable.Get(21780);
                 }
                 else
                 {
-                    text = PPUEHOe01A0kplIm30.ObsGoDItdS(24034);
+                    text = StringTable.Get(24034);
                 }
                 string strCondition = MySQLLib.Util.GetStrCondition(this, true);
-                text = text + strCondition + (string.IsNullOrEmpty(strCondition) ? "" : PPUEHOe01A0kplIm30.ObsGoDItdS(25790));
-                text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(25802) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
-                string str = sBeginD.Substring(6, 4) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sBeginD.Substring(0, 2) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sBeginD.Substring(3, 2);
-                string str2 = sEndD.Substring(6, 4) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sEndD.Substring(0, 2) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sEndD.Substring(3, 2);
+                text = text + strCondition + (string.IsNullOrEmpty(strCondition) ? "" : StringTable.Get(25790));
+                text = text + StringTable.Get(25802) + BaseParam.ActiveID + StringTable.Get(934);
+                string str = sBeginD.Substring(6, 4) + StringTable.Get(9708) + sBeginD.Substring(0, 2) + StringTable.Get(9708) + sBeginD.Substring(3, 2);
+                string str2 = sEndD.Substring(6, 4) + StringTable.Get(9708) + sEndD.Substring(0, 2) + StringTable.Get(9708) + sEndD.Substring(3, 2);
                 if (chkDate)
                 {
                     if (!text.Equals(""))
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(9714) + str + PPUEHOe01A0kplIm30.ObsGoDItdS(9774) + str2 + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        text = text + StringTable.Get(9714) + str + StringTable.Get(9774) + str2 + StringTable.Get(326);
                     }
                     else
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(25842) + str + PPUEHOe01A0kplIm30.ObsGoDItdS(9774) + str2 + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        text = text + StringTable.Get(25842) + str + StringTable.Get(9774) + str2 + StringTable.Get(326);
                     }
                 }
                 if (grThueSuat)
                 {
-                    text += PPUEHOe01A0kplIm30.ObsGoDItdS(25892);
+                    text += StringTable.Get(25892);
                 }
-                text += PPUEHOe01A0kplIm30.ObsGoDItdS(25998);
+                text += StringTable.Get(25998);
                 result = this.Command.OnLoadDataTable(text);
             }
             catch (Exception)
             {
-                Log.WriteLog(PPUEHOe01A0kplIm30.ObsGoDItdS(26106), text);
+                Log.WriteLog(StringTable.Get(26106), text);
                 result = null;
             }
             return result;
@@ -2261,31 +2260,31 @@ namespace DORMERIX.TO.HDDB
             DataTable result;
             try
             {
-                text = PPUEHOe01A0kplIm30.ObsGoDItdS(26120);
+                text = StringTable.Get(26120);
                 text += MySQLLib.Util.GetStrCondition(this, true);
-                string str = sBeginD.Substring(6, 4) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sBeginD.Substring(0, 2) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sBeginD.Substring(3, 2);
-                string str2 = sEndD.Substring(6, 4) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sEndD.Substring(0, 2) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sEndD.Substring(3, 2);
+                string str = sBeginD.Substring(6, 4) + StringTable.Get(9708) + sBeginD.Substring(0, 2) + StringTable.Get(9708) + sBeginD.Substring(3, 2);
+                string str2 = sEndD.Substring(6, 4) + StringTable.Get(9708) + sEndD.Substring(0, 2) + StringTable.Get(9708) + sEndD.Substring(3, 2);
                 if (chkDate)
                 {
                     if (!text.Equals(""))
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(9714) + str + PPUEHOe01A0kplIm30.ObsGoDItdS(9774) + str2 + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        text = text + StringTable.Get(9714) + str + StringTable.Get(9774) + str2 + StringTable.Get(326);
                     }
                     else
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(25842) + str + PPUEHOe01A0kplIm30.ObsGoDItdS(9774) + str2 + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        text = text + StringTable.Get(25842) + str + StringTable.Get(9774) + str2 + StringTable.Get(326);
                     }
                 }
                 if (grThueSuat)
                 {
-                    text += PPUEHOe01A0kplIm30.ObsGoDItdS(25892);
+                    text += StringTable.Get(25892);
                 }
-                text += PPUEHOe01A0kplIm30.ObsGoDItdS(25998);
+                text += StringTable.Get(25998);
                 result = this.Command.OnLoadDataTable(text);
             }
             catch (Exception)
             {
-                Log.WriteLog(PPUEHOe01A0kplIm30.ObsGoDItdS(26106), text);
+                Log.WriteLog(StringTable.Get(26106), text);
                 result = null;
             }
             return result;
@@ -2297,23 +2296,23 @@ namespace DORMERIX.TO.HDDB
             try
             {
                 string text = "";
-                text = PPUEHOe01A0kplIm30.ObsGoDItdS(27546);
+                text = StringTable.Get(27546);
                 text += MySQLLib.Util.GetStrCondition(this, true);
-                string str = sBeginD.Substring(6, 4) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sBeginD.Substring(0, 2) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sBeginD.Substring(3, 2);
-                string str2 = sEndD.Substring(6, 4) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sEndD.Substring(0, 2) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sEndD.Substring(3, 2);
+                string str = sBeginD.Substring(6, 4) + StringTable.Get(9708) + sBeginD.Substring(0, 2) + StringTable.Get(9708) + sBeginD.Substring(3, 2);
+                string str2 = sEndD.Substring(6, 4) + StringTable.Get(9708) + sEndD.Substring(0, 2) + StringTable.Get(9708) + sEndD.Substring(3, 2);
                 if (chkDate)
                 {
                     if (!text.Equals(""))
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(9714) + str + PPUEHOe01A0kplIm30.ObsGoDItdS(9774) + str2 + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        text = text + StringTable.Get(9714) + str + StringTable.Get(9774) + str2 + StringTable.Get(326);
                     }
                     else
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(9836) + str + PPUEHOe01A0kplIm30.ObsGoDItdS(9774) + str2 + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        text = text + StringTable.Get(9836) + str + StringTable.Get(9774) + str2 + StringTable.Get(326);
                     }
                 }
-                text = text.Replace(PPUEHOe01A0kplIm30.ObsGoDItdS(9888), PPUEHOe01A0kplIm30.ObsGoDItdS(9940));
-                text += PPUEHOe01A0kplIm30.ObsGoDItdS(10000);
+                text = text.Replace(StringTable.Get(9888), StringTable.Get(9940));
+                text += StringTable.Get(10000);
                 DataTable result = this.Command.OnLoadDataTable(text);
                 return result;
             }
@@ -2329,7 +2328,7 @@ namespace DORMERIX.TO.HDDB
             bool result;
             try
             {
-                string sql = PPUEHOe01A0kplIm30.ObsGoDItdS(31042) + dDate + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                string sql = StringTable.Get(31042) + dDate + StringTable.Get(326);
                 DataTable dataTable = this.Command.OnLoadDataTable(sql);
                 if (dataTable != null && dataTable.Rows.Count > 0)
                 {
@@ -2353,7 +2352,7 @@ namespace DORMERIX.TO.HDDB
             bool result;
             try
             {
-                string sql = PPUEHOe01A0kplIm30.ObsGoDItdS(31270) + dDate + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                string sql = StringTable.Get(31270) + dDate + StringTable.Get(326);
                 DataTable dataTable = this.Command.OnLoadDataTable(sql);
                 if (dataTable != null && dataTable.Rows.Count > 0)
                 {
@@ -2378,11 +2377,11 @@ namespace DORMERIX.TO.HDDB
             try
             {
                 int num = 0;
-                string sql = PPUEHOe01A0kplIm30.ObsGoDItdS(31546) + sMaCaiDat + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                string sql = StringTable.Get(31546) + sMaCaiDat + StringTable.Get(326);
                 DataTable dataTable = this.Command.OnLoadDataTable(sql);
                 if (dataTable.Rows.Count > 0)
                 {
-                    num = Convert.ToInt32(dataTable.Rows[0][PPUEHOe01A0kplIm30.ObsGoDItdS(31674)].ToString()) + 1;
+                    num = Convert.ToInt32(dataTable.Rows[0][StringTable.Get(31674)].ToString()) + 1;
                 }
                 else
                 {
@@ -2403,7 +2402,7 @@ namespace DORMERIX.TO.HDDB
             int result;
             try
             {
-                string sql = PPUEHOe01A0kplIm30.ObsGoDItdS(31694) + guid_PhatHanh + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                string sql = StringTable.Get(31694) + guid_PhatHanh + StringTable.Get(326);
                 DataTable dataTable = this.Command.OnLoadDataTable(sql);
                 if (dataTable != null && dataTable.Rows.Count > 0)
                 {
@@ -2426,7 +2425,7 @@ namespace DORMERIX.TO.HDDB
         {
             try
             {
-                string sql = PPUEHOe01A0kplIm30.ObsGoDItdS(31820) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                string sql = StringTable.Get(31820) + BaseParam.ActiveID + StringTable.Get(326);
                 DataTable result = this.Command.OnLoadDataTable(sql);
                 return result;
             }
@@ -2442,79 +2441,79 @@ namespace DORMERIX.TO.HDDB
             try
             {
                 string text = "";
-                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && PPUEHOe01A0kplIm30.ObsGoDItdS(3548).Equals(sHinhThucHD))
+                if (!BaseParam.taiKhoanAdmin && !BaseParam.XemTatCa && StringTable.Get(3548).Equals(sHinhThucHD))
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(3554) + BaseParam.UserName + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(3554) + BaseParam.UserName + StringTable.Get(934);
                 }
                 if (sBegin != null && sBegin != "" && (sEnd == null || sEnd == ""))
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(874) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(874) + sBegin + StringTable.Get(934);
                 }
                 if ((sBegin == null || sBegin == "") && sEnd != null && sEnd != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(942) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(942) + sEnd + StringTable.Get(934);
                 }
                 if (sBegin != null && sBegin != "" && sEnd != null && sEnd != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(874) + sBegin + PPUEHOe01A0kplIm30.ObsGoDItdS(1002) + sEnd + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(874) + sBegin + StringTable.Get(1002) + sEnd + StringTable.Get(934);
                 }
                 if (sTinhTrang != null && sTinhTrang != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(32058) + sTinhTrang + PPUEHOe01A0kplIm30.ObsGoDItdS(32100);
+                    text = text + StringTable.Get(32058) + sTinhTrang + StringTable.Get(32100);
                 }
                 if (sLoaiHD != null && sLoaiHD != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(3596) + sLoaiHD + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(3596) + sLoaiHD + StringTable.Get(934);
                 }
                 if (sHinhThucHD != null && sHinhThucHD != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1310) + sHinhThucHD + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1310) + sHinhThucHD + StringTable.Get(934);
                 }
                 if (sMaCaiDat != null && sMaCaiDat != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1360) + sMaCaiDat + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1360) + sMaCaiDat + StringTable.Get(934);
                 }
                 if (sID != null && sID != "")
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(1398) + sID + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    text = text + StringTable.Get(1398) + sID + StringTable.Get(934);
                 }
                 if (sTinhTrangKy != null && sTinhTrangKy != "")
                 {
-                    if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(3638))
+                    if (sTinhTrangKy == StringTable.Get(3638))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1430);
+                        text += StringTable.Get(1430);
                     }
-                    else if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(3644))
+                    else if (sTinhTrangKy == StringTable.Get(3644))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(3650);
+                        text += StringTable.Get(3650);
                     }
-                    else if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1726))
+                    else if (sTinhTrangKy == StringTable.Get(1726))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(3936);
+                        text += StringTable.Get(3936);
                     }
-                    else if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1574))
+                    else if (sTinhTrangKy == StringTable.Get(1574))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(4150);
+                        text += StringTable.Get(4150);
                     }
-                    else if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                    else if (sTinhTrangKy == StringTable.Get(1424))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(4224);
+                        text += StringTable.Get(4224);
                     }
                 }
                 if (sTinhTrangEmail != null && sTinhTrangEmail != "")
                 {
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                    if (sTinhTrangEmail == StringTable.Get(1424))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(1808);
+                        text += StringTable.Get(1808);
                     }
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1574))
+                    if (sTinhTrangEmail == StringTable.Get(1574))
                     {
-                        text += PPUEHOe01A0kplIm30.ObsGoDItdS(18458);
+                        text += StringTable.Get(18458);
                     }
                 }
                 if (!string.IsNullOrEmpty(sTuSo) && !string.IsNullOrEmpty(sDenSo))
                 {
-                    text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(18578) + sTuSo + PPUEHOe01A0kplIm30.ObsGoDItdS(18618) + sDenSo + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                    text = text + StringTable.Get(18578) + sTuSo + StringTable.Get(18618) + sDenSo + StringTable.Get(326);
                 }
                 if (text.Length > 0)
                 {
@@ -2524,9 +2523,9 @@ namespace DORMERIX.TO.HDDB
                 if (sKey != null && !sKey.Equals(""))
                 {
                     sKey = EscapeRowFilterValue(sKey);
-                    text2 = PPUEHOe01A0kplIm30.ObsGoDItdS(1930) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(1968) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2018) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2084) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19362) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2208) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(2276) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19422) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19470) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19536) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19594) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(32160) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(32226) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(32288) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(32336) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19654) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(32402) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(32464) + sKey + PPUEHOe01A0kplIm30.ObsGoDItdS(19708);
+                    text2 = StringTable.Get(1930) + sKey + StringTable.Get(1968) + sKey + StringTable.Get(2018) + sKey + StringTable.Get(2084) + sKey + StringTable.Get(19362) + sKey + StringTable.Get(2208) + sKey + StringTable.Get(2276) + sKey + StringTable.Get(19422) + sKey + StringTable.Get(19470) + sKey + StringTable.Get(19536) + sKey + StringTable.Get(19594) + sKey + StringTable.Get(32160) + sKey + StringTable.Get(32226) + sKey + StringTable.Get(32288) + sKey + StringTable.Get(32336) + sKey + StringTable.Get(19654) + sKey + StringTable.Get(32402) + sKey + StringTable.Get(32464) + sKey + StringTable.Get(19708);
                 }
-                string str = PPUEHOe01A0kplIm30.ObsGoDItdS(32514);
+                string str = StringTable.Get(32514);
                 str += text;
                 DataTable dataTable = this.Command.OnLoadDataTable(str);
                 if (dataTable.Rows.Count > 0)
@@ -2536,7 +2535,7 @@ namespace DORMERIX.TO.HDDB
                     {
                         defaultView.RowFilter = text2;
                     }
-                    defaultView.Sort = PPUEHOe01A0kplIm30.ObsGoDItdS(4416);
+                    defaultView.Sort = StringTable.Get(4416);
                     Process currentProcess = Process.GetCurrentProcess();
                     long num = 0L;
                     num = currentProcess.WorkingSet64 / 1024L;
@@ -2551,7 +2550,7 @@ namespace DORMERIX.TO.HDDB
             }
             catch (Exception ex)
             {
-                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, PPUEHOe01A0kplIm30.ObsGoDItdS(4450) + ex.Message);
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, StringTable.Get(4450) + ex.Message);
                 return null;
             }
         }
@@ -2561,7 +2560,7 @@ namespace DORMERIX.TO.HDDB
         {
             try
             {
-                string sql = PPUEHOe01A0kplIm30.ObsGoDItdS(32574) + sBeginD + PPUEHOe01A0kplIm30.ObsGoDItdS(33476) + sEndD + PPUEHOe01A0kplIm30.ObsGoDItdS(6680) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(33544);
+                string sql = StringTable.Get(32574) + sBeginD + StringTable.Get(33476) + sEndD + StringTable.Get(6680) + BaseParam.ActiveID + StringTable.Get(33544);
                 return this.Command.OnLoadDataTable(sql);
             }
             catch (Exception)
@@ -2575,8 +2574,8 @@ namespace DORMERIX.TO.HDDB
         {
             try
             {
-                string text = PPUEHOe01A0kplIm30.ObsGoDItdS(33640) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(33754);
-                text += PPUEHOe01A0kplIm30.ObsGoDItdS(33870);
+                string text = StringTable.Get(33640) + BaseParam.ActiveID + StringTable.Get(33754);
+                text += StringTable.Get(33870);
                 return this.Command.OnLoadDataTable(text);
             }
             catch (Exception)
@@ -2590,24 +2589,24 @@ namespace DORMERIX.TO.HDDB
         {
             try
             {
-                string str = PPUEHOe01A0kplIm30.ObsGoDItdS(33920);
-                string sql = str + PPUEHOe01A0kplIm30.ObsGoDItdS(35110) + MySQLLib.Util.GetStrCondition(this, true);
-                string str2 = sBeginD.Substring(6, 4) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sBeginD.Substring(0, 2) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sBeginD.Substring(3, 2);
-                string str3 = sEndD.Substring(6, 4) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sEndD.Substring(0, 2) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sEndD.Substring(3, 2);
+                string str = StringTable.Get(33920);
+                string sql = str + StringTable.Get(35110) + MySQLLib.Util.GetStrCondition(this, true);
+                string str2 = sBeginD.Substring(6, 4) + StringTable.Get(9708) + sBeginD.Substring(0, 2) + StringTable.Get(9708) + sBeginD.Substring(3, 2);
+                string str3 = sEndD.Substring(6, 4) + StringTable.Get(9708) + sEndD.Substring(0, 2) + StringTable.Get(9708) + sEndD.Substring(3, 2);
                 if (chkDate)
                 {
                     if (!sql.Equals(""))
                     {
-                        sql = sql + PPUEHOe01A0kplIm30.ObsGoDItdS(9714) + str2 + PPUEHOe01A0kplIm30.ObsGoDItdS(9774) + str3 + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        sql = sql + StringTable.Get(9714) + str2 + StringTable.Get(9774) + str3 + StringTable.Get(326);
                     }
                     else
                     {
-                        sql = sql + PPUEHOe01A0kplIm30.ObsGoDItdS(9836) + str2 + PPUEHOe01A0kplIm30.ObsGoDItdS(9774) + str3 + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        sql = sql + StringTable.Get(9836) + str2 + StringTable.Get(9774) + str3 + StringTable.Get(326);
                     }
                 }
-                sql = sql.Replace(PPUEHOe01A0kplIm30.ObsGoDItdS(9888), PPUEHOe01A0kplIm30.ObsGoDItdS(9940));
-                sql += PPUEHOe01A0kplIm30.ObsGoDItdS(10000);
-                string format = PPUEHOe01A0kplIm30.ObsGoDItdS(35156);
+                sql = sql.Replace(StringTable.Get(9888), StringTable.Get(9940));
+                sql += StringTable.Get(10000);
+                string format = StringTable.Get(35156);
                 sql = string.Format(format, sql);
                 DataTable result = this.Command.OnLoadDataTable(sql);
                 return result;
@@ -2625,35 +2624,35 @@ namespace DORMERIX.TO.HDDB
             DataTable result;
             try
             {
-                text = PPUEHOe01A0kplIm30.ObsGoDItdS(35412);
+                text = StringTable.Get(35412);
                 string strCondition = MySQLLib.Util.GetStrCondition(this, true);
-                text = text + strCondition + (string.IsNullOrEmpty(strCondition) ? "" : PPUEHOe01A0kplIm30.ObsGoDItdS(25790));
-                text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(36950) + BaseParam.ActiveID + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
-                string str = sBeginD.Substring(6, 4) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sBeginD.Substring(0, 2) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sBeginD.Substring(3, 2);
-                string str2 = sEndD.Substring(6, 4) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sEndD.Substring(0, 2) + PPUEHOe01A0kplIm30.ObsGoDItdS(9708) + sEndD.Substring(3, 2);
+                text = text + strCondition + (string.IsNullOrEmpty(strCondition) ? "" : StringTable.Get(25790));
+                text = text + StringTable.Get(36950) + BaseParam.ActiveID + StringTable.Get(934);
+                string str = sBeginD.Substring(6, 4) + StringTable.Get(9708) + sBeginD.Substring(0, 2) + StringTable.Get(9708) + sBeginD.Substring(3, 2);
+                string str2 = sEndD.Substring(6, 4) + StringTable.Get(9708) + sEndD.Substring(0, 2) + StringTable.Get(9708) + sEndD.Substring(3, 2);
                 if (chkDate)
                 {
                     if (!text.Equals(""))
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(9714) + str + PPUEHOe01A0kplIm30.ObsGoDItdS(9774) + str2 + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        text = text + StringTable.Get(9714) + str + StringTable.Get(9774) + str2 + StringTable.Get(326);
                     }
                     else
                     {
-                        text = text + PPUEHOe01A0kplIm30.ObsGoDItdS(25842) + str + PPUEHOe01A0kplIm30.ObsGoDItdS(9774) + str2 + PPUEHOe01A0kplIm30.ObsGoDItdS(326);
+                        text = text + StringTable.Get(25842) + str + StringTable.Get(9774) + str2 + StringTable.Get(326);
                     }
                 }
                 if (grThueSuat)
                 {
-                    text += PPUEHOe01A0kplIm30.ObsGoDItdS(25892);
+                    text += StringTable.Get(25892);
                 }
-                text += PPUEHOe01A0kplIm30.ObsGoDItdS(25998);
-                string format = PPUEHOe01A0kplIm30.ObsGoDItdS(35156);
+                text += StringTable.Get(25998);
+                string format = StringTable.Get(35156);
                 text = string.Format(format, text);
                 result = this.Command.OnLoadDataTable(text);
             }
             catch (Exception)
             {
-                Log.WriteLog(PPUEHOe01A0kplIm30.ObsGoDItdS(26106), text);
+                Log.WriteLog(StringTable.Get(26106), text);
                 result = null;
             }
             return result;

@@ -13,7 +13,7 @@ namespace DORMERIX.TO.HDDB
 		{
 			// The table name is read from a lookup keyed by this number, so changing the number
 			// points the record at a different table.
-			TableName = ProgSettings.PPUEHOe01A0kplIm30.jIruid8Dms(38850);
+			TableName = StringTable.Get(38850);
 			// Each instance creates its own command object; no connection is shared between
 			// records.
 			Command = new MySQLUtilities();

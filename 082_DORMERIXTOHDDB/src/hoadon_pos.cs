@@ -1,5 +1,4 @@
 using System;
-using V5PIE9C2PnUXIcannQ;
 using oEUcmm383rYfn7Z4hu;
 
 using System.Data;
@@ -1569,7 +1568,7 @@ namespace DORMERIX.TO.HDDB
         public hoadon_pos()
         {
             VBxAt7prgBajuNxHor.q7jGrYTztEoEC();
-            TableName = PPUEHOe01A0kplIm30.ObsGoDItdS(850);
+            TableName = StringTable.Get(850);
             Command = new DORMERIX.MySQLLib.MySQLUtilities();
         }
         public override bool Check()
@@ -1594,12 +1593,12 @@ namespace DORMERIX.TO.HDDB
                     if (sBegin != null && sBegin != "" && (sEnd == null || sEnd == ""))
                     {
                         string prefix = where;
-                        where = prefix + PPUEHOe01A0kplIm30.ObsGoDItdS(874) + EscapeSql(sBegin) + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                        where = prefix + StringTable.Get(874) + EscapeSql(sBegin) + StringTable.Get(934);
                     }
                     if ((sBegin == null || sBegin == "") && sEnd != null && sEnd != "")
                     {
                         string prefix = where;
-                        where = prefix + PPUEHOe01A0kplIm30.ObsGoDItdS(942) + EscapeSql(sEnd) + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                        where = prefix + StringTable.Get(942) + EscapeSql(sEnd) + StringTable.Get(934);
                     }
                     if (sBegin != null && sBegin != "" && sEnd != null && sEnd != "")
                     {
@@ -1607,83 +1606,83 @@ namespace DORMERIX.TO.HDDB
                         where = string.Concat(new string[]
                         {
                             prefix,
-                            PPUEHOe01A0kplIm30.ObsGoDItdS(874),
+                            StringTable.Get(874),
                             EscapeSql(sBegin),
-                            PPUEHOe01A0kplIm30.ObsGoDItdS(1002),
+                            StringTable.Get(1002),
                             EscapeSql(sEnd),
-                            PPUEHOe01A0kplIm30.ObsGoDItdS(934)
+                            StringTable.Get(934)
                         });
                     }
                 }
-                if (sLoaiHD != null && sLoaiHD != "" && sLoaiHD != PPUEHOe01A0kplIm30.ObsGoDItdS(1064))
+                if (sLoaiHD != null && sLoaiHD != "" && sLoaiHD != StringTable.Get(1064))
                 {
                     string prefix = where;
-                    where = prefix + PPUEHOe01A0kplIm30.ObsGoDItdS(1080) + EscapeSql(sLoaiHD) + PPUEHOe01A0kplIm30.ObsGoDItdS(1120);
+                    where = prefix + StringTable.Get(1080) + EscapeSql(sLoaiHD) + StringTable.Get(1120);
                 }
                 if (sSoHoaDon != null && sSoHoaDon != "")
                 {
                     string prefix = where;
-                    where = prefix + PPUEHOe01A0kplIm30.ObsGoDItdS(1130) + EscapeSql(sSoHoaDon) + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    where = prefix + StringTable.Get(1130) + EscapeSql(sSoHoaDon) + StringTable.Get(934);
                 }
                 if (sSoThuTu != null && sSoThuTu != "")
                 {
                     string prefix = where;
-                    where = prefix + PPUEHOe01A0kplIm30.ObsGoDItdS(1168) + EscapeSql(sSoThuTu) + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    where = prefix + StringTable.Get(1168) + EscapeSql(sSoThuTu) + StringTable.Get(934);
                 }
                 if (sKyHieu != null && sKyHieu != "")
                 {
                     string prefix = where;
-                    where = prefix + PPUEHOe01A0kplIm30.ObsGoDItdS(1204) + EscapeSql(sKyHieu) + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    where = prefix + StringTable.Get(1204) + EscapeSql(sKyHieu) + StringTable.Get(934);
                 }
                 if (sTinhTrang != null && sTinhTrang != "")
                 {
                     string prefix = where;
-                    where = prefix + PPUEHOe01A0kplIm30.ObsGoDItdS(1238) + EscapeSql(sTinhTrang) + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    where = prefix + StringTable.Get(1238) + EscapeSql(sTinhTrang) + StringTable.Get(934);
                 }
                 if (sMauSo != null && sMauSo != "")
                 {
                     string prefix = where;
-                    where = prefix + PPUEHOe01A0kplIm30.ObsGoDItdS(1278) + EscapeSql(sMauSo) + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    where = prefix + StringTable.Get(1278) + EscapeSql(sMauSo) + StringTable.Get(934);
                 }
                 if (sHinhThucHD != null && sHinhThucHD != "")
                 {
                     string prefix = where;
-                    where = prefix + PPUEHOe01A0kplIm30.ObsGoDItdS(1310) + EscapeSql(sHinhThucHD) + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    where = prefix + StringTable.Get(1310) + EscapeSql(sHinhThucHD) + StringTable.Get(934);
                 }
                 if (sMaCaiDat != null && sMaCaiDat != "")
                 {
                     string prefix = where;
-                    where = prefix + PPUEHOe01A0kplIm30.ObsGoDItdS(1360) + EscapeSql(sMaCaiDat) + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    where = prefix + StringTable.Get(1360) + EscapeSql(sMaCaiDat) + StringTable.Get(934);
                 }
                 if (sID != null && sID != "")
                 {
                     string prefix = where;
-                    where = prefix + PPUEHOe01A0kplIm30.ObsGoDItdS(1398) + EscapeSql(sID) + PPUEHOe01A0kplIm30.ObsGoDItdS(934);
+                    where = prefix + StringTable.Get(1398) + EscapeSql(sID) + StringTable.Get(934);
                 }
                 if (sTinhTrangKy != null && sTinhTrangKy != "")
                 {
-                    if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                    if (sTinhTrangKy == StringTable.Get(1424))
                     {
-                        where += PPUEHOe01A0kplIm30.ObsGoDItdS(1430);
+                        where += StringTable.Get(1430);
                     }
-                    if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1574))
+                    if (sTinhTrangKy == StringTable.Get(1574))
                     {
-                        where += PPUEHOe01A0kplIm30.ObsGoDItdS(1580);
+                        where += StringTable.Get(1580);
                     }
-                    if (sTinhTrangKy == PPUEHOe01A0kplIm30.ObsGoDItdS(1726))
+                    if (sTinhTrangKy == StringTable.Get(1726))
                     {
-                        where += PPUEHOe01A0kplIm30.ObsGoDItdS(1732);
+                        where += StringTable.Get(1732);
                     }
                 }
                 if (sTinhTrangEmail != null && sTinhTrangEmail != "")
                 {
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1424))
+                    if (sTinhTrangEmail == StringTable.Get(1424))
                     {
-                        where += PPUEHOe01A0kplIm30.ObsGoDItdS(1808);
+                        where += StringTable.Get(1808);
                     }
-                    if (sTinhTrangEmail == PPUEHOe01A0kplIm30.ObsGoDItdS(1574))
+                    if (sTinhTrangEmail == StringTable.Get(1574))
                     {
-                        where += PPUEHOe01A0kplIm30.ObsGoDItdS(1870);
+                        where += StringTable.Get(1870);
                     }
                 }
                 if (where.Length > 0)
@@ -1696,51 +1695,51 @@ namespace DORMERIX.TO.HDDB
                     string key = EscapeFilter(sKey);
                     rowFilter = string.Concat(new string[]
                     {
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(1930),
+                        StringTable.Get(1930),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(1968),
+                        StringTable.Get(1968),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2018),
+                        StringTable.Get(2018),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2084),
+                        StringTable.Get(2084),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2150),
+                        StringTable.Get(2150),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2208),
+                        StringTable.Get(2208),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2276),
+                        StringTable.Get(2276),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2322),
+                        StringTable.Get(2322),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2368),
+                        StringTable.Get(2368),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2432),
+                        StringTable.Get(2432),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2488),
+                        StringTable.Get(2488),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2546),
+                        StringTable.Get(2546),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2610),
+                        StringTable.Get(2610),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2670),
+                        StringTable.Get(2670),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2716),
+                        StringTable.Get(2716),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2760),
+                        StringTable.Get(2760),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2824),
+                        StringTable.Get(2824),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2876),
+                        StringTable.Get(2876),
                         key,
-                        PPUEHOe01A0kplIm30.ObsGoDItdS(2936)
+                        StringTable.Get(2936)
                     });
                 }
                 where = string.Concat(new object[]
                 {
                     where,
-                    PPUEHOe01A0kplIm30.ObsGoDItdS(2946),
+                    StringTable.Get(2946),
                     DORMERIX.TO.BaseMethod.BaseParam.ActiveID,
-                    PPUEHOe01A0kplIm30.ObsGoDItdS(934)
+                    StringTable.Get(934)
                 });
                 DataTable dataAnd = this.Command.getDataAnd(TableName, where);
                 if (dataAnd.Rows.Count > 0)
@@ -1750,7 +1749,7 @@ namespace DORMERIX.TO.HDDB
                     {
                         defaultView.RowFilter = rowFilter;
                     }
-                    defaultView.Sort = PPUEHOe01A0kplIm30.ObsGoDItdS(2984);
+                    defaultView.Sort = StringTable.Get(2984);
                     dataAnd = defaultView.ToTable();
                 }
                 return dataAnd;

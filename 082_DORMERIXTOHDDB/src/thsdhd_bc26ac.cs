@@ -107,7 +107,7 @@ namespace DORMERIX.TO.HDDB
 			// The table name comes from a lookup call at construction time, not from a literal.
 			// Any code that builds SQL from TableName depends on this call running before the
 			// first query.
-			TableName = V5PIE9C2PnUXIcannQ.PPUEHOe01A0kplIm30.ObsGoDItdS(39100);
+			TableName = StringTable.Get(39100);
 			// Each instance creates its own MySQLUtilities command object and assigns it to the
 			// base. Instances share no command state, so the base class's database work for this
 			// row goes through this object.

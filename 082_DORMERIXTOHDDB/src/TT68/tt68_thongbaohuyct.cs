@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using V5PIE9C2PnUXIcannQ;
 
 namespace DORMERIX.TO.HDDB.TT68
 {
@@ -34,7 +33,7 @@ namespace DORMERIX.TO.HDDB.TT68
         {
             // The table name comes from an encoded lookup, so it cannot be changed here as a
             // literal.
-            TableName = PPUEHOe01A0kplIm30.ObsGoDItdS(102356);
+            TableName = StringTable.Get(102356);
             Command = new MySQLLib.MySQLUtilities();
         }
 
