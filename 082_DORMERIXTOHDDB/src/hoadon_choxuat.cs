@@ -1,6 +1,5 @@
 namespace DORMERIX.TO.HDDB
 {
-    using oEUcmm383rYfn7Z4hu;
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Data;
@@ -176,7 +175,7 @@ namespace DORMERIX.TO.HDDB
         [MethodImpl(MethodImplOptions.NoInlining)]
         public hoadon_choxuat()
         {
-            VBxAt7prgBajuNxHor.q7jGrYTztEoEC();
+            StringTableStartup.Initialize();
             base.TableName = StringTable.Get(3516);
             base.Command = new DORMERIX.MySQLLib.MySQLUtilities();
         }

@@ -1,5 +1,4 @@
 using System;
-using oEUcmm383rYfn7Z4hu;
 
 using System.Data;
 
@@ -1567,7 +1566,7 @@ namespace DORMERIX.TO.HDDB
         }
         public hoadon_pos()
         {
-            VBxAt7prgBajuNxHor.q7jGrYTztEoEC();
+            StringTableStartup.Initialize();
             TableName = StringTable.Get(850);
             Command = new DORMERIX.MySQLLib.MySQLUtilities();
         }

@@ -1,10 +1,10 @@
 // Stand-in for the start-up call of the hidden string table (its strings are not in the source): it has
 // nothing to prepare, so it does nothing.
-namespace oEUcmm383rYfn7Z4hu
+namespace DORMERIX.TO.HDDB
 {
-    internal static class VBxAt7prgBajuNxHor
+    internal static class StringTableStartup
     {
-        public static void q7jGrYTztEoEC()
+        public static void Initialize()
         {
         }
     }
