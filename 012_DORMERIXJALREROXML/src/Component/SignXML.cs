@@ -14,11 +14,11 @@ namespace DORMERIX.JALRERO.XML.Component
         {
             try
             {
-                if (FileName == null) throw new ArgumentNullException(ResourceHost.StringLookup.BGosPFL7bB(1978));
+                if (FileName == null) throw new ArgumentNullException(ResourceHost.StringLookup.Get(1978));
 
-                if (SignedFileName == null) throw new ArgumentNullException(ResourceHost.StringLookup.BGosPFL7bB(1998));
+                if (SignedFileName == null) throw new ArgumentNullException(ResourceHost.StringLookup.Get(1998));
 
-                if (Key == null) throw new ArgumentNullException(ResourceHost.StringLookup.BGosPFL7bB(2030));
+                if (Key == null) throw new ArgumentNullException(ResourceHost.StringLookup.Get(2030));
 
                 XmlDocument doc = new XmlDocument();
                 doc.PreserveWhitespace = false;
@@ -49,7 +49,7 @@ namespace DORMERIX.JALRERO.XML.Component
 
                 XmlElement xmlDigitalSignature = signedXml.GetXml();
 
-                XmlNodeList elemList = doc.GetElementsByTagName(ResourceHost.StringLookup.BGosPFL7bB(2040));
+                XmlNodeList elemList = doc.GetElementsByTagName(ResourceHost.StringLookup.Get(2040));
                 if (elemList != null && elemList.Count > 0)
                     elemList[0].AppendChild(doc.ImportNode(xmlDigitalSignature, true));
                 else
@@ -88,7 +88,7 @@ namespace DORMERIX.JALRERO.XML.Component
                 var data = utf8.GetBytes(xmlString);
                 var hash = sha1.ComputeHash(data);
                 var signedBytes = rsaPrivateKey.SignHash(hash,
-                    System.Security.Cryptography.CryptoConfig.MapNameToOID(ResourceHost.StringLookup.BGosPFL7bB(2056)));
+                    System.Security.Cryptography.CryptoConfig.MapNameToOID(ResourceHost.StringLookup.Get(2056)));
                 string base64String = String.Empty;
 
                 base64String = Convert.ToBase64String(signedBytes);
@@ -99,7 +99,7 @@ namespace DORMERIX.JALRERO.XML.Component
                 xmlDoc.XmlResolver = null;
                 xmlDoc.Load(strPathFileName);
 
-                XmlNode SignatureValue = xmlDoc.GetElementsByTagName(ResourceHost.StringLookup.BGosPFL7bB(2068))[0];
+                XmlNode SignatureValue = xmlDoc.GetElementsByTagName(ResourceHost.StringLookup.Get(2068))[0];
                 XmlNode node = SignatureValue.ChildNodes[0];
                 if (String.IsNullOrEmpty(base64String))
                 {

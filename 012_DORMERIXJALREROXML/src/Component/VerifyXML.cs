@@ -40,7 +40,7 @@ namespace DORMERIX.JALRERO.XML.Component
         public bool CreateFileVerify()
         {
             //lay duong dan hien tai
-            string appath = System.Windows.Forms.Application.StartupPath + ResourceHost.StringLookup.BGosPFL7bB(2090);
+            string appath = System.Windows.Forms.Application.StartupPath + ResourceHost.StringLookup.Get(2090);
             if (!Directory.Exists(appath)) Directory.CreateDirectory(appath);
             XMLGenerate xmlGen = new XMLGenerate();
             var arrayStyle = xmlGen.GetAllStyleMan();
@@ -52,9 +52,9 @@ namespace DORMERIX.JALRERO.XML.Component
                     //load file XSD
                     Stream stream = xmlGen.GetAssembly(sm.XSD);
                     string check = appath;
-                    if (sm.MaToKhai != ResourceHost.StringLookup.BGosPFL7bB(2104))
+                    if (sm.MaToKhai != ResourceHost.StringLookup.Get(2104))
                     {
-                        check = appath + ResourceHost.StringLookup.BGosPFL7bB(2118);
+                        check = appath + ResourceHost.StringLookup.Get(2118);
                         if (!Directory.Exists(check)) Directory.CreateDirectory(check);
                     }
                     check = check + sm.XSD;
@@ -75,12 +75,12 @@ namespace DORMERIX.JALRERO.XML.Component
                 bool isma = false;
                 foreach (System.Xml.XmlNode node in doc.ChildNodes)
                 {
-                    if (node.Name == ResourceHost.StringLookup.BGosPFL7bB(2136))
+                    if (node.Name == ResourceHost.StringLookup.Get(2136))
                     {
                         isvr = true;
                         break;
                     }
-                    else if (node.Name == ResourceHost.StringLookup.BGosPFL7bB(2160))
+                    else if (node.Name == ResourceHost.StringLookup.Get(2160))
                     {
                         isma = true;
                         break;
@@ -94,9 +94,9 @@ namespace DORMERIX.JALRERO.XML.Component
 
                 var arrayStyle = xmlGen.GetAllStyleMan();
 
-                var i = arrayStyle.Where(x => x.MaToKhai == matokhai && x.ElementName == ResourceHost.StringLookup.BGosPFL7bB(9354)).First();
+                var i = arrayStyle.Where(x => x.MaToKhai == matokhai && x.ElementName == ResourceHost.StringLookup.Get(9354)).First();
 
-                var check = System.Windows.Forms.Application.StartupPath + ResourceHost.StringLookup.BGosPFL7bB(2178) + i.XSD;
+                var check = System.Windows.Forms.Application.StartupPath + ResourceHost.StringLookup.Get(2178) + i.XSD;
                 if (File.Exists(check)) return IsValidXml(xmlfile, check);
 
                 return false;
@@ -115,7 +115,7 @@ namespace DORMERIX.JALRERO.XML.Component
         public bool IsValidXml(string xmlPath, string xsdPath)
         {
             // kiem tra xu load file XML
-            string tempFile = Path.Combine(Path.GetDirectoryName(xmlPath), string.Format(ResourceHost.StringLookup.BGosPFL7bB(2206), Guid.NewGuid().ToString(), Path.GetExtension(xmlPath)));
+            string tempFile = Path.Combine(Path.GetDirectoryName(xmlPath), string.Format(ResourceHost.StringLookup.Get(2206), Guid.NewGuid().ToString(), Path.GetExtension(xmlPath)));
             try
             {
                 //Đưa file vào đường dẫn tạm
@@ -160,7 +160,7 @@ namespace DORMERIX.JALRERO.XML.Component
 
         public bool IsValidXmlOnline(string PathXML, string matk)
         {
-            string tempFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Templates), Guid.NewGuid().ToString() + ResourceHost.StringLookup.BGosPFL7bB(2222));
+            string tempFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Templates), Guid.NewGuid().ToString() + ResourceHost.StringLookup.Get(2222));
             try
             {
                 DORMERIX.JALRERO.IService.Jalrero service = new IService.Jalrero();
@@ -170,7 +170,7 @@ namespace DORMERIX.JALRERO.XML.Component
                     File.WriteAllBytes(tempFile, arr);
                     return IsValidXml(PathXML, tempFile);
                 }
-                throw new Exception(ResourceHost.StringLookup.BGosPFL7bB(2234));
+                throw new Exception(ResourceHost.StringLookup.Get(2234));
             }
             catch (Exception ex)
             {
@@ -212,7 +212,7 @@ namespace DORMERIX.JALRERO.XML.Component
                 sett.ProhibitDtd = false;
                 sett.XmlResolver = null;
 
-                Stream stream = xmlG.GetAssembly(ResourceHost.StringLookup.BGosPFL7bB(2274));
+                Stream stream = xmlG.GetAssembly(ResourceHost.StringLookup.Get(2274));
 
                 XmlReader readerTMP = XmlReader.Create(stream, sett);
 
@@ -230,9 +230,9 @@ namespace DORMERIX.JALRERO.XML.Component
         private string AddTemplateToXML(string xmlFile, string nameXMltemplate)
         {
             StringBuilder strB = new StringBuilder();
-            strB.Append(ResourceHost.StringLookup.BGosPFL7bB(2324));
-            strB.Replace(ResourceHost.StringLookup.BGosPFL7bB(2526), xmlFile);
-            strB.Replace(ResourceHost.StringLookup.BGosPFL7bB(2554), nameXMltemplate);
+            strB.Append(ResourceHost.StringLookup.Get(2324));
+            strB.Replace(ResourceHost.StringLookup.Get(2526), xmlFile);
+            strB.Replace(ResourceHost.StringLookup.Get(2554), nameXMltemplate);
             return strB.ToString();
         }
         public void SaveStreamToFile(string fileFullPath, Stream stream)
@@ -265,23 +265,23 @@ namespace DORMERIX.JALRERO.XML.Component
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnValidation(object sender, ValidationEventArgs args)
         {
-            if (args.Severity == XmlSeverityType.Warning) ErrorMsg += ResourceHost.StringLookup.BGosPFL7bB(2578);
+            if (args.Severity == XmlSeverityType.Warning) ErrorMsg += ResourceHost.StringLookup.Get(2578);
             else
             {
-               ErrorMsg += ResourceHost.StringLookup.BGosPFL7bB(2600);
+               ErrorMsg += ResourceHost.StringLookup.Get(2600);
 
                 MyErrorCount++;
             }
 
-            ErrorMsg += args.Exception.Message + ResourceHost.StringLookup.BGosPFL7bB(2618);
+            ErrorMsg += args.Exception.Message + ResourceHost.StringLookup.Get(2618);
 
             XmlReader reader = sender as XmlReader;
-            string strExc = ResourceHost.StringLookup.BGosPFL7bB(2626);
+            string strExc = ResourceHost.StringLookup.Get(2626);
             if (reader != null)
             {
                 int start = args.Message.IndexOf(strExc);
                 string str = start >= 0 ? args.Message.Remove(0, start + strExc.Length) : args.Message;
-                int end = str.IndexOf(ResourceHost.StringLookup.BGosPFL7bB(2652));
+                int end = str.IndexOf(ResourceHost.StringLookup.Get(2652));
                 string val = end > 0 ? str.Substring(0, end - 1) : string.Empty;
                 Errors.Add(new ErrorXml() { ElementName = reader.Name, Msg = args.Message, Value = val });
             }
