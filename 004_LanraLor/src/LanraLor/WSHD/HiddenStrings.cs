@@ -3,11 +3,11 @@
 // replaced: a lookup returns the key's number as text.
 namespace LanraLor.WSHD
 {
-    internal static class sSpqkh1ts6MbWZC5GXd
+    internal static class HiddenStrings
     {
-        internal static class bsqHCh1qxL19XBDasAD
+        internal static class StringTable
         {
-            internal static string M1OQGTtLHY(int key)
+            internal static string Get(int key)
             {
                 return key.ToString();
             }

@@ -35,7 +35,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				arg0Field = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(16068));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(16068));
 			}
 		}
 
@@ -51,7 +51,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				loguserField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(14346));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(14346));
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				logpassField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(14364));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(14364));
 			}
 		}
 
@@ -84,7 +84,7 @@ namespace LanraLor.WSHD
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public searchInvoiceEmail()
 		{
-			zglMRa1T5WFrO89pQOX.bnKUmx1cByTQlRPvaFD.GavXjvhzUso7V();
+			HiddenStringsStartup.StringTable.Initialize();
 		}
 	}
 
@@ -117,7 +117,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				denNgayField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(16080));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(16080));
 			}
 		}
 
@@ -133,7 +133,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				listIDHDField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(18874));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(18874));
 			}
 		}
 
@@ -149,7 +149,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				mstNguoiBanField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(18894));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(18894));
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				tuNgayField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(16098));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(16098));
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace LanraLor.WSHD
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public inputSearchInvoiceObjectEmail()
 		{
-			zglMRa1T5WFrO89pQOX.bnKUmx1cByTQlRPvaFD.GavXjvhzUso7V();
+			HiddenStringsStartup.StringTable.Initialize();
 		}
 	}
 
@@ -209,7 +209,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				returnField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(14092));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(14092));
 			}
 		}
 
@@ -226,7 +226,7 @@ namespace LanraLor.WSHD
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public updateTinhTrangHoaDonByIdResponse()
 		{
-			zglMRa1T5WFrO89pQOX.bnKUmx1cByTQlRPvaFD.GavXjvhzUso7V();
+			HiddenStringsStartup.StringTable.Initialize();
 		}
 	}
 
@@ -261,7 +261,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				idHoaDonField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(14802));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(14802));
 			}
 		}
 
@@ -277,7 +277,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				ngayTinhTrangField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(18920));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(18920));
 			}
 		}
 
@@ -293,7 +293,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				tinhTrangHoaDonField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(18950));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(18950));
 			}
 		}
 
@@ -309,7 +309,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				loguserField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(14346));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(14346));
 			}
 		}
 
@@ -325,7 +325,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				logpassField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(14364));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(14364));
 			}
 		}
 
@@ -342,7 +342,7 @@ namespace LanraLor.WSHD
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public updateTinhTrangHoaDonById()
 		{
-			zglMRa1T5WFrO89pQOX.bnKUmx1cByTQlRPvaFD.GavXjvhzUso7V();
+			HiddenStringsStartup.StringTable.Initialize();
 		}
 	}
 
@@ -369,7 +369,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				returnField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(14092));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(14092));
 			}
 		}
 
@@ -386,7 +386,7 @@ namespace LanraLor.WSHD
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public sendMailByIdHoaDonResponse()
 		{
-			zglMRa1T5WFrO89pQOX.bnKUmx1cByTQlRPvaFD.GavXjvhzUso7V();
+			HiddenStringsStartup.StringTable.Initialize();
 		}
 	}
 
@@ -419,7 +419,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				idHoaDonField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(14802));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(14802));
 			}
 		}
 
@@ -435,7 +435,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				emailField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(14822));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(14822));
 			}
 		}
 
@@ -451,7 +451,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				loguserField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(14346));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(14346));
 			}
 		}
 
@@ -467,7 +467,7 @@ namespace LanraLor.WSHD
 			set
 			{
 				logpassField = value;
-				RaisePropertyChanged(sSpqkh1ts6MbWZC5GXd.bsqHCh1qxL19XBDasAD.M1OQGTtLHY(14364));
+				RaisePropertyChanged(HiddenStrings.StringTable.Get(14364));
 			}
 		}
 
@@ -484,7 +484,7 @@ namespace LanraLor.WSHD
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public sendMailByIdHoaDon()
 		{
-			zglMRa1T5WFrO89pQOX.bnKUmx1cByTQlRPvaFD.GavXjvhzUso7V();
+			HiddenStringsStartup.StringTable.Initialize();
 		}
 	}
 }
