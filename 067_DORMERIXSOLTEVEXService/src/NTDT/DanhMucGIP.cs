@@ -23,13 +23,13 @@ namespace DORMERIX.SOLTEVEX.Service.NTDT
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DanhMucGIP()
         {
-            xwRJE3LZuQRUGRrNMQ.PGHOV0CVDJ0H83PSF4.pJZwNP0z1a29Y();
+            Internal.StringTableStartup.Initialize();
             this.MoTaTraVe = string.Empty;
             // These values hold only until ConnectProxy runs. It assigns User and
             // Certificate_HashKey again, and the later values are the ones sent with every
             // request.
-            this.User = QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(0xb26);
-            this.Certificate_HashKey = QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(0xb3c);
+            this.User = Internal.StringTable.Get(0xb26);
+            this.Certificate_HashKey = Internal.StringTable.Get(0xb3c);
             // The constructor always asks for mode 2, so the client starts on the system proxy
             // with the logged-on user's default credentials.
             this.ConnectProxy(2);
@@ -46,9 +46,9 @@ namespace DORMERIX.SOLTEVEX.Service.NTDT
             try
             {
                 this.DMGip = new GIPWS();
-                this.DMGip.Url = QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(0xb64);
-                this.User = QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(0xbc6);
-                this.Certificate_HashKey = QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(0xbe4);
+                this.DMGip.Url = Internal.StringTable.Get(0xb64);
+                this.User = Internal.StringTable.Get(0xbc6);
+                this.Certificate_HashKey = Internal.StringTable.Get(0xbe4);
                 // The catalogue methods return raw byte arrays, and MTOM lets the WSE client carry
                 // them as binary parts rather than base64 text.
                 this.DMGip.RequireMtom = true;
@@ -126,9 +126,9 @@ namespace DORMERIX.SOLTEVEX.Service.NTDT
                 // longer than 10 and has none yet. A 13-character code becomes 10 characters, the
                 // separator, then 3; a 10-character code passes through unchanged. A null mst
                 // throws here and yields null through the catch.
-                if (!mst.Contains(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(0)) && (mst.Length > 10))
+                if (!mst.Contains(Internal.StringTable.Get(0)) && (mst.Length > 10))
                 {
-                    mst = mst.Insert(10, QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(0));
+                    mst = mst.Insert(10, Internal.StringTable.Get(0));
                 }
                 objResponse response = this.DMGip.xuLyMsgTruyVanMST(mst, this.User, this.Certificate_HashKey);
                 if (response == null)
@@ -152,9 +152,9 @@ namespace DORMERIX.SOLTEVEX.Service.NTDT
             {
                 // Same normalisation as TraCuuTTNNThueTheoMST, so that both lookups send the tax
                 // code in one form.
-                if (!mst.Contains(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(0)) && (mst.Length > 10))
+                if (!mst.Contains(Internal.StringTable.Get(0)) && (mst.Length > 10))
                 {
-                    mst = mst.Insert(10, QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(0));
+                    mst = mst.Insert(10, Internal.StringTable.Get(0));
                 }
                 objResponse response = this.DMGip.xuLyMsgTruyVanThuNopMST(mst, this.User, this.Certificate_HashKey);
                 if (response == null)

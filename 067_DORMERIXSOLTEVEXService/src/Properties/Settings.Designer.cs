@@ -13,25 +13,25 @@ namespace DORMERIX.SOLTEVEX.Service.Properties
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Settings()
         {
-            xwRJE3LZuQRUGRrNMQ.PGHOV0CVDJ0H83PSF4.pJZwNP0z1a29Y();
+            Internal.StringTableStartup.Initialize();
         }
 
         [DefaultSettingValue("http://wsitax.example/wsitax/infoitax"), DebuggerNonUserCode, ApplicationScopedSetting, SpecialSetting(SpecialSetting.WebServiceUrl)]
         public string DORMERIX_TO_ServerUtil_DORMERIX_Server_Tinc_Infoitax =>
-            ((string) this[QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(0xa62)]);
+            ((string) this[Internal.StringTable.Get(0xa62)]);
 
         [SpecialSetting(SpecialSetting.WebServiceUrl), ApplicationScopedSetting, DefaultSettingValue("http://192.168.11.20:8083/ntdt.service/ntdt"), DebuggerNonUserCode]
         public string DORMERIX_TO_ServerUtil_DORMERIX_NTDT_NTDTWS =>
-            ((string) this[QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(0xa96)]);
+            ((string) this[Internal.StringTable.Get(0xa96)]);
 
         [SpecialSetting(SpecialSetting.WebServiceUrl), ApplicationScopedSetting, DebuggerNonUserCode, DefaultSettingValue("http://gip.example/ntdt.service/gip")]
         public string DORMERIX_SOLTEVEX_Service_DORMERIX_DMGIP_GIPWS =>
-            ((string) this[QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(0xae0)]);
+            ((string) this[Internal.StringTable.Get(0xae0)]);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         static Settings()
         {
-            xwRJE3LZuQRUGRrNMQ.PGHOV0CVDJ0H83PSF4.pJZwNP0z1a29Y();
+            Internal.StringTableStartup.Initialize();
             defaultInstance = (Settings) SettingsBase.Synchronized(new Settings());
         }
 

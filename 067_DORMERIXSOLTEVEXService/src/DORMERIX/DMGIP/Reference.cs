@@ -20,7 +20,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.DMGIP
         [MethodImpl(MethodImplOptions.NoInlining)]
         public objResponse()
         {
-            xwRJE3LZuQRUGRrNMQ.PGHOV0CVDJ0H83PSF4.pJZwNP0z1a29Y();
+            Internal.StringTableStartup.Initialize();
         }
 
         [XmlElement(Form=XmlSchemaForm.Unqualified)]
@@ -65,7 +65,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.DMGIP
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal TruyVanDanhMuc_ChuongCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
         {
-            xwRJE3LZuQRUGRrNMQ.PGHOV0CVDJ0H83PSF4.pJZwNP0z1a29Y();
+            Internal.StringTableStartup.Initialize();
             this.results = results;
         }
 
@@ -87,7 +87,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.DMGIP
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal TruyVanDanhMuc_DBHCCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
         {
-            xwRJE3LZuQRUGRrNMQ.PGHOV0CVDJ0H83PSF4.pJZwNP0z1a29Y();
+            Internal.StringTableStartup.Initialize();
             this.results = results;
         }
 
@@ -109,7 +109,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.DMGIP
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal TruyVanDanhMuc_KhoanCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
         {
-            xwRJE3LZuQRUGRrNMQ.PGHOV0CVDJ0H83PSF4.pJZwNP0z1a29Y();
+            Internal.StringTableStartup.Initialize();
             this.results = results;
         }
 
@@ -131,7 +131,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.DMGIP
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal TruyVanDanhMuc_KhoBacCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
         {
-            xwRJE3LZuQRUGRrNMQ.PGHOV0CVDJ0H83PSF4.pJZwNP0z1a29Y();
+            Internal.StringTableStartup.Initialize();
             this.results = results;
         }
 
@@ -153,7 +153,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.DMGIP
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal TruyVanDanhMuc_TieuMucCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
         {
-            xwRJE3LZuQRUGRrNMQ.PGHOV0CVDJ0H83PSF4.pJZwNP0z1a29Y();
+            Internal.StringTableStartup.Initialize();
             this.results = results;
         }
 
@@ -175,7 +175,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.DMGIP
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal TruyVanDanhMuc_TKKhoBacCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
         {
-            xwRJE3LZuQRUGRrNMQ.PGHOV0CVDJ0H83PSF4.pJZwNP0z1a29Y();
+            Internal.StringTableStartup.Initialize();
             this.results = results;
         }
 
@@ -197,7 +197,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.DMGIP
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal xuLyMsgTruyVanCMNDCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
         {
-            xwRJE3LZuQRUGRrNMQ.PGHOV0CVDJ0H83PSF4.pJZwNP0z1a29Y();
+            Internal.StringTableStartup.Initialize();
             this.results = results;
         }
 
@@ -219,7 +219,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.DMGIP
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal layNgayGioHienTaiCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
         {
-            xwRJE3LZuQRUGRrNMQ.PGHOV0CVDJ0H83PSF4.pJZwNP0z1a29Y();
+            Internal.StringTableStartup.Initialize();
             this.results = results;
         }
 
@@ -241,7 +241,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.DMGIP
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal xuLyMsgTruyVanMSTCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
         {
-            xwRJE3LZuQRUGRrNMQ.PGHOV0CVDJ0H83PSF4.pJZwNP0z1a29Y();
+            Internal.StringTableStartup.Initialize();
             this.results = results;
         }
 
@@ -263,7 +263,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.DMGIP
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal xuLyMsgTruyVanThuNopMSTCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
         {
-            xwRJE3LZuQRUGRrNMQ.PGHOV0CVDJ0H83PSF4.pJZwNP0z1a29Y();
+            Internal.StringTableStartup.Initialize();
             this.results = results;
         }
 

@@ -25,7 +25,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
             // overload passes the same index and has to stay equal to this one. The order of the
             // array must match the order of the parameters declared above, because it is
             // serialized by position.
-            object[] results = this.Invoke(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(656), new object[] {
+            object[] results = this.Invoke(Internal.StringTable.Get(656), new object[] {
                         objGiaoDich,
                         objCongTy,
                         LogUser,
@@ -59,7 +59,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
             // The base class rejects a non-null userState that is still in use by a pending call,
             // so a fresh object is needed for each overlapping request. The completion is posted
             // to the synchronization context that was current when this line ran.
-            this.InvokeAsync(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(656), new object[] {
+            this.InvokeAsync(Internal.StringTable.Get(656), new object[] {
                         objGiaoDich,
                         objCongTy,
                         LogUser,
@@ -92,7 +92,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         public ntdtTtCongty getThongTinTaiKhoanyByMST_MaNH_TuNganHang([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MaSoThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MaNganHang, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Index 688 must stay the same as in the async overload. The four values are
             // serialized in the order written here.
-            object[] results = this.Invoke(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(688), new object[] {
+            object[] results = this.Invoke(Internal.StringTable.Get(688), new object[] {
                         MaSoThue,
                         MaNganHang,
                         LogUser,
@@ -121,7 +121,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
                 this.getThongTinTaiKhoanyByMST_MaNH_TuNganHangOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetThongTinTaiKhoanyByMST_MaNH_TuNganHangOperationCompleted);
             }
             // A non-null userState must be unique among the calls still pending.
-            this.InvokeAsync(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(688), new object[] {
+            this.InvokeAsync(Internal.StringTable.Get(688), new object[] {
                         MaSoThue,
                         MaNganHang,
                         LogUser,
@@ -148,7 +148,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public objViewKetQuaGiaoDichNTDT listKetQuaGiaoDich([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string maGD, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Index 774 is shared with the async overload. The order of the arguments matters.
-            object[] results = this.Invoke(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(774), new object[] {
+            object[] results = this.Invoke(Internal.StringTable.Get(774), new object[] {
                         maGD,
                         LogUser,
                         LogPass});
@@ -174,7 +174,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
                 this.listKetQuaGiaoDichOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlistKetQuaGiaoDichOperationCompleted);
             }
             // Each concurrent call needs its own non-null userState.
-            this.InvokeAsync(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(774), new object[] {
+            this.InvokeAsync(Internal.StringTable.Get(774), new object[] {
                         maGD,
                         LogUser,
                         LogPass}, this.listKetQuaGiaoDichOperationCompleted, userState);
@@ -200,7 +200,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public objResponse updateAccount([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] objAccountRequest objAccount, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Index 814 must match the async overload. The values go out in the listed order.
-            object[] results = this.Invoke(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(814), new object[] {
+            object[] results = this.Invoke(Internal.StringTable.Get(814), new object[] {
                         objAccount,
                         LogUser,
                         LogPass});
@@ -226,7 +226,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
                 this.updateAccountOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateAccountOperationCompleted);
             }
             // The base class rejects a pending userState that is reused.
-            this.InvokeAsync(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(814), new object[] {
+            this.InvokeAsync(Internal.StringTable.Get(814), new object[] {
                         objAccount,
                         LogUser,
                         LogPass}, this.updateAccountOperationCompleted, userState);
@@ -252,7 +252,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string getMaxSoGiayNopTien([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string maSoThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int loaiMST, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Index 844 is shared with the async overload. Argument order matters.
-            object[] results = this.Invoke(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(844), new object[] {
+            object[] results = this.Invoke(Internal.StringTable.Get(844), new object[] {
                         maSoThue,
                         loaiMST,
                         LogUser,
@@ -279,7 +279,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
                 this.getMaxSoGiayNopTienOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetMaxSoGiayNopTienOperationCompleted);
             }
             // Overlapping calls need distinct non-null userState values.
-            this.InvokeAsync(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(844), new object[] {
+            this.InvokeAsync(Internal.StringTable.Get(844), new object[] {
                         maSoThue,
                         loaiMST,
                         LogUser,
@@ -305,7 +305,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public objKetQuaGDResponse traKetQuaGiaoDich([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string maGD, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Index 886 must stay equal in both the blocking and async forms.
-            object[] results = this.Invoke(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(886), new object[] {
+            object[] results = this.Invoke(Internal.StringTable.Get(886), new object[] {
                         maGD,
                         LogUser,
                         LogPass});
@@ -331,7 +331,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
                 this.traKetQuaGiaoDichOperationCompleted = new System.Threading.SendOrPostCallback(this.OntraKetQuaGiaoDichOperationCompleted);
             }
             // A userState that is still pending is rejected by the base class.
-            this.InvokeAsync(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(886), new object[] {
+            this.InvokeAsync(Internal.StringTable.Get(886), new object[] {
                         maGD,
                         LogUser,
                         LogPass}, this.traKetQuaGiaoDichOperationCompleted, userState);
@@ -357,7 +357,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public ntdtGiaodich[] tracuuGNTThanhCong([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] objSearchGNT objSearchGNT, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Index 924 is shared with the async overload.
-            object[] results = this.Invoke(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(924), new object[] {
+            object[] results = this.Invoke(Internal.StringTable.Get(924), new object[] {
                         objSearchGNT,
                         LogUser,
                         LogPass});
@@ -384,7 +384,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
                 this.tracuuGNTThanhCongOperationCompleted = new System.Threading.SendOrPostCallback(this.OntracuuGNTThanhCongOperationCompleted);
             }
             // Concurrent searches need distinct non-null userState values.
-            this.InvokeAsync(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(924), new object[] {
+            this.InvokeAsync(Internal.StringTable.Get(924), new object[] {
                         objSearchGNT,
                         LogUser,
                         LogPass}, this.tracuuGNTThanhCongOperationCompleted, userState);
@@ -410,7 +410,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string getSoMaGiaoDich([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string nam, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Index 964 is shared with the async overload.
-            object[] results = this.Invoke(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(964), new object[] {
+            object[] results = this.Invoke(Internal.StringTable.Get(964), new object[] {
                         nam,
                         LogUser,
                         LogPass});
@@ -436,7 +436,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
                 this.getSoMaGiaoDichOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetSoMaGiaoDichOperationCompleted);
             }
             // Each pending call needs its own userState when it is not null.
-            this.InvokeAsync(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(964), new object[] {
+            this.InvokeAsync(Internal.StringTable.Get(964), new object[] {
                         nam,
                         LogUser,
                         LogPass}, this.getSoMaGiaoDichOperationCompleted, userState);
@@ -463,7 +463,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         public ntdtTtCongty ktraTTinDangKyByMST_MaNH_TK([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MaSoThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MaNganHang, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string SoTaiKhoan, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Index 998 must match the async overload. All five values are serialized in the order
             // written, so they must not be reordered.
-            object[] results = this.Invoke(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(998), new object[] {
+            object[] results = this.Invoke(Internal.StringTable.Get(998), new object[] {
                         MaSoThue,
                         MaNganHang,
                         SoTaiKhoan,
@@ -491,7 +491,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
                 this.ktraTTinDangKyByMST_MaNH_TKOperationCompleted = new System.Threading.SendOrPostCallback(this.OnktraTTinDangKyByMST_MaNH_TKOperationCompleted);
             }
             // The order of the arguments must match the blocking call.
-            this.InvokeAsync(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(998), new object[] {
+            this.InvokeAsync(Internal.StringTable.Get(998), new object[] {
                         MaSoThue,
                         MaNganHang,
                         SoTaiKhoan,
@@ -519,7 +519,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public objResponse ngungSDungNTDT([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ntdtGiaodich objGiaoDich, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] ntdtTtCongty objCongTy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Index 1056 is shared with the async overload.
-            object[] results = this.Invoke(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(1056), new object[] {
+            object[] results = this.Invoke(Internal.StringTable.Get(1056), new object[] {
                         objGiaoDich,
                         objCongTy,
                         LogUser,
@@ -546,7 +546,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
                 this.ngungSDungNTDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnngungSDungNTDTOperationCompleted);
             }
             // Overlapping calls need unique non-null userState values.
-            this.InvokeAsync(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(1056), new object[] {
+            this.InvokeAsync(Internal.StringTable.Get(1056), new object[] {
                         objGiaoDich,
                         objCongTy,
                         LogUser,
@@ -573,7 +573,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string layNgayGioHienTai([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Only the credentials are sent. The order is LogUser, then LogPass.
-            object[] results = this.Invoke(QDuffavxNuT3NhWdWP.Lw40RByX4eSdTNFY0S.G5evMyE2Qx(1088), new object[] {
+            object[] results = this.Invoke(Internal.StringTable.Get(1088), new object[] {
                         LogUser,
                         LogPass});
             // The string is returned unparsed and may be null.

@@ -1,10 +1,10 @@
 // Stand-in for the part's hidden string table (not in the first commit): the code looks strings up by
 // number; this returns the number as text and decodes nothing.
-namespace QDuffavxNuT3NhWdWP
+namespace DORMERIX.SOLTEVEX.Service.Internal
 {
-    internal static class Lw40RByX4eSdTNFY0S
+    internal static class StringTable
     {
-        public static string G5evMyE2Qx(int id)
+        public static string Get(int id)
         {
             return id.ToString();
         }

@@ -1,10 +1,10 @@
 // Stand-in for the start-up hook that the part's constructors call (not in the first commit): it has
 // nothing to set up, so the call does nothing.
-namespace xwRJE3LZuQRUGRrNMQ
+namespace DORMERIX.SOLTEVEX.Service.Internal
 {
-    internal static class PGHOV0CVDJ0H83PSF4
+    internal static class StringTableStartup
     {
-        public static void pJZwNP0z1a29Y()
+        public static void Initialize()
         {
         }
     }
