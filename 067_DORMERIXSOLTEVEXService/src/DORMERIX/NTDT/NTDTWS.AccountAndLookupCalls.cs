@@ -395,9 +395,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OntracuuGNTThanhCongOperationCompleted(object arg) {
-            if ((this.PYLr5aQnhA != null)) {
+            if ((this.tracuuGNTThanhCongCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PYLr5aQnhA(this, new tracuuGNTThanhCongCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tracuuGNTThanhCongCompletedHandler(this, new tracuuGNTThanhCongCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -447,9 +447,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetSoMaGiaoDichOperationCompleted(object arg) {
-            if ((this.h0HrUOVvf2 != null)) {
+            if ((this.getSoMaGiaoDichCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h0HrUOVvf2(this, new getSoMaGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSoMaGiaoDichCompletedHandler(this, new getSoMaGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -504,9 +504,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnktraTTinDangKyByMST_MaNH_TKOperationCompleted(object arg) {
-            if ((this.mXbrwUSaQt != null)) {
+            if ((this.ktraTTinDangKyByMST_MaNH_TKCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mXbrwUSaQt(this, new ktraTTinDangKyByMST_MaNH_TKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ktraTTinDangKyByMST_MaNH_TKCompletedHandler(this, new ktraTTinDangKyByMST_MaNH_TKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -558,9 +558,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnngungSDungNTDTOperationCompleted(object arg) {
-            if ((this.iemrhlQcP7 != null)) {
+            if ((this.ngungSDungNTDTCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iemrhlQcP7(this, new ngungSDungNTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ngungSDungNTDTCompletedHandler(this, new ngungSDungNTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

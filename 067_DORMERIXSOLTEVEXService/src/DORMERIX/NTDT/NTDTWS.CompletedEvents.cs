@@ -15,7 +15,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
                 // Delegate.Combine returns a new delegate rather than changing the old one, so the
                 // field must be reassigned; combining with a null field yields the handler alone,
                 // and adding the same handler twice makes it run twice.
-                this.PYLr5aQnhA = ((tracuuGNTThanhCongCompletedEventHandler)(System.Delegate.Combine(this.PYLr5aQnhA, value)));
+                this.tracuuGNTThanhCongCompletedHandler = ((tracuuGNTThanhCongCompletedEventHandler)(System.Delegate.Combine(this.tracuuGNTThanhCongCompletedHandler, value)));
             }
             // Removing must use the same delegate instance or an equal one (same target and
             // method); a fresh lambda never matches, so the handler would stay attached.
@@ -23,7 +23,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
                 // Delegate.Remove drops only the last occurrence of the handler, so a handler
                 // added twice needs two removals; removing one that was never added leaves the
                 // field unchanged, and removing the only one sets the field back to null.
-                this.PYLr5aQnhA = ((tracuuGNTThanhCongCompletedEventHandler)(System.Delegate.Remove(this.PYLr5aQnhA, value)));
+                this.tracuuGNTThanhCongCompletedHandler = ((tracuuGNTThanhCongCompletedEventHandler)(System.Delegate.Remove(this.tracuuGNTThanhCongCompletedHandler, value)));
             }
         }
 
@@ -34,112 +34,112 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
             add {
                 // Adding and removing replace the field with a new delegate, so code that copied
                 // the field before invoking it keeps calling the old set of handlers.
-                this.h0HrUOVvf2 = ((getSoMaGiaoDichCompletedEventHandler)(System.Delegate.Combine(this.h0HrUOVvf2, value)));
+                this.getSoMaGiaoDichCompletedHandler = ((getSoMaGiaoDichCompletedEventHandler)(System.Delegate.Combine(this.getSoMaGiaoDichCompletedHandler, value)));
             }
             remove {
                 // Invoking this field later with no subscribers left means calling a null
                 // delegate, so any code raising the event has to check for null first.
-                this.h0HrUOVvf2 = ((getSoMaGiaoDichCompletedEventHandler)(System.Delegate.Remove(this.h0HrUOVvf2, value)));
+                this.getSoMaGiaoDichCompletedHandler = ((getSoMaGiaoDichCompletedEventHandler)(System.Delegate.Remove(this.getSoMaGiaoDichCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event ktraTTinDangKyByMST_MaNH_TKCompletedEventHandler ktraTTinDangKyByMST_MaNH_TKCompleted {
             add {
-                this.mXbrwUSaQt = ((ktraTTinDangKyByMST_MaNH_TKCompletedEventHandler)(System.Delegate.Combine(this.mXbrwUSaQt, value)));
+                this.ktraTTinDangKyByMST_MaNH_TKCompletedHandler = ((ktraTTinDangKyByMST_MaNH_TKCompletedEventHandler)(System.Delegate.Combine(this.ktraTTinDangKyByMST_MaNH_TKCompletedHandler, value)));
             }
             remove {
-                this.mXbrwUSaQt = ((ktraTTinDangKyByMST_MaNH_TKCompletedEventHandler)(System.Delegate.Remove(this.mXbrwUSaQt, value)));
+                this.ktraTTinDangKyByMST_MaNH_TKCompletedHandler = ((ktraTTinDangKyByMST_MaNH_TKCompletedEventHandler)(System.Delegate.Remove(this.ktraTTinDangKyByMST_MaNH_TKCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event ngungSDungNTDTCompletedEventHandler ngungSDungNTDTCompleted {
             add {
-                this.iemrhlQcP7 = ((ngungSDungNTDTCompletedEventHandler)(System.Delegate.Combine(this.iemrhlQcP7, value)));
+                this.ngungSDungNTDTCompletedHandler = ((ngungSDungNTDTCompletedEventHandler)(System.Delegate.Combine(this.ngungSDungNTDTCompletedHandler, value)));
             }
             remove {
-                this.iemrhlQcP7 = ((ngungSDungNTDTCompletedEventHandler)(System.Delegate.Remove(this.iemrhlQcP7, value)));
+                this.ngungSDungNTDTCompletedHandler = ((ngungSDungNTDTCompletedEventHandler)(System.Delegate.Remove(this.ngungSDungNTDTCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event layNgayGioHienTaiCompletedEventHandler layNgayGioHienTaiCompleted {
             add {
-                this.MWkrKJkjWe = ((layNgayGioHienTaiCompletedEventHandler)(System.Delegate.Combine(this.MWkrKJkjWe, value)));
+                this.layNgayGioHienTaiCompletedHandler = ((layNgayGioHienTaiCompletedEventHandler)(System.Delegate.Combine(this.layNgayGioHienTaiCompletedHandler, value)));
             }
             remove {
-                this.MWkrKJkjWe = ((layNgayGioHienTaiCompletedEventHandler)(System.Delegate.Remove(this.MWkrKJkjWe, value)));
+                this.layNgayGioHienTaiCompletedHandler = ((layNgayGioHienTaiCompletedEventHandler)(System.Delegate.Remove(this.layNgayGioHienTaiCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event checkMaGDCompletedEventHandler checkMaGDCompleted {
             add {
-                this.cD8rDtUiEO = ((checkMaGDCompletedEventHandler)(System.Delegate.Combine(this.cD8rDtUiEO, value)));
+                this.checkMaGDCompletedHandler = ((checkMaGDCompletedEventHandler)(System.Delegate.Combine(this.checkMaGDCompletedHandler, value)));
             }
             remove {
-                this.cD8rDtUiEO = ((checkMaGDCompletedEventHandler)(System.Delegate.Remove(this.cD8rDtUiEO, value)));
+                this.checkMaGDCompletedHandler = ((checkMaGDCompletedEventHandler)(System.Delegate.Remove(this.checkMaGDCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event giayXacNhanSoThueNopNSNNCompletedEventHandler giayXacNhanSoThueNopNSNNCompleted {
             add {
-                this.BEbreecjQy = ((giayXacNhanSoThueNopNSNNCompletedEventHandler)(System.Delegate.Combine(this.BEbreecjQy, value)));
+                this.giayXacNhanSoThueNopNSNNCompletedHandler = ((giayXacNhanSoThueNopNSNNCompletedEventHandler)(System.Delegate.Combine(this.giayXacNhanSoThueNopNSNNCompletedHandler, value)));
             }
             remove {
-                this.BEbreecjQy = ((giayXacNhanSoThueNopNSNNCompletedEventHandler)(System.Delegate.Remove(this.BEbreecjQy, value)));
+                this.giayXacNhanSoThueNopNSNNCompletedHandler = ((giayXacNhanSoThueNopNSNNCompletedEventHandler)(System.Delegate.Remove(this.giayXacNhanSoThueNopNSNNCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event getFileKetQuaGiaoDichCompletedEventHandler getFileKetQuaGiaoDichCompleted {
             add {
-                this.T6frZHSHqg = ((getFileKetQuaGiaoDichCompletedEventHandler)(System.Delegate.Combine(this.T6frZHSHqg, value)));
+                this.getFileKetQuaGiaoDichCompletedHandler = ((getFileKetQuaGiaoDichCompletedEventHandler)(System.Delegate.Combine(this.getFileKetQuaGiaoDichCompletedHandler, value)));
             }
             remove {
-                this.T6frZHSHqg = ((getFileKetQuaGiaoDichCompletedEventHandler)(System.Delegate.Remove(this.T6frZHSHqg, value)));
+                this.getFileKetQuaGiaoDichCompletedHandler = ((getFileKetQuaGiaoDichCompletedEventHandler)(System.Delegate.Remove(this.getFileKetQuaGiaoDichCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event tracuuAllGiaoDichCompletedEventHandler tracuuAllGiaoDichCompleted {
             add {
-                this.avuro2IxGn = ((tracuuAllGiaoDichCompletedEventHandler)(System.Delegate.Combine(this.avuro2IxGn, value)));
+                this.tracuuAllGiaoDichCompletedHandler = ((tracuuAllGiaoDichCompletedEventHandler)(System.Delegate.Combine(this.tracuuAllGiaoDichCompletedHandler, value)));
             }
             remove {
-                this.avuro2IxGn = ((tracuuAllGiaoDichCompletedEventHandler)(System.Delegate.Remove(this.avuro2IxGn, value)));
+                this.tracuuAllGiaoDichCompletedHandler = ((tracuuAllGiaoDichCompletedEventHandler)(System.Delegate.Remove(this.tracuuAllGiaoDichCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event getFileKetQuaTraSoatCompletedEventHandler getFileKetQuaTraSoatCompleted {
             add {
-                this.tcOrW16nri = ((getFileKetQuaTraSoatCompletedEventHandler)(System.Delegate.Combine(this.tcOrW16nri, value)));
+                this.getFileKetQuaTraSoatCompletedHandler = ((getFileKetQuaTraSoatCompletedEventHandler)(System.Delegate.Combine(this.getFileKetQuaTraSoatCompletedHandler, value)));
             }
             remove {
-                this.tcOrW16nri = ((getFileKetQuaTraSoatCompletedEventHandler)(System.Delegate.Remove(this.tcOrW16nri, value)));
+                this.getFileKetQuaTraSoatCompletedHandler = ((getFileKetQuaTraSoatCompletedEventHandler)(System.Delegate.Remove(this.getFileKetQuaTraSoatCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event xuLyMsgSoThueCompletedEventHandler xuLyMsgSoThueCompleted {
             add {
-                this.Rdard6Zc27 = ((xuLyMsgSoThueCompletedEventHandler)(System.Delegate.Combine(this.Rdard6Zc27, value)));
+                this.xuLyMsgSoThueCompletedHandler = ((xuLyMsgSoThueCompletedEventHandler)(System.Delegate.Combine(this.xuLyMsgSoThueCompletedHandler, value)));
             }
             remove {
-                this.Rdard6Zc27 = ((xuLyMsgSoThueCompletedEventHandler)(System.Delegate.Remove(this.Rdard6Zc27, value)));
+                this.xuLyMsgSoThueCompletedHandler = ((xuLyMsgSoThueCompletedEventHandler)(System.Delegate.Remove(this.xuLyMsgSoThueCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event tracuuLichSuGiaoDichPhanTrangCompletedEventHandler tracuuLichSuGiaoDichPhanTrangCompleted {
             add {
-                this.sxErkfjlrH = ((tracuuLichSuGiaoDichPhanTrangCompletedEventHandler)(System.Delegate.Combine(this.sxErkfjlrH, value)));
+                this.tracuuLichSuGiaoDichPhanTrangCompletedHandler = ((tracuuLichSuGiaoDichPhanTrangCompletedEventHandler)(System.Delegate.Combine(this.tracuuLichSuGiaoDichPhanTrangCompletedHandler, value)));
             }
             remove {
-                this.sxErkfjlrH = ((tracuuLichSuGiaoDichPhanTrangCompletedEventHandler)(System.Delegate.Remove(this.sxErkfjlrH, value)));
+                this.tracuuLichSuGiaoDichPhanTrangCompletedHandler = ((tracuuLichSuGiaoDichPhanTrangCompletedEventHandler)(System.Delegate.Remove(this.tracuuLichSuGiaoDichPhanTrangCompletedHandler, value)));
             }
         }
 
@@ -148,50 +148,50 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
             // Handlers for the payment submission are kept apart from the signing and lookup
             // events, so callers have to subscribe to each call whose completion they need.
             add {
-                this.X7LrakHHr0 = ((nopThueDienTuCompletedEventHandler)(System.Delegate.Combine(this.X7LrakHHr0, value)));
+                this.nopThueDienTuCompletedHandler = ((nopThueDienTuCompletedEventHandler)(System.Delegate.Combine(this.nopThueDienTuCompletedHandler, value)));
             }
             remove {
-                this.X7LrakHHr0 = ((nopThueDienTuCompletedEventHandler)(System.Delegate.Remove(this.X7LrakHHr0, value)));
+                this.nopThueDienTuCompletedHandler = ((nopThueDienTuCompletedEventHandler)(System.Delegate.Remove(this.nopThueDienTuCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event trinhKyTraSoatNopThueDienTuCompletedEventHandler trinhKyTraSoatNopThueDienTuCompleted {
             add {
-                this.NNTr4Q6ewu = ((trinhKyTraSoatNopThueDienTuCompletedEventHandler)(System.Delegate.Combine(this.NNTr4Q6ewu, value)));
+                this.trinhKyTraSoatNopThueDienTuCompletedHandler = ((trinhKyTraSoatNopThueDienTuCompletedEventHandler)(System.Delegate.Combine(this.trinhKyTraSoatNopThueDienTuCompletedHandler, value)));
             }
             remove {
-                this.NNTr4Q6ewu = ((trinhKyTraSoatNopThueDienTuCompletedEventHandler)(System.Delegate.Remove(this.NNTr4Q6ewu, value)));
+                this.trinhKyTraSoatNopThueDienTuCompletedHandler = ((trinhKyTraSoatNopThueDienTuCompletedEventHandler)(System.Delegate.Remove(this.trinhKyTraSoatNopThueDienTuCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event traKetQuaGiaoDichLanDauTienCompletedEventHandler traKetQuaGiaoDichLanDauTienCompleted {
             add {
-                this.lX7riZfrgH = ((traKetQuaGiaoDichLanDauTienCompletedEventHandler)(System.Delegate.Combine(this.lX7riZfrgH, value)));
+                this.traKetQuaGiaoDichLanDauTienCompletedHandler = ((traKetQuaGiaoDichLanDauTienCompletedEventHandler)(System.Delegate.Combine(this.traKetQuaGiaoDichLanDauTienCompletedHandler, value)));
             }
             remove {
-                this.lX7riZfrgH = ((traKetQuaGiaoDichLanDauTienCompletedEventHandler)(System.Delegate.Remove(this.lX7riZfrgH, value)));
+                this.traKetQuaGiaoDichLanDauTienCompletedHandler = ((traKetQuaGiaoDichLanDauTienCompletedEventHandler)(System.Delegate.Remove(this.traKetQuaGiaoDichLanDauTienCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event trinhKyGiayXacNhanSoThueNopNSNNCompletedEventHandler trinhKyGiayXacNhanSoThueNopNSNNCompleted {
             add {
-                this.DtAr1cZA9A = ((trinhKyGiayXacNhanSoThueNopNSNNCompletedEventHandler)(System.Delegate.Combine(this.DtAr1cZA9A, value)));
+                this.trinhKyGiayXacNhanSoThueNopNSNNCompletedHandler = ((trinhKyGiayXacNhanSoThueNopNSNNCompletedEventHandler)(System.Delegate.Combine(this.trinhKyGiayXacNhanSoThueNopNSNNCompletedHandler, value)));
             }
             remove {
-                this.DtAr1cZA9A = ((trinhKyGiayXacNhanSoThueNopNSNNCompletedEventHandler)(System.Delegate.Remove(this.DtAr1cZA9A, value)));
+                this.trinhKyGiayXacNhanSoThueNopNSNNCompletedHandler = ((trinhKyGiayXacNhanSoThueNopNSNNCompletedEventHandler)(System.Delegate.Remove(this.trinhKyGiayXacNhanSoThueNopNSNNCompletedHandler, value)));
             }
         }
 
         /// <remarks/>
         public event updateTinhTrangKyTatCompletedEventHandler updateTinhTrangKyTatCompleted {
             add {
-                this.jLerc5GNiG = ((updateTinhTrangKyTatCompletedEventHandler)(System.Delegate.Combine(this.jLerc5GNiG, value)));
+                this.updateTinhTrangKyTatCompletedHandler = ((updateTinhTrangKyTatCompletedEventHandler)(System.Delegate.Combine(this.updateTinhTrangKyTatCompletedHandler, value)));
             }
             remove {
-                this.jLerc5GNiG = ((updateTinhTrangKyTatCompletedEventHandler)(System.Delegate.Remove(this.jLerc5GNiG, value)));
+                this.updateTinhTrangKyTatCompletedHandler = ((updateTinhTrangKyTatCompletedEventHandler)(System.Delegate.Remove(this.updateTinhTrangKyTatCompletedHandler, value)));
             }
         }
 
@@ -201,10 +201,10 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
             // its own field, because sharing one field would send each completion to the handlers
             // of both calls.
             add {
-                this.Ib9rs9lKQv = ((trinhKyNTDTCompletedEventHandler)(System.Delegate.Combine(this.Ib9rs9lKQv, value)));
+                this.trinhKyNTDTCompletedHandler = ((trinhKyNTDTCompletedEventHandler)(System.Delegate.Combine(this.trinhKyNTDTCompletedHandler, value)));
             }
             remove {
-                this.Ib9rs9lKQv = ((trinhKyNTDTCompletedEventHandler)(System.Delegate.Remove(this.Ib9rs9lKQv, value)));
+                this.trinhKyNTDTCompletedHandler = ((trinhKyNTDTCompletedEventHandler)(System.Delegate.Remove(this.trinhKyNTDTCompletedHandler, value)));
             }
         }
     }

@@ -6,80 +6,80 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         public event tracuuThuTraSoatCompletedEventHandler tracuuThuTraSoatCompleted {
             // Subscribers receive completions only for asynchronous calls, on the context captured
             // when each call started.
-            add { this.xI6rl9l5Lv += value; }
-            remove { this.xI6rl9l5Lv -= value; }
+            add { this.tracuuThuTraSoatCompletedHandler += value; }
+            remove { this.tracuuThuTraSoatCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event updateTinhTrangCompletedEventHandler updateTinhTrangCompleted {
-            add { this.SYVr95Qb1R += value; }
-            remove { this.SYVr95Qb1R -= value; }
+            add { this.updateTinhTrangCompletedHandler += value; }
+            remove { this.updateTinhTrangCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event nopThueDienTu_TT84CompletedEventHandler nopThueDienTu_TT84Completed {
-            add { this.RYXrn0GsEf += value; }
-            remove { this.RYXrn0GsEf -= value; }
+            add { this.nopThueDienTu_TT84CompletedHandler += value; }
+            remove { this.nopThueDienTu_TT84CompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event traSoatNopThueDienTuCompletedEventHandler traSoatNopThueDienTuCompleted {
-            add { this.VoQrFI5vLO += value; }
-            remove { this.VoQrFI5vLO -= value; }
+            add { this.traSoatNopThueDienTuCompletedHandler += value; }
+            remove { this.traSoatNopThueDienTuCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event huyGiaoDichCompletedEventHandler huyGiaoDichCompleted {
-            add { this.imFrTo8GPJ += value; }
-            remove { this.imFrTo8GPJ -= value; }
+            add { this.huyGiaoDichCompletedHandler += value; }
+            remove { this.huyGiaoDichCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getSoGiayNopTienCompletedEventHandler getSoGiayNopTienCompleted {
-            add { this.bDEruMpjqk += value; }
-            remove { this.bDEruMpjqk -= value; }
+            add { this.getSoGiayNopTienCompletedHandler += value; }
+            remove { this.getSoGiayNopTienCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event thayDoiTTinNTDTCompletedEventHandler thayDoiTTinNTDTCompleted {
-            add { this.kpqrGhIyeg += value; }
-            remove { this.kpqrGhIyeg -= value; }
+            add { this.thayDoiTTinNTDTCompletedHandler += value; }
+            remove { this.thayDoiTTinNTDTCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getDanhSachCongTyCompletedEventHandler getDanhSachCongTyCompleted {
-            add { this.MdgrSnv8C7 += value; }
-            remove { this.MdgrSnv8C7 -= value; }
+            add { this.getDanhSachCongTyCompletedHandler += value; }
+            remove { this.getDanhSachCongTyCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event tracuuLichSuGiaoDichCompletedEventHandler tracuuLichSuGiaoDichCompleted {
-            add { this.DeTrHWMU5V += value; }
-            remove { this.DeTrHWMU5V -= value; }
+            add { this.tracuuLichSuGiaoDichCompletedHandler += value; }
+            remove { this.tracuuLichSuGiaoDichCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getFileKetQuaGiayXacNhanCompletedEventHandler getFileKetQuaGiayXacNhanCompleted {
-            add { this.VDrrjYknyo += value; }
-            remove { this.VDrrjYknyo -= value; }
+            add { this.getFileKetQuaGiayXacNhanCompletedHandler += value; }
+            remove { this.getFileKetQuaGiayXacNhanCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event getCodeCompletedEventHandler getCodeCompleted {
-            add { this.GCsr6uv06J += value; }
-            remove { this.GCsr6uv06J -= value; }
+            add { this.getCodeCompletedHandler += value; }
+            remove { this.getCodeCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event xuLyMsgNguoiNopThueCompletedEventHandler xuLyMsgNguoiNopThueCompleted {
-            add { this.XYxrPWenJ7 += value; }
-            remove { this.XYxrPWenJ7 -= value; }
+            add { this.xuLyMsgNguoiNopThueCompletedHandler += value; }
+            remove { this.xuLyMsgNguoiNopThueCompletedHandler -= value; }
         }
         
         /// <remarks/>
         public event tracuuChiTietGiaoDichCompletedEventHandler tracuuChiTietGiaoDichCompleted {
-            add { this.RFVrXIDjUc += value; }
-            remove { this.RFVrXIDjUc -= value; }
+            add { this.tracuuChiTietGiaoDichCompletedHandler += value; }
+            remove { this.tracuuChiTietGiaoDichCompletedHandler -= value; }
         }
         
         /// <remarks/>

@@ -44,7 +44,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
             // If nobody subscribed to the completed event, the result, including any error or
             // cancellation, is dropped silently. Subscribe before calling the Async method so that
             // failures are not lost.
-            if ((this.DtAr1cZA9A != null)) {
+            if ((this.trinhKyGiayXacNhanSoThueNopNSNNCompletedHandler != null)) {
                 // The argument is cast without a type check, so the callback must only ever be
                 // wired to an InvokeAsync call, which passes InvokeCompletedEventArgs; any other
                 // caller would throw InvalidCastException here.
@@ -52,7 +52,7 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
                 // Error and Cancelled are passed through unchanged. Reading the result property of
                 // the event args when Error is set or Cancelled is true is expected to throw
                 // rather than return a value, so handlers should check those first.
-                this.DtAr1cZA9A(this, new trinhKyGiayXacNhanSoThueNopNSNNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.trinhKyGiayXacNhanSoThueNopNSNNCompletedHandler(this, new trinhKyGiayXacNhanSoThueNopNSNNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -92,12 +92,12 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnupdateTinhTrangKyTatOperationCompleted(object arg) {
-            if ((this.jLerc5GNiG != null)) {
+            if ((this.updateTinhTrangKyTatCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler runs through SendOrPostCallback, so under a synchronization context
                 // it is posted back to the context that was captured when the call started, for
                 // example a UI thread.
-                this.jLerc5GNiG(this, new updateTinhTrangKyTatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTinhTrangKyTatCompletedHandler(this, new updateTinhTrangKyTatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,9 +132,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OntrinhKyNTDTOperationCompleted(object arg) {
-            if ((this.Ib9rs9lKQv != null)) {
+            if ((this.trinhKyNTDTCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Ib9rs9lKQv(this, new trinhKyNTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.trinhKyNTDTCompletedHandler(this, new trinhKyNTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -172,9 +172,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OntracuuThuTraSoatOperationCompleted(object arg) {
-            if ((this.xI6rl9l5Lv != null)) {
+            if ((this.tracuuThuTraSoatCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xI6rl9l5Lv(this, new tracuuThuTraSoatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tracuuThuTraSoatCompletedHandler(this, new tracuuThuTraSoatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -211,9 +211,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnupdateTinhTrangOperationCompleted(object arg) {
-            if ((this.SYVr95Qb1R != null)) {
+            if ((this.updateTinhTrangCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SYVr95Qb1R(this, new updateTinhTrangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTinhTrangCompletedHandler(this, new updateTinhTrangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,9 +248,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnnopThueDienTu_TT84OperationCompleted(object arg) {
-            if ((this.RYXrn0GsEf != null)) {
+            if ((this.nopThueDienTu_TT84CompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RYXrn0GsEf(this, new nopThueDienTu_TT84CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nopThueDienTu_TT84CompletedHandler(this, new nopThueDienTu_TT84CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -286,9 +286,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OntraSoatNopThueDienTuOperationCompleted(object arg) {
-            if ((this.VoQrFI5vLO != null)) {
+            if ((this.traSoatNopThueDienTuCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VoQrFI5vLO(this, new traSoatNopThueDienTuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.traSoatNopThueDienTuCompletedHandler(this, new traSoatNopThueDienTuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,9 +326,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         private void OnhuyGiaoDichOperationCompleted(object arg) {
             // A cancel request started asynchronously with no subscriber gives no feedback at all,
             // so it should not be fired and forgotten if the result matters.
-            if ((this.imFrTo8GPJ != null)) {
+            if ((this.huyGiaoDichCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.imFrTo8GPJ(this, new huyGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.huyGiaoDichCompletedHandler(this, new huyGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +365,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         private void OngetSoGiayNopTienOperationCompleted(object arg) {
             // With no subscriber, a fetched slip number is discarded and cannot be recovered
             // afterwards.
-            if ((this.bDEruMpjqk != null)) {
+            if ((this.getSoGiayNopTienCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bDEruMpjqk(this, new getSoGiayNopTienCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSoGiayNopTienCompletedHandler(this, new getSoGiayNopTienCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         private void OnthayDoiTTinNTDTOperationCompleted(object arg) {
             // Without a subscriber, there is no way to learn whether the detail change succeeded
             // when it was started asynchronously.
-            if ((this.kpqrGhIyeg != null)) {
+            if ((this.thayDoiTTinNTDTCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kpqrGhIyeg(this, new thayDoiTTinNTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.thayDoiTTinNTDTCompletedHandler(this, new thayDoiTTinNTDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,9 +450,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetDanhSachCongTyOperationCompleted(object arg) {
             // With no subscriber, the company list fetched asynchronously is discarded.
-            if ((this.MdgrSnv8C7 != null)) {
+            if ((this.getDanhSachCongTyCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MdgrSnv8C7(this, new getDanhSachCongTyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDanhSachCongTyCompletedHandler(this, new getDanhSachCongTyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -18,9 +18,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OnlayNgayGioHienTaiOperationCompleted(object arg) {
-            if ((this.MWkrKJkjWe != null)) {
+            if ((this.layNgayGioHienTaiCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MWkrKJkjWe(this, new layNgayGioHienTaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layNgayGioHienTaiCompletedHandler(this, new layNgayGioHienTaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -57,9 +57,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OncheckMaGDOperationCompleted(object arg) {
-            if ((this.cD8rDtUiEO != null)) {
+            if ((this.checkMaGDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cD8rDtUiEO(this, new checkMaGDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkMaGDCompletedHandler(this, new checkMaGDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,9 +96,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OngiayXacNhanSoThueNopNSNNOperationCompleted(object arg) {
-            if ((this.BEbreecjQy != null)) {
+            if ((this.giayXacNhanSoThueNopNSNNCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BEbreecjQy(this, new giayXacNhanSoThueNopNSNNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.giayXacNhanSoThueNopNSNNCompletedHandler(this, new giayXacNhanSoThueNopNSNNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -135,9 +135,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OngetFileKetQuaGiaoDichOperationCompleted(object arg) {
-            if ((this.T6frZHSHqg != null)) {
+            if ((this.getFileKetQuaGiaoDichCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.T6frZHSHqg(this, new getFileKetQuaGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileKetQuaGiaoDichCompletedHandler(this, new getFileKetQuaGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OntracuuAllGiaoDichOperationCompleted(object arg) {
-            if ((this.avuro2IxGn != null)) {
+            if ((this.tracuuAllGiaoDichCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.avuro2IxGn(this, new tracuuAllGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tracuuAllGiaoDichCompletedHandler(this, new tracuuAllGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +213,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OngetFileKetQuaTraSoatOperationCompleted(object arg) {
-            if ((this.tcOrW16nri != null)) {
+            if ((this.getFileKetQuaTraSoatCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tcOrW16nri(this, new getFileKetQuaTraSoatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileKetQuaTraSoatCompletedHandler(this, new getFileKetQuaTraSoatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OnxuLyMsgSoThueOperationCompleted(object arg) {
-            if ((this.Rdard6Zc27 != null)) {
+            if ((this.xuLyMsgSoThueCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Rdard6Zc27(this, new xuLyMsgSoThueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xuLyMsgSoThueCompletedHandler(this, new xuLyMsgSoThueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -291,9 +291,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OntracuuLichSuGiaoDichPhanTrangOperationCompleted(object arg) {
-            if ((this.sxErkfjlrH != null)) {
+            if ((this.tracuuLichSuGiaoDichPhanTrangCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sxErkfjlrH(this, new tracuuLichSuGiaoDichPhanTrangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tracuuLichSuGiaoDichPhanTrangCompletedHandler(this, new tracuuLichSuGiaoDichPhanTrangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OnnopThueDienTuOperationCompleted(object arg) {
-            if ((this.X7LrakHHr0 != null)) {
+            if ((this.nopThueDienTuCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.X7LrakHHr0(this, new nopThueDienTuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nopThueDienTuCompletedHandler(this, new nopThueDienTuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -369,9 +369,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OntrinhKyTraSoatNopThueDienTuOperationCompleted(object arg) {
-            if ((this.NNTr4Q6ewu != null)) {
+            if ((this.trinhKyTraSoatNopThueDienTuCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NNTr4Q6ewu(this, new trinhKyTraSoatNopThueDienTuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.trinhKyTraSoatNopThueDienTuCompletedHandler(this, new trinhKyTraSoatNopThueDienTuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,9 +408,9 @@ namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
         private void OntraKetQuaGiaoDichLanDauTienOperationCompleted(object arg) {
-            if ((this.lX7riZfrgH != null)) {
+            if ((this.traKetQuaGiaoDichLanDauTienCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lX7riZfrgH(this, new traKetQuaGiaoDichLanDauTienCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.traKetQuaGiaoDichLanDauTienCompletedHandler(this, new traKetQuaGiaoDichLanDauTienCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

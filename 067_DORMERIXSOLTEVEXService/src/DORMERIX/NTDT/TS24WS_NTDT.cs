@@ -33,9 +33,9 @@ public partial class NTDTWS : TS24Protocol
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void OntracuuLichSuGiaoDichOperationCompleted(object arg) {
-        if ((this.DeTrHWMU5V != null)) {
+        if ((this.tracuuLichSuGiaoDichCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.DeTrHWMU5V(this, new tracuuLichSuGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.tracuuLichSuGiaoDichCompletedHandler(this, new tracuuLichSuGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -68,9 +68,9 @@ public partial class NTDTWS : TS24Protocol
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void OngetFileKetQuaGiayXacNhanOperationCompleted(object arg) {
-        if ((this.VDrrjYknyo != null)) {
+        if ((this.getFileKetQuaGiayXacNhanCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.VDrrjYknyo(this, new getFileKetQuaGiayXacNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getFileKetQuaGiayXacNhanCompletedHandler(this, new getFileKetQuaGiayXacNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -107,9 +107,9 @@ public partial class NTDTWS : TS24Protocol
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void OngetCodeOperationCompleted(object arg) {
-        if ((this.GCsr6uv06J != null)) {
+        if ((this.getCodeCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GCsr6uv06J(this, new getCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getCodeCompletedHandler(this, new getCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -142,9 +142,9 @@ public partial class NTDTWS : TS24Protocol
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void OnxuLyMsgNguoiNopThueOperationCompleted(object arg) {
-        if ((this.XYxrPWenJ7 != null)) {
+        if ((this.xuLyMsgNguoiNopThueCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.XYxrPWenJ7(this, new xuLyMsgNguoiNopThueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.xuLyMsgNguoiNopThueCompletedHandler(this, new xuLyMsgNguoiNopThueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -177,9 +177,9 @@ public partial class NTDTWS : TS24Protocol
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void OntracuuChiTietGiaoDichOperationCompleted(object arg) {
-        if ((this.RFVrXIDjUc != null)) {
+        if ((this.tracuuChiTietGiaoDichCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.RFVrXIDjUc(this, new tracuuChiTietGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.tracuuChiTietGiaoDichCompletedHandler(this, new tracuuChiTietGiaoDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
