@@ -437,7 +437,7 @@ namespace Oblatix
    // so a 1280x720 or an 800x900 screen still starts the app.
    if (SystemInformation.PrimaryMonitorSize.Height < 768 && SystemInformation.PrimaryMonitorSize.Width < 1024)
    {
-    Common.CallMsgBox(MessageBoxButtons.OK, StringTable.c9wXA9OJ3h(1004));
+    Common.CallMsgBox(MessageBoxButtons.OK, StringTable.GetString(1004));
     // Kill ends the process at once, so the form is never shown and FormClosing never fires, which
     // means no exit prompt appears.
     Process.GetCurrentProcess().Kill();
@@ -447,7 +447,7 @@ namespace Oblatix
     // Office skins must be registered before SetSkinStyle, or the name passed on the next line
     // will not match a registered skin.
     OfficeSkins.Register();
-    UserLookAndFeel.Default.SetSkinStyle(StringTable.c9wXA9OJ3h(1018));
+    UserLookAndFeel.Default.SetSkinStyle(StringTable.GetString(1018));
     Control.CheckForIllegalCrossThreadCalls = false;
 
     InitializeComponent();
@@ -619,7 +619,7 @@ namespace Oblatix
 			if (!BaseMethod.NoAccount)
 			{
 				FrmListPaymentOrder frmListPaymentOrder = new FrmListPaymentOrder();
-				frmListPaymentOrder.Version = StringTable.c9wXA9OJ3h(1058);
+				frmListPaymentOrder.Version = StringTable.GetString(1058);
 				frmListPaymentOrder.DateNow = DateTime.Now;
 				frmListPaymentOrder.DirectoryDB = DirectoryDB;
 				frmListPaymentOrder.Account = Account;
@@ -632,13 +632,13 @@ namespace Oblatix
 				// warning is shown and the company form opens instead of the list.
 				if (!frmInfoCompanyOL2.FncLoad())
 				{
-					Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringTable.c9wXA9OJ3h(1068));
+					Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringTable.GetString(1068));
 					OpenChildForm(frmInfoCompanyOL2);
 				}
 				else
 				{
 					FrmListPaymentOrderOL frmListPaymentOrderOL = new FrmListPaymentOrderOL();
-					frmListPaymentOrderOL.Version = StringTable.c9wXA9OJ3h(1058);
+					frmListPaymentOrderOL.Version = StringTable.GetString(1058);
 					frmListPaymentOrderOL.DateNow = DateTime.Now;
 					frmListPaymentOrderOL.DirectoryDB = DirectoryDB;
 					// The year is passed as text built from the local clock, so the list opens on
@@ -684,7 +684,7 @@ namespace Oblatix
 			frmInfoCompanyOL frmInfoCompanyOL2 = new frmInfoCompanyOL();
 			if (!frmInfoCompanyOL2.FncLoad())
 			{
-				Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringTable.c9wXA9OJ3h(1068));
+				Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringTable.GetString(1068));
 				OpenChildForm(frmInfoCompanyOL2);
 			}
 			else
@@ -699,7 +699,7 @@ namespace Oblatix
 	{
 		// Only an explicit No keeps the window open. Yes, or any other result from the dialog,
 		// lets the close go ahead.
-		if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, StringTable.c9wXA9OJ3h(1220)) == DialogResult.No)
+		if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, StringTable.GetString(1220)) == DialogResult.No)
 		{
 			eventArgs.Cancel = true;
 		}
@@ -712,33 +712,33 @@ namespace Oblatix
 		if (!BaseMethod.NoAccount)
 		{
 			TTNguoiKeKhai tTNguoiKeKhai = new TTNguoiKeKhai();
-			tTNguoiKeKhai.TenNguoiNop = StringTable.c9wXA9OJ3h(1310);
-			tTNguoiKeKhai.MaSoThue = StringTable.c9wXA9OJ3h(1348);
-			tTNguoiKeKhai.QuanHuyen = StringTable.c9wXA9OJ3h(1372);
+			tTNguoiKeKhai.TenNguoiNop = StringTable.GetString(1310);
+			tTNguoiKeKhai.MaSoThue = StringTable.GetString(1348);
+			tTNguoiKeKhai.QuanHuyen = StringTable.GetString(1372);
 			tTNguoiKeKhai.TinhThanh = "";
-			tTNguoiKeKhai.DiaChi = StringTable.c9wXA9OJ3h(1382);
+			tTNguoiKeKhai.DiaChi = StringTable.GetString(1382);
 			TTNguoiNopThay tTNguoiNopThay = new TTNguoiNopThay();
-			tTNguoiNopThay.TenNguoiNopThay = StringTable.c9wXA9OJ3h(1428);
-			tTNguoiNopThay.DiaChi = StringTable.c9wXA9OJ3h(1464);
-			tTNguoiNopThay.MaSoThue = StringTable.c9wXA9OJ3h(1488);
-			tTNguoiNopThay.TinhThanh = StringTable.c9wXA9OJ3h(1508);
+			tTNguoiNopThay.TenNguoiNopThay = StringTable.GetString(1428);
+			tTNguoiNopThay.DiaChi = StringTable.GetString(1464);
+			tTNguoiNopThay.MaSoThue = StringTable.GetString(1488);
+			tTNguoiNopThay.TinhThanh = StringTable.GetString(1508);
 			TTCQuanNhan tTCQuanNhan = new TTCQuanNhan();
-			tTCQuanNhan.BienLaiSo = StringTable.c9wXA9OJ3h(1524);
-			tTCQuanNhan.CoQuanThu = StringTable.c9wXA9OJ3h(1540);
-			tTCQuanNhan.CucThue = StringTable.c9wXA9OJ3h(1554);
+			tTCQuanNhan.BienLaiSo = StringTable.GetString(1524);
+			tTCQuanNhan.CoQuanThu = StringTable.GetString(1540);
+			tTCQuanNhan.CucThue = StringTable.GetString(1554);
 			tTCQuanNhan.NgayQuyetDinh = DateTime.Now;
 			tTCQuanNhan.NgaySoBienLai = DateTime.Now;
 			tTCQuanNhan.DeNghiThu = true;
 			DSToKhai dSToKhai = new DSToKhai();
-			dSToKhai.KyTinhThue = StringTable.c9wXA9OJ3h(1568);
-			dSToKhai.Loai = StringTable.c9wXA9OJ3h(580);
-			dSToKhai.LoaiThu = StringTable.c9wXA9OJ3h(1586);
-			dSToKhai.TenToKhai = StringTable.c9wXA9OJ3h(1598);
-			dSToKhai.MaChuong = StringTable.c9wXA9OJ3h(1734);
-			dSToKhai.MaNDKT = StringTable.c9wXA9OJ3h(1746);
-			dSToKhai.MaNganhKT = StringTable.c9wXA9OJ3h(1754);
-			dSToKhai.MaToKhai = StringTable.c9wXA9OJ3h(1762);
-			dSToKhai.SoTien = StringTable.c9wXA9OJ3h(1784);
+			dSToKhai.KyTinhThue = StringTable.GetString(1568);
+			dSToKhai.Loai = StringTable.GetString(580);
+			dSToKhai.LoaiThu = StringTable.GetString(1586);
+			dSToKhai.TenToKhai = StringTable.GetString(1598);
+			dSToKhai.MaChuong = StringTable.GetString(1734);
+			dSToKhai.MaNDKT = StringTable.GetString(1746);
+			dSToKhai.MaNganhKT = StringTable.GetString(1754);
+			dSToKhai.MaToKhai = StringTable.GetString(1762);
+			dSToKhai.SoTien = StringTable.GetString(1784);
 			List<DSToKhai> list = new List<DSToKhai>();
 			list.Add(dSToKhai);
 			list.Add(dSToKhai);
@@ -763,7 +763,7 @@ namespace Oblatix
 			{
 				// Same message and fallback as the other offline entries, so all three stay
 				// consistent if this check changes.
-				Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringTable.c9wXA9OJ3h(1068));
+				Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringTable.GetString(1068));
 				OpenChildForm(frmInfoCompanyOL2);
 			}
 			else

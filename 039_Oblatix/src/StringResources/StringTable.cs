@@ -9,10 +9,5 @@ namespace StringResources
         {
             return key.ToString();
         }
-
-        public static string c9wXA9OJ3h(int key)
-        {
-            return key.ToString();
-        }
     }
 }
