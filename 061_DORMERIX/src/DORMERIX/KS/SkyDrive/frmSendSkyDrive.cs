@@ -164,7 +164,7 @@ namespace DORMERIX.KS.SkyDrive
                 // Sizes are shown in whole kilobytes: 5,000 of 20,480 bytes reads as 4 of 20.
                 if (info.ShowProgress)
                 {
-                    ((Control)marqueeProgressBar).Text = dO96peTXttipMugAta.XrytHalD72(3946) + Path.GetFileName(PathFile) + dO96peTXttipMugAta.XrytHalD72(1754) + (info.BytesSent / 1024).ToString() + dO96peTXttipMugAta.XrytHalD72(3978) + (info.TotalBytes / 1024).ToString() + dO96peTXttipMugAta.XrytHalD72(1762);
+                    ((Control)marqueeProgressBar).Text = StringTable.Get(3946) + Path.GetFileName(PathFile) + StringTable.Get(1754) + (info.BytesSent / 1024).ToString() + StringTable.Get(3978) + (info.TotalBytes / 1024).ToString() + StringTable.Get(1762);
                     ((Control)progressBar).Visible = true;
                     progressBar.EditValue = info.Percent;
                     ((Control)progressBar).Update();
@@ -181,12 +181,12 @@ namespace DORMERIX.KS.SkyDrive
             {
                 // Setting DialogResult closes the form, which FormClosing allows because the
                 // worker has finished by now.
-                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Asterisk, dO96peTXttipMugAta.XrytHalD72(3984) + uploadedLink + dO96peTXttipMugAta.XrytHalD72(4036));
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Asterisk, StringTable.Get(3984) + uploadedLink + StringTable.Get(4036));
                 ((Form)this).DialogResult = DialogResult.OK;
             }
             else
             {
-                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, dO96peTXttipMugAta.XrytHalD72(4192));
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringTable.Get(4192));
                 ((Form)this).DialogResult = DialogResult.Ignore;
             }
         }
@@ -206,7 +206,7 @@ namespace DORMERIX.KS.SkyDrive
                 drive.EventExistFile -= Drive_ExistFile;
                 drive.EventExistFile += Drive_ExistFile;
                 ItemSky user = SkyUser;
-                info = new ProgressInfo(isFailure: false, dO96peTXttipMugAta.XrytHalD72(4334), showProgress: false, -1, isCompleted: false, -1L, -1L);
+                info = new ProgressInfo(isFailure: false, StringTable.Get(4334), showProgress: false, -1, isCompleted: false, -1L, -1L);
                 backgroundWorker.ReportProgress(1, info);
                 // 1 means logged in; -1 and 2 are reported as separate failures, and any other
                 // code is returned without a message.
@@ -214,15 +214,15 @@ namespace DORMERIX.KS.SkyDrive
                 switch (num)
                 {
                     case 1:
-                        info = new ProgressInfo(isFailure: false, dO96peTXttipMugAta.XrytHalD72(4380), showProgress: false, -1, isCompleted: false, -1L, -1L);
+                        info = new ProgressInfo(isFailure: false, StringTable.Get(4380), showProgress: false, -1, isCompleted: false, -1L, -1L);
                         backgroundWorker.ReportProgress(1, info);
                         break;
                     case -1:
-                        info = new ProgressInfo(isFailure: true, dO96peTXttipMugAta.XrytHalD72(4418), showProgress: false, -1, isCompleted: false, -1L, -1L);
+                        info = new ProgressInfo(isFailure: true, StringTable.Get(4418), showProgress: false, -1, isCompleted: false, -1L, -1L);
                         backgroundWorker.ReportProgress(1, info);
                         break;
                     case 2:
-                        info = new ProgressInfo(isFailure: true, dO96peTXttipMugAta.XrytHalD72(4484), showProgress: false, -1, isCompleted: false, -1L, -1L);
+                        info = new ProgressInfo(isFailure: true, StringTable.Get(4484), showProgress: false, -1, isCompleted: false, -1L, -1L);
                         backgroundWorker.ReportProgress(1, info);
                         break;
                 }
@@ -230,20 +230,20 @@ namespace DORMERIX.KS.SkyDrive
                 {
                     return num;
                 }
-                info = new ProgressInfo(isFailure: false, dO96peTXttipMugAta.XrytHalD72(4566), showProgress: false, -1, isCompleted: false, -1L, -1L);
+                info = new ProgressInfo(isFailure: false, StringTable.Get(4566), showProgress: false, -1, isCompleted: false, -1L, -1L);
                 backgroundWorker.ReportProgress(1, info);
                 // The current time, formatted, goes to SendFileSky as its second argument.
-                string text = DateTime.Now.ToString(dO96peTXttipMugAta.XrytHalD72(4620));
+                string text = DateTime.Now.ToString(StringTable.Get(4620));
                 // uploadedLink is filled through ref and shown in the success message.
-                int num2 = drive.SendFileSky(dO96peTXttipMugAta.XrytHalD72(2084), text, user.UserName, user.Pwd, PathFile, ref uploadedLink);
+                int num2 = drive.SendFileSky(StringTable.Get(2084), text, user.UserName, user.Pwd, PathFile, ref uploadedLink);
                 switch (num2)
                 {
                     case 1:
-                        info = new ProgressInfo(isFailure: false, dO96peTXttipMugAta.XrytHalD72(4644), showProgress: false, -1, isCompleted: false, -1L, -1L);
+                        info = new ProgressInfo(isFailure: false, StringTable.Get(4644), showProgress: false, -1, isCompleted: false, -1L, -1L);
                         backgroundWorker.ReportProgress(1, info);
                         break;
                     case -1:
-                        info = new ProgressInfo(isFailure: true, dO96peTXttipMugAta.XrytHalD72(4714), showProgress: false, -1, isCompleted: false, -1L, -1L);
+                        info = new ProgressInfo(isFailure: true, StringTable.Get(4714), showProgress: false, -1, isCompleted: false, -1L, -1L);
                         backgroundWorker.ReportProgress(1, info);
                         break;
                 }
@@ -260,7 +260,7 @@ namespace DORMERIX.KS.SkyDrive
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Drive_ExistFile(string fileName, out bool overwrite)
         {
-            if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, dO96peTXttipMugAta.XrytHalD72(4788) + fileName + dO96peTXttipMugAta.XrytHalD72(4826)) == DialogResult.Yes)
+            if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, StringTable.Get(4788) + fileName + StringTable.Get(4826)) == DialogResult.Yes)
             {
                 overwrite = true;
             }
@@ -273,7 +273,7 @@ namespace DORMERIX.KS.SkyDrive
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Drive_UploadChanged(Drive.UploadResult result)
         {
-            ProgressInfo info = new ProgressInfo(isFailure: false, dO96peTXttipMugAta.XrytHalD72(4916), showProgress: true, result.Percent, isCompleted: false, result.ByteSend, result.TotalBytes);
+            ProgressInfo info = new ProgressInfo(isFailure: false, StringTable.Get(4916), showProgress: true, result.Percent, isCompleted: false, result.ByteSend, result.TotalBytes);
             backgroundWorker.ReportProgress(1, info);
         }
 
@@ -291,7 +291,7 @@ namespace DORMERIX.KS.SkyDrive
             // form.
             if (backgroundWorker.IsBusy)
             {
-                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, dO96peTXttipMugAta.XrytHalD72(4980));
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringTable.Get(4980));
                 e.Cancel = true;
             }
         }
@@ -320,19 +320,19 @@ namespace DORMERIX.KS.SkyDrive
             ((System.ComponentModel.ISupportInitialize)progressBar.Properties).BeginInit();
             ((System.ComponentModel.ISupportInitialize)pictureBox1).BeginInit();
             ((Control)this).SuspendLayout();
-            marqueeProgressBar.EditValue = dO96peTXttipMugAta.XrytHalD72(5118);
+            marqueeProgressBar.EditValue = StringTable.Get(5118);
             ((Control)marqueeProgressBar).Location = new Point(12, 39);
-            ((Control)marqueeProgressBar).Name = dO96peTXttipMugAta.XrytHalD72(5232);
+            ((Control)marqueeProgressBar).Name = StringTable.Get(5232);
             marqueeProgressBar.Properties.ShowTitle = true;
             ((Control)marqueeProgressBar).Size = new Size(405, 18);
             ((Control)marqueeProgressBar).TabIndex = 0;
             ((Control)lblStatus).Location = new Point(12, 63);
-            ((Control)lblStatus).Name = dO96peTXttipMugAta.XrytHalD72(5254);
+            ((Control)lblStatus).Name = StringTable.Get(5254);
             ((Control)lblStatus).Size = new Size(73, 13);
             ((Control)lblStatus).TabIndex = 1;
-            ((Control)lblStatus).Text = dO96peTXttipMugAta.XrytHalD72(5286);
+            ((Control)lblStatus).Text = StringTable.Get(5286);
             ((Control)progressBar).Location = new Point(161, 63);
-            ((Control)progressBar).Name = dO96peTXttipMugAta.XrytHalD72(5318);
+            ((Control)progressBar).Name = StringTable.Get(5318);
             progressBar.Properties.ShowTitle = true;
             ((Control)progressBar).Size = new Size(256, 13);
             ((Control)progressBar).TabIndex = 2;
@@ -343,20 +343,20 @@ namespace DORMERIX.KS.SkyDrive
             backgroundWorker.ProgressChanged += backgroundWorker_ProgressChanged;
             backgroundWorker.RunWorkerCompleted += backgroundWorker_RunWorkerCompleted;
             pictureBox1.BackColor = Color.Transparent;
-            pictureBox1.Image = (Image)componentResourceManager.GetObject(dO96peTXttipMugAta.XrytHalD72(1530));
+            pictureBox1.Image = (Image)componentResourceManager.GetObject(StringTable.Get(1530));
             pictureBox1.ImeMode = ImeMode.NoControl;
             pictureBox1.Location = new Point(13, 1);
-            pictureBox1.Name = dO96peTXttipMugAta.XrytHalD72(1568);
+            pictureBox1.Name = StringTable.Get(1568);
             pictureBox1.Size = new Size(54, 32);
             pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
             pictureBox1.TabIndex = 205;
             pictureBox1.TabStop = false;
-            lblTitle.Appearance.Font = new Font(dO96peTXttipMugAta.XrytHalD72(1594), 12f, FontStyle.Bold);
+            lblTitle.Appearance.Font = new Font(StringTable.Get(1594), 12f, FontStyle.Bold);
             ((Control)lblTitle).Location = new Point(72, 12);
-            ((Control)lblTitle).Name = dO96peTXttipMugAta.XrytHalD72(3818);
+            ((Control)lblTitle).Name = StringTable.Get(3818);
             ((Control)lblTitle).Size = new Size(195, 19);
             ((Control)lblTitle).TabIndex = 1;
-            ((Control)lblTitle).Text = dO96peTXttipMugAta.XrytHalD72(5342);
+            ((Control)lblTitle).Text = StringTable.Get(5342);
             ((ContainerControl)this).AutoScaleDimensions = new SizeF(6f, 13f);
             ((ContainerControl)this).AutoScaleMode = AutoScaleMode.Font;
             ((Form)this).ClientSize = new Size(429, 82);
@@ -366,7 +366,7 @@ namespace DORMERIX.KS.SkyDrive
             ((Control)this).Controls.Add(lblStatus);
             ((Control)this).Controls.Add(marqueeProgressBar);
             ((Form)this).FormBorderStyle = FormBorderStyle.None;
-            ((Control)this).Name = dO96peTXttipMugAta.XrytHalD72(5396);
+            ((Control)this).Name = StringTable.Get(5396);
             ((Form)this).ShowIcon = false;
             ((Form)this).ShowInTaskbar = false;
             ((Form)this).StartPosition = FormStartPosition.CenterScreen;

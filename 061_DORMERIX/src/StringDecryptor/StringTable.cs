@@ -1,10 +1,10 @@
 // Stand-in for the hidden-string lookup that frmSendSkyDrive calls: the program's own strings are kept
-// hidden behind numbers and are not decoded here. XrytHalD72 returns the key's number as text.
+// hidden behind numbers and are not decoded here. Get returns the key's number as text.
 namespace StringDecryptor
 {
-    internal static class dO96peTXttipMugAta
+    internal static class StringTable
     {
-        public static string XrytHalD72(int key)
+        public static string Get(int key)
         {
             return key.ToString();
         }
