@@ -4,9 +4,9 @@ namespace DORMERIX.Notices
 {
     internal static class StringTable
     {
-        internal static class ohHovetx3Mth5d2r4L
+        internal static class Strings
         {
-            public static string aooXw4d8Qq(int id)
+            public static string Get(int id)
             {
                 return id.ToString();
             }

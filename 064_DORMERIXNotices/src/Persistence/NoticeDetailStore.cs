@@ -39,7 +39,7 @@ namespace DORMERIX.Notices.Persistence
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static NoticeDetailStore LoadFromSettings()
         {
-            object en = Common.GetSetting(StringTable.ohHovetx3Mth5d2r4L.aooXw4d8Qq(3950));
+            object en = Common.GetSetting(StringTable.Strings.Get(3950));
             // Gives null both when nothing is saved and when the saved value is some other type.
             if (en != null) return en as NoticeDetailStore; else return null;
         }
@@ -49,7 +49,7 @@ namespace DORMERIX.Notices.Persistence
         {
             // Uses the same settings key as LoadFromSettings, so a save replaces whatever was read
             // before.
-            return Common.SaveSetting(StringTable.ohHovetx3Mth5d2r4L.aooXw4d8Qq(3950), this);
+            return Common.SaveSetting(StringTable.Strings.Get(3950), this);
         }
     }
 }

@@ -50,7 +50,7 @@ namespace DORMERIX.Notices.Properties
         internal static System.Drawing.Bitmap Icon16 {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                object en = ResourceManager.GetObject(StringTable.ohHovetx3Mth5d2r4L.aooXw4d8Qq(3274), resourceCulture);
+                object en = ResourceManager.GetObject(StringTable.Strings.Get(3274), resourceCulture);
                 return ((System.Drawing.Bitmap)(en));
             }
         }
@@ -58,7 +58,7 @@ namespace DORMERIX.Notices.Properties
         internal static System.Drawing.Bitmap cloud_blue_01 {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                object en = ResourceManager.GetObject(StringTable.ohHovetx3Mth5d2r4L.aooXw4d8Qq(3284), resourceCulture);
+                object en = ResourceManager.GetObject(StringTable.Strings.Get(3284), resourceCulture);
                 return ((System.Drawing.Bitmap)(en));
             }
         }

@@ -26,7 +26,7 @@ namespace DORMERIX.Notices.Properties
         public string DORMERIX_Notices_WSNewNotices_NewNoticeTs24Pro {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((string)(this[StringTable.ohHovetx3Mth5d2r4L.aooXw4d8Qq(3786)]));
+                return ((string)(this[StringTable.Strings.Get(3786)]));
             }
         }
 
@@ -37,7 +37,7 @@ namespace DORMERIX.Notices.Properties
         public string DORMERIX_Notices_CmdTax_CommonsSolbeVel {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return ((string)(this[StringTable.ohHovetx3Mth5d2r4L.aooXw4d8Qq(3874)]));
+                return ((string)(this[StringTable.Strings.Get(3874)]));
             }
         }
 
