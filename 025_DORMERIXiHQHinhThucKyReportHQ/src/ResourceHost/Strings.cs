@@ -1,5 +1,5 @@
 // Stand-in for the hidden string table that this part's reports read by number
-// (ResourceHost.Strings.Get, GetString and KX0HrYNeb). The table itself is not in the first commit
+// (ResourceHost.Strings.Get and GetString). The table itself is not in the first commit
 // and is not decoded here: each lookup returns the key's number as text.
 namespace ResourceHost
 {
@@ -11,11 +11,6 @@ namespace ResourceHost
         }
 
         public static string GetString(int id)
-        {
-            return id.ToString();
-        }
-
-        public static string KX0HrYNeb(int id)
         {
             return id.ToString();
         }
