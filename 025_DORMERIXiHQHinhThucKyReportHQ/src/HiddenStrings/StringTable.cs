@@ -1,11 +1,11 @@
 // Stand-in for the hidden string table that dsHaiQuan's kd_hanghoanhapkhauchitiet table reads by
-// number (DyyVDbaRvM1YfIq9il.KX0HrYNeb). The table is not in the first commit and is not decoded
+// number (HiddenStrings.StringTable.Get). The table is not in the first commit and is not decoded
 // here: each lookup returns the key's number as text.
-namespace vJiGl01UUJfXfNWas3
+namespace HiddenStrings
 {
-    internal static class DyyVDbaRvM1YfIq9il
+    internal static class StringTable
     {
-        public static string KX0HrYNeb(int id)
+        public static string Get(int id)
         {
             return id.ToString();
         }
