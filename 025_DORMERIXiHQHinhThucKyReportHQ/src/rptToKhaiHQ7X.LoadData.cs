@@ -35,7 +35,7 @@ namespace DORMERIX.iHQ.HinhThucKy.ReportHQ
             ctl = this.FindControl(nameControl, false);
             if (ctl != null)
             {
-                ((XRTableCell)(ctl as XRTableCell)).Text = value;
+                (ctl as XRTableCell).Text = value;
             }
         }
         public rptToKhaiHQ7X()
@@ -80,20 +80,20 @@ namespace DORMERIX.iHQ.HinhThucKy.ReportHQ
             // same numbering applies to each loop below.
             for (int i = 0; i < this.lstGiayPhep.Count; i++)
             {
-                GiayPhep itemGp = (GiayPhep)lstGiayPhep[i];                
+                GiayPhep itemGp = lstGiayPhep[i];                
                 this.SetValue("xrTableCell_Giayphep_" + (i + 1), itemGp.Phanloaigiayphep);
                 this.SetValue("xrTableCell_Giayphep_ngay_" + (i + 1), itemGp.Sogiayphep);
             }
             for (int i = 0; i < this.lstChiThiHaiQuan.Count; i++)
             {
-                ChiThiHaiQuan itemCTHQ = (ChiThiHaiQuan)lstChiThiHaiQuan[i];
+                ChiThiHaiQuan itemCTHQ = lstChiThiHaiQuan[i];
                 this.SetValue("xrTableCell_Ngay_CTHQ_" + (i + 1), itemCTHQ.Ngay);
                 this.SetValue("xrTableCell_Cuc_HQ_" + (i + 1), itemCTHQ.Ten);
                 this.SetValue("xrTableCell_Noi_dung_CTHQ_" + (i + 1), itemCTHQ.Noidung);
             }
             for (int i = 0; i < this.lstCOChitiet.Count; i++)
             {
-                COChiTiet itemCOCT = (COChiTiet)lstCOChitiet[i];
+                COChiTiet itemCOCT = lstCOChitiet[i];
                 this.SetValue("xrTableCell_Diadiem_trungchuyen_" + (i + 1), itemCOCT.Diadiemtrungchuyen);
                 this.SetValue("xrTableCell_Ngayden_trungchuyen_" + (i + 1), itemCOCT.Ngayden);
                 this.SetValue("xrTableCell_Ngaykhoihanh_trungchuyen_" + (i + 1), itemCOCT.Ngaykhoihanh);
@@ -104,12 +104,12 @@ namespace DORMERIX.iHQ.HinhThucKy.ReportHQ
             this.dsHaiQuan1.kd_container.AcceptChanges();
             for (int i = 0; i < this.lstConchitiet.Count; i++)
             {
-                Containerchitiet itemConchitiet = (Containerchitiet)lstConchitiet[i];
+                Containerchitiet itemConchitiet = lstConchitiet[i];
                 this.SetValue("xrTableCell_SoCon_" + (i +1), itemConchitiet.Socontainer);
             }
             for (int i = 0; i < this.lstChungTuDinhKem.Count; i++)
             {
-                ChungTuDinhKem itemChungTudinhKem = (ChungTuDinhKem)lstChungTuDinhKem[i];
+                ChungTuDinhKem itemChungTudinhKem = lstChungTuDinhKem[i];
                 this.SetValue("xrTableCell_Phanloai_chungtu_dinhkem_" + (i + 1), itemChungTudinhKem.Phanloaidinhkem);
                 this.SetValue("xrTableCell_Sochungtu_dinhkem_" + (i + 1), itemChungTudinhKem.Sodinhkem);
             }
