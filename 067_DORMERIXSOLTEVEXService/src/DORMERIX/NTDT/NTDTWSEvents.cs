@@ -1,4 +1,4 @@
-// Generated from the proxy DORMERIX/NTDT/NTDTWS.2.cs,DORMERIX/NTDT/NTDTWS.3.cs,DORMERIX/NTDT/NTDTWS.4.cs,DORMERIX/NTDT/NTDTWS.5.cs,DORMERIX/NTDT/NTDTWS.cs,DORMERIX/NTDT/NTDTWSService.cs,DORMERIX/NTDT/TS24WS_NTDT.cs as wsdl.exe writes them: completion delegates and event arguments of its asynchronous calls.
+// Generated from the proxy DORMERIX/NTDT/NTDTWS.CompletedEvents.cs,DORMERIX/NTDT/NTDTWS.MoreEventsAndTT84Calls.cs,DORMERIX/NTDT/NTDTWS.AccountAndLookupCalls.cs,DORMERIX/NTDT/NTDTWS.SigningAndPaymentCalls.cs,DORMERIX/NTDT/NTDTWS.cs,DORMERIX/NTDT/NTDTWSService.cs,DORMERIX/NTDT/TS24WS_NTDT.cs as wsdl.exe writes them: completion delegates and event arguments of its asynchronous calls.
 namespace DORMERIX.SOLTEVEX.Service.DORMERIX.NTDT {
     using objKetQuaTraSoatResponse = global::DORMERIX.ILicense.alvitec.objKetQuaTraSoatResponse;
     using objResponse = global::DORMERIX.ILicense.alvitec.objResponse;
