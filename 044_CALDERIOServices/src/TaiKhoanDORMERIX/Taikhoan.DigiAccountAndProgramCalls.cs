@@ -28,7 +28,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         public int TWSCheckActiveUserroduct([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int idAccount, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string taxId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string productId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Parameters go into the request in this order, and the wrapped document style maps
             // them to elements by position, so reordering the array changes the message sent.
-            object[] results = base.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(8808), new object[] {
+            object[] results = base.Invoke(HiddenStrings.StringTable.Get(8808), new object[] {
                         idAccount,
                         taxId,
                         productId,
@@ -57,7 +57,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
             }
             // The operation name passed here must match the one used by the blocking
             // TWSCheckActiveUserroduct, so both forms reach the same service method.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(8808), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(8808), new object[] {
                         idAccount,
                         taxId,
                         productId,
@@ -78,7 +78,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wDigiaccount DSGetAccountDigiInfo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sUserName, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sPass, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = base.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(8860), new object[] {
+            object[] results = base.Invoke(HiddenStrings.StringTable.Get(8860), new object[] {
                         sUserName,
                         sPass,
                         LogUser,
@@ -102,7 +102,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
             }
             // This uses the same operation name as DSGetAccountDigiInfo so the blocking and
             // asynchronous forms stay in step.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(8860), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(8860), new object[] {
                         sUserName,
                         sPass,
                         LogUser,
@@ -122,7 +122,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public userAccount GetAccountInfo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sUserName, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sPass, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = base.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(8904), new object[] {
+            object[] results = base.Invoke(HiddenStrings.StringTable.Get(8904), new object[] {
                         sUserName,
                         sPass,
                         LogUser,
@@ -142,7 +142,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
             if ((this.GetAccountInfoOperationCompleted == null)) {
                 this.GetAccountInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAccountInfoOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(8904), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(8904), new object[] {
                         sUserName,
                         sPass,
                         LogUser,
@@ -164,7 +164,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         public ts24Program[] getListTS24Program([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int Sudung, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Sudung is sent as a plain integer. The service decides which programs it selects,
             // and this client does not check the value.
-            object[] results = base.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(8936), new object[] {
+            object[] results = base.Invoke(HiddenStrings.StringTable.Get(8936), new object[] {
                         Sudung,
                         LogUser,
                         LogPass});
@@ -184,7 +184,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
             if ((this.getListTS24ProgramOperationCompleted == null)) {
                 this.getListTS24ProgramOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetListTS24ProgramOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(8936), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(8936), new object[] {
                         Sudung,
                         LogUser,
                         LogPass}, this.getListTS24ProgramOperationCompleted, userState);
@@ -203,7 +203,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int DSCheckExistDigiAccount([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string UserName, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = base.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(8976), new object[] {
+            object[] results = base.Invoke(HiddenStrings.StringTable.Get(8976), new object[] {
                         UserName,
                         LogUser,
                         LogPass});
@@ -223,7 +223,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
             if ((this.DSCheckExistDigiAccountOperationCompleted == null)) {
                 this.DSCheckExistDigiAccountOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDSCheckExistDigiAccountOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(8976), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(8976), new object[] {
                         UserName,
                         LogUser,
                         LogPass}, this.DSCheckExistDigiAccountOperationCompleted, userState);
@@ -245,7 +245,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
             // Eleven values are sent in a fixed order. sTenDangNhapCu travels separately from
             // sTenDangNhap, so the service receives both the new and the old login name in one
             // request.
-            object[] results = base.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(9026), new object[] {
+            object[] results = base.Invoke(HiddenStrings.StringTable.Get(9026), new object[] {
                         sTenDangNhap,
                         sMatKhau,
                         sMaCauHoi,
@@ -275,7 +275,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
             }
             // The argument order here must match the blocking ChangeUsInfo exactly, or fields land
             // in the wrong elements.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(9026), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(9026), new object[] {
                         sTenDangNhap,
                         sMatKhau,
                         sMaCauHoi,
@@ -319,7 +319,7 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
             // name, compared without regard to case, counts as local; any other host or a lower
             // port gives false.
             if (((wsUri.Port >= 1024) 
-                        && (string.Compare(wsUri.Host, ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5442), System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                        && (string.Compare(wsUri.Host, HiddenStrings.StringTable.Get(5442), System.StringComparison.OrdinalIgnoreCase) == 0))) {
                 return true;
             }
             return false;

@@ -371,7 +371,7 @@ namespace CALDERIO.Services.Test_Upload {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objTTCtyListCTSoRequest layChiTietThongTinCongty([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string maSoThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string loaiDoanhNghiep, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(6404), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(6404), new object[] {
                         maSoThue,
                         loaiDoanhNghiep,
                         LogUser,
@@ -389,7 +389,7 @@ namespace CALDERIO.Services.Test_Upload {
             if ((this.layChiTietThongTinCongtyOperationCompleted == null)) {
                 this.layChiTietThongTinCongtyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayChiTietThongTinCongtyOperationCompleted);
             }
-            this.InvokeAsync(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(6404), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(6404), new object[] {
                         maSoThue,
                         loaiDoanhNghiep,
                         LogUser,
@@ -408,7 +408,7 @@ namespace CALDERIO.Services.Test_Upload {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public commonListResponse capNhatTinhTrangFileHoaDonById([System.Xml.Serialization.XmlElementAttribute("listLoaiFileId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] loaiFileIdStatusRequest[] listLoaiFileId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2250), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(2250), new object[] {
                         listLoaiFileId,
                         LogUser,
                         LogPass});
@@ -425,7 +425,7 @@ namespace CALDERIO.Services.Test_Upload {
             if ((this.capNhatTinhTrangFileHoaDonByIdOperationCompleted == null)) {
                 this.capNhatTinhTrangFileHoaDonByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileHoaDonByIdOperationCompleted);
             }
-            this.InvokeAsync(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2250), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(2250), new object[] {
                         listLoaiFileId,
                         LogUser,
                         LogPass}, this.capNhatTinhTrangFileHoaDonByIdOperationCompleted, userState);
@@ -443,7 +443,7 @@ namespace CALDERIO.Services.Test_Upload {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objResponse dangKyTTinCty([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] objTTCtyListCTSoRequest objDangKyNhanHoaDon, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(6456), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(6456), new object[] {
                         objDangKyNhanHoaDon,
                         LogUser,
                         LogPass});
@@ -460,7 +460,7 @@ namespace CALDERIO.Services.Test_Upload {
             if ((this.dangKyTTinCtyOperationCompleted == null)) {
                 this.dangKyTTinCtyOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyTTinCtyOperationCompleted);
             }
-            this.InvokeAsync(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(6456), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(6456), new object[] {
                         objDangKyNhanHoaDon,
                         LogUser,
                         LogPass}, this.dangKyTTinCtyOperationCompleted, userState);
@@ -478,7 +478,7 @@ namespace CALDERIO.Services.Test_Upload {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int test_upload([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")] byte[] data_xsl, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string filename_xsl) {
-            object[] results = this.Invoke(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(11204), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(11204), new object[] {
                         data_xsl,
                         filename_xsl});
             return ((int)(results[0]));
@@ -494,7 +494,7 @@ namespace CALDERIO.Services.Test_Upload {
             if ((this.test_uploadOperationCompleted == null)) {
                 this.test_uploadOperationCompleted = new System.Threading.SendOrPostCallback(this.Ontest_uploadOperationCompleted);
             }
-            this.InvokeAsync(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(11204), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(11204), new object[] {
                         data_xsl,
                         filename_xsl}, this.test_uploadOperationCompleted, userState);
         }
@@ -511,7 +511,7 @@ namespace CALDERIO.Services.Test_Upload {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public hoaDonModel[] layDanhSachThongTinHDDT([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] objHDSearch objSearchHDDT, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3522), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3522), new object[] {
                         objSearchHDDT,
                         LogUser,
                         LogPass});
@@ -528,7 +528,7 @@ namespace CALDERIO.Services.Test_Upload {
             if ((this.layDanhSachThongTinHDDTOperationCompleted == null)) {
                 this.layDanhSachThongTinHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachThongTinHDDTOperationCompleted);
             }
-            this.InvokeAsync(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3522), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3522), new object[] {
                         objSearchHDDT,
                         LogUser,
                         LogPass}, this.layDanhSachThongTinHDDTOperationCompleted, userState);
@@ -546,7 +546,7 @@ namespace CALDERIO.Services.Test_Upload {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public commonListResponse layDSachFileHoaDonByIdLoai([System.Xml.Serialization.XmlElementAttribute("listLoaiFileId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] loaiFileIdRequest[] listLoaiFileId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3830), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3830), new object[] {
                         listLoaiFileId,
                         LogUser,
                         LogPass});
@@ -563,7 +563,7 @@ namespace CALDERIO.Services.Test_Upload {
             if ((this.layDSachFileHoaDonByIdLoaiOperationCompleted == null)) {
                 this.layDSachFileHoaDonByIdLoaiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDSachFileHoaDonByIdLoaiOperationCompleted);
             }
-            this.InvokeAsync(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3830), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3830), new object[] {
                         listLoaiFileId,
                         LogUser,
                         LogPass}, this.layDSachFileHoaDonByIdLoaiOperationCompleted, userState);
@@ -581,7 +581,7 @@ namespace CALDERIO.Services.Test_Upload {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objResponse thayDoiTTinCty([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] objTTCtyListCTSoRequest objDangKyNhanHoaDon, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(6486), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(6486), new object[] {
                         objDangKyNhanHoaDon,
                         LogUser,
                         LogPass});
@@ -598,7 +598,7 @@ namespace CALDERIO.Services.Test_Upload {
             if ((this.thayDoiTTinCtyOperationCompleted == null)) {
                 this.thayDoiTTinCtyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnthayDoiTTinCtyOperationCompleted);
             }
-            this.InvokeAsync(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(6486), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(6486), new object[] {
                         objDangKyNhanHoaDon,
                         LogUser,
                         LogPass}, this.thayDoiTTinCtyOperationCompleted, userState);
@@ -616,7 +616,7 @@ namespace CALDERIO.Services.Test_Upload {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool kiemTraDangKyNHD([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] objCheckDangKyNHDRequest ObjCheckDangKyNHDRequest, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(6518), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(6518), new object[] {
                         ObjCheckDangKyNHDRequest,
                         LogUser,
                         LogPass});
@@ -633,7 +633,7 @@ namespace CALDERIO.Services.Test_Upload {
             if ((this.kiemTraDangKyNHDOperationCompleted == null)) {
                 this.kiemTraDangKyNHDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnkiemTraDangKyNHDOperationCompleted);
             }
-            this.InvokeAsync(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(6518), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(6518), new object[] {
                         ObjCheckDangKyNHDRequest,
                         LogUser,
                         LogPass}, this.kiemTraDangKyNHDOperationCompleted, userState);
@@ -651,7 +651,7 @@ namespace CALDERIO.Services.Test_Upload {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objResponse capNhatTTrangCtyByNgungKichHoat([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string maSoThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string loaiDoanhNghiep, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int tinhTrang, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(6554), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(6554), new object[] {
                         maSoThue,
                         loaiDoanhNghiep,
                         tinhTrang,
@@ -670,7 +670,7 @@ namespace CALDERIO.Services.Test_Upload {
             if ((this.capNhatTTrangCtyByNgungKichHoatOperationCompleted == null)) {
                 this.capNhatTTrangCtyByNgungKichHoatOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTTrangCtyByNgungKichHoatOperationCompleted);
             }
-            this.InvokeAsync(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(6554), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(6554), new object[] {
                         maSoThue,
                         loaiDoanhNghiep,
                         tinhTrang,
@@ -690,7 +690,7 @@ namespace CALDERIO.Services.Test_Upload {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public commonListResponse capNhatTinhTrangFileBienBanById([System.Xml.Serialization.XmlElementAttribute("listLoaiFileId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] loaiFileIdStatusRequest[] listLoaiFileId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5156), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(5156), new object[] {
                         listLoaiFileId,
                         LogUser,
                         LogPass});
@@ -707,7 +707,7 @@ namespace CALDERIO.Services.Test_Upload {
             if ((this.capNhatTinhTrangFileBienBanByIdOperationCompleted == null)) {
                 this.capNhatTinhTrangFileBienBanByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileBienBanByIdOperationCompleted);
             }
-            this.InvokeAsync(global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5156), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(5156), new object[] {
                         listLoaiFileId,
                         LogUser,
                         LogPass}, this.capNhatTinhTrangFileBienBanByIdOperationCompleted, userState);
@@ -734,7 +734,7 @@ namespace CALDERIO.Services.Test_Upload {
             }
             System.Uri wsUri = new System.Uri(url);
             if (((wsUri.Port >= 1024) 
-                        && (string.Compare(wsUri.Host, global::ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5442), System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                        && (string.Compare(wsUri.Host, HiddenStrings.StringTable.Get(5442), System.StringComparison.OrdinalIgnoreCase) == 0))) {
                 return true;
             }
             return false;

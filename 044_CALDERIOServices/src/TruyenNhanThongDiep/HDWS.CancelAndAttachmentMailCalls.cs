@@ -86,7 +86,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             // The operation name comes from a runtime lookup keyed by 2930; InvokeAsync below must
             // use the same key, or the blocking and background cancels would call different
             // operations.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2930), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(2930), new object[] {
                         listID,
                         LogUser,
                         LogPass});
@@ -111,7 +111,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             }
             // Returns at once; the outcome arrives only through the completion callback, with
             // userState passed back so overlapping calls can be told apart.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2930), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(2930), new object[] {
                         listID,
                         LogUser,
                         LogPass}, this.huyHDDTOperationCompleted, userState);
@@ -136,7 +136,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         public void sendMailAttachmentFile([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string subject, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string mailTo, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string byteContenFile, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string fileName, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string body, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string logUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string logPass, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] out int @return, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] out bool returnSpecified) {
             // Seven inputs are sent in this order; the order must match the request element order
             // of the operation named by key 4888.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4888), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4888), new object[] {
                         subject,
                         mailTo,
                         byteContenFile,

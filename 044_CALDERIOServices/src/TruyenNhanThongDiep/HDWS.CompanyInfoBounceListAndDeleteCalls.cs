@@ -14,7 +14,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             // Invoke maps the arguments to SOAP elements by position, so this order must match the
             // parameter order in the signature (tax code, user, password); the string passed as
             // the operation name is resolved elsewhere and shared with the async form.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2470), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(2470), new object[] {
                         masothue,
                         LogUser,
                         LogPass});
@@ -40,7 +40,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             // InvokeAsync returns at once; the result arrives through the callback on the thread
             // or synchronization context captured when the call started, and userState lets a
             // caller tell overlapping calls apart.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2470), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(2470), new object[] {
                         masothue,
                         LogUser,
                         LogPass}, this.GetCompanyInfo_hddtOperationCompleted, userState);
@@ -67,7 +67,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         {
             // Same positional contract as the other operations: email, then credentials, in the
             // order the service expects.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3762), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3762), new object[] {
                         email,
                         LogUser,
                         LogPass});
@@ -89,7 +89,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             {
                 this.checkMailALL_BounceListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncheckMailALL_BounceListOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3762), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3762), new object[] {
                         email,
                         LogUser,
                         LogPass}, this.checkMailALL_BounceListOperationCompleted, userState);
@@ -111,7 +111,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         {
             // The search object is serialized as a single XML element; a null search object is
             // sent as an absent element, leaving the service to decide how to respond.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10942), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(10942), new object[] {
                         objSearchTraCuu,
                         LogUser,
                         LogPass});
@@ -132,7 +132,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             {
                 this.layDanhSachTraCuuKetQuaHoaDonByListMTDiepOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachTraCuuKetQuaHoaDonByListMTDiepOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10942), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(10942), new object[] {
                         objSearchTraCuu,
                         LogUser,
                         LogPass}, this.layDanhSachTraCuuKetQuaHoaDonByListMTDiepOperationCompleted, userState);
@@ -154,7 +154,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         {
             // Each entry in listID becomes its own repeated "listID" element in the request, so an
             // empty array sends no IDs at all.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5222), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(5222), new object[] {
                         listID,
                         LogUser,
                         LogPass});

@@ -14,10 +14,10 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objResponse dangKyToKhaiNghiepVu_group_dralavo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] fileNghiepvuModel objNghiepvu, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string serviceID, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LicenseKey, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string tenDN, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MatKhau, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string Program, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MST, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            // The operation name comes from ROjpatVXnXP(10878) at call time. The asynchronous
+            // The operation name comes from StringTable.Get(10878) at call time. The asynchronous
             // overload must pass the same value, or the two paths would call different SOAP
             // operations.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10878), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(10878), new object[] {
                         objNghiepvu,
                         serviceID,
                         LicenseKey,
@@ -50,7 +50,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             }
             // InvokeAsync returns at once. If the request fails, the error reaches the caller only
             // through the completed handler's Error, not as an exception here.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10878), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(10878), new object[] {
                         objNghiepvu,
                         serviceID,
                         LicenseKey,
@@ -81,7 +81,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objResponse checkMailALL([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string email, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // This must use the same operation-name argument, 2552, as checkMailALLAsync.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2552), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(2552), new object[] {
                         email,
                         LogUser,
                         LogPass});
@@ -100,7 +100,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             if ((this.checkMailALLOperationCompleted == null)) {
                 this.checkMailALLOperationCompleted = new System.Threading.SendOrPostCallback(this.OncheckMailALLOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2552), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(2552), new object[] {
                         email,
                         LogUser,
                         LogPass}, this.checkMailALLOperationCompleted, userState);
@@ -122,7 +122,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // This must use the same operation-name argument, 5128, as kiemTraMauInAsync. The
             // order of the parameter array must match the signature order MST, MauIn, LogUser,
             // LogPass.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5128), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(5128), new object[] {
                         MST,
                         MauIn,
                         LogUser,
@@ -141,7 +141,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             if ((this.kiemTraMauInOperationCompleted == null)) {
                 this.kiemTraMauInOperationCompleted = new System.Threading.SendOrPostCallback(this.OnkiemTraMauInOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5128), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(5128), new object[] {
                         MST,
                         MauIn,
                         LogUser,

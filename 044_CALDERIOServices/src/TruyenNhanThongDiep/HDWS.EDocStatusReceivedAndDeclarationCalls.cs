@@ -27,7 +27,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // The operation name comes from a lookup by number, and the same number is used by the
             // blocking form, so both forms reach one server method; changing one without the other
             // splits them.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10662), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(10662), new object[] {
                         objUpdateTinhTrangChungTuDTu,
                         LogUser,
                         LogPass}, this.updateTinhTrangChungtuDientuByMaNhanHD_new_fileOperationCompleted, userState);
@@ -56,7 +56,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public bool updateTinhTrangChungtuDientuByMaNhanHD_new_file([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] objUpdateTinhTrangChungTuDTu objUpdateTinhTrangChungTuDTu, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The blocking call throws on a SOAP fault or transport error instead of returning
             // false, so callers must catch exceptions as well as check the result.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10662), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(10662), new object[] {
                         objUpdateTinhTrangChungTuDTu,
                         LogUser,
                         LogPass});
@@ -82,7 +82,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             }
             // Arguments are sent in this order and must match the parameter order of the blocking
             // form, since the wrapped SOAP body is built positionally from this array.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4426), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(4426), new object[] {
                         arg0,
                         LogUser,
                         LogPass}, this.dangKyHoaDonBanNhanOperationCompleted, userState);
@@ -102,7 +102,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objKetQuaBanNhan dangKyHoaDonBanNhan([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] fileHoaDonBanNhanModel arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4426), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4426), new object[] {
                         arg0,
                         LogUser,
                         LogPass});
@@ -126,7 +126,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public objResponse dangKyToKhai_group_dralavo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] fileDangKyModel objDangKyToKhai, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string serviceID, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LicenseKey, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string tenDN, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MatKhau, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string Program, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MST, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Nine values are sent in the fixed order of the parameters; adding or moving one
             // requires the same change in the asynchronous form and its call.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10760), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(10760), new object[] {
                         objDangKyToKhai,
                         serviceID,
                         LicenseKey,
@@ -158,7 +158,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             }
             // The lookup number 3630 selects this operation's name; it differs from the others and
             // must stay paired with the completion event args type below.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3630), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3630), new object[] {
                         objTraCuuHDDT,
                         LogUser,
                         LogPass}, this.dangKyTraCuuHoaDonOperationCompleted, userState);

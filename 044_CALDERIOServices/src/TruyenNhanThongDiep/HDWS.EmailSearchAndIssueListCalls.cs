@@ -16,7 +16,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // The operation name is looked up at run time from an index. Invoke matches it to the
             // method carrying the SoapDocumentMethod attribute, so both must stay the same, and
             // InvokeAsync must pass the same index.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2634), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(2634), new object[] {
                         arg0,
                         LogUser,
                         LogPass});
@@ -41,7 +41,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // InvokeAsync returns straight away. The callback runs through the SendOrPostCallback
             // once the SOAP exchange ends, and a fault comes back in Error instead of being thrown
             // here.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2634), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(2634), new object[] {
                         arg0,
                         LogUser,
                         LogPass}, this.searchInvoiceEmailOperationCompleted, userState);
@@ -65,7 +65,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // This uses a different operation index from the other two methods. The parameter
             // order in the array must follow the method signature, because the serializer writes
             // the elements in array order.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5376), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(5376), new object[] {
                         arg0,
                         LogUser,
                         LogPass});
@@ -82,7 +82,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             if ((this.dangKyXuatHoaDon_group_dongbo68OperationCompleted == null)) {
                 this.dangKyXuatHoaDon_group_dongbo68OperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyXuatHoaDon_group_dongbo68OperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5376), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(5376), new object[] {
                         arg0,
                         LogUser,
                         LogPass}, this.dangKyXuatHoaDon_group_dongbo68OperationCompleted, userState);
@@ -100,7 +100,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public commonListResponse dangKyDanhSachXuatHoaDon([System.Xml.Serialization.XmlElementAttribute("listObjDangKyHoaDon", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] fileHoaDonModel[] listObjDangKyHoaDon, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LicenseKey, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string tenDN, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MatKhau, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string Program, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MST, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The order of these eight values must match the parameter order of the method,
             // because each one is written as the element of the parameter in the same position.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2948), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(2948), new object[] {
                         listObjDangKyHoaDon,
                         LicenseKey,
                         tenDN,
@@ -122,7 +122,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             if ((this.dangKyDanhSachXuatHoaDonOperationCompleted == null)) {
                 this.dangKyDanhSachXuatHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDonOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2948), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(2948), new object[] {
                         listObjDangKyHoaDon,
                         LicenseKey,
                         tenDN,

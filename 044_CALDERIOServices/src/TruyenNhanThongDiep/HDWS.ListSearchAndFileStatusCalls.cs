@@ -10,7 +10,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public reponseInvoiceSearch searchListInvoice([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] objSearchInvoice objSearchInvoice, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Blocking call: it returns only after the service replies, and a SOAP fault or
             // transport error surfaces here as an exception rather than as a result.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3000), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3000), new object[] {
                         objSearchInvoice,
                         LogUser,
                         LogPass});
@@ -35,7 +35,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             }
             // InvokeAsync returns at once; the outcome, including any error or cancellation,
             // arrives only through the completion callback together with the caller's userState.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3000), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3000), new object[] {
                         objSearchInvoice,
                         LogUser,
                         LogPass}, this.LpppF6bcNF4, userState);
@@ -62,7 +62,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // Same blocking pattern as the invoice search: the request holds the search object and
             // the two credential strings, in that order, and the order must match the wrapped SOAP
             // body.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(11128), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(11128), new object[] {
                         objSearchTraCuu,
                         LogUser,
                         LogPass});
@@ -80,7 +80,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             if ((this.HyhpFAGDuqS == null)) {
                 this.HyhpFAGDuqS = new System.Threading.SendOrPostCallback(this.onlayDanhSachTraCuuKetQuaHoaDon_tracuuOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(11128), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(11128), new object[] {
                         objSearchTraCuu,
                         LogUser,
                         LogPass}, this.HyhpFAGDuqS, userState);
@@ -99,7 +99,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public commonListResponse capNhatTinhTrangFileHoaDonById([System.Xml.Serialization.XmlElementAttribute("listLoaiFileId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] loaiFileIdStatusRequest[] listLoaiFileId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The array is serialized as repeated "listLoaiFileId" elements rather than a wrapping
             // array element; an empty array sends no such elements.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2250), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(2250), new object[] {
                         listLoaiFileId,
                         LogUser,
                         LogPass});
@@ -117,7 +117,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             if ((this.UMDpFq2y6F1 == null)) {
                 this.UMDpFq2y6F1 = new System.Threading.SendOrPostCallback(this.oncapNhatTinhTrangFileHoaDonByIdOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2250), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(2250), new object[] {
                         listLoaiFileId,
                         LogUser,
                         LogPass}, this.UMDpFq2y6F1, userState);
@@ -153,7 +153,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // example port 8080 with a matching host returns true, while port 80 with the same
             // host returns false.
             if ((wsUri.Port >= 1024)) {
-                if ((string.Compare(wsUri.Host, ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5442), System.StringComparison.OrdinalIgnoreCase) == 0)) {
+                if ((string.Compare(wsUri.Host, HiddenStrings.StringTable.Get(5442), System.StringComparison.OrdinalIgnoreCase) == 0)) {
                     return true;
                 }
             }

@@ -8,7 +8,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // The operation name passed to Invoke must match the name the SOAP attribute maps to
             // this method, and the argument array must follow the declared parameter order, or the
             // request is serialized against the wrong message.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5250), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(5250), new object[] {
                         arg0,
                         LogUser,
                         LogPass});
@@ -36,7 +36,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             }
             // The same operation name as the blocking call is used so both paths send an identical
             // request; results arrive later through the completion callback.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5250), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(5250), new object[] {
                         arg0,
                         LogUser,
                         LogPass}, this.searchInvoiceEmail_newOperationCompleted, userState);
@@ -61,7 +61,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // The nine arguments go out in the order listed here; serviceID, LicenseKey, tenDN,
             // MatKhau, Program and MST sit between the invoice array and the LogUser and LogPass
             // pair, so reordering parameters changes which value lands in which element.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2824), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(2824), new object[] {
                         listObjDangKyHoaDon,
                         serviceID,
                         LicenseKey,
@@ -88,7 +88,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             if ((this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted == null)) {
                 this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2824), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(2824), new object[] {
                         listObjDangKyHoaDon,
                         serviceID,
                         LicenseKey,
@@ -116,7 +116,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public objTraKetQuaHoaDon layDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuu([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] objSearchTraCuu objSearchTraCuu, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The lookup sends the search object with the LogUser and LogPass pair, in that order,
             // matching the wrapped request element.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(11028), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(11028), new object[] {
                         objSearchTraCuu,
                         LogUser,
                         LogPass});
@@ -135,7 +135,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             if ((this.layDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuuOperationCompleted == null)) {
                 this.layDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuuOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuuOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(11028), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(11028), new object[] {
                         objSearchTraCuu,
                         LogUser,
                         LogPass}, this.layDanhSachTraCuuKetQuaHoaDonByListMTDiep_tracuuOperationCompleted, userState);

@@ -18,7 +18,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // The first argument to Invoke names the operation, and the array order must match the
             // parameter order of the method signature. Reordering it would swap the values sent
             // for the credential fields.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3288), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3288), new object[] {
                         arg0,
                         logUser,
                         logPass,
@@ -46,7 +46,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             }
             // InvokeAsync returns at once. The outcome, including any exception, arrives only
             // through the completion callback.
-            base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3288), new object[] {
+            base.InvokeAsync(HiddenStrings.StringTable.Get(3288), new object[] {
                         arg0,
                         logUser,
                         logPass,
@@ -78,7 +78,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public objMauHoaDonResponse getMauHoaDonTuyChon([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string maMauHoaDon, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string serviceID, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string tenDN, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MatKhau, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string Program, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MST, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The argument order here must match this signature exactly. It differs from the
             // registration call above.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4080), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4080), new object[] {
                         maMauHoaDon,
                         serviceID,
                         tenDN,
@@ -105,7 +105,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             }
             // Completion is reported only through the callback below, never by return value or
             // thrown exception.
-            base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4080), new object[] {
+            base.InvokeAsync(HiddenStrings.StringTable.Get(4080), new object[] {
                         maMauHoaDon,
                         serviceID,
                         tenDN,
@@ -130,7 +130,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objReturnThongKeHDDT thongKeHoaDonBanNhan([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] inputSearchHDBanNhan arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Only the search object and the log credentials are sent, in this order.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3478), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3478), new object[] {
                         arg0,
                         LogUser,
                         LogPass});
@@ -151,7 +151,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             }
             // The operation identifier must be the same one the synchronous method sends, or the
             // two paths would call different service operations.
-            base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3478), new object[] {
+            base.InvokeAsync(HiddenStrings.StringTable.Get(3478), new object[] {
                         arg0,
                         LogUser,
                         LogPass}, this.thongKeHoaDonBanNhanOperationCompleted, userState);

@@ -7,10 +7,10 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.@Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objResponse dangKyToKhaiNghiepVu_group_dralavo_pos([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] fileNghiepvuModel objNghiepvu, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string serviceID, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LicenseKey, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string tenDN, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MatKhau, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string Program, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MST, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            // The method name passed to Invoke is fetched through ROjpatVXnXP(9734) rather than
+            // The method name passed to Invoke is fetched through StringTable.Get(9734) rather than
             // written out; the async form below must pass the same key so both forms reach the
             // same operation.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(9734), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(9734), new object[] {
                         objNghiepvu,
                         serviceID,
                         LicenseKey,
@@ -41,7 +41,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             }
             // The argument order here must match the blocking call above, since the array is
             // serialized position by position into the wrapped request.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(9734), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(9734), new object[] {
                         objNghiepvu,
                         serviceID,
                         LicenseKey,
@@ -73,7 +73,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public string testgioihanhienthi([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string mst, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string ngayHD, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int tinhtrang) {
             // tinhtrang is sent as an int and ngayHD as a plain string, so the date format is
             // whatever the caller supplies; nothing here checks it.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4674), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4674), new object[] {
                         mst,
                         ngayHD,
                         tinhtrang});
@@ -94,7 +94,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             if ((this.testgioihanhienthiOperationCompleted == null)) {
                 this.testgioihanhienthiOperationCompleted = new System.Threading.SendOrPostCallback(this.OntestgioihanhienthiOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4674), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(4674), new object[] {
                         mst,
                         ngayHD,
                         tinhtrang}, this.testgioihanhienthiOperationCompleted, userState);
@@ -113,7 +113,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public commonListResponse capNhatTinhTrangFileBienBanById([System.Xml.Serialization.XmlElementAttribute("listLoaiFileId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] loaiFileIdStatusRequest[] listLoaiFileId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The array goes out as repeated "listLoaiFileId" elements. An empty array sends none
             // of them, and a null array omits the element altogether.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5156), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(5156), new object[] {
                         listLoaiFileId,
                         LogUser,
                         LogPass});
@@ -134,7 +134,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             if ((this.capNhatTinhTrangFileBienBanByIdOperationCompleted == null)) {
                 this.capNhatTinhTrangFileBienBanByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileBienBanByIdOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5156), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(5156), new object[] {
                         listLoaiFileId,
                         LogUser,
                         LogPass}, this.capNhatTinhTrangFileBienBanByIdOperationCompleted, userState);

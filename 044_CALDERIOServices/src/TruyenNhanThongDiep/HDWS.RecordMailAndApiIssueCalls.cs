@@ -21,7 +21,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // Invoke blocks until the SOAP reply arrives and throws on a SOAP fault or transport
             // error; the argument array order must match the parameter order declared on this
             // method, since the framework maps them by position.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5298), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(5298), new object[] {
                         tenCty,
                         nguoiLienHe,
                         dienThoai,
@@ -50,7 +50,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // InvokeAsync returns at once and raises the callback on the synchronization context
             // captured at call time; userState is handed back unchanged so a caller can match a
             // completion to its request.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5298), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(5298), new object[] {
                         tenCty,
                         nguoiLienHe,
                         dienThoai,
@@ -78,7 +78,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public objResponse dangKyDanhSachXuatHoaDon_group_dralavo_api([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] fileHoaDonModel objDangKyHoaDon, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string serviceID, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string userID, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string tenDN, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MatKhau, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string Program, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MST, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The same operation name selector is used here and in the background overload below;
             // both must change together or the two paths would call different operations.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(9888), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(9888), new object[] {
                         objDangKyHoaDon,
                         serviceID,
                         userID,
@@ -100,7 +100,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             if ((this.dangKyDanhSachXuatHoaDon_group_dralavo_apiOperationCompleted == null)) {
                 this.dangKyDanhSachXuatHoaDon_group_dralavo_apiOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDon_group_dralavo_apiOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(9888), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(9888), new object[] {
                         objDangKyHoaDon,
                         serviceID,
                         userID,
@@ -131,7 +131,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             }
             // The seven arguments are sent in declaration order, credentials last, matching the
             // other operations of this class.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4976), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(4976), new object[] {
                         idHoaDon,
                         titleMail,
                         contentMail,

@@ -13,7 +13,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // Invoke sends the array items in the same order as the method's parameters. The
             // operation name comes from the lookup call, and the asynchronous form must pass the
             // same argument so both forms reach the same operation.
-            object[] results = base.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3078), new object[] {
+            object[] results = base.Invoke(HiddenStrings.StringTable.Get(3078), new object[] {
                         arg0});
             // The response element named "return" is the first entry of results. The cast throws
             // InvalidCastException if the deserialised value is of another type.
@@ -37,7 +37,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             }
             // Uses the same operation argument as the blocking form. The delegate runs when the
             // call finishes, and userState is handed back unchanged in the completion arguments.
-            base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3078), new object[] {
+            base.InvokeAsync(HiddenStrings.StringTable.Get(3078), new object[] {
                         arg0}, this.searchInvoiceMeOperationCompleted, userState);
         }
         
@@ -60,7 +60,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // The three values must stay in the order arg0, LogUser, LogPass to match the
             // parameter order. LogUser and LogPass travel as ordinary elements in the message
             // body.
-            object[] results = base.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3112), new object[] {
+            object[] results = base.Invoke(HiddenStrings.StringTable.Get(3112), new object[] {
                         arg0,
                         LogUser,
                         LogPass});
@@ -76,7 +76,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             if ((this.dangKyXuatHoaDon_group_dongboOperationCompleted == null)) {
                 this.dangKyXuatHoaDon_group_dongboOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyXuatHoaDon_group_dongboOperationCompleted);
             }
-            base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3112), new object[] {
+            base.InvokeAsync(HiddenStrings.StringTable.Get(3112), new object[] {
                         arg0,
                         LogUser,
                         LogPass}, this.dangKyXuatHoaDon_group_dongboOperationCompleted, userState);
@@ -96,7 +96,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // The value order arg0, LogUser, LogPass follows the parameter declaration. Reordering
             // the parameters without reordering this array would send values under the wrong
             // element names.
-            object[] results = base.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3252), new object[] {
+            object[] results = base.Invoke(HiddenStrings.StringTable.Get(3252), new object[] {
                         arg0,
                         LogUser,
                         LogPass});
@@ -112,7 +112,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             if ((this.dongboChungtuDtuOperationCompleted == null)) {
                 this.dongboChungtuDtuOperationCompleted = new System.Threading.SendOrPostCallback(this.OndongboChungtuDtuOperationCompleted);
             }
-            base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3252), new object[] {
+            base.InvokeAsync(HiddenStrings.StringTable.Get(3252), new object[] {
                         arg0,
                         LogUser,
                         LogPass}, this.dongboChungtuDtuOperationCompleted, userState);
@@ -131,7 +131,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public objResponse sendMailALLbyIdHoaDon([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string idHoaDon, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string titleMail, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string contentMail, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string fromMail, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string toMail, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // All seven strings are sent in parameter order, and the credentials come last. A null
             // string produces no element for that parameter instead of an empty element.
-            object[] results = base.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4976), new object[] {
+            object[] results = base.Invoke(HiddenStrings.StringTable.Get(4976), new object[] {
                         idHoaDon,
                         titleMail,
                         contentMail,

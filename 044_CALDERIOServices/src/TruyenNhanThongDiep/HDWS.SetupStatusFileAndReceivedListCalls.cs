@@ -14,7 +14,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             // used here and in the asynchronous form so both reach the same web method. Parameter
             // order must match the wrapped request element order, because Invoke serializes the
             // array by position.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3696), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3696), new object[] {
                         objSearchCaiDatHoaDon,
                         LogUser,
                         LogPass});
@@ -40,7 +40,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             }
             // InvokeAsync returns immediately; the result, an error or a cancellation is reported
             // only through the completion callback, carrying the caller's userState unchanged.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3696), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3696), new object[] {
                         objSearchCaiDatHoaDon,
                         LogUser,
                         LogPass}, this.layDanhSachThongTinCaiDatHoaDonOperationCompleted, userState);
@@ -65,7 +65,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public bool updateTinhTrangHoaDonById_new_file([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]  objUpdateTinhTrangHDRequest objUpdateTinhTrangHDRequest, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]  string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]  string LogPass) {
             // The status update and its files travel in one request object, together with the
             // login, under the lookup key shared with the asynchronous form.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10192), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(10192), new object[] {
                         objUpdateTinhTrangHDRequest,
                         LogUser,
                         LogPass});
@@ -88,7 +88,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             if ((this.updateTinhTrangHoaDonById_new_fileOperationCompleted == null)) {
                 this.updateTinhTrangHoaDonById_new_fileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangHoaDonById_new_fileOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(10192), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(10192), new object[] {
                         objUpdateTinhTrangHDRequest,
                         LogUser,
                         LogPass}, this.updateTinhTrangHoaDonById_new_fileOperationCompleted, userState);
@@ -111,7 +111,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public objReturnTraCuuHDDTBanNhan danhSachHoaDonBanNhan([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]  inputSearchHDBanNhan arg0, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]  string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]  string LogPass) {
             // The search argument is named arg0 on the wire, as unqualified elements require, so
             // renaming the parameter attribute would change the request XML.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3334), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3334), new object[] {
                         arg0,
                         LogUser,
                         LogPass});
@@ -134,7 +134,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             if ((this.danhSachHoaDonBanNhanOperationCompleted == null)) {
                 this.danhSachHoaDonBanNhanOperationCompleted = new System.Threading.SendOrPostCallback(this.OndanhSachHoaDonBanNhanOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3334), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3334), new object[] {
                         arg0,
                         LogUser,
                         LogPass}, this.danhSachHoaDonBanNhanOperationCompleted, userState);

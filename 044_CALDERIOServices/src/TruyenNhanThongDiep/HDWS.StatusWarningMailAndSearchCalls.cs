@@ -208,7 +208,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 		[return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public System.Boolean updateTinhTrangHoaDonById_new([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.String idHoaDon, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.String maSoThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.String soHoaDon, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.String NgayTinhTrang, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.Int32 tinhTrangHoaDon, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.String LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.String LogPass) 
 		{
-			object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4172), new object[] {idHoaDon,      maSoThue,      soHoaDon,      NgayTinhTrang,      tinhTrangHoaDon,      LogUser,      LogPass});
+			object[] results = this.Invoke(HiddenStrings.StringTable.Get(4172), new object[] {idHoaDon,      maSoThue,      soHoaDon,      NgayTinhTrang,      tinhTrangHoaDon,      LogUser,      LogPass});
 			return ((System.Boolean)(results[0]));
 		}
 	
@@ -223,7 +223,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 			{
 				this.updateTinhTrangHoaDonById_newOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateTinhTrangHoaDonById_newOperationCompleted);
 			}
-			this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4172), new object[] {idHoaDon,      maSoThue,      soHoaDon,      NgayTinhTrang,      tinhTrangHoaDon,      LogUser,      LogPass}, this.updateTinhTrangHoaDonById_newOperationCompleted, userState);
+			this.InvokeAsync(HiddenStrings.StringTable.Get(4172), new object[] {idHoaDon,      maSoThue,      soHoaDon,      NgayTinhTrang,      tinhTrangHoaDon,      LogUser,      LogPass}, this.updateTinhTrangHoaDonById_newOperationCompleted, userState);
 		}
 	
 		private void OnupdateTinhTrangHoaDonById_newOperationCompleted(object arg) 
@@ -239,7 +239,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 		[return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public System.Boolean sendMailWarningQuantityInvoice([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] inputSendEmailWarningQuantityInvoice arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.String logUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.String logPass) 
 		{
-			object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4016), new object[] {arg0,      logUser,      logPass});
+			object[] results = this.Invoke(HiddenStrings.StringTable.Get(4016), new object[] {arg0,      logUser,      logPass});
 			return ((System.Boolean)(results[0]));
 		}
 	
@@ -254,7 +254,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 			{
 				this.sendMailWarningQuantityInvoiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailWarningQuantityInvoiceOperationCompleted);
 			}
-			this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4016), new object[] {arg0,      logUser,      logPass}, this.sendMailWarningQuantityInvoiceOperationCompleted, userState);
+			this.InvokeAsync(HiddenStrings.StringTable.Get(4016), new object[] {arg0,      logUser,      logPass}, this.sendMailWarningQuantityInvoiceOperationCompleted, userState);
 		}
 			
 		private void OnsendMailWarningQuantityInvoiceOperationCompleted(object arg) 
@@ -270,7 +270,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 		[return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public objReturnTraCuuHDDT searchInvoice([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] inputSearchInvoiceObject arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.String LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] System.String LogPass) 
 		{
-			object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4804), new object[] {arg0,      LogUser,      LogPass});
+			object[] results = this.Invoke(HiddenStrings.StringTable.Get(4804), new object[] {arg0,      LogUser,      LogPass});
 			return ((objReturnTraCuuHDDT)(results[0]));
 		}
 	
@@ -285,7 +285,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 			{
 				this.searchInvoiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceOperationCompleted);
 			}
-			this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4804), new object[] {arg0,      LogUser,      LogPass}, this.searchInvoiceOperationCompleted, userState);
+			this.InvokeAsync(HiddenStrings.StringTable.Get(4804), new object[] {arg0,      LogUser,      LogPass}, this.searchInvoiceOperationCompleted, userState);
 		}
 			
 		private void OnsearchInvoiceOperationCompleted(object arg) 

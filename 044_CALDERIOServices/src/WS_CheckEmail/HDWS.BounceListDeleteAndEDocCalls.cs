@@ -15,10 +15,10 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objResponse checkMailALL_BounceList([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string email, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            // The operation name is fetched at run time from ROjpatVXnXP(3762). The async overload
+            // The operation name is fetched at run time from StringTable.Get(3762). The async overload
             // must pass the same number, or the two paths would call different operations. The
             // argument order must match the wrapped request element order.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3762), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3762), new object[] {
                         email,
                         LogUser,
                         LogPass});
@@ -49,7 +49,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             }
             // It uses the same operation key (3762) and argument order as the synchronous
             // checkMailALL_BounceList.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3762), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3762), new object[] {
                         email,
                         LogUser,
                         LogPass}, this.checkMailALL_BounceListOperationCompleted, userState);
@@ -79,7 +79,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public commonListResponse xoaHDDT([System.Xml.Serialization.XmlElementAttribute("listID", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] objIDRequest[] listID, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Operation key 3812 must stay the same as in xoaHDDTAsync.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3812), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3812), new object[] {
                         listID,
                         LogUser,
                         LogPass});
@@ -99,7 +99,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             if ((this.xoaHDDTOperationCompleted == null)) {
                 this.xoaHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnxoaHDDTOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3812), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3812), new object[] {
                         listID,
                         LogUser,
                         LogPass}, this.xoaHDDTOperationCompleted, userState);
@@ -125,7 +125,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public commonListResponse layDSachFileHoaDonByIdLoai([System.Xml.Serialization.XmlElementAttribute("listLoaiFileId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] loaiFileIdRequest[] listLoaiFileId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Operation key 3830 is shared with layDSachFileHoaDonByIdLoaiAsync, so change both
             // together.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3830), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3830), new object[] {
                         listLoaiFileId,
                         LogUser,
                         LogPass});
@@ -144,7 +144,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
                 this.layDSachFileHoaDonByIdLoaiOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayDSachFileHoaDonByIdLoaiOperationCompleted);
             }
             // Same operation key and argument order as the synchronous overload.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3830), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3830), new object[] {
                         listLoaiFileId,
                         LogUser,
                         LogPass}, this.layDSachFileHoaDonByIdLoaiOperationCompleted, userState);
@@ -168,7 +168,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objReturnChungtuDtuMe searchChungtuDtuMe([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] inputObjectChungtuDtuMe arg0) {
             // Operation key 3886. The request carries a single argument.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3886), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3886), new object[] {
                         arg0});
             return ((objReturnChungtuDtuMe)(results[0]));
         }
@@ -187,7 +187,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             if ((this.searchChungtuDtuMeOperationCompleted == null)) {
                 this.searchChungtuDtuMeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchChungtuDtuMeOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3886), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3886), new object[] {
                         arg0}, this.searchChungtuDtuMeOperationCompleted, userState);
         }
         
@@ -208,7 +208,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objKetQua capNhatTinhTrangTraCuuHD([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] inputTraCuuHDObject arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Operation key 3926 must match capNhatTinhTrangTraCuuHDAsync.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3926), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3926), new object[] {
                         arg0,
                         LogUser,
                         LogPass});
@@ -227,7 +227,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             if ((this.capNhatTinhTrangTraCuuHDOperationCompleted == null)) {
                 this.capNhatTinhTrangTraCuuHDOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangTraCuuHDOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3926), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3926), new object[] {
                         arg0,
                         LogUser,
                         LogPass}, this.capNhatTinhTrangTraCuuHDOperationCompleted, userState);
@@ -253,7 +253,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public objResponse xuatChungtuDientu([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] fileChungTuModel arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string serviceID, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LicenseKey, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string tenDN, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MatKhau, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string Program, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MST, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The array order must match the parameter order exactly. Swapping two strings, for
             // example tenDN and MST, would still compile but send wrong values.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3978), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3978), new object[] {
                         arg0,
                         serviceID,
                         LicenseKey,
@@ -282,7 +282,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             }
             // Operation key 3978 and this nine-value order must stay in step with the synchronous
             // xuatChungtuDientu.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3978), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3978), new object[] {
                         arg0,
                         serviceID,
                         LicenseKey,

@@ -14,7 +14,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             // Invoke finds the SOAP metadata by method name, so the string passed here must name
             // this method. The array has to follow the parameter order of the signature, because
             // values are serialized by position.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4468), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4468), new object[] {
                     idHoaDon,
                     ngayCheckMail,
                     logUser,
@@ -41,7 +41,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             // This must use the same method name as the blocking call, or the request would be
             // matched to another operation's metadata. The call returns at once, and the result
             // arrives through the callback.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4468), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(4468), new object[] {
                     idHoaDon,
                     ngayCheckMail,
                     logUser,
@@ -70,7 +70,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             // The nine values are sent in the order of the signature, with the invoice model array
             // first. Changing their order or count breaks the match with the request element
             // layout.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4494), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4494), new object[] {
                     listObjDangKyHoaDon,
                     serviceID,
                     LicenseKey,
@@ -99,7 +99,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             }
             // Arguments are listed in the same order as the blocking call, so both calls build the
             // same request.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4494), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(4494), new object[] {
                     listObjDangKyHoaDon,
                     serviceID,
                     LicenseKey,
@@ -131,7 +131,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             // The contact fields come first, then the invoice id and the reply email, then the
             // credentials. This order must match the parameter order for the request to serialize
             // correctly.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4558), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4558), new object[] {
                     tenCty,
                     nguoiLienHe,
                     dienThoai,
@@ -157,7 +157,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
                 this.sendMailByIdHoaDonCheckNewHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonCheckNewHDDTOperationCompleted);
             }
             // The same method name and argument order as the blocking call.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4558), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(4558), new object[] {
                     tenCty,
                     nguoiLienHe,
                     dienThoai,
@@ -185,7 +185,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public objKetQua viewInvoiceByCodeReceive([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] objHoaDonViewRequest arg0, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The request object is sent first, followed by the credentials, in the order of the
             // signature.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4622), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4622), new object[] {
                     arg0,
                     LogUser,
                     LogPass});
@@ -206,7 +206,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
                 this.viewInvoiceByCodeReceiveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnviewInvoiceByCodeReceiveOperationCompleted);
             }
             // The arguments mirror the blocking call, so both calls send the same request.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4622), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(4622), new object[] {
                     arg0,
                     LogUser,
                     LogPass}, this.viewInvoiceByCodeReceiveOperationCompleted, userState);
@@ -227,7 +227,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string testgioihanhienthi([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string mst, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string ngayHD, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] int tinhtrang) {
             // tinhtrang is boxed as an int, so it is serialized as an integer element.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4674), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4674), new object[] {
                     mst,
                     ngayHD,
                     tinhtrang});
@@ -248,7 +248,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
                 this.testgioihanhienthiOperationCompleted = new System.Threading.SendOrPostCallback(this.OntestgioihanhienthiOperationCompleted);
             }
             // The same method name and argument order as the blocking call.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4674), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(4674), new object[] {
                     mst,
                     ngayHD,
                     tinhtrang}, this.testgioihanhienthiOperationCompleted, userState);
@@ -269,7 +269,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool checkTimeSendMail([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string email, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string logUser, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string logPass) {
             // The email goes first, then the credentials, in the order of the signature.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4714), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4714), new object[] {
                     email,
                     logUser,
                     logPass});
@@ -291,7 +291,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             }
             // The same method name and argument order as the blocking call. The result is
             // delivered through the cached callback.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4714), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(4714), new object[] {
                     email,
                     logUser,
                     logPass}, this.I42jVNq4So, userState);

@@ -25,7 +25,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             // same key. Both calls must keep one key or they reach different operations. Invoke
             // throws on a SOAP fault or a transport failure, so results[0] is read only after a
             // reply.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4752), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4752), new object[] {
                         arg0,
                         logUser,
                         logPass});
@@ -50,7 +50,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             }
             // userState must be unique among pending calls on this client. A duplicate makes
             // InvokeAsync throw before any request is sent.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4752), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(4752), new object[] {
                         arg0,
                         logUser,
                         logPass}, this.updatedkThongBaoPhatHanhOperationCompleted, userState);
@@ -73,7 +73,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public objReturnTraCuuHDDT searchInvoice([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] inputSearchInvoiceObject arg0, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The lookup key differs from the one updatedkThongBaoPhatHanh uses. Each operation
             // has its own key.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4804), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4804), new object[] {
                         arg0,
                         LogUser,
                         LogPass});
@@ -94,7 +94,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             if ((this.searchInvoiceOperationCompleted == null)) {
                 this.searchInvoiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4804), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(4804), new object[] {
                         arg0,
                         LogUser,
                         LogPass}, this.searchInvoiceOperationCompleted, userState);
@@ -116,7 +116,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public objResponse sendMailByIdHoaDonNoCheck([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string idHoaDon, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string email, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string logUser, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string logPass) {
             // The parameter order sets the element order in the request: invoice id, e-mail, then
             // the credentials. Reordering this array changes what the service receives.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4834), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4834), new object[] {
                         idHoaDon,
                         email,
                         logUser,
@@ -136,7 +136,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             if ((this.sendMailByIdHoaDonNoCheckOperationCompleted == null)) {
                 this.sendMailByIdHoaDonNoCheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonNoCheckOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4834), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(4834), new object[] {
                         idHoaDon,
                         email,
                         logUser,
@@ -158,7 +158,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public void sendMailAttachmentFile([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string subject, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string mailTo, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string byteContenFile, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string fileName, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string body, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string logUser, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string logPass, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] out int @return, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] out bool returnSpecified) {
             // There is no wrapped "return" attribute here. The reply is split into the out values
             // instead. The seven inputs must keep the declared order.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4888), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4888), new object[] {
                         subject,
                         mailTo,
                         byteContenFile,
@@ -187,7 +187,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             }
             // The file content is sent as a string parameter. It must already be encoded by the
             // caller, because this method sends it unchanged.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4888), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(4888), new object[] {
                         subject,
                         mailTo,
                         byteContenFile,
@@ -214,7 +214,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public commonListResponse guiLaiTraCuuHoaDon([System.Xml.Serialization.XmlElementAttribute("listTraCuuHD", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] objTraCuuHDRequest[] listTraCuuHD, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The array goes out as repeated listTraCuuHD elements. An empty or null array sends
             // no elements.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4936), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4936), new object[] {
                         listTraCuuHD,
                         LogUser,
                         LogPass});
@@ -234,7 +234,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             if ((this.guiLaiTraCuuHoaDonOperationCompleted == null)) {
                 this.guiLaiTraCuuHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnguiLaiTraCuuHoaDonOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4936), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(4936), new object[] {
                         listTraCuuHD,
                         LogUser,
                         LogPass}, this.guiLaiTraCuuHoaDonOperationCompleted, userState);
@@ -255,7 +255,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objResponse sendMailThongBaoLoiHDTuDong([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] inputHoaDonTuDong arg0, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The lookup key for this operation is distinct from the keys of the other operations.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5022), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(5022), new object[] {
                         arg0,
                         LogUser,
                         LogPass});
@@ -275,7 +275,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             if ((this.sendMailThongBaoLoiHDTuDongOperationCompleted == null)) {
                 this.sendMailThongBaoLoiHDTuDongOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailThongBaoLoiHDTuDongOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5022), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(5022), new object[] {
                         arg0,
                         LogUser,
                         LogPass}, this.sendMailThongBaoLoiHDTuDongOperationCompleted, userState);

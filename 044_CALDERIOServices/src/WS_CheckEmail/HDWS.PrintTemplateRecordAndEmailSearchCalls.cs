@@ -17,7 +17,7 @@ namespace CALDERIO.Services.WS_CheckEmail
             // by the async overload, so both calls reach the same server operation. The argument
             // order in the array must match the parameter order in the SOAP signature, because the
             // proxy maps values by position.
-            object[] array = Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5128), new object[4] { MST, MauIn, LogUser, LogPass });
+            object[] array = Invoke(HiddenStrings.StringTable.Get(5128), new object[4] { MST, MauIn, LogUser, LogPass });
             // Invoke returns the unwrapped response parts in order; the single "return" element is
             // at index 0, and the cast throws InvalidCastException if the response deserializes to
             // another type.
@@ -42,7 +42,7 @@ namespace CALDERIO.Services.WS_CheckEmail
             }
             // Passing userState lets CancelAsync(userState) find this call; two calls still
             // running with the same non-null state object cannot be told apart.
-            InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5128), new object[4] { MST, MauIn, LogUser, LogPass }, Nb1jQQHD4Y, userState);
+            InvokeAsync(HiddenStrings.StringTable.Get(5128), new object[4] { MST, MauIn, LogUser, LogPass }, Nb1jQQHD4Y, userState);
         }
 
         private void OnkiemTraMauInOperationCompleted(object arg)
@@ -68,7 +68,7 @@ namespace CALDERIO.Services.WS_CheckEmail
         {
             // Each element of listLoaiFileId is sent as a repeated listLoaiFileId element; an
             // empty array sends none, and the outcome depends on the service.
-            object[] array = Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5156), new object[3] { listLoaiFileId, LogUser, LogPass });
+            object[] array = Invoke(HiddenStrings.StringTable.Get(5156), new object[3] { listLoaiFileId, LogUser, LogPass });
             return (commonListResponse)array[0];
         }
 
@@ -85,7 +85,7 @@ namespace CALDERIO.Services.WS_CheckEmail
             {
                 uwHj5YDh8O = OncapNhatTinhTrangFileBienBanByIdOperationCompleted;
             }
-            InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5156), new object[3] { listLoaiFileId, LogUser, LogPass }, uwHj5YDh8O, userState);
+            InvokeAsync(HiddenStrings.StringTable.Get(5156), new object[3] { listLoaiFileId, LogUser, LogPass }, uwHj5YDh8O, userState);
         }
 
         private void OncapNhatTinhTrangFileBienBanByIdOperationCompleted(object arg)
@@ -104,7 +104,7 @@ namespace CALDERIO.Services.WS_CheckEmail
         {
             // Each objIDRequest becomes a repeated listID element, and the call asks the service
             // to delete every invoice listed in one request.
-            object[] array = Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5222), new object[3] { listID, LogUser, LogPass });
+            object[] array = Invoke(HiddenStrings.StringTable.Get(5222), new object[3] { listID, LogUser, LogPass });
             return (commonListResponse)array[0];
         }
 
@@ -121,7 +121,7 @@ namespace CALDERIO.Services.WS_CheckEmail
             {
                 mCUjYO7IV1 = OnxoaHDDT_NORVOVANOperationCompleted;
             }
-            InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5222), new object[3] { listID, LogUser, LogPass }, mCUjYO7IV1, userState);
+            InvokeAsync(HiddenStrings.StringTable.Get(5222), new object[3] { listID, LogUser, LogPass }, mCUjYO7IV1, userState);
         }
 
         private void OnxoaHDDT_NORVOVANOperationCompleted(object arg)
@@ -140,7 +140,7 @@ namespace CALDERIO.Services.WS_CheckEmail
         {
             // The search object goes out as element arg0, which is the name the service expects
             // for this wrapped parameter.
-            object[] array = Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5250), new object[3] { arg0, LogUser, LogPass });
+            object[] array = Invoke(HiddenStrings.StringTable.Get(5250), new object[3] { arg0, LogUser, LogPass });
             return (objReturnTraCuuHDDTEmail)array[0];
         }
 
@@ -157,7 +157,7 @@ namespace CALDERIO.Services.WS_CheckEmail
             {
                 Rs6joDXh2U = OnsearchInvoiceEmail_newOperationCompleted;
             }
-            InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5250), new object[3] { arg0, LogUser, LogPass }, Rs6joDXh2U, userState);
+            InvokeAsync(HiddenStrings.StringTable.Get(5250), new object[3] { arg0, LogUser, LogPass }, Rs6joDXh2U, userState);
         }
 
         private void OnsearchInvoiceEmail_newOperationCompleted(object arg)
@@ -176,7 +176,7 @@ namespace CALDERIO.Services.WS_CheckEmail
         {
             // The eight values are sent in this fixed order, and both the blocking and the async
             // overload must keep it, since two strings swapped in place would still compile.
-            object[] array = Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5298), new object[8] { tenCty, nguoiLienHe, dienThoai, email, idHoaDonRes, emailRes, LogUser, LogPass });
+            object[] array = Invoke(HiddenStrings.StringTable.Get(5298), new object[8] { tenCty, nguoiLienHe, dienThoai, email, idHoaDonRes, emailRes, LogUser, LogPass });
             return (objResponse)array[0];
         }
 
@@ -193,7 +193,7 @@ namespace CALDERIO.Services.WS_CheckEmail
             {
                 C0kjRebGxw = OnsendMailByIdHoaDonCheckNewBienBanHDDTOperationCompleted;
             }
-            InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5298), new object[8] { tenCty, nguoiLienHe, dienThoai, email, idHoaDonRes, emailRes, LogUser, LogPass }, C0kjRebGxw, userState);
+            InvokeAsync(HiddenStrings.StringTable.Get(5298), new object[8] { tenCty, nguoiLienHe, dienThoai, email, idHoaDonRes, emailRes, LogUser, LogPass }, C0kjRebGxw, userState);
         }
 
         private void OnsendMailByIdHoaDonCheckNewBienBanHDDTOperationCompleted(object arg)
@@ -228,7 +228,7 @@ namespace CALDERIO.Services.WS_CheckEmail
             // Both conditions must hold: a port of 1024 or above and a host equal, ignoring case,
             // to the name returned by the string lookup. A URL on port 80 or 443 is never treated
             // as local, whatever its host.
-            if (uri.Port >= 1024 && string.Compare(uri.Host, ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5442), StringComparison.OrdinalIgnoreCase) == 0)
+            if (uri.Port >= 1024 && string.Compare(uri.Host, HiddenStrings.StringTable.Get(5442), StringComparison.OrdinalIgnoreCase) == 0)
             {
                 return true;
             }

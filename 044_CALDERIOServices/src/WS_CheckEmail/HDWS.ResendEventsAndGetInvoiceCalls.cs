@@ -62,7 +62,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             // looks up in this class's SOAP metadata, so it has to resolve to the name of the
             // method that calls it; the same value is passed again in the background form so both
             // forms reach one operation.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2118), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(2118), new object[] {
                         idHoaDon,
                         LogUser,
                         LogPass});
@@ -90,7 +90,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             // userState sets each pending call apart; if a second call starts with the same
             // non-null userState while the first is still running, InvokeAsync throws
             // ArgumentException, and null is allowed only for one call at a time.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2118), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(2118), new object[] {
                         idHoaDon,
                         LogUser,
                         LogPass}, this.GetHoaDonByMaHoaDonOperationCompleted, userState);
@@ -119,7 +119,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public objReturnTraCuuBienBan searchBienBan([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] inputSearchBBan arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Same pattern as getHoaDonByMaHoaDon: the string names the web method, and arg0 is
             // serialized as an unqualified child element next to the credentials.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2160), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(2160), new object[] {
                         arg0,
                         LogUser,
                         LogPass});
@@ -141,7 +141,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             if ((this.SearchBienBanOperationCompleted == null)) {
                 this.SearchBienBanOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSearchBienBanOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2160), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(2160), new object[] {
                         arg0,
                         LogUser,
                         LogPass}, this.SearchBienBanOperationCompleted, userState);

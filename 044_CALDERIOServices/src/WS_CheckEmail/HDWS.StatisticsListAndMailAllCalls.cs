@@ -10,10 +10,10 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objReturnThongKeHDDT thongKeHoaDonBanNhan([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] inputSearchHDBanNhan arg0, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            // The operation name comes from ROjpatVXnXP with the same argument as the async
+            // The operation name comes from StringTable.Get with the same argument as the async
             // overload, so both paths call the same remote operation. Changing the number in one
             // place without the other would make them diverge.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3478), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3478), new object[] {
                         arg0,
                         LogUser,
                         LogPass});
@@ -38,7 +38,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             }
             // The argument order must match the wrapped request element order: arg0, LogUser,
             // LogPass. The credentials travel in plain message parameters.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3478), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3478), new object[] {
                         arg0,
                         LogUser,
                         LogPass}, this.hDcj0CNcE2, userState);
@@ -63,7 +63,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public hoaDonModel[] layDanhSachThongTinHDDT([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] objHDSearch objSearchHDDT, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The operation name must stay paired with the key used by the async overload below.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3522), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3522), new object[] {
                         objSearchHDDT,
                         LogUser,
                         LogPass});
@@ -85,7 +85,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             if ((this.TivjeEFMsg == null)) {
                 this.TivjeEFMsg = new System.Threading.SendOrPostCallback(this.onlayDanhSachThongTinHDDTOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3522), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3522), new object[] {
                         objSearchHDDT,
                         LogUser,
                         LogPass}, this.TivjeEFMsg, userState);
@@ -107,7 +107,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public commonListResponse guiLaiDanhSachXacThucHoaDon([System.Xml.Serialization.XmlElementAttribute("listObjDangKyHoaDon", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] fileHoaDonModel[] listObjDangKyHoaDon, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Each array element is serialized as its own repeated "listObjDangKyHoaDon" element
             // rather than inside a wrapper element, so an empty array sends no items at all.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3572), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3572), new object[] {
                         listObjDangKyHoaDon,
                         LogUser,
                         LogPass});
@@ -128,7 +128,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             if ((this.SVCjfuwqvl == null)) {
                 this.SVCjfuwqvl = new System.Threading.SendOrPostCallback(this.onguiLaiDanhSachXacThucHoaDonOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3572), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3572), new object[] {
                         listObjDangKyHoaDon,
                         LogUser,
                         LogPass}, this.SVCjfuwqvl, userState);
@@ -149,7 +149,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objResponse dangKyTraCuuHoaDon([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] hoaDonDienTuTraCuuRequest objTraCuuHDDT, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // This operation uses its own key. The async overload below must use the same one.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3630), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3630), new object[] {
                         objTraCuuHDDT,
                         LogUser,
                         LogPass});
@@ -168,7 +168,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             if ((this.Tbyjvqqtm0 == null)) {
                 this.Tbyjvqqtm0 = new System.Threading.SendOrPostCallback(this.ondangKyTraCuuHoaDonOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3630), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3630), new object[] {
                         objTraCuuHDDT,
                         LogUser,
                         LogPass}, this.Tbyjvqqtm0, userState);
@@ -190,7 +190,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         public objResponse sendMailALL([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string titleMail, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string contentMail, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string fromMail, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string toMail, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The order of the six values must match the request element order exactly: title,
             // content, from, to, then the credentials.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3670), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3670), new object[] {
                         titleMail,
                         contentMail,
                         fromMail,
@@ -214,7 +214,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
                 this.IL2jFW0E0c = new System.Threading.SendOrPostCallback(this.onsendMailALLOperationCompleted);
             }
             // Keep the parameter order identical to the synchronous call above.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3670), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3670), new object[] {
                         titleMail,
                         contentMail,
                         fromMail,
@@ -238,7 +238,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public caiDatHoaDon[] layDanhSachThongTinCaiDatHoaDon([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] objCaiDatHDSearch objSearchCaiDatHoaDon, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // This uses the same key as the async overload; keep the two in step.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3696), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3696), new object[] {
                         objSearchCaiDatHoaDon,
                         LogUser,
                         LogPass});
@@ -258,7 +258,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
             if ((this.ypAjKIpKxO == null)) {
                 this.ypAjKIpKxO = new System.Threading.SendOrPostCallback(this.onlayDanhSachThongTinCaiDatHoaDonOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3696), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3696), new object[] {
                         objSearchCaiDatHoaDon,
                         LogUser,
                         LogPass}, this.ypAjKIpKxO, userState);

@@ -11,7 +11,7 @@ namespace CALDERIO.Services.Xuat
                 return false;
             }
             System.Uri uri = new System.Uri(url);
-            if (uri.Port >= 1024 && string.Compare(uri.Host, ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5442), System.StringComparison.OrdinalIgnoreCase) == 0)
+            if (uri.Port >= 1024 && string.Compare(uri.Host, HiddenStrings.StringTable.Get(5442), System.StringComparison.OrdinalIgnoreCase) == 0)
             {
                 return true;
             }

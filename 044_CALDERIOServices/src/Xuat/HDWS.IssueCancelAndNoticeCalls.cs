@@ -17,7 +17,7 @@ namespace CALDERIO.Services.Xuat {
             // counterpart passes to Invoke, and the array order must match that method's declared
             // parameters, because InvokeAsync reflects on the method by name to serialize the
             // arguments positionally.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2824), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(2824), new object[] {
                         listObjDangKyHoaDon,
                         serviceID,
                         LicenseKey,
@@ -51,7 +51,7 @@ namespace CALDERIO.Services.Xuat {
         public bool isAddressValid([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string email) {
             // Invoke throws a SoapException when the service returns a fault, so no fault ever
             // reaches the cast below.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2898), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(2898), new object[] {
                         email});
             // The cast unboxes the single return value, so a missing or null return element would
             // throw here rather than yield false.
@@ -70,7 +70,7 @@ namespace CALDERIO.Services.Xuat {
             }
             // This uses the same method-name value as the blocking call so that both paths
             // serialize against the attributes on isAddressValid.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2898), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(2898), new object[] {
                         email}, this.isAddressValidOperationCompleted, userState);
         }
         
@@ -93,7 +93,7 @@ namespace CALDERIO.Services.Xuat {
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Arguments are passed in the declared order listID, LogUser, LogPass; reordering them
             // here without reordering the method signature would misplace values in the request.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2930), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(2930), new object[] {
                         listID,
                         LogUser,
                         LogPass});
@@ -115,7 +115,7 @@ namespace CALDERIO.Services.Xuat {
                 this.huyHDDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhuyHDDTOperationCompleted);
             }
             // The argument order here must stay identical to that of huyHDDT.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2930), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(2930), new object[] {
                         listID,
                         LogUser,
                         LogPass}, this.huyHDDTOperationCompleted, userState);
@@ -141,7 +141,7 @@ namespace CALDERIO.Services.Xuat {
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The eight arguments follow the signature order exactly; serviceID is not part of
             // this operation, unlike the grouped variant above.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2948), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(2948), new object[] {
                         listObjDangKyHoaDon,
                         LicenseKey,
                         tenDN,
@@ -166,7 +166,7 @@ namespace CALDERIO.Services.Xuat {
             if ((this.dangKyDanhSachXuatHoaDonOperationCompleted == null)) {
                 this.dangKyDanhSachXuatHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyDanhSachXuatHoaDonOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(2948), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(2948), new object[] {
                         listObjDangKyHoaDon,
                         LicenseKey,
                         tenDN,
@@ -191,7 +191,7 @@ namespace CALDERIO.Services.Xuat {
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The objSearchInvoice parameter shares its name with its type, and its element name
             // comes from the parameter name, so renaming the parameter alters the request element.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3000), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3000), new object[] {
                         objSearchInvoice,
                         LogUser,
                         LogPass});
@@ -209,7 +209,7 @@ namespace CALDERIO.Services.Xuat {
             if ((this.searchListInvoiceOperationCompleted == null)) {
                 this.searchListInvoiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchListInvoiceOperationCompleted);
             }
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3000), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3000), new object[] {
                         objSearchInvoice,
                         LogUser,
                         LogPass}, this.searchListInvoiceOperationCompleted, userState);
@@ -230,7 +230,7 @@ namespace CALDERIO.Services.Xuat {
             // Parameter names here are lower-case logUser and logPass, unlike the other
             // operations; because the element names come from the parameter names, they must stay
             // lower-case to match this operation's messages.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3038), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3038), new object[] {
                         arg0,
                         logUser,
                         logPass});
@@ -249,7 +249,7 @@ namespace CALDERIO.Services.Xuat {
                 this.dkThongBaoPhatHanhOperationCompleted = new System.Threading.SendOrPostCallback(this.OndkThongBaoPhatHanhOperationCompleted);
             }
             // The argument order must match dkThongBaoPhatHanh: arg0, logUser, logPass.
-            this.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3038), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(3038), new object[] {
                         arg0,
                         logUser,
                         logPass}, this.dkThongBaoPhatHanhOperationCompleted, userState);
@@ -270,7 +270,7 @@ namespace CALDERIO.Services.Xuat {
         public objReturnTraCuuMe searchInvoiceMe([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] inputObjectMe arg0) {
             // The single argument is serialized under the element name arg0, taken from the
             // parameter name.
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(3078), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(3078), new object[] {
                         arg0});
             // The result is cast directly; an unexpected response type throws InvalidCastException
             // here.

@@ -19,7 +19,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
             if ((this.searchInvoiceOperationCompleted == null)) {
                 this.searchInvoiceOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsearchInvoiceOperationCompleted);
             }
-            base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4804), new object[] {
+            base.InvokeAsync(HiddenStrings.StringTable.Get(4804), new object[] {
                         arg0,
                         LogUser,
                         LogPass}, this.searchInvoiceOperationCompleted, userState);
@@ -37,7 +37,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.invoice-service.example/", ResponseNamespace="http://factory.ws.invoice-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objResponse sendMailByIdHoaDonNoCheck([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string idHoaDon, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string email, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string logUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string logPass) {
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4834), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4834), new object[] {
                         idHoaDon,
                         email,
                         logUser,
@@ -55,7 +55,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
             if ((this.sendMailByIdHoaDonNoCheckOperationCompleted == null)) {
                 this.sendMailByIdHoaDonNoCheckOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailByIdHoaDonNoCheckOperationCompleted);
             }
-            base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4834), new object[] {
+            base.InvokeAsync(HiddenStrings.StringTable.Get(4834), new object[] {
                         idHoaDon,
                         email,
                         logUser,
@@ -73,7 +73,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.invoice-service.example/", ResponseNamespace="http://factory.ws.invoice-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void sendMailAttachmentFile([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string subject, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string mailTo, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string byteContenFile, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string fileName, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string body, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string logUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string logPass, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] out int @return, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] [System.Xml.Serialization.XmlIgnoreAttribute()] out bool returnSpecified) {
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4888), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4888), new object[] {
                         subject,
                         mailTo,
                         byteContenFile,
@@ -95,7 +95,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
             if ((this.sendMailAttachmentFileOperationCompleted == null)) {
                 this.sendMailAttachmentFileOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsendMailAttachmentFileOperationCompleted);
             }
-            base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4888), new object[] {
+            base.InvokeAsync(HiddenStrings.StringTable.Get(4888), new object[] {
                         subject,
                         mailTo,
                         byteContenFile,
@@ -117,7 +117,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.invoice-service.example/", ResponseNamespace="http://factory.ws.invoice-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public commonListResponse guiLaiTraCuuHoaDon([System.Xml.Serialization.XmlElementAttribute("listTraCuuHD", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] objTraCuuHDRequest[] listTraCuuHD, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4936), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(4936), new object[] {
                         listTraCuuHD,
                         LogUser,
                         LogPass});
@@ -134,7 +134,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
             if ((this.guiLaiTraCuuHoaDonOperationCompleted == null)) {
                 this.guiLaiTraCuuHoaDonOperationCompleted = new System.Threading.SendOrPostCallback(this.OnguiLaiTraCuuHoaDonOperationCompleted);
             }
-            base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(4936), new object[] {
+            base.InvokeAsync(HiddenStrings.StringTable.Get(4936), new object[] {
                         listTraCuuHD,
                         LogUser,
                         LogPass}, this.guiLaiTraCuuHoaDonOperationCompleted, userState);
@@ -152,7 +152,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.invoice-service.example/", ResponseNamespace="http://factory.ws.invoice-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public commonListResponse capNhatTinhTrangFileBienBanById([System.Xml.Serialization.XmlElementAttribute("listLoaiFileId", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] loaiFileIdStatusRequest[] listLoaiFileId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5156), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(5156), new object[] {
                         listLoaiFileId,
                         LogUser,
                         LogPass});
@@ -169,7 +169,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
             if ((this.capNhatTinhTrangFileBienBanByIdOperationCompleted == null)) {
                 this.capNhatTinhTrangFileBienBanByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatTinhTrangFileBienBanByIdOperationCompleted);
             }
-            base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5156), new object[] {
+            base.InvokeAsync(HiddenStrings.StringTable.Get(5156), new object[] {
                         listLoaiFileId,
                         LogUser,
                         LogPass}, this.capNhatTinhTrangFileBienBanByIdOperationCompleted, userState);
@@ -187,7 +187,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.invoice-service.example/", ResponseNamespace="http://factory.ws.invoice-service.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public commonListResponse xoaHDDT_NORVOVAN([System.Xml.Serialization.XmlElementAttribute("listID", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] objIDRequest[] listID, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5222), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(5222), new object[] {
                         listID,
                         LogUser,
                         LogPass});
@@ -204,7 +204,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
             if ((this.xoaHDDT_NORVOVANOperationCompleted == null)) {
                 this.xoaHDDT_NORVOVANOperationCompleted = new System.Threading.SendOrPostCallback(this.OnxoaHDDT_NORVOVANOperationCompleted);
             }
-            base.InvokeAsync(ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5222), new object[] {
+            base.InvokeAsync(HiddenStrings.StringTable.Get(5222), new object[] {
                         listID,
                         LogUser,
                         LogPass}, this.xoaHDDT_NORVOVANOperationCompleted, userState);
@@ -231,7 +231,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
             }
             System.Uri wsUri = new System.Uri(url);
             if (((wsUri.Port >= 1024) 
-                        && (string.Compare(wsUri.Host, ayLVY440RBMsMV76Lg.Mk6ehii7xOJwHmFKYD.ROjpatVXnXP(5442), System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                        && (string.Compare(wsUri.Host, HiddenStrings.StringTable.Get(5442), System.StringComparison.OrdinalIgnoreCase) == 0))) {
                 return true;
             }
             return false;

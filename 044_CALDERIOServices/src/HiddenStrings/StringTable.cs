@@ -1,10 +1,10 @@
 // Stand-in for the program's hidden-string lookup (a string table read by number). The table is
 // not decoded: each lookup returns the key's number as text.
-namespace ayLVY440RBMsMV76Lg
+namespace CALDERIO.Services.HiddenStrings
 {
-    internal static class Mk6ehii7xOJwHmFKYD
+    internal static class StringTable
     {
-        internal static string ROjpatVXnXP(int key)
+        internal static string Get(int key)
         {
             return key.ToString();
         }
