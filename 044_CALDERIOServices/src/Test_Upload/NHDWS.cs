@@ -78,7 +78,7 @@ namespace CALDERIO.Services.Test_Upload {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public NHDWS() {
-            global::RvaZFyfVY1oewxmL0c.EYltgPsSL7ljD1Smh5.PXDbGhez4FUZf();
+            HiddenStrings.RuntimeStartup.Initialize();
             this.Url = global::CALDERIO.Services.Properties.Settings.Default.CALDERIO_Services_Test_Upload_NHDWS;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;

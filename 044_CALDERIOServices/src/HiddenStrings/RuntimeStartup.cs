@@ -1,10 +1,10 @@
 // Stand-in for the protection runtime's start-up call that the Test_Upload proxy's constructor makes
 // first; there is nothing to start, so it does nothing.
-namespace RvaZFyfVY1oewxmL0c
+namespace CALDERIO.Services.HiddenStrings
 {
-    internal static class EYltgPsSL7ljD1Smh5
+    internal static class RuntimeStartup
     {
-        internal static void PXDbGhez4FUZf()
+        internal static void Initialize()
         {
         }
     }
