@@ -4,7 +4,7 @@ using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using mRh37l20htal8BbaRG;
+using HiddenStrings;
 using DORMERIX.TO.Commons;
 
 namespace DORMERIX.GDichDORMERIX
@@ -19,7 +19,7 @@ namespace DORMERIX.GDichDORMERIX
                 if (string.IsNullOrEmpty(FileName) || FileName.Trim() == "") return 0;
                 // The resource name is a fixed prefix plus FileName, so FileName must match the
                 // embedded resource's name exactly, including its extension.
-                var resource = Assembly.GetExecutingAssembly().GetManifestResourceStream(hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(23726) + FileName);
+                var resource = Assembly.GetExecutingAssembly().GetManifestResourceStream(StringTable.Get(23726) + FileName);
                 if (resource == null) return 0;
                 try
                 {
@@ -37,12 +37,12 @@ namespace DORMERIX.GDichDORMERIX
                     }
 
                     if (fileExt == null || fileExt == "")
-                        fileExt = hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(23778);
+                        fileExt = StringTable.Get(23778);
                     else
-                        fileExt = hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(23792) + fileExt;
+                        fileExt = StringTable.Get(23792) + fileExt;
                     var dlg = new SaveFileDialog
                     {
-                        Filter = hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(23798) + fileExt,
+                        Filter = StringTable.Get(23798) + fileExt,
                         FileName = FileName
                     };
 
@@ -93,7 +93,7 @@ namespace DORMERIX.GDichDORMERIX
             try
             {
                 if (string.IsNullOrEmpty(FileName) || FileName.Trim() == "") return 0;
-                var resource = Assembly.GetExecutingAssembly().GetManifestResourceStream(hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(23726) + FileName);
+                var resource = Assembly.GetExecutingAssembly().GetManifestResourceStream(StringTable.Get(23726) + FileName);
                 if (resource == null) return 0;
                 try
                 {
@@ -108,12 +108,12 @@ namespace DORMERIX.GDichDORMERIX
                     }
 
                     if (fileExt == null || fileExt == "")
-                        fileExt = hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(23850);
+                        fileExt = StringTable.Get(23850);
                     else
-                        fileExt = hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(23792) + fileExt;
+                        fileExt = StringTable.Get(23792) + fileExt;
                     var dlg = new SaveFileDialog
                     {
-                        Filter = hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(23864) + fileExt,
+                        Filter = StringTable.Get(23864) + fileExt,
                         FileName = FileName
                     };
 
@@ -161,7 +161,7 @@ namespace DORMERIX.GDichDORMERIX
             // becomes 10 characters, separator, 3 characters. Returns an empty string when the
             // input is 10 characters or shorter, null or empty.
             if (!string.IsNullOrEmpty(sMaSoThue) && sMaSoThue.Length > 10)
-                result = sMaSoThue.Insert(10, hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(19784));
+                result = sMaSoThue.Insert(10, StringTable.Get(19784));
             return result;
         }
 
@@ -187,7 +187,7 @@ namespace DORMERIX.GDichDORMERIX
             }
             catch (Exception ex)
             {
-                Log.WriteLog(hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(23908), MethodBase.GetCurrentMethod().Name, ex.Message);
+                Log.WriteLog(StringTable.Get(23908), MethodBase.GetCurrentMethod().Name, ex.Message);
             }
 
             return false;
@@ -218,7 +218,7 @@ namespace DORMERIX.GDichDORMERIX
 
                             // A destination of this type receives Convert.ToInt32(value); matching
                             // types are assigned directly; any other type gets value.ToString().
-                            if (destinationProperty.PropertyType == Type.GetType(hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(23942)))
+                            if (destinationProperty.PropertyType == Type.GetType(StringTable.Get(23942)))
                                 destinationProperty.SetValue(destination, Convert.ToInt32(value), null);
                             else if (sourceProperty.PropertyType == destinationProperty.PropertyType)
                                 destinationProperty.SetValue(destination, value, null);
@@ -230,13 +230,13 @@ namespace DORMERIX.GDichDORMERIX
                     }
                     catch (Exception ex)
                     {
-                        Log.WriteLog(hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(23970), MethodBase.GetCurrentMethod().Name, ex.Message);
+                        Log.WriteLog(StringTable.Get(23970), MethodBase.GetCurrentMethod().Name, ex.Message);
                     }
                 }
             }
             catch (Exception ex)
             {
-                Log.WriteLog(hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(23970), MethodBase.GetCurrentMethod().Name, ex.Message);
+                Log.WriteLog(StringTable.Get(23970), MethodBase.GetCurrentMethod().Name, ex.Message);
             }
         }
 
@@ -247,8 +247,8 @@ namespace DORMERIX.GDichDORMERIX
             try
             {
                 if (string.IsNullOrEmpty(taxid) == true) return taxid;
-                if (taxid.Length > 10 && taxid.Contains(hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(19784)) == false)
-                    taxid = taxid.Insert(10, hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(19784));
+                if (taxid.Length > 10 && taxid.Contains(StringTable.Get(19784)) == false)
+                    taxid = taxid.Insert(10, StringTable.Get(19784));
                 return taxid;
             }
             catch (Exception ex)

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.UserSkins;
-using mRh37l20htal8BbaRG;
+using HiddenStrings;
 using DORMERIX.GDichDORMERIX.VELRENIA;
 
 namespace Launcher
@@ -25,10 +25,10 @@ namespace Launcher
             // named skin may not be found.
             SkinManager.EnableFormSkins();
             BonusSkins.Register();
-            UserLookAndFeel.Default.SetSkinStyle(hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(23666));
+            UserLookAndFeel.Default.SetSkinStyle(StringTable.Get(23666));
             TTinDangKyCKS tTinDangKyCKS = new TTinDangKyCKS
             {
-                MaSoThue = hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(23702)
+                MaSoThue = StringTable.Get(23702)
             };
             tTinDangKyCKS.PROPhuLucHD = new PhuLucHD();
             tTinDangKyCKS.PROPhuLucHD.Init();

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using DORMERIX.TO.Commons;
-using mRh37l20htal8BbaRG;
+using HiddenStrings;
 
 namespace PersistentSettings
 {
@@ -22,7 +22,7 @@ namespace PersistentSettings
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static PersistentSetting Load()
         {
-            object value = Common.GetSetting(hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(24006));
+            object value = Common.GetSetting(StringTable.Get(24006));
             // Returns null if nothing is stored or the stored object is of another type.
             return value as PersistentSetting;
         }
@@ -30,7 +30,7 @@ namespace PersistentSettings
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Save()
         {
-            return Common.SaveSetting(hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(24006), this);
+            return Common.SaveSetting(StringTable.Get(24006), this);
         }
     }
 }

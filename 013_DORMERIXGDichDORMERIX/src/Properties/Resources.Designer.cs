@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Resources;
 using System.Runtime.CompilerServices;
-using mRh37l20htal8BbaRG;
+using HiddenStrings;
 
 namespace DORMERIX.GDichDORMERIX.Properties
 {
@@ -58,7 +58,7 @@ namespace DORMERIX.GDichDORMERIX.Properties
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                object @object = ResourceManager.GetObject(hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(24024), resourceCulture);
+                object @object = ResourceManager.GetObject(StringTable.Get(24024), resourceCulture);
                 return (Bitmap)@object;
             }
         }
@@ -68,7 +68,7 @@ namespace DORMERIX.GDichDORMERIX.Properties
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                object @object = ResourceManager.GetObject(hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(24032), resourceCulture);
+                object @object = ResourceManager.GetObject(StringTable.Get(24032), resourceCulture);
                 return (Bitmap)@object;
             }
         }

@@ -2,7 +2,7 @@ using System.CodeDom.Compiler;
 using System.Configuration;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
-using mRh37l20htal8BbaRG;
+using HiddenStrings;
 
 namespace DORMERIX.GDichDORMERIX.Properties
 {
@@ -30,7 +30,7 @@ namespace DORMERIX.GDichDORMERIX.Properties
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return (string)this[hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(24052)];
+                return (string)this[StringTable.Get(24052)];
             }
         }
 
@@ -44,7 +44,7 @@ namespace DORMERIX.GDichDORMERIX.Properties
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return (string)this[hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(24106)];
+                return (string)this[StringTable.Get(24106)];
             }
         }
 

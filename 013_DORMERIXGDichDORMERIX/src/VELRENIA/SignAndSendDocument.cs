@@ -40,7 +40,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
                     // separator inserted at index 10; Insert throws if MaSoThue is shorter than 10
                     // characters, and the Length check never matters here because the outer test
                     // already rules out an empty value.
-                    string result = this.MaSoThue.Length > 0 ? this.MaSoThue.Insert(10, mRh37l20htal8BbaRG.hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(19784)) : this.MaSoThue;
+                    string result = this.MaSoThue.Length > 0 ? this.MaSoThue.Insert(10, HiddenStrings.StringTable.Get(19784)) : this.MaSoThue;
                     if (this._ctyTvan.maSoThue == result)
                     {
                         return this._ctyTvan;
@@ -94,15 +94,15 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
                 {
                     return;
                 }
-                if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, mRh37l20htal8BbaRG.hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(29744)) == DialogResult.Yes)
+                if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, HiddenStrings.StringTable.Get(29744)) == DialogResult.Yes)
                 {
                     List<ProfileSignature> list = new List<ProfileSignature>();
-                    string nameOfList = mRh37l20htal8BbaRG.hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(1496);
+                    string nameOfList = HiddenStrings.StringTable.Get(1496);
                     // More than one appendix selects a different list name for the signature
                     // profile.
                     if (this._FDangKy.phuluc > 1)
                     {
-                        nameOfList = mRh37l20htal8BbaRG.hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(29826);
+                        nameOfList = HiddenStrings.StringTable.Get(29826);
                     }
                     list.Add(new ProfileSignature
                     {
@@ -150,17 +150,17 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
                                 // so the failure box is shown only for other failures.
                                 if (!this.bChoXuLy)
                                 {
-                                    Common.ShowMsgBox(this.MainForm, MessageBoxButtons.OK, MessageBoxIcon.Hand, mRh37l20htal8BbaRG.hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(29878));
+                                    Common.ShowMsgBox(this.MainForm, MessageBoxButtons.OK, MessageBoxIcon.Hand, HiddenStrings.StringTable.Get(29878));
                                 }
                             }
                             else
                             {
-                                Common.ShowMsgBox(this.MainForm, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, mRh37l20htal8BbaRG.hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(17612));
+                                Common.ShowMsgBox(this.MainForm, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, HiddenStrings.StringTable.Get(17612));
                             }
                         }
                         break;
                     case ResultType.UseTimeOut:
-                        Common.CallMsgBox(mRh37l20htal8BbaRG.hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(29972));
+                        Common.CallMsgBox(HiddenStrings.StringTable.Get(29972));
                         break;
                     default:
                         // Any other outcome shows the signer's own error text.
@@ -180,7 +180,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
             {
                 // Only the first declaration is checked; an empty or null ToKhais throws here, is
                 // logged, and the send counts as failed.
-                string filePath = this.ToKhais[0].FullPath + mRh37l20htal8BbaRG.hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(29986) + this.ToKhais[0].fileDuongDan;
+                string filePath = this.ToKhais[0].FullPath + HiddenStrings.StringTable.Get(29986) + this.ToKhais[0].fileDuongDan;
                 if (File.Exists(filePath))
                 {
                     return this.SendRegistration(filePath, this.ToKhais);
@@ -197,7 +197,7 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
         {
             try
             {
-                Common.WaitDialog(mRh37l20htal8BbaRG.hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(17306));
+                Common.WaitDialog(HiddenStrings.StringTable.Get(17306));
                 if (this._FDangKy == null)
                 {
                     return false;
@@ -221,15 +221,15 @@ namespace DORMERIX.GDichDORMERIX.VELRENIA
                         // Setting bChoXuLy lets OnSignCompleted skip its generic failure box,
                         // since the pending case has already shown its own message.
                         this.bChoXuLy = true;
-                        Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Asterisk, mRh37l20htal8BbaRG.hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(29992));
+                        Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Asterisk, HiddenStrings.StringTable.Get(29992));
                     }
                     else if (num == -2)
                     {
-                        Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, mRh37l20htal8BbaRG.hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(17506));
+                        Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, HiddenStrings.StringTable.Get(17506));
                     }
                     else if (num == -3)
                     {
-                        Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, mRh37l20htal8BbaRG.hWrs4NPgXYJlklvXUZ.AYsPe9fC4b(17554));
+                        Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, HiddenStrings.StringTable.Get(17554));
                     }
                     return false;
                 }

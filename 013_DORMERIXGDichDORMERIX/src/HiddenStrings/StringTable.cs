@@ -1,10 +1,10 @@
 // Stand-in for the program's hidden-string lookup (a string table read by number). The table is
 // not decoded: each lookup returns the key's number as text.
-namespace mRh37l20htal8BbaRG
+namespace HiddenStrings
 {
-    internal static class hWrs4NPgXYJlklvXUZ
+    internal static class StringTable
     {
-        internal static string AYsPe9fC4b(int key)
+        internal static string Get(int key)
         {
             return key.ToString();
         }
