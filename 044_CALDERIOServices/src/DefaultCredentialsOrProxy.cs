@@ -1,4 +1,4 @@
-// Written for a gap: the credential modes that the service clients' setCredentials switches on.
+// Written for the build: the credential modes that the service clients' setCredentials switches on.
 namespace CALDERIO.Services
 {
     public enum DefaultCredentialsOrProxy

@@ -1,4 +1,4 @@
-// Written for a gap: the SMS service address its callers read (the cloudsms setting of this part).
+// Written for the build: the SMS service address its callers read (the cloudsms setting of this part).
 namespace CALDERIO.Services
 {
     public static class SMS

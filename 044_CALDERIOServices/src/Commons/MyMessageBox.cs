@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-// Written for a gap: the question box API.cs asks before it retries a send ("1" = the user chose to
+// Written for the build: the question box API.cs asks before it retries a send ("1" = the user chose to
 // retry, "2" = not). The first commit does not hold it.
 namespace CALDERIO.Commons
 {

@@ -1,4 +1,4 @@
-// Written for a gap: the receiving-invoice service proxy that NhanHoaDon calls (Nhan.NHDWS; the first
+// Written for the build: the receiving-invoice service proxy that NhanHoaDon calls (Nhan.NHDWS; the first
 // commit does not hold it). It takes the operations NhanHoaDon calls, in the form of the part's other
 // NHDWS proxy (Test_Upload), with this service's invoice model (hoaDonDienTuModel) for the invoice list.
 namespace CALDERIO.Services.Nhan {

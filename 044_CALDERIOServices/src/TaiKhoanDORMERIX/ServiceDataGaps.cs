@@ -1,4 +1,4 @@
-// Written for the gaps of the TaiKhoanDORMERIX service types: data classes its proxy and callers name that the
+// Written for the build: data classes of the TaiKhoanDORMERIX service types that its proxy and callers name and the
 // first commit does not hold, with the members the callers use.
 namespace CALDERIO.Services.TaiKhoanDORMERIX {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.ws.vn.com.SolbeVel/")]

@@ -1,4 +1,4 @@
-// Written for the gaps of the Test_Upload proxy: the completed-event handlers and event arguments its
+// Written for the build: the Test_Upload proxy's completed-event handlers and event arguments its
 // asynchronous calls raise, and the SOAP wrapper elements its XmlInclude attributes name, in the form the
 // proxy's own calls give them (the first commit does not hold them).
 namespace CALDERIO.Services.Test_Upload {

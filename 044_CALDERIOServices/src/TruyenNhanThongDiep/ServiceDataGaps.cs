@@ -1,4 +1,4 @@
-// Written for the gaps of the TruyenNhanThongDiep service types: data classes its proxy and callers name that the
+// Written for the build: data classes of the TruyenNhanThongDiep service types that its proxy and callers name and the
 // first commit does not hold, with the members the callers use.
 namespace CALDERIO.Services.TruyenNhanThongDiep {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://factory.ws.vn.com.SolbeVel/")]

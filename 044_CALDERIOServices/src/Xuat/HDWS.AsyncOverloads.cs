@@ -1,4 +1,4 @@
-// Written for a gap: the asynchronous forms with a user state that the short overloads of these two
+// Written for the build: the asynchronous forms with a user state that the short overloads of these two
 // operations call (the first commit holds only the short ones), in the form of the proxy's other operations.
 namespace CALDERIO.Services.Xuat
 {

@@ -1,4 +1,4 @@
-// Written for a gap: the handler fields that the HDWS proxy's completed events store their handlers in
+// Written for the build: the handler fields that the HDWS proxy's completed events store their handlers in
 // (their add/remove accessors and the On...Completed callbacks name them; the first commit does not declare them).
 namespace CALDERIO.Services.Xuat {
     public partial class HDWS {

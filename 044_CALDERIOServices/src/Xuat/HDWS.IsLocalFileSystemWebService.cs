@@ -1,4 +1,4 @@
-// Written for a gap: the proxy's constructor and Url setter call this check, which the first commit's
+// Written for the build: the proxy's constructor and Url setter call this check, which the first commit's
 // Xuat proxy does not hold; it is the same check the WS_CheckEmail proxy holds.
 namespace CALDERIO.Services.Xuat
 {

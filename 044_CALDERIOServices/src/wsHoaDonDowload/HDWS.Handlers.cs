@@ -1,4 +1,4 @@
-// Written for a gap: the completed-event handler types of this proxy (the first commit does not hold them);
+// Written for the build: the completed-event handler types of this proxy (the first commit does not hold them);
 // each takes this namespace's own event arguments.
 namespace CALDERIO.Services.wsHoaDonDowload {
     public delegate void capNhatTinhTrangFileByIdCompletedEventHandler(object sender, capNhatTinhTrangFileByIdCompletedEventArgs e);

@@ -1,4 +1,4 @@
-// Written for a gap: the body format BaseClient.Client asks for (its switch turns it into a content type).
+// Written for the build: the body format BaseClient.Client asks for (its switch turns it into a content type).
 namespace CALDERIO.Services.THONGDIEP.API
 {
     public enum MEDIA_TYPE

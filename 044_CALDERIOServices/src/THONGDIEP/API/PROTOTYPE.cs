@@ -1,4 +1,4 @@
-// Written for a gap: the content types BaseClient.Client sets for the body format it is asked for.
+// Written for the build: the content types BaseClient.Client sets for the body format it is asked for.
 namespace CALDERIO.Services.THONGDIEP.API
 {
     public static class PROTOTYPE
