@@ -59,7 +59,7 @@ namespace DORMERIX.TOT.Email.Class
                                 {
                                     // The file path is built by plain concatenation with a
                                     // looked-up separator string.
-                                    attachment.DecodeData(sSavePath + Helpers2.StringLookup.jsa1zUnCCo(2524) + attachment.FileName);
+                                    attachment.DecodeData(sSavePath + HiddenStrings.StringLookup.Get(2524) + attachment.FileName);
                                 }
                             }
                         }

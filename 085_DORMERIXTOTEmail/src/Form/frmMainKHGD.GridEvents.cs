@@ -18,72 +18,72 @@ namespace DORMERIX.TOT.Email.Form
             DataRow row = gridView.GetDataRow(r.RowHandle);
             string columnName = r.Column.FieldName;
             #region CacVanBando
-            if (columnName == Helpers2.StringLookup.jsa1zUnCCo(2622))
+            if (columnName == HiddenStrings.StringLookup.Get(2622))
             {
-                if (!string.IsNullOrEmpty(row[Helpers2.StringLookup.jsa1zUnCCo(2622)].ToString().Trim()))
+                if (!string.IsNullOrEmpty(row[HiddenStrings.StringLookup.Get(2622)].ToString().Trim()))
                     r.RepositoryItem = memoExEditor;
                 else
                     r.RepositoryItem = commentRepository;
             }
-            else if (columnName == Helpers2.StringLookup.jsa1zUnCCo(3344) || columnName == Helpers2.StringLookup.jsa1zUnCCo(3386))
+            else if (columnName == HiddenStrings.StringLookup.Get(3344) || columnName == HiddenStrings.StringLookup.Get(3386))
             {
                 r.RepositoryItem = descriptionRepository;
             }
             #endregion
             #region CacHopDong
-            else if (columnName == Helpers2.StringLookup.jsa1zUnCCo(5910))
+            else if (columnName == HiddenStrings.StringLookup.Get(5910))
             {
                 // An empty state leaves the repository item unset, so the column keeps its default
                 // editor for that row.
-                if (!string.IsNullOrEmpty(row[Helpers2.StringLookup.jsa1zUnCCo(3800)].ToString().Trim()))
+                if (!string.IsNullOrEmpty(row[HiddenStrings.StringLookup.Get(3800)].ToString().Trim()))
                 {
-                    string contractState = row[Helpers2.StringLookup.jsa1zUnCCo(3800)].ToString().Trim();
-                    if (contractState == Helpers2.StringLookup.jsa1zUnCCo(3144))
+                    string contractState = row[HiddenStrings.StringLookup.Get(3800)].ToString().Trim();
+                    if (contractState == HiddenStrings.StringLookup.Get(3144))
                         r.RepositoryItem = commentRepository;
-                    else if (contractState == Helpers2.StringLookup.jsa1zUnCCo(2616))
+                    else if (contractState == HiddenStrings.StringLookup.Get(2616))
                         r.RepositoryItem = attachLinkRepository;
                     else
                         r.RepositoryItem = commentRepository;
                 }
             }
-            else if (columnName == Helpers2.StringLookup.jsa1zUnCCo(5858))
+            else if (columnName == HiddenStrings.StringLookup.Get(5858))
             {
                 // When the state is neither value compared below, no repository item is assigned
                 // and the default editor stays.
-                if (!string.IsNullOrEmpty(row[Helpers2.StringLookup.jsa1zUnCCo(5928)].ToString().Trim()))
+                if (!string.IsNullOrEmpty(row[HiddenStrings.StringLookup.Get(5928)].ToString().Trim()))
                 {
-                    string activeState = row[Helpers2.StringLookup.jsa1zUnCCo(5928)].ToString().Trim();
-                    if (activeState == Helpers2.StringLookup.jsa1zUnCCo(3144))
+                    string activeState = row[HiddenStrings.StringLookup.Get(5928)].ToString().Trim();
+                    if (activeState == HiddenStrings.StringLookup.Get(3144))
                     {
                         // The check box is offered only when the row has file names and at least
                         // one of them carries a listed document extension; otherwise the cell
                         // falls back to the description editor.
-                        if (!string.IsNullOrEmpty(row[Helpers2.StringLookup.jsa1zUnCCo(3822)].ToString()) && HasDocumentAttachment(row))
+                        if (!string.IsNullOrEmpty(row[HiddenStrings.StringLookup.Get(3822)].ToString()) && HasDocumentAttachment(row))
                             r.RepositoryItem = checkEditor;
                         else
                             r.RepositoryItem = descriptionRepository;
                     }
-                    else if (activeState == Helpers2.StringLookup.jsa1zUnCCo(2616))
+                    else if (activeState == HiddenStrings.StringLookup.Get(2616))
                     {
                         r.RepositoryItem = attachmentLinkEditor;
                     }
                 }
             }
-            else if (columnName == Helpers2.StringLookup.jsa1zUnCCo(5940))
+            else if (columnName == HiddenStrings.StringLookup.Get(5940))
             {
-                if (!string.IsNullOrEmpty(row[Helpers2.StringLookup.jsa1zUnCCo(5840)].ToString().Trim()))
+                if (!string.IsNullOrEmpty(row[HiddenStrings.StringLookup.Get(5840)].ToString().Trim()))
                 {
-                    string kind = row[Helpers2.StringLookup.jsa1zUnCCo(5948)].ToString();
+                    string kind = row[HiddenStrings.StringLookup.Get(5948)].ToString();
                     // Only the three listed kinds get a link editor; any other kind shows the
                     // description editor, and an empty link state leaves the default editor.
-                    if (kind == Helpers2.StringLookup.jsa1zUnCCo(1880) ||
-                        kind == Helpers2.StringLookup.jsa1zUnCCo(1832) ||
-                        kind == Helpers2.StringLookup.jsa1zUnCCo(1864))
+                    if (kind == HiddenStrings.StringLookup.Get(1880) ||
+                        kind == HiddenStrings.StringLookup.Get(1832) ||
+                        kind == HiddenStrings.StringLookup.Get(1864))
                     {
-                        string linkState = row[Helpers2.StringLookup.jsa1zUnCCo(5840)].ToString().Trim();
-                        if (linkState == Helpers2.StringLookup.jsa1zUnCCo(3144))
+                        string linkState = row[HiddenStrings.StringLookup.Get(5840)].ToString().Trim();
+                        if (linkState == HiddenStrings.StringLookup.Get(3144))
                             r.RepositoryItem = linkRepository;
-                        else if (linkState == Helpers2.StringLookup.jsa1zUnCCo(2616))
+                        else if (linkState == HiddenStrings.StringLookup.Get(2616))
                             r.RepositoryItem = secondaryLinkEditor;
                     }
                     else
@@ -113,7 +113,7 @@ namespace DORMERIX.TOT.Email.Form
             try
             {
                 
-                string dbv1 = o[Helpers2.StringLookup.jsa1zUnCCo(3822)].ToString();
+                string dbv1 = o[HiddenStrings.StringLookup.Get(3822)].ToString();
                 // Split never returns null or an empty array, so an empty value gives one empty
                 // part whose extension is empty, and the method returns false.
                 string[] parts = ((dbv1)).Split('#');
@@ -125,9 +125,9 @@ namespace DORMERIX.TOT.Email.Form
                     // A row counts as having a document when any '#'-separated path ends with one
                     // of the listed extensions; Path.GetExtension keeps the leading dot and the
                     // comparison is case-sensitive.
-                    if (files.Contains(Helpers2.StringLookup.jsa1zUnCCo(5962)) || files.Contains(Helpers2.StringLookup.jsa1zUnCCo(5974)) ||
-                        files.Contains(Helpers2.StringLookup.jsa1zUnCCo(5988)) || files.Contains(Helpers2.StringLookup.jsa1zUnCCo(5988)) ||
-                        files.Contains(Helpers2.StringLookup.jsa1zUnCCo(6000)))
+                    if (files.Contains(HiddenStrings.StringLookup.Get(5962)) || files.Contains(HiddenStrings.StringLookup.Get(5974)) ||
+                        files.Contains(HiddenStrings.StringLookup.Get(5988)) || files.Contains(HiddenStrings.StringLookup.Get(5988)) ||
+                        files.Contains(HiddenStrings.StringLookup.Get(6000)))
                         return true;
                     return false;
                 }
@@ -154,35 +154,35 @@ namespace DORMERIX.TOT.Email.Form
             {
 
                 string r = string.Empty;
-                if (o == Helpers2.StringLookup.jsa1zUnCCo(5360))
-                    r = Helpers2.StringLookup.jsa1zUnCCo(6308).ToUpper();
-                else if (o == Helpers2.StringLookup.jsa1zUnCCo(6160))
-                    r = Helpers2.StringLookup.jsa1zUnCCo(6352).ToUpper();
-                else if (o == Helpers2.StringLookup.jsa1zUnCCo(6182))
-                    r = Helpers2.StringLookup.jsa1zUnCCo(6414).ToUpper();
-                else if (o == Helpers2.StringLookup.jsa1zUnCCo(6202))
-                    r = Helpers2.StringLookup.jsa1zUnCCo(6474).ToUpper();
-                else if (o == Helpers2.StringLookup.jsa1zUnCCo(6226))
-                    r = Helpers2.StringLookup.jsa1zUnCCo(6538).ToUpper();
-                else if (o == Helpers2.StringLookup.jsa1zUnCCo(6246))
-                    r = Helpers2.StringLookup.jsa1zUnCCo(6598).ToUpper();
-                else if (o == Helpers2.StringLookup.jsa1zUnCCo(6266))
-                    r = Helpers2.StringLookup.jsa1zUnCCo(6658).ToUpper();
-                else if (o == Helpers2.StringLookup.jsa1zUnCCo(6290))
-                    r = Helpers2.StringLookup.jsa1zUnCCo(6712).ToUpper();
-                else if (o == Helpers2.StringLookup.jsa1zUnCCo(6012))
-                    r = Helpers2.StringLookup.jsa1zUnCCo(6754).ToUpper();
-                else if (o == Helpers2.StringLookup.jsa1zUnCCo(6034))
-                    r = Helpers2.StringLookup.jsa1zUnCCo(6814).ToUpper();
-                else if (o == Helpers2.StringLookup.jsa1zUnCCo(6054))
-                    r = Helpers2.StringLookup.jsa1zUnCCo(6872).ToUpper();
+                if (o == HiddenStrings.StringLookup.Get(5360))
+                    r = HiddenStrings.StringLookup.Get(6308).ToUpper();
+                else if (o == HiddenStrings.StringLookup.Get(6160))
+                    r = HiddenStrings.StringLookup.Get(6352).ToUpper();
+                else if (o == HiddenStrings.StringLookup.Get(6182))
+                    r = HiddenStrings.StringLookup.Get(6414).ToUpper();
+                else if (o == HiddenStrings.StringLookup.Get(6202))
+                    r = HiddenStrings.StringLookup.Get(6474).ToUpper();
+                else if (o == HiddenStrings.StringLookup.Get(6226))
+                    r = HiddenStrings.StringLookup.Get(6538).ToUpper();
+                else if (o == HiddenStrings.StringLookup.Get(6246))
+                    r = HiddenStrings.StringLookup.Get(6598).ToUpper();
+                else if (o == HiddenStrings.StringLookup.Get(6266))
+                    r = HiddenStrings.StringLookup.Get(6658).ToUpper();
+                else if (o == HiddenStrings.StringLookup.Get(6290))
+                    r = HiddenStrings.StringLookup.Get(6712).ToUpper();
+                else if (o == HiddenStrings.StringLookup.Get(6012))
+                    r = HiddenStrings.StringLookup.Get(6754).ToUpper();
+                else if (o == HiddenStrings.StringLookup.Get(6034))
+                    r = HiddenStrings.StringLookup.Get(6814).ToUpper();
+                else if (o == HiddenStrings.StringLookup.Get(6054))
+                    r = HiddenStrings.StringLookup.Get(6872).ToUpper();
                 else
-                    r = Helpers2.StringLookup.jsa1zUnCCo(2716);
+                    r = HiddenStrings.StringLookup.Get(2716);
                 return r;
             }
             catch (Exception)
             {
-                return Helpers2.StringLookup.jsa1zUnCCo(2716);
+                return HiddenStrings.StringLookup.Get(2716);
             }
 
 
@@ -233,10 +233,10 @@ namespace DORMERIX.TOT.Email.Form
 
             // The two fixed tags are always drawn bold, whether focused or not, in addition to the
             // focused node.
-            if (str1 == Helpers2.StringLookup.jsa1zUnCCo(5360) || str1 == Helpers2.StringLookup.jsa1zUnCCo(6290) || str1 == str2)
+            if (str1 == HiddenStrings.StringLookup.Get(5360) || str1 == HiddenStrings.StringLookup.Get(6290) || str1 == str2)
             {
                 if (emphasizedNodeFont == null)
-                    emphasizedNodeFont = new System.Drawing.Font(Helpers2.StringLookup.jsa1zUnCCo(1210), 8F, FontStyle.Bold);
+                    emphasizedNodeFont = new System.Drawing.Font(HiddenStrings.StringLookup.Get(1210), 8F, FontStyle.Bold);
                 r.Appearance.Font = emphasizedNodeFont;
             }
         }
@@ -259,11 +259,11 @@ namespace DORMERIX.TOT.Email.Form
 
                 if (r.SelectedControl == linkLabel)
                 {
-                    info = new DevExpress.Utils.ToolTipControlInfo(linkLabel, Helpers2.StringLookup.jsa1zUnCCo(6930));
+                    info = new DevExpress.Utils.ToolTipControlInfo(linkLabel, HiddenStrings.StringLookup.Get(6930));
                 }
                 else if (r.SelectedControl == hintLabel)
                 {
-                    info = new DevExpress.Utils.ToolTipControlInfo(hintLabel, Helpers2.StringLookup.jsa1zUnCCo(6968));
+                    info = new DevExpress.Utils.ToolTipControlInfo(hintLabel, HiddenStrings.StringLookup.Get(6968));
                     
                 }
                 else if (r.SelectedControl == grid)
@@ -280,7 +280,7 @@ namespace DORMERIX.TOT.Email.Form
                         // The field name is upper-cased before comparing, so the lookup keys must
                         // be upper case to match.
                         string key = fieldName.ToUpper();
-                        if (key == Helpers2.StringLookup.jsa1zUnCCo(5910))
+                        if (key == HiddenStrings.StringLookup.Get(5910))
                         {
 
                             row = gridView.GetDataRow(hi.RowHandle);
@@ -288,52 +288,52 @@ namespace DORMERIX.TOT.Email.Form
                             // Equals on the boxed cell value compares type as well as text, so the
                             // match only holds when the column holds a string; a DBNull or numeric
                             // value never matches.
-                            if (row[Helpers2.StringLookup.jsa1zUnCCo(3800)].Equals(Helpers2.StringLookup.jsa1zUnCCo(2616)))
+                            if (row[HiddenStrings.StringLookup.Get(3800)].Equals(HiddenStrings.StringLookup.Get(2616)))
                             {
                                 StringBuilder sbFile = new StringBuilder();
-                                if (!string.IsNullOrEmpty(row[Helpers2.StringLookup.jsa1zUnCCo(3822)].ToString()))
+                                if (!string.IsNullOrEmpty(row[HiddenStrings.StringLookup.Get(3822)].ToString()))
                                 {
 
-                                    string[] filenames = row[Helpers2.StringLookup.jsa1zUnCCo(3822)].ToString().Split('#');
+                                    string[] filenames = row[HiddenStrings.StringLookup.Get(3822)].ToString().Split('#');
 
                                     // The log list is indexed by the position of each file name,
                                     // so both '#'-separated columns must hold the same number of
                                     // entries; a shorter log list throws IndexOutOfRangeException,
                                     // which the outer catch swallows and no tooltip is shown.
-                                    string[] filenamesLog = row[Helpers2.StringLookup.jsa1zUnCCo(7020)].ToString().Split('#');
+                                    string[] filenamesLog = row[HiddenStrings.StringLookup.Get(7020)].ToString().Split('#');
                                     for (int i = 0; i < filenames.Length; i++)
                                     {
 
-                                        sbFile.AppendLine(Path.GetFileName(filenames[i]) + Helpers2.StringLookup.jsa1zUnCCo(5220) + filenamesLog[i] + Helpers2.StringLookup.jsa1zUnCCo(5228));
+                                        sbFile.AppendLine(Path.GetFileName(filenames[i]) + HiddenStrings.StringLookup.Get(5220) + filenamesLog[i] + HiddenStrings.StringLookup.Get(5228));
                                     }
                                     // The closing hint depends on the prefix of the current folder
                                     // tag; other folders get the file list only.
-                                    if(FolderTag.StartsWith(Helpers2.StringLookup.jsa1zUnCCo(3332)))
-                                    sbFile.Append(Helpers2.StringLookup.jsa1zUnCCo(7046));
-                                    else if (FolderTag.StartsWith(Helpers2.StringLookup.jsa1zUnCCo(3338)))
-                                    sbFile.Append(Helpers2.StringLookup.jsa1zUnCCo(7114));
+                                    if(FolderTag.StartsWith(HiddenStrings.StringLookup.Get(3332)))
+                                    sbFile.Append(HiddenStrings.StringLookup.Get(7046));
+                                    else if (FolderTag.StartsWith(HiddenStrings.StringLookup.Get(3338)))
+                                    sbFile.Append(HiddenStrings.StringLookup.Get(7114));
                                 }
                                 // The tooltip is set even when no files are listed, in which case
                                 // its text is empty.
                                 info = new DevExpress.Utils.ToolTipControlInfo(grid, sbFile.ToString());
                             }
                         }
-                        else if (key == Helpers2.StringLookup.jsa1zUnCCo(5940))
+                        else if (key == HiddenStrings.StringLookup.Get(5940))
                         {
 
                             row = gridView.GetDataRow(hi.RowHandle);
 
-                            if (!string.IsNullOrEmpty(row[Helpers2.StringLookup.jsa1zUnCCo(5840)].ToString().Trim()))
+                            if (!string.IsNullOrEmpty(row[HiddenStrings.StringLookup.Get(5840)].ToString().Trim()))
                             {
-                                string kind = row[Helpers2.StringLookup.jsa1zUnCCo(5948)].ToString();
-                                if (kind == Helpers2.StringLookup.jsa1zUnCCo(1880) ||
-                                    kind == Helpers2.StringLookup.jsa1zUnCCo(1832) ||
-                                    kind == Helpers2.StringLookup.jsa1zUnCCo(1864))
+                                string kind = row[HiddenStrings.StringLookup.Get(5948)].ToString();
+                                if (kind == HiddenStrings.StringLookup.Get(1880) ||
+                                    kind == HiddenStrings.StringLookup.Get(1832) ||
+                                    kind == HiddenStrings.StringLookup.Get(1864))
                                 {
 
-                                    if (row[Helpers2.StringLookup.jsa1zUnCCo(5840)].ToString().Trim() == Helpers2.StringLookup.jsa1zUnCCo(3144))
+                                    if (row[HiddenStrings.StringLookup.Get(5840)].ToString().Trim() == HiddenStrings.StringLookup.Get(3144))
                                     {
-                                        info = new DevExpress.Utils.ToolTipControlInfo(grid, Helpers2.StringLookup.jsa1zUnCCo(7200));
+                                        info = new DevExpress.Utils.ToolTipControlInfo(grid, HiddenStrings.StringLookup.Get(7200));
                                     }
                                 }
                             }
@@ -361,11 +361,11 @@ namespace DORMERIX.TOT.Email.Form
             // Equals needs the cell to hold the lookup string itself; once the value has been
             // stored as the integer 1 or 0 it no longer equals that string, so the cell is set to
             // 0.
-            if (!string.IsNullOrEmpty(row[Helpers2.StringLookup.jsa1zUnCCo(5858)].ToString()) &&
-                                row[Helpers2.StringLookup.jsa1zUnCCo(5858)].Equals(Helpers2.StringLookup.jsa1zUnCCo(3144)))
-                row[Helpers2.StringLookup.jsa1zUnCCo(5858)] = 1;
+            if (!string.IsNullOrEmpty(row[HiddenStrings.StringLookup.Get(5858)].ToString()) &&
+                                row[HiddenStrings.StringLookup.Get(5858)].Equals(HiddenStrings.StringLookup.Get(3144)))
+                row[HiddenStrings.StringLookup.Get(5858)] = 1;
             else
-                row[Helpers2.StringLookup.jsa1zUnCCo(5858)] = 0;
+                row[HiddenStrings.StringLookup.Get(5858)] = 0;
 
         }
 

@@ -18,7 +18,7 @@ using System.Collections.Generic;
 using DORMERIX.SignDocument;
 using DORMERIX.VALRINOR.XML;
 using GridReports;
-using Helpers2;
+using HiddenStrings;
 using Log = DORMERIX.TO.Commons.Log;
 
 namespace DORMERIX.TOT.Email.Form
@@ -41,9 +41,9 @@ namespace DORMERIX.TOT.Email.Form
                 DataRow row = gridView.GetFocusedDataRow();
                 string fieldName = gridView.FocusedColumn.FieldName;
 
-                if (fieldName == StringLookup.jsa1zUnCCo(5940))
+                if (fieldName == StringLookup.Get(5940))
                 {
-                    string docType = row[StringLookup.jsa1zUnCCo(5948)].ToString();
+                    string docType = row[StringLookup.Get(5948)].ToString();
                     if (RecipientMap == null) return;
                     for (int i = 0; i < RecipientMap.Count; i++)
                     {
@@ -67,23 +67,23 @@ namespace DORMERIX.TOT.Email.Form
                     // Assumes a tree node is focused; a null FocusedNode or Tag throws here and
                     // ends in the catch below, so the form is never shown.
                     sendMail.TAG = treeList.FocusedNode.Tag.ToString();
-                    sendMail.AttachmentNames = row[StringLookup.jsa1zUnCCo(3822)].ToString();
-                    sendMail.SIZEDINHKEM = row[StringLookup.jsa1zUnCCo(7020)].ToString();
-                    sendMail.AttachmentPaths = row[StringLookup.jsa1zUnCCo(4452)].ToString();
-                    sendMail.SIZEKY = row[StringLookup.jsa1zUnCCo(4464)].ToString();
-                    sendMail.txt_TieuDe.Text = StringLookup.jsa1zUnCCo(7252) + row[StringLookup.jsa1zUnCCo(3784)].ToString().Trim();
-                    sendMail.txt_NoiDung.Text = RemoveMarkup(StringLookup.jsa1zUnCCo(2622), row[StringLookup.jsa1zUnCCo(2622)].ToString().Trim());
-                    sendMail.IDMESSAGE = row[StringLookup.jsa1zUnCCo(4282)].ToString();
+                    sendMail.AttachmentNames = row[StringLookup.Get(3822)].ToString();
+                    sendMail.SIZEDINHKEM = row[StringLookup.Get(7020)].ToString();
+                    sendMail.AttachmentPaths = row[StringLookup.Get(4452)].ToString();
+                    sendMail.SIZEKY = row[StringLookup.Get(4464)].ToString();
+                    sendMail.txt_TieuDe.Text = StringLookup.Get(7252) + row[StringLookup.Get(3784)].ToString().Trim();
+                    sendMail.txt_NoiDung.Text = RemoveMarkup(StringLookup.Get(2622), row[StringLookup.Get(2622)].ToString().Trim());
+                    sendMail.IDMESSAGE = row[StringLookup.Get(4282)].ToString();
 
-                    object docTypeValue = row[StringLookup.jsa1zUnCCo(5948)];
+                    object docTypeValue = row[StringLookup.Get(5948)];
                     // Equals on the boxed cell value is true only when the cell holds a string
                     // equal to one of these codes. Those document types get a sign save path and
                     // are flagged as contracts; all others leave SavePathKY unset.
-                    if (docTypeValue.Equals(StringLookup.jsa1zUnCCo(1880))
-                        || docTypeValue.Equals(StringLookup.jsa1zUnCCo(1832))
-                        || docTypeValue.Equals(StringLookup.jsa1zUnCCo(1864)))
+                    if (docTypeValue.Equals(StringLookup.Get(1880))
+                        || docTypeValue.Equals(StringLookup.Get(1832))
+                        || docTypeValue.Equals(StringLookup.Get(1864)))
                     {
-                        sendMail.SavePathKY = RootSavePath + StringLookup.jsa1zUnCCo(2524) + SignFolder;
+                        sendMail.SavePathKY = RootSavePath + StringLookup.Get(2524) + SignFolder;
                         sendMail.isHOPDONG = true;
                     }
                     else
@@ -91,8 +91,8 @@ namespace DORMERIX.TOT.Email.Form
                         sendMail.isHOPDONG = false;
                     }
 
-                    sendMail.SavePathDK = RootSavePath + StringLookup.jsa1zUnCCo(2524) + YearFolder
-                        + StringLookup.jsa1zUnCCo(2524) + SignedFileName;
+                    sendMail.SavePathDK = RootSavePath + StringLookup.Get(2524) + YearFolder
+                        + StringLookup.Get(2524) + SignedFileName;
                     sendMail.Activate();
                     // The grid and tree are reloaded only when the reply form returns OK;
                     // cancelling leaves the current view unchanged.
@@ -102,11 +102,11 @@ namespace DORMERIX.TOT.Email.Form
                         OnloadData(sendMail.TAG);
                     }
                 }
-                else if (fieldName == StringLookup.jsa1zUnCCo(5910))
+                else if (fieldName == StringLookup.Get(5910))
                 {
                     // An empty attachment-name cell means there is nothing to view, so the viewer
                     // is not opened.
-                    if (string.IsNullOrEmpty(row[StringLookup.jsa1zUnCCo(3822)].ToString().Trim())) return;
+                    if (string.IsNullOrEmpty(row[StringLookup.Get(3822)].ToString().Trim())) return;
 
                     frmDinhKem attachments = frmDinhKem.GetInstance();
                     // The viewer reports signing through this delegate so this form can update the
@@ -116,7 +116,7 @@ namespace DORMERIX.TOT.Email.Form
                     attachments.Port = PortNumber;
                     attachments.MailUsername = SenderAddress;
                     attachments.MailPassword = SenderPassword;
-                    attachments.MessageID = gridView.GetFocusedDataRow()[StringLookup.jsa1zUnCCo(4282)].ToString();
+                    attachments.MessageID = gridView.GetFocusedDataRow()[StringLookup.Get(4282)].ToString();
                     attachments.IDAccount = AccountId;
                     attachments.TAG = FolderTag;
                     attachments.SSLConnection = useSsl;
@@ -125,17 +125,17 @@ namespace DORMERIX.TOT.Email.Form
                     // The folder tag prefix picks the mode: one prefix auto-downloads into the
                     // attachment file, the other only points SavePath at the signed file, and any
                     // other folder leaves SavePath unset.
-                    if (FolderTag.StartsWith(StringLookup.jsa1zUnCCo(3332)))
+                    if (FolderTag.StartsWith(StringLookup.Get(3332)))
                     {
                         attachments.isAutoDownload = true;
-                        attachments.SavePath = RootSavePath + StringLookup.jsa1zUnCCo(2524) + YearFolder
-                            + StringLookup.jsa1zUnCCo(2524) + AttachmentFileName;
+                        attachments.SavePath = RootSavePath + StringLookup.Get(2524) + YearFolder
+                            + StringLookup.Get(2524) + AttachmentFileName;
                     }
-                    else if (FolderTag.StartsWith(StringLookup.jsa1zUnCCo(3338)))
+                    else if (FolderTag.StartsWith(StringLookup.Get(3338)))
                     {
                         attachments.isAutoDownload = false;
-                        attachments.SavePath = RootSavePath + StringLookup.jsa1zUnCCo(2524) + YearFolder
-                            + StringLookup.jsa1zUnCCo(2524) + SignedFileName;
+                        attachments.SavePath = RootSavePath + StringLookup.Get(2524) + YearFolder
+                            + StringLookup.Get(2524) + SignedFileName;
                     }
                     else
                     {

@@ -26,22 +26,22 @@ namespace DORMERIX.TOT.Email.Form
             progressValue = 0;
             isBusy = false;
             FolderTag = string.Empty;
-            YearFolder = Helpers2.StringLookup.jsa1zUnCCo(3196);
-            AttachmentFileName = Helpers2.StringLookup.jsa1zUnCCo(3216);
-            SignedFileName = Helpers2.StringLookup.jsa1zUnCCo(3244);
-            SignFolder = Helpers2.StringLookup.jsa1zUnCCo(3270);
+            YearFolder = HiddenStrings.StringLookup.Get(3196);
+            AttachmentFileName = HiddenStrings.StringLookup.Get(3216);
+            SignedFileName = HiddenStrings.StringLookup.Get(3244);
+            SignFolder = HiddenStrings.StringLookup.Get(3270);
             attachmentPaths = new string[]
             {
-                Helpers2.StringLookup.jsa1zUnCCo(1832),
-                Helpers2.StringLookup.jsa1zUnCCo(1848),
-                Helpers2.StringLookup.jsa1zUnCCo(1864),
-                Helpers2.StringLookup.jsa1zUnCCo(1880),
-                Helpers2.StringLookup.jsa1zUnCCo(1898),
-                Helpers2.StringLookup.jsa1zUnCCo(1918)
+                HiddenStrings.StringLookup.Get(1832),
+                HiddenStrings.StringLookup.Get(1848),
+                HiddenStrings.StringLookup.Get(1864),
+                HiddenStrings.StringLookup.Get(1880),
+                HiddenStrings.StringLookup.Get(1898),
+                HiddenStrings.StringLookup.Get(1918)
             };
             contactTable = new DataTable();
             mailTable = new DataTable();
-            mailServer = Helpers2.StringLookup.jsa1zUnCCo(2172);
+            mailServer = HiddenStrings.StringLookup.Get(2172);
             // The defaults, port 110 without SSL, match the second branch of ConfigureServer.
             // ConfigureServer switches to 995 with SSL only for its first domain.
             PortNumber = 110;
@@ -160,7 +160,7 @@ namespace DORMERIX.TOT.Email.Form
                     // change together.
                     pnServer.Visible = isBusy = true;
                     SetPanelsEnabled(isBusy);
-                    progressLabel.Text = Helpers2.StringLookup.jsa1zUnCCo(2722);
+                    progressLabel.Text = HiddenStrings.StringLookup.Get(2722);
                     progressBar.EditValue = 0;
                     // The action is recorded before RunWorkerAsync, so the background handler can
                     // read which job it is doing.
@@ -180,17 +180,17 @@ namespace DORMERIX.TOT.Email.Form
         {
             VanBanNhan document = new VanBanNhan();
             document.IDEMAIL = emailId;
-            document.TTKYSO = signed ? Helpers2.StringLookup.jsa1zUnCCo(2616) : Helpers2.StringLookup.jsa1zUnCCo(3144);
+            document.TTKYSO = signed ? HiddenStrings.StringLookup.Get(2616) : HiddenStrings.StringLookup.Get(3144);
             // The grid row is touched only when the database update reports success, so the grid
             // and the stored status stay the same.
             if (document.Update())
             {
                 // The row is looked up by e-mail id inside the filter string. An id containing a
                 // quote character would break the expression.
-                DataRow[] rows = mailTable.Select(Helpers2.StringLookup.jsa1zUnCCo(3294) + emailId + Helpers2.StringLookup.jsa1zUnCCo(2468));
+                DataRow[] rows = mailTable.Select(HiddenStrings.StringLookup.Get(3294) + emailId + HiddenStrings.StringLookup.Get(2468));
                 if (rows != null && rows.Length > 0)
                 {
-                    rows[0][Helpers2.StringLookup.jsa1zUnCCo(3316)] = document.TTKYSO;
+                    rows[0][HiddenStrings.StringLookup.Get(3316)] = document.TTKYSO;
                     // AcceptChanges runs on the row's own table, so the local edit is not left
                     // pending as a change after the database update succeeded.
                     rows[0].Table.AcceptChanges();
@@ -222,7 +222,7 @@ namespace DORMERIX.TOT.Email.Form
             }
             catch (Exception)
             {
-                XtraMessageBox.Show("Không thể tải dữ liệu!", Helpers2.StringLookup.jsa1zUnCCo(2404), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show("Không thể tải dữ liệu!", HiddenStrings.StringLookup.Get(2404), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -236,21 +236,21 @@ namespace DORMERIX.TOT.Email.Form
                 // The grid's main column and the visibility of the detail, category and flag
                 // columns follow the sender type. With an unknown type they keep whatever the
                 // previous load set.
-                if (sGUINHAN == Helpers2.StringLookup.jsa1zUnCCo(3332))
+                if (sGUINHAN == HiddenStrings.StringLookup.Get(3332))
                 {
-                    mainColumn.FieldName = Helpers2.StringLookup.jsa1zUnCCo(3344);
-                    mainColumn.Caption = Helpers2.StringLookup.jsa1zUnCCo(3364);
+                    mainColumn.FieldName = HiddenStrings.StringLookup.Get(3344);
+                    mainColumn.Caption = HiddenStrings.StringLookup.Get(3364);
                     contentColumn.Visible = categoryColumn.Visible = flagColumn.Visible = true;
                 }
-                else if (sGUINHAN == Helpers2.StringLookup.jsa1zUnCCo(3338))
+                else if (sGUINHAN == HiddenStrings.StringLookup.Get(3338))
                 {
-                    mainColumn.FieldName = Helpers2.StringLookup.jsa1zUnCCo(3386);
-                    mainColumn.Caption = Helpers2.StringLookup.jsa1zUnCCo(3404);
+                    mainColumn.FieldName = HiddenStrings.StringLookup.Get(3386);
+                    mainColumn.Caption = HiddenStrings.StringLookup.Get(3404);
                     contentColumn.Visible = categoryColumn.Visible = flagColumn.Visible = false;
                 }
 
-                tableNames.Add(Helpers2.StringLookup.jsa1zUnCCo(3332), Helpers2.StringLookup.jsa1zUnCCo(3424));
-                tableNames.Add(Helpers2.StringLookup.jsa1zUnCCo(3338), Helpers2.StringLookup.jsa1zUnCCo(3448));
+                tableNames.Add(HiddenStrings.StringLookup.Get(3332), HiddenStrings.StringLookup.Get(3424));
+                tableNames.Add(HiddenStrings.StringLookup.Get(3338), HiddenStrings.StringLookup.Get(3448));
 
                 // Throws when sGUINHAN matches neither key, because the indexer then returns null.
                 // The catch below turns that into a null table.
@@ -259,49 +259,49 @@ namespace DORMERIX.TOT.Email.Form
                 // than passed as a parameter. For example, O'Neil becomes O''Neil.
                 string accountKey = BuildAccountKey().Replace("\\", "\\\\").Replace("'", "''");
                 string condition;
-                if (sLOAIVB == Helpers2.StringLookup.jsa1zUnCCo(3470))
+                if (sLOAIVB == HiddenStrings.StringLookup.Get(3470))
                 {
-                    condition = Helpers2.StringLookup.jsa1zUnCCo(3484) + tableName
-                        + Helpers2.StringLookup.jsa1zUnCCo(3502) + accountKey
-                        + Helpers2.StringLookup.jsa1zUnCCo(3532);
+                    condition = HiddenStrings.StringLookup.Get(3484) + tableName
+                        + HiddenStrings.StringLookup.Get(3502) + accountKey
+                        + HiddenStrings.StringLookup.Get(3532);
                 }
                 else
                 {
-                    condition = Helpers2.StringLookup.jsa1zUnCCo(3484) + tableName
-                        + Helpers2.StringLookup.jsa1zUnCCo(3502) + accountKey
+                    condition = HiddenStrings.StringLookup.Get(3484) + tableName
+                        + HiddenStrings.StringLookup.Get(3502) + accountKey
                         + (sLOAIVB ?? string.Empty).Replace("\\", "\\\\").Replace("'", "''")
-                        + Helpers2.StringLookup.jsa1zUnCCo(3540);
+                        + HiddenStrings.StringLookup.Get(3540);
                 }
 
-                string query = Helpers2.StringLookup.jsa1zUnCCo(3550) + tableName
-                    + Helpers2.StringLookup.jsa1zUnCCo(3568) + tableName
-                    + Helpers2.StringLookup.jsa1zUnCCo(3622) + tableName
-                    + Helpers2.StringLookup.jsa1zUnCCo(3664) + tableName
-                    + Helpers2.StringLookup.jsa1zUnCCo(3724) + condition;
+                string query = HiddenStrings.StringLookup.Get(3550) + tableName
+                    + HiddenStrings.StringLookup.Get(3568) + tableName
+                    + HiddenStrings.StringLookup.Get(3622) + tableName
+                    + HiddenStrings.StringLookup.Get(3664) + tableName
+                    + HiddenStrings.StringLookup.Get(3724) + condition;
 
                 table = GridReports.ReportHelper.ExecuteQueryTable(query);
-                table.Columns.Add(Helpers2.StringLookup.jsa1zUnCCo(3784));
-                table.Columns.Add(Helpers2.StringLookup.jsa1zUnCCo(3800));
+                table.Columns.Add(HiddenStrings.StringLookup.Get(3784));
+                table.Columns.Add(HiddenStrings.StringLookup.Get(3800));
 
                 foreach (DataRow row in table.Rows)
                 {
-                    string[] pathParts = row[Helpers2.StringLookup.jsa1zUnCCo(3808)].ToString().Split('#');
-                    string[] signParts = row[Helpers2.StringLookup.jsa1zUnCCo(3822)].ToString().Split('#');
-                    row[Helpers2.StringLookup.jsa1zUnCCo(3784)] = "";
-                    row[Helpers2.StringLookup.jsa1zUnCCo(3800)] = "";
+                    string[] pathParts = row[HiddenStrings.StringLookup.Get(3808)].ToString().Split('#');
+                    string[] signParts = row[HiddenStrings.StringLookup.Get(3822)].ToString().Split('#');
+                    row[HiddenStrings.StringLookup.Get(3784)] = "";
+                    row[HiddenStrings.StringLookup.Get(3800)] = "";
                     // Indexes 0 to 3 of the '#'-split path are skipped; only segments from index 4
                     // on are concatenated into the added column, each followed by the lookup
                     // separator. A path with five or fewer segments yields at most one segment,
                     // and one with four or fewer leaves the column empty.
                     for (int i = 4; i < pathParts.Length; i++)
                     {
-                        row[Helpers2.StringLookup.jsa1zUnCCo(3784)] = string.Concat(row[Helpers2.StringLookup.jsa1zUnCCo(3784)], pathParts[i], Helpers2.StringLookup.jsa1zUnCCo(2716));
+                        row[HiddenStrings.StringLookup.Get(3784)] = string.Concat(row[HiddenStrings.StringLookup.Get(3784)], pathParts[i], HiddenStrings.StringLookup.Get(2716));
                     }
                     // Split never returns null or an empty array, so the raw column being
                     // non-empty is the test that matters: any value there marks the row as signed.
-                    if (signParts != null && signParts.Length > 0 && !string.IsNullOrEmpty(row[Helpers2.StringLookup.jsa1zUnCCo(3822)].ToString()))
+                    if (signParts != null && signParts.Length > 0 && !string.IsNullOrEmpty(row[HiddenStrings.StringLookup.Get(3822)].ToString()))
                     {
-                        row[Helpers2.StringLookup.jsa1zUnCCo(3800)] = Helpers2.StringLookup.jsa1zUnCCo(2616);
+                        row[HiddenStrings.StringLookup.Get(3800)] = HiddenStrings.StringLookup.Get(2616);
                     }
                 }
                 return table;
@@ -317,9 +317,9 @@ namespace DORMERIX.TOT.Email.Form
             // The key is the three values, each followed by the same separator, including after
             // the last one. Any null among them adds nothing, since string concatenation treats
             // null as empty.
-            return TaxOfficeCode + Helpers2.StringLookup.jsa1zUnCCo(2064)
-                + IDAccount + Helpers2.StringLookup.jsa1zUnCCo(2064)
-                + MaSoThue + Helpers2.StringLookup.jsa1zUnCCo(2064);
+            return TaxOfficeCode + HiddenStrings.StringLookup.Get(2064)
+                + IDAccount + HiddenStrings.StringLookup.Get(2064)
+                + MaSoThue + HiddenStrings.StringLookup.Get(2064);
         }
 
         private int ProcessBatch(string folder, int index, string senderType, string documentType, bool signed)
@@ -355,15 +355,15 @@ namespace DORMERIX.TOT.Email.Form
                 // server, port and SSL values as they were. An unrecognised domain also keeps the
                 // current settings.
                 string domain = address.Split('@')[1];
-                if (domain == Helpers2.StringLookup.jsa1zUnCCo(2070))
+                if (domain == HiddenStrings.StringLookup.Get(2070))
                 {
-                    mailServer = Helpers2.StringLookup.jsa1zUnCCo(2142);
+                    mailServer = HiddenStrings.StringLookup.Get(2142);
                     PortNumber = 995;
                     useSsl = true;
                 }
-                else if (domain == Helpers2.StringLookup.jsa1zUnCCo(2092) || domain == Helpers2.StringLookup.jsa1zUnCCo(2114))
+                else if (domain == HiddenStrings.StringLookup.Get(2092) || domain == HiddenStrings.StringLookup.Get(2114))
                 {
-                    mailServer = Helpers2.StringLookup.jsa1zUnCCo(2172);
+                    mailServer = HiddenStrings.StringLookup.Get(2172);
                     PortNumber = 110;
                     useSsl = false;
                 }
@@ -382,10 +382,10 @@ namespace DORMERIX.TOT.Email.Form
                 case sTypeAction.TrinhKy:
                     // Sending for signature needs at least one row in the loaded grid that matches
                     // the filter. Otherwise a warning is shown and the action stops.
-                    DataRow[] rows = mailTable.Select(Helpers2.StringLookup.jsa1zUnCCo(3844));
+                    DataRow[] rows = mailTable.Select(HiddenStrings.StringLookup.Get(3844));
                     if (rows == null || rows.Length == 0)
                     {
-                        XtraMessageBox.Show(Helpers2.StringLookup.jsa1zUnCCo(3886), Helpers2.StringLookup.jsa1zUnCCo(2404), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        XtraMessageBox.Show(HiddenStrings.StringLookup.Get(3886), HiddenStrings.StringLookup.Get(2404), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return false;
                     }
                     break;

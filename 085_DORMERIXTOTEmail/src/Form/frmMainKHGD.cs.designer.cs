@@ -622,10 +622,10 @@ namespace DORMERIX.TOT.Email.Form
             // 
             this.contentColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.contentColumn.AppearanceHeader.Options.UseFont = true;
-            this.contentColumn.Caption = Helpers2.StringLookup.jsa1zUnCCo(8722);
+            this.contentColumn.Caption = HiddenStrings.StringLookup.Get(8722);
             this.contentColumn.ColumnEdit = this.commentRepository;
-            this.contentColumn.FieldName = Helpers2.StringLookup.jsa1zUnCCo(3316);
-            this.contentColumn.Name = Helpers2.StringLookup.jsa1zUnCCo(8764);
+            this.contentColumn.FieldName = HiddenStrings.StringLookup.Get(3316);
+            this.contentColumn.Name = HiddenStrings.StringLookup.Get(8764);
             this.contentColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.True;
             this.contentColumn.OptionsColumn.FixedWidth = true;
             this.contentColumn.Visible = true;
@@ -658,9 +658,9 @@ namespace DORMERIX.TOT.Email.Form
             this.categoryColumn.AppearanceCell.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.categoryColumn.AppearanceHeader.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.categoryColumn.AppearanceHeader.Options.UseFont = true;
-            this.categoryColumn.Caption = Helpers2.StringLookup.jsa1zUnCCo(8800);
-            this.categoryColumn.FieldName = Helpers2.StringLookup.jsa1zUnCCo(5940);
-            this.categoryColumn.Name = Helpers2.StringLookup.jsa1zUnCCo(8820);
+            this.categoryColumn.Caption = HiddenStrings.StringLookup.Get(8800);
+            this.categoryColumn.FieldName = HiddenStrings.StringLookup.Get(5940);
+            this.categoryColumn.Name = HiddenStrings.StringLookup.Get(8820);
             this.categoryColumn.OptionsColumn.AllowMove = false;
             this.categoryColumn.OptionsColumn.AllowSize = false;
             this.categoryColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;

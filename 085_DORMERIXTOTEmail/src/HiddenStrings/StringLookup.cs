@@ -1,10 +1,10 @@
 // Stand-in for the part's hidden string table (a lookup by number, not in the first commit): it
 // returns the key's number as text and decodes nothing.
-namespace Helpers2
+namespace HiddenStrings
 {
     internal static class StringLookup
     {
-        internal static string jsa1zUnCCo(int key)
+        internal static string Get(int key)
         {
             return key.ToString();
         }
