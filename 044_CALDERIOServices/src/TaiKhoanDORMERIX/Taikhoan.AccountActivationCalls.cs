@@ -63,11 +63,11 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// no handler is attached, the result and any error are dropped silently.
         /// </summary>
         private void OnGetAccountOperationCompleted(object arg) {
-            if ((this.pR9NnJVYIM != null)) {
+            if ((this.GetAccountCompletedEvent != null)) {
                 // Results, Error, Cancelled and UserState are copied into the typed event args so
                 // the handler gets the return value in a typed form.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pR9NnJVYIM(this, new GetAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAccountCompletedEvent(this, new GetAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +213,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// Does nothing if nothing has subscribed to updateSLuongTKhaiHQuanCompleted.
         /// </summary>
         private void OnupdateSLuongTKhaiHQuanOperationCompleted(object arg) {
-            if ((this.u72NbsTgvQ != null)) {
+            if ((this.updateSLuongTKhaiHQuanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u72NbsTgvQ(this, new updateSLuongTKhaiHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateSLuongTKhaiHQuanCompletedEvent(this, new updateSLuongTKhaiHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// Passes the completed call to subscribers, if there are any.
         /// </summary>
         private void OnkiemTraKichHoatTaiKhoanOperationCompleted(object arg) {
-            if ((this.TEZNx3kCMi != null)) {
+            if ((this.kiemTraKichHoatTaiKhoanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TEZNx3kCMi(this, new kiemTraKichHoatTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kiemTraKichHoatTaiKhoanCompletedEvent(this, new kiemTraKichHoatTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// Raises TWSActiveUserroductCompleted with the objCheckUserproduct result.
         /// </summary>
         private void OnTWSActiveUserroductOperationCompleted(object arg) {
-            if ((this.mmQNh1Jnvp != null)) {
+            if ((this.TWSActiveUserroductCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mmQNh1Jnvp(this, new TWSActiveUserroductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWSActiveUserroductCompletedEvent(this, new TWSActiveUserroductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,9 +363,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// Passes the completed lookup to subscribers, if there are any.
         /// </summary>
         private void OnDSGetAccountInfoOperationCompleted(object arg) {
-            if ((this.UHMNIuV8Eg != null)) {
+            if ((this.DSGetAccountInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UHMNIuV8Eg(this, new DSGetAccountInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DSGetAccountInfoCompletedEvent(this, new DSGetAccountInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,9 +409,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// Does nothing if InsertTrialAccountCompleted has no subscribers.
         /// </summary>
         private void OnInsertTrialAccountOperationCompleted(object arg) {
-            if ((this.SCSNDbYO3t != null)) {
+            if ((this.InsertTrialAccountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCSNDbYO3t(this, new InsertTrialAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertTrialAccountCompletedEvent(this, new InsertTrialAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -456,9 +456,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// Raises kiemTraThongTinTaiKhoanCompleted with the typed response.
         /// </summary>
         private void OnkiemTraThongTinTaiKhoanOperationCompleted(object arg) {
-            if ((this.I57NBGi4tS != null)) {
+            if ((this.kiemTraThongTinTaiKhoanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.I57NBGi4tS(this, new kiemTraThongTinTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kiemTraThongTinTaiKhoanCompletedEvent(this, new kiemTraThongTinTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -11,10 +11,10 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         public event getAccountInfoByMSTCompletedEventHandler getAccountInfoByMSTCompleted {
             // Each accessor writes to its own backing delegate field, so a handler added to one
             // completion event is never raised for another operation's completion.
-            add { etgBodt4DZ += value; }
+            add { getAccountInfoByMSTCompletedEvent += value; }
             // Removing a handler that was never added leaves the field unchanged, and passing null
             // to either accessor also changes nothing.
-            remove { etgBodt4DZ -= value; }
+            remove { getAccountInfoByMSTCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -25,8 +25,8 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         /// <remarks/>
         public event checkDichVuJALREROCompletedEventHandler checkDichVuJALREROCompleted {
-            add { XqeBHv2K8f += value; }
-            remove { XqeBHv2K8f -= value; }
+            add { checkDichVuJALREROCompletedEvent += value; }
+            remove { checkDichVuJALREROCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -65,26 +65,26 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         public event DSCreateAccountCompletedEventHandler DSCreateAccountCompleted {
             // Account creation and DSUpdateAccountCompleted use separate fields, so a caller that
             // awaits both must subscribe to each event.
-            add { VCUB3eMTtS += value; }
-            remove { VCUB3eMTtS -= value; }
+            add { DSCreateAccountCompletedEvent += value; }
+            remove { DSCreateAccountCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event updateAccountInfoCompletedEventHandler updateAccountInfoCompleted {
-            add { AluB1DJtE6 += value; }
-            remove { AluB1DJtE6 -= value; }
+            add { updateAccountInfoCompletedEvent += value; }
+            remove { updateAccountInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event ForgetPwdCompletedEventHandler ForgetPwdCompleted {
-            add { DvHBav28QC += value; }
-            remove { DvHBav28QC -= value; }
+            add { ForgetPwdCompletedEvent += value; }
+            remove { ForgetPwdCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DSEmailChangePassSignCompletedEventHandler DSEmailChangePassSignCompleted {
-            add { QIABzO7sum += value; }
-            remove { QIABzO7sum -= value; }
+            add { DSEmailChangePassSignCompletedEvent += value; }
+            remove { DSEmailChangePassSignCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -97,14 +97,14 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         public event DSResetPassDigiCompletedEventHandler DSResetPassDigiCompleted {
             // Digital-signature password resets complete through this field, which is separate
             // from ForgetPwdCompleted and changeMatKhauHQuanCompleted.
-            add { iOjNpZht6F += value; }
-            remove { iOjNpZht6F -= value; }
+            add { DSResetPassDigiCompletedEvent += value; }
+            remove { DSResetPassDigiCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetAllAccountRegComInfoCompletedEventHandler GetAllAccountRegComInfoCompleted {
-            add { oN2N6hEY9i += value; }
-            remove { oN2N6hEY9i -= value; }
+            add { GetAllAccountRegComInfoCompletedEvent += value; }
+            remove { GetAllAccountRegComInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>

@@ -275,9 +275,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         }
         
         private void OngetAccountInfoByMSTOperationCompleted(object arg) {
-            if ((this.etgBodt4DZ != null)) {
+            if ((this.getAccountInfoByMSTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.etgBodt4DZ(this, new getAccountInfoByMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAccountInfoByMSTCompletedEvent(this, new getAccountInfoByMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +366,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// When no handler is attached, the access-check answer is lost.
         /// </summary>
         private void OncheckDichVuJALREROOperationCompleted(object arg) {
-            if ((this.XqeBHv2K8f != null)) {
+            if ((this.checkDichVuJALREROCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.XqeBHv2K8f(this, new checkDichVuJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkDichVuJALREROCompletedEvent(this, new checkDichVuJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

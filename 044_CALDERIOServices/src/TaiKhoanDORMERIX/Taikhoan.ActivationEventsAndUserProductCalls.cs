@@ -11,8 +11,8 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         public event GetAccountCompletedEventHandler GetAccountCompleted {
             // Each event stores its handlers in a private delegate field. Adding or removing a
             // handler combines it with, or takes it out of, that field's invocation list.
-            add { this.pR9NnJVYIM += value; }
-            remove { this.pR9NnJVYIM -= value; }
+            add { this.GetAccountCompletedEvent += value; }
+            remove { this.GetAccountCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -29,44 +29,44 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         /// <remarks/>
         public event updateSLuongTKhaiHQuanCompletedEventHandler updateSLuongTKhaiHQuanCompleted {
-            add { this.u72NbsTgvQ += value; }
-            remove { this.u72NbsTgvQ -= value; }
+            add { this.updateSLuongTKhaiHQuanCompletedEvent += value; }
+            remove { this.updateSLuongTKhaiHQuanCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event kiemTraKichHoatTaiKhoanCompletedEventHandler kiemTraKichHoatTaiKhoanCompleted {
-            add { this.TEZNx3kCMi += value; }
-            remove { this.TEZNx3kCMi -= value; }
+            add { this.kiemTraKichHoatTaiKhoanCompletedEvent += value; }
+            remove { this.kiemTraKichHoatTaiKhoanCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event TWSActiveUserroductCompletedEventHandler TWSActiveUserroductCompleted {
-            add { this.mmQNh1Jnvp += value; }
-            remove { this.mmQNh1Jnvp -= value; }
+            add { this.TWSActiveUserroductCompletedEvent += value; }
+            remove { this.TWSActiveUserroductCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DSGetAccountInfoCompletedEventHandler DSGetAccountInfoCompleted {
-            add { this.UHMNIuV8Eg += value; }
-            remove { this.UHMNIuV8Eg -= value; }
+            add { this.DSGetAccountInfoCompletedEvent += value; }
+            remove { this.DSGetAccountInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event InsertTrialAccountCompletedEventHandler InsertTrialAccountCompleted {
-            add { this.SCSNDbYO3t += value; }
-            remove { this.SCSNDbYO3t -= value; }
+            add { this.InsertTrialAccountCompletedEvent += value; }
+            remove { this.InsertTrialAccountCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event kiemTraThongTinTaiKhoanCompletedEventHandler kiemTraThongTinTaiKhoanCompleted {
-            add { this.I57NBGi4tS += value; }
-            remove { this.I57NBGi4tS -= value; }
+            add { this.kiemTraThongTinTaiKhoanCompletedEvent += value; }
+            remove { this.kiemTraThongTinTaiKhoanCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DSChangePassCompletedEventHandler DSChangePassCompleted {
-            add { this.CWxNNeWY1C += value; }
-            remove { this.CWxNNeWY1C -= value; }
+            add { this.DSChangePassCompletedEvent += value; }
+            remove { this.DSChangePassCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -77,14 +77,14 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         /// <remarks/>
         public event DSGetAccountDigiInfoCompletedEventHandler DSGetAccountDigiInfoCompleted {
-            add { this.jugNX1F3HR += value; }
-            remove { this.jugNX1F3HR -= value; }
+            add { this.DSGetAccountDigiInfoCompletedEvent += value; }
+            remove { this.DSGetAccountDigiInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetAccountInfoCompletedEventHandler GetAccountInfoCompleted {
-            add { this.t3HNtpDSeW += value; }
-            remove { this.t3HNtpDSeW -= value; }
+            add { this.GetAccountInfoCompletedEvent += value; }
+            remove { this.GetAccountInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -95,14 +95,14 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         /// <remarks/>
         public event DSCheckExistDigiAccountCompletedEventHandler DSCheckExistDigiAccountCompleted {
-            add { this.wc7NVGoeUX += value; }
-            remove { this.wc7NVGoeUX -= value; }
+            add { this.DSCheckExistDigiAccountCompletedEvent += value; }
+            remove { this.DSCheckExistDigiAccountCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event ChangeUsInfoCompletedEventHandler ChangeUsInfoCompleted {
-            add { this.qZwN98y4jQ += value; }
-            remove { this.qZwN98y4jQ -= value; }
+            add { this.ChangeUsInfoCompletedEvent += value; }
+            remove { this.ChangeUsInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>

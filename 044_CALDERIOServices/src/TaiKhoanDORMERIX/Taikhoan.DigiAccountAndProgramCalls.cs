@@ -13,12 +13,12 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         private void OnDSChangePassOperationCompleted(object arg) {
             // The event is raised only when a handler is attached; with none, the finished result
             // is dropped without notice.
-            if ((this.CWxNNeWY1C != null)) {
+            if ((this.DSChangePassCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The base result, error, cancel flag and user state are copied into the typed
                 // arguments, so a failed or cancelled call still reaches the handler, with Error
                 // or Cancelled set instead of a usable result.
-                this.CWxNNeWY1C(this, new DSChangePassCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DSChangePassCompletedEvent(this, new DSChangePassCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -112,9 +112,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnDSGetAccountDigiInfoOperationCompleted(object arg) {
             // Results reach callers only through the event; without a handler they are lost.
-            if ((this.jugNX1F3HR != null)) {
+            if ((this.DSGetAccountDigiInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jugNX1F3HR(this, new DSGetAccountDigiInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DSGetAccountDigiInfoCompletedEvent(this, new DSGetAccountDigiInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,9 +152,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetAccountInfoOperationCompleted(object arg) {
             // Nothing is raised when no handler is attached.
-            if ((this.t3HNtpDSeW != null)) {
+            if ((this.GetAccountInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t3HNtpDSeW(this, new GetAccountInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAccountInfoCompletedEvent(this, new GetAccountInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,9 +232,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnDSCheckExistDigiAccountOperationCompleted(object arg) {
             // The existence result is delivered only to an attached handler.
-            if ((this.wc7NVGoeUX != null)) {
+            if ((this.DSCheckExistDigiAccountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wc7NVGoeUX(this, new DSCheckExistDigiAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DSCheckExistDigiAccountCompletedEvent(this, new DSCheckExistDigiAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -292,9 +292,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnChangeUsInfoOperationCompleted(object arg) {
             // Without a handler the update result is dropped.
-            if ((this.qZwN98y4jQ != null)) {
+            if ((this.ChangeUsInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qZwN98y4jQ(this, new ChangeUsInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ChangeUsInfoCompletedEvent(this, new ChangeUsInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

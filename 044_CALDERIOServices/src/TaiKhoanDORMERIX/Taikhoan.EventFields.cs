@@ -2,41 +2,41 @@
 // (their add/remove accessors and the On...Completed callbacks name them; the first commit does not declare them).
 namespace CALDERIO.Services.TaiKhoanDORMERIX {
     public partial class Taikhoan {
-        private ChangeUsInfoCompletedEventHandler qZwN98y4jQ;
+        private ChangeUsInfoCompletedEventHandler ChangeUsInfoCompletedEvent;
         private CurentDateCompletedEventHandler CurentDateCompletedEvent;
-        private DSChangePassCompletedEventHandler CWxNNeWY1C;
-        private DSCheckExistDigiAccountCompletedEventHandler wc7NVGoeUX;
-        private DSCreateAccountCompletedEventHandler VCUB3eMTtS;
+        private DSChangePassCompletedEventHandler DSChangePassCompletedEvent;
+        private DSCheckExistDigiAccountCompletedEventHandler DSCheckExistDigiAccountCompletedEvent;
+        private DSCreateAccountCompletedEventHandler DSCreateAccountCompletedEvent;
         private DSEmailChangePassCompletedEventHandler DSEmailChangePassCompletedEvent;
-        private DSEmailChangePassSignCompletedEventHandler QIABzO7sum;
-        private DSGetAccountDigiInfoCompletedEventHandler jugNX1F3HR;
-        private DSGetAccountInfoCompletedEventHandler UHMNIuV8Eg;
+        private DSEmailChangePassSignCompletedEventHandler DSEmailChangePassSignCompletedEvent;
+        private DSGetAccountDigiInfoCompletedEventHandler DSGetAccountDigiInfoCompletedEvent;
+        private DSGetAccountInfoCompletedEventHandler DSGetAccountInfoCompletedEvent;
         private DSResetPassCompletedEventHandler DSResetPassCompletedEvent;
-        private DSResetPassDigiCompletedEventHandler iOjNpZht6F;
+        private DSResetPassDigiCompletedEventHandler DSResetPassDigiCompletedEvent;
         private DSResetPassSubDigiCompletedEventHandler DSResetPassSubDigiCompletedEvent;
         private DSSendEmailDigiSignCreatedCompletedEventHandler fJLNTJAys9;
         private DSUpdateAccountCompletedEventHandler q25BZR1bmp;
         private DateAliveCompletedEventHandler DateAliveCompletedEvent;
-        private ForgetPwdCompletedEventHandler DvHBav28QC;
-        private GetAccountCompletedEventHandler pR9NnJVYIM;
-        private GetAccountInfoCompletedEventHandler t3HNtpDSeW;
+        private ForgetPwdCompletedEventHandler ForgetPwdCompletedEvent;
+        private GetAccountCompletedEventHandler GetAccountCompletedEvent;
+        private GetAccountInfoCompletedEventHandler GetAccountInfoCompletedEvent;
         private GetAccoutnByIdCompletedEventHandler GetAccoutnByIdCompletedEvent;
         private GetAccoutnByUserNameCompletedEventHandler GetAccoutnByUserNameCompletedEvent;
-        private GetAllAccountRegComInfoCompletedEventHandler oN2N6hEY9i;
+        private GetAllAccountRegComInfoCompletedEventHandler GetAllAccountRegComInfoCompletedEvent;
         private GetGoiByTDNCompletedEventHandler ceGBdfnHyb;
-        private InsertTrialAccountCompletedEventHandler SCSNDbYO3t;
+        private InsertTrialAccountCompletedEventHandler InsertTrialAccountCompletedEvent;
         private LoginToDSBySolbeVelAccountCompletedEventHandler HQmNWKWiXr;
-        private TWSActiveUserroductCompletedEventHandler mmQNh1Jnvp;
+        private TWSActiveUserroductCompletedEventHandler TWSActiveUserroductCompletedEvent;
         private TWSCheckActiveUserroductCompletedEventHandler uWONcFVfrh;
         private TWSInertAccountCompletedEventHandler QPNNS147SE;
         private TWSRemoveUserproductByIdCompletedEventHandler TWSRemoveUserproductByIdCompletedEvent;
         private UpdateDigiAccountCodeProtectCompletedEventHandler UpdateDigiAccountCodeProtectCompletedEvent;
         private changeMatKhauHQuanCompletedEventHandler TouNlspLOt;
-        private checkDichVuJALREROCompletedEventHandler XqeBHv2K8f;
+        private checkDichVuJALREROCompletedEventHandler checkDichVuJALREROCompletedEvent;
         private checkLoginGatewayCompletedEventHandler checkLoginGatewayCompletedEvent;
         private createSubAccountInfoCompletedEventHandler createSubAccountInfoCompletedEvent;
         private dangNhapTaiKhoanCompletedEventHandler dangNhapTaiKhoanCompletedEvent;
-        private getAccountInfoByMSTCompletedEventHandler etgBodt4DZ;
+        private getAccountInfoByMSTCompletedEventHandler getAccountInfoByMSTCompletedEvent;
         private getAllHotNewsCompletedEventHandler getAllHotNewsCompletedEvent;
         private getAllNewsCompletedEventHandler Gm7BRBAQAh;
         private getDSDigiAccountByMSTCompletedEventHandler wwMNqOUiVy;
@@ -50,11 +50,11 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         private kichHoatTaiKhoanCompletedEventHandler DmTNAlAlbJ;
         private kiemTraChuoiTaiKhoanHDDTCompletedEventHandler kiemTraChuoiTaiKhoanHDDTCompletedEvent;
         private kiemTraKichHoatTaiKhoanCaNhanCompletedEventHandler kiemTraKichHoatTaiKhoanCaNhanCompletedEvent;
-        private kiemTraKichHoatTaiKhoanCompletedEventHandler TEZNx3kCMi;
-        private kiemTraThongTinTaiKhoanCompletedEventHandler I57NBGi4tS;
+        private kiemTraKichHoatTaiKhoanCompletedEventHandler kiemTraKichHoatTaiKhoanCompletedEvent;
+        private kiemTraThongTinTaiKhoanCompletedEventHandler kiemTraThongTinTaiKhoanCompletedEvent;
         private saveNguoiDungHQuanCompletedEventHandler GmpBwFIMXA;
         private thayDoiThongTinTaiKhoanCompletedEventHandler thayDoiThongTinTaiKhoanCompletedEvent;
-        private updateAccountInfoCompletedEventHandler AluB1DJtE6;
-        private updateSLuongTKhaiHQuanCompletedEventHandler u72NbsTgvQ;
+        private updateAccountInfoCompletedEventHandler updateAccountInfoCompletedEvent;
+        private updateSLuongTKhaiHQuanCompletedEventHandler updateSLuongTKhaiHQuanCompletedEvent;
     }
 }

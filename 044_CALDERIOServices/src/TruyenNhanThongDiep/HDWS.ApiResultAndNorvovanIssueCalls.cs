@@ -29,12 +29,12 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 		{
 			// When no handler is subscribed, the completed result, including any error, is dropped
 			// without notice.
-			if (yKUpKec14UB != null)
+			if (dangKyToKhai_group_dralavoCompletedEvent != null)
 			{
 				// The base class always passes an InvokeCompletedEventArgs here; the cast carries
 				// its results, error, cancel flag and user state into the typed event args.
 				InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)c;
-				yKUpKec14UB(this, new dangKyToKhai_group_dralavoCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+				dangKyToKhai_group_dralavoCompletedEvent(this, new dangKyToKhai_group_dralavoCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
 			}
 		}
 

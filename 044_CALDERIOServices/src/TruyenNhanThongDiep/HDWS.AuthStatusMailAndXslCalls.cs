@@ -112,14 +112,14 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         }
         
         /// <summary>
-        /// Completion path for the async mail call. With no handler on h2apFzW3JyJ the outcome,
+        /// Completion path for the async mail call. With no handler on sendMailByIdHoaDonCheckNewHDDTCompletedEvent the outcome,
         /// including any fault, is dropped.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnsendMailByIdHoaDonCheckNewHDDTOperationCompleted(object arg) {
-            if ((this.h2apFzW3JyJ != null)) {
+            if ((this.sendMailByIdHoaDonCheckNewHDDTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h2apFzW3JyJ(this, new sendMailByIdHoaDonCheckNewHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailByIdHoaDonCheckNewHDDTCompletedEvent(this, new sendMailByIdHoaDonCheckNewHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,14 +161,14 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         }
         
         /// <summary>
-        /// Completion path for the async stylesheet call. With no handler on eKBpKl0UoS9 the result
+        /// Completion path for the async stylesheet call. With no handler on getXSLPhatHanhCompletedEvent the result
         /// and any error are dropped.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetXSLPhatHanhOperationCompleted(object arg) {
-            if ((this.eKBpKl0UoS9 != null)) {
+            if ((this.getXSLPhatHanhCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eKBpKl0UoS9(this, new getXSLPhatHanhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getXSLPhatHanhCompletedEvent(this, new getXSLPhatHanhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -49,9 +49,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         }
 
         private void OndangKyDanhSachXuatHoaDon_group_dralavo_autoOperationCompleted(object arg) {
-            if ((this.DmcpKUh4iev != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_group_dralavo_autoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DmcpKUh4iev(this, new dangKyDanhSachXuatHoaDon_group_dralavo_autoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_group_dralavo_autoCompletedEvent(this, new dangKyDanhSachXuatHoaDon_group_dralavo_autoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -8,26 +8,26 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
                 searchListInvoiceCompletedEventHandler c;
                 // Lock-free subscribe: read the current delegate, build a combined copy, and
                 // publish it only if no other thread replaced the field in between.
-                searchListInvoiceCompletedEventHandler p = this.VhYpKXbP6W9;
+                searchListInvoiceCompletedEventHandler p = this.searchListInvoiceCompletedEvent;
                 do {
                     c = p;
                     searchListInvoiceCompletedEventHandler o = (searchListInvoiceCompletedEventHandler)(System.Delegate.Combine(c, value));
                     // CompareExchange returns the value it found; if that differs from the
                     // snapshot c, another thread won the race and the loop retries from the fresh
                     // value p.
-                    p = System.Threading.Interlocked.CompareExchange(ref this.VhYpKXbP6W9, o, c);
+                    p = System.Threading.Interlocked.CompareExchange(ref this.searchListInvoiceCompletedEvent, o, c);
                 } while ((p != c));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
                 searchListInvoiceCompletedEventHandler c;
-                searchListInvoiceCompletedEventHandler p = this.VhYpKXbP6W9;
+                searchListInvoiceCompletedEventHandler p = this.searchListInvoiceCompletedEvent;
                 do {
                     c = p;
                     // Delegate.Remove returns null once the last handler is removed, which is what
                     // the null check before raising the event relies on.
                     searchListInvoiceCompletedEventHandler o = (searchListInvoiceCompletedEventHandler)(System.Delegate.Remove(c, value));
-                    p = System.Threading.Interlocked.CompareExchange(ref this.VhYpKXbP6W9, o, c);
+                    p = System.Threading.Interlocked.CompareExchange(ref this.searchListInvoiceCompletedEvent, o, c);
                 } while ((p != c));
             }
         }
@@ -59,21 +59,21 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 capNhatTinhTrangFileHoaDonByIdCompletedEventHandler c;
-                capNhatTinhTrangFileHoaDonByIdCompletedEventHandler p = this.e1XpKGZmwjP;
+                capNhatTinhTrangFileHoaDonByIdCompletedEventHandler p = this.capNhatTinhTrangFileHoaDonByIdCompletedEvent;
                 do {
                     c = p;
                     capNhatTinhTrangFileHoaDonByIdCompletedEventHandler o = (capNhatTinhTrangFileHoaDonByIdCompletedEventHandler)(System.Delegate.Combine(c, value));
-                    p = System.Threading.Interlocked.CompareExchange(ref this.e1XpKGZmwjP, o, c);
+                    p = System.Threading.Interlocked.CompareExchange(ref this.capNhatTinhTrangFileHoaDonByIdCompletedEvent, o, c);
                 } while ((p != c));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
                 capNhatTinhTrangFileHoaDonByIdCompletedEventHandler c;
-                capNhatTinhTrangFileHoaDonByIdCompletedEventHandler p = this.e1XpKGZmwjP;
+                capNhatTinhTrangFileHoaDonByIdCompletedEventHandler p = this.capNhatTinhTrangFileHoaDonByIdCompletedEvent;
                 do {
                     c = p;
                     capNhatTinhTrangFileHoaDonByIdCompletedEventHandler o = (capNhatTinhTrangFileHoaDonByIdCompletedEventHandler)(System.Delegate.Remove(c, value));
-                    p = System.Threading.Interlocked.CompareExchange(ref this.e1XpKGZmwjP, o, c);
+                    p = System.Threading.Interlocked.CompareExchange(ref this.capNhatTinhTrangFileHoaDonByIdCompletedEvent, o, c);
                 } while ((p != c));
             }
         }

@@ -44,11 +44,11 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         private void OnsearchBienBanOperationCompleted(object arg) {
             // With no subscriber the result is dropped, including any Error, so a failed async
             // call goes unnoticed.
-            if ((this.UlRpFv9xQQR != null)) {
+            if ((this.searchBienBanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A fault or cancellation still raises the event. Reading Result on the args
                 // rethrows Error, so handlers should check Error and Cancelled first.
-                this.UlRpFv9xQQR(this, new searchBienBanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchBienBanCompletedEvent(this, new searchBienBanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -97,9 +97,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnsendMailByIdHoaDonCheckOperationCompleted(object arg) {
             // With no subscriber the result is dropped, including any Error.
-            if ((this.X7lpFFV7Ak8 != null)) {
+            if ((this.sendMailByIdHoaDonCheckCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.X7lpFFV7Ak8(this, new sendMailByIdHoaDonCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailByIdHoaDonCheckCompletedEvent(this, new sendMailByIdHoaDonCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,9 +140,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OndangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted(object arg) {
             // With no subscriber the result is dropped, including any Error.
-            if ((this.ubspFKEp54t != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ubspFKEp54t(this, new dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent(this, new dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -64,12 +64,12 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         private void Ondkt_103CompleteCM(object arg) {
             // With no handler attached the completion is dropped silently, so results of an async
             // call are lost unless a handler is subscribed before the call completes.
-            if ((this.v63pFDXp3Cj != null)) {
+            if ((this.dangKyToKhai_group_dralavo_103CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw results, error, cancel flag and user state are passed through unchanged;
                 // reading Result on the event args is where a failed or cancelled call surfaces
                 // its error.
-                this.v63pFDXp3Cj(this, new dangKyToKhai_group_dralavo_103CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyToKhai_group_dralavo_103CompletedEvent(this, new dangKyToKhai_group_dralavo_103CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,9 +146,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         private void OncapNhatTinhTrangFileHoaDonVaFileBBCompleted(object arg) {
             // Results arrive only through the subscribed event; with no subscriber they are
             // dropped.
-            if ((this.VEGpFNS9TvL != null)) {
+            if ((this.capNhatTinhTrangFileHoaDonVaFileBBCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VEGpFNS9TvL(this, new capNhatTinhTrangFileHoaDonVaFileBBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.capNhatTinhTrangFileHoaDonVaFileBBCompletedEvent(this, new capNhatTinhTrangFileHoaDonVaFileBBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

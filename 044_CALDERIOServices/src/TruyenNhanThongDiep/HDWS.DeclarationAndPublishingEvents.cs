@@ -11,10 +11,10 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public event dangKyToKhai_group_dralavo_103CompletedEventHandler dangKyToKhai_group_dralavo_103Completed {
             // Handlers are combined into a delegate field, so subscribing the same handler twice
             // makes it run twice on each completion.
-            add { v63pFDXp3Cj += value; }
+            add { dangKyToKhai_group_dralavo_103CompletedEvent += value; }
             // Removing a handler that was never added leaves the field unchanged, and removing the
             // last one sets it back to null.
-            remove { v63pFDXp3Cj -= value; }
+            remove { dangKyToKhai_group_dralavo_103CompletedEvent -= value; }
         }
 
         /// <remarks/>
@@ -27,14 +27,14 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
 
         /// <remarks/>
         public event capNhatTinhTrangFileHoaDonVaFileBBCompletedEventHandler capNhatTinhTrangFileHoaDonVaFileBBCompleted {
-            add { VEGpFNS9TvL += value; }
-            remove { VEGpFNS9TvL -= value; }
+            add { capNhatTinhTrangFileHoaDonVaFileBBCompletedEvent += value; }
+            remove { capNhatTinhTrangFileHoaDonVaFileBBCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event updatePhatHanhTheoDKCompletedEventHandler updatePhatHanhTheoDKCompleted {
-            add { C3NpFceaHvg += value; }
-            remove { C3NpFceaHvg -= value; }
+            add { updatePhatHanhTheoDKCompletedEvent += value; }
+            remove { updatePhatHanhTheoDKCompletedEvent -= value; }
         }
 
         /// <remarks/>
@@ -45,8 +45,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
 
         /// <remarks/>
         public event getThongTinMauPhatHanhCompletedEventHandler getThongTinMauPhatHanhCompleted {
-            add { aI8pFtrNQTB += value; }
-            remove { aI8pFtrNQTB -= value; }
+            add { getThongTinMauPhatHanhCompletedEvent += value; }
+            remove { getThongTinMauPhatHanhCompletedEvent -= value; }
         }
     }
 }

@@ -41,11 +41,11 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         private void OnupdateTinhTrangChungtuDientuByMaNhanHD_new_fileOperationCompleted(object arg) {
             // With no handler attached the result is dropped, and any error or cancellation of the
             // call is never seen.
-            if ((this.KWPpK27UlMM != null)) {
+            if ((this.updateTinhTrangChungtuDientuByMaNhanHD_new_fileCompletedEvent != null)) {
                 // The framework always passes an InvokeCompletedEventArgs here, so the cast holds;
                 // Results is only meaningful when Error is null and Cancelled is false.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KWPpK27UlMM(this, new updateTinhTrangChungtuDientuByMaNhanHD_new_fileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTinhTrangChungtuDientuByMaNhanHD_new_fileCompletedEvent(this, new updateTinhTrangChungtuDientuByMaNhanHD_new_fileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,9 +91,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OndangKyHoaDonBanNhanOperationCompleted(object arg) {
             // The event is checked for null first, so raising it without subscribers is a no-op.
-            if ((this.TuipK0m8nHI != null)) {
+            if ((this.dangKyHoaDonBanNhanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TuipK0m8nHI(this, new dangKyHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyHoaDonBanNhanCompletedEvent(this, new dangKyHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -168,9 +168,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         private void OndangKyTraCuuHoaDonOperationCompleted(object arg) {
             // Reading the event field once per call here is not atomic with the invoke; a handler
             // removed concurrently may still be called.
-            if ((this.vQspKsI4mCd != null)) {
+            if ((this.dangKyTraCuuHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vQspKsI4mCd(this, new dangKyTraCuuHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyTraCuuHoaDonCompletedEvent(this, new dangKyTraCuuHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

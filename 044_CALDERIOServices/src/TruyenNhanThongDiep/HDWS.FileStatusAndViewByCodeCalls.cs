@@ -92,9 +92,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         }
         
         private void OnviewInvoiceByCodeReceiveOperationCompleted(object arg) {
-            if ((this.WZ5pFsyOSi6 != null)) {
+            if ((this.viewInvoiceByCodeReceiveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WZ5pFsyOSi6(this, new viewInvoiceByCodeReceiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.viewInvoiceByCodeReceiveCompletedEvent(this, new viewInvoiceByCodeReceiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -126,9 +126,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         }
         
         private void OnlayDanhSachThongTinTraCuuNghiepVuOperationCompleted(object arg) {
-            if ((this.S7OpF2LJDIB != null)) {
+            if ((this.layDanhSachThongTinTraCuuNghiepVuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.S7OpF2LJDIB(this, new layDanhSachThongTinTraCuuNghiepVuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layDanhSachThongTinTraCuuNghiepVuCompletedEvent(this, new layDanhSachThongTinTraCuuNghiepVuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,9 +148,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// With no handler attached, the outcome of the address check is discarded.
         /// </summary>
         private void OnisAddressValidOperationCompleted(object arg) {
-            if ((this.CsGpFU5RrH7 != null)) {
+            if ((this.isAddressValidCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CsGpFU5RrH7(this, new isAddressValidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isAddressValidCompletedEvent(this, new isAddressValidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -7,14 +7,14 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnupdateTinhTrangHoaDonByIdOperationCompleted(object c) {
-            if ((this.UgGpFkbU7pK != null)) {
+            if ((this.updateTinhTrangHoaDonByIdCompletedEvent != null)) {
                 // The argument is always the InvokeCompletedEventArgs that InvokeAsync passes to
                 // its callback, so this cast holds for every callback wired through InvokeAsync.
                 global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
                 // Results, Error, Cancelled and UserState are forwarded unchanged, so a failed or
                 // cancelled call still reaches the handler, and reading its result then throws
                 // instead of returning null.
-                this.UgGpFkbU7pK(this, new updateTinhTrangHoaDonByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTinhTrangHoaDonByIdCompletedEvent(this, new updateTinhTrangHoaDonByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -113,9 +113,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnlayDSachFileHoaDonByIdLoaiOperationCompleted(object c) {
-          if ((this.dftpF4KSxY4 != null)) {
+          if ((this.layDSachFileHoaDonByIdLoaiCompletedEvent != null)) {
               global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-              this.dftpF4KSxY4(this, new layDSachFileHoaDonByIdLoaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+              this.layDSachFileHoaDonByIdLoaiCompletedEvent(this, new layDSachFileHoaDonByIdLoaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
           }
         }
 

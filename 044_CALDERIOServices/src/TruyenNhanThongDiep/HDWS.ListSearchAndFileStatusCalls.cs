@@ -46,12 +46,12 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// handler is attached, the result is dropped silently.
         /// </summary>
         private void onsearchListInvoiceOperationCompleted(object arg) {
-            if ((this.VhYpKXbP6W9 != null)) {
+            if ((this.searchListInvoiceCompletedEvent != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by the base class, so
                 // the cast holds; Results is read even when Error is set, and the typed event args
                 // are expected to check Error before exposing the result.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VhYpKXbP6W9(this, new searchListInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchListInvoiceCompletedEvent(this, new searchListInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,9 +124,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         }
         
         private void oncapNhatTinhTrangFileHoaDonByIdOperationCompleted(object arg) {
-            if ((this.e1XpKGZmwjP != null)) {
+            if ((this.capNhatTinhTrangFileHoaDonByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.e1XpKGZmwjP(this, new capNhatTinhTrangFileHoaDonByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.capNhatTinhTrangFileHoaDonByIdCompletedEvent(this, new capNhatTinhTrangFileHoaDonByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -19,13 +19,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                 // Delegate.Combine returns a new delegate instead of changing the old one, so the
                 // result must be assigned back. A null field is treated as empty, so the first
                 // subscriber simply becomes the field's value.
-                this.jE9pFOIUZZm = (layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEventHandler)System.Delegate.Combine(this.jE9pFOIUZZm, value);
+                this.layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEvent = (layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEventHandler)System.Delegate.Combine(this.layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEvent, value);
             }
             remove {
                 // Delegate.Remove takes off the last matching occurrence of the handler. Removing
                 // a handler that was never added leaves the field unchanged, and removing the only
                 // one sets the field back to null.
-                this.jE9pFOIUZZm = (layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEventHandler)System.Delegate.Remove(this.jE9pFOIUZZm, value);
+                this.layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEvent = (layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEventHandler)System.Delegate.Remove(this.layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEvent, value);
             }
         }
         
@@ -33,19 +33,19 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             add {
                 // The read, combine and write are separate steps with no lock, so two threads
                 // subscribing at the same moment can lose one of the handlers.
-                this.aBMpFr1xAYS = (xuatChungtuDientuCompletedEventHandler)System.Delegate.Combine(this.aBMpFr1xAYS, value);
+                this.xuatChungtuDientuCompletedEvent = (xuatChungtuDientuCompletedEventHandler)System.Delegate.Combine(this.xuatChungtuDientuCompletedEvent, value);
             }
             remove {
-                this.aBMpFr1xAYS = (xuatChungtuDientuCompletedEventHandler)System.Delegate.Remove(this.aBMpFr1xAYS, value);
+                this.xuatChungtuDientuCompletedEvent = (xuatChungtuDientuCompletedEventHandler)System.Delegate.Remove(this.xuatChungtuDientuCompletedEvent, value);
             }
         }
         
         public event isAddressValidCompletedEventHandler isAddressValidCompleted {
             add {
-                this.CsGpFU5RrH7 = (isAddressValidCompletedEventHandler)System.Delegate.Combine(this.CsGpFU5RrH7, value);
+                this.isAddressValidCompletedEvent = (isAddressValidCompletedEventHandler)System.Delegate.Combine(this.isAddressValidCompletedEvent, value);
             }
             remove {
-                this.CsGpFU5RrH7 = (isAddressValidCompletedEventHandler)System.Delegate.Remove(this.CsGpFU5RrH7, value);
+                this.isAddressValidCompletedEvent = (isAddressValidCompletedEventHandler)System.Delegate.Remove(this.isAddressValidCompletedEvent, value);
             }
         }
         
@@ -60,19 +60,19 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         
         public event viewInvoiceByCodeReceiveCompletedEventHandler viewInvoiceByCodeReceiveCompleted {
             add {
-                this.WZ5pFsyOSi6 = (viewInvoiceByCodeReceiveCompletedEventHandler)System.Delegate.Combine(this.WZ5pFsyOSi6, value);
+                this.viewInvoiceByCodeReceiveCompletedEvent = (viewInvoiceByCodeReceiveCompletedEventHandler)System.Delegate.Combine(this.viewInvoiceByCodeReceiveCompletedEvent, value);
             }
             remove {
-                this.WZ5pFsyOSi6 = (viewInvoiceByCodeReceiveCompletedEventHandler)System.Delegate.Remove(this.WZ5pFsyOSi6, value);
+                this.viewInvoiceByCodeReceiveCompletedEvent = (viewInvoiceByCodeReceiveCompletedEventHandler)System.Delegate.Remove(this.viewInvoiceByCodeReceiveCompletedEvent, value);
             }
         }
         
         public event layDanhSachThongTinTraCuuNghiepVuCompletedEventHandler layDanhSachThongTinTraCuuNghiepVuCompleted {
             add {
-                this.S7OpF2LJDIB = (layDanhSachThongTinTraCuuNghiepVuCompletedEventHandler)System.Delegate.Combine(this.S7OpF2LJDIB, value);
+                this.layDanhSachThongTinTraCuuNghiepVuCompletedEvent = (layDanhSachThongTinTraCuuNghiepVuCompletedEventHandler)System.Delegate.Combine(this.layDanhSachThongTinTraCuuNghiepVuCompletedEvent, value);
             }
             remove {
-                this.S7OpF2LJDIB = (layDanhSachThongTinTraCuuNghiepVuCompletedEventHandler)System.Delegate.Remove(this.S7OpF2LJDIB, value);
+                this.layDanhSachThongTinTraCuuNghiepVuCompletedEvent = (layDanhSachThongTinTraCuuNghiepVuCompletedEventHandler)System.Delegate.Remove(this.layDanhSachThongTinTraCuuNghiepVuCompletedEvent, value);
             }
         }
     }

@@ -53,12 +53,12 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 // Handlers for the status update call are kept in their own field.
-                this.Qm8pFxK0up8 = ((updateTinhTrangHoaDonById_newCompletedEventHandler)(System.Delegate.Combine(this.Qm8pFxK0up8, value)));
+                this.updateTinhTrangHoaDonById_newCompletedEvent = ((updateTinhTrangHoaDonById_newCompletedEventHandler)(System.Delegate.Combine(this.updateTinhTrangHoaDonById_newCompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                this.Qm8pFxK0up8 = ((updateTinhTrangHoaDonById_newCompletedEventHandler)(System.Delegate.Remove(this.Qm8pFxK0up8, value)));
+                this.updateTinhTrangHoaDonById_newCompletedEvent = ((updateTinhTrangHoaDonById_newCompletedEventHandler)(System.Delegate.Remove(this.updateTinhTrangHoaDonById_newCompletedEvent, value)));
             }
         }
         

@@ -15,12 +15,12 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             add {
                 // Delegate combination allows the same handler to be added twice, in which case it
                 // runs twice per completion.
-                this.rWApFoOmv6J += value;
+                this.sendMailByIdHoaDonCheckNewBienBanHDDTCompletedEvent += value;
             }
             remove {
                 // Removing a handler that was never added leaves the list unchanged and throws
                 // nothing.
-                this.rWApFoOmv6J -= value;
+                this.sendMailByIdHoaDonCheckNewBienBanHDDTCompletedEvent -= value;
             }
         }
         
@@ -35,19 +35,19 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         
         public event getMauHoaDonTuyChonCompletedEventHandler getMauHoaDonTuyChonCompleted {
             add {
-                this.vVSpFHU3dU1 += value;
+                this.getMauHoaDonTuyChonCompletedEvent += value;
             }
             remove {
-                this.vVSpFHU3dU1 -= value;
+                this.getMauHoaDonTuyChonCompletedEvent -= value;
             }
         }
         
         public event thongKeHoaDonBanNhanCompletedEventHandler thongKeHoaDonBanNhanCompleted {
             add {
-                this.wX9pFwxGUsj += value;
+                this.thongKeHoaDonBanNhanCompletedEvent += value;
             }
             remove {
-                this.wX9pFwxGUsj -= value;
+                this.thongKeHoaDonBanNhanCompletedEvent -= value;
             }
         }
         

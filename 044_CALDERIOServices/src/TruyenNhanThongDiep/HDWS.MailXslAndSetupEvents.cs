@@ -13,7 +13,7 @@ public partial class HDWS : Microsoft.Web.Services3.WebServicesClientProtocol {
     /// </summary>
     public event sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler sendMailByIdHoaDonCheckNewHDDTCompleted {
         add {
-            sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler current = h2apFzW3JyJ;
+            sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler current = sendMailByIdHoaDonCheckNewHDDTCompletedEvent;
             while (true) {
                 // Delegate.Combine returns a new delegate and never mutates current. When current
                 // is null, the result is just value. When value is null, current comes back
@@ -22,7 +22,7 @@ public partial class HDWS : Microsoft.Web.Services3.WebServicesClientProtocol {
                 // The swap succeeds only if the field still holds the same instance we read.
                 // Otherwise another thread changed it first, and the returned value is that newer
                 // list.
-                sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler previous = Interlocked.CompareExchange(ref h2apFzW3JyJ, updated, current);
+                sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler previous = Interlocked.CompareExchange(ref sendMailByIdHoaDonCheckNewHDDTCompletedEvent, updated, current);
                 // Compare by reference, not by delegate equality. Two separately built lists with
                 // equal targets would compare equal, and a lost update could pass unnoticed.
                 if (ReferenceEquals(previous, current)) break;
@@ -32,13 +32,13 @@ public partial class HDWS : Microsoft.Web.Services3.WebServicesClientProtocol {
             }
         }
         remove {
-            sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler current = h2apFzW3JyJ;
+            sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler current = sendMailByIdHoaDonCheckNewHDDTCompletedEvent;
             while (true) {
                 // Delegate.Remove drops only the last occurrence of value. A handler subscribed
                 // twice needs two removals. Removing a handler that was never added leaves the
                 // list unchanged, and removing the last one leaves the field null.
                 sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler updated = (sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler)Delegate.Remove(current, value);
-                sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler previous = Interlocked.CompareExchange(ref h2apFzW3JyJ, updated, current);
+                sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler previous = Interlocked.CompareExchange(ref sendMailByIdHoaDonCheckNewHDDTCompletedEvent, updated, current);
                 // The loop ends only after a successful swap. Under contention it may run several
                 // times, but each pass is short and does no blocking.
                 if (ReferenceEquals(previous, current)) break;
@@ -49,19 +49,19 @@ public partial class HDWS : Microsoft.Web.Services3.WebServicesClientProtocol {
     
     public event getXSLPhatHanhCompletedEventHandler getXSLPhatHanhCompleted {
         add {
-            getXSLPhatHanhCompletedEventHandler current = eKBpKl0UoS9;
+            getXSLPhatHanhCompletedEventHandler current = getXSLPhatHanhCompletedEvent;
             while (true) {
                 getXSLPhatHanhCompletedEventHandler updated = (getXSLPhatHanhCompletedEventHandler)Delegate.Combine(current, value);
-                getXSLPhatHanhCompletedEventHandler previous = Interlocked.CompareExchange(ref eKBpKl0UoS9, updated, current);
+                getXSLPhatHanhCompletedEventHandler previous = Interlocked.CompareExchange(ref getXSLPhatHanhCompletedEvent, updated, current);
                 if (ReferenceEquals(previous, current)) break;
                 current = previous;
             }
         }
         remove {
-            getXSLPhatHanhCompletedEventHandler current = eKBpKl0UoS9;
+            getXSLPhatHanhCompletedEventHandler current = getXSLPhatHanhCompletedEvent;
             while (true) {
                 getXSLPhatHanhCompletedEventHandler updated = (getXSLPhatHanhCompletedEventHandler)Delegate.Remove(current, value);
-                getXSLPhatHanhCompletedEventHandler previous = Interlocked.CompareExchange(ref eKBpKl0UoS9, updated, current);
+                getXSLPhatHanhCompletedEventHandler previous = Interlocked.CompareExchange(ref getXSLPhatHanhCompletedEvent, updated, current);
                 if (ReferenceEquals(previous, current)) break;
                 current = previous;
             }
@@ -70,19 +70,19 @@ public partial class HDWS : Microsoft.Web.Services3.WebServicesClientProtocol {
     
     public event layDanhSachThongTinCaiDatHoaDonCompletedEventHandler layDanhSachThongTinCaiDatHoaDonCompleted {
         add {
-            layDanhSachThongTinCaiDatHoaDonCompletedEventHandler current = tQqpKpR0Ib0;
+            layDanhSachThongTinCaiDatHoaDonCompletedEventHandler current = layDanhSachThongTinCaiDatHoaDonCompletedEvent;
             while (true) {
                 layDanhSachThongTinCaiDatHoaDonCompletedEventHandler updated = (layDanhSachThongTinCaiDatHoaDonCompletedEventHandler)Delegate.Combine(current, value);
-                layDanhSachThongTinCaiDatHoaDonCompletedEventHandler previous = Interlocked.CompareExchange(ref tQqpKpR0Ib0, updated, current);
+                layDanhSachThongTinCaiDatHoaDonCompletedEventHandler previous = Interlocked.CompareExchange(ref layDanhSachThongTinCaiDatHoaDonCompletedEvent, updated, current);
                 if (ReferenceEquals(previous, current)) break;
                 current = previous;
             }
         }
         remove {
-            layDanhSachThongTinCaiDatHoaDonCompletedEventHandler current = tQqpKpR0Ib0;
+            layDanhSachThongTinCaiDatHoaDonCompletedEventHandler current = layDanhSachThongTinCaiDatHoaDonCompletedEvent;
             while (true) {
                 layDanhSachThongTinCaiDatHoaDonCompletedEventHandler updated = (layDanhSachThongTinCaiDatHoaDonCompletedEventHandler)Delegate.Remove(current, value);
-                layDanhSachThongTinCaiDatHoaDonCompletedEventHandler previous = Interlocked.CompareExchange(ref tQqpKpR0Ib0, updated, current);
+                layDanhSachThongTinCaiDatHoaDonCompletedEventHandler previous = Interlocked.CompareExchange(ref layDanhSachThongTinCaiDatHoaDonCompletedEvent, updated, current);
                 if (ReferenceEquals(previous, current)) break;
                 current = previous;
             }
@@ -91,19 +91,19 @@ public partial class HDWS : Microsoft.Web.Services3.WebServicesClientProtocol {
     
     public event updateTinhTrangHoaDonById_new_fileCompletedEventHandler updateTinhTrangHoaDonById_new_fileCompleted {
         add {
-            updateTinhTrangHoaDonById_new_fileCompletedEventHandler current = zc1pK6b8CBY;
+            updateTinhTrangHoaDonById_new_fileCompletedEventHandler current = updateTinhTrangHoaDonById_new_fileCompletedEvent;
             while (true) {
                 updateTinhTrangHoaDonById_new_fileCompletedEventHandler updated = (updateTinhTrangHoaDonById_new_fileCompletedEventHandler)Delegate.Combine(current, value);
-                updateTinhTrangHoaDonById_new_fileCompletedEventHandler previous = Interlocked.CompareExchange(ref zc1pK6b8CBY, updated, current);
+                updateTinhTrangHoaDonById_new_fileCompletedEventHandler previous = Interlocked.CompareExchange(ref updateTinhTrangHoaDonById_new_fileCompletedEvent, updated, current);
                 if (ReferenceEquals(previous, current)) break;
                 current = previous;
             }
         }
         remove {
-            updateTinhTrangHoaDonById_new_fileCompletedEventHandler current = zc1pK6b8CBY;
+            updateTinhTrangHoaDonById_new_fileCompletedEventHandler current = updateTinhTrangHoaDonById_new_fileCompletedEvent;
             while (true) {
                 updateTinhTrangHoaDonById_new_fileCompletedEventHandler updated = (updateTinhTrangHoaDonById_new_fileCompletedEventHandler)Delegate.Remove(current, value);
-                updateTinhTrangHoaDonById_new_fileCompletedEventHandler previous = Interlocked.CompareExchange(ref zc1pK6b8CBY, updated, current);
+                updateTinhTrangHoaDonById_new_fileCompletedEventHandler previous = Interlocked.CompareExchange(ref updateTinhTrangHoaDonById_new_fileCompletedEvent, updated, current);
                 if (ReferenceEquals(previous, current)) break;
                 current = previous;
             }
@@ -112,19 +112,19 @@ public partial class HDWS : Microsoft.Web.Services3.WebServicesClientProtocol {
     
     public event danhSachHoaDonBanNhanCompletedEventHandler danhSachHoaDonBanNhanCompleted {
         add {
-            danhSachHoaDonBanNhanCompletedEventHandler current = PJ8pKAXc9To;
+            danhSachHoaDonBanNhanCompletedEventHandler current = danhSachHoaDonBanNhanCompletedEvent;
             while (true) {
                 danhSachHoaDonBanNhanCompletedEventHandler updated = (danhSachHoaDonBanNhanCompletedEventHandler)Delegate.Combine(current, value);
-                danhSachHoaDonBanNhanCompletedEventHandler previous = Interlocked.CompareExchange(ref PJ8pKAXc9To, updated, current);
+                danhSachHoaDonBanNhanCompletedEventHandler previous = Interlocked.CompareExchange(ref danhSachHoaDonBanNhanCompletedEvent, updated, current);
                 if (ReferenceEquals(previous, current)) break;
                 current = previous;
             }
         }
         remove {
-            danhSachHoaDonBanNhanCompletedEventHandler current = PJ8pKAXc9To;
+            danhSachHoaDonBanNhanCompletedEventHandler current = danhSachHoaDonBanNhanCompletedEvent;
             while (true) {
                 danhSachHoaDonBanNhanCompletedEventHandler updated = (danhSachHoaDonBanNhanCompletedEventHandler)Delegate.Remove(current, value);
-                danhSachHoaDonBanNhanCompletedEventHandler previous = Interlocked.CompareExchange(ref PJ8pKAXc9To, updated, current);
+                danhSachHoaDonBanNhanCompletedEventHandler previous = Interlocked.CompareExchange(ref danhSachHoaDonBanNhanCompletedEvent, updated, current);
                 if (ReferenceEquals(previous, current)) break;
                 current = previous;
             }

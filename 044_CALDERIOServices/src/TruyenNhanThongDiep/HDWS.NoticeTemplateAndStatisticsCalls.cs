@@ -118,11 +118,11 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         
         private void OngetMauHoaDonTuyChonOperationCompleted(object arg) {
             // Without a subscriber, both the outcome and any fault are ignored.
-            if ((this.vVSpFHU3dU1 != null)) {
+            if ((this.getMauHoaDonTuyChonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event args only wrap Results. Accessing the result after an error or
                 // cancellation throws.
-                this.vVSpFHU3dU1(this, new getMauHoaDonTuyChonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMauHoaDonTuyChonCompletedEvent(this, new getMauHoaDonTuyChonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -159,10 +159,10 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         
         private void OnthongKeHoaDonBanNhanOperationCompleted(object arg) {
             // With no handler attached, the completed call has no observable effect.
-            if ((this.wX9pFwxGUsj != null)) {
+            if ((this.thongKeHoaDonBanNhanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Check Error and Cancelled before reading the typed result.
-                this.wX9pFwxGUsj(this, new thongKeHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.thongKeHoaDonBanNhanCompletedEvent(this, new thongKeHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -70,11 +70,11 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnupdatePhatHanhTheoDKOperationCompleted(object arg) {
-            if ((this.C3NpFceaHvg != null)) {
+            if ((this.updatePhatHanhTheoDKCompletedEvent != null)) {
                 // Results, error, cancellation flag and user state are copied as they are, so
                 // handlers must check Error and Cancelled before reading the result.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.C3NpFceaHvg(this, new updatePhatHanhTheoDKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updatePhatHanhTheoDKCompletedEvent(this, new updatePhatHanhTheoDKCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +165,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetThongTinMauPhatHanhOperationCompleted(object arg) {
-            if ((this.aI8pFtrNQTB != null)) {
+            if ((this.getThongTinMauPhatHanhCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aI8pFtrNQTB(this, new getThongTinMauPhatHanhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getThongTinMauPhatHanhCompletedEvent(this, new getThongTinMauPhatHanhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -64,12 +64,12 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         private void OnsendMailByIdHoaDonCheckNewBienBanHDDTOperationCompleted(object arg) {
             // The completion is dropped silently when no handler is attached, so a background call
             // with no subscriber reports neither result nor error.
-            if ((this.rWApFoOmv6J != null)) {
+            if ((this.sendMailByIdHoaDonCheckNewBienBanHDDTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged; reading
                 // the result from the event args when Error is set throws, so handlers check Error
                 // first.
-                this.rWApFoOmv6J(this, new sendMailByIdHoaDonCheckNewBienBanHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailByIdHoaDonCheckNewBienBanHDDTCompletedEvent(this, new sendMailByIdHoaDonCheckNewBienBanHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

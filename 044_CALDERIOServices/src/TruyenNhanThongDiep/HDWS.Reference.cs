@@ -19,13 +19,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             add {
                 // Delegate.Combine appends, so adding the same handler twice makes it run twice
                 // per completion; combining with a null field yields just the new handler.
-                this.eUwpF0hwBer = ((layDanhSachThongTinTraCuuDangKyCompletedEventHandler)(System.Delegate.Combine(this.eUwpF0hwBer, value)));
+                this.layDanhSachThongTinTraCuuDangKyCompletedEvent = ((layDanhSachThongTinTraCuuDangKyCompletedEventHandler)(System.Delegate.Combine(this.layDanhSachThongTinTraCuuDangKyCompletedEvent, value)));
             }
             remove {
                 // Delegate.Remove drops only the last matching instance; removing a handler that
                 // was never added leaves the list unchanged, and removing the only one sets the
                 // field back to null.
-                this.eUwpF0hwBer = ((layDanhSachThongTinTraCuuDangKyCompletedEventHandler)(System.Delegate.Remove(this.eUwpF0hwBer, value)));
+                this.layDanhSachThongTinTraCuuDangKyCompletedEvent = ((layDanhSachThongTinTraCuuDangKyCompletedEventHandler)(System.Delegate.Remove(this.layDanhSachThongTinTraCuuDangKyCompletedEvent, value)));
             }
         }
 
@@ -33,37 +33,37 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             add {
                 // This read-combine-write is not atomic, unlike field-like events, so concurrent
                 // subscribes on different threads can lose a handler.
-                this.x9ypFen1y8C = ((updateFileHoadonByIdHoaDonCompletedEventHandler)(System.Delegate.Combine(this.x9ypFen1y8C, value)));
+                this.updateFileHoadonByIdHoaDonCompletedEvent = ((updateFileHoadonByIdHoaDonCompletedEventHandler)(System.Delegate.Combine(this.updateFileHoadonByIdHoaDonCompletedEvent, value)));
             }
             remove {
-                this.x9ypFen1y8C = ((updateFileHoadonByIdHoaDonCompletedEventHandler)(System.Delegate.Remove(this.x9ypFen1y8C, value)));
+                this.updateFileHoadonByIdHoaDonCompletedEvent = ((updateFileHoadonByIdHoaDonCompletedEventHandler)(System.Delegate.Remove(this.updateFileHoadonByIdHoaDonCompletedEvent, value)));
             }
         }
         
         public event sendMailThongBaoLoiHDTuDongCompletedEventHandler sendMailThongBaoLoiHDTuDongCompleted {
             add {
-                this.bWUpFfwVi7J = ((sendMailThongBaoLoiHDTuDongCompletedEventHandler)(System.Delegate.Combine(this.bWUpFfwVi7J, value)));
+                this.sendMailThongBaoLoiHDTuDongCompletedEvent = ((sendMailThongBaoLoiHDTuDongCompletedEventHandler)(System.Delegate.Combine(this.sendMailThongBaoLoiHDTuDongCompletedEvent, value)));
             }
             remove {
-                this.bWUpFfwVi7J = ((sendMailThongBaoLoiHDTuDongCompletedEventHandler)(System.Delegate.Remove(this.bWUpFfwVi7J, value)));
+                this.sendMailThongBaoLoiHDTuDongCompletedEvent = ((sendMailThongBaoLoiHDTuDongCompletedEventHandler)(System.Delegate.Remove(this.sendMailThongBaoLoiHDTuDongCompletedEvent, value)));
             }
         }
 
         public event searchBienBanCompletedEventHandler searchBienBanCompleted {
             add {
-                this.UlRpFv9xQQR = ((searchBienBanCompletedEventHandler)(System.Delegate.Combine(this.UlRpFv9xQQR, value)));
+                this.searchBienBanCompletedEvent = ((searchBienBanCompletedEventHandler)(System.Delegate.Combine(this.searchBienBanCompletedEvent, value)));
             }
             remove {
-                this.UlRpFv9xQQR = ((searchBienBanCompletedEventHandler)(System.Delegate.Remove(this.UlRpFv9xQQR, value)));
+                this.searchBienBanCompletedEvent = ((searchBienBanCompletedEventHandler)(System.Delegate.Remove(this.searchBienBanCompletedEvent, value)));
             }
         }
         
         public event sendMailByIdHoaDonCheckCompletedEventHandler sendMailByIdHoaDonCheckCompleted {
             add {
-                this.X7lpFFV7Ak8 = ((sendMailByIdHoaDonCheckCompletedEventHandler)(System.Delegate.Combine(this.X7lpFFV7Ak8, value)));
+                this.sendMailByIdHoaDonCheckCompletedEvent = ((sendMailByIdHoaDonCheckCompletedEventHandler)(System.Delegate.Combine(this.sendMailByIdHoaDonCheckCompletedEvent, value)));
             }
             remove {
-                this.X7lpFFV7Ak8 = ((sendMailByIdHoaDonCheckCompletedEventHandler)(System.Delegate.Remove(this.X7lpFFV7Ak8, value)));
+                this.sendMailByIdHoaDonCheckCompletedEvent = ((sendMailByIdHoaDonCheckCompletedEventHandler)(System.Delegate.Remove(this.sendMailByIdHoaDonCheckCompletedEvent, value)));
             }
         }
         
@@ -73,10 +73,10 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         /// </summary>
         public event dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler dangKyDanhSachXuatHoaDon_group_AIO365Completed {
             add {
-                this.ubspFKEp54t = ((dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler)(System.Delegate.Combine(this.ubspFKEp54t, value)));
+                this.dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent = ((dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler)(System.Delegate.Combine(this.dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent, value)));
             }
             remove {
-                this.ubspFKEp54t = ((dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler)(System.Delegate.Remove(this.ubspFKEp54t, value)));
+                this.dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent = ((dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler)(System.Delegate.Remove(this.dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent, value)));
             }
         }
     }

@@ -14,8 +14,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// nothing.
         /// </summary>
         public event dangKyTraCuuHoaDonCompletedEventHandler dangKyTraCuuHoaDonCompleted {
-            add { vQspKsI4mCd += value; }
-            remove { vQspKsI4mCd -= value; }
+            add { dangKyTraCuuHoaDonCompletedEvent += value; }
+            remove { dangKyTraCuuHoaDonCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -23,18 +23,18 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// call or its result is not delivered to that handler.
         /// </summary>
         public event updateTinhTrangChungtuDientuByMaNhanHD_new_fileCompletedEventHandler updateTinhTrangChungtuDientuByMaNhanHD_new_fileCompleted {
-            add { KWPpK27UlMM += value; }
-            remove { KWPpK27UlMM -= value; }
+            add { updateTinhTrangChungtuDientuByMaNhanHD_new_fileCompletedEvent += value; }
+            remove { updateTinhTrangChungtuDientuByMaNhanHD_new_fileCompletedEvent -= value; }
         }
         
         public event dangKyHoaDonBanNhanCompletedEventHandler dangKyHoaDonBanNhanCompleted {
-            add { TuipK0m8nHI += value; }
-            remove { TuipK0m8nHI -= value; }
+            add { dangKyHoaDonBanNhanCompletedEvent += value; }
+            remove { dangKyHoaDonBanNhanCompletedEvent -= value; }
         }
         
         public event dangKyToKhai_group_dralavoCompletedEventHandler dangKyToKhai_group_dralavoCompleted {
-            add { yKUpKec14UB += value; }
-            remove { yKUpKec14UB -= value; }
+            add { dangKyToKhai_group_dralavoCompletedEvent += value; }
+            remove { dangKyToKhai_group_dralavoCompletedEvent -= value; }
         }
         
         public event layDanhSachTraCuuKetQuaHoaDon_apiCompletedEventHandler layDanhSachTraCuuKetQuaHoaDon_apiCompleted {

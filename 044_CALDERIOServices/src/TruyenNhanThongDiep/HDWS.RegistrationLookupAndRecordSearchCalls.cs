@@ -57,13 +57,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         private void OnlayDanhSachThongTinTraCuuDangKyOperationCompleted(object c) {
             // If no handler is attached, the result and any error from the async call are dropped
             // without notice.
-            if ((this.eUwpF0hwBer != null)) {
+            if ((this.layDanhSachThongTinTraCuuDangKyCompletedEvent != null)) {
                 // The argument is always the InvokeCompletedEventArgs that InvokeAsync passes to
                 // its callback, so the cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
                 // Error and Cancelled are copied into the typed event args. Handlers should check
                 // Error before they read the result.
-                this.eUwpF0hwBer(this, new layDanhSachThongTinTraCuuDangKyCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.layDanhSachThongTinTraCuuDangKyCompletedEvent(this, new layDanhSachThongTinTraCuuDangKyCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -105,9 +105,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnupdateFileHoadonByIdHoaDonOperationCompleted(object c) {
             // If no handler is subscribed, the completion of the file update is ignored.
-            if ((this.x9ypFen1y8C != null)) {
+            if ((this.updateFileHoadonByIdHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.x9ypFen1y8C(this, new updateFileHoadonByIdHoaDonCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.updateFileHoadonByIdHoaDonCompletedEvent(this, new updateFileHoadonByIdHoaDonCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -150,9 +150,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnsendMailThongBaoLoiHDTuDongOperationCompleted(object c) {
             // If no handler is attached, the outcome of the mail request is never seen.
-            if ((this.bWUpFfwVi7J != null)) {
+            if ((this.sendMailThongBaoLoiHDTuDongCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.bWUpFfwVi7J(this, new sendMailThongBaoLoiHDTuDongCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.sendMailThongBaoLoiHDTuDongCompletedEvent(this, new sendMailThongBaoLoiHDTuDongCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         

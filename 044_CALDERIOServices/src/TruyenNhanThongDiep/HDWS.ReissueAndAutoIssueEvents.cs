@@ -32,8 +32,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
 
         /// <remarks/>
         public event dangKyDanhSachXuatHoaDon_group_dralavo_autoCompletedEventHandler dangKyDanhSachXuatHoaDon_group_dralavo_autoCompleted {
-            add { DmcpKUh4iev += value; }
-            remove { DmcpKUh4iev -= value; }
+            add { dangKyDanhSachXuatHoaDon_group_dralavo_autoCompletedEvent += value; }
+            remove { dangKyDanhSachXuatHoaDon_group_dralavo_autoCompletedEvent -= value; }
         }
 
         /// <remarks/>

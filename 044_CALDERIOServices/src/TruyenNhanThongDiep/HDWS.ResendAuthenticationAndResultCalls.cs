@@ -53,11 +53,11 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 		private void OnguiLaiDanhSachXacThucHoaDonOperationCompleted(object arg) {
 			// With no handler attached the result is silently dropped, so a caller using the Async
 			// form must subscribe before starting the call to see the outcome.
-			if ((this.M1IpFSbFF87 != null)) {
+			if ((this.guiLaiDanhSachXacThucHoaDonCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// UserState is handed back unchanged, which is how a caller tells apart several
 				// calls in flight at once on the same client.
-				this.M1IpFSbFF87(this, new guiLaiDanhSachXacThucHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.guiLaiDanhSachXacThucHoaDonCompletedEvent(this, new guiLaiDanhSachXacThucHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

@@ -50,11 +50,11 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         private void OnlayDanhSachThongTinCaiDatHoaDonOperationCompleted(object c) {
             // If no handler is attached when the call finishes, the result and any error are
             // dropped silently; attach the handler before starting the asynchronous call.
-            if ((this.tQqpKpR0Ib0 != null)) {
+            if ((this.layDanhSachThongTinCaiDatHoaDonCompletedEvent != null)) {
                 // The base class always passes InvokeCompletedEventArgs to this callback, so the
                 // cast holds for callbacks registered through InvokeAsync above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.tQqpKpR0Ib0(this, new layDanhSachThongTinCaiDatHoaDonCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.layDanhSachThongTinCaiDatHoaDonCompletedEvent(this, new layDanhSachThongTinCaiDatHoaDonCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -98,9 +98,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         private void OnupdateTinhTrangHoaDonById_new_fileOperationCompleted(object c) {
             // The handler is read from the field at completion time, so a handler attached after
             // the call started but before it finished still receives the result.
-            if ((this.zc1pK6b8CBY != null)) {
+            if ((this.updateTinhTrangHoaDonById_new_fileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.zc1pK6b8CBY(this, new updateTinhTrangHoaDonById_new_fileCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.updateTinhTrangHoaDonById_new_fileCompletedEvent(this, new updateTinhTrangHoaDonById_new_fileCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         private void OndanhSachHoaDonBanNhanOperationCompleted(object c) {
             // Completion is raised through the synchronization context captured by InvokeAsync, so
             // in a UI application the handler runs on the thread that started the call.
-            if ((this.PJ8pKAXc9To != null)) {
+            if ((this.danhSachHoaDonBanNhanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.PJ8pKAXc9To(this, new danhSachHoaDonBanNhanCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.danhSachHoaDonBanNhanCompletedEvent(this, new danhSachHoaDonBanNhanCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
     }

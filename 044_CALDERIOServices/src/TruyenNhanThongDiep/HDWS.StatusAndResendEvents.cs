@@ -19,7 +19,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
                 updateTinhTrangHoaDonByIdCompletedEventHandler updateTinhTrangHoaDonByIdCompleted2;
                 // Read the field once into a local; every try compares against this snapshot and
                 // not against a second read of the field.
-                updateTinhTrangHoaDonByIdCompletedEventHandler updateTinhTrangHoaDonByIdCompleted3 = this.UgGpFkbU7pK;
+                updateTinhTrangHoaDonByIdCompletedEventHandler updateTinhTrangHoaDonByIdCompleted3 = this.updateTinhTrangHoaDonByIdCompletedEvent;
                 // Delegates are immutable, so Combine and Remove always return a new list and
                 // never change the snapshot other threads may be invoking; that is why a plain
                 // compare-and-swap on the field is enough without a lock.
@@ -31,13 +31,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
                     // value it found, so a mismatch means another thread changed the list in
                     // between and the loop retries with the newer list, instead of silently losing
                     // that thread's handler.
-                    updateTinhTrangHoaDonByIdCompleted3 = System.Threading.Interlocked.CompareExchange<updateTinhTrangHoaDonByIdCompletedEventHandler>(ref this.UgGpFkbU7pK, (updateTinhTrangHoaDonByIdCompletedEventHandler)System.Delegate.Combine(updateTinhTrangHoaDonByIdCompleted2, value), updateTinhTrangHoaDonByIdCompleted2);
+                    updateTinhTrangHoaDonByIdCompleted3 = System.Threading.Interlocked.CompareExchange<updateTinhTrangHoaDonByIdCompletedEventHandler>(ref this.updateTinhTrangHoaDonByIdCompletedEvent, (updateTinhTrangHoaDonByIdCompletedEventHandler)System.Delegate.Combine(updateTinhTrangHoaDonByIdCompleted2, value), updateTinhTrangHoaDonByIdCompleted2);
                 } while (updateTinhTrangHoaDonByIdCompleted3 != updateTinhTrangHoaDonByIdCompleted2);
             }
             remove
             {
                 updateTinhTrangHoaDonByIdCompletedEventHandler updateTinhTrangHoaDonByIdCompleted2;
-                updateTinhTrangHoaDonByIdCompletedEventHandler updateTinhTrangHoaDonByIdCompleted3 = this.UgGpFkbU7pK;
+                updateTinhTrangHoaDonByIdCompletedEventHandler updateTinhTrangHoaDonByIdCompleted3 = this.updateTinhTrangHoaDonByIdCompletedEvent;
                 do
                 {
                     updateTinhTrangHoaDonByIdCompleted2 = updateTinhTrangHoaDonByIdCompleted3;
@@ -46,7 +46,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
                     // one removal. Removing a handler that was never added leaves the list
                     // unchanged. Removing the only handler gives null, so whoever raises this
                     // event has to check for null.
-                    updateTinhTrangHoaDonByIdCompleted3 = System.Threading.Interlocked.CompareExchange<updateTinhTrangHoaDonByIdCompletedEventHandler>(ref this.UgGpFkbU7pK, (updateTinhTrangHoaDonByIdCompletedEventHandler)System.Delegate.Remove(updateTinhTrangHoaDonByIdCompleted2, value), updateTinhTrangHoaDonByIdCompleted2);
+                    updateTinhTrangHoaDonByIdCompleted3 = System.Threading.Interlocked.CompareExchange<updateTinhTrangHoaDonByIdCompletedEventHandler>(ref this.updateTinhTrangHoaDonByIdCompletedEvent, (updateTinhTrangHoaDonByIdCompletedEventHandler)System.Delegate.Remove(updateTinhTrangHoaDonByIdCompleted2, value), updateTinhTrangHoaDonByIdCompleted2);
                 } while (updateTinhTrangHoaDonByIdCompleted3 != updateTinhTrangHoaDonByIdCompleted2);
             }
         }
@@ -90,21 +90,21 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             add
             {
                 layDSachFileHoaDonByIdLoaiCompletedEventHandler layDSachFileHoaDonByIdLoaiCompleted2;
-                layDSachFileHoaDonByIdLoaiCompletedEventHandler layDSachFileHoaDonByIdLoaiCompleted3 = this.dftpF4KSxY4;
+                layDSachFileHoaDonByIdLoaiCompletedEventHandler layDSachFileHoaDonByIdLoaiCompleted3 = this.layDSachFileHoaDonByIdLoaiCompletedEvent;
                 do
                 {
                     layDSachFileHoaDonByIdLoaiCompleted2 = layDSachFileHoaDonByIdLoaiCompleted3;
-                    layDSachFileHoaDonByIdLoaiCompleted3 = System.Threading.Interlocked.CompareExchange<layDSachFileHoaDonByIdLoaiCompletedEventHandler>(ref this.dftpF4KSxY4, (layDSachFileHoaDonByIdLoaiCompletedEventHandler)System.Delegate.Combine(layDSachFileHoaDonByIdLoaiCompleted2, value), layDSachFileHoaDonByIdLoaiCompleted2);
+                    layDSachFileHoaDonByIdLoaiCompleted3 = System.Threading.Interlocked.CompareExchange<layDSachFileHoaDonByIdLoaiCompletedEventHandler>(ref this.layDSachFileHoaDonByIdLoaiCompletedEvent, (layDSachFileHoaDonByIdLoaiCompletedEventHandler)System.Delegate.Combine(layDSachFileHoaDonByIdLoaiCompleted2, value), layDSachFileHoaDonByIdLoaiCompleted2);
                 } while (layDSachFileHoaDonByIdLoaiCompleted3 != layDSachFileHoaDonByIdLoaiCompleted2);
             }
             remove
             {
                 layDSachFileHoaDonByIdLoaiCompletedEventHandler layDSachFileHoaDonByIdLoaiCompleted2;
-                layDSachFileHoaDonByIdLoaiCompletedEventHandler layDSachFileHoaDonByIdLoaiCompleted3 = this.dftpF4KSxY4;
+                layDSachFileHoaDonByIdLoaiCompletedEventHandler layDSachFileHoaDonByIdLoaiCompleted3 = this.layDSachFileHoaDonByIdLoaiCompletedEvent;
                 do
                 {
                     layDSachFileHoaDonByIdLoaiCompleted2 = layDSachFileHoaDonByIdLoaiCompleted3;
-                    layDSachFileHoaDonByIdLoaiCompleted3 = System.Threading.Interlocked.CompareExchange<layDSachFileHoaDonByIdLoaiCompletedEventHandler>(ref this.dftpF4KSxY4, (layDSachFileHoaDonByIdLoaiCompletedEventHandler)System.Delegate.Remove(layDSachFileHoaDonByIdLoaiCompleted2, value), layDSachFileHoaDonByIdLoaiCompleted2);
+                    layDSachFileHoaDonByIdLoaiCompleted3 = System.Threading.Interlocked.CompareExchange<layDSachFileHoaDonByIdLoaiCompletedEventHandler>(ref this.layDSachFileHoaDonByIdLoaiCompletedEvent, (layDSachFileHoaDonByIdLoaiCompletedEventHandler)System.Delegate.Remove(layDSachFileHoaDonByIdLoaiCompleted2, value), layDSachFileHoaDonByIdLoaiCompleted2);
                 } while (layDSachFileHoaDonByIdLoaiCompleted3 != layDSachFileHoaDonByIdLoaiCompleted2);
             }
         }
@@ -146,23 +146,23 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             add
             {
                 guiLaiDanhSachXacThucHoaDonCompletedEventHandler guiLaiDanhSachXacThucHoaDonCompleted2;
-                guiLaiDanhSachXacThucHoaDonCompletedEventHandler guiLaiDanhSachXacThucHoaDonCompleted3 = this.M1IpFSbFF87;
+                guiLaiDanhSachXacThucHoaDonCompletedEventHandler guiLaiDanhSachXacThucHoaDonCompleted3 = this.guiLaiDanhSachXacThucHoaDonCompletedEvent;
                 do
                 {
                     guiLaiDanhSachXacThucHoaDonCompleted2 = guiLaiDanhSachXacThucHoaDonCompleted3;
-                    guiLaiDanhSachXacThucHoaDonCompleted3 = System.Threading.Interlocked.CompareExchange<guiLaiDanhSachXacThucHoaDonCompletedEventHandler>(ref this.M1IpFSbFF87, (guiLaiDanhSachXacThucHoaDonCompletedEventHandler)System.Delegate.Combine(guiLaiDanhSachXacThucHoaDonCompleted2, value), guiLaiDanhSachXacThucHoaDonCompleted2);
+                    guiLaiDanhSachXacThucHoaDonCompleted3 = System.Threading.Interlocked.CompareExchange<guiLaiDanhSachXacThucHoaDonCompletedEventHandler>(ref this.guiLaiDanhSachXacThucHoaDonCompletedEvent, (guiLaiDanhSachXacThucHoaDonCompletedEventHandler)System.Delegate.Combine(guiLaiDanhSachXacThucHoaDonCompleted2, value), guiLaiDanhSachXacThucHoaDonCompleted2);
                 } while (guiLaiDanhSachXacThucHoaDonCompleted3 != guiLaiDanhSachXacThucHoaDonCompleted2);
             }
             remove
             {
                 guiLaiDanhSachXacThucHoaDonCompletedEventHandler guiLaiDanhSachXacThucHoaDonCompleted2;
-                guiLaiDanhSachXacThucHoaDonCompletedEventHandler guiLaiDanhSachXacThucHoaDonCompleted3 = this.M1IpFSbFF87;
+                guiLaiDanhSachXacThucHoaDonCompletedEventHandler guiLaiDanhSachXacThucHoaDonCompleted3 = this.guiLaiDanhSachXacThucHoaDonCompletedEvent;
                 do
                 {
                     guiLaiDanhSachXacThucHoaDonCompleted2 = guiLaiDanhSachXacThucHoaDonCompleted3;
                     // If another thread added or removed a handler at the same moment, the loop
                     // removes again from the newer list, so neither change is lost.
-                    guiLaiDanhSachXacThucHoaDonCompleted3 = System.Threading.Interlocked.CompareExchange<guiLaiDanhSachXacThucHoaDonCompletedEventHandler>(ref this.M1IpFSbFF87, (guiLaiDanhSachXacThucHoaDonCompletedEventHandler)System.Delegate.Remove(guiLaiDanhSachXacThucHoaDonCompleted2, value), guiLaiDanhSachXacThucHoaDonCompleted2);
+                    guiLaiDanhSachXacThucHoaDonCompleted3 = System.Threading.Interlocked.CompareExchange<guiLaiDanhSachXacThucHoaDonCompletedEventHandler>(ref this.guiLaiDanhSachXacThucHoaDonCompletedEvent, (guiLaiDanhSachXacThucHoaDonCompletedEventHandler)System.Delegate.Remove(guiLaiDanhSachXacThucHoaDonCompleted2, value), guiLaiDanhSachXacThucHoaDonCompleted2);
                 } while (guiLaiDanhSachXacThucHoaDonCompleted3 != guiLaiDanhSachXacThucHoaDonCompleted2);
             }
         }

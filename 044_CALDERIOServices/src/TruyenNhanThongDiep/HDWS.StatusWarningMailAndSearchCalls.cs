@@ -228,10 +228,10 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 	
 		private void OnupdateTinhTrangHoaDonById_newOperationCompleted(object arg) 
 		{
-			if ((this.Qm8pFxK0up8 != null)) 
+			if ((this.updateTinhTrangHoaDonById_newCompletedEvent != null)) 
 			{
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Qm8pFxK0up8(this, new updateTinhTrangHoaDonById_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.updateTinhTrangHoaDonById_newCompletedEvent(this, new updateTinhTrangHoaDonById_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
         }
         

@@ -142,9 +142,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         private void OnlayDanhSachTraCuuKetQuaHoaDon_apitt78OperationCompleted(object arg) {
             // The event is read for null and then raised. A handler detached on another thread
             // between the two steps can still be called once.
-            if ((this.jE9pFOIUZZm != null)) {
+            if ((this.layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jE9pFOIUZZm(this, new layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEvent(this, new layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -172,9 +172,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         private void OnxuatChungtuDientuOperationCompleted(object arg) {
             // Wraps the raw completion in the operation's own event args, so handlers get the
             // typed result instead of the object array.
-            if ((this.aBMpFr1xAYS != null)) {
+            if ((this.xuatChungtuDientuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aBMpFr1xAYS(this, new xuatChungtuDientuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xuatChungtuDientuCompletedEvent(this, new xuatChungtuDientuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

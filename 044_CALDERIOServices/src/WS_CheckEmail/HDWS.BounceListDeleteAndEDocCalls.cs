@@ -109,9 +109,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         private void OnxoaHDDTOperationCompleted(object arg) {
             // The completion event is raised only when a handler is attached. Otherwise the
             // outcome is discarded.
-            if ((this.X8tmM1DWHs != null)) {
+            if ((this.xoaHDDTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.X8tmM1DWHs(this, new xoaHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xoaHDDTCompletedEvent(this, new xoaHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,9 +153,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnlayDSachFileHoaDonByIdLoaiOperationCompleted(object arg) {
             // Without a subscriber the result and any error are lost.
-            if ((this.vZim4nI4cP != null)) {
+            if ((this.layDSachFileHoaDonByIdLoaiCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vZim4nI4cP(this, new layDSachFileHoaDonByIdLoaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layDSachFileHoaDonByIdLoaiCompletedEvent(this, new layDSachFileHoaDonByIdLoaiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,9 +236,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OncapNhatTinhTrangTraCuuHDOperationCompleted(object arg) {
             // The outcome is dropped when no handler is attached.
-            if ((this.WjCmSE7jKL != null)) {
+            if ((this.capNhatTinhTrangTraCuuHDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WjCmSE7jKL(this, new capNhatTinhTrangTraCuuHDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.capNhatTinhTrangTraCuuHDCompletedEvent(this, new capNhatTinhTrangTraCuuHDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         private void OnxuatChungtuDientuOperationCompleted(object arg) {
             // Without a subscriber the issued-voucher response is discarded, including any server
             // error.
-            if ((this.SrUmuh1ln3 != null)) {
+            if ((this.xuatChungtuDientuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SrUmuh1ln3(this, new xuatChungtuDientuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xuatChungtuDientuCompletedEvent(this, new xuatChungtuDientuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

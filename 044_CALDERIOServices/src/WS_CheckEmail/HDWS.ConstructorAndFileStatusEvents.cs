@@ -66,10 +66,10 @@ namespace CALDERIO.Services.WS_CheckEmail {
             // Each completion event forwards to its own private delegate field; a handler added
             // twice is also invoked twice.
             add {
-                this.HBpjw4OrDT += value;
+                this.getHoaDonByMaHoaDonCompletedEvent += value;
             }
             remove {
-                this.HBpjw4OrDT -= value;
+                this.getHoaDonByMaHoaDonCompletedEvent -= value;
             }
         }
         
@@ -86,20 +86,20 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// <remarks/>
         public event layDSachFileHoaDonLicensekeyCompletedEventHandler layDSachFileHoaDonLicensekeyCompleted {
             add {
-                this.oOejZ3DrUH += value;
+                this.layDSachFileHoaDonLicensekeyCompletedEvent += value;
             }
             remove {
-                this.oOejZ3DrUH -= value;
+                this.layDSachFileHoaDonLicensekeyCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event capNhatTinhTrangFileHoaDonByIdCompletedEventHandler capNhatTinhTrangFileHoaDonByIdCompleted {
             add {
-                this.l9ujduqRPV += value;
+                this.capNhatTinhTrangFileHoaDonByIdCompletedEvent += value;
             }
             remove {
-                this.l9ujduqRPV -= value;
+                this.capNhatTinhTrangFileHoaDonByIdCompletedEvent -= value;
             }
         }
         
@@ -116,20 +116,20 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// <remarks/>
         public event capNhatTinhTrangFileByIdCompletedEventHandler capNhatTinhTrangFileByIdCompleted {
             add {
-                this.AlMj34tj8o += value;
+                this.capNhatTinhTrangFileByIdCompletedEvent += value;
             }
             remove {
-                this.AlMj34tj8o -= value;
+                this.capNhatTinhTrangFileByIdCompletedEvent -= value;
             }
         }
         
         /// <remarks/>
         public event capNhatTinhTrangFileHoaDonVaFileBBCompletedEventHandler capNhatTinhTrangFileHoaDonVaFileBBCompleted {
             add {
-                this.xX4j1q0xJ4 += value;
+                this.capNhatTinhTrangFileHoaDonVaFileBBCompletedEvent += value;
             }
             remove {
-                this.xX4j1q0xJ4 -= value;
+                this.capNhatTinhTrangFileHoaDonVaFileBBCompletedEvent -= value;
             }
         }
         
@@ -146,10 +146,10 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// <remarks/>
         public event sendMailByIdHoaDonCompletedEventHandler sendMailByIdHoaDonCompleted {
             add {
-                this.sLTjzBvR7j += value;
+                this.sendMailByIdHoaDonCompletedEvent += value;
             }
             remove {
-                this.sLTjzBvR7j -= value;
+                this.sendMailByIdHoaDonCompletedEvent -= value;
             }
         }
         

@@ -144,19 +144,19 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         public event xoaHDDTCompletedEventHandler xoaHDDTCompleted {
             add {
-                this.X8tmM1DWHs = ((xoaHDDTCompletedEventHandler)(System.Delegate.Combine(this.X8tmM1DWHs, value)));
+                this.xoaHDDTCompletedEvent = ((xoaHDDTCompletedEventHandler)(System.Delegate.Combine(this.xoaHDDTCompletedEvent, value)));
             }
             remove {
-                this.X8tmM1DWHs = ((xoaHDDTCompletedEventHandler)(System.Delegate.Remove(this.X8tmM1DWHs, value)));
+                this.xoaHDDTCompletedEvent = ((xoaHDDTCompletedEventHandler)(System.Delegate.Remove(this.xoaHDDTCompletedEvent, value)));
             }
         }
         
         public event layDSachFileHoaDonByIdLoaiCompletedEventHandler layDSachFileHoaDonByIdLoaiCompleted {
             add {
-                this.vZim4nI4cP = ((layDSachFileHoaDonByIdLoaiCompletedEventHandler)(System.Delegate.Combine(this.vZim4nI4cP, value)));
+                this.layDSachFileHoaDonByIdLoaiCompletedEvent = ((layDSachFileHoaDonByIdLoaiCompletedEventHandler)(System.Delegate.Combine(this.layDSachFileHoaDonByIdLoaiCompletedEvent, value)));
             }
             remove {
-                this.vZim4nI4cP = ((layDSachFileHoaDonByIdLoaiCompletedEventHandler)(System.Delegate.Remove(this.vZim4nI4cP, value)));
+                this.layDSachFileHoaDonByIdLoaiCompletedEvent = ((layDSachFileHoaDonByIdLoaiCompletedEventHandler)(System.Delegate.Remove(this.layDSachFileHoaDonByIdLoaiCompletedEvent, value)));
             }
         }
         
@@ -171,37 +171,37 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         public event capNhatTinhTrangTraCuuHDCompletedEventHandler capNhatTinhTrangTraCuuHDCompleted {
             add {
-                this.WjCmSE7jKL = ((capNhatTinhTrangTraCuuHDCompletedEventHandler)(System.Delegate.Combine(this.WjCmSE7jKL, value)));
+                this.capNhatTinhTrangTraCuuHDCompletedEvent = ((capNhatTinhTrangTraCuuHDCompletedEventHandler)(System.Delegate.Combine(this.capNhatTinhTrangTraCuuHDCompletedEvent, value)));
             }
             remove {
-                this.WjCmSE7jKL = ((capNhatTinhTrangTraCuuHDCompletedEventHandler)(System.Delegate.Remove(this.WjCmSE7jKL, value)));
+                this.capNhatTinhTrangTraCuuHDCompletedEvent = ((capNhatTinhTrangTraCuuHDCompletedEventHandler)(System.Delegate.Remove(this.capNhatTinhTrangTraCuuHDCompletedEvent, value)));
             }
         }
         
         public event xuatChungtuDientuCompletedEventHandler xuatChungtuDientuCompleted {
             add {
-                this.SrUmuh1ln3 = ((xuatChungtuDientuCompletedEventHandler)(System.Delegate.Combine(this.SrUmuh1ln3, value)));
+                this.xuatChungtuDientuCompletedEvent = ((xuatChungtuDientuCompletedEventHandler)(System.Delegate.Combine(this.xuatChungtuDientuCompletedEvent, value)));
             }
             remove {
-                this.SrUmuh1ln3 = ((xuatChungtuDientuCompletedEventHandler)(System.Delegate.Remove(this.SrUmuh1ln3, value)));
+                this.xuatChungtuDientuCompletedEvent = ((xuatChungtuDientuCompletedEventHandler)(System.Delegate.Remove(this.xuatChungtuDientuCompletedEvent, value)));
             }
         }
         
         public event sendMailWarningQuantityInvoiceCompletedEventHandler sendMailWarningQuantityInvoiceCompleted {
             add {
-                this.Yfumb0ogV2 = ((sendMailWarningQuantityInvoiceCompletedEventHandler)(System.Delegate.Combine(this.Yfumb0ogV2, value)));
+                this.sendMailWarningQuantityInvoiceCompletedEvent = ((sendMailWarningQuantityInvoiceCompletedEventHandler)(System.Delegate.Combine(this.sendMailWarningQuantityInvoiceCompletedEvent, value)));
             }
             remove {
-                this.Yfumb0ogV2 = ((sendMailWarningQuantityInvoiceCompletedEventHandler)(System.Delegate.Remove(this.Yfumb0ogV2, value)));
+                this.sendMailWarningQuantityInvoiceCompletedEvent = ((sendMailWarningQuantityInvoiceCompletedEventHandler)(System.Delegate.Remove(this.sendMailWarningQuantityInvoiceCompletedEvent, value)));
             }
         }
         
         public event getMauHoaDonTuyChonCompletedEventHandler getMauHoaDonTuyChonCompleted {
             add {
-                this.Fjymx3UbTJ = ((getMauHoaDonTuyChonCompletedEventHandler)(System.Delegate.Combine(this.Fjymx3UbTJ, value)));
+                this.getMauHoaDonTuyChonCompletedEvent = ((getMauHoaDonTuyChonCompletedEventHandler)(System.Delegate.Combine(this.getMauHoaDonTuyChonCompletedEvent, value)));
             }
             remove {
-                this.Fjymx3UbTJ = ((getMauHoaDonTuyChonCompletedEventHandler)(System.Delegate.Remove(this.Fjymx3UbTJ, value)));
+                this.getMauHoaDonTuyChonCompletedEvent = ((getMauHoaDonTuyChonCompletedEventHandler)(System.Delegate.Remove(this.getMauHoaDonTuyChonCompletedEvent, value)));
             }
         }
         
@@ -216,10 +216,10 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         public event updateFileHoadonByIdHoaDonCompletedEventHandler updateFileHoadonByIdHoaDonCompleted {
             add {
-                this.UHMmI3KYUd = ((updateFileHoadonByIdHoaDonCompletedEventHandler)(System.Delegate.Combine(this.UHMmI3KYUd, value)));
+                this.updateFileHoadonByIdHoaDonCompletedEvent = ((updateFileHoadonByIdHoaDonCompletedEventHandler)(System.Delegate.Combine(this.updateFileHoadonByIdHoaDonCompletedEvent, value)));
             }
             remove {
-                this.UHMmI3KYUd = ((updateFileHoadonByIdHoaDonCompletedEventHandler)(System.Delegate.Remove(this.UHMmI3KYUd, value)));
+                this.updateFileHoadonByIdHoaDonCompletedEvent = ((updateFileHoadonByIdHoaDonCompletedEventHandler)(System.Delegate.Remove(this.updateFileHoadonByIdHoaDonCompletedEvent, value)));
             }
         }
         

@@ -52,14 +52,14 @@ namespace CALDERIO.Services.WS_CheckEmail {
         private void OnlayDSachFileHoaDonLicensekeyOperationCompleted(object c) {
             // If no handler is attached when the call completes, the result and any error are
             // silently dropped; attach the handler before starting the async call.
-            if ((this.oOejZ3DrUH != null)) {
+            if ((this.layDSachFileHoaDonLicensekeyCompletedEvent != null)) {
                 // The state object passed by InvokeAsync is always an InvokeCompletedEventArgs, so
                 // this cast is sound for every callback registered by this class.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
                 // Error and Cancelled are forwarded unchanged; reading the typed result on the
                 // event args when Error is set rethrows that error, so handlers should check Error
                 // first.
-                this.oOejZ3DrUH(this, new layDSachFileHoaDonLicensekeyCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.layDSachFileHoaDonLicensekeyCompletedEvent(this, new layDSachFileHoaDonLicensekeyCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -100,9 +100,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         private void OncapNhatTinhTrangFileHoaDonByIdOperationCompleted(object c) {
             // As with the other operations, a missing handler means the completion is discarded
             // without notice.
-            if ((this.l9ujduqRPV != null)) {
+            if ((this.capNhatTinhTrangFileHoaDonByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.l9ujduqRPV(this, new capNhatTinhTrangFileHoaDonByIdCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.capNhatTinhTrangFileHoaDonByIdCompletedEvent(this, new capNhatTinhTrangFileHoaDonByIdCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OncapNhatTinhTrangFileByIdOperationCompleted(object c) {
-            if ((this.AlMj34tj8o != null)) {
+            if ((this.capNhatTinhTrangFileByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.AlMj34tj8o(this, new capNhatTinhTrangFileByIdCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.capNhatTinhTrangFileByIdCompletedEvent(this, new capNhatTinhTrangFileByIdCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OncapNhatTinhTrangFileHoaDonVaFileBBOperationCompleted(object c) {
-            if ((this.xX4j1q0xJ4 != null)) {
+            if ((this.capNhatTinhTrangFileHoaDonVaFileBBCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.xX4j1q0xJ4(this, new capNhatTinhTrangFileHoaDonVaFileBBCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.capNhatTinhTrangFileHoaDonVaFileBBCompletedEvent(this, new capNhatTinhTrangFileHoaDonVaFileBBCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         

@@ -26,22 +26,22 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         /// <remarks/>
         public event getXSLPhatHanhCompletedEventHandler getXSLPhatHanhCompleted {
-            add { zFemAc4Nlr += value; }
-            remove { zFemAc4Nlr -= value; }
+            add { getXSLPhatHanhCompletedEvent += value; }
+            remove { getXSLPhatHanhCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event danhSachHoaDonChiTietBanNhanCompletedEventHandler danhSachHoaDonChiTietBanNhanCompleted {
-            add { tHWmqIEC3u += value; }
-            remove { tHWmqIEC3u -= value; }
+            add { danhSachHoaDonChiTietBanNhanCompletedEvent += value; }
+            remove { danhSachHoaDonChiTietBanNhanCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEventHandler dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompleted {
             // Has its own field, separate from the plain dangKyDanhSachXuatHoaDonCompleted event,
             // so the two registration calls notify their subscribers independently.
-            add { JdfmWP2fss += value; }
-            remove { JdfmWP2fss -= value; }
+            add { dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEvent += value; }
+            remove { dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -60,8 +60,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         /// <remarks/>
         public event dangKyDanhSachXuatHoaDonCompletedEventHandler dangKyDanhSachXuatHoaDonCompleted {
-            add { m1Zm8hTs3O += value; }
-            remove { m1Zm8hTs3O -= value; }
+            add { dangKyDanhSachXuatHoaDonCompletedEvent += value; }
+            remove { dangKyDanhSachXuatHoaDonCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -72,8 +72,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         /// <remarks/>
         public event searchInvoiceMeCompletedEventHandler searchInvoiceMeCompleted {
-            add { h0qmPCp4lG += value; }
-            remove { h0qmPCp4lG -= value; }
+            add { searchInvoiceMeCompletedEvent += value; }
+            remove { searchInvoiceMeCompletedEvent -= value; }
         }
         
         /// <remarks/>

@@ -69,14 +69,14 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// the result is silently dropped.
         /// </summary>
         private void OndangKyDanhSachXuatHoaDon_NORVOVAN_groupOperationCompleted(object arg) {
-            if ((this.JdfmWP2fss != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEvent != null)) {
                 // The cast holds because the base protocol always completes async invocations with
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through unchanged. A handler must
                 // check Error and Cancelled before reading the typed result, since Results is not
                 // usable after a failure.
-                this.JdfmWP2fss(this, new dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEvent(this, new dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -195,9 +195,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         }
         
         private void OndangKyDanhSachXuatHoaDonOperationCompleted(object arg) {
-            if ((this.m1Zm8hTs3O != null)) {
+            if ((this.dangKyDanhSachXuatHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m1Zm8hTs3O(this, new dangKyDanhSachXuatHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDonCompletedEvent(this, new dangKyDanhSachXuatHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -271,9 +271,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// the caller of searchInvoiceMeAsync.
         /// </summary>
         private void OnsearchInvoiceMeOperationCompleted(object arg) {
-            if ((this.h0qmPCp4lG != null)) {
+            if ((this.searchInvoiceMeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h0qmPCp4lG(this, new searchInvoiceMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchInvoiceMeCompletedEvent(this, new searchInvoiceMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

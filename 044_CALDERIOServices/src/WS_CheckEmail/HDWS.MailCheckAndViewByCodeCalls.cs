@@ -53,13 +53,13 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// no handler attached, the result is dropped.
         /// </summary>
         private void OndaCheckMailOperationCompleted(object arg) {
-            if ((this.DKsmNa2ucd != null)) {
+            if ((this.daCheckMailCompletedEvent != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by InvokeAsync, so
                 // this cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed on as they are, so the handler must
                 // check Error before reading the result.
-                this.DKsmNa2ucd(this, new daCheckMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.daCheckMailCompletedEvent(this, new daCheckMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// Outcomes of every kind reach the handler if one is attached, and are dropped otherwise.
         /// </summary>
         private void OnviewInvoiceByCodeReceiveOperationCompleted(object arg) {
-            if ((this.Dn2mtxslJg != null)) {
+            if ((this.viewInvoiceByCodeReceiveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Dn2mtxslJg(this, new viewInvoiceByCodeReceiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.viewInvoiceByCodeReceiveCompletedEvent(this, new viewInvoiceByCodeReceiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

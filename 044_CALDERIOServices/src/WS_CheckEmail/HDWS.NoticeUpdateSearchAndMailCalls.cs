@@ -9,11 +9,11 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// event the completion is dropped, and any error or result from the call is lost.
         /// </summary>
         private void OncheckTimeSendMailOperationCompleted(object arg) {
-            if ((this.NybmV42Nvp != null)) {
+            if ((this.checkTimeSendMailCompletedEvent != null)) {
                 // InvokeAsync always passes InvokeCompletedEventArgs to the callback, so this cast
                 // holds. Results stays null when Error is set or the call was cancelled.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NybmV42Nvp(this, new checkTimeSendMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkTimeSendMailCompletedEvent(this, new checkTimeSendMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -104,9 +104,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// Completion handler for searchInvoice. It is skipped silently when nobody subscribes.
         /// </summary>
         private void OnsearchInvoiceOperationCompleted(object arg) {
-            if ((this.NB8mCRL3o8 != null)) {
+            if ((this.searchInvoiceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NB8mCRL3o8(this, new searchInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchInvoiceCompletedEvent(this, new searchInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -147,9 +147,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// Completion handler for sendMailByIdHoaDonNoCheck.
         /// </summary>
         private void OnsendMailByIdHoaDonNoCheckOperationCompleted(object arg) {
-            if ((this.ytZmj2L0qm != null)) {
+            if ((this.sendMailByIdHoaDonNoCheckCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ytZmj2L0qm(this, new sendMailByIdHoaDonNoCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailByIdHoaDonNoCheckCompletedEvent(this, new sendMailByIdHoaDonNoCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -285,9 +285,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// Completion handler for sendMailThongBaoLoiHDTuDong.
         /// </summary>
         private void OnsendMailThongBaoLoiHDTuDongOperationCompleted(object arg) {
-            if ((this.Gi6mLpOj7Q != null)) {
+            if ((this.sendMailThongBaoLoiHDTuDongCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Gi6mLpOj7Q(this, new sendMailThongBaoLoiHDTuDongCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailThongBaoLoiHDTuDongCompletedEvent(this, new sendMailThongBaoLoiHDTuDongCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

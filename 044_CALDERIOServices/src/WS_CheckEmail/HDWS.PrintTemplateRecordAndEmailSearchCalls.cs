@@ -126,10 +126,10 @@ namespace CALDERIO.Services.WS_CheckEmail
 
         private void OnxoaHDDT_NORVOVANOperationCompleted(object arg)
         {
-            if (p1NmYYoMjs != null)
+            if (xoaHDDT_NORVOVANCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                p1NmYYoMjs(this, new xoaHDDT_NORVOVANCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                xoaHDDT_NORVOVANCompletedEvent(this, new xoaHDDT_NORVOVANCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -198,10 +198,10 @@ namespace CALDERIO.Services.WS_CheckEmail
 
         private void OnsendMailByIdHoaDonCheckNewBienBanHDDTOperationCompleted(object arg)
         {
-            if (K0kmRpLKj5 != null)
+            if (sendMailByIdHoaDonCheckNewBienBanHDDTCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-                K0kmRpLKj5(this, new sendMailByIdHoaDonCheckNewBienBanHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                sendMailByIdHoaDonCheckNewBienBanHDDTCompletedEvent(this, new sendMailByIdHoaDonCheckNewBienBanHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

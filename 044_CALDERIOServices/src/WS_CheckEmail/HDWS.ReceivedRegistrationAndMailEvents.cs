@@ -9,10 +9,10 @@ public partial class HDWS : WebServicesClientProtocol
     {
         // Adding the same handler twice makes it run twice when the call completes, because
         // delegate combination keeps duplicates.
-        add { hDqmB6PWP9 += value; }
+        add { dangKyHoaDonBanNhanCompletedEvent += value; }
         // Removing takes out only the most recently added copy of a handler, and removing one that
         // was never added leaves the list unchanged without an error.
-        remove { hDqmB6PWP9 -= value; }
+        remove { dangKyHoaDonBanNhanCompletedEvent -= value; }
     }
 
     /// <remarks />
@@ -20,8 +20,8 @@ public partial class HDWS : WebServicesClientProtocol
     {
         // Each event keeps its handlers in its own backing field, so subscribing here does not
         // affect the other completion events.
-        add { DKsmNa2ucd += value; }
-        remove { DKsmNa2ucd -= value; }
+        add { daCheckMailCompletedEvent += value; }
+        remove { daCheckMailCompletedEvent -= value; }
     }
 
     /// <remarks />
@@ -41,8 +41,8 @@ public partial class HDWS : WebServicesClientProtocol
     /// <remarks />
     public event viewInvoiceByCodeReceiveCompletedEventHandler viewInvoiceByCodeReceiveCompleted
     {
-        add { Dn2mtxslJg += value; }
-        remove { Dn2mtxslJg -= value; }
+        add { viewInvoiceByCodeReceiveCompletedEvent += value; }
+        remove { viewInvoiceByCodeReceiveCompletedEvent -= value; }
     }
 
     /// <remarks />
@@ -55,8 +55,8 @@ public partial class HDWS : WebServicesClientProtocol
     /// <remarks />
     public event checkTimeSendMailCompletedEventHandler checkTimeSendMailCompleted
     {
-        add { NybmV42Nvp += value; }
-        remove { NybmV42Nvp -= value; }
+        add { checkTimeSendMailCompletedEvent += value; }
+        remove { checkTimeSendMailCompletedEvent -= value; }
     }
 
     /// <remarks />
@@ -71,15 +71,15 @@ public partial class HDWS : WebServicesClientProtocol
     {
         // When the last handler is removed, the backing field becomes null and the completion is
         // raised to nobody.
-        add { NB8mCRL3o8 += value; }
-        remove { NB8mCRL3o8 -= value; }
+        add { searchInvoiceCompletedEvent += value; }
+        remove { searchInvoiceCompletedEvent -= value; }
     }
 
     /// <remarks />
     public event sendMailByIdHoaDonNoCheckCompletedEventHandler sendMailByIdHoaDonNoCheckCompleted
     {
-        add { ytZmj2L0qm += value; }
-        remove { ytZmj2L0qm -= value; }
+        add { sendMailByIdHoaDonNoCheckCompletedEvent += value; }
+        remove { sendMailByIdHoaDonNoCheckCompletedEvent -= value; }
     }
 
     /// <remarks />

@@ -19,8 +19,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         /// <remarks/>
         public event sendMailThongBaoLoiHDTuDongCompletedEventHandler sendMailThongBaoLoiHDTuDongCompleted {
-            add { this.Gi6mLpOj7Q += value; }
-            remove { this.Gi6mLpOj7Q -= value; }
+            add { this.sendMailThongBaoLoiHDTuDongCompletedEvent += value; }
+            remove { this.sendMailThongBaoLoiHDTuDongCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -37,8 +37,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         /// <remarks/>
         public event xoaHDDT_NORVOVANCompletedEventHandler xoaHDDT_NORVOVANCompleted {
-            add { this.p1NmYYoMjs += value; }
-            remove { this.p1NmYYoMjs -= value; }
+            add { this.xoaHDDT_NORVOVANCompletedEvent += value; }
+            remove { this.xoaHDDT_NORVOVANCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -49,8 +49,8 @@ namespace CALDERIO.Services.WS_CheckEmail {
         
         /// <remarks/>
         public event sendMailByIdHoaDonCheckNewBienBanHDDTCompletedEventHandler sendMailByIdHoaDonCheckNewBienBanHDDTCompleted {
-            add { this.K0kmRpLKj5 += value; }
-            remove { this.K0kmRpLKj5 -= value; }
+            add { this.sendMailByIdHoaDonCheckNewBienBanHDDTCompletedEvent += value; }
+            remove { this.sendMailByIdHoaDonCheckNewBienBanHDDTCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -104,11 +104,11 @@ namespace CALDERIO.Services.WS_CheckEmail {
         private void OnGetHoaDonByMaHoaDonOperationCompleted(object arg) {
             // With no subscriber the result is dropped, and any error inside it is lost with it
             // rather than thrown.
-            if ((this.HBpjw4OrDT != null)) {
+            if ((this.getHoaDonByMaHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is read through the event args; if Error is set or the call was
                 // cancelled, reading the result there throws instead of returning null.
-                this.HBpjw4OrDT(this, new getHoaDonByMaHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getHoaDonByMaHoaDonCompletedEvent(this, new getHoaDonByMaHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

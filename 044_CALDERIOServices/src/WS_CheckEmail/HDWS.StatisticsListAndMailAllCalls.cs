@@ -178,9 +178,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// If no handler is attached, the result is ignored.
         /// </summary>
         private void ondangKyTraCuuHoaDonOperationCompleted(object arg) {
-            if ((this.cxvmvq7KiX != null)) {
+            if ((this.dangKyTraCuuHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cxvmvq7KiX(this, new dangKyTraCuuHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyTraCuuHoaDonCompletedEvent(this, new dangKyTraCuuHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -227,9 +227,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// With no handler subscribed, the completion and any error are dropped.
         /// </summary>
         private void onsendMailALLOperationCompleted(object arg) {
-            if ((this.f7KmFr1V4Z != null)) {
+            if ((this.sendMailALLCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f7KmFr1V4Z(this, new sendMailALLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailALLCompletedEvent(this, new sendMailALLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -268,9 +268,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// The handler must check Error and Cancelled before it reads Results.
         /// </summary>
         private void onlayDanhSachThongTinCaiDatHoaDonOperationCompleted(object arg) {
-            if ((this.U8gmK4BOQe != null)) {
+            if ((this.layDanhSachThongTinCaiDatHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.U8gmK4BOQe(this, new layDanhSachThongTinCaiDatHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layDanhSachThongTinCaiDatHoaDonCompletedEvent(this, new layDanhSachThongTinCaiDatHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

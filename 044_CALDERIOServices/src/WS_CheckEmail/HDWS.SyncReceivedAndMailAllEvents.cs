@@ -80,21 +80,21 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// </summary>
         public event danhSachHoaDonBanNhanCompletedEventHandler danhSachHoaDonBanNhanCompleted {
             add {
-                danhSachHoaDonBanNhanCompletedEventHandler current = this.Jormg63yHb;
+                danhSachHoaDonBanNhanCompletedEventHandler current = this.danhSachHoaDonBanNhanCompletedEvent;
                 danhSachHoaDonBanNhanCompletedEventHandler expected;
                 do {
                     expected = current;
                     danhSachHoaDonBanNhanCompletedEventHandler combined = ((danhSachHoaDonBanNhanCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Jormg63yHb, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.danhSachHoaDonBanNhanCompletedEvent, combined, expected);
                 } while (!object.ReferenceEquals(current, expected));
             }
             remove {
-                danhSachHoaDonBanNhanCompletedEventHandler current = this.Jormg63yHb;
+                danhSachHoaDonBanNhanCompletedEventHandler current = this.danhSachHoaDonBanNhanCompletedEvent;
                 danhSachHoaDonBanNhanCompletedEventHandler expected;
                 do {
                     expected = current;
                     danhSachHoaDonBanNhanCompletedEventHandler removed = ((danhSachHoaDonBanNhanCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Jormg63yHb, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.danhSachHoaDonBanNhanCompletedEvent, removed, expected);
                 } while (!object.ReferenceEquals(current, expected));
             }
         }
@@ -128,21 +128,21 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// </summary>
         public event searchPhathanhMeCompletedEventHandler searchPhathanhMeCompleted {
             add {
-                searchPhathanhMeCompletedEventHandler current = this.KYbm2qjAKW;
+                searchPhathanhMeCompletedEventHandler current = this.searchPhathanhMeCompletedEvent;
                 searchPhathanhMeCompletedEventHandler expected;
                 do {
                     expected = current;
                     searchPhathanhMeCompletedEventHandler combined = ((searchPhathanhMeCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.KYbm2qjAKW, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.searchPhathanhMeCompletedEvent, combined, expected);
                 } while (!object.ReferenceEquals(current, expected));
             }
             remove {
-                searchPhathanhMeCompletedEventHandler current = this.KYbm2qjAKW;
+                searchPhathanhMeCompletedEventHandler current = this.searchPhathanhMeCompletedEvent;
                 searchPhathanhMeCompletedEventHandler expected;
                 do {
                     expected = current;
                     searchPhathanhMeCompletedEventHandler removed = ((searchPhathanhMeCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.KYbm2qjAKW, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.searchPhathanhMeCompletedEvent, removed, expected);
                 } while (!object.ReferenceEquals(current, expected));
             }
         }
@@ -224,21 +224,21 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// </summary>
         public event dangKyTraCuuHoaDonCompletedEventHandler dangKyTraCuuHoaDonCompleted {
             add {
-                dangKyTraCuuHoaDonCompletedEventHandler current = this.cxvmvq7KiX;
+                dangKyTraCuuHoaDonCompletedEventHandler current = this.dangKyTraCuuHoaDonCompletedEvent;
                 dangKyTraCuuHoaDonCompletedEventHandler expected;
                 do {
                     expected = current;
                     dangKyTraCuuHoaDonCompletedEventHandler combined = ((dangKyTraCuuHoaDonCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cxvmvq7KiX, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.dangKyTraCuuHoaDonCompletedEvent, combined, expected);
                 } while (!object.ReferenceEquals(current, expected));
             }
             remove {
-                dangKyTraCuuHoaDonCompletedEventHandler current = this.cxvmvq7KiX;
+                dangKyTraCuuHoaDonCompletedEventHandler current = this.dangKyTraCuuHoaDonCompletedEvent;
                 dangKyTraCuuHoaDonCompletedEventHandler expected;
                 do {
                     expected = current;
                     dangKyTraCuuHoaDonCompletedEventHandler removed = ((dangKyTraCuuHoaDonCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cxvmvq7KiX, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.dangKyTraCuuHoaDonCompletedEvent, removed, expected);
                 } while (!object.ReferenceEquals(current, expected));
             }
         }
@@ -248,21 +248,21 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// </summary>
         public event sendMailALLCompletedEventHandler sendMailALLCompleted {
             add {
-                sendMailALLCompletedEventHandler current = this.f7KmFr1V4Z;
+                sendMailALLCompletedEventHandler current = this.sendMailALLCompletedEvent;
                 sendMailALLCompletedEventHandler expected;
                 do {
                     expected = current;
                     sendMailALLCompletedEventHandler combined = ((sendMailALLCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.f7KmFr1V4Z, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.sendMailALLCompletedEvent, combined, expected);
                 } while (!object.ReferenceEquals(current, expected));
             }
             remove {
-                sendMailALLCompletedEventHandler current = this.f7KmFr1V4Z;
+                sendMailALLCompletedEventHandler current = this.sendMailALLCompletedEvent;
                 sendMailALLCompletedEventHandler expected;
                 do {
                     expected = current;
                     sendMailALLCompletedEventHandler removed = ((sendMailALLCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.f7KmFr1V4Z, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.sendMailALLCompletedEvent, removed, expected);
                 } while (!object.ReferenceEquals(current, expected));
             }
         }
@@ -274,16 +274,16 @@ namespace CALDERIO.Services.WS_CheckEmail {
         /// </summary>
         public event layDanhSachThongTinCaiDatHoaDonCompletedEventHandler layDanhSachThongTinCaiDatHoaDonCompleted {
             add {
-                layDanhSachThongTinCaiDatHoaDonCompletedEventHandler current = this.U8gmK4BOQe;
+                layDanhSachThongTinCaiDatHoaDonCompletedEventHandler current = this.layDanhSachThongTinCaiDatHoaDonCompletedEvent;
                 layDanhSachThongTinCaiDatHoaDonCompletedEventHandler expected;
                 do {
                     expected = current;
                     layDanhSachThongTinCaiDatHoaDonCompletedEventHandler combined = ((layDanhSachThongTinCaiDatHoaDonCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.U8gmK4BOQe, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.layDanhSachThongTinCaiDatHoaDonCompletedEvent, combined, expected);
                 } while (!object.ReferenceEquals(current, expected));
             }
             remove {
-                layDanhSachThongTinCaiDatHoaDonCompletedEventHandler current = this.U8gmK4BOQe;
+                layDanhSachThongTinCaiDatHoaDonCompletedEventHandler current = this.layDanhSachThongTinCaiDatHoaDonCompletedEvent;
                 layDanhSachThongTinCaiDatHoaDonCompletedEventHandler expected;
                 do {
                     expected = current;
@@ -292,7 +292,7 @@ namespace CALDERIO.Services.WS_CheckEmail {
                     // Meanwhile thread B swaps in L plus k. A's exchange then fails because the
                     // field no longer equals L. A retries from L plus k and publishes L plus k
                     // minus h, so both changes survive.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.U8gmK4BOQe, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.layDanhSachThongTinCaiDatHoaDonCompletedEvent, removed, expected);
                 } while (!object.ReferenceEquals(current, expected));
             }
         }

@@ -69,13 +69,13 @@ namespace CALDERIO.Services.WS_CheckEmail
         {
             // If no handler is attached, the result is dropped silently. Any error from the call
             // is lost as well, because nothing else observes it.
-            if (this.Yfumb0ogV2 != null)
+            if (this.sendMailWarningQuantityInvoiceCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)c;
                 // Results, Error, Cancelled and UserState are copied over as they are. A typed
                 // Result accessor on the new args should be read only when Error is null and
                 // Cancelled is false.
-                this.Yfumb0ogV2(this, new sendMailWarningQuantityInvoiceCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                this.sendMailWarningQuantityInvoiceCompletedEvent(this, new sendMailWarningQuantityInvoiceCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -132,10 +132,10 @@ namespace CALDERIO.Services.WS_CheckEmail
         private void OngetMauHoaDonTuyChonOperationCompleted(object c)
         {
             // With no subscriber, completion is ignored.
-            if (this.Fjymx3UbTJ != null)
+            if (this.getMauHoaDonTuyChonCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)c;
-                this.Fjymx3UbTJ(this, new getMauHoaDonTuyChonCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                this.getMauHoaDonTuyChonCompletedEvent(this, new getMauHoaDonTuyChonCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -234,10 +234,10 @@ namespace CALDERIO.Services.WS_CheckEmail
         private void OnupdateFileHoadonByIdHoaDonOperationCompleted(object c)
         {
             // A completion that arrives with no handler attached is discarded.
-            if (this.UHMmI3KYUd != null)
+            if (this.updateFileHoadonByIdHoaDonCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)c;
-                this.UHMmI3KYUd(this, new updateFileHoadonByIdHoaDonCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                this.updateFileHoadonByIdHoaDonCompletedEvent(this, new updateFileHoadonByIdHoaDonCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
 
@@ -331,10 +331,10 @@ namespace CALDERIO.Services.WS_CheckEmail
         private void OndangKyHoaDonBanNhanOperationCompleted(object c)
         {
             // A completion that arrives with no handler attached is discarded.
-            if (this.hDqmB6PWP9 != null)
+            if (this.dangKyHoaDonBanNhanCompletedEvent != null)
             {
                 InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)c;
-                this.hDqmB6PWP9(this, new dangKyHoaDonBanNhanCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+                this.dangKyHoaDonBanNhanCompletedEvent(this, new dangKyHoaDonBanNhanCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
             }
         }
     }

@@ -158,9 +158,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         }
         
         private void OnsendMailByIdHoaDonOperationCompleted(object arg) {
-            if ((this.sLTjzBvR7j != null)) {
+            if ((this.sendMailByIdHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sLTjzBvR7j(this, new sendMailByIdHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailByIdHoaDonCompletedEvent(this, new sendMailByIdHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         }
         
         private void OngetXSLPhatHanhOperationCompleted(object arg) {
-            if ((this.zFemAc4Nlr != null)) {
+            if ((this.getXSLPhatHanhCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zFemAc4Nlr(this, new getXSLPhatHanhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getXSLPhatHanhCompletedEvent(this, new getXSLPhatHanhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace CALDERIO.Services.WS_CheckEmail {
         }
         
         private void OndanhSachHoaDonChiTietBanNhanOperationCompleted(object arg) {
-            if ((this.tHWmqIEC3u != null)) {
+            if ((this.danhSachHoaDonChiTietBanNhanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tHWmqIEC3u(this, new danhSachHoaDonChiTietBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.danhSachHoaDonChiTietBanNhanCompletedEvent(this, new danhSachHoaDonChiTietBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

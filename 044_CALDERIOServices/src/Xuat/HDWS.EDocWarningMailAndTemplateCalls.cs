@@ -39,7 +39,7 @@ namespace CALDERIO.Services.Xuat
         {
             // When no handler is attached, the completed result, including any Error, is discarded
             // without being raised.
-            if ((this.NmwWNml9nF != null))
+            if ((this.searchChungtuDtuMeCompletedEvent != null))
             {
                 // The base InvokeAsync always hands the callback an InvokeCompletedEventArgs, so
                 // this cast holds for calls started through InvokeAsync.
@@ -47,7 +47,7 @@ namespace CALDERIO.Services.Xuat
                 // Results, Error, Cancelled and UserState are copied as received. Reading the
                 // result on the typed args when Error is set, or when the call was cancelled,
                 // surfaces that failure.
-                this.NmwWNml9nF(this, new searchChungtuDtuMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchChungtuDtuMeCompletedEvent(this, new searchChungtuDtuMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

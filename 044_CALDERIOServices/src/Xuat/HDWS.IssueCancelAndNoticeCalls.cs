@@ -216,9 +216,9 @@ namespace CALDERIO.Services.Xuat {
         }
         
         private void OnsearchListInvoiceOperationCompleted(object arg) {
-            if ((this.beHW2ohnu3 != null)) {
+            if ((this.searchListInvoiceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.beHW2ohnu3(this, new searchListInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchListInvoiceCompletedEvent(this, new searchListInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -256,9 +256,9 @@ namespace CALDERIO.Services.Xuat {
         }
         
         private void OndkThongBaoPhatHanhOperationCompleted(object arg) {
-            if ((this.msmW0qCWPB != null)) {
+            if ((this.dkThongBaoPhatHanhCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.msmW0qCWPB(this, new dkThongBaoPhatHanhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dkThongBaoPhatHanhCompletedEvent(this, new dkThongBaoPhatHanhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -229,9 +229,9 @@ namespace CALDERIO.Services.Xuat {
         }
         
         private void OndangKyTraCuuHoaDonOperationCompleted(object arg) {
-            if ((this.s0JWbeMHn6 != null)) {
+            if ((this.dangKyTraCuuHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s0JWbeMHn6(this, new dangKyTraCuuHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyTraCuuHoaDonCompletedEvent(this, new dangKyTraCuuHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -255,9 +255,9 @@ namespace CALDERIO.Services.Xuat {
         }
         
         private void OnsendMailALLOperationCompleted(object arg) {
-            if ((this.UiOWx1lxbq != null)) {
+            if ((this.sendMailALLCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UiOWx1lxbq(this, new sendMailALLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailALLCompletedEvent(this, new sendMailALLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -278,9 +278,9 @@ namespace CALDERIO.Services.Xuat {
         }
 
         private void OnlayDanhSachThongTinCaiDatHoaDonOperationCompleted(object arg) {
-            if ((this.zW6WhODoiT != null)) {
+            if ((this.layDanhSachThongTinCaiDatHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zW6WhODoiT(this, new layDanhSachThongTinCaiDatHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layDanhSachThongTinCaiDatHoaDonCompletedEvent(this, new layDanhSachThongTinCaiDatHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -301,9 +301,9 @@ namespace CALDERIO.Services.Xuat {
         }
 
         private void OncheckMailALL_BounceListOperationCompleted(object arg) {
-            if ((this.DxiWI6PbhL != null)) {
+            if ((this.checkMailALL_BounceListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DxiWI6PbhL(this, new checkMailALL_BounceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkMailALL_BounceListCompletedEvent(this, new checkMailALL_BounceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

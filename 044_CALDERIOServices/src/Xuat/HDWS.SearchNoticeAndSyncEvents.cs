@@ -19,7 +19,7 @@ namespace CALDERIO.Services.Xuat {
                 // Delegates are immutable, so Combine always yields a new invocation list and
                 // never changes e in place. A handler that is already in the list while a
                 // notification is raised keeps its old list for that notification.
-                searchListInvoiceCompletedEventHandler c = this.beHW2ohnu3;
+                searchListInvoiceCompletedEventHandler c = this.searchListInvoiceCompletedEvent;
                 searchListInvoiceCompletedEventHandler e;
                 do {
                     e = c;
@@ -30,14 +30,14 @@ namespace CALDERIO.Services.Xuat {
                     // thread changed the field in the meantime, that value differs from e, the new
                     // delegate is discarded and the loop retries with the fresh value as its
                     // starting point.
-                    c = System.Threading.Interlocked.CompareExchange<searchListInvoiceCompletedEventHandler>(ref this.beHW2ohnu3, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<searchListInvoiceCompletedEventHandler>(ref this.searchListInvoiceCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
             // Removing the last handler sets the field back to null, so code that raises the event
             // must copy the field to a local and check it for null before invoking it.
             remove {
-                searchListInvoiceCompletedEventHandler c = this.beHW2ohnu3;
+                searchListInvoiceCompletedEventHandler c = this.searchListInvoiceCompletedEvent;
                 searchListInvoiceCompletedEventHandler e;
                 do {
                     e = c;
@@ -45,7 +45,7 @@ namespace CALDERIO.Services.Xuat {
                     // subscribed twice stays subscribed once after one removal, and removing a
                     // handler that was never added leaves the list unchanged.
                     searchListInvoiceCompletedEventHandler o = ((searchListInvoiceCompletedEventHandler)(System.Delegate.Remove(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<searchListInvoiceCompletedEventHandler>(ref this.beHW2ohnu3, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<searchListInvoiceCompletedEventHandler>(ref this.searchListInvoiceCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
@@ -57,126 +57,126 @@ namespace CALDERIO.Services.Xuat {
         /// </summary>
         public event dkThongBaoPhatHanhCompletedEventHandler dkThongBaoPhatHanhCompleted {
             add {
-                dkThongBaoPhatHanhCompletedEventHandler c = this.msmW0qCWPB;
+                dkThongBaoPhatHanhCompletedEventHandler c = this.dkThongBaoPhatHanhCompletedEvent;
                 dkThongBaoPhatHanhCompletedEventHandler e;
                 do {
                     e = c;
                     dkThongBaoPhatHanhCompletedEventHandler o = ((dkThongBaoPhatHanhCompletedEventHandler)(System.Delegate.Combine(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<dkThongBaoPhatHanhCompletedEventHandler>(ref this.msmW0qCWPB, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<dkThongBaoPhatHanhCompletedEventHandler>(ref this.dkThongBaoPhatHanhCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
             remove {
-                dkThongBaoPhatHanhCompletedEventHandler c = this.msmW0qCWPB;
+                dkThongBaoPhatHanhCompletedEventHandler c = this.dkThongBaoPhatHanhCompletedEvent;
                 dkThongBaoPhatHanhCompletedEventHandler e;
                 do {
                     e = c;
                     dkThongBaoPhatHanhCompletedEventHandler o = ((dkThongBaoPhatHanhCompletedEventHandler)(System.Delegate.Remove(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<dkThongBaoPhatHanhCompletedEventHandler>(ref this.msmW0qCWPB, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<dkThongBaoPhatHanhCompletedEventHandler>(ref this.dkThongBaoPhatHanhCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap subscription pattern, backed by the PQ3We0tAPx field.
+        /// Same compare-and-swap subscription pattern, backed by the searchInvoiceMeCompletedEvent field.
         /// </summary>
         public event searchInvoiceMeCompletedEventHandler searchInvoiceMeCompleted {
             add {
-                searchInvoiceMeCompletedEventHandler c = this.PQ3We0tAPx;
+                searchInvoiceMeCompletedEventHandler c = this.searchInvoiceMeCompletedEvent;
                 searchInvoiceMeCompletedEventHandler e;
                 do {
                     e = c;
                     searchInvoiceMeCompletedEventHandler o = ((searchInvoiceMeCompletedEventHandler)(System.Delegate.Combine(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<searchInvoiceMeCompletedEventHandler>(ref this.PQ3We0tAPx, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<searchInvoiceMeCompletedEventHandler>(ref this.searchInvoiceMeCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
             remove {
-                searchInvoiceMeCompletedEventHandler c = this.PQ3We0tAPx;
+                searchInvoiceMeCompletedEventHandler c = this.searchInvoiceMeCompletedEvent;
                 searchInvoiceMeCompletedEventHandler e;
                 do {
                     e = c;
                     searchInvoiceMeCompletedEventHandler o = ((searchInvoiceMeCompletedEventHandler)(System.Delegate.Remove(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<searchInvoiceMeCompletedEventHandler>(ref this.PQ3We0tAPx, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<searchInvoiceMeCompletedEventHandler>(ref this.searchInvoiceMeCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap subscription pattern, backed by the bY1WfMGPE1 field.
+        /// Same compare-and-swap subscription pattern, backed by the dangKyXuatHoaDon_group_dongboCompletedEvent field.
         /// </summary>
         public event dangKyXuatHoaDon_group_dongboCompletedEventHandler dangKyXuatHoaDon_group_dongboCompleted {
             add {
-                dangKyXuatHoaDon_group_dongboCompletedEventHandler c = this.bY1WfMGPE1;
+                dangKyXuatHoaDon_group_dongboCompletedEventHandler c = this.dangKyXuatHoaDon_group_dongboCompletedEvent;
                 dangKyXuatHoaDon_group_dongboCompletedEventHandler e;
                 do {
                     e = c;
                     dangKyXuatHoaDon_group_dongboCompletedEventHandler o = ((dangKyXuatHoaDon_group_dongboCompletedEventHandler)(System.Delegate.Combine(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<dangKyXuatHoaDon_group_dongboCompletedEventHandler>(ref this.bY1WfMGPE1, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<dangKyXuatHoaDon_group_dongboCompletedEventHandler>(ref this.dangKyXuatHoaDon_group_dongboCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
             remove {
-                dangKyXuatHoaDon_group_dongboCompletedEventHandler c = this.bY1WfMGPE1;
+                dangKyXuatHoaDon_group_dongboCompletedEventHandler c = this.dangKyXuatHoaDon_group_dongboCompletedEvent;
                 dangKyXuatHoaDon_group_dongboCompletedEventHandler e;
                 do {
                     e = c;
                     dangKyXuatHoaDon_group_dongboCompletedEventHandler o = ((dangKyXuatHoaDon_group_dongboCompletedEventHandler)(System.Delegate.Remove(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<dangKyXuatHoaDon_group_dongboCompletedEventHandler>(ref this.bY1WfMGPE1, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<dangKyXuatHoaDon_group_dongboCompletedEventHandler>(ref this.dangKyXuatHoaDon_group_dongboCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap subscription pattern, backed by the P3BWvU3dtE field.
+        /// Same compare-and-swap subscription pattern, backed by the dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent field.
         /// </summary>
         public event dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler dangKyDanhSachXuatHoaDon_group_AIO365Completed {
             add {
-                dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler c = this.P3BWvU3dtE;
+                dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler c = this.dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent;
                 dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler e;
                 do {
                     e = c;
                     dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler o = ((dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler)(System.Delegate.Combine(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler>(ref this.P3BWvU3dtE, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler>(ref this.dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
             remove {
-                dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler c = this.P3BWvU3dtE;
+                dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler c = this.dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent;
                 dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler e;
                 do {
                     e = c;
                     dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler o = ((dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler)(System.Delegate.Remove(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler>(ref this.P3BWvU3dtE, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler>(ref this.dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap subscription pattern, backed by the tBiWFGX4BK field.
+        /// Same compare-and-swap subscription pattern, backed by the dongboChungtuDtuCompletedEvent field.
         /// </summary>
         public event dongboChungtuDtuCompletedEventHandler dongboChungtuDtuCompleted {
             add {
-                dongboChungtuDtuCompletedEventHandler c = this.tBiWFGX4BK;
+                dongboChungtuDtuCompletedEventHandler c = this.dongboChungtuDtuCompletedEvent;
                 dongboChungtuDtuCompletedEventHandler e;
                 do {
                     e = c;
                     dongboChungtuDtuCompletedEventHandler o = ((dongboChungtuDtuCompletedEventHandler)(System.Delegate.Combine(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<dongboChungtuDtuCompletedEventHandler>(ref this.tBiWFGX4BK, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<dongboChungtuDtuCompletedEventHandler>(ref this.dongboChungtuDtuCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
             remove {
-                dongboChungtuDtuCompletedEventHandler c = this.tBiWFGX4BK;
+                dongboChungtuDtuCompletedEventHandler c = this.dongboChungtuDtuCompletedEvent;
                 dongboChungtuDtuCompletedEventHandler e;
                 do {
                     e = c;
                     dongboChungtuDtuCompletedEventHandler o = ((dongboChungtuDtuCompletedEventHandler)(System.Delegate.Remove(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<dongboChungtuDtuCompletedEventHandler>(ref this.tBiWFGX4BK, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<dongboChungtuDtuCompletedEventHandler>(ref this.dongboChungtuDtuCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
@@ -210,78 +210,78 @@ namespace CALDERIO.Services.Xuat {
         }
         
         /// <summary>
-        /// Same compare-and-swap subscription pattern, backed by the h4bWkfPKWa field.
+        /// Same compare-and-swap subscription pattern, backed by the danhSachHoaDonBanNhanCompletedEvent field.
         /// </summary>
         public event danhSachHoaDonBanNhanCompletedEventHandler danhSachHoaDonBanNhanCompleted {
             add {
-                danhSachHoaDonBanNhanCompletedEventHandler c = this.h4bWkfPKWa;
+                danhSachHoaDonBanNhanCompletedEventHandler c = this.danhSachHoaDonBanNhanCompletedEvent;
                 danhSachHoaDonBanNhanCompletedEventHandler e;
                 do {
                     e = c;
                     danhSachHoaDonBanNhanCompletedEventHandler o = ((danhSachHoaDonBanNhanCompletedEventHandler)(System.Delegate.Combine(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<danhSachHoaDonBanNhanCompletedEventHandler>(ref this.h4bWkfPKWa, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<danhSachHoaDonBanNhanCompletedEventHandler>(ref this.danhSachHoaDonBanNhanCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
             remove {
-                danhSachHoaDonBanNhanCompletedEventHandler c = this.h4bWkfPKWa;
+                danhSachHoaDonBanNhanCompletedEventHandler c = this.danhSachHoaDonBanNhanCompletedEvent;
                 danhSachHoaDonBanNhanCompletedEventHandler e;
                 do {
                     e = c;
                     danhSachHoaDonBanNhanCompletedEventHandler o = ((danhSachHoaDonBanNhanCompletedEventHandler)(System.Delegate.Remove(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<danhSachHoaDonBanNhanCompletedEventHandler>(ref this.h4bWkfPKWa, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<danhSachHoaDonBanNhanCompletedEventHandler>(ref this.danhSachHoaDonBanNhanCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap subscription pattern, backed by the qXxWM2O0tf field.
+        /// Same compare-and-swap subscription pattern, backed by the dangKyDanhSachXuatHoaDon_NORVOVANCompletedEvent field.
         /// </summary>
         public event dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler dangKyDanhSachXuatHoaDon_NORVOVANCompleted {
             add {
-                dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler c = this.qXxWM2O0tf;
+                dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler c = this.dangKyDanhSachXuatHoaDon_NORVOVANCompletedEvent;
                 dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler e;
                 do {
                     e = c;
                     dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler o = ((dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler)(System.Delegate.Combine(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler>(ref this.qXxWM2O0tf, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler>(ref this.dangKyDanhSachXuatHoaDon_NORVOVANCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
             remove {
-                dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler c = this.qXxWM2O0tf;
+                dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler c = this.dangKyDanhSachXuatHoaDon_NORVOVANCompletedEvent;
                 dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler e;
                 do {
                     e = c;
                     dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler o = ((dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler)(System.Delegate.Remove(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler>(ref this.qXxWM2O0tf, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler>(ref this.dangKyDanhSachXuatHoaDon_NORVOVANCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
         }
         
         /// <summary>
-        /// Same compare-and-swap subscription pattern, backed by the cqoW4J1ciK field.
+        /// Same compare-and-swap subscription pattern, backed by the searchPhathanhMeCompletedEvent field.
         /// </summary>
         public event searchPhathanhMeCompletedEventHandler searchPhathanhMeCompleted {
             add {
-                searchPhathanhMeCompletedEventHandler c = this.cqoW4J1ciK;
+                searchPhathanhMeCompletedEventHandler c = this.searchPhathanhMeCompletedEvent;
                 searchPhathanhMeCompletedEventHandler e;
                 do {
                     e = c;
                     searchPhathanhMeCompletedEventHandler o = ((searchPhathanhMeCompletedEventHandler)(System.Delegate.Combine(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<searchPhathanhMeCompletedEventHandler>(ref this.cqoW4J1ciK, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<searchPhathanhMeCompletedEventHandler>(ref this.searchPhathanhMeCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }
             remove {
-                searchPhathanhMeCompletedEventHandler c = this.cqoW4J1ciK;
+                searchPhathanhMeCompletedEventHandler c = this.searchPhathanhMeCompletedEvent;
                 searchPhathanhMeCompletedEventHandler e;
                 do {
                     e = c;
                     searchPhathanhMeCompletedEventHandler o = ((searchPhathanhMeCompletedEventHandler)(System.Delegate.Remove(e, value)));
-                    c = System.Threading.Interlocked.CompareExchange<searchPhathanhMeCompletedEventHandler>(ref this.cqoW4J1ciK, o, e);
+                    c = System.Threading.Interlocked.CompareExchange<searchPhathanhMeCompletedEventHandler>(ref this.searchPhathanhMeCompletedEvent, o, e);
                 }
                 while ((object)c != (object)e);
             }

@@ -75,14 +75,14 @@ namespace CALDERIO.Services.Xuat {
         private void OndangKyDanhSachXuatHoaDon_NORVOVANOperationCompleted(object arg) {
             // Handlers added after a call has started still receive its result, because the
             // subscription is checked only now.
-            if ((this.qXxWM2O0tf != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_NORVOVANCompletedEvent != null)) {
                 // InvokeAsync always passes an InvokeCompletedEventArgs here. It carries the
                 // results array, the error, the cancelled flag and the userState that was handed
                 // in.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A failed or cancelled call still raises the event. Handlers should check Error
                 // and Cancelled before reading the result.
-                this.qXxWM2O0tf(this, new dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_NORVOVANCompletedEvent(this, new dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,9 +125,9 @@ namespace CALDERIO.Services.Xuat {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnsearchPhathanhMeOperationCompleted(object arg) {
-            if ((this.cqoW4J1ciK != null)) {
+            if ((this.searchPhathanhMeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cqoW4J1ciK(this, new searchPhathanhMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchPhathanhMeCompletedEvent(this, new searchPhathanhMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace CALDERIO.Services.Xuat {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnthongKeHoaDonBanNhanOperationCompleted(object arg) {
-            if ((this.hqOWnm0Mnr != null)) {
+            if ((this.thongKeHoaDonBanNhanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hqOWnm0Mnr(this, new thongKeHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.thongKeHoaDonBanNhanCompletedEvent(this, new thongKeHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -271,9 +271,9 @@ namespace CALDERIO.Services.Xuat {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnguiLaiDanhSachXacThucHoaDonOperationCompleted(object arg) {
-            if ((this.BXdWuB3hiP != null)) {
+            if ((this.guiLaiDanhSachXacThucHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BXdWuB3hiP(this, new guiLaiDanhSachXacThucHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.guiLaiDanhSachXacThucHoaDonCompletedEvent(this, new guiLaiDanhSachXacThucHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -20,14 +20,14 @@ namespace CALDERIO.Services.Xuat {
                 // Delegate.Combine builds a new invocation list rather than changing the old one.
                 // The new list is only visible to later raises once it is written back to the
                 // field. Adding the same handler twice makes it run twice.
-                this.hqOWnm0Mnr = ((thongKeHoaDonBanNhanCompletedEventHandler)(System.Delegate.Combine(this.hqOWnm0Mnr, value)));
+                this.thongKeHoaDonBanNhanCompletedEvent = ((thongKeHoaDonBanNhanCompletedEventHandler)(System.Delegate.Combine(this.thongKeHoaDonBanNhanCompletedEvent, value)));
             }
             remove {
                 // Delegate.Remove drops only the last occurrence of the handler. Removing a
                 // handler that was never added leaves the list unchanged and does not throw. Once
                 // the last handler is removed the field becomes null, so code that raises the
                 // event must check for null first.
-                this.hqOWnm0Mnr = ((thongKeHoaDonBanNhanCompletedEventHandler)(System.Delegate.Remove(this.hqOWnm0Mnr, value)));
+                this.thongKeHoaDonBanNhanCompletedEvent = ((thongKeHoaDonBanNhanCompletedEventHandler)(System.Delegate.Remove(this.thongKeHoaDonBanNhanCompletedEvent, value)));
             }
         }
 
@@ -46,46 +46,46 @@ namespace CALDERIO.Services.Xuat {
 
         public event guiLaiDanhSachXacThucHoaDonCompletedEventHandler guiLaiDanhSachXacThucHoaDonCompleted {
             add {
-                this.BXdWuB3hiP = ((guiLaiDanhSachXacThucHoaDonCompletedEventHandler)(System.Delegate.Combine(this.BXdWuB3hiP, value)));
+                this.guiLaiDanhSachXacThucHoaDonCompletedEvent = ((guiLaiDanhSachXacThucHoaDonCompletedEventHandler)(System.Delegate.Combine(this.guiLaiDanhSachXacThucHoaDonCompletedEvent, value)));
             }
             remove {
-                this.BXdWuB3hiP = ((guiLaiDanhSachXacThucHoaDonCompletedEventHandler)(System.Delegate.Remove(this.BXdWuB3hiP, value)));
+                this.guiLaiDanhSachXacThucHoaDonCompletedEvent = ((guiLaiDanhSachXacThucHoaDonCompletedEventHandler)(System.Delegate.Remove(this.guiLaiDanhSachXacThucHoaDonCompletedEvent, value)));
             }
         }
 
         public event dangKyTraCuuHoaDonCompletedEventHandler dangKyTraCuuHoaDonCompleted {
             add {
-                this.s0JWbeMHn6 = ((dangKyTraCuuHoaDonCompletedEventHandler)(System.Delegate.Combine(this.s0JWbeMHn6, value)));
+                this.dangKyTraCuuHoaDonCompletedEvent = ((dangKyTraCuuHoaDonCompletedEventHandler)(System.Delegate.Combine(this.dangKyTraCuuHoaDonCompletedEvent, value)));
             }
             remove {
-                this.s0JWbeMHn6 = ((dangKyTraCuuHoaDonCompletedEventHandler)(System.Delegate.Remove(this.s0JWbeMHn6, value)));
+                this.dangKyTraCuuHoaDonCompletedEvent = ((dangKyTraCuuHoaDonCompletedEventHandler)(System.Delegate.Remove(this.dangKyTraCuuHoaDonCompletedEvent, value)));
             }
         }
 
         public event sendMailALLCompletedEventHandler sendMailALLCompleted {
             add {
-                this.UiOWx1lxbq = ((sendMailALLCompletedEventHandler)(System.Delegate.Combine(this.UiOWx1lxbq, value)));
+                this.sendMailALLCompletedEvent = ((sendMailALLCompletedEventHandler)(System.Delegate.Combine(this.sendMailALLCompletedEvent, value)));
             }
             remove {
-                this.UiOWx1lxbq = ((sendMailALLCompletedEventHandler)(System.Delegate.Remove(this.UiOWx1lxbq, value)));
+                this.sendMailALLCompletedEvent = ((sendMailALLCompletedEventHandler)(System.Delegate.Remove(this.sendMailALLCompletedEvent, value)));
             }
         }
 
         public event layDanhSachThongTinCaiDatHoaDonCompletedEventHandler layDanhSachThongTinCaiDatHoaDonCompleted {
             add {
-                this.zW6WhODoiT = ((layDanhSachThongTinCaiDatHoaDonCompletedEventHandler)(System.Delegate.Combine(this.zW6WhODoiT, value)));
+                this.layDanhSachThongTinCaiDatHoaDonCompletedEvent = ((layDanhSachThongTinCaiDatHoaDonCompletedEventHandler)(System.Delegate.Combine(this.layDanhSachThongTinCaiDatHoaDonCompletedEvent, value)));
             }
             remove {
-                this.zW6WhODoiT = ((layDanhSachThongTinCaiDatHoaDonCompletedEventHandler)(System.Delegate.Remove(this.zW6WhODoiT, value)));
+                this.layDanhSachThongTinCaiDatHoaDonCompletedEvent = ((layDanhSachThongTinCaiDatHoaDonCompletedEventHandler)(System.Delegate.Remove(this.layDanhSachThongTinCaiDatHoaDonCompletedEvent, value)));
             }
         }
 
         public event checkMailALL_BounceListCompletedEventHandler checkMailALL_BounceListCompleted {
             add {
-                this.DxiWI6PbhL = ((checkMailALL_BounceListCompletedEventHandler)(System.Delegate.Combine(this.DxiWI6PbhL, value)));
+                this.checkMailALL_BounceListCompletedEvent = ((checkMailALL_BounceListCompletedEventHandler)(System.Delegate.Combine(this.checkMailALL_BounceListCompletedEvent, value)));
             }
             remove {
-                this.DxiWI6PbhL = ((checkMailALL_BounceListCompletedEventHandler)(System.Delegate.Remove(this.DxiWI6PbhL, value)));
+                this.checkMailALL_BounceListCompletedEvent = ((checkMailALL_BounceListCompletedEventHandler)(System.Delegate.Remove(this.checkMailALL_BounceListCompletedEvent, value)));
             }
         }
 
@@ -111,10 +111,10 @@ namespace CALDERIO.Services.Xuat {
 
         public event searchChungtuDtuMeCompletedEventHandler searchChungtuDtuMeCompleted {
             add {
-                this.NmwWNml9nF = ((searchChungtuDtuMeCompletedEventHandler)(System.Delegate.Combine(this.NmwWNml9nF, value)));
+                this.searchChungtuDtuMeCompletedEvent = ((searchChungtuDtuMeCompletedEventHandler)(System.Delegate.Combine(this.searchChungtuDtuMeCompletedEvent, value)));
             }
             remove {
-                this.NmwWNml9nF = ((searchChungtuDtuMeCompletedEventHandler)(System.Delegate.Remove(this.NmwWNml9nF, value)));
+                this.searchChungtuDtuMeCompletedEvent = ((searchChungtuDtuMeCompletedEventHandler)(System.Delegate.Remove(this.searchChungtuDtuMeCompletedEvent, value)));
             }
         }
     }

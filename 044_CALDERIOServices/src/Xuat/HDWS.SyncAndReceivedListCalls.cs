@@ -33,14 +33,14 @@ namespace CALDERIO.Services.Xuat {
         /// result is dropped without notice, and so is any Error it holds.
         /// </summary>
         private void OnsearchInvoiceMeOperationCompleted(object arg) {
-            if ((this.PQ3We0tAPx != null)) {
+            if ((this.searchInvoiceMeCompletedEvent != null)) {
                 // The cast holds because the framework always passes InvokeCompletedEventArgs to a
                 // SendOrPostCallback registered through InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. If Error
                 // is set or the call was cancelled, reading the result from the event args throws,
                 // so handlers check those first.
-                this.PQ3We0tAPx(this, new searchInvoiceMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchInvoiceMeCompletedEvent(this, new searchInvoiceMeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -89,9 +89,9 @@ namespace CALDERIO.Services.Xuat {
         /// operations use their own handlers.
         /// </summary>
         private void OndangKyXuatHoaDon_group_dongboOperationCompleted(object arg) {
-            if ((this.bY1WfMGPE1 != null)) {
+            if ((this.dangKyXuatHoaDon_group_dongboCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bY1WfMGPE1(this, new dangKyXuatHoaDon_group_dongboCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyXuatHoaDon_group_dongboCompletedEvent(this, new dangKyXuatHoaDon_group_dongboCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -126,9 +126,9 @@ namespace CALDERIO.Services.Xuat {
         /// Raises the batch completion event. Cast its result to commonListResponse.
         /// </summary>
         private void OndangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted(object arg) {
-            if ((this.P3BWvU3dtE != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.P3BWvU3dtE(this, new dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent(this, new dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -157,9 +157,9 @@ namespace CALDERIO.Services.Xuat {
         }
         
         private void OndongboChungtuDtuOperationCompleted(object arg) {
-            if ((this.tBiWFGX4BK != null)) {
+            if ((this.dongboChungtuDtuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tBiWFGX4BK(this, new dongboChungtuDtuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dongboChungtuDtuCompletedEvent(this, new dongboChungtuDtuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -243,9 +243,9 @@ namespace CALDERIO.Services.Xuat {
         }
         
         private void OndanhSachHoaDonBanNhanOperationCompleted(object arg) {
-            if ((this.h4bWkfPKWa != null)) {
+            if ((this.danhSachHoaDonBanNhanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h4bWkfPKWa(this, new danhSachHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.danhSachHoaDonBanNhanCompletedEvent(this, new danhSachHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

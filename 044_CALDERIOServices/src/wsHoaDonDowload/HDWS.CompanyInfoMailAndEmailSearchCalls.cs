@@ -16,12 +16,12 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         private void OncapNhatTinhTrangFileByIdOperationCompleted(object c) {
             // When nothing is subscribed, the completion is dropped. Any error raised by the
             // asynchronous call is then never observed.
-            if ((this.gQdp6fLpZfG != null)) {
+            if ((this.capNhatTinhTrangFileByIdCompletedEvent != null)) {
                 // The asynchronous machinery always passes an InvokeCompletedEventArgs here, which
                 // carries the results, error, cancel flag and user state into the typed event
                 // arguments.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.gQdp6fLpZfG(this, new capNhatTinhTrangFileByIdCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.capNhatTinhTrangFileByIdCompletedEvent(this, new capNhatTinhTrangFileByIdCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -71,9 +71,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
             // The event is raised even when the call failed or was cancelled. Handlers should
             // check Error and Cancelled before reading Result, because reading Result in those
             // cases throws.
-            if ((this.zRdp6vgBi4G != null)) {
+            if ((this.capNhatTinhTrangFileHoaDonVaFileBBCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.zRdp6vgBi4G(this, new capNhatTinhTrangFileHoaDonVaFileBBCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.capNhatTinhTrangFileHoaDonVaFileBBCompletedEvent(this, new capNhatTinhTrangFileHoaDonVaFileBBCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -111,9 +111,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetCompanyInfo_hddtOperationCompleted(object c) {
-            if ((this.jECp6FhwCV9 != null)) {
+            if ((this.getCompanyInfo_hddtCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.jECp6FhwCV9(this, new getCompanyInfo_hddtCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.getCompanyInfo_hddtCompletedEvent(this, new getCompanyInfo_hddtCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -154,9 +154,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnsendMailByIdHoaDonOperationCompleted(object c) {
-            if ((this.pwnp6KeHCNT != null)) {
+            if ((this.sendMailByIdHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.pwnp6KeHCNT(this, new sendMailByIdHoaDonCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.sendMailByIdHoaDonCompletedEvent(this, new sendMailByIdHoaDonCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -197,9 +197,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         private void OnupdateTinhTrangHoaDonByIdOperationCompleted(object c) {
             // When nothing is subscribed, the outcome of the status update is never seen,
             // including any failure.
-            if ((this.rACp6k5H23o != null)) {
+            if ((this.updateTinhTrangHoaDonByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.rACp6k5H23o(this, new updateTinhTrangHoaDonByIdCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.updateTinhTrangHoaDonByIdCompletedEvent(this, new updateTinhTrangHoaDonByIdCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -236,9 +236,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnsearchInvoiceEmailOperationCompleted(object c) {
             // When nothing is subscribed, the search result is discarded.
-            if ((this.jWAp6MgufVS != null)) {
+            if ((this.searchInvoiceEmailCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.jWAp6MgufVS(this, new searchInvoiceEmailCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.searchInvoiceEmailCompletedEvent(this, new searchInvoiceEmailCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         
@@ -275,9 +275,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetXSLPhatHanhOperationCompleted(object c) {
             // When nothing is subscribed, the template result is discarded.
-            if ((this.dAKp64BMfmb != null)) {
+            if ((this.getXSLPhatHanhCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.dAKp64BMfmb(this, new getXSLPhatHanhCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.getXSLPhatHanhCompletedEvent(this, new getXSLPhatHanhCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
         

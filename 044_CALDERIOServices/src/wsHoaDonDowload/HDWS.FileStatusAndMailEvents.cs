@@ -11,10 +11,10 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public event searchBienBanCompletedEventHandler searchBienBanCompleted {
             // Each add appends to a multicast delegate, so subscribing the same handler twice
             // makes it run twice when the call completes. Adding null leaves the list unchanged.
-            add { hfyp6sZcgVC += value; }
+            add { searchBienBanCompletedEvent += value; }
             // Removal drops only the last matching occurrence of the handler. Removing a handler
             // that was never added is a no-op and does not throw.
-            remove { hfyp6sZcgVC -= value; }
+            remove { searchBienBanCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -29,64 +29,64 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         /// <remarks/>
         public event capNhatTinhTrangFileHoaDonByIdCompletedEventHandler capNhatTinhTrangFileHoaDonByIdCompleted {
-            add { uXYp60PvtKn += value; }
-            remove { uXYp60PvtKn -= value; }
+            add { capNhatTinhTrangFileHoaDonByIdCompletedEvent += value; }
+            remove { capNhatTinhTrangFileHoaDonByIdCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getListInvoiceCompletedEventHandler getListInvoiceCompleted {
             // Delegates are immutable, so raising the event works on the list as it stood when it
             // was read.
-            add { UQFp6ekTpDY += value; }
-            remove { UQFp6ekTpDY -= value; }
+            add { getListInvoiceCompletedEvent += value; }
+            remove { getListInvoiceCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event capNhatTinhTrangFileByIdCompletedEventHandler capNhatTinhTrangFileByIdCompleted {
-            add { gQdp6fLpZfG += value; }
-            remove { gQdp6fLpZfG -= value; }
+            add { capNhatTinhTrangFileByIdCompletedEvent += value; }
+            remove { capNhatTinhTrangFileByIdCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event capNhatTinhTrangFileHoaDonVaFileBBCompletedEventHandler capNhatTinhTrangFileHoaDonVaFileBBCompleted {
-            add { zRdp6vgBi4G += value; }
-            remove { zRdp6vgBi4G -= value; }
+            add { capNhatTinhTrangFileHoaDonVaFileBBCompletedEvent += value; }
+            remove { capNhatTinhTrangFileHoaDonVaFileBBCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getCompanyInfo_hddtCompletedEventHandler getCompanyInfo_hddtCompleted {
-            add { jECp6FhwCV9 += value; }
-            remove { jECp6FhwCV9 -= value; }
+            add { getCompanyInfo_hddtCompletedEvent += value; }
+            remove { getCompanyInfo_hddtCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event sendMailByIdHoaDonCompletedEventHandler sendMailByIdHoaDonCompleted {
-            add { pwnp6KeHCNT += value; }
-            remove { pwnp6KeHCNT -= value; }
+            add { sendMailByIdHoaDonCompletedEvent += value; }
+            remove { sendMailByIdHoaDonCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event updateTinhTrangHoaDonByIdCompletedEventHandler updateTinhTrangHoaDonByIdCompleted {
-            add { rACp6k5H23o += value; }
-            remove { rACp6k5H23o -= value; }
+            add { updateTinhTrangHoaDonByIdCompletedEvent += value; }
+            remove { updateTinhTrangHoaDonByIdCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event searchInvoiceEmailCompletedEventHandler searchInvoiceEmailCompleted {
-            add { jWAp6MgufVS += value; }
-            remove { jWAp6MgufVS -= value; }
+            add { searchInvoiceEmailCompletedEvent += value; }
+            remove { searchInvoiceEmailCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getXSLPhatHanhCompletedEventHandler getXSLPhatHanhCompleted {
-            add { dAKp64BMfmb += value; }
-            remove { dAKp64BMfmb -= value; }
+            add { getXSLPhatHanhCompletedEvent += value; }
+            remove { getXSLPhatHanhCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event danhSachHoaDonChiTietBanNhanCompletedEventHandler danhSachHoaDonChiTietBanNhanCompleted {
-            add { bogp6nPtKnM += value; }
-            remove { bogp6nPtKnM -= value; }
+            add { danhSachHoaDonChiTietBanNhanCompletedEvent += value; }
+            remove { danhSachHoaDonChiTietBanNhanCompletedEvent -= value; }
         }
     }
 }

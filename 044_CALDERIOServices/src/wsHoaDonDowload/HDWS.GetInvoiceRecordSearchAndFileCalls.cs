@@ -19,10 +19,10 @@ namespace CALDERIO.Services.wsHoaDonDowload {
             // Subscribing and unsubscribing only changes the field's invocation list and starts no
             // call. Removing a handler that was never added has no effect.
             add {
-                this.NBGpA6v8g5V += value;
+                this.xoaHDDT_NORVOVANCompletedEvent += value;
             }
             remove {
-                this.NBGpA6v8g5V -= value;
+                this.xoaHDDT_NORVOVANCompletedEvent -= value;
             }
         }
         
@@ -111,9 +111,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         private void OnsearchBienBanOperationCompleted(object arg) {
             // Without a subscriber the outcome, including failures, is discarded.
-            if ((this.hfyp6sZcgVC != null)) {
+            if ((this.searchBienBanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hfyp6sZcgVC(this, new searchBienBanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchBienBanCompletedEvent(this, new searchBienBanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         private void OncapNhatTinhTrangFileHoaDonByIdOperationCompleted(object arg) {
             // Nothing happens, and errors are not surfaced, when there is no subscriber.
-            if ((this.uXYp60PvtKn != null)) {
+            if ((this.capNhatTinhTrangFileHoaDonByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uXYp60PvtKn(this, new capNhatTinhTrangFileHoaDonByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.capNhatTinhTrangFileHoaDonByIdCompletedEvent(this, new capNhatTinhTrangFileHoaDonByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -233,9 +233,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         private void OngetListInvoiceOperationCompleted(object arg) {
             // A completion with no subscriber is dropped silently.
-            if ((this.UQFp6ekTpDY != null)) {
+            if ((this.getListInvoiceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UQFp6ekTpDY(this, new getListInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getListInvoiceCompletedEvent(this, new getListInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -32,70 +32,70 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         public event dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEventHandler dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompleted {
             // Each event has its own backing field. Adding and removing must use the same field,
             // or a handler could be added but never removed.
-            add { UpdateCompletedHandler(ref waDp6SKQSPY, value, true); }
-            remove { UpdateCompletedHandler(ref waDp6SKQSPY, value, false); }
+            add { UpdateCompletedHandler(ref dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEvent, value, true); }
+            remove { UpdateCompletedHandler(ref dangKyDanhSachXuatHoaDon_NORVOVAN_groupCompletedEvent, value, false); }
         }
         
         /// <remarks/>
         public event isAddressValidCompletedEventHandler isAddressValidCompleted {
-            add { UpdateCompletedHandler(ref toFp6uboBGO, value, true); }
-            remove { UpdateCompletedHandler(ref toFp6uboBGO, value, false); }
+            add { UpdateCompletedHandler(ref isAddressValidCompletedEvent, value, true); }
+            remove { UpdateCompletedHandler(ref isAddressValidCompletedEvent, value, false); }
         }
         
         /// <remarks/>
         public event huyHDDTCompletedEventHandler huyHDDTCompleted {
             // A handler added twice is called twice. Each remove takes off only the last matching
             // entry.
-            add { UpdateCompletedHandler(ref NVVp6be4dL8, value, true); }
-            remove { UpdateCompletedHandler(ref NVVp6be4dL8, value, false); }
+            add { UpdateCompletedHandler(ref huyHDDTCompletedEvent, value, true); }
+            remove { UpdateCompletedHandler(ref huyHDDTCompletedEvent, value, false); }
         }
         
         /// <remarks/>
         public event dangKyDanhSachXuatHoaDonCompletedEventHandler dangKyDanhSachXuatHoaDonCompleted {
-            add { UpdateCompletedHandler(ref clop6xcJGYc, value, true); }
-            remove { UpdateCompletedHandler(ref clop6xcJGYc, value, false); }
+            add { UpdateCompletedHandler(ref dangKyDanhSachXuatHoaDonCompletedEvent, value, true); }
+            remove { UpdateCompletedHandler(ref dangKyDanhSachXuatHoaDonCompletedEvent, value, false); }
         }
         
         /// <remarks/>
         public event dkThongBaoPhatHanhCompletedEventHandler dkThongBaoPhatHanhCompleted {
-            add { UpdateCompletedHandler(ref aqcp6hKLC1G, value, true); }
-            remove { UpdateCompletedHandler(ref aqcp6hKLC1G, value, false); }
+            add { UpdateCompletedHandler(ref dkThongBaoPhatHanhCompletedEvent, value, true); }
+            remove { UpdateCompletedHandler(ref dkThongBaoPhatHanhCompletedEvent, value, false); }
         }
         
         /// <remarks/>
         public event searchInvoiceMeCompletedEventHandler searchInvoiceMeCompleted {
-            add { UpdateCompletedHandler(ref soZp6IhZlPg, value, true); }
-            remove { UpdateCompletedHandler(ref soZp6IhZlPg, value, false); }
+            add { UpdateCompletedHandler(ref searchInvoiceMeCompletedEvent, value, true); }
+            remove { UpdateCompletedHandler(ref searchInvoiceMeCompletedEvent, value, false); }
         }
 
         /// <remarks/>
         public event dangKyXuatHoaDon_group_dongboCompletedEventHandler dangKyXuatHoaDon_group_dongboCompleted {
-            add { UpdateCompletedHandler(ref mhtp6DgBYSE, value, true); }
-            remove { UpdateCompletedHandler(ref mhtp6DgBYSE, value, false); }
+            add { UpdateCompletedHandler(ref dangKyXuatHoaDon_group_dongboCompletedEvent, value, true); }
+            remove { UpdateCompletedHandler(ref dangKyXuatHoaDon_group_dongboCompletedEvent, value, false); }
         }
         
         /// <remarks/>
         public event dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler dangKyDanhSachXuatHoaDon_group_AIO365Completed {
-            add { UpdateCompletedHandler(ref R6lp6BZkI3Q, value, true); }
-            remove { UpdateCompletedHandler(ref R6lp6BZkI3Q, value, false); }
+            add { UpdateCompletedHandler(ref dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent, value, true); }
+            remove { UpdateCompletedHandler(ref dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent, value, false); }
         }
         
         /// <remarks/>
         public event dongboChungtuDtuCompletedEventHandler dongboChungtuDtuCompleted {
-            add { UpdateCompletedHandler(ref bKjp6NIZywF, value, true); }
-            remove { UpdateCompletedHandler(ref bKjp6NIZywF, value, false); }
+            add { UpdateCompletedHandler(ref dongboChungtuDtuCompletedEvent, value, true); }
+            remove { UpdateCompletedHandler(ref dongboChungtuDtuCompletedEvent, value, false); }
         }
 
         /// <remarks/>
         public event danhSachHoaDonBanNhanCompletedEventHandler danhSachHoaDonBanNhanCompleted {
-            add { UpdateCompletedHandler(ref Ibmp6c2ttQw, value, true); }
-            remove { UpdateCompletedHandler(ref Ibmp6c2ttQw, value, false); }
+            add { UpdateCompletedHandler(ref danhSachHoaDonBanNhanCompletedEvent, value, true); }
+            remove { UpdateCompletedHandler(ref danhSachHoaDonBanNhanCompletedEvent, value, false); }
         }
         
         /// <remarks/>
         public event dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler dangKyDanhSachXuatHoaDon_NORVOVANCompleted {
-            add { UpdateCompletedHandler(ref r7np6XrmhEw, value, true); }
-            remove { UpdateCompletedHandler(ref r7np6XrmhEw, value, false); }
+            add { UpdateCompletedHandler(ref dangKyDanhSachXuatHoaDon_NORVOVANCompletedEvent, value, true); }
+            remove { UpdateCompletedHandler(ref dangKyDanhSachXuatHoaDon_NORVOVANCompletedEvent, value, false); }
         }
         
         /// <remarks/>

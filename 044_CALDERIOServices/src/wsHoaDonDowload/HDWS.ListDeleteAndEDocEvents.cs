@@ -17,8 +17,8 @@ namespace CALDERIO.Services.wsHoaDonDowload
         public event guiLaiDanhSachXacThucHoaDonCompletedEventHandler guiLaiDanhSachXacThucHoaDonCompleted {
             // Every event has a separate field, so a handler added here is never called for other
             // operations' completions.
-            add { RZap6VcUfkY += value; }
-            remove { RZap6VcUfkY -= value; }
+            add { guiLaiDanhSachXacThucHoaDonCompletedEvent += value; }
+            remove { guiLaiDanhSachXacThucHoaDonCompletedEvent -= value; }
         }
 
         /// <remarks/>
@@ -29,14 +29,14 @@ namespace CALDERIO.Services.wsHoaDonDowload
 
         /// <remarks/>
         public event layDanhSachThongTinCaiDatHoaDonCompletedEventHandler layDanhSachThongTinCaiDatHoaDonCompleted {
-            add { Htnp6C3nSIk += value; }
-            remove { Htnp6C3nSIk -= value; }
+            add { layDanhSachThongTinCaiDatHoaDonCompletedEvent += value; }
+            remove { layDanhSachThongTinCaiDatHoaDonCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event xoaHDDTCompletedEventHandler xoaHDDTCompleted {
-            add { e4Mp6jiapoS += value; }
-            remove { e4Mp6jiapoS -= value; }
+            add { xoaHDDTCompletedEvent += value; }
+            remove { xoaHDDTCompletedEvent -= value; }
         }
 
         /// <remarks/>
@@ -47,14 +47,14 @@ namespace CALDERIO.Services.wsHoaDonDowload
 
         /// <remarks/>
         public event xuatChungtuDientuCompletedEventHandler xuatChungtuDientuCompleted {
-            add { kFGp6yipNM8 += value; }
-            remove { kFGp6yipNM8 -= value; }
+            add { xuatChungtuDientuCompletedEvent += value; }
+            remove { xuatChungtuDientuCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event sendMailWarningQuantityInvoiceCompletedEventHandler sendMailWarningQuantityInvoiceCompleted {
-            add { tqfp6L5roEc += value; }
-            remove { tqfp6L5roEc -= value; }
+            add { sendMailWarningQuantityInvoiceCompletedEvent += value; }
+            remove { sendMailWarningQuantityInvoiceCompletedEvent -= value; }
         }
 
         /// <remarks/>
@@ -65,14 +65,14 @@ namespace CALDERIO.Services.wsHoaDonDowload
 
         /// <remarks/>
         public event getMauHoaDonTuyChonCompletedEventHandler getMauHoaDonTuyChonCompleted {
-            add { sWbp65K3xxy += value; }
-            remove { sWbp65K3xxy -= value; }
+            add { getMauHoaDonTuyChonCompletedEvent += value; }
+            remove { getMauHoaDonTuyChonCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event sendMailByIdHoaDonCheckCompletedEventHandler sendMailByIdHoaDonCheckCompleted {
-            add { X2Wp6YB7aQX += value; }
-            remove { X2Wp6YB7aQX -= value; }
+            add { sendMailByIdHoaDonCheckCompletedEvent += value; }
+            remove { sendMailByIdHoaDonCheckCompletedEvent -= value; }
         }
 
         /// <remarks/>
@@ -80,8 +80,8 @@ namespace CALDERIO.Services.wsHoaDonDowload
             // The add and remove accessors work on the field directly with no locking. Concurrent
             // subscribe and unsubscribe calls from several threads can therefore overwrite each
             // other.
-            add { KMvp6o2BwsI += value; }
-            remove { KMvp6o2BwsI -= value; }
+            add { updateFileHoadonByIdHoaDonCompletedEvent += value; }
+            remove { updateFileHoadonByIdHoaDonCompletedEvent -= value; }
         }
     }
 }

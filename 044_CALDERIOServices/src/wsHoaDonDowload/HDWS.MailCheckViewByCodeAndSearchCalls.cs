@@ -64,13 +64,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// including any error, is dropped without notice.
         /// </summary>
         private void OndaCheckMailOperationCompleted(object arg) {
-            if ((this.I4Kp6wIpfjh != null)) {
+            if ((this.daCheckMailCompletedEvent != null)) {
                 // The argument is always the InvokeCompletedEventArgs built by the base class, so
                 // this cast holds for callbacks set up in daCheckMailAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed on unchanged; the typed Result should
                 // only be read when Error is null and Cancelled is false.
-                this.I4Kp6wIpfjh(this, new daCheckMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.daCheckMailCompletedEvent(this, new daCheckMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,9 +134,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// is discarded.
         /// </summary>
         private void OndangKyDanhSachXuatHoaDon_groupOperationCompleted(object arg) {
-            if ((this.LNJp6JlPHu3 != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_groupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LNJp6JlPHu3(this, new dangKyDanhSachXuatHoaDon_groupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_groupCompletedEvent(this, new dangKyDanhSachXuatHoaDon_groupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +192,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// Without an attached handler, a failure of the asynchronous send is never surfaced.
         /// </summary>
         private void OnsendMailByIdHoaDonCheckNewHDDTOperationCompleted(object arg) {
-            if ((this.uQhp6ZKgIAM != null)) {
+            if ((this.sendMailByIdHoaDonCheckNewHDDTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uQhp6ZKgIAM(this, new sendMailByIdHoaDonCheckNewHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailByIdHoaDonCheckNewHDDTCompletedEvent(this, new sendMailByIdHoaDonCheckNewHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// Completion is silently dropped when no handler is attached.
         /// </summary>
         private void OnviewInvoiceByCodeReceiveOperationCompleted(object arg) {
-            if ((this.mPAp6dHLpc8 != null)) {
+            if ((this.viewInvoiceByCodeReceiveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mPAp6dHLpc8(this, new viewInvoiceByCodeReceiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.viewInvoiceByCodeReceiveCompletedEvent(this, new viewInvoiceByCodeReceiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,9 +288,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// Raises the typed completion only when a handler is attached.
         /// </summary>
         private void OntestgioihanhienthiOperationCompleted(object arg) {
-            if ((this.iOlp67uCnEa != null)) {
+            if ((this.testgioihanhienthiCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iOlp67uCnEa(this, new testgioihanhienthiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testgioihanhienthiCompletedEvent(this, new testgioihanhienthiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// Without a handler, the outcome of the asynchronous check is lost.
         /// </summary>
         private void OncheckTimeSendMailOperationCompleted(object arg) {
-            if ((this.Qlwp63R0tiH != null)) {
+            if ((this.checkTimeSendMailCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Qlwp63R0tiH(this, new checkTimeSendMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkTimeSendMailCompletedEvent(this, new checkTimeSendMailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -27,9 +27,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         private void OnsearchInvoiceOperationCompleted(object arg) {
-            if ((this.qH6p61xiSyO != null)) {
+            if ((this.searchInvoiceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qH6p61xiSyO(this, new searchInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchInvoiceCompletedEvent(this, new searchInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -64,9 +64,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         private void OnsendMailByIdHoaDonNoCheckOperationCompleted(object arg) {
-            if ((this.cpRp6akeQTU != null)) {
+            if ((this.sendMailByIdHoaDonNoCheckCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cpRp6akeQTU(this, new sendMailByIdHoaDonNoCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailByIdHoaDonNoCheckCompletedEvent(this, new sendMailByIdHoaDonNoCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +107,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         private void OnsendMailAttachmentFileOperationCompleted(object arg) {
-            if ((this.p9wp6zuAcZe != null)) {
+            if ((this.sendMailAttachmentFileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p9wp6zuAcZe(this, new sendMailAttachmentFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailAttachmentFileCompletedEvent(this, new sendMailAttachmentFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -142,9 +142,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         private void OnguiLaiTraCuuHoaDonOperationCompleted(object arg) {
-            if ((this.V8RpAlqkctn != null)) {
+            if ((this.guiLaiTraCuuHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.V8RpAlqkctn(this, new guiLaiTraCuuHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.guiLaiTraCuuHoaDonCompletedEvent(this, new guiLaiTraCuuHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -212,9 +212,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         
         [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
         private void OnxoaHDDT_NORVOVANOperationCompleted(object arg) {
-            if ((this.NBGpA6v8g5V != null)) {
+            if ((this.xoaHDDT_NORVOVANCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NBGpA6v8g5V(this, new xoaHDDT_NORVOVANCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xoaHDDT_NORVOVANCompletedEvent(this, new xoaHDDT_NORVOVANCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

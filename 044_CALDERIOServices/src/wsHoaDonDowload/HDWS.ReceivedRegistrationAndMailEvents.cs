@@ -16,7 +16,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
                 // Take one snapshot of the backing field. Later reads go through the value
                 // returned by CompareExchange, not the field, so every attempt works from a single
                 // consistent value.
-                guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEventHandler current = this.SlUp6Rp0T7m;
+                guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEventHandler current = this.guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEvent;
                 guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEventHandler expected;
                 do {
                     expected = current;
@@ -28,13 +28,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
                     // The swap happens only if the field still holds the snapshot. CompareExchange
                     // always returns what the field held before the call, and that value seeds the
                     // next attempt.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.SlUp6Rp0T7m, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEvent, combined, expected);
                 } while ((object)current != (object)expected);
             }
             // Remove uses the same retry loop as add, so a concurrent add and remove cannot
             // overwrite each other.
             remove {
-                guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEventHandler current = this.SlUp6Rp0T7m;
+                guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEventHandler current = this.guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEvent;
                 guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEventHandler expected;
                 do {
                     expected = current;
@@ -42,7 +42,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
                     // value was never subscribed, it returns the snapshot unchanged and the swap
                     // writes back the same reference. Removing the only handler yields null.
                     guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEventHandler removed = ((guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.SlUp6Rp0T7m, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEvent, removed, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -53,7 +53,7 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// </summary>
         public event dangKyHoaDonBanNhanCompletedEventHandler dangKyHoaDonBanNhanCompleted {
             add {
-                dangKyHoaDonBanNhanCompletedEventHandler current = this.vYmp6HZGXIg;
+                dangKyHoaDonBanNhanCompletedEventHandler current = this.dangKyHoaDonBanNhanCompletedEvent;
                 dangKyHoaDonBanNhanCompletedEventHandler expected;
                 do {
                     expected = current;
@@ -61,16 +61,16 @@ namespace CALDERIO.Services.wsHoaDonDowload {
                     // Worked example: the field holds [A]. Thread 1 builds [A,B] and thread 2
                     // builds [A,C] from the same snapshot. Only one swap succeeds, say [A,B].
                     // Thread 2 gets [A,B] back, retries, and stores [A,B,C].
-                    current = System.Threading.Interlocked.CompareExchange(ref this.vYmp6HZGXIg, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.dangKyHoaDonBanNhanCompletedEvent, combined, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
-                dangKyHoaDonBanNhanCompletedEventHandler current = this.vYmp6HZGXIg;
+                dangKyHoaDonBanNhanCompletedEventHandler current = this.dangKyHoaDonBanNhanCompletedEvent;
                 dangKyHoaDonBanNhanCompletedEventHandler expected;
                 do {
                     expected = current;
                     dangKyHoaDonBanNhanCompletedEventHandler removed = ((dangKyHoaDonBanNhanCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.vYmp6HZGXIg, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.dangKyHoaDonBanNhanCompletedEvent, removed, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -80,23 +80,23 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// </summary>
         public event daCheckMailCompletedEventHandler daCheckMailCompleted {
             add {
-                daCheckMailCompletedEventHandler current = this.I4Kp6wIpfjh;
+                daCheckMailCompletedEventHandler current = this.daCheckMailCompletedEvent;
                 daCheckMailCompletedEventHandler expected;
                 do {
                     expected = current;
                     daCheckMailCompletedEventHandler combined = ((daCheckMailCompletedEventHandler)(System.Delegate.Combine(expected, value)));
                     // The loop ends only when the field held the snapshot at the moment of the
                     // swap. Under heavy contention it may retry several times but never blocks.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.I4Kp6wIpfjh, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.daCheckMailCompletedEvent, combined, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
-                daCheckMailCompletedEventHandler current = this.I4Kp6wIpfjh;
+                daCheckMailCompletedEventHandler current = this.daCheckMailCompletedEvent;
                 daCheckMailCompletedEventHandler expected;
                 do {
                     expected = current;
                     daCheckMailCompletedEventHandler removed = ((daCheckMailCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.I4Kp6wIpfjh, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.daCheckMailCompletedEvent, removed, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -107,21 +107,21 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// </summary>
         public event dangKyDanhSachXuatHoaDon_groupCompletedEventHandler dangKyDanhSachXuatHoaDon_groupCompleted {
             add {
-                dangKyDanhSachXuatHoaDon_groupCompletedEventHandler current = this.LNJp6JlPHu3;
+                dangKyDanhSachXuatHoaDon_groupCompletedEventHandler current = this.dangKyDanhSachXuatHoaDon_groupCompletedEvent;
                 dangKyDanhSachXuatHoaDon_groupCompletedEventHandler expected;
                 do {
                     expected = current;
                     dangKyDanhSachXuatHoaDon_groupCompletedEventHandler combined = ((dangKyDanhSachXuatHoaDon_groupCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.LNJp6JlPHu3, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.dangKyDanhSachXuatHoaDon_groupCompletedEvent, combined, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
-                dangKyDanhSachXuatHoaDon_groupCompletedEventHandler current = this.LNJp6JlPHu3;
+                dangKyDanhSachXuatHoaDon_groupCompletedEventHandler current = this.dangKyDanhSachXuatHoaDon_groupCompletedEvent;
                 dangKyDanhSachXuatHoaDon_groupCompletedEventHandler expected;
                 do {
                     expected = current;
                     dangKyDanhSachXuatHoaDon_groupCompletedEventHandler removed = ((dangKyDanhSachXuatHoaDon_groupCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.LNJp6JlPHu3, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.dangKyDanhSachXuatHoaDon_groupCompletedEvent, removed, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -130,21 +130,21 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// </summary>
         public event sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler sendMailByIdHoaDonCheckNewHDDTCompleted {
             add {
-                sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler current = this.uQhp6ZKgIAM;
+                sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler current = this.sendMailByIdHoaDonCheckNewHDDTCompletedEvent;
                 sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler expected;
                 do {
                     expected = current;
                     sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler combined = ((sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.uQhp6ZKgIAM, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.sendMailByIdHoaDonCheckNewHDDTCompletedEvent, combined, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
-                sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler current = this.uQhp6ZKgIAM;
+                sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler current = this.sendMailByIdHoaDonCheckNewHDDTCompletedEvent;
                 sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler expected;
                 do {
                     expected = current;
                     sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler removed = ((sendMailByIdHoaDonCheckNewHDDTCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.uQhp6ZKgIAM, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.sendMailByIdHoaDonCheckNewHDDTCompletedEvent, removed, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -153,21 +153,21 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// </summary>
         public event viewInvoiceByCodeReceiveCompletedEventHandler viewInvoiceByCodeReceiveCompleted {
             add {
-                viewInvoiceByCodeReceiveCompletedEventHandler current = this.mPAp6dHLpc8;
+                viewInvoiceByCodeReceiveCompletedEventHandler current = this.viewInvoiceByCodeReceiveCompletedEvent;
                 viewInvoiceByCodeReceiveCompletedEventHandler expected;
                 do {
                     expected = current;
                     viewInvoiceByCodeReceiveCompletedEventHandler combined = ((viewInvoiceByCodeReceiveCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.mPAp6dHLpc8, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.viewInvoiceByCodeReceiveCompletedEvent, combined, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
-                viewInvoiceByCodeReceiveCompletedEventHandler current = this.mPAp6dHLpc8;
+                viewInvoiceByCodeReceiveCompletedEventHandler current = this.viewInvoiceByCodeReceiveCompletedEvent;
                 viewInvoiceByCodeReceiveCompletedEventHandler expected;
                 do {
                     expected = current;
                     viewInvoiceByCodeReceiveCompletedEventHandler removed = ((viewInvoiceByCodeReceiveCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.mPAp6dHLpc8, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.viewInvoiceByCodeReceiveCompletedEvent, removed, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -176,21 +176,21 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// </summary>
         public event testgioihanhienthiCompletedEventHandler testgioihanhienthiCompleted {
             add {
-                testgioihanhienthiCompletedEventHandler current = this.iOlp67uCnEa;
+                testgioihanhienthiCompletedEventHandler current = this.testgioihanhienthiCompletedEvent;
                 testgioihanhienthiCompletedEventHandler expected;
                 do {
                     expected = current;
                     testgioihanhienthiCompletedEventHandler combined = ((testgioihanhienthiCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.iOlp67uCnEa, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.testgioihanhienthiCompletedEvent, combined, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
-                testgioihanhienthiCompletedEventHandler current = this.iOlp67uCnEa;
+                testgioihanhienthiCompletedEventHandler current = this.testgioihanhienthiCompletedEvent;
                 testgioihanhienthiCompletedEventHandler expected;
                 do {
                     expected = current;
                     testgioihanhienthiCompletedEventHandler removed = ((testgioihanhienthiCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.iOlp67uCnEa, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.testgioihanhienthiCompletedEvent, removed, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -199,21 +199,21 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// </summary>
         public event checkTimeSendMailCompletedEventHandler checkTimeSendMailCompleted {
             add {
-                checkTimeSendMailCompletedEventHandler current = this.Qlwp63R0tiH;
+                checkTimeSendMailCompletedEventHandler current = this.checkTimeSendMailCompletedEvent;
                 checkTimeSendMailCompletedEventHandler expected;
                 do {
                     expected = current;
                     checkTimeSendMailCompletedEventHandler combined = ((checkTimeSendMailCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Qlwp63R0tiH, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkTimeSendMailCompletedEvent, combined, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
-                checkTimeSendMailCompletedEventHandler current = this.Qlwp63R0tiH;
+                checkTimeSendMailCompletedEventHandler current = this.checkTimeSendMailCompletedEvent;
                 checkTimeSendMailCompletedEventHandler expected;
                 do {
                     expected = current;
                     checkTimeSendMailCompletedEventHandler removed = ((checkTimeSendMailCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.Qlwp63R0tiH, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.checkTimeSendMailCompletedEvent, removed, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -222,21 +222,21 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// </summary>
         public event searchInvoiceCompletedEventHandler searchInvoiceCompleted {
             add {
-                searchInvoiceCompletedEventHandler current = this.qH6p61xiSyO;
+                searchInvoiceCompletedEventHandler current = this.searchInvoiceCompletedEvent;
                 searchInvoiceCompletedEventHandler expected;
                 do {
                     expected = current;
                     searchInvoiceCompletedEventHandler combined = ((searchInvoiceCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.qH6p61xiSyO, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.searchInvoiceCompletedEvent, combined, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
-                searchInvoiceCompletedEventHandler current = this.qH6p61xiSyO;
+                searchInvoiceCompletedEventHandler current = this.searchInvoiceCompletedEvent;
                 searchInvoiceCompletedEventHandler expected;
                 do {
                     expected = current;
                     searchInvoiceCompletedEventHandler removed = ((searchInvoiceCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.qH6p61xiSyO, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.searchInvoiceCompletedEvent, removed, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -245,21 +245,21 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// </summary>
         public event sendMailByIdHoaDonNoCheckCompletedEventHandler sendMailByIdHoaDonNoCheckCompleted {
             add {
-                sendMailByIdHoaDonNoCheckCompletedEventHandler current = this.cpRp6akeQTU;
+                sendMailByIdHoaDonNoCheckCompletedEventHandler current = this.sendMailByIdHoaDonNoCheckCompletedEvent;
                 sendMailByIdHoaDonNoCheckCompletedEventHandler expected;
                 do {
                     expected = current;
                     sendMailByIdHoaDonNoCheckCompletedEventHandler combined = ((sendMailByIdHoaDonNoCheckCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cpRp6akeQTU, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.sendMailByIdHoaDonNoCheckCompletedEvent, combined, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
-                sendMailByIdHoaDonNoCheckCompletedEventHandler current = this.cpRp6akeQTU;
+                sendMailByIdHoaDonNoCheckCompletedEventHandler current = this.sendMailByIdHoaDonNoCheckCompletedEvent;
                 sendMailByIdHoaDonNoCheckCompletedEventHandler expected;
                 do {
                     expected = current;
                     sendMailByIdHoaDonNoCheckCompletedEventHandler removed = ((sendMailByIdHoaDonNoCheckCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.cpRp6akeQTU, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.sendMailByIdHoaDonNoCheckCompletedEvent, removed, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -268,21 +268,21 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// </summary>
         public event sendMailAttachmentFileCompletedEventHandler sendMailAttachmentFileCompleted {
             add {
-                sendMailAttachmentFileCompletedEventHandler current = this.p9wp6zuAcZe;
+                sendMailAttachmentFileCompletedEventHandler current = this.sendMailAttachmentFileCompletedEvent;
                 sendMailAttachmentFileCompletedEventHandler expected;
                 do {
                     expected = current;
                     sendMailAttachmentFileCompletedEventHandler combined = ((sendMailAttachmentFileCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.p9wp6zuAcZe, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.sendMailAttachmentFileCompletedEvent, combined, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
-                sendMailAttachmentFileCompletedEventHandler current = this.p9wp6zuAcZe;
+                sendMailAttachmentFileCompletedEventHandler current = this.sendMailAttachmentFileCompletedEvent;
                 sendMailAttachmentFileCompletedEventHandler expected;
                 do {
                     expected = current;
                     sendMailAttachmentFileCompletedEventHandler removed = ((sendMailAttachmentFileCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.p9wp6zuAcZe, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.sendMailAttachmentFileCompletedEvent, removed, expected);
                 } while ((object)current != (object)expected);
             }
         }
@@ -292,23 +292,23 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// </summary>
         public event guiLaiTraCuuHoaDonCompletedEventHandler guiLaiTraCuuHoaDonCompleted {
             add {
-                guiLaiTraCuuHoaDonCompletedEventHandler current = this.V8RpAlqkctn;
+                guiLaiTraCuuHoaDonCompletedEventHandler current = this.guiLaiTraCuuHoaDonCompletedEvent;
                 guiLaiTraCuuHoaDonCompletedEventHandler expected;
                 do {
                     expected = current;
                     guiLaiTraCuuHoaDonCompletedEventHandler combined = ((guiLaiTraCuuHoaDonCompletedEventHandler)(System.Delegate.Combine(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.V8RpAlqkctn, combined, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.guiLaiTraCuuHoaDonCompletedEvent, combined, expected);
                 } while ((object)current != (object)expected);
             }
             remove {
-                guiLaiTraCuuHoaDonCompletedEventHandler current = this.V8RpAlqkctn;
+                guiLaiTraCuuHoaDonCompletedEventHandler current = this.guiLaiTraCuuHoaDonCompletedEvent;
                 guiLaiTraCuuHoaDonCompletedEventHandler expected;
                 do {
                     expected = current;
                     // Removing from an empty list is allowed. Remove(null, value) returns null and
                     // the swap stores null again.
                     guiLaiTraCuuHoaDonCompletedEventHandler removed = ((guiLaiTraCuuHoaDonCompletedEventHandler)(System.Delegate.Remove(expected, value)));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.V8RpAlqkctn, removed, expected);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.guiLaiTraCuuHoaDonCompletedEvent, removed, expected);
                 } while ((object)current != (object)expected);
             }
         }

@@ -57,12 +57,12 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         private void OnguiLaiDanhSachXacThucHoaDonOperationCompleted(object arg) {
             // If no handler is attached, the result and any error are dropped without notice.
             // Attach the handler before starting the call.
-            if ((this.RZap6VcUfkY != null)) {
+            if ((this.guiLaiDanhSachXacThucHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Reading
                 // the typed result from these args is expected to throw when Error is set or the
                 // call was cancelled.
-                this.RZap6VcUfkY(this, new guiLaiDanhSachXacThucHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.guiLaiDanhSachXacThucHoaDonCompletedEvent(this, new guiLaiDanhSachXacThucHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -138,9 +138,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         }
         
         private void OnlayDanhSachThongTinCaiDatHoaDonOperationCompleted(object arg) {
-            if ((this.Htnp6C3nSIk != null)) {
+            if ((this.layDanhSachThongTinCaiDatHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Htnp6C3nSIk(this, new layDanhSachThongTinCaiDatHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layDanhSachThongTinCaiDatHoaDonCompletedEvent(this, new layDanhSachThongTinCaiDatHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,9 +175,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         }
         
         private void OnxoaHDDTOperationCompleted(object arg) {
-            if ((this.e4Mp6jiapoS != null)) {
+            if ((this.xoaHDDTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.e4Mp6jiapoS(this, new xoaHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xoaHDDTCompletedEvent(this, new xoaHDDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         }
         
         private void OnxuatChungtuDientuOperationCompleted(object arg) {
-            if ((this.kFGp6yipNM8 != null)) {
+            if ((this.xuatChungtuDientuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kFGp6yipNM8(this, new xuatChungtuDientuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.xuatChungtuDientuCompletedEvent(this, new xuatChungtuDientuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -25,13 +25,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// being raised.
         /// </summary>
         private void OndangKyXuatHoaDon_group_dongboOperationCompleted(object arg) {
-            if ((this.mhtp6DgBYSE != null)) {
+            if ((this.dangKyXuatHoaDon_group_dongboCompletedEvent != null)) {
                 // This cast holds because InvokeAsync always passes InvokeCompletedEventArgs to
                 // the callback it was given.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through unchanged. A failed call still
                 // raises the event, so handlers must check Error before reading the result.
-                this.mhtp6DgBYSE(this, new dangKyXuatHoaDon_group_dongboCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyXuatHoaDon_group_dongboCompletedEvent(this, new dangKyXuatHoaDon_group_dongboCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -77,11 +77,11 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// otherwise.
         /// </summary>
         private void OndangKyDanhSachXuatHoaDon_group_AIO365OperationCompleted(object arg) {
-            if ((this.R6lp6BZkI3Q != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Handlers must check Error and Cancelled before reading the result, because
                 // reading it after a failure throws.
-                this.R6lp6BZkI3Q(this, new dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent(this, new dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// get a typed result. No handler means the outcome is ignored.
         /// </summary>
         private void OndongboChungtuDtuOperationCompleted(object arg) {
-            if ((this.bKjp6NIZywF != null)) {
+            if ((this.dongboChungtuDtuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bKjp6NIZywF(this, new dongboChungtuDtuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dongboChungtuDtuCompletedEvent(this, new dongboChungtuDtuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,9 +163,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// Runs when the async list query completes.
         /// </summary>
         private void OndanhSachHoaDonBanNhanOperationCompleted(object arg) {
-            if ((this.Ibmp6c2ttQw != null)) {
+            if ((this.danhSachHoaDonBanNhanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Ibmp6c2ttQw(this, new danhSachHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.danhSachHoaDonBanNhanCompletedEvent(this, new danhSachHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,9 +218,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// Raised only when a handler is attached.
         /// </summary>
         private void OndangKyDanhSachXuatHoaDon_NORVOVANOperationCompleted(object arg) {
-            if ((this.r7np6XrmhEw != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_NORVOVANCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r7np6XrmhEw(this, new dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_NORVOVANCompletedEvent(this, new dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -35,13 +35,13 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// result and any error are dropped without notice.
         /// </summary>
         private void OnsendMailWarningQuantityInvoiceOperationCompleted(object arg) {
-            if ((this.tqfp6L5roEc != null)) {
+            if ((this.sendMailWarningQuantityInvoiceCompletedEvent != null)) {
                 // InvokeAsync always passes an InvokeCompletedEventArgs here, so this cast holds
                 // for every completion routed through this delegate.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are copied across unchanged, so a caller sees a
                 // failed or cancelled call only by checking these on the event arguments.
-                this.tqfp6L5roEc(this, new sendMailWarningQuantityInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailWarningQuantityInvoiceCompletedEvent(this, new sendMailWarningQuantityInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +155,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// completion suppresses the event.
         /// </summary>
         private void OngetMauHoaDonTuyChonOperationCompleted(object arg) {
-            if ((this.sWbp65K3xxy != null)) {
+            if ((this.getMauHoaDonTuyChonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sWbp65K3xxy(this, new getMauHoaDonTuyChonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMauHoaDonTuyChonCompletedEvent(this, new getMauHoaDonTuyChonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,9 +200,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         }
         
         private void OnsendMailByIdHoaDonCheckOperationCompleted(object arg) {
-            if ((this.X2Wp6YB7aQX != null)) {
+            if ((this.sendMailByIdHoaDonCheckCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.X2Wp6YB7aQX(this, new sendMailByIdHoaDonCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailByIdHoaDonCheckCompletedEvent(this, new sendMailByIdHoaDonCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         }
         
         private void OnupdateFileHoadonByIdHoaDonOperationCompleted(object arg) {
-            if ((this.KMvp6o2BwsI != null)) {
+            if ((this.updateFileHoadonByIdHoaDonCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.KMvp6o2BwsI(this, new updateFileHoadonByIdHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateFileHoadonByIdHoaDonCompletedEvent(this, new updateFileHoadonByIdHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,9 +288,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         }
         
         private void OnguiLaiDanhSachXacThucHoaDon_NORVOVANOperationCompleted(object arg) {
-            if ((this.SlUp6Rp0T7m != null)) {
+            if ((this.guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SlUp6Rp0T7m(this, new guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEvent(this, new guiLaiDanhSachXacThucHoaDon_NORVOVANCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace CALDERIO.Services.wsHoaDonDowload {
         /// must check Error before reading the result.
         /// </summary>
         private void OndangKyHoaDonBanNhanOperationCompleted(object arg) {
-            if ((this.vYmp6HZGXIg != null)) {
+            if ((this.dangKyHoaDonBanNhanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vYmp6HZGXIg(this, new dangKyHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyHoaDonBanNhanCompletedEvent(this, new dangKyHoaDonBanNhanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
