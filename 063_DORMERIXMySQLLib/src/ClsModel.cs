@@ -211,14 +211,14 @@ namespace DORMERIX.MySQLLib
             string text = "";
             // A null or empty Column_Key always takes the non-key branch. Whitespace and letter
             // case in Column_Key are ignored.
-            if (!string.IsNullOrEmpty(Column_Key) && Column_Key.Trim().ToUpper() == j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(2644))
+            if (!string.IsNullOrEmpty(Column_Key) && Column_Key.Trim().ToUpper() == HiddenStrings.StringLookup.Get(2644))
             {
                 // The key column puts Extra straight after the type, then the default, and never
                 // gets the UTF-8 suffix. Reordering these parts changes the statement text.
-                text = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8106) + Table_Name + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8134) + Column_Name + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(2692) + Column_Type + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(2692) + Extra + ((!string.IsNullOrEmpty(Column_Default)) ? (j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8148) + Column_Default) : null) + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8170);
+                text = HiddenStrings.StringLookup.Get(8106) + Table_Name + HiddenStrings.StringLookup.Get(8134) + Column_Name + HiddenStrings.StringLookup.Get(2692) + Column_Type + HiddenStrings.StringLookup.Get(2692) + Extra + ((!string.IsNullOrEmpty(Column_Default)) ? (HiddenStrings.StringLookup.Get(8148) + Column_Default) : null) + HiddenStrings.StringLookup.Get(8170);
             }
             else
-                text = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8106) + Table_Name + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8134) + Column_Name + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(2692) + Column_Type + this.ReturnUTF8String(Column_Type) + ((!string.IsNullOrEmpty(Column_Default)) ? (j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8148) + Column_Default) : null) + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(2692) + Extra + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(1362);
+                text = HiddenStrings.StringLookup.Get(8106) + Table_Name + HiddenStrings.StringLookup.Get(8134) + Column_Name + HiddenStrings.StringLookup.Get(2692) + Column_Type + this.ReturnUTF8String(Column_Type) + ((!string.IsNullOrEmpty(Column_Default)) ? (HiddenStrings.StringLookup.Get(8148) + Column_Default) : null) + HiddenStrings.StringLookup.Get(2692) + Extra + HiddenStrings.StringLookup.Get(1362);
             return text;
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -227,27 +227,27 @@ namespace DORMERIX.MySQLLib
             // Starts as null so each branch can append several statements. Concatenating null with
             // a string yields just the string.
             string text = null;
-            if (!string.IsNullOrEmpty(Column_Key) && Column_Key.Trim().ToUpper() == j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(2644))
+            if (!string.IsNullOrEmpty(Column_Key) && Column_Key.Trim().ToUpper() == HiddenStrings.StringLookup.Get(2644))
             {
                 // The first statement uses currenttype, not Column_Type. It is emitted only when
                 // Column_Type is set, and it runs before the table-level statement.
                 if (!string.IsNullOrEmpty(Column_Type))
-                    text = text + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8106) + Table_Name + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8200) + Column_Name + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(2692) + currenttype + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(1362);
+                    text = text + HiddenStrings.StringLookup.Get(8106) + Table_Name + HiddenStrings.StringLookup.Get(8200) + Column_Name + HiddenStrings.StringLookup.Get(2692) + currenttype + HiddenStrings.StringLookup.Get(1362);
                 // iscurrentprimary defaults to true. This statement is built from Table_Name alone
                 // and is appended between the two column statements.
                 if (iscurrentprimary)
-                    text = text + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8106) + Table_Name + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8234);
+                    text = text + HiddenStrings.StringLookup.Get(8106) + Table_Name + HiddenStrings.StringLookup.Get(8234);
                 // Unlike the add path, the key column here gets Extra before the UTF-8 suffix and
                 // has no default.
-                text = text + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8106) + Table_Name + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8200) + Column_Name + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(2692) + Column_Type + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(2692) + Extra + this.ReturnUTF8String(Column_Type) + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8276);
+                text = text + HiddenStrings.StringLookup.Get(8106) + Table_Name + HiddenStrings.StringLookup.Get(8200) + Column_Name + HiddenStrings.StringLookup.Get(2692) + Column_Type + HiddenStrings.StringLookup.Get(2692) + Extra + this.ReturnUTF8String(Column_Type) + HiddenStrings.StringLookup.Get(8276);
             }
             else
             {
                 // The non-key path alters the column first and only then appends the table-level
                 // statement.
-                text = text + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8106) + Table_Name + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8200) + Column_Name + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(2692) + Column_Type + this.ReturnUTF8String(Column_Type) + ((!string.IsNullOrEmpty(Column_Default)) ? (j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8148) + Column_Default) : null) + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(1362);
+                text = text + HiddenStrings.StringLookup.Get(8106) + Table_Name + HiddenStrings.StringLookup.Get(8200) + Column_Name + HiddenStrings.StringLookup.Get(2692) + Column_Type + this.ReturnUTF8String(Column_Type) + ((!string.IsNullOrEmpty(Column_Default)) ? (HiddenStrings.StringLookup.Get(8148) + Column_Default) : null) + HiddenStrings.StringLookup.Get(1362);
                 if (iscurrentprimary)
-                    text = text + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8106) + Table_Name + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8234);
+                    text = text + HiddenStrings.StringLookup.Get(8106) + Table_Name + HiddenStrings.StringLookup.Get(8234);
             }
             // May hold two or three statements in one string, and their order must be kept when
             // they run. It is null only when nothing was appended.
@@ -259,8 +259,8 @@ namespace DORMERIX.MySQLLib
             // Matches either of two fixed substrings against the lower-cased type. A null type
             // throws NullReferenceException here, so Column_Type must be set before building
             // non-key or key-modify statements.
-            if (type.ToLower().Contains(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3464)) || type.ToLower().Contains(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3482)))
-                return j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3494);
+            if (type.ToLower().Contains(HiddenStrings.StringLookup.Get(3464)) || type.ToLower().Contains(HiddenStrings.StringLookup.Get(3482)))
+                return HiddenStrings.StringLookup.Get(3494);
             // A null return appends nothing to the statement.
             return null;
         }
@@ -486,7 +486,7 @@ namespace DORMERIX.MySQLLib
                         // defaultnamespace true keeps the XML declaration and the standard xsi/xsd
                         // namespaces. False drops both.
                         xmlWriterSettings.OmitXmlDeclaration = !defaultnamespace;
-                        xmlWriterSettings.IndentChars = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(8304);
+                        xmlWriterSettings.IndentChars = HiddenStrings.StringLookup.Get(8304);
                         xmlWriterSettings.Encoding = Encoding.UTF8;
                         XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
                         xmlSerializerNamespaces.Add("", "");

@@ -25,14 +25,14 @@ namespace DORMERIX.SOLNEVAN.Commons
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public static bool IsOutlookInstalled()
         {
-            Type officetype = Type.GetTypeFromProgID(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3320), false);
+            Type officetype = Type.GetTypeFromProgID(HiddenStrings.StringLookup.Get(3320), false);
             if (officetype == null)
             {
                 Microsoft.Win32.RegistryKey key = null;
                 try
                 {
                     key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(
-                j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3362), false);
+                HiddenStrings.StringLookup.Get(3362), false);
                     if (key != null)
                     {
                         double version = 0;
@@ -48,7 +48,7 @@ public static bool IsOutlookInstalled()
                                 curr = Convert.ToDouble(strVersion,
                                     System.Globalization
                                     .CultureInfo
-                                    .CreateSpecificCulture(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(182))
+                                    .CreateSpecificCulture(HiddenStrings.StringLookup.Get(182))
                                     .NumberFormat);
                             }
                             catch { }
@@ -59,9 +59,9 @@ public static bool IsOutlookInstalled()
                         // version.ToString() uses the current culture, so its separator is
                         // replaced before the text is appended to the ProgID.
                         if (version != 0)
-                            officetype = Type.GetTypeFromProgID(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3416) +
-                                version.ToString().Replace(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(1426),
-                                j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(238)), false);
+                            officetype = Type.GetTypeFromProgID(HiddenStrings.StringLookup.Get(3416) +
+                                version.ToString().Replace(HiddenStrings.StringLookup.Get(1426),
+                                HiddenStrings.StringLookup.Get(238)), false);
                     }
                 }
                 catch
@@ -84,13 +84,13 @@ public static int GetOfficeVersion()
             try
             {
                 key = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(
-                j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3460), false);
+                HiddenStrings.StringLookup.Get(3460), false);
                 if (key != null)
                 {
                     string version = key.GetValue("",
-                j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3516)).ToString();
+                HiddenStrings.StringLookup.Get(3516)).ToString();
                     key.Close();
-                    int point = version.LastIndexOf(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(238));
+                    int point = version.LastIndexOf(HiddenStrings.StringLookup.Get(238));
                     if (point >= 0)
                     {
                         version = version.Remove(0, point + 1);
@@ -173,7 +173,7 @@ public static bool CompareVersion(Object oNguon, Object oKiemtra)
 public static string GetInstalledSoftware(string sSoftware)
         {
             string sLocal = null;
-            string sReadKey = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3562);
+            string sReadKey = HiddenStrings.StringLookup.Get(3562);
             using (Microsoft.Win32.RegistryKey pRoot =
                 Microsoft.Win32.Registry.LocalMachine.OpenSubKey(sReadKey))
             {
@@ -183,12 +183,12 @@ public static string GetInstalledSoftware(string sSoftware)
                     {
                         try
                         {
-                            Object displayName = aKey.GetValue(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3668));
+                            Object displayName = aKey.GetValue(HiddenStrings.StringLookup.Get(3668));
                             if ((displayName != null) && (displayName.ToString() == sSoftware))
                             {
-                                if (aKey.GetValue(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3694)) != null)
+                                if (aKey.GetValue(HiddenStrings.StringLookup.Get(3694)) != null)
                                 {
-                                    string sPath = Convert.ToString(aKey.GetValue(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3694)));
+                                    string sPath = Convert.ToString(aKey.GetValue(HiddenStrings.StringLookup.Get(3694)));
                                     if (System.IO.Directory.Exists(sPath))
                                         sLocal = sPath;
                                 }
@@ -212,7 +212,7 @@ public static string GetInstalledSoftware(string sSoftware)
 public static bool InstalledSoftware(string sSoftware)
         {
             string sLocal = null;
-            string sReadKey = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3562);
+            string sReadKey = HiddenStrings.StringLookup.Get(3562);
             using (Microsoft.Win32.RegistryKey pRoot =
                 Microsoft.Win32.Registry.LocalMachine.OpenSubKey(sReadKey))
             {
@@ -222,12 +222,12 @@ public static bool InstalledSoftware(string sSoftware)
                     {
                         try
                         {
-                            Object displayName = aKey.GetValue(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3668));
+                            Object displayName = aKey.GetValue(HiddenStrings.StringLookup.Get(3668));
                             if ((displayName != null) && (displayName.ToString() == sSoftware))
                             {
-                                if (aKey.GetValue(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3694)) != null)
+                                if (aKey.GetValue(HiddenStrings.StringLookup.Get(3694)) != null)
                                 {
-                                    string sPath = Convert.ToString(aKey.GetValue(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3694)));
+                                    string sPath = Convert.ToString(aKey.GetValue(HiddenStrings.StringLookup.Get(3694)));
                                     if (System.IO.Directory.Exists(sPath))
                                         sLocal = sPath;
                                 }
@@ -267,9 +267,9 @@ public static bool GetInstalledSoftware(string sSoftware, ref string sLocalInsta
                 // A 64-bit process reads a different uninstall key from a 32-bit one, so the
                 // choice depends on the pointer size of the running process.
                 if (!Is64BitProcess)
-                    sReadKey = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3562);
+                    sReadKey = HiddenStrings.StringLookup.Get(3562);
                 else
-                    sReadKey = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3728);
+                    sReadKey = HiddenStrings.StringLookup.Get(3728);
 
                 using (Microsoft.Win32.RegistryKey pRoot =
                     Microsoft.Win32.Registry.LocalMachine.OpenSubKey(sReadKey))
@@ -280,12 +280,12 @@ public static bool GetInstalledSoftware(string sSoftware, ref string sLocalInsta
                         {
                             try
                             {
-                                Object displayName = aKey.GetValue(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3668));
+                                Object displayName = aKey.GetValue(HiddenStrings.StringLookup.Get(3668));
                                 if ((displayName != null) && (displayName.ToString() == sSoftware))
                                 {
-                                    if (aKey.GetValue(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3694)) != null)
+                                    if (aKey.GetValue(HiddenStrings.StringLookup.Get(3694)) != null)
                                     {
-                                        sLocalInstall += aKey.GetValue(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3694));
+                                        sLocalInstall += aKey.GetValue(HiddenStrings.StringLookup.Get(3694));
                                         if (!System.IO.Directory.Exists(sLocalInstall))
                                         {
                                             sLocalInstall = null;
@@ -327,7 +327,7 @@ public static bool SaveSetting(string filename, Object obj)
             try
             {
                 string localsetting = SettingFolder();
-                string localFilename = localsetting + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3858) + System.IO.Path.GetFileName(filename);
+                string localFilename = localsetting + HiddenStrings.StringLookup.Get(3858) + System.IO.Path.GetFileName(filename);
 
                 string dirPath = System.IO.Path.GetDirectoryName(localFilename);
                 System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(dirPath);
@@ -366,7 +366,7 @@ public static void SaveSetting(Stream stream, Object obj)
 public static object GetSetting(string filename)
         {
             string localsetting = SettingFolder();
-            string localFilename = localsetting + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3858) + System.IO.Path.GetFileName(filename);
+            string localFilename = localsetting + HiddenStrings.StringLookup.Get(3858) + System.IO.Path.GetFileName(filename);
             if (System.IO.File.Exists(localFilename))
             {
                 using (FileStream fstream = new FileStream(localFilename, FileMode.Open, FileAccess.Read))
@@ -404,7 +404,7 @@ public static string SettingFolder()
         {
             try
             {
-                string localSetting = Application.StartupPath + j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3864);
+                string localSetting = Application.StartupPath + HiddenStrings.StringLookup.Get(3864);
                 if (!System.IO.Directory.Exists(localSetting))
                     System.IO.Directory.CreateDirectory(localSetting);
                 return localSetting;
@@ -426,59 +426,59 @@ public static string SettingFolder()
 public static List<string> QuarterTT28(string namtaichinh, string nam)
         {
             List<string> data = new List<string>();
-            if (namtaichinh == j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3884))
+            if (namtaichinh == HiddenStrings.StringLookup.Get(3884))
             {
                 if (Convert.ToInt32(nam) == 2011)
                 {
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(334));
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(340));
+                    data.Add(HiddenStrings.StringLookup.Get(334));
+                    data.Add(HiddenStrings.StringLookup.Get(340));
                 }
                 else if (Convert.ToInt32(nam) > 2011)
                 {
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(322));
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(328));
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(334));
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(340));
+                    data.Add(HiddenStrings.StringLookup.Get(322));
+                    data.Add(HiddenStrings.StringLookup.Get(328));
+                    data.Add(HiddenStrings.StringLookup.Get(334));
+                    data.Add(HiddenStrings.StringLookup.Get(340));
                 }
             }
-            else if (namtaichinh == j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3898))
+            else if (namtaichinh == HiddenStrings.StringLookup.Get(3898))
             {
                 if (Convert.ToInt32(nam) == 2011)
                 {
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(328));
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(334));
+                    data.Add(HiddenStrings.StringLookup.Get(328));
+                    data.Add(HiddenStrings.StringLookup.Get(334));
                 }
                 else if (Convert.ToInt32(nam) > 2011)
                 {
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(322));
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(328));
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(334));
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(340));
+                    data.Add(HiddenStrings.StringLookup.Get(322));
+                    data.Add(HiddenStrings.StringLookup.Get(328));
+                    data.Add(HiddenStrings.StringLookup.Get(334));
+                    data.Add(HiddenStrings.StringLookup.Get(340));
                 }
             }
-            else if (namtaichinh == j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3912))
+            else if (namtaichinh == HiddenStrings.StringLookup.Get(3912))
             {
                 if (Convert.ToInt32(nam) == 2011)
                 {
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(322));
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(328));
+                    data.Add(HiddenStrings.StringLookup.Get(322));
+                    data.Add(HiddenStrings.StringLookup.Get(328));
                 }
                 else if (Convert.ToInt32(nam) > 2011)
                 {
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(322));
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(328));
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(334));
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(340));
+                    data.Add(HiddenStrings.StringLookup.Get(322));
+                    data.Add(HiddenStrings.StringLookup.Get(328));
+                    data.Add(HiddenStrings.StringLookup.Get(334));
+                    data.Add(HiddenStrings.StringLookup.Get(340));
                 }
             }
-            else if (namtaichinh == j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3926))
+            else if (namtaichinh == HiddenStrings.StringLookup.Get(3926))
             {
                 if (Convert.ToInt32(nam) >= 2011)
                 {
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(322));
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(328));
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(334));
-                    data.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(340));
+                    data.Add(HiddenStrings.StringLookup.Get(322));
+                    data.Add(HiddenStrings.StringLookup.Get(328));
+                    data.Add(HiddenStrings.StringLookup.Get(334));
+                    data.Add(HiddenStrings.StringLookup.Get(340));
                 }
             }
             return data;
@@ -569,7 +569,7 @@ public static decimal ConvertToDecimal(decimal number, int so)
         {
             if (so < 0)
                 return number;
-            string format = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3940) + so.ToString();
+            string format = HiddenStrings.StringLookup.Get(3940) + so.ToString();
             decimal result;
             result = new decimal();
             result = Convert.ToDecimal(number.ToString(format));
@@ -586,11 +586,11 @@ public static string ConvertToString(decimal number, int so)
             string snumber = "";
             for (int i = 1; i <= so; i++)
             {
-              snumber += j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3946);
+              snumber += HiddenStrings.StringLookup.Get(3946);
             }
             string result = string.Format(
-              j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3954) + snumber + 
-              j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(264), number);
+              HiddenStrings.StringLookup.Get(3954) + snumber + 
+              HiddenStrings.StringLookup.Get(264), number);
             return result;
         }
         /// <summary>
@@ -607,7 +607,7 @@ public static string ConvertToString2(double number, string format)
                 // When the negative display setting matches, the value is made positive and the
                 // surrounding format supplies the negative marking.
                 if ((number < 0) && (BaseParam.formatHienThiSoAm == 
-                      j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3970)))
+                      HiddenStrings.StringLookup.Get(3970)))
                 {
                     number = -number;
                     // The group and decimal separators come from the culture named in
@@ -615,14 +615,14 @@ public static string ConvertToString2(double number, string format)
                     // temp.ToString().
                     strResult = string.Format(System.Globalization
                       .CultureInfo.GetCultureInfo(BaseParam.formatNganCach), 
-                      j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3990) + format + 
-                      j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(4008), number);
+                      HiddenStrings.StringLookup.Get(3990) + format + 
+                      HiddenStrings.StringLookup.Get(4008), number);
                 }
                 else
                     strResult = string.Format(System.Globalization
                       .CultureInfo.GetCultureInfo(BaseParam.formatNganCach), 
-                      j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3954) + format + 
-                      j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(264), number);
+                      HiddenStrings.StringLookup.Get(3954) + format + 
+                      HiddenStrings.StringLookup.Get(264), number);
                 return strResult;
             }
             catch (Exception ex)
@@ -642,11 +642,11 @@ public static string ConvertToString(decimal number, int so, string strTraVe)
                 string snumber = "";
                 for (int i = 1; i <= so; i++)
                 {
-                    snumber += j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3946);
+                    snumber += HiddenStrings.StringLookup.Get(3946);
                 }
                 string result = string.Format(
-                  j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(3954) + snumber + 
-                  j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(264), number);
+                  HiddenStrings.StringLookup.Get(3954) + snumber + 
+                  HiddenStrings.StringLookup.Get(264), number);
                 return result;
             }
             else
@@ -658,7 +658,7 @@ public static string ConvertToString(decimal number, int so, string strTraVe)
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public static string RemoveNewLine(string strText)
         {
-            Regex rgxNewLine = new Regex(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(4016));
+            Regex rgxNewLine = new Regex(HiddenStrings.StringLookup.Get(4016));
             string strResult = rgxNewLine.Replace(strText, Environment.NewLine);
             strText = strResult.ToString();
             return strText;
@@ -758,7 +758,7 @@ public static string HeaderFile(string serviceCode, string userCode , string idN
                 strContent = string.Empty;
                 // MessageLength is left-padded with zeros to 6 digits, for example "42" becomes
                 // "000042".
-                strContent = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(322) + strContent.PadLeft(27, ' ') +
+                strContent = HiddenStrings.StringLookup.Get(322) + strContent.PadLeft(27, ' ') +
                     MessageLength.PadLeft(6, '0');
                 str.Append(strContent);
 
@@ -793,7 +793,7 @@ public static void TranferProperies(object source, object Destination)
                         if (p.Name.ToUpper() == item.Name.ToUpper())
                         {
                             string s = "";
-                            if (p.PropertyType.FullName.Contains(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(4052)))
+                            if (p.PropertyType.FullName.Contains(HiddenStrings.StringLookup.Get(4052)))
                             {
                                 continue;
                             }
@@ -835,7 +835,7 @@ public static void TranferProperiesEx(object source, object Destination)
                     foreach (PropertyInfo item in Destination.GetType().GetProperties())
                     {
                         if (item.Name ==
-                          j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(4082))
+                          HiddenStrings.StringLookup.Get(4082))
                         {
                             continue;
                         }
@@ -843,7 +843,7 @@ public static void TranferProperiesEx(object source, object Destination)
                         {
                             string s = "";
                             if (p.PropertyType.FullName.Contains(
-                              j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(4052)))
+                              HiddenStrings.StringLookup.Get(4052)))
                             {
                                 continue;
                             }
@@ -902,20 +902,20 @@ public static void TranferProperiesReport(object source, object Destination)
                         if (p.Name.ToUpper() == item.Name.ToUpper())
                         {
                             string s = "";
-                            if (p.PropertyType.FullName.Contains(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(4104)))
+                            if (p.PropertyType.FullName.Contains(HiddenStrings.StringLookup.Get(4104)))
                             {
                                 // Convert.ToDateTime of null gives DateTime.MinValue, so a null
                                 // date also becomes an empty string.
                                 DateTime d = Convert.ToDateTime(value);
-                                s = d == DateTime.MinValue ? "" : Convert.ToDateTime(value).ToString(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(424));
+                                s = d == DateTime.MinValue ? "" : Convert.ToDateTime(value).ToString(HiddenStrings.StringLookup.Get(424));
                                 item.SetValue(Destination, s, null);
                             }
-                            else if (p.PropertyType.FullName.Contains(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(4138)))
+                            else if (p.PropertyType.FullName.Contains(HiddenStrings.StringLookup.Get(4138)))
                             {
-                                s = value == null || value == "" || Convert.ToDecimal(value) == decimal.Zero ? "" : string.Format(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(4170), value);
+                                s = value == null || value == "" || Convert.ToDecimal(value) == decimal.Zero ? "" : string.Format(HiddenStrings.StringLookup.Get(4170), value);
                                 item.SetValue(Destination, s, null);
                             }
-                            else if (p.PropertyType.FullName.Contains(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(4204)))
+                            else if (p.PropertyType.FullName.Contains(HiddenStrings.StringLookup.Get(4204)))
                             {
                                 s = value == null || value == "" ? "" : value.ToString();
                                 item.SetValue(Destination, s, null);

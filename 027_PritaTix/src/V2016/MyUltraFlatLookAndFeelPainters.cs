@@ -14,7 +14,7 @@ namespace PritaTix.V2016
 			// through reflection, so every control using that look-and-feel style gets these
 			// painters. Call this before controls are created.
 			Type typeFromHandle = typeof(LookAndFeelPainterHelper);
-			System.Reflection.FieldInfo field = typeFromHandle.GetField(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(33532), System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+			System.Reflection.FieldInfo field = typeFromHandle.GetField(HiddenStrings.StringLookup.Get(33532), System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
 			BaseLookAndFeelPainters[] array = (BaseLookAndFeelPainters[])field.GetValue(null);
 			// Owner is null because the painter set is shared globally, not tied to one
 			// UserLookAndFeel.

@@ -48,12 +48,12 @@ namespace PritaTix.V2016
 			((ISupportInitialize)imageComboBoxEdit1.Properties).BeginInit();
 			base.SuspendLayout();
 			labelControl1.Location = new Point(20, 24);
-			labelControl1.Name = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(0);
+			labelControl1.Name = HiddenStrings.StringLookup.Get(0);
 			labelControl1.Size = new Size(89, 13);
 			labelControl1.TabIndex = 0;
-			labelControl1.Text = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(33552);
+			labelControl1.Text = HiddenStrings.StringLookup.Get(33552);
 			imageComboBoxEdit1.Location = new Point(115, 21);
-			imageComboBoxEdit1.Name = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(33592);
+			imageComboBoxEdit1.Name = HiddenStrings.StringLookup.Get(33592);
 			imageComboBoxEdit1.Properties.Buttons.AddRange(new EditorButton[1]
 			{
 				new EditorButton(ButtonPredefines.Combo)
@@ -62,10 +62,10 @@ namespace PritaTix.V2016
 			imageComboBoxEdit1.TabIndex = 1;
 			btnSave.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
 			btnSave.Location = new Point(441, 55);
-			btnSave.Name = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(18918);
+			btnSave.Name = HiddenStrings.StringLookup.Get(18918);
 			btnSave.Size = new Size(75, 23);
 			btnSave.TabIndex = 2;
-			btnSave.Text = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(33632);
+			btnSave.Text = HiddenStrings.StringLookup.Get(33632);
 			base.AutoScaleDimensions = new SizeF(6f, 13f);
 			base.AutoScaleMode = AutoScaleMode.Font;
 			AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -76,7 +76,7 @@ namespace PritaTix.V2016
 			FormBorderStyle = FormBorderStyle.SizableToolWindow;
 			MaximizeBox = false;
 			MinimizeBox = false;
-			base.Name = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(33642);
+			base.Name = HiddenStrings.StringLookup.Get(33642);
 			ShowIcon = false;
 			ShowInTaskbar = false;
 			StartPosition = FormStartPosition.CenterScreen;

@@ -56,7 +56,7 @@ namespace PritaTix.V2016
 			MySQLUtilities mySQLUtilities = new MySQLUtilities();
 			mySQLUtilities.ConInfo = DORMERIX.MySQLLib.Util.GetConnectInfo();
 			bool result = true;
-			if (!mySQLUtilities.OnExistServer() && Common.ShowMsgBox(this, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(33660)) == DialogResult.Yes)
+			if (!mySQLUtilities.OnExistServer() && Common.ShowMsgBox(this, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, HiddenStrings.StringLookup.Get(33660)) == DialogResult.Yes)
 			{
 				using (frmChangeServerDatabase frmChangeServerDatabase = new frmChangeServerDatabase())
 				{
@@ -96,7 +96,7 @@ namespace PritaTix.V2016
 					ProcessDB.Visible = false;
 					// On failure with Yes, the same worker restarts from zero, so IsBusy stays
 					// true and the wait loop keeps running.
-					if (!IsOk && Common.ShowMsgBox(this, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(41232)) == DialogResult.Yes)
+					if (!IsOk && Common.ShowMsgBox(this, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, HiddenStrings.StringLookup.Get(41232)) == DialogResult.Yes)
 					{
 						ProcessDB.Visible = true;
 						ProcessDB.EditValue = 0;
@@ -137,19 +137,19 @@ namespace PritaTix.V2016
 			labelControl1.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
 			labelControl1.BorderStyle = BorderStyles.NoBorder;
 			labelControl1.Location = new Point(23, 77);
-			labelControl1.Name = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(0);
+			labelControl1.Name = HiddenStrings.StringLookup.Get(0);
 			labelControl1.Size = new Size(202, 13);
 			labelControl1.TabIndex = 6;
-			labelControl1.Text = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(33832);
+			labelControl1.Text = HiddenStrings.StringLookup.Get(33832);
 			labelControl2.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
 			labelControl2.Location = new Point(23, 23);
-			labelControl2.Name = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(132);
+			labelControl2.Name = HiddenStrings.StringLookup.Get(132);
 			labelControl2.Size = new Size(91, 13);
 			labelControl2.TabIndex = 7;
-			labelControl2.Text = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(33918);
+			labelControl2.Text = HiddenStrings.StringLookup.Get(33918);
 			ProcessDB.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
 			ProcessDB.Location = new Point(23, 48);
-			ProcessDB.Name = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(33960);
+			ProcessDB.Name = HiddenStrings.StringLookup.Get(33960);
 			ProcessDB.Properties.ShowTitle = true;
 			ProcessDB.Size = new Size(347, 12);
 			ProcessDB.TabIndex = 5;
@@ -159,8 +159,8 @@ namespace PritaTix.V2016
 			Controls.Add(labelControl2);
 			Controls.Add(labelControl1);
 			Controls.Add(ProcessDB);
-			base.Icon = (Icon)componentResourceManager.GetObject(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(10236));
-			base.Name = j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(33982);
+			base.Icon = (Icon)componentResourceManager.GetObject(HiddenStrings.StringLookup.Get(10236));
+			base.Name = HiddenStrings.StringLookup.Get(33982);
 			base.TopMost = true;
 			((ISupportInitialize)ProcessDB.Properties).EndInit();
 			ResumeLayout(false);

@@ -59,11 +59,11 @@ namespace DORMERIX.PririVex.SOLNEVAN
                 // inserts. Add throws on a repeated key, and that exception would end in the catch
                 // and make every call return null.
                 Dictionary<string, string> dictionary = new Dictionary<string, string>();
-                dictionary.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(234), j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(260));
-                dictionary.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(294), j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(310));
-                dictionary.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(334), j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(356));
-                dictionary.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(386), j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(404));
-                dictionary.Add(j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(430), j5wkyNJoEQPLa8Rspw.HRi1oSK7k1NQfXUmwB.jaF3pdf1Vb(448));
+                dictionary.Add(HiddenStrings.StringLookup.Get(234), HiddenStrings.StringLookup.Get(260));
+                dictionary.Add(HiddenStrings.StringLookup.Get(294), HiddenStrings.StringLookup.Get(310));
+                dictionary.Add(HiddenStrings.StringLookup.Get(334), HiddenStrings.StringLookup.Get(356));
+                dictionary.Add(HiddenStrings.StringLookup.Get(386), HiddenStrings.StringLookup.Get(404));
+                dictionary.Add(HiddenStrings.StringLookup.Get(430), HiddenStrings.StringLookup.Get(448));
 
                 // The first key found in enumeration order wins. If one input contains two keys,
                 // the result depends on that order, so keys should not overlap.

@@ -1,10 +1,10 @@
 // Stand-in for the string-table lookup that the original build hid its strings behind. It does not
 // decode anything: it returns the key's number as text.
-namespace j5wkyNJoEQPLa8Rspw
+namespace HiddenStrings
 {
-    internal class HRi1oSK7k1NQfXUmwB
+    internal class StringLookup
     {
-        internal static string jaF3pdf1Vb(int key)
+        internal static string Get(int key)
         {
             return key.ToString();
         }

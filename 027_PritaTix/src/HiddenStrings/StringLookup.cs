@@ -1,11 +1,11 @@
 // Stand-in for the string-table lookup that the original build hid this part's strings behind (the
 // copies in 049 and 063 are internal there). It does not decode anything: it returns the key's number
 // as text.
-namespace j5wkyNJoEQPLa8Rspw
+namespace HiddenStrings
 {
-    internal class HRi1oSK7k1NQfXUmwB
+    internal class StringLookup
     {
-        internal static string jaF3pdf1Vb(int key)
+        internal static string Get(int key)
         {
             return key.ToString();
         }
