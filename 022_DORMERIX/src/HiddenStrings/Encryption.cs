@@ -4,7 +4,7 @@ namespace DORMERIX.iData.Server
 {
     internal static class Encryption
     {
-        public static string j5wkyNJoEQPLa8Rspw(string key)
+        public static string Decrypt(string key)
         {
             return key;
         }

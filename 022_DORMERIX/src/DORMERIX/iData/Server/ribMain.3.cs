@@ -44,7 +44,7 @@ namespace DORMERIX.iData.Server {
             try {
                 // The auto-login state is saved as not running before the server stops, so the
                 // next start does not treat the old session as still live.
-                if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, Encryption.j5wkyNJoEQPLa8Rspw("1C1EC2DEE49AA088E002B53C814944055E884DE987E0174FACE4390CC29EBBD82ABABACFD8680B98EA76182E3AB5678A")) == DialogResult.Yes) {
+                if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, Encryption.Decrypt("1C1EC2DEE49AA088E002B53C814944055E884DE987E0174FACE4390CC29EBBD82ABABACFD8680B98EA76182E3AB5678A")) == DialogResult.Yes) {
                     autoLogin = AutoLogin.Init();
                     if (autoLogin != null) {
                         autoLogin.isRunning = false;
@@ -83,7 +83,7 @@ namespace DORMERIX.iData.Server {
                 fncInitUser(true);
             else
                 Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Hand,
-                    Encryption.j5wkyNJoEQPLa8Rspw("BE19F3F04BE7E0F78A667722A62995F52F551AA17828578C4BD4B8590000DCD688A362919C374538"));
+                    Encryption.Decrypt("BE19F3F04BE7E0F78A667722A62995F52F551AA17828578C4BD4B8590000DCD688A362919C374538"));
             // The drive status is shown for the root of the save path, for example "D:\" for
             // "D:\Backup".
             if (setting != null) {
@@ -131,7 +131,7 @@ namespace DORMERIX.iData.Server {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void RemoveOnlineUser(TcpClient tcpClient, string UserName) {
-            throw new System.Exception(Encryption.j5wkyNJoEQPLa8Rspw("8FC2FDC5212A6B75FEADD74EF40257055E884DE987E0174FACE4390CC29EBBD82ABABACFD8680B98EA76182E3AB5678A"));
+            throw new System.Exception(Encryption.Decrypt("8FC2FDC5212A6B75FEADD74EF40257055E884DE987E0174FACE4390CC29EBBD82ABABACFD8680B98EA76182E3AB5678A"));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -180,12 +180,12 @@ namespace DORMERIX.iData.Server {
                         DataTable dt = cs.fncLoadDataClient(tln.Tag.ToString());
                         // Two display-only columns are added: one for the icon cell and one for
                         // the readable size.
-                        dt.Columns.Add(Encryption.j5wkyNJoEQPLa8Rspw("66CBA8EF55369573C26C6FE96EBF0B68"));
-                        dt.Columns.Add(Encryption.j5wkyNJoEQPLa8Rspw("008F3116DB051FE7A5559E4A76DA24B8"));
+                        dt.Columns.Add(Encryption.Decrypt("66CBA8EF55369573C26C6FE96EBF0B68"));
+                        dt.Columns.Add(Encryption.Decrypt("008F3116DB051FE7A5559E4A76DA24B8"));
                         if (dt != null && dt.Rows.Count > 0) {
                             // The size is parsed from the numeric column for every row. A value
                             // that fails to parse throws, and the catch clears the grid.
-                            foreach (DataRow dr in dt.Rows) dr[Encryption.j5wkyNJoEQPLa8Rspw("008F3116DB051FE7A5559E4A76DA24B8")] = cs.ReadSize(long.Parse(dr[Encryption.j5wkyNJoEQPLa8Rspw("19072D822B1910030BA61A1EFF66A30D")].ToString()));
+                            foreach (DataRow dr in dt.Rows) dr[Encryption.Decrypt("008F3116DB051FE7A5559E4A76DA24B8")] = cs.ReadSize(long.Parse(dr[Encryption.Decrypt("19072D822B1910030BA61A1EFF66A30D")].ToString()));
                             MainGrid.DataSource = dt;
                         } else
                             MainGrid.DataSource = null;
@@ -206,12 +206,12 @@ namespace DORMERIX.iData.Server {
                 DriveInfo[] allDrives = DriveInfo.GetDrives();
                 foreach (DriveInfo drive in allDrives) {
                     if (drive.Name == driveName) {
-                        lbl_DriveStatus.Caption = (Encryption.j5wkyNJoEQPLa8Rspw("015D13E1E64744FE4FA0B400E74CAD733E92FA65A51CC915CE4E2AB323417A23561C6A89E5F600AE") + cs.ReadSize(drive.TotalSize - drive.TotalFreeSpace) + Encryption.j5wkyNJoEQPLa8Rspw("CABAE08E759E3090995921514145D87783E2532D3A0383634F50782B3C0E0FC01BC7F1C8D7850781") + cs.ReadSize(drive.TotalFreeSpace) + ") ");
+                        lbl_DriveStatus.Caption = (Encryption.Decrypt("015D13E1E64744FE4FA0B400E74CAD733E92FA65A51CC915CE4E2AB323417A23561C6A89E5F600AE") + cs.ReadSize(drive.TotalSize - drive.TotalFreeSpace) + Encryption.Decrypt("CABAE08E759E3090995921514145D87783E2532D3A0383634F50782B3C0E0FC01BC7F1C8D7850781") + cs.ReadSize(drive.TotalFreeSpace) + ") ");
                         // The arithmetic is done in long before the result becomes a double, so
                         // the percentage is cut down to a whole number. For example, 375 used of
                         // 1000 gives 37, not 37.5.
                         double doubleUsed = (drive.TotalSize - drive.TotalFreeSpace) * 100 / drive.TotalSize;
-                        itemPG_DL.Caption = (Encryption.j5wkyNJoEQPLa8Rspw("791A19F4E04FE3A34546D64B599ABB0C") + drive.Name.Substring(0, 2) + ") ");
+                        itemPG_DL.Caption = (Encryption.Decrypt("791A19F4E04FE3A34546D64B599ABB0C") + drive.Name.Substring(0, 2) + ") ");
                         itemPG_DL.EditValue = doubleUsed;
                         break;
                     }
@@ -223,21 +223,21 @@ namespace DORMERIX.iData.Server {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void itemHL_SavePath_OpenLink(object sender, OpenLinkEventArgs e) {
             if (!cmd.OpenFOF(itemHL_SavePath.NullText, CommandServer.TypeOpen.Folder)) Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Hand,
-                     Encryption.j5wkyNJoEQPLa8Rspw("8F684243B03B174208C3434276AA113DD2119375F6B7218A2DBBB8EF4FF4B60A"));
+                     Encryption.Decrypt("8F684243B03B174208C3434276AA113DD2119375F6B7218A2DBBB8EF4FF4B60A"));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void grView_BK_CustomDrawCell(object sender, RowCellCustomDrawEventArgs e) {
             e.Appearance.TextOptions.VAlignment = VertAlignment.Center;
             e.Appearance.TextOptions.WordWrap = WordWrap.Wrap;
-            if (e.Column.FieldName.ToUpper() == Encryption.j5wkyNJoEQPLa8Rspw("66CBA8EF55369573C26C6FE96EBF0B68")) {
+            if (e.Column.FieldName.ToUpper() == Encryption.Decrypt("66CBA8EF55369573C26C6FE96EBF0B68")) {
                 DataRow row = grView_BK.GetDataRow(e.RowHandle);
-                string ext = Path.GetExtension(row[Encryption.j5wkyNJoEQPLa8Rspw("1B4C14E4E5395E27D990CFFC815A1E97")].ToString()).ToLower();
+                string ext = Path.GetExtension(row[Encryption.Decrypt("1B4C14E4E5395E27D990CFFC815A1E97")].ToString()).ToLower();
 
                 // Icons are cached per lower-case extension, so each file type's icon is loaded
                 // once.
                 if (!iconsInfo.ContainsKey(ext)) {
-                    Image ix = FileIconLoader.GetFileIcon(Path.GetExtension(row[Encryption.j5wkyNJoEQPLa8Rspw("1B4C14E4E5395E27D990CFFC815A1E97")].ToString()).ToLower(), false).ToBitmap();
+                    Image ix = FileIconLoader.GetFileIcon(Path.GetExtension(row[Encryption.Decrypt("1B4C14E4E5395E27D990CFFC815A1E97")].ToString()).ToLower(), false).ToBitmap();
                     iconsInfo.Add(ext, ix);
                 }
                 // The icon is drawn at 16x16 in the top-left corner of the cell, whatever the row
@@ -312,19 +312,19 @@ namespace DORMERIX.iData.Server {
                 if (row == null) return;
                 switch (tsmr) {
                     case ToolStripMenuRequest.OpenFolder:
-                        if (!cmd.OpenFOF(Path.GetDirectoryName(row[Encryption.j5wkyNJoEQPLa8Rspw("240E46C564A2464E51D92D57D37A356A")].ToString()), CommandServer.TypeOpen.Folder)) Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Hand,
-                            Encryption.j5wkyNJoEQPLa8Rspw("955726EE40AE7B2CE0DAC4AAD43F056B5EC61DC2BBED6148C2E4C33EE7C2F81F5531A02CD131F59A"));
+                        if (!cmd.OpenFOF(Path.GetDirectoryName(row[Encryption.Decrypt("240E46C564A2464E51D92D57D37A356A")].ToString()), CommandServer.TypeOpen.Folder)) Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Hand,
+                            Encryption.Decrypt("955726EE40AE7B2CE0DAC4AAD43F056B5EC61DC2BBED6148C2E4C33EE7C2F81F5531A02CD131F59A"));
                         break;
                     case ToolStripMenuRequest.DeleteFile:
                         if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question,
-                            Encryption.j5wkyNJoEQPLa8Rspw("217A7249D88AF9B60F98F0DE5FA2CE9BC9C633B8375721E9E4EDB4635964F7AA5F87FC58DFFCBB632342E959A792F24A56CF5EBA60262874") + row[Encryption.j5wkyNJoEQPLa8Rspw("1B4C14E4E5395E27D990CFFC815A1E97")].ToString() + Encryption.j5wkyNJoEQPLa8Rspw("9E1BF94E8CF482882D92FEB1E0DC7BB4EABAB02E464FF76AA7D5337E4DC83979")) == DialogResult.Yes) {
+                            Encryption.Decrypt("217A7249D88AF9B60F98F0DE5FA2CE9BC9C633B8375721E9E4EDB4635964F7AA5F87FC58DFFCBB632342E959A792F24A56CF5EBA60262874") + row[Encryption.Decrypt("1B4C14E4E5395E27D990CFFC815A1E97")].ToString() + Encryption.Decrypt("9E1BF94E8CF482882D92FEB1E0DC7BB4EABAB02E464FF76AA7D5337E4DC83979")) == DialogResult.Yes) {
                             Backup_log bl = new Backup_log();
-                            bl.ID = row[Encryption.j5wkyNJoEQPLa8Rspw("19072D822B1910030BA61A1EFF66A30D")].ToString();
+                            bl.ID = row[Encryption.Decrypt("19072D822B1910030BA61A1EFF66A30D")].ToString();
                             // The log record is deleted first. The file on disk is removed only if
                             // that succeeds, and only if it still exists.
                             if (bl.Delete()) {
-                                if (File.Exists(row[Encryption.j5wkyNJoEQPLa8Rspw("240E46C564A2464E51D92D57D37A356A")].ToString()))
-                                    File.Delete(row[Encryption.j5wkyNJoEQPLa8Rspw("240E46C564A2464E51D92D57D37A356A")].ToString());
+                                if (File.Exists(row[Encryption.Decrypt("240E46C564A2464E51D92D57D37A356A")].ToString()))
+                                    File.Delete(row[Encryption.Decrypt("240E46C564A2464E51D92D57D37A356A")].ToString());
                                 int rowIndex = grView_BK.FocusedRowHandle;
                                 if (rowIndex >= 0) {
                                     grView_BK.DeleteRow(rowIndex);
@@ -333,10 +333,10 @@ namespace DORMERIX.iData.Server {
                                     if (rowIndex - 1 > 0) grView_BK.FocusedRowHandle = rowIndex - 1;
                                 }
                                 Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Asterisk,
-                                    Encryption.j5wkyNJoEQPLa8Rspw("7BC4D9DF2791FFD99F1114971132026410E0FD10AD3F3BFC0DE0CAE5C08A9C90FE3758BEA00BE7F6"));
+                                    Encryption.Decrypt("7BC4D9DF2791FFD99F1114971132026410E0FD10AD3F3BFC0DE0CAE5C08A9C90FE3758BEA00BE7F6"));
                             } else {
                                 Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Hand,
-                                    Encryption.j5wkyNJoEQPLa8Rspw("C808A912BAD40B48877153AD99D6CC4A860E7C296647C21CC8A3C13D05EB664781278AACE039676CFB7356E8EA7E2075ECF1A4BAE216276CB091FEA3F4766DC7F2DB2E2C410CA20858BC9C2CE6DBAD0"));
+                                    Encryption.Decrypt("C808A912BAD40B48877153AD99D6CC4A860E7C296647C21CC8A3C13D05EB664781278AACE039676CFB7356E8EA7E2075ECF1A4BAE216276CB091FEA3F4766DC7F2DB2E2C410CA20858BC9C2CE6DBAD0"));
                             }
                         }
                         break;
@@ -361,10 +361,10 @@ namespace DORMERIX.iData.Server {
                     DataRow drv = view.GetDataRow(hi.RowHandle);
                     // A tooltip appears only for cells of that one column and only when the row
                     // has a non-blank path.
-                    if (drv == null || hi.Column.FieldName.ToUpper().Trim() != Encryption.j5wkyNJoEQPLa8Rspw("1B4C14E4E5395E27D990CFFC815A1E97")) return;
-                    if (hi.Column.FieldName.ToUpper().Trim() == Encryption.j5wkyNJoEQPLa8Rspw("1B4C14E4E5395E27D990CFFC815A1E97")) {
-                        if (drv[Encryption.j5wkyNJoEQPLa8Rspw("240E46C564A2464E51D92D57D37A356A")].ToString().Trim() != "") {
-                            s = Encryption.j5wkyNJoEQPLa8Rspw("854AECDF1187E263A021E057EC26AEB0EB7CC715949F893F6FC5ECF1C81D72992937245ECC9856751F14D631AA21C4D728F44433A612B2AC") + Path.GetFileName(drv[Encryption.j5wkyNJoEQPLa8Rspw("240E46C564A2464E51D92D57D37A356A")].ToString());
+                    if (drv == null || hi.Column.FieldName.ToUpper().Trim() != Encryption.Decrypt("1B4C14E4E5395E27D990CFFC815A1E97")) return;
+                    if (hi.Column.FieldName.ToUpper().Trim() == Encryption.Decrypt("1B4C14E4E5395E27D990CFFC815A1E97")) {
+                        if (drv[Encryption.Decrypt("240E46C564A2464E51D92D57D37A356A")].ToString().Trim() != "") {
+                            s = Encryption.Decrypt("854AECDF1187E263A021E057EC26AEB0EB7CC715949F893F6FC5ECF1C81D72992937245ECC9856751F14D631AA21C4D728F44433A612B2AC") + Path.GetFileName(drv[Encryption.Decrypt("240E46C564A2464E51D92D57D37A356A")].ToString());
                             info = new DevExpress.Utils.ToolTipControlInfo(o, s);
                         } else return;
                     }
@@ -468,7 +468,7 @@ namespace DORMERIX.iData.Server {
             // Every row read is written back with TINHTRANG set to 0.
             foreach (DataRow dr in dtb.Rows) {
                 iHQ_ThongTinKy InfoKy = new iHQ_ThongTinKy();
-                InfoKy.ID = Convert.ToInt32(dr[Encryption.j5wkyNJoEQPLa8Rspw("19072D822B1910030BA61A1EFF66A30D")].ToString());
+                InfoKy.ID = Convert.ToInt32(dr[Encryption.Decrypt("19072D822B1910030BA61A1EFF66A30D")].ToString());
                 InfoKy.TINHTRANG = 0;
                 InfoKy.Update();
             }
@@ -490,9 +490,9 @@ namespace DORMERIX.iData.Server {
                     string PathTemp = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                     cup = new CUpdate {
                         ProgramPath = PathTemp,
-                        ProgramCopy = Encryption.j5wkyNJoEQPLa8Rspw("F80D7B00AFF91E59270DD873F248C4E8"),
-                        PrgramID = Encryption.j5wkyNJoEQPLa8Rspw("05F54AE9D2A8243E6972ECCD135A1AEA"),
-                        Year = Encryption.j5wkyNJoEQPLa8Rspw("05B3CFB0CA3D1215112179E0694F9ED9"),
+                        ProgramCopy = Encryption.Decrypt("F80D7B00AFF91E59270DD873F248C4E8"),
+                        PrgramID = Encryption.Decrypt("05F54AE9D2A8243E6972ECCD135A1AEA"),
+                        Year = Encryption.Decrypt("05B3CFB0CA3D1215112179E0694F9ED9"),
                         Visible = true,
                         ProgramTitle = this.Text,
                         HiddenPopup = autorestart,
@@ -514,7 +514,7 @@ namespace DORMERIX.iData.Server {
             // yet, nothing happens.
             if (cup != null && cup.Visible) {
                 Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Asterisk,
-                    Encryption.j5wkyNJoEQPLa8Rspw("6E0735F7195E77579D1500AF8781E7BF954CDADF95A1A446A04B7E2331E49D8F2CEBEF61D55862629BD9A0F2206FC1EBB16BEAFC43142DB6"));
+                    Encryption.Decrypt("6E0735F7195E77579D1500AF8781E7BF954CDADF95A1A446A04B7E2331E49D8F2CEBEF61D55862629BD9A0F2206FC1EBB16BEAFC43142DB6"));
             } else if (cup != null) {
                 cup.Visible = true;
                 OnCheckUpdate();
@@ -540,9 +540,9 @@ namespace DORMERIX.iData.Server {
                     string PathTemp = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                     cup = new CUpdate {
                         ProgramPath = PathTemp,
-                        ProgramCopy = Encryption.j5wkyNJoEQPLa8Rspw("F80D7B00AFF91E59270DD873F248C4E8"),
-                        PrgramID = Encryption.j5wkyNJoEQPLa8Rspw("05F54AE9D2A8243E6972ECCD135A1AEA"),
-                        Year = Encryption.j5wkyNJoEQPLa8Rspw("05B3CFB0CA3D1215112179E0694F9ED9"),
+                        ProgramCopy = Encryption.Decrypt("F80D7B00AFF91E59270DD873F248C4E8"),
+                        PrgramID = Encryption.Decrypt("05F54AE9D2A8243E6972ECCD135A1AEA"),
+                        Year = Encryption.Decrypt("05B3CFB0CA3D1215112179E0694F9ED9"),
                         Visible = true,
                         ProgramTitle = this.Text,
                         HiddenPopup = true,
