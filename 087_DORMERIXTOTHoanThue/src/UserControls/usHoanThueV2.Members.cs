@@ -11,8 +11,8 @@ namespace DORMERIX.TOT.HoanThue.UserControls
 {
     /// <summary>
     /// The refund panel's methods that its pieces call under names no file of the first commit
-    /// declares: most are the handlers and helpers usHoanThueV2.3/.4/.7 hold under other names, which
-    /// these call; the rest are written from their callers.
+    /// declares: most are the handlers and helpers usHoanThueV2.LoadData, .RowsAndValidation and
+    /// .EventHandlers hold under other names, which these call; the rest are written from their callers.
     /// </summary>
     public partial class usHoanThueV2
     {
