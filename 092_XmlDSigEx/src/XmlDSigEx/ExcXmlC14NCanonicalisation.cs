@@ -28,7 +28,7 @@ namespace XmlDSigEx
 
 			// Sorting puts a default declaration first, so the check below only needs to look at
 			// index zero.
-			namespaceAttributes.Sort(new AttributeOrdering2.AttributeComparer());
+			namespaceAttributes.Sort(new NamespaceOrdering.AttributeComparer());
 
 			// When the element carries no default declaration in the node set, an included
 			// ancestor's default must be undone with an empty xmlns.

@@ -608,7 +608,7 @@ namespace XmlDSigEx
 
             // XmlDocument sorts the namespaces automatically which we don't want
             // so reorder them (but keeping the xmlns at the front)
-            namespaces.Sort(new AttributeOrdering2.AttributeComparer());
+            namespaces.Sort(new NamespaceOrdering.AttributeComparer());
 
             // Bodge a default xmlns="" in there if the element is in the nodeset
             // but not in a namespace

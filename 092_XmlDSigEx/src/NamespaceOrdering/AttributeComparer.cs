@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Xml;
 
-namespace AttributeOrdering2
+namespace NamespaceOrdering
 {
 	/// <summary>
 	/// Orders a default namespace declaration before all others, then by local name using
