@@ -18,8 +18,8 @@ namespace CALDERIO.Services.Xuat {
             // overriding Url setter, but WsYq3pkrms is still at its default of false at this
             // point.
             this.Url = CALDERIO.Services.Properties.Settings.Default.CALDERIO_Services_Xuat_XHDWS;
-            // When a3uAoc4VaJ accepts the configured address, default credentials are turned on
-            // and the flag is cleared. A later Url change to an address that fails a3uAoc4VaJ can
+            // When IsLocalFileSystemWebService accepts the configured address, default credentials are turned on
+            // and the flag is cleared. A later Url change to an address that fails IsLocalFileSystemWebService can
             // then switch them off again.
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 // This assignment goes through the overriding setter, which sets WsYq3pkrms to
@@ -47,8 +47,8 @@ namespace CALDERIO.Services.Xuat {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 // Default credentials are dropped only when three things hold: the current address
-                // passes a3uAoc4VaJ, WsYq3pkrms is still false, and the new address fails
-                // a3uAoc4VaJ. If a caller set UseDefaultCredentials explicitly, WsYq3pkrms is true
+                // passes IsLocalFileSystemWebService, WsYq3pkrms is still false, and the new address fails
+                // IsLocalFileSystemWebService. If a caller set UseDefaultCredentials explicitly, WsYq3pkrms is true
                 // and the caller's choice is kept across address changes.
                 if ((((this.IsLocalFileSystemWebService(this.Url) == true) 
                             && (this.WsYq3pkrms == false)) 
