@@ -89,15 +89,15 @@ namespace DORMERIX.KS.EmailClass
         {
             // Prepear
             this.to = null;
-            this.from = VYUQYsgEAYw9wJmd1Q.E956aOZHmwvKwhr3J9.uuidaDiHk(0);
+            this.from = HiddenStrings.StringTable.Get(0);
             this.subject = null;
             this.body = null;
             this.attackFiles = new List<string>();
 
             // sendMail()
-            this.user = VYUQYsgEAYw9wJmd1Q.E956aOZHmwvKwhr3J9.uuidaDiHk(54);
-            this.pass = VYUQYsgEAYw9wJmd1Q.E956aOZHmwvKwhr3J9.uuidaDiHk(76);
-            this.host = VYUQYsgEAYw9wJmd1Q.E956aOZHmwvKwhr3J9.uuidaDiHk(108);
+            this.user = HiddenStrings.StringTable.Get(54);
+            this.pass = HiddenStrings.StringTable.Get(76);
+            this.host = HiddenStrings.StringTable.Get(108);
             this.port = 25;
             this.enableSsl = false;
             // Removing the handler first stops repeated Email constructions from stacking
@@ -240,7 +240,7 @@ namespace DORMERIX.KS.EmailClass
                         {
                             FileInfo oFileInfo = new FileInfo(stringTmpFile);
                             if (stringFile != "")
-                                stringFile += VYUQYsgEAYw9wJmd1Q.E956aOZHmwvKwhr3J9.uuidaDiHk(154);
+                                stringFile += HiddenStrings.StringTable.Get(154);
                             // Only file names are joined, without directories; the separator goes
                             // only between names, never before the first.
                             stringFile += oFileInfo.Name;

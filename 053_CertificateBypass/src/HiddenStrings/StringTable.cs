@@ -1,10 +1,10 @@
 // Stand-in for the part's hidden string table (a lookup by number, not in the first commit): it
 // returns the key's number as text and decodes nothing.
-namespace VYUQYsgEAYw9wJmd1Q
+namespace HiddenStrings
 {
-    internal static class E956aOZHmwvKwhr3J9
+    internal static class StringTable
     {
-        internal static string uuidaDiHk(int key)
+        internal static string Get(int key)
         {
             return key.ToString();
         }
