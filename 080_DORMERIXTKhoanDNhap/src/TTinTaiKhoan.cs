@@ -1,5 +1,5 @@
 using DORMERIX.PArgument;
-using static GECTJcENjMBxh6oT1n.StringLookup;
+using static HiddenStrings.StringLookup;
 
 namespace DORMERIX.TKhoanDNhap
 {

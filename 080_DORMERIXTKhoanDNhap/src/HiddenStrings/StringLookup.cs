@@ -1,6 +1,6 @@
 // Stand-in for the part's hidden string table (a lookup by number, not in the first commit): it
 // returns the key's number as text and decodes nothing.
-namespace GECTJcENjMBxh6oT1n
+namespace HiddenStrings
 {
     internal static class StringLookup
     {
