@@ -132,7 +132,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 // only reset its month, year and totals.
                 if (insuranceSummary == null)
                 {
-                    Security2.SocialInsuranceSummary summary = new Security2.SocialInsuranceSummary();
+                    Reporting.SocialInsuranceSummary summary = new Reporting.SocialInsuranceSummary();
                     summary.SetCompanyCode(UnitCode);
                     summary.SetMonth(ThangKeKhai);
                     summary.SetYear(DeclarationYear);

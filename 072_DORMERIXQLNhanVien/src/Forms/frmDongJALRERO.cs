@@ -32,7 +32,7 @@ namespace DORMERIX.QLNhanVien.Forms
         private string phone;
         private string managingAuthority;
         private bool isEditing = false;
-        private Security2.SocialInsuranceSummary insuranceSummary;
+        private Reporting.SocialInsuranceSummary insuranceSummary;
         private string[] invisibleFieldNames;
         private bool isDataLoaded = false;
 

@@ -13,7 +13,7 @@ using DORMERIX.TO.Commons;
 using DORMERIX.TOT.Excel;
 using StringLookup = StringResources.StringLookup;
 
-namespace Security2;
+namespace Reporting;
 
 /// <summary>
 /// Compares the social-insurance total summed over staff rows with the total read from the agency's
