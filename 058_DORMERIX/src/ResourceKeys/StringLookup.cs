@@ -4,6 +4,6 @@ namespace ResourceKeys
 {
     internal static class StringLookup
     {
-        public static string pKSQzQ89uo(int key) { return key.ToString(); }
+        public static string Get(int key) { return key.ToString(); }
     }
 }

@@ -85,7 +85,7 @@ namespace DORMERIX.KS.NopThueDT
                 // Every read of this property creates the subfolder under PathReport if it is
                 // absent, so callers get a path that exists; it throws if PathReport is still
                 // null, which only Button_Click and the caller guard against.
-                string P2E2K9O = System.IO.Path.Combine(this.PathReport, ResourceKeys.StringLookup.pKSQzQ89uo(0));
+                string P2E2K9O = System.IO.Path.Combine(this.PathReport, ResourceKeys.StringLookup.Get(0));
                 if (!System.IO.Directory.Exists(P2E2K9O))
                     System.IO.Directory.CreateDirectory(P2E2K9O);
                 return P2E2K9O;
@@ -99,7 +99,7 @@ namespace DORMERIX.KS.NopThueDT
                 // press, so later handlers such as lnkFolder_OpenLink and GetResultFile rely on a
                 // search or close having run first or on the caller setting it.
                 if (this.PathReport == null) // Truong hop chua thiet lap
-                    this.PathReport = System.Windows.Forms.Application.StartupPath + ResourceKeys.StringLookup.pKSQzQ89uo(12);
+                    this.PathReport = System.Windows.Forms.Application.StartupPath + ResourceKeys.StringLookup.Get(12);
                 if (!System.IO.Directory.Exists(this.PathReport))   // cache lan dau tien
                     System.IO.Directory.CreateDirectory(this.PathReport);
 
@@ -135,30 +135,30 @@ namespace DORMERIX.KS.NopThueDT
             {
                 string from = "";
                 string to = "";
-                from = dateFrom.DateTime.ToString(ResourceKeys.StringLookup.pKSQzQ89uo(32));
-                to = dateTo.DateTime.ToString(ResourceKeys.StringLookup.pKSQzQ89uo(32));
+                from = dateFrom.DateTime.ToString(ResourceKeys.StringLookup.Get(32));
+                to = dateTo.DateTime.ToString(ResourceKeys.StringLookup.Get(32));
                 // A null MaSoThue is replaced once and stays replaced for later searches, because
                 // the property itself is assigned.
                 if (this.MaSoThue == null)
-                    this.MaSoThue = ResourceKeys.StringLookup.pKSQzQ89uo(56);
+                    this.MaSoThue = ResourceKeys.StringLookup.Get(56);
                 string masothue = "";
                 // A tax code longer than ten characters is split after the tenth character with a
                 // separator inserted, e.g. a thirteen-character code becomes its first ten, the
                 // separator, then the last three; codes of ten or fewer pass unchanged.
                 if (this.MaSoThue.Length > 10)
-                    masothue = this.MaSoThue.Substring(0, 10) + ResourceKeys.StringLookup.pKSQzQ89uo(86) + this.MaSoThue.Substring(10);
+                    masothue = this.MaSoThue.Substring(0, 10) + ResourceKeys.StringLookup.Get(86) + this.MaSoThue.Substring(10);
                 else
                     masothue = this.MaSoThue;
                 string sDvCD = null;
                 // When an online account object is present the unit identifier is the unformatted
                 // MaSoThue joined to the account id; otherwise the plain user name is sent.
                 if (ParamCommon.ASolbeVel != null)
-                    sDvCD = this.MaSoThue + ResourceKeys.StringLookup.pKSQzQ89uo(92) + ((wUseraccount)ParamCommon.ASolbeVel).id;
+                    sDvCD = this.MaSoThue + ResourceKeys.StringLookup.Get(92) + ((wUseraccount)ParamCommon.ASolbeVel).id;
                 else
                     sDvCD = ParamCommon.sUserName;
                 TTinGDich[] arrHistoryNTDT = this.nopThueDT.LichSuGiaoDich
                         (from, to
-                        , ResourceKeys.StringLookup.pKSQzQ89uo(98), masothue
+                        , ResourceKeys.StringLookup.Get(98), masothue
                         , null, 0
                         , sDvCD
                         , null, null
@@ -167,7 +167,7 @@ namespace DORMERIX.KS.NopThueDT
                 // is still returned so the grid is cleared.
                 if (arrHistoryNTDT == null || arrHistoryNTDT.Length == 0)
                 {
-                    DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Information, ResourceKeys.StringLookup.pKSQzQ89uo(110));
+                    DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Information, ResourceKeys.StringLookup.Get(110));
                 }
                 return arrHistoryNTDT;
             }
@@ -204,8 +204,8 @@ namespace DORMERIX.KS.NopThueDT
             {
                 // The message names the path that failed to open, built from two resource strings
                 // around it.
-                string z = ResourceKeys.StringLookup.pKSQzQ89uo(252) + o + ResourceKeys.StringLookup.pKSQzQ89uo(416);
-                DevExpress.XtraEditors.XtraMessageBox.Show(z, ResourceKeys.StringLookup.pKSQzQ89uo(422), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                string z = ResourceKeys.StringLookup.Get(252) + o + ResourceKeys.StringLookup.Get(416);
+                DevExpress.XtraEditors.XtraMessageBox.Show(z, ResourceKeys.StringLookup.Get(422), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 DORMERIX.TO.Commons.Log.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, s.Message);
             }
         }
@@ -223,9 +223,9 @@ namespace DORMERIX.KS.NopThueDT
         /// </summary>
         private void HandleCellDoubleClick()
         {
-            if (this.gvHistory.FocusedColumn.FieldName == ResourceKeys.StringLookup.pKSQzQ89uo(444))
+            if (this.gvHistory.FocusedColumn.FieldName == ResourceKeys.StringLookup.Get(444))
                 this.ShowGntFile();
-            if (this.gvHistory.FocusedColumn.FieldName == ResourceKeys.StringLookup.pKSQzQ89uo(466))
+            if (this.gvHistory.FocusedColumn.FieldName == ResourceKeys.StringLookup.Get(466))
                 this.GetResultFile();
         }
         private void ShowGntFile()
@@ -235,7 +235,7 @@ namespace DORMERIX.KS.NopThueDT
             DORMERIX.TO.ServerUtil.NTDT.CT.TTinGDich arrNTDT = this.gvHistory.GetRow(this.gvHistory.FocusedRowHandle) as DORMERIX.TO.ServerUtil.NTDT.CT.TTinGDich;
             if (arrNTDT == null)
                 return;
-            string PathFileEmail = System.IO.Path.Combine(this.FullLocationReport,arrNTDT.idChungTu + ResourceKeys.StringLookup.pKSQzQ89uo(482));
+            string PathFileEmail = System.IO.Path.Combine(this.FullLocationReport,arrNTDT.idChungTu + ResourceKeys.StringLookup.Get(482));
             // The path is passed by ref because GetFileGNT may replace it with the actual file
             // location, which is what the viewer then opens.
             if (arrNTDT.GetFileGNT(ref PathFileEmail))
@@ -250,7 +250,7 @@ namespace DORMERIX.KS.NopThueDT
                 return;
             // Unlike ShowGntFile, the result file is placed directly in PathReport rather than
             // under FullLocationReport, and nothing is done with it after the call returns.
-            string PathFileEmail = System.IO.Path.Combine(this.PathReport, ResourceKeys.StringLookup.pKSQzQ89uo(494) + arrNTDT.idChungTu + ResourceKeys.StringLookup.pKSQzQ89uo(504));
+            string PathFileEmail = System.IO.Path.Combine(this.PathReport, ResourceKeys.StringLookup.Get(494) + arrNTDT.idChungTu + ResourceKeys.StringLookup.Get(504));
             if (arrNTDT.GetFileKQua(ref PathFileEmail))
             {
             }
@@ -354,72 +354,72 @@ namespace DORMERIX.KS.NopThueDT
             // 
             // panelBottom
             // 
-            resources.ApplyResources(this.panelBottom, ResourceKeys.StringLookup.pKSQzQ89uo(516));
+            resources.ApplyResources(this.panelBottom, ResourceKeys.StringLookup.Get(516));
             this.panelBottom.Controls.Add(this.lblFolder);
             this.panelBottom.Controls.Add(this.lnkFolder);
             this.panelBottom.Controls.Add(this.btnOther);
             this.panelBottom.Controls.Add(this.btnClose);
-            this.panelBottom.Name = ResourceKeys.StringLookup.pKSQzQ89uo(516);
+            this.panelBottom.Name = ResourceKeys.StringLookup.Get(516);
             // 
             // lblFolder
             // 
-            this.lblFolder.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(546))));
-            this.lblFolder.Appearance.ForeColor = ((System.Drawing.Color)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(620))));
-            resources.ApplyResources(this.lblFolder, ResourceKeys.StringLookup.pKSQzQ89uo(694));
-            this.lblFolder.Name = ResourceKeys.StringLookup.pKSQzQ89uo(694);
+            this.lblFolder.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject(ResourceKeys.StringLookup.Get(546))));
+            this.lblFolder.Appearance.ForeColor = ((System.Drawing.Color)(resources.GetObject(ResourceKeys.StringLookup.Get(620))));
+            resources.ApplyResources(this.lblFolder, ResourceKeys.StringLookup.Get(694));
+            this.lblFolder.Name = ResourceKeys.StringLookup.Get(694);
             // 
             // lnkFolder
             // 
-            resources.ApplyResources(this.lnkFolder, ResourceKeys.StringLookup.pKSQzQ89uo(726));
-            this.lnkFolder.Name = ResourceKeys.StringLookup.pKSQzQ89uo(726);
-            this.lnkFolder.Properties.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(764))));
+            resources.ApplyResources(this.lnkFolder, ResourceKeys.StringLookup.Get(726));
+            this.lnkFolder.Name = ResourceKeys.StringLookup.Get(726);
+            this.lnkFolder.Properties.Appearance.BackColor = ((System.Drawing.Color)(resources.GetObject(ResourceKeys.StringLookup.Get(764))));
             this.lnkFolder.Properties.Appearance.Options.UseBackColor = true;
             this.lnkFolder.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.lnkFolder.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.lnkFolder_OpenLink);
             // 
             // btnOther
             // 
-            resources.ApplyResources(this.btnOther, ResourceKeys.StringLookup.pKSQzQ89uo(866));
-            this.btnOther.Name = ResourceKeys.StringLookup.pKSQzQ89uo(866);
+            resources.ApplyResources(this.btnOther, ResourceKeys.StringLookup.Get(866));
+            this.btnOther.Name = ResourceKeys.StringLookup.Get(866);
             // 
             // btnClose
             // 
-            resources.ApplyResources(this.btnClose, ResourceKeys.StringLookup.pKSQzQ89uo(898));
-            this.btnClose.Name = ResourceKeys.StringLookup.pKSQzQ89uo(898);
+            resources.ApplyResources(this.btnClose, ResourceKeys.StringLookup.Get(898));
+            this.btnClose.Name = ResourceKeys.StringLookup.Get(898);
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // panelHeader
             // 
             this.panelHeader.Controls.Add(this.pictureBox1);
             this.panelHeader.Controls.Add(this.lblTitle);
-            resources.ApplyResources(this.panelHeader, ResourceKeys.StringLookup.pKSQzQ89uo(916));
-            this.panelHeader.Name = ResourceKeys.StringLookup.pKSQzQ89uo(916);
+            resources.ApplyResources(this.panelHeader, ResourceKeys.StringLookup.Get(916));
+            this.panelHeader.Name = ResourceKeys.StringLookup.Get(916);
             // 
             // pictureBox1
             // 
-            resources.ApplyResources(this.pictureBox1, ResourceKeys.StringLookup.pKSQzQ89uo(946));
-            this.pictureBox1.Name = ResourceKeys.StringLookup.pKSQzQ89uo(946);
+            resources.ApplyResources(this.pictureBox1, ResourceKeys.StringLookup.Get(946));
+            this.pictureBox1.Name = ResourceKeys.StringLookup.Get(946);
             this.pictureBox1.TabStop = false;
             // 
             // lblTitle
             // 
-            this.lblTitle.Appearance.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(972))));
-            resources.ApplyResources(this.lblTitle, ResourceKeys.StringLookup.pKSQzQ89uo(1034));
-            this.lblTitle.Name = ResourceKeys.StringLookup.pKSQzQ89uo(1034);
+            this.lblTitle.Appearance.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.Get(972))));
+            resources.ApplyResources(this.lblTitle, ResourceKeys.StringLookup.Get(1034));
+            this.lblTitle.Name = ResourceKeys.StringLookup.Get(1034);
             // 
             // scrollContent
             // 
-            resources.ApplyResources(this.scrollContent, ResourceKeys.StringLookup.pKSQzQ89uo(1064));
+            resources.ApplyResources(this.scrollContent, ResourceKeys.StringLookup.Get(1064));
             this.scrollContent.Controls.Add(this.MainGrid);
             this.scrollContent.Controls.Add(this.grpSearch);
             this.scrollContent.Controls.Add(this.lblResult);
-            this.scrollContent.Name = ResourceKeys.StringLookup.pKSQzQ89uo(1064);
+            this.scrollContent.Name = ResourceKeys.StringLookup.Get(1064);
             // 
             // MainGrid
             // 
-            resources.ApplyResources(this.MainGrid, ResourceKeys.StringLookup.pKSQzQ89uo(1112));
+            resources.ApplyResources(this.MainGrid, ResourceKeys.StringLookup.Get(1112));
             this.MainGrid.MainView = this.gvHistory;
-            this.MainGrid.Name = ResourceKeys.StringLookup.pKSQzQ89uo(1112);
+            this.MainGrid.Name = ResourceKeys.StringLookup.Get(1112);
             this.MainGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repoPdfLink});
             this.MainGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
@@ -442,7 +442,7 @@ namespace DORMERIX.KS.NopThueDT
             this.bandedGridColumn4,
             this.bandedGridColumn5});
             this.gvHistory.GridControl = this.MainGrid;
-            this.gvHistory.Name = ResourceKeys.StringLookup.pKSQzQ89uo(1132);
+            this.gvHistory.Name = ResourceKeys.StringLookup.Get(1132);
             this.gvHistory.OptionsBehavior.Editable = false;
             this.gvHistory.OptionsBehavior.ReadOnly = true;
             this.gvHistory.OptionsCustomization.AllowColumnMoving = false;
@@ -456,110 +456,110 @@ namespace DORMERIX.KS.NopThueDT
             // 
             // gridBand1
             // 
-            this.gridBand1.AppearanceHeader.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(1148))));
+            this.gridBand1.AppearanceHeader.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.Get(1148))));
             this.gridBand1.AppearanceHeader.Options.UseFont = true;
             this.gridBand1.AppearanceHeader.Options.UseTextOptions = true;
             this.gridBand1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridBand1.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.gridBand1.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
-            resources.ApplyResources(this.gridBand1, ResourceKeys.StringLookup.pKSQzQ89uo(1202));
+            resources.ApplyResources(this.gridBand1, ResourceKeys.StringLookup.Get(1202));
             this.gridBand1.OptionsBand.FixedWidth = true;
             // 
             // gridBand2
             // 
-            this.gridBand2.AppearanceHeader.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(1212))));
+            this.gridBand2.AppearanceHeader.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.Get(1212))));
             this.gridBand2.AppearanceHeader.Options.UseFont = true;
             this.gridBand2.AppearanceHeader.Options.UseTextOptions = true;
             this.gridBand2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridBand2.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.gridBand2.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
-            resources.ApplyResources(this.gridBand2, ResourceKeys.StringLookup.pKSQzQ89uo(1278));
+            resources.ApplyResources(this.gridBand2, ResourceKeys.StringLookup.Get(1278));
             this.gridBand2.Columns.Add(this.bandedGridColumn1);
-            resources.ApplyResources(this.bandedGridColumn1, ResourceKeys.StringLookup.pKSQzQ89uo(1300));
-            this.bandedGridColumn1.FieldName = ResourceKeys.StringLookup.pKSQzQ89uo(444);
-            this.bandedGridColumn1.Name = ResourceKeys.StringLookup.pKSQzQ89uo(1300);
+            resources.ApplyResources(this.bandedGridColumn1, ResourceKeys.StringLookup.Get(1300));
+            this.bandedGridColumn1.FieldName = ResourceKeys.StringLookup.Get(444);
+            this.bandedGridColumn1.Name = ResourceKeys.StringLookup.Get(1300);
             // 
             // gridBand3
             // 
-            this.gridBand3.AppearanceHeader.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(1314))));
+            this.gridBand3.AppearanceHeader.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.Get(1314))));
             this.gridBand3.AppearanceHeader.Options.UseFont = true;
             this.gridBand3.AppearanceHeader.Options.UseTextOptions = true;
             this.gridBand3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridBand3.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.gridBand3.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
-            resources.ApplyResources(this.gridBand3, ResourceKeys.StringLookup.pKSQzQ89uo(1380));
+            resources.ApplyResources(this.gridBand3, ResourceKeys.StringLookup.Get(1380));
             this.gridBand3.OptionsBand.FixedWidth = true;
             // 
             // gridBand4
             // 
-            this.gridBand4.AppearanceHeader.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(1402))));
+            this.gridBand4.AppearanceHeader.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.Get(1402))));
             this.gridBand4.AppearanceHeader.Options.UseFont = true;
             this.gridBand4.AppearanceHeader.Options.UseTextOptions = true;
             this.gridBand4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridBand4.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
-            resources.ApplyResources(this.gridBand4, ResourceKeys.StringLookup.pKSQzQ89uo(1468));
+            resources.ApplyResources(this.gridBand4, ResourceKeys.StringLookup.Get(1468));
             this.gridBand4.Columns.Add(this.bandedGridColumn2);
             this.gridBand4.OptionsBand.FixedWidth = true;
-            resources.ApplyResources(this.bandedGridColumn2, ResourceKeys.StringLookup.pKSQzQ89uo(1490));
-            this.bandedGridColumn2.FieldName = ResourceKeys.StringLookup.pKSQzQ89uo(1504);
-            this.bandedGridColumn2.Name = ResourceKeys.StringLookup.pKSQzQ89uo(1490);
+            resources.ApplyResources(this.bandedGridColumn2, ResourceKeys.StringLookup.Get(1490));
+            this.bandedGridColumn2.FieldName = ResourceKeys.StringLookup.Get(1504);
+            this.bandedGridColumn2.Name = ResourceKeys.StringLookup.Get(1490);
             // 
             // gridBand5
             // 
-            this.gridBand5.AppearanceHeader.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(1522))));
+            this.gridBand5.AppearanceHeader.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.Get(1522))));
             this.gridBand5.AppearanceHeader.Options.UseFont = true;
             this.gridBand5.AppearanceHeader.Options.UseTextOptions = true;
             this.gridBand5.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridBand5.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.gridBand5.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
-            resources.ApplyResources(this.gridBand5, ResourceKeys.StringLookup.pKSQzQ89uo(1588));
+            resources.ApplyResources(this.gridBand5, ResourceKeys.StringLookup.Get(1588));
             this.gridBand5.Columns.Add(this.bandedGridColumn3);
             this.gridBand5.OptionsBand.FixedWidth = true;
-            resources.ApplyResources(this.bandedGridColumn3, ResourceKeys.StringLookup.pKSQzQ89uo(1610));
-            this.bandedGridColumn3.FieldName = ResourceKeys.StringLookup.pKSQzQ89uo(1624);
-            this.bandedGridColumn3.Name = ResourceKeys.StringLookup.pKSQzQ89uo(1610);
+            resources.ApplyResources(this.bandedGridColumn3, ResourceKeys.StringLookup.Get(1610));
+            this.bandedGridColumn3.FieldName = ResourceKeys.StringLookup.Get(1624);
+            this.bandedGridColumn3.Name = ResourceKeys.StringLookup.Get(1610);
             // 
             // gridBand6
             // 
-            this.gridBand6.AppearanceHeader.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(1652))));
+            this.gridBand6.AppearanceHeader.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.Get(1652))));
             this.gridBand6.AppearanceHeader.Options.UseFont = true;
             this.gridBand6.AppearanceHeader.Options.UseTextOptions = true;
             this.gridBand6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridBand6.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.gridBand6.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
-            resources.ApplyResources(this.gridBand6, ResourceKeys.StringLookup.pKSQzQ89uo(1718));
+            resources.ApplyResources(this.gridBand6, ResourceKeys.StringLookup.Get(1718));
             this.gridBand6.Columns.Add(this.bandedGridColumn4);
-            resources.ApplyResources(this.bandedGridColumn4, ResourceKeys.StringLookup.pKSQzQ89uo(1740));
-            this.bandedGridColumn4.FieldName = ResourceKeys.StringLookup.pKSQzQ89uo(1754);
-            this.bandedGridColumn4.Name = ResourceKeys.StringLookup.pKSQzQ89uo(1740);
+            resources.ApplyResources(this.bandedGridColumn4, ResourceKeys.StringLookup.Get(1740));
+            this.bandedGridColumn4.FieldName = ResourceKeys.StringLookup.Get(1754);
+            this.bandedGridColumn4.Name = ResourceKeys.StringLookup.Get(1740);
             // 
             // gridBand7
             // 
-            this.gridBand7.AppearanceHeader.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(1790))));
+            this.gridBand7.AppearanceHeader.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.Get(1790))));
             this.gridBand7.AppearanceHeader.Options.UseFont = true;
             this.gridBand7.AppearanceHeader.Options.UseTextOptions = true;
             this.gridBand7.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridBand7.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.gridBand7.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
-            resources.ApplyResources(this.gridBand7, ResourceKeys.StringLookup.pKSQzQ89uo(1856));
+            resources.ApplyResources(this.gridBand7, ResourceKeys.StringLookup.Get(1856));
             this.gridBand7.Columns.Add(this.bandedGridColumn5);
             this.gridBand7.OptionsBand.FixedWidth = true;
-            resources.ApplyResources(this.bandedGridColumn5, ResourceKeys.StringLookup.pKSQzQ89uo(1878));
+            resources.ApplyResources(this.bandedGridColumn5, ResourceKeys.StringLookup.Get(1878));
             this.bandedGridColumn5.ColumnEdit = repoPdfLink;
-            this.bandedGridColumn5.FieldName = ResourceKeys.StringLookup.pKSQzQ89uo(466);
-            this.bandedGridColumn5.Name = ResourceKeys.StringLookup.pKSQzQ89uo(1878);
+            this.bandedGridColumn5.FieldName = ResourceKeys.StringLookup.Get(466);
+            this.bandedGridColumn5.Name = ResourceKeys.StringLookup.Get(1878);
             // 
             // repoPdfLink
             // 
-            resources.ApplyResources(this.repoPdfLink, ResourceKeys.StringLookup.pKSQzQ89uo(1892));
+            resources.ApplyResources(this.repoPdfLink, ResourceKeys.StringLookup.Get(1892));
             this.repoPdfLink.Image = global::DORMERIX.KS.NopThueDT.Properties.Resources.pdf;
             this.repoPdfLink.ImageAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.repoPdfLink.Name = ResourceKeys.StringLookup.pKSQzQ89uo(1892);
+            this.repoPdfLink.Name = ResourceKeys.StringLookup.Get(1892);
             // 
             // grpSearch
             // 
-            resources.ApplyResources(this.grpSearch, ResourceKeys.StringLookup.pKSQzQ89uo(1914));
-            this.grpSearch.AppearanceCaption.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(1944))));
+            resources.ApplyResources(this.grpSearch, ResourceKeys.StringLookup.Get(1914));
+            this.grpSearch.AppearanceCaption.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.Get(1944))));
             this.grpSearch.AppearanceCaption.Options.UseFont = true;
             this.grpSearch.Controls.Add(this.txtSearch);
             this.grpSearch.Controls.Add(this.labelControl4);
@@ -570,88 +570,88 @@ namespace DORMERIX.KS.NopThueDT
             this.grpSearch.Controls.Add(this.labelControl1);
             this.grpSearch.Controls.Add(this.labelControl3);
             this.grpSearch.Controls.Add(this.labelControl2);
-            this.grpSearch.Name = ResourceKeys.StringLookup.pKSQzQ89uo(1914);
+            this.grpSearch.Name = ResourceKeys.StringLookup.Get(1914);
             // 
             // txtSearch
             // 
-            resources.ApplyResources(this.txtSearch, ResourceKeys.StringLookup.pKSQzQ89uo(2020));
-            this.txtSearch.Name = ResourceKeys.StringLookup.pKSQzQ89uo(2020);
+            resources.ApplyResources(this.txtSearch, ResourceKeys.StringLookup.Get(2020));
+            this.txtSearch.Name = ResourceKeys.StringLookup.Get(2020);
             // 
             // labelControl4
             // 
-            resources.ApplyResources(this.labelControl4, ResourceKeys.StringLookup.pKSQzQ89uo(2042));
-            this.labelControl4.Name = ResourceKeys.StringLookup.pKSQzQ89uo(2042);
+            resources.ApplyResources(this.labelControl4, ResourceKeys.StringLookup.Get(2042));
+            this.labelControl4.Name = ResourceKeys.StringLookup.Get(2042);
             // 
             // cboType
             // 
-            resources.ApplyResources(this.cboType, ResourceKeys.StringLookup.pKSQzQ89uo(2072));
-            this.cboType.Name = ResourceKeys.StringLookup.pKSQzQ89uo(2072);
+            resources.ApplyResources(this.cboType, ResourceKeys.StringLookup.Get(2072));
+            this.cboType.Name = ResourceKeys.StringLookup.Get(2072);
             this.cboType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(2090)))))});
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject(ResourceKeys.StringLookup.Get(2090)))))});
             this.cboType.Properties.Items.AddRange(new object[] {
-            resources.GetString(ResourceKeys.StringLookup.pKSQzQ89uo(2146)),
-            resources.GetString(ResourceKeys.StringLookup.pKSQzQ89uo(2198)),
-            resources.GetString(ResourceKeys.StringLookup.pKSQzQ89uo(2252))});
+            resources.GetString(ResourceKeys.StringLookup.Get(2146)),
+            resources.GetString(ResourceKeys.StringLookup.Get(2198)),
+            resources.GetString(ResourceKeys.StringLookup.Get(2252))});
             this.cboType.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             // 
             // btnSearch
             // 
-            resources.ApplyResources(this.btnSearch, ResourceKeys.StringLookup.pKSQzQ89uo(2306));
-            this.btnSearch.Name = ResourceKeys.StringLookup.pKSQzQ89uo(2306);
+            resources.ApplyResources(this.btnSearch, ResourceKeys.StringLookup.Get(2306));
+            this.btnSearch.Name = ResourceKeys.StringLookup.Get(2306);
             this.btnSearch.Click += new System.EventHandler(this.Button_Click);
             // 
             // dateTo
             // 
-            resources.ApplyResources(this.dateTo, ResourceKeys.StringLookup.pKSQzQ89uo(2330));
-            this.dateTo.Name = ResourceKeys.StringLookup.pKSQzQ89uo(2330);
+            resources.ApplyResources(this.dateTo, ResourceKeys.StringLookup.Get(2330));
+            this.dateTo.Name = ResourceKeys.StringLookup.Get(2330);
             this.dateTo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(2356)))))});
-            this.dateTo.Properties.Mask.EditMask = resources.GetString(ResourceKeys.StringLookup.pKSQzQ89uo(2420));
-            this.dateTo.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(2496))));
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject(ResourceKeys.StringLookup.Get(2356)))))});
+            this.dateTo.Properties.Mask.EditMask = resources.GetString(ResourceKeys.StringLookup.Get(2420));
+            this.dateTo.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject(ResourceKeys.StringLookup.Get(2496))));
             this.dateTo.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             // 
             // dateFrom
             // 
-            resources.ApplyResources(this.dateFrom, ResourceKeys.StringLookup.pKSQzQ89uo(2600));
-            this.dateFrom.Name = ResourceKeys.StringLookup.pKSQzQ89uo(2600);
+            resources.ApplyResources(this.dateFrom, ResourceKeys.StringLookup.Get(2600));
+            this.dateFrom.Name = ResourceKeys.StringLookup.Get(2600);
             this.dateFrom.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(2624)))))});
-            this.dateFrom.Properties.Mask.EditMask = resources.GetString(ResourceKeys.StringLookup.pKSQzQ89uo(2686));
-            this.dateFrom.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(2760))));
+            new DevExpress.XtraEditors.Controls.EditorButton(((DevExpress.XtraEditors.Controls.ButtonPredefines)(resources.GetObject(ResourceKeys.StringLookup.Get(2624)))))});
+            this.dateFrom.Properties.Mask.EditMask = resources.GetString(ResourceKeys.StringLookup.Get(2686));
+            this.dateFrom.Properties.Mask.UseMaskAsDisplayFormat = ((bool)(resources.GetObject(ResourceKeys.StringLookup.Get(2760))));
             this.dateFrom.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             // 
             // labelControl1
             // 
-            resources.ApplyResources(this.labelControl1, ResourceKeys.StringLookup.pKSQzQ89uo(2862));
-            this.labelControl1.Name = ResourceKeys.StringLookup.pKSQzQ89uo(2862);
+            resources.ApplyResources(this.labelControl1, ResourceKeys.StringLookup.Get(2862));
+            this.labelControl1.Name = ResourceKeys.StringLookup.Get(2862);
             // 
             // labelControl3
             // 
-            resources.ApplyResources(this.labelControl3, ResourceKeys.StringLookup.pKSQzQ89uo(2892));
-            this.labelControl3.Name = ResourceKeys.StringLookup.pKSQzQ89uo(2892);
+            resources.ApplyResources(this.labelControl3, ResourceKeys.StringLookup.Get(2892));
+            this.labelControl3.Name = ResourceKeys.StringLookup.Get(2892);
             // 
             // labelControl2
             // 
-            resources.ApplyResources(this.labelControl2, ResourceKeys.StringLookup.pKSQzQ89uo(2922));
-            this.labelControl2.Name = ResourceKeys.StringLookup.pKSQzQ89uo(2922);
+            resources.ApplyResources(this.labelControl2, ResourceKeys.StringLookup.Get(2922));
+            this.labelControl2.Name = ResourceKeys.StringLookup.Get(2922);
             // 
             // lblResult
             // 
-            this.lblResult.Appearance.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.pKSQzQ89uo(2952))));
-            resources.ApplyResources(this.lblResult, ResourceKeys.StringLookup.pKSQzQ89uo(3016));
-            this.lblResult.Name = ResourceKeys.StringLookup.pKSQzQ89uo(3016);
+            this.lblResult.Appearance.Font = ((System.Drawing.Font)(resources.GetObject(ResourceKeys.StringLookup.Get(2952))));
+            resources.ApplyResources(this.lblResult, ResourceKeys.StringLookup.Get(3016));
+            this.lblResult.Name = ResourceKeys.StringLookup.Get(3016);
             // 
             // frmHistory
             // 
-            resources.ApplyResources(this, ResourceKeys.StringLookup.pKSQzQ89uo(3048));
+            resources.ApplyResources(this, ResourceKeys.StringLookup.Get(3048));
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.scrollContent);
             this.Controls.Add(this.panelBottom);
             this.Controls.Add(this.panelHeader);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
-            this.Name = ResourceKeys.StringLookup.pKSQzQ89uo(3062);
+            this.Name = ResourceKeys.StringLookup.Get(3062);
             this.Load += new System.EventHandler(this.frmHistory_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panelBottom)).EndInit();
             this.panelBottom.ResumeLayout(false);

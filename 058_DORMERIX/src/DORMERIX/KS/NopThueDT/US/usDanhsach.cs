@@ -312,7 +312,7 @@ namespace DORMERIX.KS.NopThueDT.US
                                 {
                                     // "-1" and the looked-up status both show the plain checkbox.
                                     // Any other status with an XML path shows the sign link.
-                                    if (tk.tinhTrangCTu == StringLookup.pKSQzQ89uo(5324) || tk.tinhTrangCTu == "-1")
+                                    if (tk.tinhTrangCTu == StringLookup.Get(5324) || tk.tinhTrangCTu == "-1")
                                     {
                                         e.RepositoryItem = chkSigned;
                                     }
@@ -346,11 +346,11 @@ namespace DORMERIX.KS.NopThueDT.US
                                 // place here, unlike the sign and submit columns.
                                 if (tk.PathXML != null)
                                 {
-                                    if (tk.tinhTrangCTu == StringLookup.pKSQzQ89uo(5342) || tk.tinhTrangCTu == StringLookup.pKSQzQ89uo(9778) || tk.tinhTrangCTu == StringLookup.pKSQzQ89uo(4618))
+                                    if (tk.tinhTrangCTu == StringLookup.Get(5342) || tk.tinhTrangCTu == StringLookup.Get(9778) || tk.tinhTrangCTu == StringLookup.Get(4618))
                                     {
                                         e.RepositoryItem = repoCheck;
                                     }
-                                    else if (tk.tinhTrangCTu == StringLookup.pKSQzQ89uo(5332))
+                                    else if (tk.tinhTrangCTu == StringLookup.Get(5332))
                                     {
                                         e.RepositoryItem = chkSelect;
                                     }
@@ -444,12 +444,12 @@ namespace DORMERIX.KS.NopThueDT.US
                     foreach (DataRow rw in dt.Rows)
                     {
                         // Rows where all three columns are empty are left untouched.
-                        if (rw[StringLookup.pKSQzQ89uo(7678)].ToString() != "" || rw[StringLookup.pKSQzQ89uo(7696)].ToString() != "" || rw[StringLookup.pKSQzQ89uo(7718)].ToString() != "")
+                        if (rw[StringLookup.Get(7678)].ToString() != "" || rw[StringLookup.Get(7696)].ToString() != "" || rw[StringLookup.Get(7718)].ToString() != "")
                         {
                             // The row stores an index into Program.TTinGDichOnline. An index
                             // outside that list throws, and the exception is caught and logged
                             // below, which stops the loop part way.
-                            TTinGDich tk = Program.TTinGDichOnline[Convert.ToInt32(rw[StringLookup.pKSQzQ89uo(9786)])];
+                            TTinGDich tk = Program.TTinGDichOnline[Convert.ToInt32(rw[StringLookup.Get(9786)])];
                             // A non-numeric tinhTrangCTu throws FormatException. It is caught and
                             // logged the same way, leaving earlier rows already changed.
                             int status = Convert.ToInt32(tk.tinhTrangCTu);
@@ -459,16 +459,16 @@ namespace DORMERIX.KS.NopThueDT.US
                                 // gets the sign flag 1 and the submit flag 0.
                                 if (status >= 0 && status <= 1)
                                 {
-                                    rw[StringLookup.pKSQzQ89uo(7610)] = chk.Checked ? 1 : 0;
-                                    rw[StringLookup.pKSQzQ89uo(7654)] = 0;
+                                    rw[StringLookup.Get(7610)] = chk.Checked ? 1 : 0;
+                                    rw[StringLookup.Get(7654)] = 0;
                                 }
                             }
                             else if (status >= 0 && status < 1)
                             {
                                 // The other box covers only status 0, so a row with status 1 keeps
                                 // its flags.
-                                rw[StringLookup.pKSQzQ89uo(7654)] = chk.Checked ? 1 : 0;
-                                rw[StringLookup.pKSQzQ89uo(7610)] = 0;
+                                rw[StringLookup.Get(7654)] = chk.Checked ? 1 : 0;
+                                rw[StringLookup.Get(7610)] = 0;
                             }
                         }
                     }
@@ -540,7 +540,7 @@ namespace DORMERIX.KS.NopThueDT.US
         /// </summary>
         private void grview_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
-            if (e.Column.FieldName == StringLookup.pKSQzQ89uo(9914))
+            if (e.Column.FieldName == StringLookup.Get(9914))
                 e.DisplayText = (e.RowHandle + 1).ToString();
         }
         ///<summary>
@@ -676,7 +676,7 @@ namespace DORMERIX.KS.NopThueDT.US
             | System.Windows.Forms.AnchorStyles.Right)));
             this.MainGrid.Location = new System.Drawing.Point(0, 23);
             this.MainGrid.MainView = this.grview;
-            this.MainGrid.Name = StringLookup.pKSQzQ89uo(1112);
+            this.MainGrid.Name = StringLookup.Get(1112);
             this.MainGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repoPdf,
             this.chkSigned,
@@ -701,7 +701,7 @@ namespace DORMERIX.KS.NopThueDT.US
             // 
             // grview
             // 
-            this.grview.Appearance.HeaderPanel.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.grview.Appearance.HeaderPanel.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.grview.Appearance.HeaderPanel.Options.UseFont = true;
             this.grview.Appearance.HeaderPanel.Options.UseTextOptions = true;
             this.grview.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -735,7 +735,7 @@ namespace DORMERIX.KS.NopThueDT.US
             this.colAmount,
             this.colCode});
             this.grview.GridControl = this.MainGrid;
-            this.grview.Name = StringLookup.pKSQzQ89uo(9924);
+            this.grview.Name = StringLookup.Get(9924);
             this.grview.OptionsCustomization.AllowColumnMoving = false;
             this.grview.OptionsCustomization.AllowSort = false;
             this.grview.OptionsSelection.EnableAppearanceFocusedCell = false;
@@ -753,14 +753,14 @@ namespace DORMERIX.KS.NopThueDT.US
             this.colSTT.AppearanceCell.Options.UseTextOptions = true;
             this.colSTT.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colSTT.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.colSTT.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.colSTT.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.colSTT.AppearanceHeader.Options.UseFont = true;
             this.colSTT.AppearanceHeader.Options.UseTextOptions = true;
             this.colSTT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colSTT.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.colSTT.Caption = StringLookup.pKSQzQ89uo(1202);
-            this.colSTT.FieldName = StringLookup.pKSQzQ89uo(9914);
-            this.colSTT.Name = StringLookup.pKSQzQ89uo(9940);
+            this.colSTT.Caption = StringLookup.Get(1202);
+            this.colSTT.FieldName = StringLookup.Get(9914);
+            this.colSTT.Name = StringLookup.Get(9940);
             this.colSTT.OptionsColumn.AllowEdit = false;
             this.colSTT.OptionsColumn.AllowFocus = false;
             this.colSTT.OptionsColumn.AllowMove = false;
@@ -769,9 +769,9 @@ namespace DORMERIX.KS.NopThueDT.US
             // 
             // colCode
             // 
-            this.colCode.Caption = StringLookup.pKSQzQ89uo(444);
-            this.colCode.FieldName = StringLookup.pKSQzQ89uo(444);
-            this.colCode.Name = StringLookup.pKSQzQ89uo(9978);
+            this.colCode.Caption = StringLookup.Get(444);
+            this.colCode.FieldName = StringLookup.Get(444);
+            this.colCode.Name = StringLookup.Get(9978);
             this.colCode.OptionsColumn.ReadOnly = true;
             this.colCode.Visible = true;
             this.colCode.Width = 96;
@@ -782,15 +782,15 @@ namespace DORMERIX.KS.NopThueDT.US
             this.colContent.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.colContent.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.colContent.AppearanceCell.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.colContent.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.colContent.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.colContent.AppearanceHeader.Options.UseFont = true;
             this.colContent.AppearanceHeader.Options.UseTextOptions = true;
             this.colContent.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colContent.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.colContent.Caption = StringLookup.pKSQzQ89uo(10018);
+            this.colContent.Caption = StringLookup.Get(10018);
             this.colContent.ColumnEdit = this.repoMemo;
-            this.colContent.FieldName = StringLookup.pKSQzQ89uo(10018);
-            this.colContent.Name = StringLookup.pKSQzQ89uo(10044);
+            this.colContent.FieldName = StringLookup.Get(10018);
+            this.colContent.Name = StringLookup.Get(10044);
             this.colContent.OptionsColumn.AllowEdit = false;
             this.colContent.OptionsColumn.AllowMove = false;
             this.colContent.OptionsColumn.ReadOnly = true;
@@ -799,16 +799,16 @@ namespace DORMERIX.KS.NopThueDT.US
             // 
             // repoMemo
             // 
-            this.repoMemo.Name = StringLookup.pKSQzQ89uo(10082);
+            this.repoMemo.Name = StringLookup.Get(10082);
             // 
             // colDetail1
             // 
             this.colDetail1.AppearanceCell.Options.UseTextOptions = true;
             this.colDetail1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            this.colDetail1.Caption = StringLookup.pKSQzQ89uo(7794);
+            this.colDetail1.Caption = StringLookup.Get(7794);
             this.colDetail1.ColumnEdit = this.repoMemo;
-            this.colDetail1.FieldName = StringLookup.pKSQzQ89uo(10108);
-            this.colDetail1.Name = StringLookup.pKSQzQ89uo(10140);
+            this.colDetail1.FieldName = StringLookup.Get(10108);
+            this.colDetail1.Name = StringLookup.Get(10140);
             this.colDetail1.OptionsColumn.AllowEdit = false;
             this.colDetail1.OptionsColumn.ReadOnly = true;
             this.colDetail1.Visible = true;
@@ -818,10 +818,10 @@ namespace DORMERIX.KS.NopThueDT.US
             // 
             this.colDetail2.AppearanceCell.Options.UseTextOptions = true;
             this.colDetail2.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            this.colDetail2.Caption = StringLookup.pKSQzQ89uo(7814);
+            this.colDetail2.Caption = StringLookup.Get(7814);
             this.colDetail2.ColumnEdit = this.repoMemo;
-            this.colDetail2.FieldName = StringLookup.pKSQzQ89uo(10178);
-            this.colDetail2.Name = StringLookup.pKSQzQ89uo(10208);
+            this.colDetail2.FieldName = StringLookup.Get(10178);
+            this.colDetail2.Name = StringLookup.Get(10208);
             this.colDetail2.OptionsColumn.AllowEdit = false;
             this.colDetail2.OptionsColumn.ReadOnly = true;
             this.colDetail2.Visible = true;
@@ -832,9 +832,9 @@ namespace DORMERIX.KS.NopThueDT.US
             this.colStatus.AppearanceCell.Options.UseTextOptions = true;
             this.colStatus.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.colStatus.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.colStatus.Caption = StringLookup.pKSQzQ89uo(10248);
-            this.colStatus.FieldName = StringLookup.pKSQzQ89uo(10248);
-            this.colStatus.Name = StringLookup.pKSQzQ89uo(10276);
+            this.colStatus.Caption = StringLookup.Get(10248);
+            this.colStatus.FieldName = StringLookup.Get(10248);
+            this.colStatus.Name = StringLookup.Get(10276);
             this.colStatus.OptionsColumn.AllowEdit = false;
             this.colStatus.OptionsColumn.AllowIncrementalSearch = false;
             this.colStatus.OptionsColumn.AllowMove = false;
@@ -849,12 +849,12 @@ namespace DORMERIX.KS.NopThueDT.US
             // 
             this.colAmount.AppearanceCell.Options.UseTextOptions = true;
             this.colAmount.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.colAmount.Caption = StringLookup.pKSQzQ89uo(10300);
+            this.colAmount.Caption = StringLookup.Get(10300);
             this.colAmount.ColumnEdit = this.repoNumber;
-            this.colAmount.DisplayFormat.FormatString = StringLookup.pKSQzQ89uo(10320);
+            this.colAmount.DisplayFormat.FormatString = StringLookup.Get(10320);
             this.colAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colAmount.FieldName = StringLookup.pKSQzQ89uo(10300);
-            this.colAmount.Name = StringLookup.pKSQzQ89uo(10328);
+            this.colAmount.FieldName = StringLookup.Get(10300);
+            this.colAmount.Name = StringLookup.Get(10328);
             this.colAmount.OptionsColumn.AllowEdit = false;
             this.colAmount.OptionsColumn.ReadOnly = true;
             this.colAmount.Visible = true;
@@ -865,24 +865,24 @@ namespace DORMERIX.KS.NopThueDT.US
             this.repoNumber.Appearance.Options.UseTextOptions = true;
             this.repoNumber.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.repoNumber.AutoHeight = false;
-            this.repoNumber.DisplayFormat.FormatString = StringLookup.pKSQzQ89uo(10320);
+            this.repoNumber.DisplayFormat.FormatString = StringLookup.Get(10320);
             this.repoNumber.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.repoNumber.EditFormat.FormatString = StringLookup.pKSQzQ89uo(10320);
+            this.repoNumber.EditFormat.FormatString = StringLookup.Get(10320);
             this.repoNumber.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.repoNumber.Mask.EditMask = StringLookup.pKSQzQ89uo(10320);
+            this.repoNumber.Mask.EditMask = StringLookup.Get(10320);
             this.repoNumber.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.repoNumber.Mask.UseMaskAsDisplayFormat = true;
-            this.repoNumber.Name = StringLookup.pKSQzQ89uo(10368);
+            this.repoNumber.Name = StringLookup.Get(10368);
             // 
             // colNote
             // 
             this.colNote.AppearanceCell.Options.UseTextOptions = true;
             this.colNote.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.colNote.AppearanceCell.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.colNote.Caption = StringLookup.pKSQzQ89uo(10388);
+            this.colNote.Caption = StringLookup.Get(10388);
             this.colNote.ColumnEdit = this.repoMemo;
-            this.colNote.FieldName = StringLookup.pKSQzQ89uo(10424);
-            this.colNote.Name = StringLookup.pKSQzQ89uo(10460);
+            this.colNote.FieldName = StringLookup.Get(10424);
+            this.colNote.Name = StringLookup.Get(10460);
             this.colNote.OptionsColumn.AllowEdit = false;
             this.colNote.OptionsColumn.AllowMove = false;
             this.colNote.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
@@ -897,15 +897,15 @@ namespace DORMERIX.KS.NopThueDT.US
             this.colXml.AppearanceCell.Options.UseTextOptions = true;
             this.colXml.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colXml.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.colXml.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.colXml.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.colXml.AppearanceHeader.Options.UseFont = true;
             this.colXml.AppearanceHeader.Options.UseTextOptions = true;
             this.colXml.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colXml.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.colXml.Caption = StringLookup.pKSQzQ89uo(10482);
+            this.colXml.Caption = StringLookup.Get(10482);
             this.colXml.ColumnEdit = this.repoXml;
-            this.colXml.FieldName = StringLookup.pKSQzQ89uo(10482);
-            this.colXml.Name = StringLookup.pKSQzQ89uo(10500);
+            this.colXml.FieldName = StringLookup.Get(10482);
+            this.colXml.Name = StringLookup.Get(10500);
             this.colXml.OptionsColumn.AllowEdit = false;
             this.colXml.Visible = true;
             this.colXml.Width = 38;
@@ -915,16 +915,16 @@ namespace DORMERIX.KS.NopThueDT.US
             this.repoXml.AutoHeight = false;
             this.repoXml.Image = global::DORMERIX.KS.NopThueDT.Properties.Resources.XML;
             this.repoXml.ImageAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.repoXml.Name = StringLookup.pKSQzQ89uo(10516);
+            this.repoXml.Name = StringLookup.Get(10516);
             this.repoXml.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.gvDaXML_ToKhaiSave_OpenLink);
             // 
             // colReturn
             // 
-            this.colReturn.Caption = StringLookup.pKSQzQ89uo(10540);
+            this.colReturn.Caption = StringLookup.Get(10540);
             this.colReturn.ColumnEdit = this.repoReturn;
-            this.colReturn.FieldName = StringLookup.pKSQzQ89uo(10554);
+            this.colReturn.FieldName = StringLookup.Get(10554);
             this.colReturn.ImageAlignment = System.Drawing.StringAlignment.Center;
-            this.colReturn.Name = StringLookup.pKSQzQ89uo(10568);
+            this.colReturn.Name = StringLookup.Get(10568);
             this.colReturn.OptionsColumn.AllowMove = false;
             this.colReturn.OptionsColumn.AllowSize = false;
             this.colReturn.Visible = true;
@@ -935,7 +935,7 @@ namespace DORMERIX.KS.NopThueDT.US
             this.repoReturn.AutoHeight = false;
             this.repoReturn.Image = global::DORMERIX.KS.NopThueDT.Properties.Resources.Return;
             this.repoReturn.ImageAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.repoReturn.Name = StringLookup.pKSQzQ89uo(10588);
+            this.repoReturn.Name = StringLookup.Get(10588);
             this.repoReturn.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.hplkRetrun_OpenLink);
             // 
             // colKy
@@ -943,15 +943,15 @@ namespace DORMERIX.KS.NopThueDT.US
             this.colKy.AppearanceCell.Options.UseTextOptions = true;
             this.colKy.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colKy.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.colKy.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.colKy.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.colKy.AppearanceHeader.Options.UseFont = true;
             this.colKy.AppearanceHeader.Options.UseTextOptions = true;
             this.colKy.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colKy.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.colKy.Caption = StringLookup.pKSQzQ89uo(10622);
+            this.colKy.Caption = StringLookup.Get(10622);
             this.colKy.ColumnEdit = this.repoSign;
-            this.colKy.FieldName = StringLookup.pKSQzQ89uo(10630);
-            this.colKy.Name = StringLookup.pKSQzQ89uo(10638);
+            this.colKy.FieldName = StringLookup.Get(10630);
+            this.colKy.Name = StringLookup.Get(10638);
             this.colKy.OptionsColumn.AllowMove = false;
             this.colKy.OptionsColumn.FixedWidth = true;
             this.colKy.Visible = true;
@@ -962,14 +962,14 @@ namespace DORMERIX.KS.NopThueDT.US
             this.repoSign.AutoHeight = false;
             this.repoSign.Image = global::DORMERIX.KS.NopThueDT.Properties.Resources.valid_code_icon16;
             this.repoSign.ImageAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.repoSign.Name = StringLookup.pKSQzQ89uo(10652);
+            this.repoSign.Name = StringLookup.Get(10652);
             // 
             // colChon
             // 
-            this.colChon.Caption = StringLookup.pKSQzQ89uo(10680);
+            this.colChon.Caption = StringLookup.Get(10680);
             this.colChon.ColumnEdit = this.chkSelect;
-            this.colChon.FieldName = StringLookup.pKSQzQ89uo(10692);
-            this.colChon.Name = StringLookup.pKSQzQ89uo(10704);
+            this.colChon.FieldName = StringLookup.Get(10692);
+            this.colChon.Name = StringLookup.Get(10704);
             this.colChon.OptionsColumn.FixedWidth = true;
             this.colChon.Visible = true;
             this.colChon.Width = 80;
@@ -977,18 +977,18 @@ namespace DORMERIX.KS.NopThueDT.US
             // chkSelect
             // 
             this.chkSelect.AutoHeight = false;
-            this.chkSelect.Name = StringLookup.pKSQzQ89uo(10722);
+            this.chkSelect.Name = StringLookup.Get(10722);
             // 
             // colNop
             // 
-            this.colNop.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.colNop.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.colNop.AppearanceHeader.Options.UseFont = true;
             this.colNop.AppearanceHeader.Options.UseTextOptions = true;
             this.colNop.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.colNop.Caption = StringLookup.pKSQzQ89uo(10748);
+            this.colNop.Caption = StringLookup.Get(10748);
             this.colNop.ColumnEdit = this.chkSelect;
-            this.colNop.FieldName = StringLookup.pKSQzQ89uo(10758);
-            this.colNop.Name = StringLookup.pKSQzQ89uo(10768);
+            this.colNop.FieldName = StringLookup.Get(10758);
+            this.colNop.Name = StringLookup.Get(10768);
             this.colNop.OptionsColumn.AllowMove = false;
             this.colNop.OptionsColumn.AllowSize = false;
             this.colNop.Visible = true;
@@ -999,62 +999,62 @@ namespace DORMERIX.KS.NopThueDT.US
             this.repoMemoEx.AutoHeight = false;
             this.repoMemoEx.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.repoMemoEx.Name = StringLookup.pKSQzQ89uo(10784);
+            this.repoMemoEx.Name = StringLookup.Get(10784);
             // 
             // repoPdf
             // 
             this.repoPdf.AutoHeight = false;
             this.repoPdf.Image = global::DORMERIX.KS.NopThueDT.Properties.Resources.pdf;
             this.repoPdf.ImageAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.repoPdf.Name = StringLookup.pKSQzQ89uo(10808);
+            this.repoPdf.Name = StringLookup.Get(10808);
             this.repoPdf.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(this.range_fileXML_OpenLink);
             // 
             // chkSigned
             // 
             this.chkSigned.AutoHeight = false;
-            this.chkSigned.Name = StringLookup.pKSQzQ89uo(10836);
+            this.chkSigned.Name = StringLookup.Get(10836);
             // 
             // repoText
             // 
             this.repoText.Appearance.BackColor = System.Drawing.Color.FromArgb(205, 247, 253);
             this.repoText.Appearance.Options.UseBackColor = true;
             this.repoText.AutoHeight = false;
-            this.repoText.Name = StringLookup.pKSQzQ89uo(10850);
+            this.repoText.Name = StringLookup.Get(10850);
             // 
             // repoWord
             // 
             this.repoWord.AutoHeight = false;
             this.repoWord.Image = global::DORMERIX.KS.NopThueDT.Properties.Resources.Word;
             this.repoWord.ImageAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.repoWord.Name = StringLookup.pKSQzQ89uo(10876);
+            this.repoWord.Name = StringLookup.Get(10876);
             // 
             // repoPath
             // 
             this.repoPath.AutoHeight = false;
             this.repoPath.Image = global::DORMERIX.KS.NopThueDT.Properties.Resources.path;
             this.repoPath.ImageAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.repoPath.Name = StringLookup.pKSQzQ89uo(10904);
+            this.repoPath.Name = StringLookup.Get(10904);
             // 
             // repoCheck
             // 
             this.repoCheck.AutoHeight = false;
             this.repoCheck.Image = global::DORMERIX.KS.NopThueDT.Properties.Resources.check;
             this.repoCheck.ImageAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.repoCheck.Name = StringLookup.pKSQzQ89uo(10932);
+            this.repoCheck.Name = StringLookup.Get(10932);
             // 
             // repoWarning
             // 
             this.repoWarning.AutoHeight = false;
             this.repoWarning.Image = global::DORMERIX.KS.NopThueDT.Properties.Resources.warning_icon16;
             this.repoWarning.ImageAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.repoWarning.Name = StringLookup.pKSQzQ89uo(10970);
+            this.repoWarning.Name = StringLookup.Get(10970);
             // 
             // repoExcel
             // 
             this.repoExcel.AutoHeight = false;
             this.repoExcel.Image = global::DORMERIX.KS.NopThueDT.Properties.Resources.Excel;
             this.repoExcel.ImageAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.repoExcel.Name = StringLookup.pKSQzQ89uo(11012);
+            this.repoExcel.Name = StringLookup.Get(11012);
             // 
             // toolTipController1
             // 
@@ -1064,36 +1064,36 @@ namespace DORMERIX.KS.NopThueDT.US
             // 
             // gridBand1
             // 
-            this.gridBand1.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.gridBand1.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.gridBand1.AppearanceHeader.Options.UseFont = true;
             this.gridBand1.AppearanceHeader.Options.UseTextOptions = true;
             this.gridBand1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridBand1.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.gridBand1.Name = StringLookup.pKSQzQ89uo(11038);
+            this.gridBand1.Name = StringLookup.Get(11038);
             this.gridBand1.OptionsBand.AllowMove = false;
             this.gridBand1.OptionsBand.FixedWidth = true;
             this.gridBand1.Width = 40;
             // 
             // lblKytinh
             // 
-            this.lblKytinh.Appearance.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 10F, System.Drawing.FontStyle.Bold);
+            this.lblKytinh.Appearance.Font = new System.Drawing.Font(StringLookup.Get(4874), 10F, System.Drawing.FontStyle.Bold);
             this.lblKytinh.Location = new System.Drawing.Point(36, 4);
-            this.lblKytinh.Name = StringLookup.pKSQzQ89uo(11072);
+            this.lblKytinh.Name = StringLookup.Get(11072);
             this.lblKytinh.Size = new System.Drawing.Size(170, 17);
             this.lblKytinh.TabIndex = 10;
-            this.lblKytinh.Text = StringLookup.pKSQzQ89uo(11094);
+            this.lblKytinh.Text = StringLookup.Get(11094);
             // 
             // gridBand2
             // 
-            this.gridBand2.Caption = StringLookup.pKSQzQ89uo(11146);
-            this.gridBand2.Name = StringLookup.pKSQzQ89uo(1278);
+            this.gridBand2.Caption = StringLookup.Get(11146);
+            this.gridBand2.Name = StringLookup.Get(1278);
             this.gridBand2.Width = 40;
             // 
             // chkKyAll
             // 
             this.chkKyAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.chkKyAll.Location = new System.Drawing.Point(660, 3);
-            this.chkKyAll.Name = StringLookup.pKSQzQ89uo(11156);
+            this.chkKyAll.Name = StringLookup.Get(11156);
             this.chkKyAll.Properties.Caption = "";
             this.chkKyAll.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.chkKyAll.Size = new System.Drawing.Size(22, 19);
@@ -1104,7 +1104,7 @@ namespace DORMERIX.KS.NopThueDT.US
             // 
             this.checkEdit1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.checkEdit1.Location = new System.Drawing.Point(717, 3);
-            this.checkEdit1.Name = StringLookup.pKSQzQ89uo(11176);
+            this.checkEdit1.Name = StringLookup.Get(11176);
             this.checkEdit1.Properties.Caption = "";
             this.checkEdit1.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.checkEdit1.Size = new System.Drawing.Size(21, 19);
@@ -1125,19 +1125,19 @@ namespace DORMERIX.KS.NopThueDT.US
             // 
             this.chkKyTatAll.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.chkKyTatAll.Location = new System.Drawing.Point(700, 3);
-            this.chkKyTatAll.Name = StringLookup.pKSQzQ89uo(11194);
+            this.chkKyTatAll.Name = StringLookup.Get(11194);
             this.chkKyTatAll.Properties.Caption = "";
             this.chkKyTatAll.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.chkKyTatAll.Size = new System.Drawing.Size(20, 19);
             this.chkKyTatAll.TabIndex = 11;
-            this.chkKyTatAll.ToolTip = StringLookup.pKSQzQ89uo(11220);
+            this.chkKyTatAll.ToolTip = StringLookup.Get(11220);
             this.chkKyTatAll.Visible = false;
             // 
             // checkEdit2
             // 
             this.checkEdit2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.checkEdit2.Location = new System.Drawing.Point(783, 3);
-            this.checkEdit2.Name = StringLookup.pKSQzQ89uo(11290);
+            this.checkEdit2.Name = StringLookup.Get(11290);
             this.checkEdit2.Properties.Caption = "";
             this.checkEdit2.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.checkEdit2.Size = new System.Drawing.Size(21, 19);
@@ -1145,13 +1145,13 @@ namespace DORMERIX.KS.NopThueDT.US
             // 
             // bandSTT
             // 
-            this.bandSTT.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.bandSTT.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.bandSTT.AppearanceHeader.Options.UseFont = true;
             this.bandSTT.AppearanceHeader.Options.UseTextOptions = true;
             this.bandSTT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.bandSTT.Caption = StringLookup.pKSQzQ89uo(1202);
+            this.bandSTT.Caption = StringLookup.Get(1202);
             this.bandSTT.Columns.Add(this.colSTT);
-            this.bandSTT.Name = StringLookup.pKSQzQ89uo(11312);
+            this.bandSTT.Name = StringLookup.Get(11312);
             this.bandSTT.OptionsBand.AllowMove = false;
             this.bandSTT.OptionsBand.AllowSize = false;
             this.bandSTT.OptionsBand.FixedWidth = true;
@@ -1159,139 +1159,139 @@ namespace DORMERIX.KS.NopThueDT.US
             // 
             // bandCode
             // 
-            this.bandCode.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.bandCode.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.bandCode.AppearanceHeader.Options.UseFont = true;
             this.bandCode.AppearanceHeader.Options.UseTextOptions = true;
             this.bandCode.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandCode.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandCode.Caption = StringLookup.pKSQzQ89uo(11336);
+            this.bandCode.Caption = StringLookup.Get(11336);
             this.bandCode.Columns.Add(this.colCode);
-            this.bandCode.Name = StringLookup.pKSQzQ89uo(11364);
+            this.bandCode.Name = StringLookup.Get(11364);
             this.bandCode.Width = 96;
             // 
             // bandContent
             // 
-            this.bandContent.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.bandContent.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.bandContent.AppearanceHeader.Options.UseFont = true;
             this.bandContent.AppearanceHeader.Options.UseTextOptions = true;
             this.bandContent.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandContent.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandContent.Caption = StringLookup.pKSQzQ89uo(11388);
+            this.bandContent.Caption = StringLookup.Get(11388);
             this.bandContent.Columns.Add(this.colContent);
-            this.bandContent.Name = StringLookup.pKSQzQ89uo(11422);
+            this.bandContent.Name = StringLookup.Get(11422);
             this.bandContent.OptionsBand.AllowMove = false;
             this.bandContent.Width = 149;
             // 
             // bandDetail1
             // 
-            this.bandDetail1.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.bandDetail1.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.bandDetail1.AppearanceHeader.Options.UseFont = true;
             this.bandDetail1.AppearanceHeader.Options.UseTextOptions = true;
             this.bandDetail1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandDetail1.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandDetail1.Caption = StringLookup.pKSQzQ89uo(11460);
+            this.bandDetail1.Caption = StringLookup.Get(11460);
             this.bandDetail1.Columns.Add(this.colDetail1);
-            this.bandDetail1.Name = StringLookup.pKSQzQ89uo(1718);
+            this.bandDetail1.Name = StringLookup.Get(1718);
             this.bandDetail1.Width = 61;
             // 
             // bandDetail2
             // 
-            this.bandDetail2.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.bandDetail2.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.bandDetail2.AppearanceHeader.Options.UseFont = true;
             this.bandDetail2.AppearanceHeader.Options.UseTextOptions = true;
             this.bandDetail2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandDetail2.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandDetail2.Caption = StringLookup.pKSQzQ89uo(11496);
+            this.bandDetail2.Caption = StringLookup.Get(11496);
             this.bandDetail2.Columns.Add(this.colDetail2);
-            this.bandDetail2.Name = StringLookup.pKSQzQ89uo(1588);
+            this.bandDetail2.Name = StringLookup.Get(1588);
             this.bandDetail2.Width = 62;
             // 
             // bandStatus
             // 
-            this.bandStatus.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.bandStatus.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.bandStatus.AppearanceHeader.Options.UseFont = true;
             this.bandStatus.AppearanceHeader.Options.UseTextOptions = true;
             this.bandStatus.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandStatus.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandStatus.Caption = StringLookup.pKSQzQ89uo(11528);
+            this.bandStatus.Caption = StringLookup.Get(11528);
             this.bandStatus.Columns.Add(this.colStatus);
-            this.bandStatus.Name = StringLookup.pKSQzQ89uo(11558);
+            this.bandStatus.Name = StringLookup.Get(11558);
             this.bandStatus.Width = 88;
             // 
             // bandAmount
             // 
-            this.bandAmount.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.bandAmount.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.bandAmount.AppearanceHeader.Options.UseFont = true;
             this.bandAmount.AppearanceHeader.Options.UseTextOptions = true;
             this.bandAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandAmount.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandAmount.Caption = StringLookup.pKSQzQ89uo(11584);
+            this.bandAmount.Caption = StringLookup.Get(11584);
             this.bandAmount.Columns.Add(this.colAmount);
-            this.bandAmount.Name = StringLookup.pKSQzQ89uo(1856);
+            this.bandAmount.Name = StringLookup.Get(1856);
             this.bandAmount.Width = 72;
             // 
             // bandNote
             // 
-            this.bandNote.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.bandNote.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.bandNote.AppearanceHeader.Options.UseFont = true;
             this.bandNote.AppearanceHeader.Options.UseTextOptions = true;
             this.bandNote.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandNote.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandNote.Caption = StringLookup.pKSQzQ89uo(4244);
+            this.bandNote.Caption = StringLookup.Get(4244);
             this.bandNote.Columns.Add(this.colNote);
-            this.bandNote.Name = StringLookup.pKSQzQ89uo(1380);
+            this.bandNote.Name = StringLookup.Get(1380);
             this.bandNote.Width = 66;
             // 
             // bandXmlGroup
             // 
-            this.bandXmlGroup.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.bandXmlGroup.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.bandXmlGroup.AppearanceHeader.Options.UseFont = true;
             this.bandXmlGroup.AppearanceHeader.Options.UseTextOptions = true;
             this.bandXmlGroup.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandXmlGroup.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandXmlGroup.Caption = StringLookup.pKSQzQ89uo(4480);
+            this.bandXmlGroup.Caption = StringLookup.Get(4480);
             this.bandXmlGroup.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.bandXml});
-            this.bandXmlGroup.Name = StringLookup.pKSQzQ89uo(11610);
+            this.bandXmlGroup.Name = StringLookup.Get(11610);
             this.bandXmlGroup.OptionsBand.AllowMove = false;
             this.bandXmlGroup.OptionsBand.FixedWidth = true;
             this.bandXmlGroup.Width = 38;
             // 
             // bandXml
             // 
-            this.bandXml.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.bandXml.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.bandXml.AppearanceHeader.Options.UseFont = true;
             this.bandXml.AppearanceHeader.Options.UseTextOptions = true;
             this.bandXml.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.bandXml.Caption = StringLookup.pKSQzQ89uo(3438);
+            this.bandXml.Caption = StringLookup.Get(3438);
             this.bandXml.Columns.Add(this.colXml);
-            this.bandXml.Name = StringLookup.pKSQzQ89uo(11636);
+            this.bandXml.Name = StringLookup.Get(11636);
             this.bandXml.OptionsBand.AllowMove = false;
             this.bandXml.Width = 38;
             // 
             // bandReturn
             // 
-            this.bandReturn.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.bandReturn.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.bandReturn.AppearanceHeader.Options.UseFont = true;
             this.bandReturn.AppearanceHeader.Options.UseTextOptions = true;
             this.bandReturn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandReturn.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandReturn.Caption = StringLookup.pKSQzQ89uo(11662);
+            this.bandReturn.Caption = StringLookup.Get(11662);
             this.bandReturn.Columns.Add(this.colReturn);
-            this.bandReturn.Name = StringLookup.pKSQzQ89uo(11706);
+            this.bandReturn.Name = StringLookup.Get(11706);
             this.bandReturn.OptionsBand.AllowMove = false;
             this.bandReturn.Width = 90;
             // 
             // bandKy
             // 
-            this.bandKy.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.bandKy.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.bandKy.AppearanceHeader.Options.UseFont = true;
             this.bandKy.AppearanceHeader.Options.UseTextOptions = true;
             this.bandKy.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandKy.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandKy.Caption = StringLookup.pKSQzQ89uo(11726);
+            this.bandKy.Caption = StringLookup.Get(11726);
             this.bandKy.Columns.Add(this.colKy);
-            this.bandKy.Name = StringLookup.pKSQzQ89uo(11740);
+            this.bandKy.Name = StringLookup.Get(11740);
             this.bandKy.OptionsBand.AllowMove = false;
             this.bandKy.OptionsBand.AllowSize = false;
             this.bandKy.OptionsBand.FixedWidth = true;
@@ -1299,14 +1299,14 @@ namespace DORMERIX.KS.NopThueDT.US
             // 
             // bandChon
             // 
-            this.bandChon.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.bandChon.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.bandChon.AppearanceHeader.Options.UseFont = true;
             this.bandChon.AppearanceHeader.Options.UseTextOptions = true;
             this.bandChon.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandChon.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandChon.Caption = StringLookup.pKSQzQ89uo(11756);
+            this.bandChon.Caption = StringLookup.Get(11756);
             this.bandChon.Columns.Add(this.colChon);
-            this.bandChon.Name = StringLookup.pKSQzQ89uo(11826);
+            this.bandChon.Name = StringLookup.Get(11826);
             this.bandChon.OptionsBand.AllowMove = false;
             this.bandChon.OptionsBand.AllowSize = false;
             this.bandChon.OptionsBand.FixedWidth = true;
@@ -1315,14 +1315,14 @@ namespace DORMERIX.KS.NopThueDT.US
             // 
             // bandNop
             // 
-            this.bandNop.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.pKSQzQ89uo(4874), 8.25F, System.Drawing.FontStyle.Bold);
+            this.bandNop.AppearanceHeader.Font = new System.Drawing.Font(StringLookup.Get(4874), 8.25F, System.Drawing.FontStyle.Bold);
             this.bandNop.AppearanceHeader.Options.UseFont = true;
             this.bandNop.AppearanceHeader.Options.UseTextOptions = true;
             this.bandNop.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandNop.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandNop.Caption = StringLookup.pKSQzQ89uo(5000);
+            this.bandNop.Caption = StringLookup.Get(5000);
             this.bandNop.Columns.Add(this.colNop);
-            this.bandNop.Name = StringLookup.pKSQzQ89uo(11846);
+            this.bandNop.Name = StringLookup.Get(11846);
             this.bandNop.OptionsBand.AllowMove = false;
             this.bandNop.OptionsBand.AllowSize = false;
             this.bandNop.OptionsBand.FixedWidth = true;
@@ -1338,7 +1338,7 @@ namespace DORMERIX.KS.NopThueDT.US
             this.Controls.Add(this.chkKyAll);
             this.Controls.Add(this.MainGrid);
             this.Controls.Add(this.lblKytinh);
-            this.Name = StringLookup.pKSQzQ89uo(11864);
+            this.Name = StringLookup.Get(11864);
             this.Size = new System.Drawing.Size(829, 381);
             this.Load += new System.EventHandler(this.usDanhsach_Load);
             ((System.ComponentModel.ISupportInitialize)(this.MainGrid)).EndInit();
