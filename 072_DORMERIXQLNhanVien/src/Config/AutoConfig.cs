@@ -29,7 +29,7 @@ namespace DORMERIX.QLNhanVien.Config
                 if (raws == null || raws.Count == 0) ketqua = false;
                 else
                 {
-                    var data = raws.Count( m => m.name == StringLookup.BpI4bsbttQh(72146) && m.config == StringLookup.BpI4bsbttQh(2168));
+                    var data = raws.Count( m => m.name == StringLookup.Get(72146) && m.config == StringLookup.Get(2168));
                     if (data > 0) ketqua = true;
                     else ketqua = false;
                 }
@@ -53,20 +53,20 @@ namespace DORMERIX.QLNhanVien.Config
                 {
                     mst = masothue,
                     id = Guid.NewGuid().ToString(),
-                    name = StringLookup.BpI4bsbttQh(72146),
-                    config = kosudung ? StringLookup.BpI4bsbttQh(2168) : StringLookup.BpI4bsbttQh(2146),
+                    name = StringLookup.Get(72146),
+                    config = kosudung ? StringLookup.Get(2168) : StringLookup.Get(2146),
                 };
                 // The first object only carries the values that select which existing rows get
                 // removed.
-                sysautoconfig.DeleteByProperyties(new string[] { StringLookup.BpI4bsbttQh(1886), StringLookup.BpI4bsbttQh(72182)  });
+                sysautoconfig.DeleteByProperyties(new string[] { StringLookup.Get(1886), StringLookup.Get(72182)  });
                 // A new object with a new id is used for the insert so it stays separate from the
                 // one used for deletion.
                 var sysautoconfig1 = new Sysautoconfig()
                 {
                     mst = masothue,
                     id = Guid.NewGuid().ToString(),
-                    name = StringLookup.BpI4bsbttQh(72146),
-                    config = kosudung ? StringLookup.BpI4bsbttQh(2168) : StringLookup.BpI4bsbttQh(2146),
+                    name = StringLookup.Get(72146),
+                    config = kosudung ? StringLookup.Get(2168) : StringLookup.Get(2146),
                 };
                 var rs = sysautoconfig1.SaveInsert();
                 if (rs > 0) return true;

@@ -33,20 +33,20 @@ namespace DORMERIX.QLNhanVien.Ctr
         {
             if (Dvicon != null)
             {
-                if (Dvicon.ID == StringLookup.BpI4bsbttQh(71818))
+                if (Dvicon.ID == StringLookup.Get(71818))
                 {
                     // This is the loaded list itself, so it also holds the two synthetic entries
                     // inserted by InitData, and it is null before InitData runs.
                     return DSDonViCon;
                 }
-                else if (Dvicon.ID == StringLookup.BpI4bsbttQh(38754))
+                else if (Dvicon.ID == StringLookup.Get(38754))
                 {
                     return new List<DonViCon>()
                     {
                         new DonViCon()
                         {
-                            ID = StringLookup.BpI4bsbttQh(38754),
-                            TenCongTy = StringLookup.BpI4bsbttQh(71784),
+                            ID = StringLookup.Get(38754),
+                            TenCongTy = StringLookup.Get(71784),
                             MaSoThue = MaSoThueDVi,
                         }
                     };
@@ -60,8 +60,8 @@ namespace DORMERIX.QLNhanVien.Ctr
             {
                 new DonViCon()
                 {
-                    ID = StringLookup.BpI4bsbttQh(38754),
-                    TenCongTy = StringLookup.BpI4bsbttQh(71784),
+                    ID = StringLookup.Get(38754),
+                    TenCongTy = StringLookup.Get(71784),
                     MaSoThue = MaSoThueDVi,
                 }
             };
@@ -79,8 +79,8 @@ namespace DORMERIX.QLNhanVien.Ctr
                 if (r == null)
                     r = new DonViCon()
                     {
-                        ID = StringLookup.BpI4bsbttQh(38754),
-                        TenCongTy = StringLookup.BpI4bsbttQh(71784),
+                        ID = StringLookup.Get(38754),
+                        TenCongTy = StringLookup.Get(71784),
                         MaSoThue = MaSoThueDVi,
                     };
                 return r;
@@ -98,7 +98,7 @@ namespace DORMERIX.QLNhanVien.Ctr
             // Index 1 is the glyph button added in CreateHandle; index 0 is the drop-down arrow.
             if (e.Button.Index == 1)
             {
-                var target = Common.GetObjectAssembly(StringLookup.BpI4bsbttQh(72072), StringLookup.BpI4bsbttQh(72112));
+                var target = Common.GetObjectAssembly(StringLookup.Get(72072), StringLookup.Get(72112));
                 var frm = target as TO.Commons.Forms.FormBasicInfomation;
                 if (frm != null)
                 {
@@ -126,23 +126,23 @@ namespace DORMERIX.QLNhanVien.Ctr
                     MaSoThueDVi = MaSoThueDVi,
                     KichHoat = true,
                 };
-                DSDonViCon = d813.GetDataList<DonViCon>(new string[] {StringLookup.BpI4bsbttQh(4704), StringLookup.BpI4bsbttQh(71764) }, null);
+                DSDonViCon = d813.GetDataList<DonViCon>(new string[] {StringLookup.Get(4704), StringLookup.Get(71764) }, null);
                 if (DSDonViCon != null && DSDonViCon.Count > 0)
                 {
                     // The synthetic entries are added only when real units exist, so an empty
                     // result leaves the editor with nothing to pick.
                     DSDonViCon.Insert(0, new DonViCon()
                     {
-                        ID = StringLookup.BpI4bsbttQh(38754),
-                        TenCongTy = StringLookup.BpI4bsbttQh(71784),
+                        ID = StringLookup.Get(38754),
+                        TenCongTy = StringLookup.Get(71784),
                         MaSoThue = MaSoThueDVi,
                     });
                     // Inserted after the main-company entry at index 0, so the final order is
                     // "all", main company, then the real units.
                     if (VisibleAll) DSDonViCon.Insert(0, new DonViCon()
                     {
-                        ID = StringLookup.BpI4bsbttQh(71818),
-                        TenCongTy = StringLookup.BpI4bsbttQh(71828),
+                        ID = StringLookup.Get(71818),
+                        TenCongTy = StringLookup.Get(71828),
                     });
                 }
 
@@ -152,8 +152,8 @@ namespace DORMERIX.QLNhanVien.Ctr
                 Properties.View.Columns.Add(new GridColumn()
                 {
                     Visible = true,
-                    FieldName = StringLookup.BpI4bsbttQh(71858),
-                    Caption = StringLookup.BpI4bsbttQh(41592),
+                    FieldName = StringLookup.Get(71858),
+                    Caption = StringLookup.Get(41592),
                 });
                 Properties.DataSource = DSDonViCon;
                 return DSDonViCon != null && DSDonViCon.Count > 0;
@@ -172,12 +172,12 @@ namespace DORMERIX.QLNhanVien.Ctr
             {
                 // A null result from Valid() is treated as the unit not being found; an inactive
                 // one gets a separate message.
-                if (showmsg) Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringLookup.BpI4bsbttQh(71880));
+                if (showmsg) Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringLookup.Get(71880));
                 return false;
             }
             if (!data.KichHoat)
             {
-                if (showmsg) Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringLookup.BpI4bsbttQh(71966));
+                if (showmsg) Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringLookup.Get(71966));
                 return false;
             }
             return true;

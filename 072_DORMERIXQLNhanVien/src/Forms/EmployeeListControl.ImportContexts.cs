@@ -214,7 +214,7 @@ namespace DORMERIX.QLNhanVien.Forms
                         if (string.IsNullOrEmpty(viewer.MANV))
                         {
                             if (Common.ShowMsgBox(Form, MessageBoxButtons.YesNo, MessageBoxIcon.Warning,
-                                    StringLookup.BpI4bsbttQh(73318)) == DialogResult.No) return;
+                                    StringLookup.Get(73318)) == DialogResult.No) return;
                             break;
                         }
                     }
@@ -301,7 +301,7 @@ namespace DORMERIX.QLNhanVien.Forms
                                             lstVTCongViec.Exists(e => e.MaViTri.ToUpper().Trim() == objViTri.MaViTri.ToUpper().Trim());
                                         if (existCode)
                                         {
-                                            if (objViTri.DeleteBy(new[] { StringLookup.BpI4bsbttQh(6288) }) >= 0)
+                                            if (objViTri.DeleteBy(new[] { StringLookup.Get(6288) }) >= 0)
                                             {
                                                 if (objViTri.OnSave() < 0)
                                                 {

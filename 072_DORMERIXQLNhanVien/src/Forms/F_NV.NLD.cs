@@ -661,7 +661,7 @@ namespace DORMERIX.QLNhanVien.Forms
             // looked-up value. Any other database, including one whose name differs only in case,
             // keeps the full layout. String comparison here is ordinal, so spelling must match
             // exactly.
-            if (MySQLLib.Util.DatabaseName == StringLookup.BpI4bsbttQh(36230))
+            if (MySQLLib.Util.DatabaseName == StringLookup.Get(36230))
             {
                 // Only this one header band is hidden. Its columns stay in the view unless they
                 // are also among the names hidden below.
@@ -676,16 +676,16 @@ namespace DORMERIX.QLNhanVien.Forms
                 // listed.
                 MainGrid.VisibleColumn(new string[10]
                 {
-                    StringLookup.BpI4bsbttQh(36242),
-                    StringLookup.BpI4bsbttQh(22326),
-                    StringLookup.BpI4bsbttQh(36256),
-                    StringLookup.BpI4bsbttQh(36274),
-                    StringLookup.BpI4bsbttQh(36300),
-                    StringLookup.BpI4bsbttQh(36322),
-                    StringLookup.BpI4bsbttQh(36352),
-                    StringLookup.BpI4bsbttQh(36376),
-                    StringLookup.BpI4bsbttQh(36420),
-                    StringLookup.BpI4bsbttQh(36466)
+                    StringLookup.Get(36242),
+                    StringLookup.Get(22326),
+                    StringLookup.Get(36256),
+                    StringLookup.Get(36274),
+                    StringLookup.Get(36300),
+                    StringLookup.Get(36322),
+                    StringLookup.Get(36352),
+                    StringLookup.Get(36376),
+                    StringLookup.Get(36420),
+                    StringLookup.Get(36466)
                 }, false);
             }
         }

@@ -59,7 +59,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 NhanVien objNhanVien = new NhanVien(GetChildUnit().HostMayCon) { MaSoThueDVi = this.MaSoThueDVi };
                 // The fetched list is also kept in lstDataNhanVien; the picker below filters this
                 // same list instance in place.
-                var lstNhanVien = lstDataNhanVien = objNhanVien.GetDataList<NhanVienViewer>(new string[] { StringResources.StringLookup.BpI4bsbttQh(4704) });
+                var lstNhanVien = lstDataNhanVien = objNhanVien.GetDataList<NhanVienViewer>(new string[] { StringResources.StringLookup.Get(4704) });
 
                 #region Check Delete
                 if (lstNhanVien != null && lstNhanVien.Count > 0)
@@ -173,13 +173,13 @@ namespace DORMERIX.QLNhanVien.Forms
             var lstNhanVien = e.Result as List<NhanVienViewer>;
             if (lstNhanVien == null || lstNhanVien.Count == 0)
             {
-                Common.ShowMsgBox(this, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringResources.StringLookup.BpI4bsbttQh(45512));
+                Common.ShowMsgBox(this, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringResources.StringLookup.Get(45512));
             }
             else
             {
                 // The second argument to LoadViewers is true only when the declared month and
                 // year, formatted, match today's date in the given format.
-                if (string.Format(StringResources.StringLookup.BpI4bsbttQh(45576), ThangKeKhai, DeclarationYear) == DateTime.Now.ToString(StringResources.StringLookup.BpI4bsbttQh(45592)))
+                if (string.Format(StringResources.StringLookup.Get(45576), ThangKeKhai, DeclarationYear) == DateTime.Now.ToString(StringResources.StringLookup.Get(45592)))
                     LoadViewers(lstNhanVien, true);
                 else
                     LoadViewers(lstNhanVien, false);

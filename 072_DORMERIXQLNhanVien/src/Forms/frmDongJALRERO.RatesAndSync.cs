@@ -69,23 +69,23 @@ namespace DORMERIX.QLNhanVien.Forms
                 string[] fields_Employee = { "MaSoThueDVi", objNV.MaSoThueDVi };
                 string[] employees =
                 {
-                    StringResources.StringLookup.BpI4bsbttQh(1886), StringResources.StringLookup.BpI4bsbttQh(1898), StringResources.StringLookup.BpI4bsbttQh(1928),
-                    StringResources.StringLookup.BpI4bsbttQh(1944), StringResources.StringLookup.BpI4bsbttQh(1996), StringResources.StringLookup.BpI4bsbttQh(1966),
-                    StringResources.StringLookup.BpI4bsbttQh(2014), StringResources.StringLookup.BpI4bsbttQh(2048), StringResources.StringLookup.BpI4bsbttQh(43580),
-                    StringResources.StringLookup.BpI4bsbttQh(2092), StringResources.StringLookup.BpI4bsbttQh(2130), StringResources.StringLookup.BpI4bsbttQh(2174),
-                    StringResources.StringLookup.BpI4bsbttQh(2198), StringResources.StringLookup.BpI4bsbttQh(2232), StringResources.StringLookup.BpI4bsbttQh(2260),
-                    StringResources.StringLookup.BpI4bsbttQh(2284), StringResources.StringLookup.BpI4bsbttQh(2310), StringResources.StringLookup.BpI4bsbttQh(2338),
-                    StringResources.StringLookup.BpI4bsbttQh(2358), StringResources.StringLookup.BpI4bsbttQh(2410), StringResources.StringLookup.BpI4bsbttQh(2456),
-                    StringResources.StringLookup.BpI4bsbttQh(2622), StringResources.StringLookup.BpI4bsbttQh(43612), StringResources.StringLookup.BpI4bsbttQh(2670),
-                    StringResources.StringLookup.BpI4bsbttQh(2500), StringResources.StringLookup.BpI4bsbttQh(2534), StringResources.StringLookup.BpI4bsbttQh(2568)
+                    StringResources.StringLookup.Get(1886), StringResources.StringLookup.Get(1898), StringResources.StringLookup.Get(1928),
+                    StringResources.StringLookup.Get(1944), StringResources.StringLookup.Get(1996), StringResources.StringLookup.Get(1966),
+                    StringResources.StringLookup.Get(2014), StringResources.StringLookup.Get(2048), StringResources.StringLookup.Get(43580),
+                    StringResources.StringLookup.Get(2092), StringResources.StringLookup.Get(2130), StringResources.StringLookup.Get(2174),
+                    StringResources.StringLookup.Get(2198), StringResources.StringLookup.Get(2232), StringResources.StringLookup.Get(2260),
+                    StringResources.StringLookup.Get(2284), StringResources.StringLookup.Get(2310), StringResources.StringLookup.Get(2338),
+                    StringResources.StringLookup.Get(2358), StringResources.StringLookup.Get(2410), StringResources.StringLookup.Get(2456),
+                    StringResources.StringLookup.Get(2622), StringResources.StringLookup.Get(43612), StringResources.StringLookup.Get(2670),
+                    StringResources.StringLookup.Get(2500), StringResources.StringLookup.Get(2534), StringResources.StringLookup.Get(2568)
                 };
                 // Only these two fields are requested for the employee lookup.
                 string[] comid = { "MaSoThueDVi", "empl_uid" };
                 string[] fields_Payroll =
                 {
-                    StringResources.StringLookup.BpI4bsbttQh(43640), StringResources.StringLookup.BpI4bsbttQh(43652), StringResources.StringLookup.BpI4bsbttQh(43666),
-                    StringResources.StringLookup.BpI4bsbttQh(1886), StringResources.StringLookup.BpI4bsbttQh(43682), StringResources.StringLookup.BpI4bsbttQh(43708),
-                    StringResources.StringLookup.BpI4bsbttQh(43726)
+                    StringResources.StringLookup.Get(43640), StringResources.StringLookup.Get(43652), StringResources.StringLookup.Get(43666),
+                    StringResources.StringLookup.Get(1886), StringResources.StringLookup.Get(43682), StringResources.StringLookup.Get(43708),
+                    StringResources.StringLookup.Get(43726)
                 };
                 JArray aEmployee = objNV.GetOdooRecords("hr.employee", fields_Employee, comid);
                 if (aEmployee != null && aEmployee.Count > 0)
@@ -97,7 +97,7 @@ namespace DORMERIX.QLNhanVien.Forms
                     // Trim(',') strips only commas at the ends, so the " và " joiner built above
                     // is left untouched.
                     JArray aLuong = objNV.GetDataFromOdoo("hr.bangluong.luong_chitiet", strCompanyID, "", strFillter.Trim(','));
-                    JArray aHr_salary_Payroll = objNV.GetOdooRecords(StringResources.StringLookup.BpI4bsbttQh(43814), fields_Company, fields_Payroll);
+                    JArray aHr_salary_Payroll = objNV.GetOdooRecords(StringResources.StringLookup.Get(43814), fields_Company, fields_Payroll);
                     // This null check runs only after the salary and payroll fetches have already
                     // been made with the same company id.
                     if (aCompany == null)
@@ -222,55 +222,55 @@ namespace DORMERIX.QLNhanVien.Forms
                 //so sánh JALRERO tỷ lệ công ty với bằng tỷ lệ công ty bên KTPM và tỷ lệ công ty bên odoo
                 if (e.DuLieuLuongOdoo.TyLe_JALRERO_DN != h.TyLeJALRERO_DN)
                 {
-                    h.SetError(StringResources.StringLookup.BpI4bsbttQh(34052), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
+                    h.SetError(StringResources.StringLookup.Get(34052), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
                     con = false;
                 }
                 // so sánh JALRERO tỷ lệ bên nhân viên
                 if (e.DuLieuLuongOdoo.TyLe_JALRERO_NLD != h.TyLeJALRERO_NLD)
                 {
-                    h.SetError(StringResources.StringLookup.BpI4bsbttQh(34122), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
+                    h.SetError(StringResources.StringLookup.Get(34122), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
                     con = false;
                 }
                 // so sánh BHTN tỷ lệ công ty bên odoo và KPTM
                 if (e.DuLieuLuongOdoo.TyLe_BHTN_DN != h.TyLeBHTN_DN)
                 {
-                    h.SetError(StringResources.StringLookup.BpI4bsbttQh(34358), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
+                    h.SetError(StringResources.StringLookup.Get(34358), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
                     con = false;
                 }
                 // so sánh BHTN tỷ lệ nhân viên
                 if (e.DuLieuLuongOdoo.TyLe_BHTN_NLD != h.TyLeBHTN_NLD)
                 {
-                    h.SetError(StringResources.StringLookup.BpI4bsbttQh(34410), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
+                    h.SetError(StringResources.StringLookup.Get(34410), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
                     con = false;
                 }
                 // so sánh BHYT tỷ lệ công ty
                 if (e.DuLieuLuongOdoo.TyLe_BHYT_DN != h.TyLeBHYT_DN)
                 {
-                    h.SetError(StringResources.StringLookup.BpI4bsbttQh(34214), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
+                    h.SetError(StringResources.StringLookup.Get(34214), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
                     con = false;
                 }
                 // so sánh BHYT tỷ lệ nhân  viên
                 if (e.DuLieuLuongOdoo.TyLe_BHYT_NLD != h.TyLeBHYT_NLD)
                 {
-                    h.SetError(StringResources.StringLookup.BpI4bsbttQh(34266), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
+                    h.SetError(StringResources.StringLookup.Get(34266), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
                     con = false;
                 }
                 // so sánh DP/CĐ nhân viên
                 if (e.DuLieuLuongOdoo.DPCD_NLD != h.TyLePhiCD_NLD)
                 {
-                    h.SetError(StringResources.StringLookup.BpI4bsbttQh(34876), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
+                    h.SetError(StringResources.StringLookup.Get(34876), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
                     con = false;
                 }
                 // so sánh KPCD bên công ty
                 if (e.DuLieuLuongOdoo.KPCD_DN != h.TyLePhiCD_DN)
                 {
-                    h.SetError(StringResources.StringLookup.BpI4bsbttQh(34804), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
+                    h.SetError(StringResources.StringLookup.Get(34804), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
                     con = false;
                 }
                 // so sánh lương bên nhân viên
                 if (e.DuLieuLuongOdoo.NET != h.HeSoLuong)
                 {
-                    h.SetError(StringResources.StringLookup.BpI4bsbttQh(4748), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
+                    h.SetError(StringResources.StringLookup.Get(4748), "ChũýMâuThuẫnDữLiệuTạiÔThễHiện!");
                     con = false;
                 }
 

@@ -470,9 +470,9 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandAmount.AppearanceHeader.Options.UseTextOptions = true;
             this.bandAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandAmount.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandAmount.Caption = StringResources.StringLookup.BpI4bsbttQh(16918);
+            this.bandAmount.Caption = StringResources.StringLookup.Get(16918);
             this.bandAmount.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
-            this.bandAmount.Name = StringResources.StringLookup.BpI4bsbttQh(16960);
+            this.bandAmount.Name = StringResources.StringLookup.Get(16960);
             this.bandAmount.VisibleIndex = -1;
             this.bandAmount.Width = 75;
             // 
@@ -481,7 +481,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandPeriod.AppearanceHeader.Options.UseTextOptions = true;
             this.bandPeriod.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandPeriod.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandPeriod.Caption = StringResources.StringLookup.BpI4bsbttQh(16984);
+            this.bandPeriod.Caption = StringResources.StringLookup.Get(16984);
             this.bandPeriod.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.bandSummary,
             this.bandAllowance,
@@ -492,7 +492,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandArrears,
             this.bandInterest,
             this.bandPayable});
-            this.bandPeriod.Name = StringResources.StringLookup.BpI4bsbttQh(17022);
+            this.bandPeriod.Name = StringResources.StringLookup.Get(17022);
             this.bandPeriod.VisibleIndex = -1;
             this.bandPeriod.Width = 803;
             // 
@@ -501,8 +501,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandSummary.AppearanceHeader.Options.UseTextOptions = true;
             this.bandSummary.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandSummary.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandSummary.Caption = StringResources.StringLookup.BpI4bsbttQh(17046);
-            this.bandSummary.Name = StringResources.StringLookup.BpI4bsbttQh(17068);
+            this.bandSummary.Caption = StringResources.StringLookup.Get(17046);
+            this.bandSummary.Name = StringResources.StringLookup.Get(17068);
             this.bandSummary.VisibleIndex = 0;
             this.bandSummary.Width = 75;
             // 
@@ -511,8 +511,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandAllowance.AppearanceHeader.Options.UseTextOptions = true;
             this.bandAllowance.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandAllowance.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandAllowance.Caption = StringResources.StringLookup.BpI4bsbttQh(17092);
-            this.bandAllowance.Name = StringResources.StringLookup.BpI4bsbttQh(17100);
+            this.bandAllowance.Caption = StringResources.StringLookup.Get(17092);
+            this.bandAllowance.Name = StringResources.StringLookup.Get(17100);
             this.bandAllowance.VisibleIndex = 1;
             this.bandAllowance.Width = 34;
             // 
@@ -521,8 +521,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandTotal.AppearanceHeader.Options.UseTextOptions = true;
             this.bandTotal.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandTotal.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandTotal.Caption = StringResources.StringLookup.BpI4bsbttQh(17124);
-            this.bandTotal.Name = StringResources.StringLookup.BpI4bsbttQh(17146);
+            this.bandTotal.Caption = StringResources.StringLookup.Get(17124);
+            this.bandTotal.Name = StringResources.StringLookup.Get(17146);
             this.bandTotal.VisibleIndex = 2;
             this.bandTotal.Width = 75;
             // 
@@ -531,8 +531,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandSick.AppearanceHeader.Options.UseTextOptions = true;
             this.bandSick.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandSick.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandSick.Caption = StringResources.StringLookup.BpI4bsbttQh(17170);
-            this.bandSick.Name = StringResources.StringLookup.BpI4bsbttQh(17188);
+            this.bandSick.Caption = StringResources.StringLookup.Get(17170);
+            this.bandSick.Name = StringResources.StringLookup.Get(17188);
             this.bandSick.VisibleIndex = 3;
             this.bandSick.Width = 75;
             // 
@@ -541,12 +541,12 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandMaternity.AppearanceHeader.Options.UseTextOptions = true;
             this.bandMaternity.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandMaternity.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandMaternity.Caption = StringResources.StringLookup.BpI4bsbttQh(17212);
+            this.bandMaternity.Caption = StringResources.StringLookup.Get(17212);
             this.bandMaternity.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.bandPension,
             this.bandUnemployment,
             this.bandAccident});
-            this.bandMaternity.Name = StringResources.StringLookup.BpI4bsbttQh(17242);
+            this.bandMaternity.Name = StringResources.StringLookup.Get(17242);
             this.bandMaternity.VisibleIndex = 4;
             this.bandMaternity.Width = 244;
             // 
@@ -554,8 +554,8 @@ namespace DORMERIX.QLNhanVien.Forms
             // 
             this.bandPension.AppearanceHeader.Options.UseTextOptions = true;
             this.bandPension.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.bandPension.Caption = StringResources.StringLookup.BpI4bsbttQh(17266);
-            this.bandPension.Name = StringResources.StringLookup.BpI4bsbttQh(17274);
+            this.bandPension.Caption = StringResources.StringLookup.Get(17266);
+            this.bandPension.Name = StringResources.StringLookup.Get(17274);
             this.bandPension.VisibleIndex = 0;
             this.bandPension.Width = 88;
             // 
@@ -564,8 +564,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandUnemployment.AppearanceHeader.Options.UseTextOptions = true;
             this.bandUnemployment.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandUnemployment.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandUnemployment.Caption = StringResources.StringLookup.BpI4bsbttQh(17298);
-            this.bandUnemployment.Name = StringResources.StringLookup.BpI4bsbttQh(17318);
+            this.bandUnemployment.Caption = StringResources.StringLookup.Get(17298);
+            this.bandUnemployment.Name = StringResources.StringLookup.Get(17318);
             this.bandUnemployment.VisibleIndex = 1;
             this.bandUnemployment.Width = 78;
             // 
@@ -574,8 +574,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandAccident.AppearanceHeader.Options.UseTextOptions = true;
             this.bandAccident.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandAccident.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandAccident.Caption = StringResources.StringLookup.BpI4bsbttQh(17342);
-            this.bandAccident.Name = StringResources.StringLookup.BpI4bsbttQh(17360);
+            this.bandAccident.Caption = StringResources.StringLookup.Get(17342);
+            this.bandAccident.Name = StringResources.StringLookup.Get(17360);
             this.bandAccident.VisibleIndex = 2;
             this.bandAccident.Width = 78;
             // 
@@ -584,8 +584,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandLate.AppearanceHeader.Options.UseTextOptions = true;
             this.bandLate.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandLate.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandLate.Caption = StringResources.StringLookup.BpI4bsbttQh(17384);
-            this.bandLate.Name = StringResources.StringLookup.BpI4bsbttQh(17424);
+            this.bandLate.Caption = StringResources.StringLookup.Get(17384);
+            this.bandLate.Name = StringResources.StringLookup.Get(17424);
             this.bandLate.VisibleIndex = 5;
             this.bandLate.Width = 75;
             // 
@@ -594,8 +594,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandArrears.AppearanceHeader.Options.UseTextOptions = true;
             this.bandArrears.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandArrears.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandArrears.Caption = StringResources.StringLookup.BpI4bsbttQh(17448);
-            this.bandArrears.Name = StringResources.StringLookup.BpI4bsbttQh(17480);
+            this.bandArrears.Caption = StringResources.StringLookup.Get(17448);
+            this.bandArrears.Name = StringResources.StringLookup.Get(17480);
             this.bandArrears.VisibleIndex = 6;
             this.bandArrears.Width = 75;
             // 
@@ -604,8 +604,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandInterest.AppearanceHeader.Options.UseTextOptions = true;
             this.bandInterest.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandInterest.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandInterest.Caption = StringResources.StringLookup.BpI4bsbttQh(17504);
-            this.bandInterest.Name = StringResources.StringLookup.BpI4bsbttQh(17528);
+            this.bandInterest.Caption = StringResources.StringLookup.Get(17504);
+            this.bandInterest.Name = StringResources.StringLookup.Get(17528);
             this.bandInterest.VisibleIndex = 7;
             this.bandInterest.Width = 75;
             // 
@@ -614,8 +614,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandPayable.AppearanceHeader.Options.UseTextOptions = true;
             this.bandPayable.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandPayable.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandPayable.Caption = StringResources.StringLookup.BpI4bsbttQh(17552);
-            this.bandPayable.Name = StringResources.StringLookup.BpI4bsbttQh(17566);
+            this.bandPayable.Caption = StringResources.StringLookup.Get(17552);
+            this.bandPayable.Name = StringResources.StringLookup.Get(17566);
             this.bandPayable.VisibleIndex = 8;
             this.bandPayable.Width = 75;
             // 
@@ -624,7 +624,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandPaid.AppearanceHeader.Options.UseTextOptions = true;
             this.bandPaid.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandPaid.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandPaid.Caption = StringResources.StringLookup.BpI4bsbttQh(17590);
+            this.bandPaid.Caption = StringResources.StringLookup.Get(17590);
             this.bandPaid.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.bandBalance,
             this.bandCarryOver,
@@ -633,7 +633,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandAttachments,
             this.bandSignature,
             this.bandSeal});
-            this.bandPaid.Name = StringResources.StringLookup.BpI4bsbttQh(17630);
+            this.bandPaid.Name = StringResources.StringLookup.Get(17630);
             this.bandPaid.VisibleIndex = -1;
             this.bandPaid.Width = 525;
             // 
@@ -642,8 +642,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandBalance.AppearanceHeader.Options.UseTextOptions = true;
             this.bandBalance.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandBalance.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandBalance.Caption = StringResources.StringLookup.BpI4bsbttQh(17654);
-            this.bandBalance.Name = StringResources.StringLookup.BpI4bsbttQh(17690);
+            this.bandBalance.Caption = StringResources.StringLookup.Get(17654);
+            this.bandBalance.Name = StringResources.StringLookup.Get(17690);
             this.bandBalance.VisibleIndex = 0;
             this.bandBalance.Width = 75;
             // 
@@ -652,8 +652,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandCarryOver.AppearanceHeader.Options.UseTextOptions = true;
             this.bandCarryOver.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandCarryOver.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandCarryOver.Caption = StringResources.StringLookup.BpI4bsbttQh(17714);
-            this.bandCarryOver.Name = StringResources.StringLookup.BpI4bsbttQh(17742);
+            this.bandCarryOver.Caption = StringResources.StringLookup.Get(17714);
+            this.bandCarryOver.Name = StringResources.StringLookup.Get(17742);
             this.bandCarryOver.VisibleIndex = 1;
             this.bandCarryOver.Width = 75;
             // 
@@ -662,8 +662,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandRefund.AppearanceHeader.Options.UseTextOptions = true;
             this.bandRefund.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandRefund.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandRefund.Caption = StringResources.StringLookup.BpI4bsbttQh(17766);
-            this.bandRefund.Name = StringResources.StringLookup.BpI4bsbttQh(17790);
+            this.bandRefund.Caption = StringResources.StringLookup.Get(17766);
+            this.bandRefund.Name = StringResources.StringLookup.Get(17790);
             this.bandRefund.VisibleIndex = 2;
             this.bandRefund.Width = 75;
             // 
@@ -672,8 +672,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandNotes.AppearanceHeader.Options.UseTextOptions = true;
             this.bandNotes.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandNotes.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandNotes.Caption = StringResources.StringLookup.BpI4bsbttQh(17814);
-            this.bandNotes.Name = StringResources.StringLookup.BpI4bsbttQh(17858);
+            this.bandNotes.Caption = StringResources.StringLookup.Get(17814);
+            this.bandNotes.Name = StringResources.StringLookup.Get(17858);
             this.bandNotes.VisibleIndex = 3;
             this.bandNotes.Width = 75;
             // 
@@ -682,8 +682,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandAttachments.AppearanceHeader.Options.UseTextOptions = true;
             this.bandAttachments.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandAttachments.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandAttachments.Caption = StringResources.StringLookup.BpI4bsbttQh(17882);
-            this.bandAttachments.Name = StringResources.StringLookup.BpI4bsbttQh(17916);
+            this.bandAttachments.Caption = StringResources.StringLookup.Get(17882);
+            this.bandAttachments.Name = StringResources.StringLookup.Get(17916);
             this.bandAttachments.VisibleIndex = 4;
             this.bandAttachments.Width = 75;
             // 
@@ -692,8 +692,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandSignature.AppearanceHeader.Options.UseTextOptions = true;
             this.bandSignature.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandSignature.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandSignature.Caption = StringResources.StringLookup.BpI4bsbttQh(17940);
-            this.bandSignature.Name = StringResources.StringLookup.BpI4bsbttQh(17968);
+            this.bandSignature.Caption = StringResources.StringLookup.Get(17940);
+            this.bandSignature.Name = StringResources.StringLookup.Get(17968);
             this.bandSignature.VisibleIndex = 5;
             this.bandSignature.Width = 75;
             // 
@@ -702,8 +702,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandSeal.AppearanceHeader.Options.UseTextOptions = true;
             this.bandSeal.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandSeal.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandSeal.Caption = StringResources.StringLookup.BpI4bsbttQh(17992);
-            this.bandSeal.Name = StringResources.StringLookup.BpI4bsbttQh(18014);
+            this.bandSeal.Caption = StringResources.StringLookup.Get(17992);
+            this.bandSeal.Name = StringResources.StringLookup.Get(18014);
             this.bandSeal.VisibleIndex = 6;
             this.bandSeal.Width = 75;
             // 
@@ -712,13 +712,13 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandReceipt.AppearanceHeader.Options.UseTextOptions = true;
             this.bandReceipt.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandReceipt.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandReceipt.Caption = StringResources.StringLookup.BpI4bsbttQh(18038);
+            this.bandReceipt.Caption = StringResources.StringLookup.Get(18038);
             this.bandReceipt.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.bandDeadline,
             this.bandStatus,
             this.bandHistory,
             this.bandExtra});
-            this.bandReceipt.Name = StringResources.StringLookup.BpI4bsbttQh(18080);
+            this.bandReceipt.Name = StringResources.StringLookup.Get(18080);
             this.bandReceipt.VisibleIndex = -1;
             this.bandReceipt.Width = 331;
             // 
@@ -727,8 +727,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandDeadline.AppearanceHeader.Options.UseTextOptions = true;
             this.bandDeadline.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandDeadline.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandDeadline.Caption = StringResources.StringLookup.BpI4bsbttQh(18104);
-            this.bandDeadline.Name = StringResources.StringLookup.BpI4bsbttQh(18142);
+            this.bandDeadline.Caption = StringResources.StringLookup.Get(18104);
+            this.bandDeadline.Name = StringResources.StringLookup.Get(18142);
             this.bandDeadline.VisibleIndex = 0;
             this.bandDeadline.Width = 75;
             // 
@@ -737,8 +737,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandStatus.AppearanceHeader.Options.UseTextOptions = true;
             this.bandStatus.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandStatus.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandStatus.Caption = StringResources.StringLookup.BpI4bsbttQh(18166);
-            this.bandStatus.Name = StringResources.StringLookup.BpI4bsbttQh(18204);
+            this.bandStatus.Caption = StringResources.StringLookup.Get(18166);
+            this.bandStatus.Name = StringResources.StringLookup.Get(18204);
             this.bandStatus.VisibleIndex = 1;
             this.bandStatus.Width = 75;
             // 
@@ -747,8 +747,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandHistory.AppearanceHeader.Options.UseTextOptions = true;
             this.bandHistory.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandHistory.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandHistory.Caption = StringResources.StringLookup.BpI4bsbttQh(18228);
-            this.bandHistory.Name = StringResources.StringLookup.BpI4bsbttQh(18278);
+            this.bandHistory.Caption = StringResources.StringLookup.Get(18228);
+            this.bandHistory.Name = StringResources.StringLookup.Get(18278);
             this.bandHistory.VisibleIndex = 2;
             this.bandHistory.Width = 106;
             // 
@@ -757,8 +757,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandExtra.AppearanceHeader.Options.UseTextOptions = true;
             this.bandExtra.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandExtra.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandExtra.Caption = StringResources.StringLookup.BpI4bsbttQh(18302);
-            this.bandExtra.Name = StringResources.StringLookup.BpI4bsbttQh(18342);
+            this.bandExtra.Caption = StringResources.StringLookup.Get(18302);
+            this.bandExtra.Name = StringResources.StringLookup.Get(18342);
             this.bandExtra.VisibleIndex = 3;
             this.bandExtra.Width = 75;
             // 
@@ -767,7 +767,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandRemark.AppearanceHeader.Options.UseTextOptions = true;
             this.bandRemark.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandRemark.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandRemark.Caption = StringResources.StringLookup.BpI4bsbttQh(18366);
+            this.bandRemark.Caption = StringResources.StringLookup.Get(18366);
             this.bandRemark.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.bandCheck,
             this.bandVerify,
@@ -778,7 +778,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandFooter,
             this.bandHeader,
             this.bandLegend});
-            this.bandRemark.Name = StringResources.StringLookup.BpI4bsbttQh(18408);
+            this.bandRemark.Name = StringResources.StringLookup.Get(18408);
             this.bandRemark.VisibleIndex = -1;
             this.bandRemark.Width = 843;
             // 
@@ -787,8 +787,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandCheck.AppearanceHeader.Options.UseTextOptions = true;
             this.bandCheck.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandCheck.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandCheck.Caption = StringResources.StringLookup.BpI4bsbttQh(18432);
-            this.bandCheck.Name = StringResources.StringLookup.BpI4bsbttQh(18468);
+            this.bandCheck.Caption = StringResources.StringLookup.Get(18432);
+            this.bandCheck.Name = StringResources.StringLookup.Get(18468);
             this.bandCheck.VisibleIndex = 0;
             this.bandCheck.Width = 75;
             // 
@@ -797,8 +797,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandVerify.AppearanceHeader.Options.UseTextOptions = true;
             this.bandVerify.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandVerify.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandVerify.Caption = StringResources.StringLookup.BpI4bsbttQh(18492);
-            this.bandVerify.Name = StringResources.StringLookup.BpI4bsbttQh(18522);
+            this.bandVerify.Caption = StringResources.StringLookup.Get(18492);
+            this.bandVerify.Name = StringResources.StringLookup.Get(18522);
             this.bandVerify.VisibleIndex = 1;
             this.bandVerify.Width = 75;
             // 
@@ -807,8 +807,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandApproval.AppearanceHeader.Options.UseTextOptions = true;
             this.bandApproval.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandApproval.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandApproval.Caption = StringResources.StringLookup.BpI4bsbttQh(18546);
-            this.bandApproval.Name = StringResources.StringLookup.BpI4bsbttQh(18572);
+            this.bandApproval.Caption = StringResources.StringLookup.Get(18546);
+            this.bandApproval.Name = StringResources.StringLookup.Get(18572);
             this.bandApproval.VisibleIndex = 2;
             this.bandApproval.Width = 75;
             // 
@@ -817,8 +817,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandRevision.AppearanceHeader.Options.UseTextOptions = true;
             this.bandRevision.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandRevision.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandRevision.Caption = StringResources.StringLookup.BpI4bsbttQh(18596);
-            this.bandRevision.Name = StringResources.StringLookup.BpI4bsbttQh(18636);
+            this.bandRevision.Caption = StringResources.StringLookup.Get(18596);
+            this.bandRevision.Name = StringResources.StringLookup.Get(18636);
             this.bandRevision.VisibleIndex = 3;
             this.bandRevision.Width = 75;
             // 
@@ -827,8 +827,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandSummaryTotal.AppearanceHeader.Options.UseTextOptions = true;
             this.bandSummaryTotal.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandSummaryTotal.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandSummaryTotal.Caption = StringResources.StringLookup.BpI4bsbttQh(18660);
-            this.bandSummaryTotal.Name = StringResources.StringLookup.BpI4bsbttQh(18716);
+            this.bandSummaryTotal.Caption = StringResources.StringLookup.Get(18660);
+            this.bandSummaryTotal.Name = StringResources.StringLookup.Get(18716);
             this.bandSummaryTotal.VisibleIndex = 4;
             this.bandSummaryTotal.Width = 94;
             // 
@@ -837,8 +837,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandSummaryDetail.AppearanceHeader.Options.UseTextOptions = true;
             this.bandSummaryDetail.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandSummaryDetail.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandSummaryDetail.Caption = StringResources.StringLookup.BpI4bsbttQh(18740);
-            this.bandSummaryDetail.Name = StringResources.StringLookup.BpI4bsbttQh(18796);
+            this.bandSummaryDetail.Caption = StringResources.StringLookup.Get(18740);
+            this.bandSummaryDetail.Name = StringResources.StringLookup.Get(18796);
             this.bandSummaryDetail.VisibleIndex = 5;
             this.bandSummaryDetail.Width = 98;
             // 
@@ -847,8 +847,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandFooter.AppearanceHeader.Options.UseTextOptions = true;
             this.bandFooter.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandFooter.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandFooter.Caption = StringResources.StringLookup.BpI4bsbttQh(18820);
-            this.bandFooter.Name = StringResources.StringLookup.BpI4bsbttQh(18860);
+            this.bandFooter.Caption = StringResources.StringLookup.Get(18820);
+            this.bandFooter.Name = StringResources.StringLookup.Get(18860);
             this.bandFooter.VisibleIndex = 6;
             this.bandFooter.Width = 75;
             // 
@@ -857,8 +857,8 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandHeader.AppearanceHeader.Options.UseTextOptions = true;
             this.bandHeader.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandHeader.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandHeader.Caption = StringResources.StringLookup.BpI4bsbttQh(18884);
-            this.bandHeader.Name = StringResources.StringLookup.BpI4bsbttQh(18916);
+            this.bandHeader.Caption = StringResources.StringLookup.Get(18884);
+            this.bandHeader.Name = StringResources.StringLookup.Get(18916);
             this.bandHeader.VisibleIndex = 7;
             this.bandHeader.Width = 75;
             // 
@@ -888,8 +888,8 @@ namespace DORMERIX.QLNhanVien.Forms
             // 
             this.bandDate.AppearanceHeader.Options.UseTextOptions = true;
             this.bandDate.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.bandDate.Caption = StringResources.StringLookup.BpI4bsbttQh(19064);
-            this.bandDate.Name = StringResources.StringLookup.BpI4bsbttQh(19086);
+            this.bandDate.Caption = StringResources.StringLookup.Get(19064);
+            this.bandDate.Name = StringResources.StringLookup.Get(19086);
             this.bandDate.VisibleIndex = 1;
             this.bandDate.Width = 75;
             // 
@@ -1179,9 +1179,9 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridNotes.AppearanceHeader.Options.UseTextOptions = true;
             this.bandGridNotes.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandGridNotes.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandGridNotes.Caption = StringResources.StringLookup.BpI4bsbttQh(34004);
+            this.bandGridNotes.Caption = StringResources.StringLookup.Get(34004);
             this.bandGridNotes.Columns.Add(this.columnOwner);
-            this.bandGridNotes.Name = StringResources.StringLookup.BpI4bsbttQh(34020);
+            this.bandGridNotes.Name = StringResources.StringLookup.Get(34020);
             this.bandGridNotes.VisibleIndex = 0;
             this.bandGridNotes.Width = 82;
             // 
@@ -1195,12 +1195,12 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnOwner.AppearanceHeader.Options.UseFont = true;
             this.columnOwner.AppearanceHeader.Options.UseTextOptions = true;
             this.columnOwner.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnOwner.Caption = StringResources.StringLookup.BpI4bsbttQh(20150);
+            this.columnOwner.Caption = StringResources.StringLookup.Get(20150);
             this.columnOwner.ColumnEdit = this.repositoryTextEdit2;
-            this.columnOwner.DisplayFormat.FormatString = StringResources.StringLookup.BpI4bsbttQh(34044);
+            this.columnOwner.DisplayFormat.FormatString = StringResources.StringLookup.Get(34044);
             this.columnOwner.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.columnOwner.FieldName = StringResources.StringLookup.BpI4bsbttQh(34052);
-            this.columnOwner.Name = StringResources.StringLookup.BpI4bsbttQh(19890);
+            this.columnOwner.FieldName = StringResources.StringLookup.Get(34052);
+            this.columnOwner.Name = StringResources.StringLookup.Get(19890);
             this.columnOwner.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.columnOwner.Visible = true;
             this.columnOwner.Width = 82;
@@ -1214,7 +1214,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridSign.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.bandGridSign.Caption = "Ngày giảm JALRERO";
             this.bandGridSign.Columns.Add(this.columnCode);
-            this.bandGridSign.Name = StringResources.StringLookup.BpI4bsbttQh(34096);
+            this.bandGridSign.Name = StringResources.StringLookup.Get(34096);
             this.bandGridSign.VisibleIndex = 1;
             // 
             // columnCode
@@ -1227,12 +1227,12 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnCode.AppearanceHeader.Options.UseFont = true;
             this.columnCode.AppearanceHeader.Options.UseTextOptions = true;
             this.columnCode.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnCode.Caption = StringResources.StringLookup.BpI4bsbttQh(20498);
+            this.columnCode.Caption = StringResources.StringLookup.Get(20498);
             this.columnCode.ColumnEdit = this.repositoryTextEdit3;
-            this.columnCode.DisplayFormat.FormatString = StringResources.StringLookup.BpI4bsbttQh(34044);
+            this.columnCode.DisplayFormat.FormatString = StringResources.StringLookup.Get(34044);
             this.columnCode.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.columnCode.FieldName = StringResources.StringLookup.BpI4bsbttQh(34122);
-            this.columnCode.Name = StringResources.StringLookup.BpI4bsbttQh(20058);
+            this.columnCode.FieldName = StringResources.StringLookup.Get(34122);
+            this.columnCode.Name = StringResources.StringLookup.Get(20058);
             this.columnCode.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.columnCode.Visible = true;
             this.columnCode.Width = 70;
@@ -1244,11 +1244,11 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridGroup.AppearanceHeader.Options.UseTextOptions = true;
             this.bandGridGroup.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandGridGroup.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandGridGroup.Caption = StringResources.StringLookup.BpI4bsbttQh(34150);
+            this.bandGridGroup.Caption = StringResources.StringLookup.Get(34150);
             this.bandGridGroup.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.bandGridLegend,
             this.bandGridFooter});
-            this.bandGridGroup.Name = StringResources.StringLookup.BpI4bsbttQh(34170);
+            this.bandGridGroup.Name = StringResources.StringLookup.Get(34170);
             this.bandGridGroup.VisibleIndex = 7;
             this.bandGridGroup.Width = 108;
             // 
@@ -1259,9 +1259,9 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridLegend.AppearanceHeader.Options.UseTextOptions = true;
             this.bandGridLegend.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandGridLegend.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandGridLegend.Caption = StringResources.StringLookup.BpI4bsbttQh(34004);
+            this.bandGridLegend.Caption = StringResources.StringLookup.Get(34004);
             this.bandGridLegend.Columns.Add(this.columnName);
-            this.bandGridLegend.Name = StringResources.StringLookup.BpI4bsbttQh(34190);
+            this.bandGridLegend.Name = StringResources.StringLookup.Get(34190);
             this.bandGridLegend.VisibleIndex = 0;
             this.bandGridLegend.Width = 47;
             // 
@@ -1275,12 +1275,12 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnName.AppearanceHeader.Options.UseFont = true;
             this.columnName.AppearanceHeader.Options.UseTextOptions = true;
             this.columnName.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnName.Caption = StringResources.StringLookup.BpI4bsbttQh(20580);
+            this.columnName.Caption = StringResources.StringLookup.Get(20580);
             this.columnName.ColumnEdit = this.repositoryTextEdit4;
-            this.columnName.DisplayFormat.FormatString = StringResources.StringLookup.BpI4bsbttQh(34044);
+            this.columnName.DisplayFormat.FormatString = StringResources.StringLookup.Get(34044);
             this.columnName.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.columnName.FieldName = StringResources.StringLookup.BpI4bsbttQh(34214);
-            this.columnName.Name = StringResources.StringLookup.BpI4bsbttQh(20176);
+            this.columnName.FieldName = StringResources.StringLookup.Get(34214);
+            this.columnName.Name = StringResources.StringLookup.Get(20176);
             this.columnName.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.columnName.Visible = true;
             this.columnName.Width = 47;
@@ -1294,7 +1294,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridFooter.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.bandGridFooter.Caption = "Ngày giảm JALRERO";
             this.bandGridFooter.Columns.Add(this.columnDepartment);
-            this.bandGridFooter.Name = StringResources.StringLookup.BpI4bsbttQh(34240);
+            this.bandGridFooter.Name = StringResources.StringLookup.Get(34240);
             this.bandGridFooter.VisibleIndex = 1;
             this.bandGridFooter.Width = 61;
             // 
@@ -1308,12 +1308,12 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnDepartment.AppearanceHeader.Options.UseFont = true;
             this.columnDepartment.AppearanceHeader.Options.UseTextOptions = true;
             this.columnDepartment.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnDepartment.Caption = StringResources.StringLookup.BpI4bsbttQh(20720);
+            this.columnDepartment.Caption = StringResources.StringLookup.Get(20720);
             this.columnDepartment.ColumnEdit = this.repositoryTextEdit5;
-            this.columnDepartment.DisplayFormat.FormatString = StringResources.StringLookup.BpI4bsbttQh(34044);
+            this.columnDepartment.DisplayFormat.FormatString = StringResources.StringLookup.Get(34044);
             this.columnDepartment.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.columnDepartment.FieldName = StringResources.StringLookup.BpI4bsbttQh(34266);
-            this.columnDepartment.Name = StringResources.StringLookup.BpI4bsbttQh(20524);
+            this.columnDepartment.FieldName = StringResources.StringLookup.Get(34266);
+            this.columnDepartment.Name = StringResources.StringLookup.Get(20524);
             this.columnDepartment.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.columnDepartment.Visible = true;
             this.columnDepartment.Width = 61;
@@ -1325,11 +1325,11 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridExtra.AppearanceHeader.Options.UseTextOptions = true;
             this.bandGridExtra.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandGridExtra.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandGridExtra.Caption = StringResources.StringLookup.BpI4bsbttQh(34294);
+            this.bandGridExtra.Caption = StringResources.StringLookup.Get(34294);
             this.bandGridExtra.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.bandGridRemark,
             this.bandGridCheck});
-            this.bandGridExtra.Name = StringResources.StringLookup.BpI4bsbttQh(34314);
+            this.bandGridExtra.Name = StringResources.StringLookup.Get(34314);
             this.bandGridExtra.VisibleIndex = 8;
             this.bandGridExtra.Width = 116;
             // 
@@ -1340,9 +1340,9 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridRemark.AppearanceHeader.Options.UseTextOptions = true;
             this.bandGridRemark.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandGridRemark.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandGridRemark.Caption = StringResources.StringLookup.BpI4bsbttQh(34004);
+            this.bandGridRemark.Caption = StringResources.StringLookup.Get(34004);
             this.bandGridRemark.Columns.Add(this.columnPosition);
-            this.bandGridRemark.Name = StringResources.StringLookup.BpI4bsbttQh(34334);
+            this.bandGridRemark.Name = StringResources.StringLookup.Get(34334);
             this.bandGridRemark.VisibleIndex = 0;
             this.bandGridRemark.Width = 51;
             // 
@@ -1356,12 +1356,12 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnPosition.AppearanceHeader.Options.UseFont = true;
             this.columnPosition.AppearanceHeader.Options.UseTextOptions = true;
             this.columnPosition.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnPosition.Caption = StringResources.StringLookup.BpI4bsbttQh(20830);
+            this.columnPosition.Caption = StringResources.StringLookup.Get(20830);
             this.columnPosition.ColumnEdit = this.repositoryTextEdit6;
-            this.columnPosition.DisplayFormat.FormatString = StringResources.StringLookup.BpI4bsbttQh(34044);
+            this.columnPosition.DisplayFormat.FormatString = StringResources.StringLookup.Get(34044);
             this.columnPosition.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.columnPosition.FieldName = StringResources.StringLookup.BpI4bsbttQh(34358);
-            this.columnPosition.Name = StringResources.StringLookup.BpI4bsbttQh(20612);
+            this.columnPosition.FieldName = StringResources.StringLookup.Get(34358);
+            this.columnPosition.Name = StringResources.StringLookup.Get(20612);
             this.columnPosition.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.columnPosition.Visible = true;
             this.columnPosition.Width = 51;
@@ -1375,7 +1375,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridCheck.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.bandGridCheck.Caption = "Ngày giảm JALRERO";
             this.bandGridCheck.Columns.Add(this.columnInsuranceNumber);
-            this.bandGridCheck.Name = StringResources.StringLookup.BpI4bsbttQh(34384);
+            this.bandGridCheck.Name = StringResources.StringLookup.Get(34384);
             this.bandGridCheck.VisibleIndex = 1;
             this.bandGridCheck.Width = 65;
             // 
@@ -1389,12 +1389,12 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnInsuranceNumber.AppearanceHeader.Options.UseFont = true;
             this.columnInsuranceNumber.AppearanceHeader.Options.UseTextOptions = true;
             this.columnInsuranceNumber.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnInsuranceNumber.Caption = StringResources.StringLookup.BpI4bsbttQh(21132);
+            this.columnInsuranceNumber.Caption = StringResources.StringLookup.Get(21132);
             this.columnInsuranceNumber.ColumnEdit = this.repositoryTextEdit7;
-            this.columnInsuranceNumber.DisplayFormat.FormatString = StringResources.StringLookup.BpI4bsbttQh(34044);
+            this.columnInsuranceNumber.DisplayFormat.FormatString = StringResources.StringLookup.Get(34044);
             this.columnInsuranceNumber.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.columnInsuranceNumber.FieldName = StringResources.StringLookup.BpI4bsbttQh(34410);
-            this.columnInsuranceNumber.Name = StringResources.StringLookup.BpI4bsbttQh(20758);
+            this.columnInsuranceNumber.FieldName = StringResources.StringLookup.Get(34410);
+            this.columnInsuranceNumber.Name = StringResources.StringLookup.Get(20758);
             this.columnInsuranceNumber.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.columnInsuranceNumber.Visible = true;
             this.columnInsuranceNumber.Width = 65;
@@ -1406,12 +1406,12 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridVerify.AppearanceHeader.Options.UseTextOptions = true;
             this.bandGridVerify.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandGridVerify.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandGridVerify.Caption = StringResources.StringLookup.BpI4bsbttQh(34438);
+            this.bandGridVerify.Caption = StringResources.StringLookup.Get(34438);
             this.bandGridVerify.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.bandGridApproval,
             this.bandGridRevision,
             this.bandGridSummaryTotal});
-            this.bandGridVerify.Name = StringResources.StringLookup.BpI4bsbttQh(19436);
+            this.bandGridVerify.Name = StringResources.StringLookup.Get(19436);
             this.bandGridVerify.VisibleIndex = 9;
             this.bandGridVerify.Width = 223;
             // 
@@ -1422,9 +1422,9 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridApproval.AppearanceHeader.Options.UseTextOptions = true;
             this.bandGridApproval.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandGridApproval.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandGridApproval.Caption = StringResources.StringLookup.BpI4bsbttQh(34004);
+            this.bandGridApproval.Caption = StringResources.StringLookup.Get(34004);
             this.bandGridApproval.Columns.Add(this.columnEmployeeCount);
-            this.bandGridApproval.Name = StringResources.StringLookup.BpI4bsbttQh(34508);
+            this.bandGridApproval.Name = StringResources.StringLookup.Get(34508);
             this.bandGridApproval.VisibleIndex = 0;
             this.bandGridApproval.Width = 68;
             // 
@@ -1438,12 +1438,12 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnEmployeeCount.AppearanceHeader.Options.UseFont = true;
             this.columnEmployeeCount.AppearanceHeader.Options.UseTextOptions = true;
             this.columnEmployeeCount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnEmployeeCount.Caption = StringResources.StringLookup.BpI4bsbttQh(21388);
+            this.columnEmployeeCount.Caption = StringResources.StringLookup.Get(21388);
             this.columnEmployeeCount.ColumnEdit = this.repositoryTextEdit8;
-            this.columnEmployeeCount.DisplayFormat.FormatString = StringResources.StringLookup.BpI4bsbttQh(34044);
+            this.columnEmployeeCount.DisplayFormat.FormatString = StringResources.StringLookup.Get(34044);
             this.columnEmployeeCount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.columnEmployeeCount.FieldName = StringResources.StringLookup.BpI4bsbttQh(34532);
-            this.columnEmployeeCount.Name = StringResources.StringLookup.BpI4bsbttQh(21428);
+            this.columnEmployeeCount.FieldName = StringResources.StringLookup.Get(34532);
+            this.columnEmployeeCount.Name = StringResources.StringLookup.Get(21428);
             this.columnEmployeeCount.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.columnEmployeeCount.Visible = true;
             this.columnEmployeeCount.Width = 68;
@@ -1472,12 +1472,12 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnAmount.AppearanceHeader.Options.UseFont = true;
             this.columnAmount.AppearanceHeader.Options.UseTextOptions = true;
             this.columnAmount.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnAmount.Caption = StringResources.StringLookup.BpI4bsbttQh(21764);
+            this.columnAmount.Caption = StringResources.StringLookup.Get(21764);
             this.columnAmount.ColumnEdit = this.repositoryTextEdit9;
-            this.columnAmount.DisplayFormat.FormatString = StringResources.StringLookup.BpI4bsbttQh(34044);
+            this.columnAmount.DisplayFormat.FormatString = StringResources.StringLookup.Get(34044);
             this.columnAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.columnAmount.FieldName = StringResources.StringLookup.BpI4bsbttQh(34590);
-            this.columnAmount.Name = StringResources.StringLookup.BpI4bsbttQh(21776);
+            this.columnAmount.FieldName = StringResources.StringLookup.Get(34590);
+            this.columnAmount.Name = StringResources.StringLookup.Get(21776);
             this.columnAmount.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.columnAmount.Visible = true;
             this.columnAmount.Width = 71;
@@ -1507,7 +1507,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnRowNumber.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.columnRowNumber.Caption = "Điện thoại";
             this.columnRowNumber.ColumnEdit = this.repositoryTextEdit10;
-            this.columnRowNumber.DisplayFormat.FormatString = StringResources.StringLookup.BpI4bsbttQh(34044);
+            this.columnRowNumber.DisplayFormat.FormatString = StringResources.StringLookup.Get(34044);
             this.columnRowNumber.DisplayFormat.FormatType = DevExpress.Utils.FormatType.None;
             this.columnRowNumber.FieldName = "DienThoai";
             this.columnRowNumber.Name = "colDienThoai_10";
@@ -1522,9 +1522,9 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridSummaryDetail.AppearanceHeader.Options.UseTextOptions = true;
             this.bandGridSummaryDetail.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandGridSummaryDetail.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandGridSummaryDetail.Caption = StringResources.StringLookup.BpI4bsbttQh(34672);
+            this.bandGridSummaryDetail.Caption = StringResources.StringLookup.Get(34672);
             this.bandGridSummaryDetail.Columns.Add(this.columnFilterA);
-            this.bandGridSummaryDetail.Name = StringResources.StringLookup.BpI4bsbttQh(20454);
+            this.bandGridSummaryDetail.Name = StringResources.StringLookup.Get(20454);
             this.bandGridSummaryDetail.VisibleIndex = 10;
             this.bandGridSummaryDetail.Width = 61;
             // 
@@ -1538,12 +1538,12 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnFilterA.AppearanceHeader.Options.UseFont = true;
             this.columnFilterA.AppearanceHeader.Options.UseTextOptions = true;
             this.columnFilterA.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnFilterA.Caption = StringResources.StringLookup.BpI4bsbttQh(24660);
+            this.columnFilterA.Caption = StringResources.StringLookup.Get(24660);
             this.columnFilterA.ColumnEdit = this.repositoryTextEdit11;
             this.columnFilterA.DisplayFormat.FormatString = "dd/MM/yyyy";
             this.columnFilterA.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.columnFilterA.FieldName = StringResources.StringLookup.BpI4bsbttQh(34704);
-            this.columnFilterA.Name = StringResources.StringLookup.BpI4bsbttQh(24036);
+            this.columnFilterA.FieldName = StringResources.StringLookup.Get(34704);
+            this.columnFilterA.Name = StringResources.StringLookup.Get(24036);
             this.columnFilterA.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.columnFilterA.Visible = true;
             this.columnFilterA.Width = 61;
@@ -1555,11 +1555,11 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridReceipt.AppearanceHeader.Options.UseTextOptions = true;
             this.bandGridReceipt.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandGridReceipt.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandGridReceipt.Caption = StringResources.StringLookup.BpI4bsbttQh(34724);
+            this.bandGridReceipt.Caption = StringResources.StringLookup.Get(34724);
             this.bandGridReceipt.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.bandGridDeadline,
             this.bandGridStatus});
-            this.bandGridReceipt.Name = StringResources.StringLookup.BpI4bsbttQh(34744);
+            this.bandGridReceipt.Name = StringResources.StringLookup.Get(34744);
             this.bandGridReceipt.VisibleIndex = 11;
             this.bandGridReceipt.Width = 104;
             // 
@@ -1570,9 +1570,9 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridDeadline.AppearanceHeader.Options.UseTextOptions = true;
             this.bandGridDeadline.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandGridDeadline.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandGridDeadline.Caption = StringResources.StringLookup.BpI4bsbttQh(34762);
+            this.bandGridDeadline.Caption = StringResources.StringLookup.Get(34762);
             this.bandGridDeadline.Columns.Add(this.columnSalary);
-            this.bandGridDeadline.Name = StringResources.StringLookup.BpI4bsbttQh(34782);
+            this.bandGridDeadline.Name = StringResources.StringLookup.Get(34782);
             this.bandGridDeadline.VisibleIndex = 0;
             this.bandGridDeadline.Width = 45;
             // 
@@ -1586,12 +1586,12 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnSalary.AppearanceHeader.Options.UseFont = true;
             this.columnSalary.AppearanceHeader.Options.UseTextOptions = true;
             this.columnSalary.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnSalary.Caption = StringResources.StringLookup.BpI4bsbttQh(24732);
+            this.columnSalary.Caption = StringResources.StringLookup.Get(24732);
             this.columnSalary.ColumnEdit = this.repositoryTextEdit12;
-            this.columnSalary.DisplayFormat.FormatString = StringResources.StringLookup.BpI4bsbttQh(34044);
+            this.columnSalary.DisplayFormat.FormatString = StringResources.StringLookup.Get(34044);
             this.columnSalary.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.columnSalary.FieldName = StringResources.StringLookup.BpI4bsbttQh(34804);
-            this.columnSalary.Name = StringResources.StringLookup.BpI4bsbttQh(20866);
+            this.columnSalary.FieldName = StringResources.StringLookup.Get(34804);
+            this.columnSalary.Name = StringResources.StringLookup.Get(20866);
             this.columnSalary.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.columnSalary.Visible = true;
             this.columnSalary.Width = 45;
@@ -1603,9 +1603,9 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridStatus.AppearanceHeader.Options.UseTextOptions = true;
             this.bandGridStatus.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandGridStatus.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandGridStatus.Caption = StringResources.StringLookup.BpI4bsbttQh(34832);
+            this.bandGridStatus.Caption = StringResources.StringLookup.Get(34832);
             this.bandGridStatus.Columns.Add(this.columnRate);
-            this.bandGridStatus.Name = StringResources.StringLookup.BpI4bsbttQh(34852);
+            this.bandGridStatus.Name = StringResources.StringLookup.Get(34852);
             this.bandGridStatus.VisibleIndex = 1;
             this.bandGridStatus.Width = 59;
             // 
@@ -1619,12 +1619,12 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnRate.AppearanceHeader.Options.UseFont = true;
             this.columnRate.AppearanceHeader.Options.UseTextOptions = true;
             this.columnRate.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnRate.Caption = StringResources.StringLookup.BpI4bsbttQh(24744);
+            this.columnRate.Caption = StringResources.StringLookup.Get(24744);
             this.columnRate.ColumnEdit = this.repositoryTextEdit13;
-            this.columnRate.DisplayFormat.FormatString = StringResources.StringLookup.BpI4bsbttQh(34044);
+            this.columnRate.DisplayFormat.FormatString = StringResources.StringLookup.Get(34044);
             this.columnRate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.columnRate.FieldName = StringResources.StringLookup.BpI4bsbttQh(34876);
-            this.columnRate.Name = StringResources.StringLookup.BpI4bsbttQh(21174);
+            this.columnRate.FieldName = StringResources.StringLookup.Get(34876);
+            this.columnRate.Name = StringResources.StringLookup.Get(21174);
             this.columnRate.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.columnRate.Visible = true;
             this.columnRate.Width = 59;
@@ -1636,9 +1636,9 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridHistory.AppearanceHeader.Options.UseTextOptions = true;
             this.bandGridHistory.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandGridHistory.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandGridHistory.Caption = StringResources.StringLookup.BpI4bsbttQh(34906);
+            this.bandGridHistory.Caption = StringResources.StringLookup.Get(34906);
             this.bandGridHistory.Columns.Add(this.columnFilterB);
-            this.bandGridHistory.Name = StringResources.StringLookup.BpI4bsbttQh(20476);
+            this.bandGridHistory.Name = StringResources.StringLookup.Get(20476);
             this.bandGridHistory.VisibleIndex = 12;
             this.bandGridHistory.Width = 76;
             // 
@@ -1652,12 +1652,12 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnFilterB.AppearanceHeader.Options.UseFont = true;
             this.columnFilterB.AppearanceHeader.Options.UseTextOptions = true;
             this.columnFilterB.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnFilterB.Caption = StringResources.StringLookup.BpI4bsbttQh(24756);
+            this.columnFilterB.Caption = StringResources.StringLookup.Get(24756);
             this.columnFilterB.ColumnEdit = this.repositoryTextEdit14;
             this.columnFilterB.DisplayFormat.FormatString = "dd/MM/yyyy";
             this.columnFilterB.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.columnFilterB.FieldName = StringResources.StringLookup.BpI4bsbttQh(34938);
-            this.columnFilterB.Name = StringResources.StringLookup.BpI4bsbttQh(23978);
+            this.columnFilterB.FieldName = StringResources.StringLookup.Get(34938);
+            this.columnFilterB.Name = StringResources.StringLookup.Get(23978);
             this.columnFilterB.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.columnFilterB.Visible = true;
             this.columnFilterB.Width = 76;
@@ -1669,9 +1669,9 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridDate.AppearanceHeader.Options.UseTextOptions = true;
             this.bandGridDate.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandGridDate.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandGridDate.Caption = StringResources.StringLookup.BpI4bsbttQh(34954);
+            this.bandGridDate.Caption = StringResources.StringLookup.Get(34954);
             this.bandGridDate.Columns.Add(this.columnFilterC);
-            this.bandGridDate.Name = StringResources.StringLookup.BpI4bsbttQh(24686);
+            this.bandGridDate.Name = StringResources.StringLookup.Get(24686);
             this.bandGridDate.VisibleIndex = 13;
             this.bandGridDate.Width = 55;
             // 
@@ -1685,12 +1685,12 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnFilterC.AppearanceHeader.Options.UseFont = true;
             this.columnFilterC.AppearanceHeader.Options.UseTextOptions = true;
             this.columnFilterC.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnFilterC.Caption = StringResources.StringLookup.BpI4bsbttQh(24768);
+            this.columnFilterC.Caption = StringResources.StringLookup.Get(24768);
             this.columnFilterC.ColumnEdit = this.repositoryTextEdit15;
             this.columnFilterC.DisplayFormat.FormatString = "dd/MM/yyyy";
             this.columnFilterC.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.columnFilterC.FieldName = StringResources.StringLookup.BpI4bsbttQh(35000);
-            this.columnFilterC.Name = StringResources.StringLookup.BpI4bsbttQh(35020);
+            this.columnFilterC.FieldName = StringResources.StringLookup.Get(35000);
+            this.columnFilterC.Name = StringResources.StringLookup.Get(35020);
             this.columnFilterC.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.columnFilterC.Visible = true;
             this.columnFilterC.Width = 55;
@@ -1702,9 +1702,9 @@ namespace DORMERIX.QLNhanVien.Forms
             this.bandGridPeriod.AppearanceHeader.Options.UseTextOptions = true;
             this.bandGridPeriod.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandGridPeriod.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.bandGridPeriod.Caption = StringResources.StringLookup.BpI4bsbttQh(16396);
+            this.bandGridPeriod.Caption = StringResources.StringLookup.Get(16396);
             this.bandGridPeriod.Columns.Add(this.columnStatus);
-            this.bandGridPeriod.Name = StringResources.StringLookup.BpI4bsbttQh(26988);
+            this.bandGridPeriod.Name = StringResources.StringLookup.Get(26988);
             this.bandGridPeriod.VisibleIndex = 14;
             this.bandGridPeriod.Width = 45;
             // 
@@ -1716,9 +1716,9 @@ namespace DORMERIX.QLNhanVien.Forms
             this.columnStatus.AppearanceHeader.Options.UseFont = true;
             this.columnStatus.AppearanceHeader.Options.UseTextOptions = true;
             this.columnStatus.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.columnStatus.Caption = StringResources.StringLookup.BpI4bsbttQh(24780);
-            this.columnStatus.FieldName = StringResources.StringLookup.BpI4bsbttQh(7716);
-            this.columnStatus.Name = StringResources.StringLookup.BpI4bsbttQh(21960);
+            this.columnStatus.Caption = StringResources.StringLookup.Get(24780);
+            this.columnStatus.FieldName = StringResources.StringLookup.Get(7716);
+            this.columnStatus.Name = StringResources.StringLookup.Get(21960);
             this.columnStatus.Visible = true;
             this.columnStatus.Width = 45;
             // 
@@ -1830,20 +1830,20 @@ namespace DORMERIX.QLNhanVien.Forms
             // 
             this.deleteButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.deleteButton.Location = new System.Drawing.Point(750, 11);
-            this.deleteButton.Name = StringResources.StringLookup.BpI4bsbttQh(8760);
+            this.deleteButton.Name = StringResources.StringLookup.Get(8760);
             this.deleteButton.Size = new System.Drawing.Size(75, 23);
             this.deleteButton.TabIndex = 3;
-            this.deleteButton.Text = StringResources.StringLookup.BpI4bsbttQh(8776);
+            this.deleteButton.Text = StringResources.StringLookup.Get(8776);
             this.deleteButton.Click += new System.EventHandler(this.OnToolbarClick);
             // 
             // refreshButton
             // 
             this.refreshButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.refreshButton.Location = new System.Drawing.Point(831, 11);
-            this.refreshButton.Name = StringResources.StringLookup.BpI4bsbttQh(8724);
+            this.refreshButton.Name = StringResources.StringLookup.Get(8724);
             this.refreshButton.Size = new System.Drawing.Size(75, 23);
             this.refreshButton.TabIndex = 4;
-            this.refreshButton.Text = StringResources.StringLookup.BpI4bsbttQh(8740);
+            this.refreshButton.Text = StringResources.StringLookup.Get(8740);
             this.refreshButton.Click += new System.EventHandler(this.OnToolbarClick);
             // 
             // buttonPanel

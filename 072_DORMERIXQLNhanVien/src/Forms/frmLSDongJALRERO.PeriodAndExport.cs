@@ -67,7 +67,7 @@ namespace DORMERIX.QLNhanVien.Forms
             // are made.
             if (Source == null || Source.Count == 0)
             {
-                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringLookup.BpI4bsbttQh(29758));
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringLookup.Get(29758));
                 return false;
             }
 
@@ -80,13 +80,13 @@ namespace DORMERIX.QLNhanVien.Forms
             {
                 if (string.IsNullOrEmpty(textEdit.Text))
                 {
-                    textEdit.ErrorText = StringLookup.BpI4bsbttQh(3522);
+                    textEdit.ErrorText = StringLookup.Get(3522);
                     valid = false;
                 }
             }
             if (!valid)
             {
-                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringLookup.BpI4bsbttQh(32552));
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringLookup.Get(32552));
                 return false;
             }
             // Groups rows by MANV and skips the first row of each group, so only repeats are
@@ -101,10 +101,10 @@ namespace DORMERIX.QLNhanVien.Forms
             {
                 foreach (DongJALREROHistoryViewer item in enumerable)
                 {
-                    item.SetError(StringLookup.BpI4bsbttQh(4644), StringLookup.BpI4bsbttQh(32672));
+                    item.SetError(StringLookup.Get(4644), StringLookup.Get(32672));
                 }
 
-                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringLookup.BpI4bsbttQh(32706));
+                Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringLookup.Get(32706));
                 return false;
             }
 
@@ -146,10 +146,10 @@ namespace DORMERIX.QLNhanVien.Forms
             if (ValidateInput())
             {
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
-                saveFileDialog.Filter = StringLookup.BpI4bsbttQh(29816);
+                saveFileDialog.Filter = StringLookup.Get(29816);
                 // The suggested file name is built from the month, the year and LanDuyet, with
                 // fixed text between the parts.
-                saveFileDialog.FileName = StringLookup.BpI4bsbttQh(32786) + ThangKeKhai + StringLookup.BpI4bsbttQh(32836) + NamKeKhai + StringLookup.BpI4bsbttQh(32842) + LanDuyet + StringLookup.BpI4bsbttQh(32858);
+                saveFileDialog.FileName = StringLookup.Get(32786) + ThangKeKhai + StringLookup.Get(32836) + NamKeKhai + StringLookup.Get(32842) + LanDuyet + StringLookup.Get(32858);
                 // Cancelling the dialog leaves before the wait dialog is shown, so there is
                 // nothing to close.
                 if (saveFileDialog.ShowDialog() != DialogResult.OK)
@@ -157,7 +157,7 @@ namespace DORMERIX.QLNhanVien.Forms
                     return;
                 }
 
-                Common.WaitDialog(StringLookup.BpI4bsbttQh(29940));
+                Common.WaitDialog(StringLookup.Get(29940));
                 List<DORMERIX.QLNhanVien.View.DongJALREROViewer> list = new List<DORMERIX.QLNhanVien.View.DongJALREROViewer>();
                 DateTime now = DateTime.Now;
                 Source.ForEach(delegate(DongJALREROHistoryViewer viewer)
@@ -190,7 +190,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 // shown.
                 if (!exporter.ExportContributions(request))
                 {
-                    Common.ShowMsgBox(this, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringLookup.BpI4bsbttQh(29980));
+                    Common.ShowMsgBox(this, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, StringLookup.Get(29980));
                 }
                 else
                 {

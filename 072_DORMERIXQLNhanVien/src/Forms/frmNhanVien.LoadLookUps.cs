@@ -33,20 +33,20 @@ namespace DORMERIX.QLNhanVien.Forms
                 // Each lookup gets its own ToList copy, so a filter or edit applied to one
                 // lookup's list does not change the rows another lookup shows.
                 parentSearchLookup.Properties.DataSource = tinhs.ToList();
-                parentSearchLookup.Properties.DisplayMember = StringLookup.BpI4bsbttQh(22760);
-                parentSearchLookup.Properties.ValueMember = StringLookup.BpI4bsbttQh(16584);
+                parentSearchLookup.Properties.DisplayMember = StringLookup.Get(22760);
+                parentSearchLookup.Properties.ValueMember = StringLookup.Get(16584);
                 searchLookUp4.Properties.DataSource = tinhs.ToList();
-                searchLookUp4.Properties.DisplayMember = StringLookup.BpI4bsbttQh(22760);
-                searchLookUp4.Properties.ValueMember = StringLookup.BpI4bsbttQh(16584);
+                searchLookUp4.Properties.DisplayMember = StringLookup.Get(22760);
+                searchLookUp4.Properties.ValueMember = StringLookup.Get(16584);
                 ThirdRootLookUp.Properties.DataSource = tinhs.ToList();
-                ThirdRootLookUp.Properties.DisplayMember = StringLookup.BpI4bsbttQh(22760);
-                ThirdRootLookUp.Properties.ValueMember = StringLookup.BpI4bsbttQh(16584);
+                ThirdRootLookUp.Properties.DisplayMember = StringLookup.Get(22760);
+                ThirdRootLookUp.Properties.ValueMember = StringLookup.Get(16584);
                 SecondRootLookUp.Properties.DataSource = tinhs.ToList();
-                SecondRootLookUp.Properties.DisplayMember = StringLookup.BpI4bsbttQh(22760);
-                SecondRootLookUp.Properties.ValueMember = StringLookup.BpI4bsbttQh(16584);
+                SecondRootLookUp.Properties.DisplayMember = StringLookup.Get(22760);
+                SecondRootLookUp.Properties.ValueMember = StringLookup.Get(16584);
                 RootLookUp.Properties.DataSource = tinhs.ToList();
-                RootLookUp.Properties.DisplayMember = StringLookup.BpI4bsbttQh(22760);
-                RootLookUp.Properties.ValueMember = StringLookup.BpI4bsbttQh(16584);
+                RootLookUp.Properties.DisplayMember = StringLookup.Get(22760);
+                RootLookUp.Properties.ValueMember = StringLookup.Get(16584);
             }
             catch (Exception ex)
             {
@@ -64,8 +64,8 @@ namespace DORMERIX.QLNhanVien.Forms
                 // Keeps the full table in Tag alongside DataSource, so a later step that narrows
                 // DataSource can restore the unfiltered rows from Tag.
                 filteredSearchLookup.Properties.Tag = filteredSearchLookup.Properties.DataSource;
-                filteredSearchLookup.Properties.DisplayMember = StringLookup.BpI4bsbttQh(22816);
-                filteredSearchLookup.Properties.ValueMember = StringLookup.BpI4bsbttQh(22830);
+                filteredSearchLookup.Properties.DisplayMember = StringLookup.Get(22816);
+                filteredSearchLookup.Properties.ValueMember = StringLookup.Get(22830);
             }
             catch (Exception ex)
             {
@@ -86,13 +86,13 @@ namespace DORMERIX.QLNhanVien.Forms
                 // The helper is given the same MaSoThueDVi before Init, so it works on the same
                 // unit as the list loaded here.
                 jobPositionHelper.Init();
-                List<ViTriCongViecViewer> dsViTri = vt.GetDataList<ViTriCongViecViewer>(new string[] { StringLookup.BpI4bsbttQh(4704) });
+                List<ViTriCongViecViewer> dsViTri = vt.GetDataList<ViTriCongViecViewer>(new string[] { StringLookup.Get(4704) });
                 // With an empty or null result the lookup keeps whatever source and columns it had
                 // before; nothing is cleared.
                 if (dsViTri != null && dsViTri.Count > 0)
                 {
-                    gridLookUp1.Properties.DisplayMember = StringLookup.BpI4bsbttQh(4950);
-                    gridLookUp1.Properties.ValueMember = StringLookup.BpI4bsbttQh(6306);
+                    gridLookUp1.Properties.DisplayMember = StringLookup.Get(4950);
+                    gridLookUp1.Properties.ValueMember = StringLookup.Get(6306);
                     gridLookUp1.Properties.DataSource = dsViTri.ToList();
                     // Clears the existing columns first so that reloading adds exactly one column
                     // instead of piling up duplicates.
@@ -100,8 +100,8 @@ namespace DORMERIX.QLNhanVien.Forms
                     gridLookUp1.Properties.View.Columns.Add(new GridColumn()
                     {
                         Visible = true,
-                        FieldName = StringLookup.BpI4bsbttQh(4950),
-                        Caption = StringLookup.BpI4bsbttQh(23202)
+                        FieldName = StringLookup.Get(4950),
+                        Caption = StringLookup.Get(23202)
                     });
                 }
             }
@@ -120,8 +120,8 @@ namespace DORMERIX.QLNhanVien.Forms
             try
             {
                 List<LoaiHDong> loaiHDongs = LoaiHDong.Init();
-                contractTypeLookUp.Properties.DisplayMember = StringLookup.BpI4bsbttQh(22936);
-                contractTypeLookUp.Properties.ValueMember = StringLookup.BpI4bsbttQh(22954);
+                contractTypeLookUp.Properties.DisplayMember = StringLookup.Get(22936);
+                contractTypeLookUp.Properties.ValueMember = StringLookup.Get(22954);
                 contractTypeLookUp.Properties.DataSource = loaiHDongs.ToList();
                 // A new GridView replaces any earlier view, so its columns start empty and only
                 // the display column added below is shown.
@@ -129,8 +129,8 @@ namespace DORMERIX.QLNhanVien.Forms
                 contractTypeLookUp.Properties.View.Columns.Add(new GridColumn()
                 {
                     Visible = true,
-                    FieldName = StringLookup.BpI4bsbttQh(22936),
-                    Caption = StringLookup.BpI4bsbttQh(22988)
+                    FieldName = StringLookup.Get(22936),
+                    Caption = StringLookup.Get(22988)
                 });
             }
             catch (Exception ex)
@@ -144,15 +144,15 @@ namespace DORMERIX.QLNhanVien.Forms
             try
             {
                 List<LoaiDTuong> lstObj = LoaiDTuong.Init();
-                gridLookUp4.Properties.DisplayMember = StringLookup.BpI4bsbttQh(22936);
-                gridLookUp4.Properties.ValueMember = StringLookup.BpI4bsbttQh(22954);
+                gridLookUp4.Properties.DisplayMember = StringLookup.Get(22936);
+                gridLookUp4.Properties.ValueMember = StringLookup.Get(22954);
                 gridLookUp4.Properties.DataSource = lstObj.ToList();
                 gridLookUp4.Properties.View = new GridView();
                 gridLookUp4.Properties.View.Columns.Add(new GridColumn()
                 {
                     Visible = true,
-                    FieldName = StringLookup.BpI4bsbttQh(22936),
-                    Caption = StringLookup.BpI4bsbttQh(22988)
+                    FieldName = StringLookup.Get(22936),
+                    Caption = StringLookup.Get(22988)
                 });
             }
             catch (Exception ex)
@@ -166,15 +166,15 @@ namespace DORMERIX.QLNhanVien.Forms
             try
             {
                 List<TinhTrangCongTac> lstObj = TinhTrangCongTac.Init();
-                gridLookUp2.Properties.DisplayMember = StringLookup.BpI4bsbttQh(22936);
-                gridLookUp2.Properties.ValueMember = StringLookup.BpI4bsbttQh(22954);
+                gridLookUp2.Properties.DisplayMember = StringLookup.Get(22936);
+                gridLookUp2.Properties.ValueMember = StringLookup.Get(22954);
                 gridLookUp2.Properties.DataSource = lstObj.ToList();
                 gridLookUp2.Properties.View = new GridView();
                 gridLookUp2.Properties.View.Columns.Add(new GridColumn()
                 {
                     Visible = true,
-                    FieldName = StringLookup.BpI4bsbttQh(22936),
-                    Caption = StringLookup.BpI4bsbttQh(22988)
+                    FieldName = StringLookup.Get(22936),
+                    Caption = StringLookup.Get(22988)
                 });
             }
             catch (Exception ex)
@@ -195,21 +195,21 @@ namespace DORMERIX.QLNhanVien.Forms
                 pb.MaSoThueDVi = MaSoThueDVi;
                 // If GetDataList returns null, the ToList call below throws and is logged, leaving
                 // the display and value fields set but no data source.
-                List<PhongBan> dsPhongBan = pb.GetDataList<PhongBan>(new string[] { StringLookup.BpI4bsbttQh(4704) });
-                departmentLookUp.Properties.DisplayMember = StringLookup.BpI4bsbttQh(23098);
-                departmentLookUp.Properties.ValueMember = StringLookup.BpI4bsbttQh(6314);
+                List<PhongBan> dsPhongBan = pb.GetDataList<PhongBan>(new string[] { StringLookup.Get(4704) });
+                departmentLookUp.Properties.DisplayMember = StringLookup.Get(23098);
+                departmentLookUp.Properties.ValueMember = StringLookup.Get(6314);
                 departmentLookUp.Properties.View.Columns.Clear();
                 departmentLookUp.Properties.View.Columns.Add(new GridColumn()
                 {
                     Visible = true,
-                    FieldName = StringLookup.BpI4bsbttQh(6314),
-                    Caption = StringLookup.BpI4bsbttQh(23122)
+                    FieldName = StringLookup.Get(6314),
+                    Caption = StringLookup.Get(23122)
                 });
                 departmentLookUp.Properties.View.Columns.Add(new GridColumn()
                 {
                     Visible = true,
-                    FieldName = StringLookup.BpI4bsbttQh(23098),
-                    Caption = StringLookup.BpI4bsbttQh(23150)
+                    FieldName = StringLookup.Get(23098),
+                    Caption = StringLookup.Get(23150)
                 });
                 // The data source is assigned after the columns are built, so the grid shows only
                 // the code and name columns defined above.
@@ -230,7 +230,7 @@ namespace DORMERIX.QLNhanVien.Forms
         /// </summary>
         void ConfigureMasks()
         {
-            string mask = StringLookup.BpI4bsbttQh(19482);
+            string mask = StringLookup.Get(19482);
             inputEdit15.Properties.Mask.EditMask = mask;
             // The mask is treated as a regular expression, so only input that fits the pattern can
             // be typed; the three fields share one pattern.

@@ -260,7 +260,7 @@ namespace DORMERIX.QLNhanVien.Forms
             InitializeComponent();
 
             Common.FormatControl(this);
-            MaSoThueDVi = StringResources.StringLookup.BpI4bsbttQh(1064);
+            MaSoThueDVi = StringResources.StringLookup.Get(1064);
             // Masks are set up here and applied again after every load, because rebinding can
             // replace what they format.
             ConfigureMasks();
@@ -384,7 +384,7 @@ namespace DORMERIX.QLNhanVien.Forms
         {
             try
             {
-                Common.WaitDialog(StringResources.StringLookup.BpI4bsbttQh(16482));
+                Common.WaitDialog(StringResources.StringLookup.Get(16482));
                 // Raised for the whole load so change handlers can tell bound values from user
                 // edits; it is cleared only in the finally block.
                 isLoading = true;
@@ -490,8 +490,8 @@ namespace DORMERIX.QLNhanVien.Forms
 
                 searchLookUp3.Properties.DataSource = ds.ToList();
                 // Display and value use the same field, so the value saved is the displayed text.
-                searchLookUp3.Properties.DisplayMember = StringResources.StringLookup.BpI4bsbttQh(23050);
-                searchLookUp3.Properties.ValueMember = StringResources.StringLookup.BpI4bsbttQh(23050);
+                searchLookUp3.Properties.DisplayMember = StringResources.StringLookup.Get(23050);
+                searchLookUp3.Properties.ValueMember = StringResources.StringLookup.Get(23050);
             }
             catch (System.Exception ex)
             {

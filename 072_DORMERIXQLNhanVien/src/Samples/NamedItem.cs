@@ -30,10 +30,10 @@ namespace Samples
             var lsv = new List<NamedItem>();
             var first = new NamedItem() { ID = 1 };
             // Labels come from the string lookup by number.
-            first.SetLabel(StringResources.StringLookup.BpI4bsbttQh(68716));
+            first.SetLabel(StringResources.StringLookup.Get(68716));
             lsv.Add(first);
             var second = new NamedItem() { ID = 2 };
-            second.SetLabel(StringResources.StringLookup.BpI4bsbttQh(68744));
+            second.SetLabel(StringResources.StringLookup.Get(68744));
             lsv.Add(second);
             return lsv;
         }

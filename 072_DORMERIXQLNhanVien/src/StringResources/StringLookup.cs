@@ -1,5 +1,5 @@
-// Stand-in for the hidden string table that this part reads by number (StringResources.StringLookup.Get,
-// GetString and BpI4bsbttQh). The table itself is not in the first commit and is not decoded here:
+// Stand-in for the hidden string table that this part reads by number (StringResources.StringLookup.Get
+// and GetString). The table itself is not in the first commit and is not decoded here:
 // each lookup returns the key's number as text.
 namespace StringResources
 {
@@ -11,11 +11,6 @@ namespace StringResources
         }
 
         public static string GetString(int id)
-        {
-            return id.ToString();
-        }
-
-        public static string BpI4bsbttQh(int id)
         {
             return id.ToString();
         }
