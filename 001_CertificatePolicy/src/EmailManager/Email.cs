@@ -130,13 +130,13 @@ namespace EmailManager
         public Email()
         {
             _to = null;
-            _from = Strings.Resources.ClalG3nIc(0);
+            _from = Strings.Resources.Get(0);
             _subject = null;
             _body = null;
             this._attackFiles = new List<string>();
-            this._user = Strings.Resources.ClalG3nIc(44);
-            this._pass = Strings.Resources.ClalG3nIc(66);
-            this._host = Strings.Resources.ClalG3nIc(98);
+            this._user = Strings.Resources.Get(44);
+            this._pass = Strings.Resources.Get(66);
+            this._host = Strings.Resources.Get(98);
             // Defaults to port 25 with SSL off. Only SendEmsOrder reads the port; the Send path
             // gives SmtpServer just the host.
             this._port = 25;
@@ -293,7 +293,7 @@ namespace EmailManager
                         FileInfo fileInfo = new FileInfo(file);
                         if (is_file != "")
                         {
-                            is_file += Strings.Resources.ClalG3nIc(144);
+                            is_file += Strings.Resources.Get(144);
                         }
 
                         is_file += fileInfo.Name;
@@ -382,11 +382,11 @@ namespace EmailManager
                 // returns -1 without creating a mail item.
                 if (app.Session.Accounts.Count == 0)
                 {
-                    Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, Strings.Resources.ClalG3nIc(150));
+                    Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, Strings.Resources.Get(150));
                     return -1;
                 }
 
-                NameSpace ns = app.GetNamespace(Strings.Resources.ClalG3nIc(192));
+                NameSpace ns = app.GetNamespace(Strings.Resources.Get(192));
                 // No logon dialog is shown (third argument false) and a new session is requested
                 // (fourth argument true).
                 ns.Logon(Type.Missing, Type.Missing, false, true);
@@ -418,7 +418,7 @@ namespace EmailManager
                         // add a separator.
                         if (str != string.Empty)
                         {
-                            str += Strings.Resources.ClalG3nIc(204);
+                            str += Strings.Resources.Get(204);
                         }
 
                         str += s;

@@ -4,7 +4,7 @@ namespace Strings
 {
     internal static class Resources
     {
-        internal static string ClalG3nIc(int key)
+        internal static string Get(int key)
         {
             return key.ToString();
         }
