@@ -4,7 +4,7 @@ namespace StringTable
 {
     internal static class StringTable
     {
-        public static string ciiDQMToGo(int key)
+        public static string Get(int key)
         {
             return key.ToString();
         }

@@ -402,7 +402,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
             get
             {
                 List<string> aborts = new List<string>();
-                aborts.Add(StringTable.StringTable.ciiDQMToGo(0));
+                aborts.Add(StringTable.StringTable.Get(0));
                 return aborts;
             }
         }
@@ -462,7 +462,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
         public SignDocuments()
         {
             DevExpress.Data.CurrencyDataController.DisableThreadingProblemsDetection = true;
-            SBUtils.__Global.SetLicenseKey(StringTable.StringTable.ciiDQMToGo(8));
+            SBUtils.__Global.SetLicenseKey(StringTable.StringTable.Get(8));
             SBPDF.__Global.Initialize();
             SBPDFSecurity.__Global.Initialize();
             SBOfficeSecurity.__Global.Initialize();
@@ -512,7 +512,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 DateSign = GetCurrentDate();
                 if (_dateError == 1)
                 {
-                    Result ress = new Result(false, StringTable.StringTable.ciiDQMToGo(1036), ResultType.Other, FileName);
+                    Result ress = new Result(false, StringTable.StringTable.Get(1036), ResultType.Other, FileName);
                     if (Eventsign != null) Eventsign(ress);
                     if (Completed != null) Completed(ress);
                     return false;
@@ -537,7 +537,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                         }
                         if (string.IsNullOrEmpty(sPass))
                         {
-                            Result ress = new Result(false, StringTable.StringTable.ciiDQMToGo(1160), ResultType.Other, FileName);
+                            Result ress = new Result(false, StringTable.StringTable.Get(1160), ResultType.Other, FileName);
                             if (Eventsign != null) Eventsign(ress);
                             if (Completed != null) Completed(ress);
                             return false;
@@ -555,7 +555,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                     case TSBCertFileFormat.cfPEM: Cert.LoadFromStreamPEM(certStream, sPass, 0); break;
                                     case TSBCertFileFormat.cfPFX: Cert.LoadFromStreamPFX(certStream, sPass, 0); break;
                                     default:
-                                        Result ress = new Result(false, StringTable.StringTable.ciiDQMToGo(1286), ResultType.Other, FileName);
+                                        Result ress = new Result(false, StringTable.StringTable.Get(1286), ResultType.Other, FileName);
                                         if (Eventsign != null) Eventsign(ress);
                                         if (Completed != null) Completed(ress);
                                         return false;
@@ -563,7 +563,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                             }
                             catch
                             {
-                                Result ress = new Result(false, StringTable.StringTable.ciiDQMToGo(1370), ResultType.Other, FileName);
+                                Result ress = new Result(false, StringTable.StringTable.Get(1370), ResultType.Other, FileName);
                                 if (Eventsign != null) Eventsign(ress);
                                 if (Completed != null) Completed(ress);
                                 return false;
@@ -575,7 +575,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                         }
                         if (Cert == null || Cert.SerialNumber == null)
                         {
-                            Result ress = new Result(false, StringTable.StringTable.ciiDQMToGo(1426), ResultType.Other, FileName);
+                            Result ress = new Result(false, StringTable.StringTable.Get(1426), ResultType.Other, FileName);
                             if (Eventsign != null) Eventsign(ress);
                             if (Completed != null) Completed(ress);
                             return false;
@@ -590,7 +590,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                     if (EventCheckAllowSign != null) EventCheckAllowSign(_SignInfo, out allow);
                     if (!allow)
                     {
-                        Result ress = new Result(false, StringTable.StringTable.ciiDQMToGo(1490), ResultType.Other, FileName);
+                        Result ress = new Result(false, StringTable.StringTable.Get(1490), ResultType.Other, FileName);
                         if (Eventsign != null) Eventsign(ress);
                         if (Completed != null) Completed(ress);
                         return false;
@@ -620,7 +620,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
             catch (Exception ex)
             {
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
-                Result ress = new Result(false, StringTable.StringTable.ciiDQMToGo(1540), ResultType.Other, FileName);
+                Result ress = new Result(false, StringTable.StringTable.Get(1540), ResultType.Other, FileName);
                 if (Eventsign != null) Eventsign(ress);
                 if (Completed != null) Completed(ress);
             }
@@ -663,11 +663,11 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                         if (IndexSign < 0) rest = CheckCertTax(Cert); else rest = CheckTokenTax(IndexSign);
                         if (!rest)
                         {
-                            ress = new Result(false, StringTable.StringTable.ciiDQMToGo(1594), ResultType.Saimst, file);
+                            ress = new Result(false, StringTable.StringTable.Get(1594), ResultType.Saimst, file);
                             if (Eventsign != null) Eventsign(ress);
                             if (Completed != null)
                             {
-                                Result ress1 = new Result(true, StringTable.StringTable.ciiDQMToGo(1642), ResultType.Saimst, file);
+                                Result ress1 = new Result(true, StringTable.StringTable.Get(1642), ResultType.Saimst, file);
                                 Completed(ress1);
                             }
                             bRes = false;
@@ -675,7 +675,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                     }
                     if (bRes)
                     {
-                        if (Path.GetExtension(file).ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(1688))) //file pdf
+                        if (Path.GetExtension(file).ToUpper().Contains(StringTable.StringTable.Get(1688))) //file pdf
                         {
                             Result ress1;
                             if (!SignPdf(file, out ress1))
@@ -683,12 +683,12 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                 bRes = false;
                                 if (Completed != null)
                                 {
-                                    if (ress1.Error == null || ress1.Error == "") ress1 = new Result(false, StringTable.StringTable.ciiDQMToGo(1698), ResultType.Other, file);
+                                    if (ress1.Error == null || ress1.Error == "") ress1 = new Result(false, StringTable.StringTable.Get(1698), ResultType.Other, file);
                                     Completed(ress1);
                                 }
                             }
                         }
-                        else if (Path.GetExtension(file).ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(1720)))//file xml
+                        else if (Path.GetExtension(file).ToUpper().Contains(StringTable.StringTable.Get(1720)))//file xml
                         {
                             X509Certificate2 cer = Cert.ToX509Certificate2(true);
                             Result ress1 = new Result();
@@ -699,20 +699,20 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                     bRes = false;
                                     if (Completed != null)
                                     {
-                                        if (ress1.Error == null || ress1.Error == "") ress1 = new Result(true, StringTable.StringTable.ciiDQMToGo(1698), ResultType.Other, file);
+                                        if (ress1.Error == null || ress1.Error == "") ress1 = new Result(true, StringTable.StringTable.Get(1698), ResultType.Other, file);
                                         Completed(ress1);
                                     }
                                 }
                             }
                             else
                             {
-                                string FileOut = file.Replace(StringTable.StringTable.ciiDQMToGo(1730), StringTable.StringTable.ciiDQMToGo(1742));
+                                string FileOut = file.Replace(StringTable.StringTable.Get(1730), StringTable.StringTable.Get(1742));
                                 if (!SignXmlFile(file, FileOut, cer))
                                 {
                                     bRes = false;
                                     if (Completed != null)
                                     {
-                                        if (ress1.Error == null || ress1.Error == "") ress1 = new Result(true, StringTable.StringTable.ciiDQMToGo(1698), ResultType.Other, file);
+                                        if (ress1.Error == null || ress1.Error == "") ress1 = new Result(true, StringTable.StringTable.Get(1698), ResultType.Other, file);
                                         Completed(ress1);
                                     }
                                 }
@@ -726,7 +726,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                 bRes = false;
                                 if (Completed != null)
                                 {
-                                    if (ress1.Error == null || ress1.Error == "") ress1 = new Result(true, StringTable.StringTable.ciiDQMToGo(1698), ResultType.Other, file);
+                                    if (ress1.Error == null || ress1.Error == "") ress1 = new Result(true, StringTable.StringTable.Get(1698), ResultType.Other, file);
                                     Completed(ress1);
                                 }
                             }
@@ -741,7 +741,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 if (Completed != null)
                 {
-                    Result ress = new Result(false, StringTable.StringTable.ciiDQMToGo(1768), ResultType.Other, null);
+                    Result ress = new Result(false, StringTable.StringTable.Get(1768), ResultType.Other, null);
                     Completed(ress);
                 }
                 _fileWorker.ReportProgress(-1, false);
@@ -773,7 +773,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 }
                 else
                 {
-                    Result ress = new Result(false, StringTable.StringTable.ciiDQMToGo(1806), ResultType.Other, null);
+                    Result ress = new Result(false, StringTable.StringTable.Get(1806), ResultType.Other, null);
                     if (Eventsign != null) Eventsign(ress);
                 }
             }
@@ -808,7 +808,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 Result ress;
                 bool bRes = true;
                 int CountFileSigned = 0;
-                tmpDir = Application.StartupPath + StringTable.StringTable.ciiDQMToGo(1836);
+                tmpDir = Application.StartupPath + StringTable.StringTable.Get(1836);
                 try
                 {
                     if (!Directory.Exists(tmpDir))
@@ -892,7 +892,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                         rest = CheckCertTax(Cert);
                         if (!rest)
                         {
-                            string sMesages11 = StringTable.StringTable.ciiDQMToGo(1594);
+                            string sMesages11 = StringTable.StringTable.Get(1594);
                             ress = new Result(false, sMesages11, ResultType.Saimst, so.PDF);
                             if (Eventsign != null) Eventsign(ress);
                             if (Completed != null)
@@ -912,7 +912,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                 foreach (string file in Files)
                                 {
                                     Result ress1;
-                                    if (Path.GetExtension(file).ToUpper() == StringTable.StringTable.ciiDQMToGo(1858)) SignPdfAtPosition(file, PositionSign.Left, true, out ress1);
+                                    if (Path.GetExtension(file).ToUpper() == StringTable.StringTable.Get(1858)) SignPdfAtPosition(file, PositionSign.Left, true, out ress1);
                                     else SignOfficeDocument(file, out ress1);
                                 }
                             }
@@ -924,14 +924,14 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                         if (!string.IsNullOrEmpty(so.PDF))
                         {
                             PositionSign pos = SignPosition;
-                            if (so.MaToKhai != null && so.MaToKhai != "" && (so.MaToKhai.Contains(StringTable.StringTable.ciiDQMToGo(1870)))) SignPosition = PositionSign.Left;
+                            if (so.MaToKhai != null && so.MaToKhai != "" && (so.MaToKhai.Contains(StringTable.StringTable.Get(1870)))) SignPosition = PositionSign.Left;
                             Result ress1;
                             if (!SignPdf(so.PDF, out ress1))
                             {
                                 bRes = false;
                                 if (Completed != null)
                                 {
-                                    if (ress1.Error == null || ress1.Error == "") ress1 = new Result(false, StringTable.StringTable.ciiDQMToGo(1698), ResultType.Other, so.PDF);
+                                    if (ress1.Error == null || ress1.Error == "") ress1 = new Result(false, StringTable.StringTable.Get(1698), ResultType.Other, so.PDF);
                                     Completed(ress1);
                                 }
                             }
@@ -940,14 +940,14 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                         if (so.Excel != null && so.Excel != "")
                         {
                             Result ress1;
-                            if (so.Excel.ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(1886))) //file excel
+                            if (so.Excel.ToUpper().Contains(StringTable.StringTable.Get(1886))) //file excel
                             {
                                 if (!SignXmlContent(so.Excel, out ress1))
                                 {
                                     bRes = false;
                                     if (Completed != null)
                                     {
-                                        if (ress1.Error == null || ress1.Error == "") ress1 = new Result(true, StringTable.StringTable.ciiDQMToGo(1698), ResultType.Other, so.Excel);
+                                        if (ress1.Error == null || ress1.Error == "") ress1 = new Result(true, StringTable.StringTable.Get(1698), ResultType.Other, so.Excel);
                                         Completed(ress1);
                                     }
                                 }
@@ -959,7 +959,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                     bRes = false;
                                     if (Completed != null)
                                     {
-                                        if (ress1.Error == null || ress1.Error == "") ress1 = new Result(true, StringTable.StringTable.ciiDQMToGo(1698), ResultType.Other, so.Excel);
+                                        if (ress1.Error == null || ress1.Error == "") ress1 = new Result(true, StringTable.StringTable.Get(1698), ResultType.Other, so.Excel);
                                         Completed(ress1);
                                     }
                                 }
@@ -968,14 +968,14 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                         if (so.Doc != null && so.Doc != "")
                         {
                             Result ress1;
-                            if (so.Doc.ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(1886))) //file excel
+                            if (so.Doc.ToUpper().Contains(StringTable.StringTable.Get(1886))) //file excel
                             {
                                 if (!SignXmlContent(so.Doc, out ress1))
                                 {
                                     bRes = false;
                                     if (Completed != null)
                                     {
-                                        if (ress1.Error == null || ress1.Error == "") ress1 = new Result(true, StringTable.StringTable.ciiDQMToGo(1698), ResultType.Other, so.Doc);
+                                        if (ress1.Error == null || ress1.Error == "") ress1 = new Result(true, StringTable.StringTable.Get(1698), ResultType.Other, so.Doc);
                                         Completed(ress1);
                                     }
                                 }
@@ -985,7 +985,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                 bRes = false;
                                 if (Completed != null)
                                 {
-                                    if (ress1.Error == null || ress1.Error == "") ress1 = new Result(true, StringTable.StringTable.ciiDQMToGo(1698), ResultType.Other, so.Doc);
+                                    if (ress1.Error == null || ress1.Error == "") ress1 = new Result(true, StringTable.StringTable.Get(1698), ResultType.Other, so.Doc);
                                     Completed(ress1);
                                 }
                             }
@@ -1082,7 +1082,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
                 if (Completed != null)
                 {
-                    Result ress = new Result(false, StringTable.StringTable.ciiDQMToGo(1768), ResultType.Other, null);
+                    Result ress = new Result(false, StringTable.StringTable.Get(1768), ResultType.Other, null);
                     Completed(ress);
                 }
                 _structWorker.ReportProgress(-1, false);
@@ -1111,12 +1111,12 @@ namespace DORMERIX.VALRINOR.XML_mHIS
         private void SingleWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             Result res;
-            if (Path.GetExtension(FileName).ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(1688)))
+            if (Path.GetExtension(FileName).ToUpper().Contains(StringTable.StringTable.Get(1688)))
                 e.Result = SignPdf(FileName, out res);
-            else if (Path.GetExtension(FileName).ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(1720)))//xml
+            else if (Path.GetExtension(FileName).ToUpper().Contains(StringTable.StringTable.Get(1720)))//xml
             {
                 X509Certificate2 cer = Cert.ToX509Certificate2(true);
-                string FileOut = FileName.Replace(StringTable.StringTable.ciiDQMToGo(1730), StringTable.StringTable.ciiDQMToGo(1742));
+                string FileOut = FileName.Replace(StringTable.StringTable.Get(1730), StringTable.StringTable.Get(1742));
                 SignXmlFile(FileName,FileOut, cer);
             }
             else e.Result = SignOfficeDocument(FileName, out res);
@@ -1176,7 +1176,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
             {
                 if (Completed != null)
                 {
-                    Result rs = new Result(true, StringTable.StringTable.ciiDQMToGo(1898), ResultType.Thanhcong, null);
+                    Result rs = new Result(true, StringTable.StringTable.Get(1898), ResultType.Thanhcong, null);
                     Completed(rs);
                 }
             }
@@ -1237,7 +1237,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                 {
                                     if (m_doc.Encrypted)
                                     {
-                                        res = new Result(false, StringTable.StringTable.ciiDQMToGo(1960), ResultType.Mahoa, FileName);
+                                        res = new Result(false, StringTable.StringTable.Get(1960), ResultType.Mahoa, FileName);
                                         _singleWorker.ReportProgress(1, res);
                                         return false;
                                     }
@@ -1257,7 +1257,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                     sgn.SigningTime = DateSign.ToUniversalTime();
                                     sgn.Reason = "";
                                     sgn.Invisible = false;
-                                    string s = BitConverter.ToString(Cert.SerialNumber).Replace(StringTable.StringTable.ciiDQMToGo(2020), "");
+                                    string s = BitConverter.ToString(Cert.SerialNumber).Replace(StringTable.StringTable.Get(2020), "");
                                     sgn.WidgetProps.AutoPos = false;
                                     sgn.WidgetProps.BackgroundStyle = SBPDF.TSBPDFWidgetBackgroundStyle.pbsDefault;
                                     sgn.Page = m_doc.PageInfoCount;
@@ -1293,10 +1293,10 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                         switch (TypeSign)
                                         {
                                             case ProSignType.Tax:
-                                                s1 = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(StringTable.StringTable.ciiDQMToGo(2032));
+                                                s1 = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(StringTable.StringTable.Get(2032));
                                                 break;
                                             default:
-                                                s1 = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(StringTable.StringTable.ciiDQMToGo(2032));
+                                                s1 = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(StringTable.StringTable.Get(2032));
                                                 break;
                                         }
                                     }
@@ -1317,7 +1317,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                     sgn.WidgetProps.SectionTitleFontSize = 6;
                                     sgn.WidgetProps.SectionTextFontSize = 6;
                                     sgn.WidgetProps.TimestampFontSize = 5.9;
-                                    sgn.WidgetProps.Header = StringTable.StringTable.ciiDQMToGo(2110) + (string.IsNullOrEmpty(TaxID) ? GetOrganizationTaxCode(Cert.SubjectName.Organization) : TaxID);
+                                    sgn.WidgetProps.Header = StringTable.StringTable.Get(2110) + (string.IsNullOrEmpty(TaxID) ? GetOrganizationTaxCode(Cert.SubjectName.Organization) : TaxID);
                                     sgn.WidgetProps.SignerCaption = "Ngày ký:";
                                     sgn.WidgetProps.SignerInfo = Cert.SubjectName.Locality;
                                     sgn.WidgetProps.AlgorithmCaption = "Thuật toán: " + s;
@@ -1325,7 +1325,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                     sgn.WidgetProps.ShowTimestamp = true;
                                     sgn.Location = Cert.SubjectName.EMailAddress;
                                     sgn.Reason = s;
-                                    AddUnicodeFont(StringTable.StringTable.ciiDQMToGo(2168), sgn.WidgetProps);
+                                    AddUnicodeFont(StringTable.StringTable.Get(2168), sgn.WidgetProps);
 
                                     // Certificate
                                     m_certStorage.Clear();
@@ -1334,7 +1334,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                     {
                                         _singleWorker.Dispose();
                                         bRes = false;
-                                        res = new Result(false, StringTable.StringTable.ciiDQMToGo(2190), ResultType.Cancelled, FileName);
+                                        res = new Result(false, StringTable.StringTable.Get(2190), ResultType.Cancelled, FileName);
                                         _singleWorker.ReportProgress(1, res);
                                         return false;
                                     }
@@ -1343,7 +1343,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                     handler.CertStorage = m_certStorage;
                                     //Set PKCS#7 SubFilter as signature type
                                     handler.SignatureType = SBPDFSecurity.TSBPDFPublicKeySignatureType.pstPKCS7;
-                                    handler.CustomName = StringTable.StringTable.ciiDQMToGo(2208);
+                                    handler.CustomName = StringTable.StringTable.Get(2208);
                                     bRes = true;
                                 }
                                 catch (Exception ex)
@@ -1358,7 +1358,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                             {
                                 if (_singleWorker.CancellationPending)
                                 {
-                                    res = new Result(false, StringTable.StringTable.ciiDQMToGo(2190), ResultType.Other, FileName);
+                                    res = new Result(false, StringTable.StringTable.Get(2190), ResultType.Other, FileName);
                                     _singleWorker.ReportProgress(1, res);
                                     _singleWorker.Dispose();
                                     bRes = false;
@@ -1381,7 +1381,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 }
                 catch (Exception ex)
                 {
-                    res = new Result(false, StringTable.StringTable.ciiDQMToGo(2234) + ex.Message, ResultType.Other, FileName);
+                    res = new Result(false, StringTable.StringTable.Get(2234) + ex.Message, ResultType.Other, FileName);
                     _singleWorker.ReportProgress(1, res);
                     _singleWorker.CancelAsync();
                     bRes = false;
@@ -1390,7 +1390,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 }
                 if (bRes)
                 {
-                    res = new Result(true, StringTable.StringTable.ciiDQMToGo(2266), ResultType.Thanhcong, FileName);
+                    res = new Result(true, StringTable.StringTable.Get(2266), ResultType.Thanhcong, FileName);
                     _singleWorker.ReportProgress(1, res);
                 }
                 return bRes;
@@ -1435,7 +1435,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                 {
                                     if (m_doc.Encrypted)
                                     {
-                                        res = new Result(false, StringTable.StringTable.ciiDQMToGo(1960), ResultType.Mahoa, FileName);
+                                        res = new Result(false, StringTable.StringTable.Get(1960), ResultType.Mahoa, FileName);
                                         _singleWorker.ReportProgress(1, res);
                                         return false;
                                     }
@@ -1455,7 +1455,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                     sgn.SigningTime = DateSign.ToUniversalTime();
                                     sgn.Reason = "";
                                     sgn.Invisible = false;
-                                    string s = BitConverter.ToString(Cert.SerialNumber).Replace(StringTable.StringTable.ciiDQMToGo(2020), "");
+                                    string s = BitConverter.ToString(Cert.SerialNumber).Replace(StringTable.StringTable.Get(2020), "");
                                     sgn.WidgetProps.AutoPos = false;
                                     sgn.WidgetProps.BackgroundStyle = SBPDF.TSBPDFWidgetBackgroundStyle.pbsDefault;
                                     sgn.Page = m_doc.PageInfoCount;
@@ -1503,10 +1503,10 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                         switch (TypeSign)
                                         {
                                             case ProSignType.Tax:
-                                                s1 = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(StringTable.StringTable.ciiDQMToGo(2032));
+                                                s1 = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(StringTable.StringTable.Get(2032));
                                                 break;
                                             default:
-                                                s1 = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(StringTable.StringTable.ciiDQMToGo(2032));
+                                                s1 = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(StringTable.StringTable.Get(2032));
                                                 break;
                                         }
                                     }
@@ -1535,7 +1535,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                     sgn.WidgetProps.ShowTimestamp = true;
                                     sgn.Location = Cert.SubjectName.EMailAddress;
                                     sgn.Reason = s;
-                                    AddUnicodeFont(StringTable.StringTable.ciiDQMToGo(2168), sgn.WidgetProps);
+                                    AddUnicodeFont(StringTable.StringTable.Get(2168), sgn.WidgetProps);
 
                                     // Certificate
                                     m_certStorage.Clear();
@@ -1543,7 +1543,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                     {
                                         _singleWorker.Dispose();
                                         bRes = false;
-                                        res = new Result(false, StringTable.StringTable.ciiDQMToGo(2190), ResultType.Cancelled, FileName);
+                                        res = new Result(false, StringTable.StringTable.Get(2190), ResultType.Cancelled, FileName);
                                         _singleWorker.ReportProgress(1, res);
                                         return false;
                                     }
@@ -1552,7 +1552,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                                     handler.CertStorage = m_certStorage;
                                     //Set PKCS#7 SubFilter as signature type
                                     handler.SignatureType = SBPDFSecurity.TSBPDFPublicKeySignatureType.pstPKCS7;
-                                    handler.CustomName = StringTable.StringTable.ciiDQMToGo(2208);
+                                    handler.CustomName = StringTable.StringTable.Get(2208);
                                     bRes = true;
                                 }
                                 catch (Exception ex)
@@ -1567,7 +1567,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                             {
                                 if (_singleWorker.CancellationPending)
                                 {
-                                    res = new Result(false, StringTable.StringTable.ciiDQMToGo(2190), ResultType.Other, FileName);
+                                    res = new Result(false, StringTable.StringTable.Get(2190), ResultType.Other, FileName);
                                     _singleWorker.ReportProgress(1, res);
                                     _singleWorker.Dispose();
                                     bRes = false;
@@ -1590,7 +1590,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 }
                 catch (Exception ex)
                 {
-                    res = new Result(false, StringTable.StringTable.ciiDQMToGo(2234) + ex.Message, ResultType.Other, FileName);
+                    res = new Result(false, StringTable.StringTable.Get(2234) + ex.Message, ResultType.Other, FileName);
                     _singleWorker.ReportProgress(1, res);
                     _singleWorker.CancelAsync();
                     bRes = false;
@@ -1599,7 +1599,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 }
                 if (bRes)
                 {
-                    res = new Result(true, StringTable.StringTable.ciiDQMToGo(2266), ResultType.Thanhcong, FileName);
+                    res = new Result(true, StringTable.StringTable.Get(2266), ResultType.Thanhcong, FileName);
                     _singleWorker.ReportProgress(1, res);
                 }
                 return bRes;
@@ -1623,8 +1623,8 @@ namespace DORMERIX.VALRINOR.XML_mHIS
             }
             if (!bSignvalid)
             {
-                res = new Result(false, StringTable.StringTable.ciiDQMToGo(2298), ResultType.Other, FileName);
-                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, StringTable.StringTable.ciiDQMToGo(2372));
+                res = new Result(false, StringTable.StringTable.Get(2298), ResultType.Other, FileName);
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, StringTable.StringTable.Get(2372));
                 if (o1 != null) o1.Close();
                 return false;
             }
@@ -1637,7 +1637,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
 
                     if (Index > 0 && o1.OpenXMLDocument.get_SignatureLines(Index - 1).SignatureHandler != null)
                     {
-                        res = new Result(false, StringTable.StringTable.ciiDQMToGo(1768), ResultType.Other, FileName);
+                        res = new Result(false, StringTable.StringTable.Get(1768), ResultType.Other, FileName);
                         _singleWorker.ReportProgress(1, res);
                         _singleWorker.CancelAsync();
                         return false;
@@ -1654,7 +1654,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 {
                     if (Index > 0 && o1.OpenXPSDocument.get_SignatureDefinitions(Index - 1).SignatureHandler != null)
                     {
-                        res = new Result(false, StringTable.StringTable.ciiDQMToGo(1768), ResultType.Other, FileName);
+                        res = new Result(false, StringTable.StringTable.Get(1768), ResultType.Other, FileName);
                         _singleWorker.ReportProgress(1, res);
                         _singleWorker.CancelAsync();
                         return false;
@@ -1671,7 +1671,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                     {
                         _singleWorker.Dispose();
                         bRes = false;
-                        res = new Result(false, StringTable.StringTable.ciiDQMToGo(1768), ResultType.Other, FileName);
+                        res = new Result(false, StringTable.StringTable.Get(1768), ResultType.Other, FileName);
                         o1.Close();
                         return false;
                     }
@@ -1686,7 +1686,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 {
                     if (_singleWorker.CancellationPending)
                     {
-                        res = new Result(false, StringTable.StringTable.ciiDQMToGo(2190), ResultType.Cancelled, FileName);
+                        res = new Result(false, StringTable.StringTable.Get(2190), ResultType.Cancelled, FileName);
                         _singleWorker.ReportProgress(1, res);
                         _singleWorker.Dispose();
                         o1.Close();
@@ -1699,14 +1699,14 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 }
                 else
                 {
-                    res = new Result(false, StringTable.StringTable.ciiDQMToGo(1768), ResultType.Other, FileName);
+                    res = new Result(false, StringTable.StringTable.Get(1768), ResultType.Other, FileName);
                     _singleWorker.ReportProgress(1, res);
                     o1.Close();
                     return false;
                 }
                 o1.Flush();
                 o1.Close();
-                res = new Result(true, StringTable.StringTable.ciiDQMToGo(2408), ResultType.Thanhcong, FileName);
+                res = new Result(true, StringTable.StringTable.Get(2408), ResultType.Thanhcong, FileName);
                 _singleWorker.ReportProgress(1, res);
                 return true;
             }
@@ -1715,7 +1715,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 if (o1.OpenXMLDocument != null) o1.OpenXMLDocument.Close();
                 o1.Flush();
                 o1.Close();
-                res = new Result(false, StringTable.StringTable.ciiDQMToGo(1768), ResultType.Other, FileName);
+                res = new Result(false, StringTable.StringTable.Get(1768), ResultType.Other, FileName);
                 _singleWorker.ReportProgress(1, res);
                 _singleWorker.CancelAsync();
                 return false;
@@ -1729,10 +1729,10 @@ namespace DORMERIX.VALRINOR.XML_mHIS
             try
             {
                 string content = GetContainFile(FileName);
-                if (string.IsNullOrEmpty(content)) res = new Result(false, StringTable.StringTable.ciiDQMToGo(2298), ResultType.Other, FileName);
+                if (string.IsNullOrEmpty(content)) res = new Result(false, StringTable.StringTable.Get(2298), ResultType.Other, FileName);
                 X509Certificate2 cer = new X509Certificate2();
                 GetCertStore();
-                X509Store xstore = new X509Store(StringTable.StringTable.ciiDQMToGo(2454));
+                X509Store xstore = new X509Store(StringTable.StringTable.Get(2454));
                 xstore.Open(OpenFlags.ReadOnly);
                 cer = xstore.Certificates[IndexSign];
                 RSACryptoServiceProvider rsa = (RSACryptoServiceProvider)cer.PrivateKey;
@@ -1740,18 +1740,18 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 UTF8Encoding encoding = new UTF8Encoding();
                 byte[] data = encoding.GetBytes(content);
                 byte[] result = SHA1.ComputeHash(data);
-                byte[] signedData = rsa.SignHash(result, CryptoConfig.MapNameToOID(StringTable.StringTable.ciiDQMToGo(2462)));
+                byte[] signedData = rsa.SignHash(result, CryptoConfig.MapNameToOID(StringTable.StringTable.Get(2462)));
                 string strSignature = string.Empty;
                 strSignature = Convert.ToBase64String(signedData);
                 string pemPublickey = ExportToPEM(cer);
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                 doc.XmlResolver = null;
                 doc.Load(FileName);
-                System.Xml.XmlNode signature = doc.GetElementsByTagName(StringTable.StringTable.ciiDQMToGo(2474))[0];
+                System.Xml.XmlNode signature = doc.GetElementsByTagName(StringTable.StringTable.Get(2474))[0];
                 System.Xml.XmlNode NodeSignature = signature.ChildNodes[0];
                 if (string.IsNullOrEmpty(strSignature))
                 {
-                    res = new Result(false, StringTable.StringTable.ciiDQMToGo(2492), ResultType.Other, FileName);
+                    res = new Result(false, StringTable.StringTable.Get(2492), ResultType.Other, FileName);
                     _singleWorker.ReportProgress(1, res);
                     _singleWorker.CancelAsync();
                     return false;
@@ -1762,15 +1762,15 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 NodePublicKey.InnerText = pemPublickey;
 
                 doc.Save(FileName);
-                res = new Result(true, StringTable.StringTable.ciiDQMToGo(2408), ResultType.Thanhcong, FileName);
+                res = new Result(true, StringTable.StringTable.Get(2408), ResultType.Thanhcong, FileName);
                 _singleWorker.ReportProgress(1, res);
                 _singleWorker.CancelAsync();
                 return true;
             }
             catch (Exception)
             {
-                res = new Result(false, StringTable.StringTable.ciiDQMToGo(2298), ResultType.Other, FileName);
-                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, StringTable.StringTable.ciiDQMToGo(2372));
+                res = new Result(false, StringTable.StringTable.Get(2298), ResultType.Other, FileName);
+                Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, StringTable.StringTable.Get(2372));
                 _singleWorker.ReportProgress(1, res);
                 _singleWorker.CancelAsync();
                 return false;
@@ -1787,14 +1787,14 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 if (o.IsEncrypted)
                 {
                     o.Close();
-                    Result res = new Result(false, StringTable.StringTable.ciiDQMToGo(1960), ResultType.Mahoa, FileName);
+                    Result res = new Result(false, StringTable.StringTable.Get(1960), ResultType.Mahoa, FileName);
                     _singleWorker.ReportProgress(1, res);
                     return null;
                 }
                 if (!o.Signable)
                 {
                     o.Close();
-                    Result res = new Result(false, StringTable.StringTable.ciiDQMToGo(2538), ResultType.Busy, FileName);
+                    Result res = new Result(false, StringTable.StringTable.Get(2538), ResultType.Busy, FileName);
                     _singleWorker.ReportProgress(1, res);
                     return null;
                 }
@@ -1807,12 +1807,12 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 {
                     if (_singleWorker.CancellationPending)
                     {
-                        Result res = new Result(false, StringTable.StringTable.ciiDQMToGo(2190), ResultType.Cancelled, FileName);
+                        Result res = new Result(false, StringTable.StringTable.Get(2190), ResultType.Cancelled, FileName);
                         _singleWorker.ReportProgress(1, res);
                         _singleWorker.Dispose();
                         return null;
                     }
-                    Result res1 = new Result(false, StringTable.StringTable.ciiDQMToGo(2538), ResultType.Busy, FileName);
+                    Result res1 = new Result(false, StringTable.StringTable.Get(2538), ResultType.Busy, FileName);
                     _singleWorker.ReportProgress(1, res1);
                     return null;
                 }
@@ -1859,7 +1859,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 SBPDF.TElPDFCIDFontDescriptor iF = new SBPDF.TElPDFCIDFontDescriptor();
                 var resnames = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceNames();
                 Stream st1;
-                st1 = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(StringTable.StringTable.ciiDQMToGo(2712));
+                st1 = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(StringTable.StringTable.Get(2712));
                 byte[] s;
                 try { s = new byte[st1.Length]; st1.Read(s, 0, s.Length); }
                 finally { st1.Close(); }
@@ -1868,8 +1868,8 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 byte[] cm = new byte[131072];
                 iF.Flags = 32;
                 System.Globalization.NumberFormatInfo inv = new System.Globalization.NumberFormatInfo();
-                inv.NumberDecimalSeparator = StringTable.StringTable.ciiDQMToGo(2790);
-                Stream fmstream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(StringTable.StringTable.ciiDQMToGo(2796));
+                inv.NumberDecimalSeparator = StringTable.StringTable.Get(2790);
+                Stream fmstream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(StringTable.StringTable.Get(2796));
                 StreamReader sr1 = new StreamReader(fmstream);
                 string line;
                 while ((line = sr1.ReadLine()) != null)
@@ -1905,12 +1905,12 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                     }
                     else if (tokens[0] == "FontName")
                         iF.FontName = tokens[1];
-                    else if (tokens[0] == StringTable.StringTable.ciiDQMToGo(2918))
+                    else if (tokens[0] == StringTable.StringTable.Get(2918))
                     {
                         if (iF.StemV == 0)
                         {
                             line = tokens[1].ToLower();
-                            if (line == StringTable.StringTable.ciiDQMToGo(2934) || line == StringTable.StringTable.ciiDQMToGo(2946))
+                            if (line == StringTable.StringTable.Get(2934) || line == StringTable.StringTable.Get(2946))
                                 iF.StemV = 120;
                             else
                                 iF.StemV = 70;
@@ -1950,12 +1950,12 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                     iF.MissingWidth = 600;
                 DeC.CIDToGIDMapData = cm;
                 fi.BaseFont = iF.FontName;
-                fi.Encoding = StringTable.StringTable.ciiDQMToGo(3124);
-                fi.ResourceName = StringTable.StringTable.ciiDQMToGo(3148);
+                fi.Encoding = StringTable.StringTable.Get(3124);
+                fi.ResourceName = StringTable.StringTable.Get(3148);
                 fi.DescendantFonts = DeC;
-                ci2.Registry = StringTable.StringTable.ciiDQMToGo(3160);
-                ci2.Ordering = StringTable.StringTable.ciiDQMToGo(3174);
-                DeC.Subtype = StringTable.StringTable.ciiDQMToGo(3184);
+                ci2.Registry = StringTable.StringTable.Get(3160);
+                ci2.Ordering = StringTable.StringTable.Get(3174);
+                DeC.Subtype = StringTable.StringTable.Get(3184);
                 DeC.BaseFont = iF.FontName;
                 DeC.CIDSystemInfo = ci2;
                 DeC.FontDescriptor = iF;
@@ -1971,10 +1971,10 @@ namespace DORMERIX.VALRINOR.XML_mHIS
         {
             if (TaxExpand == null) TaxExpand = new List<string>();
             if (IsCheckTaxFull) return;
-            if (!TaxExpand.Contains(StringTable.StringTable.ciiDQMToGo(3212))) TaxExpand.Add(StringTable.StringTable.ciiDQMToGo(3212));
-            if (!TaxExpand.Contains(StringTable.StringTable.ciiDQMToGo(3236))) TaxExpand.Add(StringTable.StringTable.ciiDQMToGo(3236));
-            if (!TaxExpand.Contains(StringTable.StringTable.ciiDQMToGo(3260))) TaxExpand.Add(StringTable.StringTable.ciiDQMToGo(3260));
-            if (!TaxExpand.Contains(StringTable.StringTable.ciiDQMToGo(3284))) TaxExpand.Add(StringTable.StringTable.ciiDQMToGo(3284));
+            if (!TaxExpand.Contains(StringTable.StringTable.Get(3212))) TaxExpand.Add(StringTable.StringTable.Get(3212));
+            if (!TaxExpand.Contains(StringTable.StringTable.Get(3236))) TaxExpand.Add(StringTable.StringTable.Get(3236));
+            if (!TaxExpand.Contains(StringTable.StringTable.Get(3260))) TaxExpand.Add(StringTable.StringTable.Get(3260));
+            if (!TaxExpand.Contains(StringTable.StringTable.Get(3284))) TaxExpand.Add(StringTable.StringTable.Get(3284));
         }
 
         private bool CheckTokenTax(int i)
@@ -1994,19 +1994,19 @@ namespace DORMERIX.VALRINOR.XML_mHIS
             {
                 if (!_isCheckTaxFull)
                 {
-                    if (_taxid.Contains(StringTable.StringTable.ciiDQMToGo(3260)) || _taxid.Contains(StringTable.StringTable.ciiDQMToGo(3212))) return true;
-                    if (Cer.SubjectName.CommonName.ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(3308))) return true;
+                    if (_taxid.Contains(StringTable.StringTable.Get(3260)) || _taxid.Contains(StringTable.StringTable.Get(3212))) return true;
+                    if (Cer.SubjectName.CommonName.ToUpper().Contains(StringTable.StringTable.Get(3308))) return true;
                 }
 
                 string tmpName = "";
                 FillTaxExpand();
-                tmpName = Cer.SubjectName.Organization.Replace(StringTable.StringTable.ciiDQMToGo(2020), "").Replace(StringTable.StringTable.ciiDQMToGo(3414), "");
+                tmpName = Cer.SubjectName.Organization.Replace(StringTable.StringTable.Get(2020), "").Replace(StringTable.StringTable.Get(3414), "");
                 string inTaxID = _taxid;
-                inTaxID = _taxid.Replace(StringTable.StringTable.ciiDQMToGo(2020), "").Replace(StringTable.StringTable.ciiDQMToGo(3414), "");
+                inTaxID = _taxid.Replace(StringTable.StringTable.Get(2020), "").Replace(StringTable.StringTable.Get(3414), "");
                 if (_taxidDaiLyThue != null && _taxidDaiLyThue != "")
                 {
-                    _taxidDaiLyThue = _taxidDaiLyThue.Replace(StringTable.StringTable.ciiDQMToGo(2020), "");
-                    _taxidDaiLyThue = _taxidDaiLyThue.Replace(StringTable.StringTable.ciiDQMToGo(3414), "");
+                    _taxidDaiLyThue = _taxidDaiLyThue.Replace(StringTable.StringTable.Get(2020), "");
+                    _taxidDaiLyThue = _taxidDaiLyThue.Replace(StringTable.StringTable.Get(3414), "");
                 }
                 List<string> nl1 = FilterTaxNumbers(tmpName);
                 bool allowSign = false;
@@ -2017,7 +2017,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                     {
                         nl2.Add(n1);
                     }
-                    if (n1 == StringTable.StringTable.ciiDQMToGo(3420))
+                    if (n1 == StringTable.StringTable.Get(3420))
                     {
                         allowSign = true;
                     }
@@ -2065,7 +2065,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
         private bool CheckSocialInsuranceCert(string tmpName)
         {
             bool allowSign = true;
-            if (tmpName.ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(3434)))
+            if (tmpName.ToUpper().Contains(StringTable.StringTable.Get(3434)))
             {
                 if (TypeSign == ProSignType.JALRERO && (this.useCertSystem)) allowSign = true;
                 else allowSign = false;
@@ -2081,7 +2081,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
             try
             {
                 Storage.SystemStores.Clear();
-                Storage.SystemStores.Add(StringTable.StringTable.ciiDQMToGo(3452));
+                Storage.SystemStores.Add(StringTable.StringTable.Get(3452));
             }
             finally
             {
@@ -2122,7 +2122,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                         }
                         ctf.TuNgay = n_cer.ValidFrom;
                         ctf.DenNgay = n_cer.ValidTo;
-                        ctf.Serial = BitConverter.ToString(n_cer.SerialNumber).Replace(StringTable.StringTable.ciiDQMToGo(2020), "");
+                        ctf.Serial = BitConverter.ToString(n_cer.SerialNumber).Replace(StringTable.StringTable.Get(2020), "");
                         break;
                     }
                 }
@@ -2158,7 +2158,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                     }
                     ctf.TuNgay = cer.ValidFrom;
                     ctf.DenNgay = cer.ValidTo;
-                    ctf.Serial = BitConverter.ToString(cer.SerialNumber).Replace(StringTable.StringTable.ciiDQMToGo(2020), "");
+                    ctf.Serial = BitConverter.ToString(cer.SerialNumber).Replace(StringTable.StringTable.Get(2020), "");
                 }
                 return ctf;
             }
@@ -2180,19 +2180,19 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 {
                     if (n_cer.IssuerName.CommonName != null)
                     {
-                        if (n_cer.IssuerName.CommonName.ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(3460))) nha = StringTable.StringTable.ciiDQMToGo(3470);
-                        else if (n_cer.IssuerName.CommonName.ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(3504))) nha = StringTable.StringTable.ciiDQMToGo(3516);
-                        else if (n_cer.IssuerName.CommonName.ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(3552))) nha = StringTable.StringTable.ciiDQMToGo(3516);
-                        else if (n_cer.IssuerName.CommonName.ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(3552))) nha = StringTable.StringTable.ciiDQMToGo(3562);
+                        if (n_cer.IssuerName.CommonName.ToUpper().Contains(StringTable.StringTable.Get(3460))) nha = StringTable.StringTable.Get(3470);
+                        else if (n_cer.IssuerName.CommonName.ToUpper().Contains(StringTable.StringTable.Get(3504))) nha = StringTable.StringTable.Get(3516);
+                        else if (n_cer.IssuerName.CommonName.ToUpper().Contains(StringTable.StringTable.Get(3552))) nha = StringTable.StringTable.Get(3516);
+                        else if (n_cer.IssuerName.CommonName.ToUpper().Contains(StringTable.StringTable.Get(3552))) nha = StringTable.StringTable.Get(3562);
                     }
                     else
                     {
                         if (n_cer.IssuerName.OrganizationUnit != null)
                         {
-                            if (n_cer.IssuerName.OrganizationUnit.ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(3460))) nha = StringTable.StringTable.ciiDQMToGo(3470);
-                            else if (n_cer.IssuerName.OrganizationUnit.ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(3504))) nha = StringTable.StringTable.ciiDQMToGo(3516);
-                            else if (n_cer.IssuerName.OrganizationUnit.ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(3552))) nha = StringTable.StringTable.ciiDQMToGo(3516);
-                            else if (n_cer.IssuerName.OrganizationUnit.ToUpper().Contains(StringTable.StringTable.ciiDQMToGo(3582))) nha = StringTable.StringTable.ciiDQMToGo(3562);
+                            if (n_cer.IssuerName.OrganizationUnit.ToUpper().Contains(StringTable.StringTable.Get(3460))) nha = StringTable.StringTable.Get(3470);
+                            else if (n_cer.IssuerName.OrganizationUnit.ToUpper().Contains(StringTable.StringTable.Get(3504))) nha = StringTable.StringTable.Get(3516);
+                            else if (n_cer.IssuerName.OrganizationUnit.ToUpper().Contains(StringTable.StringTable.Get(3552))) nha = StringTable.StringTable.Get(3516);
+                            else if (n_cer.IssuerName.OrganizationUnit.ToUpper().Contains(StringTable.StringTable.Get(3582))) nha = StringTable.StringTable.Get(3562);
                         }
 
                     }
@@ -2215,7 +2215,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 }
                 ctf.TuNgay = n_cer.ValidFrom;
                 ctf.DenNgay = n_cer.ValidTo;
-                ctf.Serial = BitConverter.ToString(n_cer.SerialNumber).Replace(StringTable.StringTable.ciiDQMToGo(2020), "");
+                ctf.Serial = BitConverter.ToString(n_cer.SerialNumber).Replace(StringTable.StringTable.Get(2020), "");
                 return ctf;
             }
             catch
@@ -2323,7 +2323,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 {
                     char c = ofile[i];
                     bool isNumber = false;
-                    if (Char.IsNumber(ofile, i) || ofile[i].ToString() == StringTable.StringTable.ciiDQMToGo(2020))
+                    if (Char.IsNumber(ofile, i) || ofile[i].ToString() == StringTable.StringTable.Get(2020))
                     {
                         isNumber = true;
                         s += ofile[i].ToString();
@@ -2377,7 +2377,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 string strCheck = "";
                 if (pNumber.Trim() == "") return true;
                 if (pNumber.Length < 10) return false;
-                if (pNumber.Substring(0, 10) == StringTable.StringTable.ciiDQMToGo(3602)) return false;
+                if (pNumber.Substring(0, 10) == StringTable.StringTable.Get(3602)) return false;
                 strCheck = pNumber.Substring(0, 10);
                 System.Collections.Hashtable hashtable = new System.Collections.Hashtable();
                 hashtable.Add(0, 31);
@@ -2430,9 +2430,9 @@ namespace DORMERIX.VALRINOR.XML_mHIS
         {
             try
             {
-                if (FileName == null) throw new ArgumentNullException(StringTable.StringTable.ciiDQMToGo(3626));
-                if (SignedFileName == null) throw new ArgumentNullException(StringTable.StringTable.ciiDQMToGo(3646));
-                if (Key == null) throw new ArgumentNullException(StringTable.StringTable.ciiDQMToGo(3678));
+                if (FileName == null) throw new ArgumentNullException(StringTable.StringTable.Get(3626));
+                if (SignedFileName == null) throw new ArgumentNullException(StringTable.StringTable.Get(3646));
+                if (Key == null) throw new ArgumentNullException(StringTable.StringTable.Get(3678));
                 XmlDocument xmlDocument = new XmlDocument();
                 xmlDocument.PreserveWhitespace = false;
                 XmlTextReader xmlReader = new XmlTextReader(FileName);
@@ -2451,7 +2451,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 signature.KeyInfo = keyInfo1;
                 signedXml.ComputeSignature();
                 XmlElement xml = signedXml.GetXml();
-                XmlNodeList nl = xmlDocument.GetElementsByTagName(StringTable.StringTable.ciiDQMToGo(2474));
+                XmlNodeList nl = xmlDocument.GetElementsByTagName(StringTable.StringTable.Get(2474));
                 if(nl!= null && nl.Count>0)nl[0].AppendChild(xmlDocument.ImportNode(xml, true));
                 else xmlDocument.DocumentElement.AppendChild(xmlDocument.ImportNode(xml, true));
                 // Ignore signature encoding
@@ -2478,7 +2478,7 @@ namespace DORMERIX.VALRINOR.XML_mHIS
         public bool SignXmlFile(string FileName, X509Certificate2 cer)
         {
             RSACryptoServiceProvider ad = (RSACryptoServiceProvider)cer.PrivateKey;
-            string FileTemp = Path.GetTempPath() + Guid.NewGuid().ToString() + StringTable.StringTable.ciiDQMToGo(1730);
+            string FileTemp = Path.GetTempPath() + Guid.NewGuid().ToString() + StringTable.StringTable.Get(1730);
             try
             {
                 File.Copy(FileName, FileTemp, true);
@@ -2512,14 +2512,14 @@ namespace DORMERIX.VALRINOR.XML_mHIS
                 UTF8Encoding encoding = new UTF8Encoding();
                 byte[] data = encoding.GetBytes(value);
                 byte[] result = SHA1.ComputeHash(data);
-                byte[] signedData = rsa.SignHash(result, CryptoConfig.MapNameToOID(StringTable.StringTable.ciiDQMToGo(2462)));
+                byte[] signedData = rsa.SignHash(result, CryptoConfig.MapNameToOID(StringTable.StringTable.Get(2462)));
                 string strSignature = string.Empty;
                 strSignature = Convert.ToBase64String(signedData);
                 string pemPublickey = ExportToPEM(cer);
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                 doc.XmlResolver = null;
                 doc.Load(strPathFileName);
-                System.Xml.XmlNode signature = doc.GetElementsByTagName(StringTable.StringTable.ciiDQMToGo(3688))[0];
+                System.Xml.XmlNode signature = doc.GetElementsByTagName(StringTable.StringTable.Get(3688))[0];
                 System.Xml.XmlNode NodeSignature = signature.ChildNodes[0];
                 if (string.IsNullOrEmpty(strSignature))
                 {
