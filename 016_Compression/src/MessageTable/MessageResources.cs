@@ -4,7 +4,7 @@ namespace MessageTable
 {
     internal static class MessageResources
     {
-        internal static string gVol2Qt18P(int key)
+        internal static string Get(int key)
         {
             return key.ToString();
         }

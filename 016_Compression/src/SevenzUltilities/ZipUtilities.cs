@@ -160,7 +160,7 @@ namespace SevenzUltilities
                 // The first 5 bytes are the LZMA coder properties written by WriteCoderProperties.
                 byte[] properties = new byte[5];
                 if (inStream.Read(properties, 0, 5) != 5)
-                    throw (new Exception(MessageTable.MessageResources.gVol2Qt18P(1464)));
+                    throw (new Exception(MessageTable.MessageResources.Get(1464)));
                 SevenZip.Compression.LZMA.Decoder decoder = new SevenZip.Compression.LZMA.Decoder();
                 decoder.SetDecoderProperties(properties);
                 Int64 outSize = 0;
@@ -170,7 +170,7 @@ namespace SevenzUltilities
                 {
                     int v = inStream.ReadByte();
                     if (v < 0)
-                        throw (new Exception(MessageTable.MessageResources.gVol2Qt18P(1516)));
+                        throw (new Exception(MessageTable.MessageResources.Get(1516)));
                     outSize |= ((Int64)(Byte)v) << (8 * i);
                 }
                 // Everything after the 13-byte header is treated as compressed data, so inStream
