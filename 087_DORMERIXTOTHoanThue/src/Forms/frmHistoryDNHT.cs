@@ -114,7 +114,7 @@ namespace DORMERIX.TOT.HoanThue.Forms
             _hsCoQuanThue = null;
             tvanService = null;
             ws = null;
-            colNgayTK.Caption = UtilCommon.HuKCYRfM5P(40168);
+            colNgayTK.Caption = UtilCommon.ConvertCode(40168);
             colNgayTK.GroupIndex = 0;
             colNgayTK.SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
             colKetQua.SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
@@ -301,7 +301,7 @@ namespace DORMERIX.TOT.HoanThue.Forms
             // 
             // dpTuDau
             // 
-            this.dpTuDau.EditValue = UtilCommon.HuKCYRfM5P(41562);
+            this.dpTuDau.EditValue = UtilCommon.ConvertCode(41562);
             this.dpTuDau.Location = new System.Drawing.Point(128, 85);
             this.dpTuDau.Name = "dpTuDau";
             this.dpTuDau.Properties.Appearance.Options.UseTextOptions = true;
@@ -430,7 +430,7 @@ namespace DORMERIX.TOT.HoanThue.Forms
             // 
             this.bdSTT.Caption = "colSTT";
             this.bdSTT.Columns.Add(this.colSTT);
-            this.bdSTT.Name = UtilCommon.HuKCYRfM5P(29550);
+            this.bdSTT.Name = UtilCommon.ConvertCode(29550);
             this.bdSTT.OptionsBand.FixedWidth = true;
             this.bdSTT.RowCount = 3;
             this.bdSTT.VisibleIndex = 0;
@@ -443,9 +443,9 @@ namespace DORMERIX.TOT.HoanThue.Forms
             this.colSTT.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.colSTT.AppearanceHeader.Options.UseTextOptions = true;
             this.colSTT.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.colSTT.Caption = UtilCommon.HuKCYRfM5P(25168);
+            this.colSTT.Caption = UtilCommon.ConvertCode(25168);
             this.colSTT.FieldName = "colSTT";
-            this.colSTT.Name = UtilCommon.HuKCYRfM5P(29574);
+            this.colSTT.Name = UtilCommon.ConvertCode(29574);
             this.colSTT.OptionsColumn.FixedWidth = true;
             this.colSTT.Visible = true;
             this.colSTT.Width = 50;
@@ -493,7 +493,7 @@ namespace DORMERIX.TOT.HoanThue.Forms
             // 
             this.bdMaToKhai.Caption = "Loại bảng kê/khón";
             this.bdMaToKhai.Columns.Add(this.colMaToKhai);
-            this.bdMaToKhai.Name = UtilCommon.HuKCYRfM5P(25246);
+            this.bdMaToKhai.Name = UtilCommon.ConvertCode(25246);
             this.bdMaToKhai.VisibleIndex = 2;
             this.bdMaToKhai.Width = 90;
             // 
@@ -510,9 +510,9 @@ namespace DORMERIX.TOT.HoanThue.Forms
             // 
             // bdNgayTK
             // 
-            this.bdNgayTK.Caption = UtilCommon.HuKCYRfM5P(8086);
+            this.bdNgayTK.Caption = UtilCommon.ConvertCode(8086);
             this.bdNgayTK.Columns.Add(this.colNgayTao);
-            this.bdNgayTK.Name = UtilCommon.HuKCYRfM5P(27920);
+            this.bdNgayTK.Name = UtilCommon.ConvertCode(27920);
             this.bdNgayTK.OptionsBand.FixedWidth = true;
             this.bdNgayTK.VisibleIndex = 3;
             this.bdNgayTK.Width = 50;
@@ -523,28 +523,28 @@ namespace DORMERIX.TOT.HoanThue.Forms
             this.colNgayTao.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colNgayTao.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.colNgayTao.ColumnEdit = this.repositoryItemMemoEdit1;
-            this.colNgayTao.FieldName = UtilCommon.HuKCYRfM5P(41918);
-            this.colNgayTao.Name = UtilCommon.HuKCYRfM5P(41930);
+            this.colNgayTao.FieldName = UtilCommon.ConvertCode(41918);
+            this.colNgayTao.Name = UtilCommon.ConvertCode(41930);
             this.colNgayTao.OptionsColumn.FixedWidth = true;
             this.colNgayTao.Visible = true;
             this.colNgayTao.Width = 50;
             // 
             // bdNgayGio
             // 
-            this.bdNgayGio.Caption = UtilCommon.HuKCYRfM5P(41960);
+            this.bdNgayGio.Caption = UtilCommon.ConvertCode(41960);
             this.bdNgayGio.Children.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
             this.banNgayGui,
             this.banNgayNhan});
-            this.bdNgayGio.Name = UtilCommon.HuKCYRfM5P(35530);
+            this.bdNgayGio.Name = UtilCommon.ConvertCode(35530);
             this.bdNgayGio.OptionsBand.FixedWidth = true;
             this.bdNgayGio.VisibleIndex = 4;
             this.bdNgayGio.Width = 100;
             // 
             // banNgayGui
             // 
-            this.banNgayGui.Caption = UtilCommon.HuKCYRfM5P(29730);
+            this.banNgayGui.Caption = UtilCommon.ConvertCode(29730);
             this.banNgayGui.Columns.Add(this.colNgayGui);
-            this.banNgayGui.Name = UtilCommon.HuKCYRfM5P(29744);
+            this.banNgayGui.Name = UtilCommon.ConvertCode(29744);
             this.banNgayGui.OptionsBand.FixedWidth = true;
             this.banNgayGui.VisibleIndex = 0;
             this.banNgayGui.Width = 50;
@@ -572,9 +572,9 @@ namespace DORMERIX.TOT.HoanThue.Forms
             // 
             // banNgayNhan
             // 
-            this.banNgayNhan.Caption = UtilCommon.HuKCYRfM5P(29800);
+            this.banNgayNhan.Caption = UtilCommon.ConvertCode(29800);
             this.banNgayNhan.Columns.Add(this.colNgayNhan);
-            this.banNgayNhan.Name = UtilCommon.HuKCYRfM5P(29816);
+            this.banNgayNhan.Name = UtilCommon.ConvertCode(29816);
             this.banNgayNhan.OptionsBand.FixedWidth = true;
             this.banNgayNhan.VisibleIndex = 1;
             this.banNgayNhan.Width = 50;
@@ -602,9 +602,9 @@ namespace DORMERIX.TOT.HoanThue.Forms
             // 
             // bdNgayHoanThanh
             // 
-            this.bdNgayHoanThanh.Caption = UtilCommon.HuKCYRfM5P(41988);
+            this.bdNgayHoanThanh.Caption = UtilCommon.ConvertCode(41988);
             this.bdNgayHoanThanh.Columns.Add(this.colNgayHT);
-            this.bdNgayHoanThanh.Name = UtilCommon.HuKCYRfM5P(29990);
+            this.bdNgayHoanThanh.Name = UtilCommon.ConvertCode(29990);
             this.bdNgayHoanThanh.OptionsBand.FixedWidth = true;
             this.bdNgayHoanThanh.VisibleIndex = 5;
             this.bdNgayHoanThanh.Width = 60;
@@ -629,15 +629,15 @@ namespace DORMERIX.TOT.HoanThue.Forms
             this.colNgayHT.OptionsColumn.FixedWidth = true;
             this.colNgayHT.OptionsColumn.ReadOnly = true;
             this.colNgayHT.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, UtilCommon.HuKCYRfM5P(30012), UtilCommon.HuKCYRfM5P(29004))});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, UtilCommon.ConvertCode(30012), UtilCommon.ConvertCode(29004))});
             this.colNgayHT.Visible = true;
             this.colNgayHT.Width = 60;
             // 
             // bdTvan
             // 
-            this.bdTvan.Caption = UtilCommon.HuKCYRfM5P(42092);
+            this.bdTvan.Caption = UtilCommon.ConvertCode(42092);
             this.bdTvan.Columns.Add(this.colTVan);
-            this.bdTvan.Name = UtilCommon.HuKCYRfM5P(30222);
+            this.bdTvan.Name = UtilCommon.ConvertCode(30222);
             this.bdTvan.OptionsBand.FixedWidth = true;
             this.bdTvan.VisibleIndex = 6;
             this.bdTvan.Width = 50;
@@ -653,21 +653,21 @@ namespace DORMERIX.TOT.HoanThue.Forms
             this.colTVan.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colTVan.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.colTVan.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.colTVan.Caption = UtilCommon.HuKCYRfM5P(28280);
-            this.colTVan.FieldName = UtilCommon.HuKCYRfM5P(42110);
-            this.colTVan.Name = UtilCommon.HuKCYRfM5P(42124);
+            this.colTVan.Caption = UtilCommon.ConvertCode(28280);
+            this.colTVan.FieldName = UtilCommon.ConvertCode(42110);
+            this.colTVan.Name = UtilCommon.ConvertCode(42124);
             this.colTVan.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.colTVan.OptionsColumn.FixedWidth = true;
             this.colTVan.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, UtilCommon.HuKCYRfM5P(16276), UtilCommon.HuKCYRfM5P(29004))});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, UtilCommon.ConvertCode(16276), UtilCommon.ConvertCode(29004))});
             this.colTVan.Visible = true;
             this.colTVan.Width = 50;
             // 
             // bdNgayGD
             // 
-            this.bdNgayGD.Caption = UtilCommon.HuKCYRfM5P(42148);
+            this.bdNgayGD.Caption = UtilCommon.ConvertCode(42148);
             this.bdNgayGD.Columns.Add(this.colNgayGD);
-            this.bdNgayGD.Name = UtilCommon.HuKCYRfM5P(42200);
+            this.bdNgayGD.Name = UtilCommon.ConvertCode(42200);
             this.bdNgayGD.OptionsBand.FixedWidth = true;
             this.bdNgayGD.VisibleIndex = 7;
             this.bdNgayGD.Width = 55;
@@ -683,21 +683,21 @@ namespace DORMERIX.TOT.HoanThue.Forms
             this.colNgayGD.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colNgayGD.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.colNgayGD.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.colNgayGD.Caption = UtilCommon.HuKCYRfM5P(28452);
+            this.colNgayGD.Caption = UtilCommon.ConvertCode(28452);
             this.colNgayGD.FieldName = "MaTK_BS";
-            this.colNgayGD.Name = UtilCommon.HuKCYRfM5P(42242);
+            this.colNgayGD.Name = UtilCommon.ConvertCode(42242);
             this.colNgayGD.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.colNgayGD.OptionsColumn.FixedWidth = true;
             this.colNgayGD.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, UtilCommon.HuKCYRfM5P(16350), UtilCommon.HuKCYRfM5P(29004))});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, UtilCommon.ConvertCode(16350), UtilCommon.ConvertCode(29004))});
             this.colNgayGD.Visible = true;
             this.colNgayGD.Width = 55;
             // 
             // bdKetQua
             // 
-            this.bdKetQua.Caption = UtilCommon.HuKCYRfM5P(42266);
+            this.bdKetQua.Caption = UtilCommon.ConvertCode(42266);
             this.bdKetQua.Columns.Add(this.colKetQua);
-            this.bdKetQua.Name = UtilCommon.HuKCYRfM5P(30460);
+            this.bdKetQua.Name = UtilCommon.ConvertCode(30460);
             this.bdKetQua.OptionsBand.FixedWidth = true;
             this.bdKetQua.VisibleIndex = 8;
             this.bdKetQua.Width = 65;
@@ -707,10 +707,10 @@ namespace DORMERIX.TOT.HoanThue.Forms
             this.colKetQua.AppearanceCell.Options.UseTextOptions = true;
             this.colKetQua.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colKetQua.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.colKetQua.Caption = UtilCommon.HuKCYRfM5P(28610);
+            this.colKetQua.Caption = UtilCommon.ConvertCode(28610);
             this.colKetQua.ColumnEdit = this.repositoryItemMemoEdit1;
-            this.colKetQua.FieldName = UtilCommon.HuKCYRfM5P(42286);
-            this.colKetQua.Name = UtilCommon.HuKCYRfM5P(42304);
+            this.colKetQua.FieldName = UtilCommon.ConvertCode(42286);
+            this.colKetQua.Name = UtilCommon.ConvertCode(42304);
             this.colKetQua.OptionsColumn.AllowEdit = false;
             this.colKetQua.OptionsColumn.AllowFocus = false;
             this.colKetQua.OptionsColumn.FixedWidth = true;
@@ -720,7 +720,7 @@ namespace DORMERIX.TOT.HoanThue.Forms
             // 
             // bdNgayGui
             // 
-            this.bdNgayGui.Caption = UtilCommon.HuKCYRfM5P(42330);
+            this.bdNgayGui.Caption = UtilCommon.ConvertCode(42330);
             this.bdNgayGui.Columns.Add(this.colTrangThai);
             this.bdNgayGui.Name = "bdNgayGui";
             this.bdNgayGui.OptionsBand.FixedWidth = true;
@@ -738,10 +738,10 @@ namespace DORMERIX.TOT.HoanThue.Forms
             this.colTrangThai.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colTrangThai.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.colTrangThai.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.colTrangThai.Caption = UtilCommon.HuKCYRfM5P(28692);
+            this.colTrangThai.Caption = UtilCommon.ConvertCode(28692);
             this.colTrangThai.ColumnEdit = this.repositoryItemMemoEdit1;
-            this.colTrangThai.FieldName = UtilCommon.HuKCYRfM5P(42374);
-            this.colTrangThai.Name = UtilCommon.HuKCYRfM5P(42390);
+            this.colTrangThai.FieldName = UtilCommon.ConvertCode(42374);
+            this.colTrangThai.Name = UtilCommon.ConvertCode(42390);
             this.colTrangThai.OptionsColumn.AllowEdit = false;
             this.colTrangThai.OptionsColumn.AllowFocus = false;
             this.colTrangThai.OptionsColumn.AllowMove = false;
@@ -753,9 +753,9 @@ namespace DORMERIX.TOT.HoanThue.Forms
             // 
             // bdHSBS
             // 
-            this.bdHSBS.Caption = UtilCommon.HuKCYRfM5P(42414);
+            this.bdHSBS.Caption = UtilCommon.ConvertCode(42414);
             this.bdHSBS.Columns.Add(this.colHSBS);
-            this.bdHSBS.Name = UtilCommon.HuKCYRfM5P(28052);
+            this.bdHSBS.Name = UtilCommon.ConvertCode(28052);
             this.bdHSBS.OptionsBand.FixedWidth = true;
             this.bdHSBS.VisibleIndex = 10;
             this.bdHSBS.Width = 100;
@@ -766,16 +766,16 @@ namespace DORMERIX.TOT.HoanThue.Forms
             this.colHSBS.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.colHSBS.ColumnEdit = this.repositoryItemMemoEdit1;
             this.colHSBS.FieldName = "MaPhieu";
-            this.colHSBS.Name = UtilCommon.HuKCYRfM5P(42472);
+            this.colHSBS.Name = UtilCommon.ConvertCode(42472);
             this.colHSBS.OptionsColumn.FixedWidth = true;
             this.colHSBS.Visible = true;
             this.colHSBS.Width = 100;
             // 
             // bdLyDo
             // 
-            this.bdLyDo.Caption = UtilCommon.HuKCYRfM5P(42500);
+            this.bdLyDo.Caption = UtilCommon.ConvertCode(42500);
             this.bdLyDo.Columns.Add(this.colLyDoPhanHoi);
-            this.bdLyDo.Name = UtilCommon.HuKCYRfM5P(27618);
+            this.bdLyDo.Name = UtilCommon.ConvertCode(27618);
             this.bdLyDo.VisibleIndex = 11;
             this.bdLyDo.Width = 74;
             // 
@@ -783,18 +783,18 @@ namespace DORMERIX.TOT.HoanThue.Forms
             // 
             this.colLyDoPhanHoi.AppearanceCell.Options.UseTextOptions = true;
             this.colLyDoPhanHoi.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.colLyDoPhanHoi.Caption = UtilCommon.HuKCYRfM5P(28840);
+            this.colLyDoPhanHoi.Caption = UtilCommon.ConvertCode(28840);
             this.colLyDoPhanHoi.ColumnEdit = this.repositoryItemMemoEdit1;
-            this.colLyDoPhanHoi.FieldName = UtilCommon.HuKCYRfM5P(42534);
-            this.colLyDoPhanHoi.Name = UtilCommon.HuKCYRfM5P(42550);
+            this.colLyDoPhanHoi.FieldName = UtilCommon.ConvertCode(42534);
+            this.colLyDoPhanHoi.Name = UtilCommon.ConvertCode(42550);
             this.colLyDoPhanHoi.Visible = true;
             this.colLyDoPhanHoi.Width = 74;
             // 
             // bdChiTiet
             // 
-            this.bdChiTiet.Caption = UtilCommon.HuKCYRfM5P(42580);
+            this.bdChiTiet.Caption = UtilCommon.ConvertCode(42580);
             this.bdChiTiet.Columns.Add(this.colChiTiet);
-            this.bdChiTiet.Name = UtilCommon.HuKCYRfM5P(42616);
+            this.bdChiTiet.Name = UtilCommon.ConvertCode(42616);
             this.bdChiTiet.OptionsBand.FixedWidth = true;
             this.bdChiTiet.VisibleIndex = 12;
             this.bdChiTiet.Width = 50;
@@ -804,10 +804,10 @@ namespace DORMERIX.TOT.HoanThue.Forms
             this.colChiTiet.AppearanceCell.Options.UseTextOptions = true;
             this.colChiTiet.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colChiTiet.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.colChiTiet.Caption = UtilCommon.HuKCYRfM5P(42648);
+            this.colChiTiet.Caption = UtilCommon.ConvertCode(42648);
             this.colChiTiet.ColumnEdit = this.riKetQua;
             this.colChiTiet.FieldName = "colChiTiet";
-            this.colChiTiet.Name = UtilCommon.HuKCYRfM5P(25288);
+            this.colChiTiet.Name = UtilCommon.ConvertCode(25288);
             this.colChiTiet.OptionsColumn.FixedWidth = true;
             this.colChiTiet.Visible = true;
             this.colChiTiet.Width = 50;
@@ -823,9 +823,9 @@ namespace DORMERIX.TOT.HoanThue.Forms
             // 
             // bdThongBao
             // 
-            this.bdThongBao.Caption = UtilCommon.HuKCYRfM5P(9396);
+            this.bdThongBao.Caption = UtilCommon.ConvertCode(9396);
             this.bdThongBao.Columns.Add(this.colThongBao);
-            this.bdThongBao.Name = UtilCommon.HuKCYRfM5P(27804);
+            this.bdThongBao.Name = UtilCommon.ConvertCode(27804);
             this.bdThongBao.OptionsBand.FixedWidth = true;
             this.bdThongBao.VisibleIndex = 13;
             this.bdThongBao.Width = 50;
@@ -835,10 +835,10 @@ namespace DORMERIX.TOT.HoanThue.Forms
             this.colThongBao.AppearanceCell.Options.UseTextOptions = true;
             this.colThongBao.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colThongBao.AppearanceCell.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-            this.colThongBao.Caption = UtilCommon.HuKCYRfM5P(28922);
+            this.colThongBao.Caption = UtilCommon.ConvertCode(28922);
             this.colThongBao.ColumnEdit = this.repositoryItemButtonEdit1;
             this.colThongBao.FieldName = "colHSBS";
-            this.colThongBao.Name = UtilCommon.HuKCYRfM5P(42736);
+            this.colThongBao.Name = UtilCommon.ConvertCode(42736);
             this.colThongBao.OptionsColumn.FixedWidth = true;
             this.colThongBao.Visible = true;
             this.colThongBao.Width = 50;
@@ -847,7 +847,7 @@ namespace DORMERIX.TOT.HoanThue.Forms
             // 
             this.repositoryItemButtonEdit1.AutoHeight = false;
             this.repositoryItemButtonEdit1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Up, "", -1, true, true, false, editorButtonImageOptions1, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, UtilCommon.HuKCYRfM5P(42764), null, null, DevExpress.Utils.ToolTipAnchor.Default)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Up, "", -1, true, true, false, editorButtonImageOptions1, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, UtilCommon.ConvertCode(42764), null, null, DevExpress.Utils.ToolTipAnchor.Default)});
             this.repositoryItemButtonEdit1.Name = "repositoryItemButtonEdit1";
             this.repositoryItemButtonEdit1.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             // 
@@ -970,7 +970,7 @@ namespace DORMERIX.TOT.HoanThue.Forms
             this.Controls.Add(this.grbTraCuu);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.SizableToolWindow;
             this.Name = "frmHistoryDNHT";
-            this.Text = UtilCommon.HuKCYRfM5P(7938);
+            this.Text = UtilCommon.ConvertCode(7938);
             this.TieuDe = "Lịch sử truyền tải — HSoST01, SKKD_NT, SKKD_NT_BL, DSKKD_NT, DSKKD_NT_BL, D" +
     "SKKD_NT_BS_DN, DSKKD_NT_BS_DBTT (**)";
             this.Controls.SetChildIndex(this.pnlButton, 0);
@@ -1027,8 +1027,8 @@ namespace DORMERIX.TOT.HoanThue.Forms
         {
             hlbDirectory.Text = Path.GetDirectoryName(FilePath);
             if (DM_CoQuanThue == null || DM_CoQuanThue.Count == 0) LoadCoQuanThue();
-            this.dpTuDau.Text = UtilCommon.HuKCYRfM5P(11466) + DateTime.Now.Year.ToString();
-            this.dpDenCuoi.Text = DateTime.Now.ToString(UtilCommon.HuKCYRfM5P(9804));
+            this.dpTuDau.Text = UtilCommon.ConvertCode(11466) + DateTime.Now.Year.ToString();
+            this.dpDenCuoi.Text = DateTime.Now.ToString(UtilCommon.ConvertCode(9804));
         }
 
         /// <summary>
@@ -1048,34 +1048,34 @@ namespace DORMERIX.TOT.HoanThue.Forms
                 //----File nhận về từ cơ quan thuế--
                 if (_FieldName == "MaTK")
                 {
-                    DORMERIX.TO.Commons.Common.WaitDialog(UtilCommon.HuKCYRfM5P(43144), UtilCommon.HuKCYRfM5P(43178));
+                    DORMERIX.TO.Commons.Common.WaitDialog(UtilCommon.ConvertCode(43144), UtilCommon.ConvertCode(43178));
                     string _fullPath = Path.Combine(TransitoryPath, Path.GetFileName(_KetQuaTraCuu.tenfile.ToString()));
                     int Kq = ws.taiHSoHTDT(_KetQuaTraCuu.id, ref _fullPath);
                     DORMERIX.TO.Commons.Common.CloseWaitDialog();
                     if (Kq != 1)
                     {
                         DORMERIX.TO.Commons.Common.ShowMsgBox(System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation,
-                                UtilCommon.HuKCYRfM5P(43214)
+                                UtilCommon.ConvertCode(43214)
                             );
                         return;
                     }
                     _FilePath = _fullPath;
                     if (_fullPath != null && File.Exists(_fullPath))
                     {
-                        if (Path.GetExtension(_fullPath).ToLower().Contains(UtilCommon.HuKCYRfM5P(7548)))
+                        if (Path.GetExtension(_fullPath).ToLower().Contains(UtilCommon.ConvertCode(7548)))
                         {
                             ViewFile(_fullPath);
                         }
                         else Process.Start(_fullPath);
                     }
                 }
-                else if (_FieldName == UtilCommon.HuKCYRfM5P(42534))
+                else if (_FieldName == UtilCommon.ConvertCode(42534))
                 {
                     try
                     {
-                        DORMERIX.TO.Commons.Common.WaitDialog(UtilCommon.HuKCYRfM5P(43144), UtilCommon.HuKCYRfM5P(43178));
+                        DORMERIX.TO.Commons.Common.WaitDialog(UtilCommon.ConvertCode(43144), UtilCommon.ConvertCode(43178));
                         string _Motaloigiaodich = _KetQuaTraCuu.motaloigiaodich.ToString();
-                        if (_Motaloigiaodich.Contains(UtilCommon.HuKCYRfM5P(43384)))
+                        if (_Motaloigiaodich.Contains(UtilCommon.ConvertCode(43384)))
                         {
                             string data = "";
                             bool write_ok = false;
@@ -1091,9 +1091,9 @@ namespace DORMERIX.TOT.HoanThue.Forms
                                 if (write_ok) data += c.ToString();
                             }
                             if (string.IsNullOrEmpty(data)) return;
-                            data = data.Replace(UtilCommon.HuKCYRfM5P(43384), "");
-                            data = data.Replace(UtilCommon.HuKCYRfM5P(43392), "");
-                            string _Filename = Path.GetFileName(data + UtilCommon.HuKCYRfM5P(8562));
+                            data = data.Replace(UtilCommon.ConvertCode(43384), "");
+                            data = data.Replace(UtilCommon.ConvertCode(43392), "");
+                            string _Filename = Path.GetFileName(data + UtilCommon.ConvertCode(8562));
                             string _FullPath = Path.Combine(GetDirectoryName(), _Filename);
                             tvanService.GetTvanResult(data, ref _FullPath);
                             if (File.Exists(_FullPath)) Process.Start(_FullPath);
@@ -1113,7 +1113,7 @@ namespace DORMERIX.TOT.HoanThue.Forms
             {
                 DORMERIX.TO.Commons.Common.CloseWaitDialog();
                 if (_FilePath != null && File.Exists(_FilePath))
-                    XtraMessageBox.Show(UtilCommon.HuKCYRfM5P(43398) + _FilePath + UtilCommon.HuKCYRfM5P(43464), UtilCommon.HuKCYRfM5P(266), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(UtilCommon.ConvertCode(43398) + _FilePath + UtilCommon.ConvertCode(43464), UtilCommon.ConvertCode(266), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 Log.WriteLog(ex);
             }
         }
@@ -1193,7 +1193,7 @@ namespace DORMERIX.TOT.HoanThue.Forms
             if (string.IsNullOrEmpty(_KetQuaTraCuu.magiaodich_dtu))
             {
                 DORMERIX.TO.Commons.Common.ShowMsgBox(System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation,
-                       UtilCommon.HuKCYRfM5P(43554)
+                       UtilCommon.ConvertCode(43554)
                     );
                 return;
             }
@@ -1248,8 +1248,8 @@ namespace DORMERIX.TOT.HoanThue.Forms
                 if (gridView1.FocusedRowHandle < 0) return;
                 KetQuaTraCuu _KetQuaTraCuu = gridView1.GetFocusedRow() as KetQuaTraCuu;
                 if (_KetQuaTraCuu == null) return;
-                string _FileName = Path.GetFileName(_KetQuaTraCuu.magiaodich + UtilCommon.HuKCYRfM5P(8562));
-                string _FileNameThongDiep = Path.GetFileName(_KetQuaTraCuu.magiaodich + UtilCommon.HuKCYRfM5P(8550));
+                string _FileName = Path.GetFileName(_KetQuaTraCuu.magiaodich + UtilCommon.ConvertCode(8562));
+                string _FileNameThongDiep = Path.GetFileName(_KetQuaTraCuu.magiaodich + UtilCommon.ConvertCode(8550));
                 string TransitoryPath = Path.Combine(Path.GetDirectoryName(FilePath), "Temp");
                 if (!Directory.Exists(TransitoryPath)) Directory.CreateDirectory(TransitoryPath);
                 string _FullPath = Path.Combine(TransitoryPath, _FileNameThongDiep);
@@ -1260,7 +1260,7 @@ namespace DORMERIX.TOT.HoanThue.Forms
                     else
                     {
                         DORMERIX.TO.Commons.Common.ShowMsgBox(System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation,
-                               UtilCommon.HuKCYRfM5P(40556)
+                               UtilCommon.ConvertCode(40556)
                             );
                         return;
                     }
@@ -1273,7 +1273,7 @@ namespace DORMERIX.TOT.HoanThue.Forms
                     else
                     {
                         DORMERIX.TO.Commons.Common.ShowMsgBox(System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation,
-                               UtilCommon.HuKCYRfM5P(40734)
+                               UtilCommon.ConvertCode(40734)
                             );
                         return;
                     }
@@ -1467,7 +1467,7 @@ namespace DORMERIX.TOT.HoanThue.Forms
         public void OnTraCuu(string value = null, LoaiTraCuu loaiTC = LoaiTraCuu.all)
         {
             wThongtinhoso[] d;
-            d = ws.tracuuHSoHTDT(DORMERIX.TO.Commons.Common.EditTax(this.MaSoThueDVi), UtilCommon.ConvertDatetime(dpTuDau.Text).ToString(UtilCommon.HuKCYRfM5P(9780)), UtilCommon.ConvertDatetime(dpDenCuoi.Text).ToString(UtilCommon.HuKCYRfM5P(9780)), UtilCommon.HuKCYRfM5P(41016));
+            d = ws.tracuuHSoHTDT(DORMERIX.TO.Commons.Common.EditTax(this.MaSoThueDVi), UtilCommon.ConvertDatetime(dpTuDau.Text).ToString(UtilCommon.ConvertCode(9780)), UtilCommon.ConvertDatetime(dpDenCuoi.Text).ToString(UtilCommon.ConvertCode(9780)), UtilCommon.ConvertCode(41016));
             List<KetQuaTraCuu> replyData = new List<KetQuaTraCuu>();
             if (d != null && d.Count() > 0)
             {
@@ -1526,24 +1526,24 @@ namespace DORMERIX.TOT.HoanThue.Forms
                     if (departmentFilter.tvan == 1)//--Nếu tvan
                     {
                         if ((departmentFilter.maketquagiaodich == null) || departmentFilter.maketquagiaodich == "")
-                            departmentFilter.ketquagiaodich = UtilCommon.HuKCYRfM5P(41028);
-                        else if (departmentFilter.maketquagiaodich == "0" || departmentFilter.maketquagiaodich == UtilCommon.HuKCYRfM5P(41108))
-                            departmentFilter.ketquagiaodich = UtilCommon.HuKCYRfM5P(41116);
-                        else if (departmentFilter.maketquagiaodich == UtilCommon.HuKCYRfM5P(41162))
-                            departmentFilter.ketquagiaodich = UtilCommon.HuKCYRfM5P(41170);
+                            departmentFilter.ketquagiaodich = UtilCommon.ConvertCode(41028);
+                        else if (departmentFilter.maketquagiaodich == "0" || departmentFilter.maketquagiaodich == UtilCommon.ConvertCode(41108))
+                            departmentFilter.ketquagiaodich = UtilCommon.ConvertCode(41116);
+                        else if (departmentFilter.maketquagiaodich == UtilCommon.ConvertCode(41162))
+                            departmentFilter.ketquagiaodich = UtilCommon.ConvertCode(41170);
                         else if (departmentFilter.maketquagiaodich == "-1")
-                            departmentFilter.ketquagiaodich = UtilCommon.HuKCYRfM5P(9746);
+                            departmentFilter.ketquagiaodich = UtilCommon.ConvertCode(9746);
                     }
                     else//----Nếu qua cổng
                     {
-                        if (departmentFilter.maketquagiaodich == "0" || departmentFilter.maketquagiaodich == UtilCommon.HuKCYRfM5P(41108))
-                            departmentFilter.ketquagiaodich = UtilCommon.HuKCYRfM5P(41116);
+                        if (departmentFilter.maketquagiaodich == "0" || departmentFilter.maketquagiaodich == UtilCommon.ConvertCode(41108))
+                            departmentFilter.ketquagiaodich = UtilCommon.ConvertCode(41116);
                         else if ((departmentFilter.maketquagiaodich == null) || departmentFilter.maketquagiaodich == "")
-                            departmentFilter.ketquagiaodich = UtilCommon.HuKCYRfM5P(41254);
-                        else if (departmentFilter.maketquagiaodich == UtilCommon.HuKCYRfM5P(41162))
-                            departmentFilter.ketquagiaodich = UtilCommon.HuKCYRfM5P(41170);
+                            departmentFilter.ketquagiaodich = UtilCommon.ConvertCode(41254);
+                        else if (departmentFilter.maketquagiaodich == UtilCommon.ConvertCode(41162))
+                            departmentFilter.ketquagiaodich = UtilCommon.ConvertCode(41170);
                         else if (departmentFilter.maketquagiaodich == "-1")
-                            departmentFilter.ketquagiaodich = UtilCommon.HuKCYRfM5P(9746);
+                            departmentFilter.ketquagiaodich = UtilCommon.ConvertCode(9746);
                     }
                 }
                 return SourceFomated;
