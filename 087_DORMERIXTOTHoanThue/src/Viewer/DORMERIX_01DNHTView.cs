@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using XYBJ1W0GPcK7ebjY0K3;
 using DORMERIX.MySQLLib.Abstract;
 using DORMERIX.TO.BaseMethod;
 using DORMERIX.TO.Commons;
@@ -21,7 +20,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
     {
         private List<string> colError = new List<string>()
         {
-            XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16002), XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16016), XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16030), XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16044)
+            HiddenStrings.StringTable.Get(16002), HiddenStrings.StringTable.Get(16016), HiddenStrings.StringTable.Get(16030), HiddenStrings.StringTable.Get(16044)
         };
         private string iDREF = "";
         public int TenDKLimit = 30;
@@ -72,9 +71,9 @@ namespace DORMERIX.TOT.HoanThue.Viewer
         {            
             if (base.GetInfor(properties))
             {
-                KhoanThu = new DORMERIX_01DNHT_TTKTView() { IDRef = this.ID }.GetDataList<DORMERIX_01DNHT_TTKTView>(new string[] { XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(288) });
-                DinhKem = new DinhKemView() { IDRef = this.ID }.GetDataList<DinhKemView>(new string[] { XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(288) });
-                BuTru = new DORMERIX_01DNHT_HTDNHView() { IDRef = this.ID }.GetDataList<DORMERIX_01DNHT_HTDNHView>(new string[] { XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(288) });
+                KhoanThu = new DORMERIX_01DNHT_TTKTView() { IDRef = this.ID }.GetDataList<DORMERIX_01DNHT_TTKTView>(new string[] { HiddenStrings.StringTable.Get(288) });
+                DinhKem = new DinhKemView() { IDRef = this.ID }.GetDataList<DinhKemView>(new string[] { HiddenStrings.StringTable.Get(288) });
+                BuTru = new DORMERIX_01DNHT_HTDNHView() { IDRef = this.ID }.GetDataList<DORMERIX_01DNHT_HTDNHView>(new string[] { HiddenStrings.StringTable.Get(288) });
                 if (KhoanThu == null)
                     KhoanThu = new List<DORMERIX_01DNHT_TTKTView>();
                 if (BuTru == null)
@@ -91,9 +90,9 @@ namespace DORMERIX.TOT.HoanThue.Viewer
         /// </summary>
         public void GetDataSource(string idref, ref List<DORMERIX_01DNHT_TTKTView> KhoanThu, ref List<DORMERIX_01DNHT_HTDNHView> BuTru, ref List<DinhKemView> DinhKem)
         {
-            KhoanThu = new DORMERIX_01DNHT_TTKTView() { IDRef = idref }.GetDataList<DORMERIX_01DNHT_TTKTView>(new string[] { XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(288) });
-            DinhKem = new DinhKemView() { IDRef = idref }.GetDataList<DinhKemView>(new string[] { XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(288) });
-            BuTru = new DORMERIX_01DNHT_HTDNHView() { IDRef = idref }.GetDataList<DORMERIX_01DNHT_HTDNHView>(new string[] { XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(288) });
+            KhoanThu = new DORMERIX_01DNHT_TTKTView() { IDRef = idref }.GetDataList<DORMERIX_01DNHT_TTKTView>(new string[] { HiddenStrings.StringTable.Get(288) });
+            DinhKem = new DinhKemView() { IDRef = idref }.GetDataList<DinhKemView>(new string[] { HiddenStrings.StringTable.Get(288) });
+            BuTru = new DORMERIX_01DNHT_HTDNHView() { IDRef = idref }.GetDataList<DORMERIX_01DNHT_HTDNHView>(new string[] { HiddenStrings.StringTable.Get(288) });
         }
         /// <summary>
         /// Any existing record is deleted first, then the header is saved. Each child row's IDRef
@@ -104,7 +103,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
         {
             // The delete runs before the null check on TTC, so a call with no header still removes
             // the stored request and returns -1.
-            DeleteBy(new string[] { XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(764) });
+            DeleteBy(new string[] { HiddenStrings.StringTable.Get(764) });
             if (TTC == null)
                 return -1;
             if (TTC.OnSave<DORMERIX_01DNHT_TTC>() < 0)
@@ -117,7 +116,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                     // A failed child save throws instead of returning -1; rows already written are
                     // not rolled back here.
                     if (item.OnSave<DORMERIX_DinhKem>() < 0)
-                        throw new Exception(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16058));
+                        throw new Exception(HiddenStrings.StringTable.Get(16058));
                 }
             }
             if (BuTru != null)
@@ -126,7 +125,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                 {
                     item.IDRef = TTC.ID;
                     if (item.OnSave<DORMERIX_01DNHT_HTDNHT>() < 0)
-                        throw new Exception(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16100));
+                        throw new Exception(HiddenStrings.StringTable.Get(16100));
                 }
             }
             if (KhoanThu != null)
@@ -135,7 +134,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                 {
                     item.IDRef = TTC.ID;
                     if (item.OnSave<DORMERIX_01DNHT_TTKT>() < 0)
-                        throw new Exception(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16138));
+                        throw new Exception(HiddenStrings.StringTable.Get(16138));
                 }
             }
             return 1;
@@ -151,22 +150,22 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                 new DORMERIX_DinhKem()
                 {
                     IDRef = this.ID
-                }.DeleteBy(new string[] { XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(288) });
+                }.DeleteBy(new string[] { HiddenStrings.StringTable.Get(288) });
 
                 new DORMERIX_01DNHT_TTKT()
                 {
                     IDRef = this.ID
-                }.DeleteBy(new string[] { XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(288) });
+                }.DeleteBy(new string[] { HiddenStrings.StringTable.Get(288) });
 
                 new DORMERIX_01DNHT_HTDNHT()
                 {
                     IDRef = this.ID
-                }.DeleteBy(new string[] { XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(288) });
+                }.DeleteBy(new string[] { HiddenStrings.StringTable.Get(288) });
 
                 new DORMERIX_01DNHT_TTC()
                 {
                     IDRef = this.ID
-                }.DeleteBy(new string[] { XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(288) });
+                }.DeleteBy(new string[] { HiddenStrings.StringTable.Get(288) });
                 return 1;
             }
 
@@ -214,17 +213,17 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                         double SoTienNopNSNN = DORMERIX.TO.Commons.Common.ConvertDouble(src.KhoanThu.Sum(k => k.SoTienDeNghiHoan));
                         if (SoThueTinhThue == 0)
                         {
-                            key = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16182) + i;
-                            value = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16220);
+                            key = HiddenStrings.StringTable.Get(16182) + i;
+                            value = HiddenStrings.StringTable.Get(16220);
                             error.Add(key, value);
-                            item.RedErrors.Add(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16276), value);
+                            item.RedErrors.Add(HiddenStrings.StringTable.Get(16276), value);
                         }
                         if (SoTienNopNSNN == 0)
                         {
-                            key = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16312) + i;
-                            value = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16220);
+                            key = HiddenStrings.StringTable.Get(16312) + i;
+                            value = HiddenStrings.StringTable.Get(16220);
                             error.Add(key, value);
-                            item.RedErrors.Add(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16350), value);
+                            item.RedErrors.Add(HiddenStrings.StringTable.Get(16350), value);
                         }
                         else
                         {
@@ -233,10 +232,10 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                             // line's own amount.
                             if (SoTienNopNSNN < 300000000 || DORMERIX.TO.Commons.Common.ConvertDouble(item.SoTienDeNghiHoan) > SoThueTinhThue)
                             {
-                                key = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16312) + i;
-                                value = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16386);
+                                key = HiddenStrings.StringTable.Get(16312) + i;
+                                value = HiddenStrings.StringTable.Get(16386);
                                 error.Add(key, value);
-                                item.RedErrors.Add(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16350), value);
+                                item.RedErrors.Add(HiddenStrings.StringTable.Get(16350), value);
                             }
                         }
                         i++;
@@ -267,35 +266,35 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                         {
                             if (!CheckKBac(item.LanPS, item.LoaiKTT, ref errors, ngayKy, true, false))
                             {
-                                key = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16594) + i;
+                                key = HiddenStrings.StringTable.Get(16594) + i;
                                 value = errors;
                                 error.Add(key, value);
-                                item.RedErrors.Add(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16614), value);
+                                item.RedErrors.Add(HiddenStrings.StringTable.Get(16614), value);
                             }
 
                             if (TotalButru == 0)
                             {
-                                key = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16632) + i;
-                                value = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16650);
+                                key = HiddenStrings.StringTable.Get(16632) + i;
+                                value = HiddenStrings.StringTable.Get(16650);
                                 error.Add(key, value);
-                                item.RedErrors.Add(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16712), value);
+                                item.RedErrors.Add(HiddenStrings.StringTable.Get(16712), value);
                             }
                             else if (TotalButru > TotalNopThua)
                             {
-                                key = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16632) + i;
-                                value = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16728);
+                                key = HiddenStrings.StringTable.Get(16632) + i;
+                                value = HiddenStrings.StringTable.Get(16728);
                                 error.Add(key, value);
-                                item.RedErrors.Add(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16712), value);
+                                item.RedErrors.Add(HiddenStrings.StringTable.Get(16712), value);
                             }
                             // The decision date is checked against today's date rather than the
                             // signing date, because the last argument is true.
                             if (!string.IsNullOrEmpty(item.QDThuTKHQ_Ngay))
-                                if (!CheckKBac(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(11960), item.QDThuTKHQ_Ngay, ref errors, ngayKy, false, true))
+                                if (!CheckKBac(HiddenStrings.StringTable.Get(11960), item.QDThuTKHQ_Ngay, ref errors, ngayKy, false, true))
                                 {
-                                    key = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16862) + i;
+                                    key = HiddenStrings.StringTable.Get(16862) + i;
                                     value = errors;
                                     error.Add(key, value);
-                                    item.RedErrors.Add(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16896), value);
+                                    item.RedErrors.Add(HiddenStrings.StringTable.Get(16896), value);
                                 }
                         }
                         #endregion
@@ -319,34 +318,34 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                         item.RedErrors = new System.Collections.Hashtable();
                         if (string.IsNullOrEmpty(item.TenDK))
                         {
-                            key = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16928) + i;
-                            value = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16944);
+                            key = HiddenStrings.StringTable.Get(16928) + i;
+                            value = HiddenStrings.StringTable.Get(16944);
                             error.Add(key, value);
-                            item.RedErrors.Add(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17016), value);
+                            item.RedErrors.Add(HiddenStrings.StringTable.Get(17016), value);
                         }
                         else if (item.TenDK.Length > TenDKLimit)
                         {
-                            key = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16928) + i;
-                            value = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17030) + TenDKLimit.ToString() + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17110);
+                            key = HiddenStrings.StringTable.Get(16928) + i;
+                            value = HiddenStrings.StringTable.Get(17030) + TenDKLimit.ToString() + HiddenStrings.StringTable.Get(17110);
                             error.Add(key, value);
-                            item.RedErrors.Add(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17016), value);
+                            item.RedErrors.Add(HiddenStrings.StringTable.Get(17016), value);
                         }
                         // Kiem tra file
                         if (string.IsNullOrEmpty(item.PathDK))
                         {
-                            key = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17126) + i;
-                            value = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17144);
+                            key = HiddenStrings.StringTable.Get(17126) + i;
+                            value = HiddenStrings.StringTable.Get(17144);
                             error.Add(key, value);
-                            item.RedErrors.Add(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17228), value);
+                            item.RedErrors.Add(HiddenStrings.StringTable.Get(17228), value);
                         }
                         else
                         {
                             if (!System.IO.File.Exists(item.PathDK))
                             {
-                                key = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17126) + i;
-                                value = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17244);
+                                key = HiddenStrings.StringTable.Get(17126) + i;
+                                value = HiddenStrings.StringTable.Get(17244);
                                 error.Add(key, value);
-                                item.RedErrors.Add(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17228), value);
+                                item.RedErrors.Add(HiddenStrings.StringTable.Get(17228), value);
                             }
                         }
                         i++;
@@ -361,7 +360,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                 System.Diagnostics.StackFrame frame = st.GetFrame(st.FrameCount - 1);
                 //Get the line number from the stack frame
                 int line = frame.GetFileLineNumber();
-                System.LogOut.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, line + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(7938) + ee.Message);
+                System.LogOut.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().Name, line + HiddenStrings.StringTable.Get(7938) + ee.Message);
             }
             Error = error;
 
@@ -376,28 +375,28 @@ namespace DORMERIX.TOT.HoanThue.Viewer
         {
             // Both dates are parsed before the empty check. For quarterly values nd is parsed
             // again below, after the 'Q' is removed.
-            var dNow = DORMERIX.TO.Commons.Common.ToDateTime(ngayKy, XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(9804));
-            var nd = DORMERIX.TO.Commons.Common.ToDateTime(Value, XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(9804));
+            var dNow = DORMERIX.TO.Commons.Common.ToDateTime(ngayKy, HiddenStrings.StringTable.Get(9804));
+            var nd = DORMERIX.TO.Commons.Common.ToDateTime(Value, HiddenStrings.StringTable.Get(9804));
             var b = true;
             if ((string.IsNullOrEmpty(Value)) && (hasNT))
             {
-                msExcept = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(16220);
+                msExcept = HiddenStrings.StringTable.Get(16220);
                 return false;
             }
 
-            if (Type == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(348))
+            if (Type == HiddenStrings.StringTable.Get(348))
             {
                 if (Value.Length < 6)
                 {
                     b = false;
-                    msExcept = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17302);
+                    msExcept = HiddenStrings.StringTable.Get(17302);
                 }
                 else
                 {
                     if (nd.Year > dNow.Year)
                     {
                         b = false;
-                        msExcept = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17422);
+                        msExcept = HiddenStrings.StringTable.Get(17422);
                     }
                     else
                     {
@@ -406,18 +405,18 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                         if (nd.Month > dNow.Month && nd.Year == dNow.Year)
                         {
                             b = false;
-                            msExcept = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17422);
+                            msExcept = HiddenStrings.StringTable.Get(17422);
                         }
                     }
 
                 }
             }
-            else if (Type == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(342))
+            else if (Type == HiddenStrings.StringTable.Get(342))
             {
                 if (Value.Length < 7)
                 {
                     b = false;
-                    msExcept = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17472);
+                    msExcept = HiddenStrings.StringTable.Get(17472);
                 }
                 else
                 {
@@ -429,11 +428,11 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                         int q = UtilCommon.GetQuarter(DateTime.Now.Month);
                         var year = System.Convert.ToInt32(Value.Split(new char[] { '/' })[1]);
                         int quy = System.Convert.ToInt32(Value.Substring(1, 1));
-                        nd = DORMERIX.TO.Commons.Common.ToDateTime(Value.Trim(new char[] { 'Q' }), XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(9804));
+                        nd = DORMERIX.TO.Commons.Common.ToDateTime(Value.Trim(new char[] { 'Q' }), HiddenStrings.StringTable.Get(9804));
                         if (nd.Year > dNow.Year)
                         {
                             b = false;
-                            msExcept = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17594);
+                            msExcept = HiddenStrings.StringTable.Get(17594);
                         }
                         else
                         {
@@ -442,7 +441,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                             if (nd.Month > UtilCommon.GetQuarter(dNow.Month) && nd.Year == dNow.Year)
                             {
                                 b = false;
-                                msExcept = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17594);
+                                msExcept = HiddenStrings.StringTable.Get(17594);
                             }
                         }
                     }
@@ -452,12 +451,12 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                     }
                 }
             }
-            else if (Type == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(9696))
+            else if (Type == HiddenStrings.StringTable.Get(9696))
             {
                 if (Value.Length < 4)
                 {
                     b = false;
-                    msExcept = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17676);
+                    msExcept = HiddenStrings.StringTable.Get(17676);
                 }
                 else
                 {
@@ -468,7 +467,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                         if (int.Parse(Value) > dNow.Year)
                         {
                             b = false;
-                            msExcept = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17422);
+                            msExcept = HiddenStrings.StringTable.Get(17422);
                         }
                     }
                     catch (Exception)
@@ -477,12 +476,12 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                     }
                 }
             }
-            else if (Type == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(11960))
+            else if (Type == HiddenStrings.StringTable.Get(11960))
             {
                 if (Value.Length < 10)
                 {
                     b = false;
-                    msExcept = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17792);
+                    msExcept = HiddenStrings.StringTable.Get(17792);
                 }
                 else
                 {
@@ -491,12 +490,12 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                     if(checkngayKy && nd.ToOADate()> DateTime.Now.ToOADate())
                     {
                         b = false;
-                        msExcept = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17922);
+                        msExcept = HiddenStrings.StringTable.Get(17922);
                     }
                     else if(!checkngayKy && nd.ToOADate() > dNow.ToOADate())
                     {
                         b = false;
-                        msExcept = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17422);
+                        msExcept = HiddenStrings.StringTable.Get(17422);
                     }
                 }
             }
@@ -607,9 +606,9 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                         serialize.HSoKhaiThue.TTinChung = new TSTTinChung();
                         serialize.HSoKhaiThue.TTinChung.TTinDVu = new TSTTinDVu()
                         {
-                            maDVu = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(17988),
-                            pbanDVu = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8662),
-                            tenDVu = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(1772),
+                            maDVu = HiddenStrings.StringTable.Get(17988),
+                            pbanDVu = HiddenStrings.StringTable.Get(8662),
+                            tenDVu = HiddenStrings.StringTable.Get(1772),
                             ttinNhaCCapDVu = ""
                         };
                         serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue = this.TSTTinTKhaiThue;
@@ -624,40 +623,40 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                     serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.GiaHan.lyDoGiaHan = DMHoanThue.Find(m => m.Ma == _data.TTC.LyDoHoan).LyDo;
                     serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.GiaHan.maLyDoGiaHan = _data.TTC.LyDoHoan;
                     serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.KyKKhaiThue = new TSKyKKhaiThue();
-                    DateTime ngayKy = DORMERIX.TO.Commons.Common.ToDateTime(_data.TTC.NgayKy, XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(9804));
+                    DateTime ngayKy = DORMERIX.TO.Commons.Common.ToDateTime(_data.TTC.NgayKy, HiddenStrings.StringTable.Get(9804));
                     // When no tax year is given, the year of the signing date is used.
                     if(string.IsNullOrEmpty(namTinhThue))namTinhThue = ngayKy.Year.ToString();
                     string tuNgay = "";
-                    if (_data.TTC.KyTinh.Equals(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(348)))
+                    if (_data.TTC.KyTinh.Equals(HiddenStrings.StringTable.Get(348)))
                     {
                         tuNgay = _data.TTC.TuKy;
-                        serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.KyKKhaiThue.kieuKy = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(348);
+                        serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.KyKKhaiThue.kieuKy = HiddenStrings.StringTable.Get(348);
                         serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.KyKKhaiThue.kyKKhai = tuNgay;
                     }
                     else
                     {
                         tuNgay = _data.TTC.TuKy;
-                        serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.KyKKhaiThue.kieuKy = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(342);
+                        serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.KyKKhaiThue.kieuKy = HiddenStrings.StringTable.Get(342);
                         // For quarterly periods the quarter marker text is stripped from the start
                         // period before it is written.
-                        serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.KyKKhaiThue.kyKKhai = tuNgay.Replace(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(342), "");
+                        serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.KyKKhaiThue.kyKKhai = tuNgay.Replace(HiddenStrings.StringTable.Get(342), "");
                     }
                     serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.KyKKhaiThue.kyKKhaiTuThang = ConvertKyXMLDN(_data.TTC.KyTinh, _data.TTC.TuKy, true);
                     serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.KyKKhaiThue.kyKKhaiDenThang = ConvertKyXMLDN(_data.TTC.KyTinh, _data.TTC.DenKy, false);
                     serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.KyKKhaiThue.kyKKhaiTuNgay = "";
                     serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.KyKKhaiThue.kyKKhaiDenNgay = "";
-                    serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.ngayLapTKhai = NgayKeKhai.ToString(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(9780));
+                    serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.ngayLapTKhai = NgayKeKhai.ToString(HiddenStrings.StringTable.Get(9780));
                     serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.nguoiKy = BaseParam.AsignPerson;
-                    serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.loaiTKhai = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18002);
+                    serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.loaiTKhai = HiddenStrings.StringTable.Get(18002);
                     serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.maCQTNoiNop = (!string.IsNullOrEmpty(_data.TTC.MaCQThue)) ? _data.TTC.MaCQThue : BaseParam.CoQuanThueQLy;
                     serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.tenCQTNoiNop = (!string.IsNullOrEmpty(_data.TTC.TenCQThue)) ? _data.TTC.TenCQThue : BaseParam.TenCoQuanThueQLy;
-                    serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.maTKhai = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18008);
+                    serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.maTKhai = HiddenStrings.StringTable.Get(18008);
                     serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.nganhNgheKD = "";
-                    serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.ngayKyString = ngayKy.ToString(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(9780));
-                    serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.moTaBMau = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18018);
-                    serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.pbanTKhaiXML = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18180);
-                    serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.tenTKhai = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18194);
-                    serialize.HSoKhaiThue.id = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18318) + Guid.NewGuid().ToString();
+                    serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.ngayKyString = ngayKy.ToString(HiddenStrings.StringTable.Get(9780));
+                    serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.moTaBMau = HiddenStrings.StringTable.Get(18018);
+                    serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.pbanTKhaiXML = HiddenStrings.StringTable.Get(18180);
+                    serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.tenTKhai = HiddenStrings.StringTable.Get(18194);
+                    serialize.HSoKhaiThue.id = HiddenStrings.StringTable.Get(18318) + Guid.NewGuid().ToString();
                     serialize.HSoKhaiThue.CTieuTKhaiChinh = new TSCTieuTKhaiChinh();
                     serialize.HSoKhaiThue.CTieuTKhaiChinh.Header = new TSHeader();
                     serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.maLoaiHoan = _data.TTC.MaLoaiHoanThue;
@@ -667,21 +666,21 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                     serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.ngay = null;
                     // Each flag is true only when the stored text equals the same single marker
                     // value used for the other yes/no fields.
-                    serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.ct01_1 = ((_data.TTC.HoanThueTruoc == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8662)) ? (1) : (0)) != 0;
-                    serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.ct01_2 = ((_data.TTC.HoanThueSau == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8662)) ? (1) : (0)) != 0;
+                    serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.ct01_1 = ((_data.TTC.HoanThueTruoc == HiddenStrings.StringTable.Get(8662)) ? (1) : (0)) != 0;
+                    serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.ct01_2 = ((_data.TTC.HoanThueSau == HiddenStrings.StringTable.Get(8662)) ? (1) : (0)) != 0;
                     serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.maCoQuanThu = serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.maCQTNoiNop;
                     serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.tenCoQuanThu = serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.tenCQTNoiNop;
                     serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.soCMND_HoChieu = _data.TTC.CMND;
-                    serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.ngayCap = ((_data.TTC.NgayCap ?? "").Length > 0) ? DORMERIX.TO.Commons.Common.ConvertDatetime(_data.TTC.NgayCap).ToString(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(9780)) : null;
+                    serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.ngayCap = ((_data.TTC.NgayCap ?? "").Length > 0) ? DORMERIX.TO.Commons.Common.ConvertDatetime(_data.TTC.NgayCap).ToString(HiddenStrings.StringTable.Get(9780)) : null;
                     serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.noiCap = _data.TTC.NoiCap;
                     serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.quocTich = _data.TTC.TenQuocTich;
                     serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.donViTien_ma = "";
-                    serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.donViTien_ten = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18332);
+                    serialize.HSoKhaiThue.CTieuTKhaiChinh.Header.donViTien_ten = HiddenStrings.StringTable.Get(18332);
                     // The investment-project block is filled only for one refund type, and only
                     // when the helper requires it for the end period; otherwise every field in it
                     // is blanked or nulled.
-                    if ((_data.TTC.MaLoaiHoanThue.Equals(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18362)))
-                        && (UtilCommon.fncGetBatBuotNhapDADT(_data.TTC.KyTinh.Equals(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(348)), _data.TTC.DenKy)))
+                    if ((_data.TTC.MaLoaiHoanThue.Equals(HiddenStrings.StringTable.Get(18362)))
+                        && (UtilCommon.fncGetBatBuotNhapDADT(_data.TTC.KyTinh.Equals(HiddenStrings.StringTable.Get(348)), _data.TTC.DenKy)))
                     {
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.maHoSoKhaiDuAnDauTu = _data.TTC.MaHSDADT;
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.cqtQLyNoiCoDADT = new TScqtQLyNoiCoDADT();
@@ -694,7 +693,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.TTDuAnDauTu.maSoThueDuAnDauTu = DORMERIX.TO.Commons.Common.EditTax(_data.TTC.MstChuDADT);
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.VBPheDuyetDuAnDauTu = new TSVBPheDuyetDuAnDauTu();
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.VBPheDuyetDuAnDauTu.so = _data.TTC.SoVBPD;
-                        serialize.HSoKhaiThue.CTieuTKhaiChinh.VBPheDuyetDuAnDauTu.ngay = !string.IsNullOrEmpty(_data.TTC.NgayVBPD) ? DORMERIX.TO.Commons.Common.ConvertDatetime(_data.TTC.NgayVBPD).ToString(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(9780)) : _data.TTC.NgayVBPD;
+                        serialize.HSoKhaiThue.CTieuTKhaiChinh.VBPheDuyetDuAnDauTu.ngay = !string.IsNullOrEmpty(_data.TTC.NgayVBPD) ? DORMERIX.TO.Commons.Common.ConvertDatetime(_data.TTC.NgayVBPD).ToString(HiddenStrings.StringTable.Get(9780)) : _data.TTC.NgayVBPD;
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.VBPheDuyetDuAnDauTu.coQuanBanHanhPheDuyetDADT = _data.TTC.CqbhVBPD;
                     }
                     else
@@ -741,11 +740,11 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                             // For a monthly period the start and end are split on '/' into two
                             // parts. A value without '/' throws on [1], and a date string shorter
                             // than three characters throws on Substring(3).
-                            if (_data.TTC.KyTinh == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(348))
+                            if (_data.TTC.KyTinh == HiddenStrings.StringTable.Get(348))
                             {
-                                tn_kkDenNgay = dn_kkTuNgay = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(348);
-                                UtilCommon.fncGetTN_DN(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(11414), _data.TTC.TuKy.Split(new char[] { '/' })[0], _data.TTC.TuKy.Split(new char[] { '/' })[1], out SFromDate, out FromDate);
-                                UtilCommon.fncGetTN_DN(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(11414), _data.TTC.DenKy.Split(new char[] { '/' })[0], _data.TTC.DenKy.Split(new char[] { '/' })[1], out SToDate, out ToDate);
+                                tn_kkDenNgay = dn_kkTuNgay = HiddenStrings.StringTable.Get(348);
+                                UtilCommon.fncGetTN_DN(HiddenStrings.StringTable.Get(11414), _data.TTC.TuKy.Split(new char[] { '/' })[0], _data.TTC.TuKy.Split(new char[] { '/' })[1], out SFromDate, out FromDate);
+                                UtilCommon.fncGetTN_DN(HiddenStrings.StringTable.Get(11414), _data.TTC.DenKy.Split(new char[] { '/' })[0], _data.TTC.DenKy.Split(new char[] { '/' })[1], out SToDate, out ToDate);
                                 KyKhaiTuNgay = SFromDate.Substring(3, SFromDate.Length - 3);
                                 KyKhaiDenNgay = FromDate.Substring(3, FromDate.Length - 3);
                                 KyKhaiTuThang = SToDate.Substring(3, SToDate.Length - 3);
@@ -753,11 +752,11 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                             }
                             else
                             {
-                                dn_kkTuNgay = tn_kkDenNgay = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(342);
-                                UtilCommon.fncGetTN_DN(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(11428), _data.TTC.TuKy.Split(new char[] { '/' })[0].Replace(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(342), string.Empty),
-                                    _data.TTC.TuKy.Split(new char[] { '/' })[1].Replace(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(342), string.Empty), out SFromDate, out FromDate);
-                                UtilCommon.fncGetTN_DN(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(11428), _data.TTC.DenKy.Split(new char[] { '/' })[0].Replace(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(342), string.Empty),
-                                    _data.TTC.DenKy.Split(new char[] { '/' })[1].Replace(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(342), string.Empty),
+                                dn_kkTuNgay = tn_kkDenNgay = HiddenStrings.StringTable.Get(342);
+                                UtilCommon.fncGetTN_DN(HiddenStrings.StringTable.Get(11428), _data.TTC.TuKy.Split(new char[] { '/' })[0].Replace(HiddenStrings.StringTable.Get(342), string.Empty),
+                                    _data.TTC.TuKy.Split(new char[] { '/' })[1].Replace(HiddenStrings.StringTable.Get(342), string.Empty), out SFromDate, out FromDate);
+                                UtilCommon.fncGetTN_DN(HiddenStrings.StringTable.Get(11428), _data.TTC.DenKy.Split(new char[] { '/' })[0].Replace(HiddenStrings.StringTable.Get(342), string.Empty),
+                                    _data.TTC.DenKy.Split(new char[] { '/' })[1].Replace(HiddenStrings.StringTable.Get(342), string.Empty),
                                     out SToDate, out ToDate);
                                 KyKhaiTuNgay = ConvertKyXMLDN(_data.TTC.KyTinh, _data.TTC.TuKy, false);
                                 // In the quarterly branch, KyKhaiTuNgay and KyKhaiDenNgay both
@@ -769,9 +768,9 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                             }
                             serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.TTinDNHT.CTietTTinDNHT.Add(new TSCTietTTinDNHT()
                             {
-                                id = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18374) + (i++),
-                                ct2_ma = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(9738),
-                                ct2_ten = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18384),
+                                id = HiddenStrings.StringTable.Get(18374) + (i++),
+                                ct2_ma = HiddenStrings.StringTable.Get(9738),
+                                ct2_ten = HiddenStrings.StringTable.Get(18384),
                                 ct3_TuKy_LoaiKy = dn_kkTuNgay,
                                 ct3_TuKy_KyKeKhai = ConvertKyXMLDN(_data.TTC.KyTinh, _data.TTC.TuKy,false),
                                 ct3_TuKy_kyKKhaiTuNgay = SFromDate,
@@ -819,44 +818,44 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                             string SToDate = "";
                             string FromDate = "";
                             string ToDate = "";
-                            if (item.LanPS == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(348))
+                            if (item.LanPS == HiddenStrings.StringTable.Get(348))
                             {
                                 if (!string.IsNullOrEmpty(item.LoaiKTT))
                                 {
-                                    UtilCommon.fncGetTN_DN(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(11414), item.LoaiKTT.Split(new char[] { '/' })[0], item.LoaiKTT.Split(new char[] { '/' })[1], out SFromDate, out SToDate);
+                                    UtilCommon.fncGetTN_DN(HiddenStrings.StringTable.Get(11414), item.LoaiKTT.Split(new char[] { '/' })[0], item.LoaiKTT.Split(new char[] { '/' })[1], out SFromDate, out SToDate);
                                     // In the monthly case the start and end month fields both take
                                     // the first day of the period, in the output format.
-                                    FromDate = ToDate = System.Convert.ToDateTime(SFromDate).ToString(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(12108));
+                                    FromDate = ToDate = System.Convert.ToDateTime(SFromDate).ToString(HiddenStrings.StringTable.Get(12108));
                                 }
                             }
-                            else if (item.LanPS == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(342))
+                            else if (item.LanPS == HiddenStrings.StringTable.Get(342))
                             {
                                 if (!string.IsNullOrEmpty(item.LoaiKTT))
                                 {
-                                    UtilCommon.fncGetTN_DN(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(11428), item.LoaiKTT.Split(new char[] { '/' })[0].Replace(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(342), string.Empty), item.LoaiKTT.Split(new char[] { '/' })[1].Replace(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(342), string.Empty), out SFromDate, out SToDate);
+                                    UtilCommon.fncGetTN_DN(HiddenStrings.StringTable.Get(11428), item.LoaiKTT.Split(new char[] { '/' })[0].Replace(HiddenStrings.StringTable.Get(342), string.Empty), item.LoaiKTT.Split(new char[] { '/' })[1].Replace(HiddenStrings.StringTable.Get(342), string.Empty), out SFromDate, out SToDate);
                                     FromDate = ToDate = item.LoaiKTT.Trim(new char[] { 'Q' });
                                 }
                             }
-                            else if (item.LanPS == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(9696))
+                            else if (item.LanPS == HiddenStrings.StringTable.Get(9696))
                             {
                                 if (!string.IsNullOrEmpty(item.LoaiKTT))
                                 {
                                     // For this period type the first part of the header's start
                                     // period is combined with the row's own value.
-                                    UtilCommon.fncGetTN_DN(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(11438), _data.TTC.TuKy.Split(new char[] { '/' })[0], item.LoaiKTT, out SFromDate, out SToDate);
-                                    FromDate = System.Convert.ToDateTime(SFromDate).ToString(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(12108));
-                                    ToDate = System.Convert.ToDateTime(SToDate).ToString(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(12108));
+                                    UtilCommon.fncGetTN_DN(HiddenStrings.StringTable.Get(11438), _data.TTC.TuKy.Split(new char[] { '/' })[0], item.LoaiKTT, out SFromDate, out SToDate);
+                                    FromDate = System.Convert.ToDateTime(SFromDate).ToString(HiddenStrings.StringTable.Get(12108));
+                                    ToDate = System.Convert.ToDateTime(SToDate).ToString(HiddenStrings.StringTable.Get(12108));
                                 }
                             }
-                            else if (item.LanPS == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(11960))
+                            else if (item.LanPS == HiddenStrings.StringTable.Get(11960))
                             {
                                 if (!string.IsNullOrEmpty(item.LoaiKTT))
                                 {
                                     var dd = DORMERIX.TO.Commons.Common.ConvertDatetime(item.LoaiKTT);
                                     // Any date is reduced to the first day of its month, so 15
                                     // March and 31 March give the same period.
-                                    SToDate = SFromDate = new DateTime(dd.Year, dd.Month, 1).ToString(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(9804));
-                                    ToDate = FromDate = new DateTime(dd.Year, dd.Month, 1).ToString(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(12108));
+                                    SToDate = SFromDate = new DateTime(dd.Year, dd.Month, 1).ToString(HiddenStrings.StringTable.Get(9804));
+                                    ToDate = FromDate = new DateTime(dd.Year, dd.Month, 1).ToString(HiddenStrings.StringTable.Get(12108));
                                 }
                             }
                             // Every leading and trailing 'Q' is trimmed, so "Q2/2020" becomes
@@ -865,7 +864,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                             string ngay=(string.IsNullOrEmpty(item.LoaiKTT))?"":item.LoaiKTT.Trim(new char[] { 'Q' });
                             serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.BuTruChoKhoanPNop.CTietBuTru.Add(new TSCTietBuTru()
                             {
-                                id = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18374) + (i++),
+                                id = HiddenStrings.StringTable.Get(18374) + (i++),
                                 ct2_ma = item.KhoanNop,
                                 ct2_ten= GetTenKhoanNop(item.KhoanNop),
                                 ct3_ma = item.CQThueQuyetDinh,
@@ -873,15 +872,15 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                                 ct4 = item.CQHaiQuan,
                                 ct5 = item.CQKhac??"",
                                 ct6_LoaiKy = (string.IsNullOrEmpty(item.LanPS)) ? "" : item.LanPS,
-                                ct6_KyKeKhai = (item.LanPS==XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(348))?ngay.PadLeft(7, '0'):ngay,
-                                ct6_kyKKhaiTuNgay = (item.LanPS==XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(11960))?ngay:SFromDate,
-                                ct6_kyKKhaiDenNgay = (item.LanPS == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(11960)) ? ngay : SToDate,
+                                ct6_KyKeKhai = (item.LanPS==HiddenStrings.StringTable.Get(348))?ngay.PadLeft(7, '0'):ngay,
+                                ct6_kyKKhaiTuNgay = (item.LanPS==HiddenStrings.StringTable.Get(11960))?ngay:SFromDate,
+                                ct6_kyKKhaiDenNgay = (item.LanPS == HiddenStrings.StringTable.Get(11960)) ? ngay : SToDate,
                                 ct6_kyKKhaiTuThang = FromDate,
                                 ct6_kyKKhaiDenThang= ToDate,
                                 ct7 = item.QDThuTKHQ_So??"",
-                                ct8 = (string.IsNullOrEmpty(item.QDThuTKHQ_Ngay)) ? null : UtilCommon.ConvertDatetime(item.QDThuTKHQ_Ngay).ToString(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(9780)),
-                                ct9 = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18444),
-                                ct20 = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(9956),
+                                ct8 = (string.IsNullOrEmpty(item.QDThuTKHQ_Ngay)) ? null : UtilCommon.ConvertDatetime(item.QDThuTKHQ_Ngay).ToString(HiddenStrings.StringTable.Get(9780)),
+                                ct9 = HiddenStrings.StringTable.Get(18444),
+                                ct20 = HiddenStrings.StringTable.Get(9956),
                                 ct11 = DORMERIX.TO.Commons.Common.ConvertDecimal(item.SoTien)
                             });
                         }
@@ -893,12 +892,12 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.HoanTraTrucTiep.soTienHoanTra = (decimal)_data.TTC.SoTienHoanTra;
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.HoanTraTrucTiep.HinhThucHoanTra = new TSHinhThucHoanTra();
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.HoanTraTrucTiep.HinhThucHoanTra.id = this.ID;
-                        serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.HoanTraTrucTiep.HinhThucHoanTra.chuyenKhoan = ((_data.TTC.ChuyenKhoan == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8662)) ? (1) : (0)) != 0;
+                        serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.HoanTraTrucTiep.HinhThucHoanTra.chuyenKhoan = ((_data.TTC.ChuyenKhoan == HiddenStrings.StringTable.Get(8662)) ? (1) : (0)) != 0;
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.HoanTraTrucTiep.HinhThucHoanTra.taiKhoanSo = _data.TTC.TaiKhoanSo;
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.HoanTraTrucTiep.HinhThucHoanTra.tenChuTaiKhoan = _data.TTC.ChuTaiKhoan;
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.HoanTraTrucTiep.HinhThucHoanTra.taiNganHang = _data.TTC.NganHang;
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.HoanTraTrucTiep.HinhThucHoanTra.nguoiNhanTien = "";
-                        serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.HoanTraTrucTiep.HinhThucHoanTra.tienMat=((_data.TTC.TienMat==XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8662))?(1):(0))!=0;
+                        serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.HoanTraTrucTiep.HinhThucHoanTra.tienMat=((_data.TTC.TienMat==HiddenStrings.StringTable.Get(8662))?(1):(0))!=0;
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.HoanTraTrucTiep.HinhThucHoanTra.cmt_DAUNGANG_HoChieu = "";
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.HoanTraTrucTiep.HinhThucHoanTra.ngayCap = null;
                         serialize.HSoKhaiThue.CTieuTKhaiChinh.NoiDungDNHT.HThucDNHT.HoanTraTrucTiep.HinhThucHoanTra.tinh_DAUNGANG_ThanhPho_ma = "";
@@ -932,7 +931,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                                 var name = item.TenDK;
                                 serialize.HSoKhaiThue.CTieuTKhaiChinh.TaiLieuGuiKem.TaiLieu.Add(new TSTaiLieu()
                                 {
-                                    id= XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18374) + (i++),
+                                    id= HiddenStrings.StringTable.Get(18374) + (i++),
                                     tenTaiLieu = name
                                 });
                             }
@@ -949,34 +948,34 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                                 tenTaiLieu = ""
                             });
                     }
-                    var folder = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(FilePath), XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18456));
+                    var folder = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(FilePath), HiddenStrings.StringTable.Get(18456));
                     if (!System.IO.Directory.Exists(folder))
                         System.IO.Directory.CreateDirectory(folder);
                     // The XML file name is built from the original file name, the tax year and the
                     // filing count Lan; the serializer may change the path, which is why Filepath
                     // is passed by ref.
                     var Filepath = System.IO.Path.Combine(folder, System.IO.Path.GetFileNameWithoutExtension(FilePath) +
-                        XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8018) + namTinhThue + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18466) + Lan + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8550));
-                    var infor = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18480) + _data.TTC.TuKy + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8018) + _data.TTC.DenKy + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(10004);
+                        HiddenStrings.StringTable.Get(8018) + namTinhThue + HiddenStrings.StringTable.Get(18466) + Lan + HiddenStrings.StringTable.Get(8550));
+                    var infor = HiddenStrings.StringTable.Get(18480) + _data.TTC.TuKy + HiddenStrings.StringTable.Get(8018) + _data.TTC.DenKy + HiddenStrings.StringTable.Get(10004);
                     DORMERIX.JALRERO.XML.GenerateXML xml = new DORMERIX.JALRERO.XML.GenerateXML();
                     xml.ToXML(serialize, ref Filepath);
                     // The report entry is built only when the XML file exists after serialization;
                     // otherwise the result stays empty.
                     if (System.IO.File.Exists(Filepath))
                     {
-                        var rpID =  serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.tenTKhai + infor + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18488) +Lan+XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8720);
-                        var RName = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18500);
-                        var head = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18524) + namTinhThue+XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8018) + Lan;
+                        var rpID =  serialize.HSoKhaiThue.TTinChung.TTinTKhaiThue.TKhaiThue.tenTKhai + infor + HiddenStrings.StringTable.Get(18488) +Lan+HiddenStrings.StringTable.Get(8720);
+                        var RName = HiddenStrings.StringTable.Get(18500);
+                        var head = HiddenStrings.StringTable.Get(18524) + namTinhThue+HiddenStrings.StringTable.Get(8018) + Lan;
 
-                         var ma=  head + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8868) +
-                        _data.TTC.TuKy.Replace(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(336), "") + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8018) + _data.TTC.DenKy.Replace(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(336), "");
+                         var ma=  head + HiddenStrings.StringTable.Get(8868) +
+                        _data.TTC.TuKy.Replace(HiddenStrings.StringTable.Get(336), "") + HiddenStrings.StringTable.Get(8018) + _data.TTC.DenKy.Replace(HiddenStrings.StringTable.Get(336), "");
 
                         report = new ReportDefine(rpID, ma,
                             null
                             , null
-                            , _data.TTC.KyTinh.Equals(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(348))? ngayKy.Month.ToString() : UtilCommon.GetQuarter(ngayKy.Month).ToString(), namTinhThue
+                            , _data.TTC.KyTinh.Equals(HiddenStrings.StringTable.Get(348))? ngayKy.Month.ToString() : UtilCommon.GetQuarter(ngayKy.Month).ToString(), namTinhThue
                             );
-						report.TypeOfReport = (_data.TTC.KyTinh.Equals(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(348))) ? ReportDefine.TypeR.Month : ReportDefine.TypeR.Quarter;
+						report.TypeOfReport = (_data.TTC.KyTinh.Equals(HiddenStrings.StringTable.Get(348))) ? ReportDefine.TypeR.Month : ReportDefine.TypeR.Quarter;
 						report.PathXML = Filepath;
 						report.KyTinhThue = tuNgay;
 						report.CoQuanThueQLy = BaseParam.CoQuanThueQLy;
@@ -996,14 +995,14 @@ namespace DORMERIX.TOT.HoanThue.Viewer
 							{
 								if (!System.IO.File.Exists(item.PathDK))
 									continue;
-								var maDinhKem = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18542);
+								var maDinhKem = HiddenStrings.StringTable.Get(18542);
 								var name = string.Empty;
 								// The attachment name is built only when the attachment catalog is
 								// non-empty; a null TenDK is swallowed, which leaves the name
 								// empty.
 								if (LDanhMuc != null && LDanhMuc.Count > 0) {
 									try {
-										name = item.TenDK.Trim() + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18552) + infor;
+										name = item.TenDK.Trim() + HiddenStrings.StringTable.Get(18552) + infor;
 									} catch (Exception) {
 									}
 								}
@@ -1012,12 +1011,12 @@ namespace DORMERIX.TOT.HoanThue.Viewer
 								// Files are sorted into subfolders by lower-cased extension; any
 								// other extension is copied into the base folder.
 								var subf = System.IO.Path.GetExtension(item.PathDK);if(!string.IsNullOrEmpty(subf))subf = subf.ToLower();
-								if (subf == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8574) || subf == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8586))
-									folder = System.IO.Path.Combine(folder,XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18580));
-								else if (subf == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8600) || subf == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8612))
-									folder = System.IO.Path.Combine(folder, XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18592));
-								else if (subf == XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8562))
-									folder = System.IO.Path.Combine(folder, XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18606));
+								if (subf == HiddenStrings.StringTable.Get(8574) || subf == HiddenStrings.StringTable.Get(8586))
+									folder = System.IO.Path.Combine(folder,HiddenStrings.StringTable.Get(18580));
+								else if (subf == HiddenStrings.StringTable.Get(8600) || subf == HiddenStrings.StringTable.Get(8612))
+									folder = System.IO.Path.Combine(folder, HiddenStrings.StringTable.Get(18592));
+								else if (subf == HiddenStrings.StringTable.Get(8562))
+									folder = System.IO.Path.Combine(folder, HiddenStrings.StringTable.Get(18606));
 								if (!System.IO.Directory.Exists(folder))
 									System.IO.Directory.CreateDirectory(folder);
 								Filepath = System.IO.Path.Combine(folder, System.IO.Path.GetFileName(item.PathDK));
@@ -1029,15 +1028,15 @@ namespace DORMERIX.TOT.HoanThue.Viewer
 
 								var rp = new ReportDefine
 								{
-									RptID = maDinhKem + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18616) +
-													                    head + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8018) + (i++) + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8868) +
-													_data.TTC.TuKy.Replace(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(336), "") + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(8018) + _data.TTC.DenKy.Replace(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(336), ""),
+									RptID = maDinhKem + HiddenStrings.StringTable.Get(18616) +
+													                    head + HiddenStrings.StringTable.Get(8018) + (i++) + HiddenStrings.StringTable.Get(8868) +
+													_data.TTC.TuKy.Replace(HiddenStrings.StringTable.Get(336), "") + HiddenStrings.StringTable.Get(8018) + _data.TTC.DenKy.Replace(HiddenStrings.StringTable.Get(336), ""),
 									RptName = RName + name,
 									NoBarcode = true,
 									IsAttach = true, 
 									MaToKhaiChinh = ma,
                                     TypeOfReport = report.TypeOfReport,
-									LoaiToKhai = XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18628),
+									LoaiToKhai = HiddenStrings.StringTable.Get(18628),
 									TVanID = report.TVanID,
 									TVanIDTKC = maDinhKem ,
 									KyTinhThue=report.KyTinhThue,
@@ -1059,7 +1058,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
 					System.Diagnostics.StackFrame frame = st.GetFrame(st.FrameCount - 1);
 					//Get the line number from the stack frame
 					int line = frame.GetFileLineNumber();
-					System.LogOut.WriteLog(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(18634), line + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(7938) + ee.Message);
+					System.LogOut.WriteLog(HiddenStrings.StringTable.Get(18634), line + HiddenStrings.StringTable.Get(7938) + ee.Message);
 				}
 			}
             return _result;
@@ -1072,14 +1071,14 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                 // trimmed and no padding; otherwise a one-digit month before the first '/' gets a
                 // fixed prefix and the part after it is kept. A value with no '/' throws inside
                 // the try, is logged, and is returned unchanged.
-                if (KyTinh.Equals(XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(342)))
+                if (KyTinh.Equals(HiddenStrings.StringTable.Get(342)))
                 {
                     KyKhai = KyKhai.Trim(new char[] { 'Q' });
                     return KyKhai;
                 }
                 var thang = KyKhai.Split(new char[] { '/' })[0];
                 var ok = KyKhai.Split(new char[] { '/' })[1];
-                KyKhai = ((thang.Length==1) ? XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(9956) + thang : thang) + XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(336) + ok;
+                KyKhai = ((thang.Length==1) ? HiddenStrings.StringTable.Get(9956) + thang : thang) + HiddenStrings.StringTable.Get(336) + ok;
                 return KyKhai;
             }
             catch(Exception e)
@@ -1101,7 +1100,7 @@ namespace DORMERIX.TOT.HoanThue.Viewer
                 var ss = new DORMERIX_01DNHT_PS();
                 ss.ClearData();
                 ss.MaCongTy = BaseParam.ActiveID;
-                var ld = ss.GetAllInfo<DORMERIX_01DNHT_PS>(new string[] { XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(316) });
+                var ld = ss.GetAllInfo<DORMERIX_01DNHT_PS>(new string[] { HiddenStrings.StringTable.Get(316) });
                 return null;
             }
             catch (Exception ee)

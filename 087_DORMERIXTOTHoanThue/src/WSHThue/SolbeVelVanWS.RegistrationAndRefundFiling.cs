@@ -26,10 +26,10 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int dangKyTVan_NEW([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")] byte[] fileContent, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            // The operation name comes from HuKCYRfM5P with a numeric key; the same key must be
+            // The operation name comes from StringTable.Get with a numeric key; the same key must be
             // used by the synchronous and asynchronous variants of one operation, or the two would
             // call different server methods.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15266), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15266), new object[] {
                         fileContent,
                         LogUser,
                         LogPass});
@@ -54,7 +54,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             }
             // Key 15266 matches the synchronous dangKyTVan_NEW call, so both routes reach the same
             // server operation.
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15266), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15266), new object[] {
                         fileContent,
                         LogUser,
                         LogPass}, this.dangKyTVan_NEWOperationCompleted, userState);
@@ -77,7 +77,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             // HoSoList is sent as repeated "HoSoList" elements rather than a wrapper element, as
             // the XmlElement attribute on the parameter sets; a null array sends no elements at
             // all.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15298), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15298), new object[] {
                         HoSoList,
                         LogUser,
                         LogPass});
@@ -97,7 +97,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.bsHSoHTDTOperationCompleted == null)) {
                 this.bsHSoHTDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnbsHSoHTDTOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15298), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15298), new object[] {
                         HoSoList,
                         LogUser,
                         LogPass}, this.bsHSoHTDTOperationCompleted, userState);
@@ -118,7 +118,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         public objResponse dkyHSoHTDT([System.Xml.Serialization.XmlElementAttribute("HoSoList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] thongTinHoSoWs[] HoSoList, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Same request shape as bsHSoHTDT but a different key (15320), so each operation goes
             // to its own server method even though the payloads look alike.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15320), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15320), new object[] {
                         HoSoList,
                         LogUser,
                         LogPass});
@@ -136,7 +136,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.dkyHSoHTDTOperationCompleted == null)) {
                 this.dkyHSoHTDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OndkyHSoHTDTOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15320), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15320), new object[] {
                         HoSoList,
                         LogUser,
                         LogPass}, this.dkyHSoHTDTOperationCompleted, userState);
@@ -157,7 +157,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         public byte[] getFileHTML([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int idHoSo, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // idHoSo is sent as a plain int element; the returned file is base64-decoded into
             // bytes by the serializer, as the return attribute's DataType states.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15344), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15344), new object[] {
                         idHoSo,
                         LogUser,
                         LogPass});
@@ -177,7 +177,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.getFileHTMLOperationCompleted == null)) {
                 this.getFileHTMLOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetFileHTMLOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15344), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15344), new object[] {
                         idHoSo,
                         LogUser,
                         LogPass}, this.getFileHTMLOperationCompleted, userState);
@@ -198,7 +198,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         public resultobject[] CheckAllFormIsPosted([System.Xml.Serialization.XmlElementAttribute("IDAccounts", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] long[] IDAccounts, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] bool CheckInTime, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // IDAccounts go out as repeated elements and CheckInTime as a boolean, in the order of
             // the signature; changing that order changes what the server receives.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15370), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15370), new object[] {
                         IDAccounts,
                         CheckInTime,
                         LogUser,
@@ -219,7 +219,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.CheckAllFormIsPostedOperationCompleted == null)) {
                 this.CheckAllFormIsPostedOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCheckAllFormIsPostedOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15370), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15370), new object[] {
                         IDAccounts,
                         CheckInTime,
                         LogUser,
@@ -241,7 +241,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         public wThongtinhoso[] getAllDSachHSoDKyTVan([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaSoThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaCoQuanThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sTuNgay, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sDenNgay, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Dates sTuNgay and sDenNgay travel as strings, so their format is whatever the server
             // expects; no parsing or checking happens on this side.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15414), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15414), new object[] {
                         sMaSoThue,
                         sMaCoQuanThue,
                         sTuNgay,
@@ -263,7 +263,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.getAllDSachHSoDKyTVanOperationCompleted == null)) {
                 this.getAllDSachHSoDKyTVanOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllDSachHSoDKyTVanOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15414), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15414), new object[] {
                         sMaSoThue,
                         sMaCoQuanThue,
                         sTuNgay,
@@ -287,7 +287,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         public aCoquanthue[] getDSachCQThueKKQM([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string KKQM, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // KKQM is passed through as a string; the list of tax offices returned depends
             // entirely on the server's reading of it.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15460), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15460), new object[] {
                         KKQM,
                         LogUser,
                         LogPass});
@@ -305,7 +305,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.getDSachCQThueKKQMOperationCompleted == null)) {
                 this.getDSachCQThueKKQMOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetDSachCQThueKKQMOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15460), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15460), new object[] {
                         KKQM,
                         LogUser,
                         LogPass}, this.getDSachCQThueKKQMOperationCompleted, userState);
@@ -326,7 +326,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         public int saveListCtyInfoOfDLT([System.Xml.Serialization.XmlElementAttribute("CompanyInfoList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] wThongtincongty[] CompanyInfoList, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string mstDLyThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // CompanyInfoList goes out as repeated "CompanyInfoList" elements, followed by the
             // agent's tax code mstDLyThue; the int returned is the server's status code.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15500), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15500), new object[] {
                         CompanyInfoList,
                         mstDLyThue,
                         LogUser,
@@ -345,7 +345,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.saveListCtyInfoOfDLTOperationCompleted == null)) {
                 this.saveListCtyInfoOfDLTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsaveListCtyInfoOfDLTOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15500), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15500), new object[] {
                         CompanyInfoList,
                         mstDLyThue,
                         LogUser,
@@ -367,7 +367,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         public wHosodangky[] getDSHSoDangKyTVan([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaSoThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Lists the dossiers registered for the tax code sMaSoThue; a null result is cast
             // without a check.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15544), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15544), new object[] {
                         sMaSoThue,
                         LogUser,
                         LogPass});
@@ -385,7 +385,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.getDSHSoDangKyTVanOperationCompleted == null)) {
                 this.getDSHSoDangKyTVanOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetDSHSoDangKyTVanOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15544), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15544), new object[] {
                         sMaSoThue,
                         LogUser,
                         LogPass}, this.getDSHSoDangKyTVanOperationCompleted, userState);
@@ -406,7 +406,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         public wHosothue[] FindTaxDocumentSended([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sUserName, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaCQT, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sLoaiThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sTuNgay, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sDenNgay, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sTinhTrang, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sTenToKhai, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int loai, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Ten values are sent in the signature order, with loai the only int among them;
             // reordering this array would send values in the wrong elements.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(13474), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(13474), new object[] {
                         sUserName,
                         sMaCQT,
                         sLoaiThue,
@@ -432,7 +432,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.FindTaxDocumentSendedOperationCompleted == null)) {
                 this.FindTaxDocumentSendedOperationCompleted = new System.Threading.SendOrPostCallback(this.OnFindTaxDocumentSendedOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(13474), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(13474), new object[] {
                         sUserName,
                         sMaCQT,
                         sLoaiThue,

@@ -16,7 +16,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", DataType="base64Binary", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public byte[] returnKetQuaTVanDRALAVOByMaGDich([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaGiaoDich, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14848), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(14848), new object[] {
                         sMaGiaoDich,
                         LogUser,
                         LogPass});
@@ -31,7 +31,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.returnKetQuaTVanDRALAVOByMaGDichOperationCompleted == null)) {
                 this.returnKetQuaTVanDRALAVOByMaGDichOperationCompleted = new System.Threading.SendOrPostCallback(this.OnreturnKetQuaTVanDRALAVOByMaGDichOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14848), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(14848), new object[] {
                         sMaGiaoDich,
                         LogUser,
                         LogPass}, this.returnKetQuaTVanDRALAVOByMaGDichOperationCompleted, userState);
@@ -47,7 +47,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", DataType="base64Binary", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public byte[] getKetQuaTVanDRALAVOByMaGDich([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaGiaoDich, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14908), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(14908), new object[] {
                         sMaGiaoDich,
                         LogUser,
                         LogPass});
@@ -62,7 +62,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.getKetQuaTVanDRALAVOByMaGDichOperationCompleted == null)) {
                 this.getKetQuaTVanDRALAVOByMaGDichOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetKetQuaTVanDRALAVOByMaGDichOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14908), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(14908), new object[] {
                         sMaGiaoDich,
                         LogUser,
                         LogPass}, this.getKetQuaTVanDRALAVOByMaGDichOperationCompleted, userState);
@@ -78,7 +78,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int dangKyHSoTVan_02DK([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string maHSo, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] thongTinFileDangKyWs thongTinFile, [System.Xml.Serialization.XmlElementAttribute("thongTinHoSoDangKy", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] hoSoDangkyWs[] thongTinHoSoDangKy, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14962), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(14962), new object[] {
                         maHSo,
                         thongTinFile,
                         thongTinHoSoDangKy,
@@ -95,7 +95,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.dangKyHSoTVan_02DKOperationCompleted == null)) {
                 this.dangKyHSoTVan_02DKOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyHSoTVan_02DKOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14962), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(14962), new object[] {
                         maHSo,
                         thongTinFile,
                         thongTinHoSoDangKy,
@@ -113,7 +113,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string getMysqlCurrentDate([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15002), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15002), new object[] {
                         LogUser,
                         LogPass});
             return ((string)(results[0]));
@@ -127,7 +127,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.getMysqlCurrentDateOperationCompleted == null)) {
                 this.getMysqlCurrentDateOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetMysqlCurrentDateOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15002), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15002), new object[] {
                         LogUser,
                         LogPass}, this.getMysqlCurrentDateOperationCompleted, userState);
         }
@@ -142,7 +142,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", DataType="base64Binary", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public byte[] returnKetQuaTVan([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaToKhai, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaSoThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaCoQuanThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sFileName, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sNgayNop, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15044), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15044), new object[] {
                         sMaToKhai,
                         sMaSoThue,
                         sMaCoQuanThue,
@@ -161,7 +161,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.returnKetQuaTVanOperationCompleted == null)) {
                 this.returnKetQuaTVanOperationCompleted = new System.Threading.SendOrPostCallback(this.OnreturnKetQuaTVanOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15044), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15044), new object[] {
                         sMaToKhai,
                         sMaSoThue,
                         sMaCoQuanThue,
@@ -181,7 +181,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wThongtinhoso[] getAllDSachHSoTVan([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaSoThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaCoQuanThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sLoaiHoSo, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sTuNgay, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sDenNgay, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15080), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15080), new object[] {
                         sMaSoThue,
                         sMaCoQuanThue,
                         sLoaiHoSo,
@@ -200,7 +200,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.getAllDSachHSoTVanOperationCompleted == null)) {
                 this.getAllDSachHSoTVanOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllDSachHSoTVanOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15080), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15080), new object[] {
                         sMaSoThue,
                         sMaCoQuanThue,
                         sLoaiHoSo,
@@ -220,7 +220,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wThongtincongty getCompanyInfo([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaSoThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15120), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15120), new object[] {
                         sMaSoThue,
                         LogUser,
                         LogPass});
@@ -235,7 +235,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.getCompanyInfoOperationCompleted == null)) {
                 this.getCompanyInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetCompanyInfoOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15120), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15120), new object[] {
                         sMaSoThue,
                         LogUser,
                         LogPass}, this.getCompanyInfoOperationCompleted, userState);
@@ -251,7 +251,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string traTThaiMaSoThue([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string maSoThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15152), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15152), new object[] {
                         maSoThue,
                         LogUser,
                         LogPass});
@@ -266,7 +266,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.traTThaiMaSoThueOperationCompleted == null)) {
                 this.traTThaiMaSoThueOperationCompleted = new System.Threading.SendOrPostCallback(this.OntraTThaiMaSoThueOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15152), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15152), new object[] {
                         maSoThue,
                         LogUser,
                         LogPass}, this.traTThaiMaSoThueOperationCompleted, userState);
@@ -282,7 +282,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public objResponseTB get02TBTDT_ByMaGDich([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaGiaoDich, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15188), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15188), new object[] {
                         sMaGiaoDich,
                         LogUser,
                         LogPass});
@@ -297,7 +297,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.get02TBTDT_ByMaGDichOperationCompleted == null)) {
                 this.get02TBTDT_ByMaGDichOperationCompleted = new System.Threading.SendOrPostCallback(this.Onget02TBTDT_ByMaGDichOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15188), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15188), new object[] {
                         sMaGiaoDich,
                         LogUser,
                         LogPass}, this.get02TBTDT_ByMaGDichOperationCompleted, userState);
@@ -313,7 +313,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int dangKyTVan_01DK([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string maHSo, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] thongTinFileDangKyWs thongTinFile, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15232), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(15232), new object[] {
                         maHSo,
                         thongTinFile,
                         LogUser,
@@ -329,7 +329,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             if ((this.dangKyTVan_01DKOperationCompleted == null)) {
                 this.dangKyTVan_01DKOperationCompleted = new System.Threading.SendOrPostCallback(this.OndangKyTVan_01DKOperationCompleted);
             }
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(15232), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(15232), new object[] {
                         maHSo,
                         thongTinFile,
                         LogUser,

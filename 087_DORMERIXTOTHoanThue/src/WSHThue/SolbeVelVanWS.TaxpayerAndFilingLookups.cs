@@ -17,7 +17,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             // The operation name comes from the lookup call with the number 14454.
             // tracuuTTinNNTAsync passes the same number, so change both together or the blocking
             // and async calls will reach different operations.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14454), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(14454), new object[] {
                         sMaSoThue,
                         LogUser,
                         LogPass});
@@ -42,7 +42,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
                 this.tracuuTTinNNTOperationCompleted = new System.Threading.SendOrPostCallback(this.OntracuuTTinNNTOperationCompleted);
             }
             // The number here must stay equal to the one used by the blocking tracuuTTinNNT call.
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14454), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(14454), new object[] {
                         sMaSoThue,
                         LogUser,
                         LogPass}, this.tracuuTTinNNTOperationCompleted, userState);
@@ -70,7 +70,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         public byte[] traKQuaPhienGDich([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string ngayGDich, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Number 14484 must match traKQuaPhienGDichAsync. ngayGDich is sent as a plain string,
             // so its format is not checked on this side.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14484), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(14484), new object[] {
                         ngayGDich,
                         LogUser,
                         LogPass});
@@ -90,7 +90,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
                 this.traKQuaPhienGDichOperationCompleted = new System.Threading.SendOrPostCallback(this.OntraKQuaPhienGDichOperationCompleted);
             }
             // This uses the same number as the blocking traKQuaPhienGDich call. Keep them equal.
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14484), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(14484), new object[] {
                         ngayGDich,
                         LogUser,
                         LogPass}, this.traKQuaPhienGDichOperationCompleted, userState);
@@ -111,7 +111,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         public wThongtinhoso[] getAllDSachHSoTheoIDToKhai([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int idToKhai, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // idToKhai is an int and is serialized as a number. Number 14522 is shared with the
             // async overload.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14522), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(14522), new object[] {
                         idToKhai,
                         LogUser,
                         LogPass});
@@ -132,7 +132,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
                 this.getAllDSachHSoTheoIDToKhaiOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllDSachHSoTheoIDToKhaiOperationCompleted);
             }
             // This must use the same number as getAllDSachHSoTheoIDToKhai.
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14522), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(14522), new object[] {
                         idToKhai,
                         LogUser,
                         LogPass}, this.getAllDSachHSoTheoIDToKhaiOperationCompleted, userState);
@@ -153,7 +153,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         public int ngungDangKyTVan_05DK([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string maHSo, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] thongTinFileDangKyWs thongTinFile, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // thongTinFile is serialized as a nested element using the attributes on its own type.
             // A null value is sent as an absent element.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14578), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(14578), new object[] {
                         maHSo,
                         thongTinFile,
                         LogUser,
@@ -175,7 +175,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
                 this.ngungDangKyTVan_05DKOperationCompleted = new System.Threading.SendOrPostCallback(this.OnngungDangKyTVan_05DKOperationCompleted);
             }
             // This must match the number used by ngungDangKyTVan_05DK.
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14578), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(14578), new object[] {
                         maHSo,
                         thongTinFile,
                         LogUser,
@@ -198,7 +198,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
             // The nine arguments must keep exactly this order, which matches the method signature.
             // Swapping the two date strings or the code strings would still compile but would send
             // a different query.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14622), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(14622), new object[] {
                         sUserName,
                         sMaSoThue,
                         sMaCoQuanThue,
@@ -226,7 +226,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
                 this.traCuuHistoryTvanOperationCompleted = new System.Threading.SendOrPostCallback(this.OntraCuuHistoryTvanOperationCompleted);
             }
             // This uses the same number, 14622, as traCuuHistoryTvan.
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14622), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(14622), new object[] {
                         sUserName,
                         sMaSoThue,
                         sMaCoQuanThue,
@@ -252,7 +252,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int getKetQuaDangKyTVan([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaSoThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaCoQuanThue, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaToKhai, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Number 14660 is shared with getKetQuaDangKyTVanAsync.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14660), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(14660), new object[] {
                         sMaSoThue,
                         sMaCoQuanThue,
                         sMaToKhai,
@@ -274,7 +274,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
                 this.getKetQuaDangKyTVanOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetKetQuaDangKyTVanOperationCompleted);
             }
             // This must stay in step with getKetQuaDangKyTVan.
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14660), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(14660), new object[] {
                         sMaSoThue,
                         sMaCoQuanThue,
                         sMaToKhai,
@@ -297,7 +297,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         public wThongtinhoso getThongTinHoSoById([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sId, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // This call returns a single record rather than an array. It may be null when nothing
             // matches.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14702), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(14702), new object[] {
                         sId,
                         LogUser,
                         LogPass});
@@ -317,7 +317,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
                 this.getThongTinHoSoByIdOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetThongTinHoSoByIdOperationCompleted);
             }
             // This uses the same number as getThongTinHoSoById.
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14702), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(14702), new object[] {
                         sId,
                         LogUser,
                         LogPass}, this.getThongTinHoSoByIdOperationCompleted, userState);
@@ -338,7 +338,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         public int updateUserHistoryGDich([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string oldUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string newUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string UserView, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int Loai, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Loai goes out as an int. oldUser, newUser and UserView are strings in this order,
             // and swapping oldUser and newUser would reverse the reassignment.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14744), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(14744), new object[] {
                         oldUser,
                         newUser,
                         UserView,
@@ -362,7 +362,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
                 this.updateUserHistoryGDichOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateUserHistoryGDichOperationCompleted);
             }
             // This must match the number, 14744, used by updateUserHistoryGDich.
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14744), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(14744), new object[] {
                         oldUser,
                         newUser,
                         UserView,
@@ -386,7 +386,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         public objResponse huyHSoHTDT([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] thongTinHoSoWs HoSo, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // HoSo is serialized as a nested element. A null HoSo is sent as an absent element
             // rather than rejected here.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14792), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(14792), new object[] {
                         HoSo,
                         LogUser,
                         LogPass});
@@ -407,7 +407,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
                 this.huyHSoHTDTOperationCompleted = new System.Threading.SendOrPostCallback(this.OnhuyHSoHTDTOperationCompleted);
             }
             // This uses the same number as huyHSoHTDT.
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14792), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(14792), new object[] {
                         HoSo,
                         LogUser,
                         LogPass}, this.huyHSoHTDTOperationCompleted, userState);
@@ -428,7 +428,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
         public wHosotvan[] getAllHosoTvan([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Only the login pair is sent, so the scope of the returned list is set by the
             // service. Number 14816 is shared with the async overload.
-            object[] results = this.Invoke(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14816), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(14816), new object[] {
                         LogUser,
                         LogPass});
             // This may return null when the service sends no elements.
@@ -447,7 +447,7 @@ namespace DORMERIX.TOT.HoanThue.WSHThue {
                 this.getAllHosoTvanOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllHosoTvanOperationCompleted);
             }
             // This must stay equal to the number used by getAllHosoTvan.
-            this.InvokeAsync(XYBJ1W0GPcK7ebjY0K3.XP5EOR0prc4dk1IgXHG.HuKCYRfM5P(14816), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(14816), new object[] {
                         LogUser,
                         LogPass}, this.getAllHosoTvanOperationCompleted, userState);
         }
