@@ -4,7 +4,7 @@ namespace ResourceKeys
 {
     internal static class KeyLookup
     {
-        internal static string it67FmwdP4(int key)
+        internal static string Get(int key)
         {
             return key.ToString();
         }

@@ -511,32 +511,32 @@ namespace DORMERIX.KS.FormsSearch
                 #region Khai bao bien
                 String prefixD = "D";
                 String prefixH = "H";
-                String typeD = ResourceKeys.KeyLookup.it67FmwdP4(830);
-                String typeH = ResourceKeys.KeyLookup.it67FmwdP4(844);
-                String typeOther = ResourceKeys.KeyLookup.it67FmwdP4(854);
+                String typeD = ResourceKeys.KeyLookup.Get(830);
+                String typeH = ResourceKeys.KeyLookup.Get(844);
+                String typeOther = ResourceKeys.KeyLookup.Get(854);
                 String result = "";
                 #endregion
 
                 #region neu
-                if (row[ResourceKeys.KeyLookup.it67FmwdP4(864)] != null && row[ResourceKeys.KeyLookup.it67FmwdP4(864)].ToString().Trim() == "")
+                if (row[ResourceKeys.KeyLookup.Get(864)] != null && row[ResourceKeys.KeyLookup.Get(864)].ToString().Trim() == "")
                 {
-                    if (row[ResourceKeys.KeyLookup.it67FmwdP4(886)] != null && row[ResourceKeys.KeyLookup.it67FmwdP4(886)].ToString().Trim() == "")
+                    if (row[ResourceKeys.KeyLookup.Get(886)] != null && row[ResourceKeys.KeyLookup.Get(886)].ToString().Trim() == "")
                     {
-                        result = row[ResourceKeys.KeyLookup.it67FmwdP4(896)].ToString();
+                        result = row[ResourceKeys.KeyLookup.Get(896)].ToString();
                         row["DOC_PATH"] = typeOther;
                     }
-                    else if (row[ResourceKeys.KeyLookup.it67FmwdP4(886)] != null && row[ResourceKeys.KeyLookup.it67FmwdP4(886)].ToString().Trim() != "")
+                    else if (row[ResourceKeys.KeyLookup.Get(886)] != null && row[ResourceKeys.KeyLookup.Get(886)].ToString().Trim() != "")
                     {
-                        result = prefixH + row[ResourceKeys.KeyLookup.it67FmwdP4(886)].ToString().Trim().PadLeft(2, '0')
-                            + ResourceKeys.KeyLookup.it67FmwdP4(906) + row[ResourceKeys.KeyLookup.it67FmwdP4(896)].ToString().Trim();
+                        result = prefixH + row[ResourceKeys.KeyLookup.Get(886)].ToString().Trim().PadLeft(2, '0')
+                            + ResourceKeys.KeyLookup.Get(906) + row[ResourceKeys.KeyLookup.Get(896)].ToString().Trim();
                         row["DOC_PATH"] = typeH;
                     }
                 }
                 else
                 {
                     // The number is padded to two digits, so "5" becomes "05".
-                    result = prefixD + row[ResourceKeys.KeyLookup.it67FmwdP4(864)].ToString().Trim().PadLeft(2, '0')
-                        + ResourceKeys.KeyLookup.it67FmwdP4(906) + row[ResourceKeys.KeyLookup.it67FmwdP4(896)].ToString().Trim();
+                    result = prefixD + row[ResourceKeys.KeyLookup.Get(864)].ToString().Trim().PadLeft(2, '0')
+                        + ResourceKeys.KeyLookup.Get(906) + row[ResourceKeys.KeyLookup.Get(896)].ToString().Trim();
                     row["DOC_PATH"] = typeD;
                 }
                 #endregion
