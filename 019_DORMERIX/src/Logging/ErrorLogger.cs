@@ -21,12 +21,12 @@ namespace Logging
             {
                 // IndexOf returns -1 when the marker is absent from the startup path, and
                 // Substring then throws; the entry is lost rather than written elsewhere.
-                string rootPath = Application.StartupPath.Substring(0, Application.StartupPath.IndexOf(StringTable.yVXNvB0bT(8534)));
+                string rootPath = Application.StartupPath.Substring(0, Application.StartupPath.IndexOf(StringTable.Get(8534)));
                 string productName = Application.ProductName;
                 // The file name is built from the current date, so each day gets a new file and
                 // entries on the same day share one.
-                string fileName = DateTime.Now.ToString(StringTable.yVXNvB0bT(8540)) + StringTable.yVXNvB0bT(8560);
-                string logPath = rootPath + StringTable.yVXNvB0bT(8578) + productName + StringTable.yVXNvB0bT(8586);
+                string fileName = DateTime.Now.ToString(StringTable.Get(8540)) + StringTable.Get(8560);
+                string logPath = rootPath + StringTable.Get(8578) + productName + StringTable.Get(8586);
                 DirectoryInfo logDirectory = new DirectoryInfo(logPath);
                 {
                     // Create is needed before opening the writer, since StreamWriter does not
@@ -36,7 +36,7 @@ namespace Logging
                     {
                         logDirectory.Create();
                     }
-                    logPath = logPath + StringTable.yVXNvB0bT(8598) + fileName;
+                    logPath = logPath + StringTable.Get(8598) + fileName;
                     // A new file is created with a plain StreamWriter; an existing one is opened
                     // for append so earlier entries are kept.
                     exists = File.Exists(logPath);
@@ -52,10 +52,10 @@ namespace Logging
                     // source must not be null; GetType on null throws and the entry is dropped by
                     // the catch.
                     string typeName = source.GetType().ToString();
-                    writer.WriteLine(StringTable.yVXNvB0bT(8604) + typeName + StringTable.yVXNvB0bT(8676));
-                    writer.WriteLine(StringTable.yVXNvB0bT(8730) + DateTime.Now);
-                    writer.WriteLine(StringTable.yVXNvB0bT(8748) + message);
-                    writer.WriteLine(StringTable.yVXNvB0bT(8770) + detail);
+                    writer.WriteLine(StringTable.Get(8604) + typeName + StringTable.Get(8676));
+                    writer.WriteLine(StringTable.Get(8730) + DateTime.Now);
+                    writer.WriteLine(StringTable.Get(8748) + message);
+                    writer.WriteLine(StringTable.Get(8770) + detail);
                     writer.WriteLine();
                     // Close flushes the entry; if a WriteLine throws first, the writer is left
                     // unclosed.
@@ -75,10 +75,10 @@ namespace Logging
         {
             try
             {
-                string rootPath = Application.StartupPath.Substring(0, Application.StartupPath.IndexOf(StringTable.yVXNvB0bT(8798)));
+                string rootPath = Application.StartupPath.Substring(0, Application.StartupPath.IndexOf(StringTable.Get(8798)));
                 string productName = Application.ProductName;
-                string fileName = DateTime.Now.ToString(StringTable.yVXNvB0bT(8804)) + StringTable.yVXNvB0bT(8824);
-                string logPath = rootPath + StringTable.yVXNvB0bT(8842) + productName + StringTable.yVXNvB0bT(8850);
+                string fileName = DateTime.Now.ToString(StringTable.Get(8804)) + StringTable.Get(8824);
+                string logPath = rootPath + StringTable.Get(8842) + productName + StringTable.Get(8850);
                 DirectoryInfo logDirectory = new DirectoryInfo(logPath);
                 {
                     bool exists = logDirectory.Exists;
@@ -86,7 +86,7 @@ namespace Logging
                     {
                         logDirectory.Create();
                     }
-                    logPath = logPath + StringTable.yVXNvB0bT(8862) + fileName;
+                    logPath = logPath + StringTable.Get(8862) + fileName;
                     exists = File.Exists(logPath);
                     global::System.IO.StreamWriter writer;
                     if (!exists)
@@ -97,11 +97,11 @@ namespace Logging
                     {
                         writer = File.AppendText(logPath);
                     }
-                    string title = StringTable.yVXNvB0bT(8868);
-                    writer.WriteLine(StringTable.yVXNvB0bT(8898) + title + StringTable.yVXNvB0bT(8970));
-                    writer.WriteLine(StringTable.yVXNvB0bT(9024) + DateTime.Now);
-                    writer.WriteLine(StringTable.yVXNvB0bT(9042) + message);
-                    writer.WriteLine(StringTable.yVXNvB0bT(9064) + detail);
+                    string title = StringTable.Get(8868);
+                    writer.WriteLine(StringTable.Get(8898) + title + StringTable.Get(8970));
+                    writer.WriteLine(StringTable.Get(9024) + DateTime.Now);
+                    writer.WriteLine(StringTable.Get(9042) + message);
+                    writer.WriteLine(StringTable.Get(9064) + detail);
                     writer.WriteLine();
                     writer.Close();
                 }
@@ -128,10 +128,10 @@ namespace Logging
                 string typeName = frame.GetMethod().DeclaringType.FullName;
                 string methodName = frame.GetMethod().Name;
                 int lineNumber = frame.GetFileLineNumber();
-                string rootPath = Application.StartupPath.Substring(0, Application.StartupPath.IndexOf(StringTable.yVXNvB0bT(9092)));
+                string rootPath = Application.StartupPath.Substring(0, Application.StartupPath.IndexOf(StringTable.Get(9092)));
                 string productName = Application.ProductName;
-                string fileName = DateTime.Now.ToString(StringTable.yVXNvB0bT(9098)) + StringTable.yVXNvB0bT(9118);
-                string logPath = rootPath + StringTable.yVXNvB0bT(9136) + productName + StringTable.yVXNvB0bT(9144);
+                string fileName = DateTime.Now.ToString(StringTable.Get(9098)) + StringTable.Get(9118);
+                string logPath = rootPath + StringTable.Get(9136) + productName + StringTable.Get(9144);
                 DirectoryInfo logDirectory = new DirectoryInfo(logPath);
                 {
                     bool exists = logDirectory.Exists;
@@ -139,7 +139,7 @@ namespace Logging
                     {
                         logDirectory.Create();
                     }
-                    logPath = logPath + StringTable.yVXNvB0bT(9156) + fileName;
+                    logPath = logPath + StringTable.Get(9156) + fileName;
                     exists = File.Exists(logPath);
                     global::System.IO.StreamWriter writer;
                     if (!exists)
@@ -153,10 +153,10 @@ namespace Logging
                     // Only the message is written, not the inner exception or the full stack
                     // trace.
                     string errorMessage = exception.Message;
-                    writer.WriteLine(StringTable.yVXNvB0bT(9162) + typeName + StringTable.yVXNvB0bT(9234));
-                    writer.WriteLine(StringTable.yVXNvB0bT(9288) + DateTime.Now);
-                    writer.WriteLine(StringTable.yVXNvB0bT(9306) + methodName);
-                    writer.WriteLine(StringTable.yVXNvB0bT(9328) + lineNumber.ToString() + StringTable.yVXNvB0bT(9384) + errorMessage);
+                    writer.WriteLine(StringTable.Get(9162) + typeName + StringTable.Get(9234));
+                    writer.WriteLine(StringTable.Get(9288) + DateTime.Now);
+                    writer.WriteLine(StringTable.Get(9306) + methodName);
+                    writer.WriteLine(StringTable.Get(9328) + lineNumber.ToString() + StringTable.Get(9384) + errorMessage);
                     writer.WriteLine();
                     writer.Close();
                 }

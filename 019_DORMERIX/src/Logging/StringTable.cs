@@ -4,7 +4,7 @@ namespace Logging
 {
     internal static class StringTable
     {
-        public static string yVXNvB0bT(int key)
+        public static string Get(int key)
         {
             return key.ToString();
         }
