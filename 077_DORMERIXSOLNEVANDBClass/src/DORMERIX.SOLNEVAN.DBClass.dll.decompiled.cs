@@ -30,7 +30,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 			// The same first key column is passed to Update and Delete, so all three writes
 			// address the row by one column. The GUID is handed over separately as the value of
 			// the new row's key.
-			return DBFunctions.InsertGUID((object)obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.dm_khoct, columns, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0), obj.GUID);
+			return DBFunctions.InsertGUID((object)obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.dm_khoct, columns, HiddenStrings.StringLookup.Get(0), obj.GUID);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -38,7 +38,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 		{
 			// Only this one column is passed to Update, and it is the same key used by Insert and
 			// Delete.
-			string[] col = new string[1] { gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0) };
+			string[] col = new string[1] { HiddenStrings.StringLookup.Get(0) };
 			if (DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Update((object)obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.dm_khoct, col))
 			{
 				return obj.ID;
@@ -74,7 +74,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
 		{
 			// This throws NullReferenceException when obj.ID is null, because no try block
 			// surrounds it. The exception reaches the caller instead of returning false.
-			return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Delete(DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.dm_khoct, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0), obj.ID.ToString());
+			return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Delete(DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.dm_khoct, HiddenStrings.StringLookup.Get(0), obj.ID.ToString());
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -85,47 +85,47 @@ namespace DORMERIX.SOLNEVAN.DBClass
 			{
 				// Single quotes are doubled before the key goes into the query text, so "a'b" is
 				// sent as "a''b". A null GUID is treated as an empty string.
-				DataTable dataTable = DBFunctions.SelectData(gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55820) + (GUID ?? "").Replace("'", "''") + gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(102));
+				DataTable dataTable = DBFunctions.SelectData(HiddenStrings.StringLookup.Get(55820) + (GUID ?? "").Replace("'", "''") + HiddenStrings.StringLookup.Get(102));
 				// When no row matches, Rows[0] throws, and the catch turns that into null. Callers
 				// must check for null rather than for an empty object.
 				DataRow dataRow = dataTable.Rows[0];
-				result.ID = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0));
-				result.GUID = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(108));
-				result.GUID_CUAHANG = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(3834));
-				result.TENCUAHANG = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(5568));
-				result.U_WIFI = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55894));
-				result.U_MAYLANH = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55910));
-				result.U_TRABANGTHE = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55932));
-				result.U_CHOMUAVE = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55960));
-				result.U_CHODAUOTO = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55984));
-				result.U_NENDATTRUOC = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56010));
-				result.U_PHONGRIENG = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56040));
-				result.U_GIUXEMAYMIENPHI = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56068));
-				result.U_KHUVUCHUTTHUOC = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56106));
-				result.U_XUATHOADON = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56142));
-				result.U_COGIAOHANG = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56170));
-				result.I_KHUVUC = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56198));
-				result.I_OGAN = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56218));
-				result.I_CHIDUONG = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56234));
-				result.I_SUCCHUA = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56258));
+				result.ID = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(0));
+				result.GUID = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(108));
+				result.GUID_CUAHANG = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(3834));
+				result.TENCUAHANG = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(5568));
+				result.U_WIFI = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(55894));
+				result.U_MAYLANH = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(55910));
+				result.U_TRABANGTHE = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(55932));
+				result.U_CHOMUAVE = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(55960));
+				result.U_CHODAUOTO = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(55984));
+				result.U_NENDATTRUOC = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(56010));
+				result.U_PHONGRIENG = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(56040));
+				result.U_GIUXEMAYMIENPHI = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(56068));
+				result.U_KHUVUCHUTTHUOC = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(56106));
+				result.U_XUATHOADON = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(56142));
+				result.U_COGIAOHANG = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(56170));
+				result.I_KHUVUC = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56198));
+				result.I_OGAN = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56218));
+				result.I_CHIDUONG = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56234));
+				result.I_SUCCHUA = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56258));
 				// The two date columns are read with GetDateTimeValue. All the U_ flags and the
 				// I_NAMTHANHLAP and TINHTRANGSD values are read with GetIntValue, and everything
 				// else as a string.
-				result.I_GIONHANKHACHCUOI = Helper.GetDateTimeValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56280));
-				result.I_THOIGIANCHUANBI = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56320));
-				result.I_NGHILE = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56358));
-				result.I_NAMTHANHLAP = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56378));
-				result.I_DANHMUC = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56408));
-				result.I_THICHHOP = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56430));
-				result.I_AMTHUC = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56454));
-				result.I_PHUHOPMUCDICH = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56474));
-				result.I_PHUCVUCACMONAN = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56508));
-				result.GUID_CONGTY = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(796));
-				result.NGAYTHUCHIEN = Helper.GetDateTimeValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2364));
-				result.NGUOITHUCHIEN = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2392));
-				result.TINHTRANGSD = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2422));
-				result.I_TENWIFI = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56544));
-				result.I_MATKHAUWIFI = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56566));
+				result.I_GIONHANKHACHCUOI = Helper.GetDateTimeValue(dataRow, HiddenStrings.StringLookup.Get(56280));
+				result.I_THOIGIANCHUANBI = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56320));
+				result.I_NGHILE = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56358));
+				result.I_NAMTHANHLAP = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(56378));
+				result.I_DANHMUC = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56408));
+				result.I_THICHHOP = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56430));
+				result.I_AMTHUC = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56454));
+				result.I_PHUHOPMUCDICH = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56474));
+				result.I_PHUCVUCACMONAN = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56508));
+				result.GUID_CONGTY = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(796));
+				result.NGAYTHUCHIEN = Helper.GetDateTimeValue(dataRow, HiddenStrings.StringLookup.Get(2364));
+				result.NGUOITHUCHIEN = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(2392));
+				result.TINHTRANGSD = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(2422));
+				result.I_TENWIFI = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56544));
+				result.I_MATKHAUWIFI = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56566));
 				return result;
 			}
 			catch
@@ -147,43 +147,43 @@ namespace DORMERIX.SOLNEVAN.DBClass
 			{
 				// The ID is escaped the same way as in GetByGuid, and a null ID becomes an empty
 				// string.
-				DataTable dataTable = DBFunctions.SelectData(gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56596) + (ID ?? "").Replace("'", "''") + gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(102));
+				DataTable dataTable = DBFunctions.SelectData(HiddenStrings.StringLookup.Get(56596) + (ID ?? "").Replace("'", "''") + HiddenStrings.StringLookup.Get(102));
 				// An empty result throws here, and the catch returns null.
 				DataRow dataRow = dataTable.Rows[0];
-				result.ID = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0));
-				result.GUID = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(108));
-				result.GUID_CUAHANG = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(3834));
-				result.TENCUAHANG = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(5568));
-				result.U_WIFI = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55894));
-				result.U_MAYLANH = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55910));
-				result.U_TRABANGTHE = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55932));
-				result.U_CHOMUAVE = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55960));
-				result.U_CHODAUOTO = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55984));
-				result.U_NENDATTRUOC = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56010));
-				result.U_PHONGRIENG = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56040));
-				result.U_GIUXEMAYMIENPHI = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56068));
-				result.U_KHUVUCHUTTHUOC = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56106));
-				result.U_XUATHOADON = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56142));
-				result.U_COGIAOHANG = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56170));
-				result.I_KHUVUC = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56198));
-				result.I_OGAN = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56218));
-				result.I_CHIDUONG = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56234));
-				result.I_SUCCHUA = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56258));
-				result.I_GIONHANKHACHCUOI = Helper.GetDateTimeValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56280));
-				result.I_THOIGIANCHUANBI = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56320));
-				result.I_NGHILE = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56358));
-				result.I_NAMTHANHLAP = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56378));
-				result.I_DANHMUC = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56408));
-				result.I_THICHHOP = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56430));
-				result.I_AMTHUC = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56454));
-				result.I_PHUHOPMUCDICH = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56474));
-				result.I_PHUCVUCACMONAN = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56508));
-				result.GUID_CONGTY = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(796));
-				result.NGAYTHUCHIEN = Helper.GetDateTimeValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2364));
-				result.NGUOITHUCHIEN = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2392));
-				result.TINHTRANGSD = Helper.GetIntValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2422));
-				result.I_TENWIFI = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56544));
-				result.I_MATKHAUWIFI = Helper.GetStringValue(dataRow, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56566));
+				result.ID = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(0));
+				result.GUID = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(108));
+				result.GUID_CUAHANG = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(3834));
+				result.TENCUAHANG = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(5568));
+				result.U_WIFI = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(55894));
+				result.U_MAYLANH = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(55910));
+				result.U_TRABANGTHE = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(55932));
+				result.U_CHOMUAVE = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(55960));
+				result.U_CHODAUOTO = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(55984));
+				result.U_NENDATTRUOC = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(56010));
+				result.U_PHONGRIENG = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(56040));
+				result.U_GIUXEMAYMIENPHI = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(56068));
+				result.U_KHUVUCHUTTHUOC = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(56106));
+				result.U_XUATHOADON = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(56142));
+				result.U_COGIAOHANG = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(56170));
+				result.I_KHUVUC = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56198));
+				result.I_OGAN = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56218));
+				result.I_CHIDUONG = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56234));
+				result.I_SUCCHUA = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56258));
+				result.I_GIONHANKHACHCUOI = Helper.GetDateTimeValue(dataRow, HiddenStrings.StringLookup.Get(56280));
+				result.I_THOIGIANCHUANBI = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56320));
+				result.I_NGHILE = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56358));
+				result.I_NAMTHANHLAP = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(56378));
+				result.I_DANHMUC = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56408));
+				result.I_THICHHOP = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56430));
+				result.I_AMTHUC = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56454));
+				result.I_PHUHOPMUCDICH = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56474));
+				result.I_PHUCVUCACMONAN = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56508));
+				result.GUID_CONGTY = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(796));
+				result.NGAYTHUCHIEN = Helper.GetDateTimeValue(dataRow, HiddenStrings.StringLookup.Get(2364));
+				result.NGUOITHUCHIEN = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(2392));
+				result.TINHTRANGSD = Helper.GetIntValue(dataRow, HiddenStrings.StringLookup.Get(2422));
+				result.I_TENWIFI = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56544));
+				result.I_MATKHAUWIFI = Helper.GetStringValue(dataRow, HiddenStrings.StringLookup.Get(56566));
 				return result;
 			}
 			catch
@@ -200,47 +200,47 @@ namespace DORMERIX.SOLNEVAN.DBClass
 			{
 				// Only rows of the active company are listed. Its ID is escaped like the other
 				// keys, and a null ID becomes an empty string.
-				DataTable dataTable = DBFunctions.SelectData(gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56666) + (BaseParam.ActiveID ?? "").Replace("'", "''") + gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(102));
+				DataTable dataTable = DBFunctions.SelectData(HiddenStrings.StringLookup.Get(56666) + (BaseParam.ActiveID ?? "").Replace("'", "''") + HiddenStrings.StringLookup.Get(102));
 				foreach (DataRow row in dataTable.Rows)
 				{
 					// The field mapping must match the one in GetByGuid and GetById. Otherwise a
 					// record read from the list would differ from the same record read by key.
 					dm_khoct item = new dm_khoct
 					{
-						ID = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0)),
-						GUID = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(108)),
-						GUID_CUAHANG = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(3834)),
-						TENCUAHANG = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(5568)),
-						U_WIFI = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55894)),
-						U_MAYLANH = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55910)),
-						U_TRABANGTHE = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55932)),
-						U_CHOMUAVE = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55960)),
-						U_CHODAUOTO = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(55984)),
-						U_NENDATTRUOC = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56010)),
-						U_PHONGRIENG = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56040)),
-						U_GIUXEMAYMIENPHI = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56068)),
-						U_KHUVUCHUTTHUOC = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56106)),
-						U_XUATHOADON = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56142)),
-						U_COGIAOHANG = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56170)),
-						I_KHUVUC = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56198)),
-						I_OGAN = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56218)),
-						I_CHIDUONG = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56234)),
-						I_SUCCHUA = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56258)),
-						I_GIONHANKHACHCUOI = Helper.GetDateTimeValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56280)),
-						I_THOIGIANCHUANBI = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56320)),
-						I_NGHILE = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56358)),
-						I_NAMTHANHLAP = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56378)),
-						I_DANHMUC = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56408)),
-						I_THICHHOP = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56430)),
-						I_AMTHUC = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56454)),
-						I_PHUHOPMUCDICH = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56474)),
-						I_PHUCVUCACMONAN = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56508)),
-						GUID_CONGTY = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(796)),
-						NGAYTHUCHIEN = Helper.GetDateTimeValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2364)),
-						NGUOITHUCHIEN = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2392)),
-						TINHTRANGSD = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2422)),
-						I_TENWIFI = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56544)),
-						I_MATKHAUWIFI = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(56566))
+						ID = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(0)),
+						GUID = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(108)),
+						GUID_CUAHANG = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(3834)),
+						TENCUAHANG = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(5568)),
+						U_WIFI = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(55894)),
+						U_MAYLANH = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(55910)),
+						U_TRABANGTHE = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(55932)),
+						U_CHOMUAVE = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(55960)),
+						U_CHODAUOTO = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(55984)),
+						U_NENDATTRUOC = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(56010)),
+						U_PHONGRIENG = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(56040)),
+						U_GIUXEMAYMIENPHI = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(56068)),
+						U_KHUVUCHUTTHUOC = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(56106)),
+						U_XUATHOADON = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(56142)),
+						U_COGIAOHANG = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(56170)),
+						I_KHUVUC = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(56198)),
+						I_OGAN = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(56218)),
+						I_CHIDUONG = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(56234)),
+						I_SUCCHUA = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(56258)),
+						I_GIONHANKHACHCUOI = Helper.GetDateTimeValue(row, HiddenStrings.StringLookup.Get(56280)),
+						I_THOIGIANCHUANBI = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(56320)),
+						I_NGHILE = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(56358)),
+						I_NAMTHANHLAP = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(56378)),
+						I_DANHMUC = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(56408)),
+						I_THICHHOP = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(56430)),
+						I_AMTHUC = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(56454)),
+						I_PHUHOPMUCDICH = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(56474)),
+						I_PHUCVUCACMONAN = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(56508)),
+						GUID_CONGTY = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(796)),
+						NGAYTHUCHIEN = Helper.GetDateTimeValue(row, HiddenStrings.StringLookup.Get(2364)),
+						NGUOITHUCHIEN = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(2392)),
+						TINHTRANGSD = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(2422)),
+						I_TENWIFI = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(56544)),
+						I_MATKHAUWIFI = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(56566))
 					};
 					list.Add(item);
 				}

@@ -35,7 +35,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
       // Always stamped with the active company, overriding any value from the caller.
       obj.GUID_CONGTY = BaseParam.ActiveID;
       // The GUID is passed as the key; it equals obj.ID here.
-      return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID((object) obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.dm_kho_pic, listxml, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0), obj.GUID);
+      return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID((object) obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.dm_kho_pic, listxml, HiddenStrings.StringLookup.Get(0), obj.GUID);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -43,7 +43,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
     {
       return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Update((object) obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.dm_kho_pic, new string[1]
       {
-        gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0)
+        HiddenStrings.StringLookup.Get(0)
       }) ? obj.ID : "";
     }
 
@@ -69,7 +69,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static bool Delete(dm_kho_pic obj)
     {
-      return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Delete(DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.dm_kho_pic, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0), obj.ID.ToString());
+      return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Delete(DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.dm_kho_pic, HiddenStrings.StringLookup.Get(0), obj.ID.ToString());
     }
 
     /// <summary>
@@ -82,18 +82,18 @@ namespace DORMERIX.SOLNEVAN.DBClass
       try
       {
         // SqlValue doubles single quotes because the key is embedded in the SQL text.
-        DataRow row = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59764) + clsDm_kho_pic.SqlValue(GUID) + gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(102)).Rows[0];
-        byGuid.ID = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0));
-        byGuid.GUID = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(108));
-        byGuid.GUID_CUAHANG = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(3834));
-        byGuid.HINHANH = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(3778));
-        byGuid.HINHANH_LINK = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59842));
-        byGuid.HINHANH_LINK_NHO = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59870));
-        byGuid.NGAYTHUCHIEN = Helper.GetDateTimeValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2364));
-        byGuid.NGUOITHUCHIEN = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2392));
-        byGuid.XOA = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(8342));
-        byGuid.TINHTRANGSD = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2422));
-        byGuid.GUID_CONGTY = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(796));
+        DataRow row = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(HiddenStrings.StringLookup.Get(59764) + clsDm_kho_pic.SqlValue(GUID) + HiddenStrings.StringLookup.Get(102)).Rows[0];
+        byGuid.ID = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(0));
+        byGuid.GUID = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(108));
+        byGuid.GUID_CUAHANG = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(3834));
+        byGuid.HINHANH = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(3778));
+        byGuid.HINHANH_LINK = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59842));
+        byGuid.HINHANH_LINK_NHO = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59870));
+        byGuid.NGAYTHUCHIEN = Helper.GetDateTimeValue(row, HiddenStrings.StringLookup.Get(2364));
+        byGuid.NGUOITHUCHIEN = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(2392));
+        byGuid.XOA = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(8342));
+        byGuid.TINHTRANGSD = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(2422));
+        byGuid.GUID_CONGTY = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(796));
         return byGuid;
       }
       catch
@@ -108,18 +108,18 @@ namespace DORMERIX.SOLNEVAN.DBClass
       dm_kho_pic byId = new dm_kho_pic();
       try
       {
-        DataRow row = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59906) + clsDm_kho_pic.SqlValue(ID) + gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(102)).Rows[0];
-        byId.ID = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0));
-        byId.GUID = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(108));
-        byId.GUID_CUAHANG = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(3834));
-        byId.HINHANH = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(3778));
-        byId.HINHANH_LINK = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59842));
-        byId.HINHANH_LINK_NHO = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59870));
-        byId.NGAYTHUCHIEN = Helper.GetDateTimeValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2364));
-        byId.NGUOITHUCHIEN = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2392));
-        byId.XOA = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(8342));
-        byId.TINHTRANGSD = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2422));
-        byId.GUID_CONGTY = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(796));
+        DataRow row = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(HiddenStrings.StringLookup.Get(59906) + clsDm_kho_pic.SqlValue(ID) + HiddenStrings.StringLookup.Get(102)).Rows[0];
+        byId.ID = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(0));
+        byId.GUID = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(108));
+        byId.GUID_CUAHANG = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(3834));
+        byId.HINHANH = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(3778));
+        byId.HINHANH_LINK = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59842));
+        byId.HINHANH_LINK_NHO = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59870));
+        byId.NGAYTHUCHIEN = Helper.GetDateTimeValue(row, HiddenStrings.StringLookup.Get(2364));
+        byId.NGUOITHUCHIEN = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(2392));
+        byId.XOA = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(8342));
+        byId.TINHTRANGSD = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(2422));
+        byId.GUID_CONGTY = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(796));
         return byId;
       }
       catch
@@ -138,21 +138,21 @@ namespace DORMERIX.SOLNEVAN.DBClass
       try
       {
         // ActiveID is concatenated unescaped.
-        foreach (DataRow row in DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59980) + BaseParam.ActiveID + gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(102)).Rows)
+        foreach (DataRow row in DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(HiddenStrings.StringLookup.Get(59980) + BaseParam.ActiveID + HiddenStrings.StringLookup.Get(102)).Rows)
         {
           list.Add(new dm_kho_pic()
           {
-            ID = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0)),
-            GUID = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(108)),
-            GUID_CUAHANG = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(3834)),
-            HINHANH = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(3778)),
-            HINHANH_LINK = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59842)),
-            HINHANH_LINK_NHO = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59870)),
-            NGAYTHUCHIEN = Helper.GetDateTimeValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2364)),
-            NGUOITHUCHIEN = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2392)),
-            XOA = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(8342)),
-            TINHTRANGSD = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(2422)),
-            GUID_CONGTY = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(796))
+            ID = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(0)),
+            GUID = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(108)),
+            GUID_CUAHANG = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(3834)),
+            HINHANH = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(3778)),
+            HINHANH_LINK = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59842)),
+            HINHANH_LINK_NHO = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59870)),
+            NGAYTHUCHIEN = Helper.GetDateTimeValue(row, HiddenStrings.StringLookup.Get(2364)),
+            NGUOITHUCHIEN = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(2392)),
+            XOA = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(8342)),
+            TINHTRANGSD = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(2422)),
+            GUID_CONGTY = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(796))
           });
         }
         return list.OrderBy<dm_kho_pic, string>((Func<dm_kho_pic, string>) (x => x.ID)).ToList<dm_kho_pic>();
@@ -197,7 +197,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
           {
             // The collection is set to the same name used as the table name when inserting, so
             // removals target the same collection.
-            objRemove[0].collection = gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(60072);
+            objRemove[0].collection = HiddenStrings.StringLookup.Get(60072);
             new ICategoryService().OnRemove(objRemove);
             // The pending list is cleared only after OnRemove returns without throwing, so a
             // failed removal leaves the GUIDs for a later call.
@@ -227,7 +227,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
         bool isSuccess = true;
         ITable itable1 = new ITable()
         {
-          Tablename = gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(60072),
+          Tablename = HiddenStrings.StringLookup.Get(60072),
           Data = new List<IRow>(),
           MaxRequest = 20
         };
@@ -238,14 +238,14 @@ namespace DORMERIX.SOLNEVAN.DBClass
           ((IRow) dmKhoPic).guidId = dmKhoPic.GUID;
           itable1.Data.Add((IRow) dmKhoPic);
         }
-        itable1.guidId = gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(108);
+        itable1.guidId = HiddenStrings.StringLookup.Get(108);
         // isSuccess is only set to false by this callback, so the returned true holds only if the
         // service calls it before OnInsert returns or never reports a failure.
         itable1.Response = new Action<object, IServiceReponse>((sender, response) =>
         {
           // A null response, or any code other than the expected one, marks the whole send as
           // failed.
-          if (response == null || response.IBase.code != gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(61256))
+          if (response == null || response.IBase.code != HiddenStrings.StringLookup.Get(61256))
             isSuccess = false;
         });
         ICategoryService icategoryService = new ICategoryService();

@@ -29,7 +29,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
       obj.GUID_CONGTY = BaseParam.ActiveID;
       // Returns whatever InsertGUID returns for the new key; the ID has already been written back
       // onto obj either way.
-      return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID((object) obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.tbl_cauhinh_excel_solnevan, listxml, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0), obj.ID);
+      return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.InsertGUID((object) obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.tbl_cauhinh_excel_solnevan, listxml, HiddenStrings.StringLookup.Get(0), obj.ID);
     }
 
     /// <summary>
@@ -41,7 +41,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
     {
       return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Update((object) obj, DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.tbl_cauhinh_excel_solnevan, new string[1]
       {
-        gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0)
+        HiddenStrings.StringLookup.Get(0)
       }) ? obj.ID : "";
     }
 
@@ -69,7 +69,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static bool Delete(tbl_cauhinh_excel_solnevan obj)
     {
-      return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Delete(DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.tbl_cauhinh_excel_solnevan, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0), obj.ID.ToString());
+      return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.Delete(DORMERIX.SOLNEVAN.DBConnect.DBFunctions.TableName.tbl_cauhinh_excel_solnevan, HiddenStrings.StringLookup.Get(0), obj.ID.ToString());
     }
 
     /// <summary>
@@ -84,21 +84,21 @@ namespace DORMERIX.SOLNEVAN.DBClass
       {
         // The key is put straight into the SQL text, so SqlValue doubles each single quote to keep
         // the literal closed; an input of O'Hara becomes O''Hara.
-        DataRow row = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59224) + clsTbl_cauhinh_excel_solnevan.SqlValue(GUID) + gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(102)).Rows[0];
-        byGuid.ID = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0));
-        byGuid.DONGTIEUDE = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59326));
-        byGuid.DONGDULIEU = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59350));
-        byGuid.DONGCUOIDULIEU = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59374));
-        byGuid.KHOACHINH = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59406));
-        byGuid.CHONFIELD = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59428));
-        byGuid.MAFIELD = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59450));
-        byGuid.MA = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(3654));
-        byGuid.TEN = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(3662));
-        byGuid.MAU = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59468));
-        byGuid.BANG = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59478));
-        byGuid.THAMBIEN = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59490));
-        byGuid.GUID_CONGTY = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(796));
-        byGuid.NGAYCAPNHAT = Helper.GetDateTimeValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(42982));
+        DataRow row = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(HiddenStrings.StringLookup.Get(59224) + clsTbl_cauhinh_excel_solnevan.SqlValue(GUID) + HiddenStrings.StringLookup.Get(102)).Rows[0];
+        byGuid.ID = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(0));
+        byGuid.DONGTIEUDE = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(59326));
+        byGuid.DONGDULIEU = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(59350));
+        byGuid.DONGCUOIDULIEU = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(59374));
+        byGuid.KHOACHINH = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59406));
+        byGuid.CHONFIELD = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59428));
+        byGuid.MAFIELD = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59450));
+        byGuid.MA = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(3654));
+        byGuid.TEN = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(3662));
+        byGuid.MAU = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59468));
+        byGuid.BANG = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59478));
+        byGuid.THAMBIEN = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59490));
+        byGuid.GUID_CONGTY = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(796));
+        byGuid.NGAYCAPNHAT = Helper.GetDateTimeValue(row, HiddenStrings.StringLookup.Get(42982));
         return byGuid;
       }
       catch
@@ -116,21 +116,21 @@ namespace DORMERIX.SOLNEVAN.DBClass
       tbl_cauhinh_excel_solnevan byId = new tbl_cauhinh_excel_solnevan();
       try
       {
-        DataRow row = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59510) + clsTbl_cauhinh_excel_solnevan.SqlValue(ID) + gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(102)).Rows[0];
-        byId.ID = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0));
-        byId.DONGTIEUDE = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59326));
-        byId.DONGDULIEU = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59350));
-        byId.DONGCUOIDULIEU = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59374));
-        byId.KHOACHINH = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59406));
-        byId.CHONFIELD = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59428));
-        byId.MAFIELD = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59450));
-        byId.MA = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(3654));
-        byId.TEN = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(3662));
-        byId.MAU = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59468));
-        byId.BANG = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59478));
-        byId.THAMBIEN = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59490));
-        byId.GUID_CONGTY = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(796));
-        byId.NGAYCAPNHAT = Helper.GetDateTimeValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(42982));
+        DataRow row = DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(HiddenStrings.StringLookup.Get(59510) + clsTbl_cauhinh_excel_solnevan.SqlValue(ID) + HiddenStrings.StringLookup.Get(102)).Rows[0];
+        byId.ID = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(0));
+        byId.DONGTIEUDE = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(59326));
+        byId.DONGDULIEU = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(59350));
+        byId.DONGCUOIDULIEU = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(59374));
+        byId.KHOACHINH = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59406));
+        byId.CHONFIELD = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59428));
+        byId.MAFIELD = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59450));
+        byId.MA = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(3654));
+        byId.TEN = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(3662));
+        byId.MAU = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59468));
+        byId.BANG = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59478));
+        byId.THAMBIEN = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59490));
+        byId.GUID_CONGTY = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(796));
+        byId.NGAYCAPNHAT = Helper.GetDateTimeValue(row, HiddenStrings.StringLookup.Get(42982));
         return byId;
       }
       catch
@@ -151,24 +151,24 @@ namespace DORMERIX.SOLNEVAN.DBClass
       {
         // ActiveID is concatenated without SqlValue, so it has to hold a value with no single
         // quote.
-        foreach (DataRow row in DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59608) + BaseParam.ActiveID + gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(102)).Rows)
+        foreach (DataRow row in DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(HiddenStrings.StringLookup.Get(59608) + BaseParam.ActiveID + HiddenStrings.StringLookup.Get(102)).Rows)
         {
           list.Add(new tbl_cauhinh_excel_solnevan()
           {
-            ID = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(0)),
-            DONGTIEUDE = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59326)),
-            DONGDULIEU = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59350)),
-            DONGCUOIDULIEU = Helper.GetIntValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59374)),
-            KHOACHINH = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59406)),
-            CHONFIELD = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59428)),
-            MAFIELD = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59450)),
-            MA = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(3654)),
-            TEN = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(3662)),
-            MAU = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59468)),
-            BANG = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59478)),
-            THAMBIEN = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59490)),
-            GUID_CONGTY = Helper.GetStringValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(796)),
-            NGAYCAPNHAT = Helper.GetDateTimeValue(row, gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(42982))
+            ID = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(0)),
+            DONGTIEUDE = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(59326)),
+            DONGDULIEU = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(59350)),
+            DONGCUOIDULIEU = Helper.GetIntValue(row, HiddenStrings.StringLookup.Get(59374)),
+            KHOACHINH = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59406)),
+            CHONFIELD = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59428)),
+            MAFIELD = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59450)),
+            MA = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(3654)),
+            TEN = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(3662)),
+            MAU = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59468)),
+            BANG = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59478)),
+            THAMBIEN = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(59490)),
+            GUID_CONGTY = Helper.GetStringValue(row, HiddenStrings.StringLookup.Get(796)),
+            NGAYCAPNHAT = Helper.GetDateTimeValue(row, HiddenStrings.StringLookup.Get(42982))
           });
         }
         // The sort is ordinal-free string ordering by ID under the current culture, not the order
@@ -190,7 +190,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
     {
       try
       {
-        return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59608) + BaseParam.ActiveID + gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59724) + clsTbl_cauhinh_excel_solnevan.SqlValue(table) + gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(12172));
+        return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(HiddenStrings.StringLookup.Get(59608) + BaseParam.ActiveID + HiddenStrings.StringLookup.Get(59724) + clsTbl_cauhinh_excel_solnevan.SqlValue(table) + HiddenStrings.StringLookup.Get(12172));
       }
       catch
       {
@@ -203,7 +203,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
     {
       try
       {
-        return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(59608) + BaseParam.ActiveID + gngPTnCboYCyb5idxME.cfdmigCg551vs4yluRp.h6inbIfS7G(102));
+        return DORMERIX.SOLNEVAN.DBConnect.DBFunctions.SelectData(HiddenStrings.StringLookup.Get(59608) + BaseParam.ActiveID + HiddenStrings.StringLookup.Get(102));
       }
       catch
       {
