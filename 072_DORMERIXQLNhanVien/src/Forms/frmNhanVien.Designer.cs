@@ -42,7 +42,7 @@ namespace DORMERIX.QLNhanVien.Forms
         private TextEdit inputEdit23;
         private CheckEdit H9Apou54Sf;
         private CheckEdit NutpUvMBAP;
-        private SimpleButton IMBI2y9pPG;
+        private SimpleButton saveButton;
 
         private void InitializeComponent()
         {
@@ -257,7 +257,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.inputEdit23 = new TextEdit();
             this.H9Apou54Sf = new CheckEdit();
             this.NutpUvMBAP = new CheckEdit();
-            this.IMBI2y9pPG = new SimpleButton();
+            this.saveButton = new SimpleButton();
             this.gridLookUp1.Properties.View = this.gridView1;
             this.gridLookUp2.Properties.View = this.gridView2;
             this.departmentLookUp.Properties.View = this.gridView3;
@@ -468,7 +468,7 @@ namespace DORMERIX.QLNhanVien.Forms
             this.Controls.Add(this.inputEdit23);
             this.Controls.Add(this.H9Apou54Sf);
             this.Controls.Add(this.NutpUvMBAP);
-            this.Controls.Add(this.IMBI2y9pPG);
+            this.Controls.Add(this.saveButton);
             this.gridLookUp1.Dock = System.Windows.Forms.DockStyle.Fill;
         }
     }

@@ -399,7 +399,7 @@ namespace DORMERIX.QLNhanVien.Forms
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void HandleButtonClick(object sender, EventArgs e)
         {
-            if (sender.Equals(IMBI2y9pPG))
+            if (sender.Equals(saveButton))
             {
                 OnSave(true);
             }
