@@ -361,20 +361,20 @@ namespace DORMERIX.TOT.Excel
             // 
             // wizardControl1
             // 
-            this.wizardControl1.CancelText = StringTable.LocalizedText.ol99ukmDA(886);
+            this.wizardControl1.CancelText = StringTable.LocalizedText.GetString(886);
             this.wizardControl1.Controls.Add(this.Welcome);
             this.wizardControl1.Controls.Add(this.Wiz1);
             this.wizardControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.wizardControl1.FinishText = StringTable.LocalizedText.ol99ukmDA(902);
+            this.wizardControl1.FinishText = StringTable.LocalizedText.GetString(902);
             this.wizardControl1.Image = Properties.Resources.application_vnd_ms_excel;
             this.wizardControl1.ImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.wizardControl1.Location = new System.Drawing.Point(0, 0);
-            this.wizardControl1.Name = StringTable.LocalizedText.ol99ukmDA(928);
-            this.wizardControl1.NextText = StringTable.LocalizedText.ol99ukmDA(960);
+            this.wizardControl1.Name = StringTable.LocalizedText.GetString(928);
+            this.wizardControl1.NextText = StringTable.LocalizedText.GetString(960);
             this.wizardControl1.Pages.AddRange(new DevExpress.XtraWizard.BaseWizardPage[] {
             this.Welcome,
             this.Wiz1});
-            this.wizardControl1.PreviousText = StringTable.LocalizedText.ol99ukmDA(986);
+            this.wizardControl1.PreviousText = StringTable.LocalizedText.GetString(986);
             this.wizardControl1.Size = new System.Drawing.Size(628, 414);
             // 
             // Welcome
@@ -391,25 +391,25 @@ namespace DORMERIX.TOT.Excel
             this.Welcome.Controls.Add(this.SCaption);
             this.Welcome.Controls.Add(this.SRow);
             this.Welcome.Controls.Add(this.Sheet);
-            this.Welcome.IntroductionText = StringTable.LocalizedText.ol99ukmDA(1010);
-            this.Welcome.Name = StringTable.LocalizedText.ol99ukmDA(1080);
+            this.Welcome.IntroductionText = StringTable.LocalizedText.GetString(1010);
+            this.Welcome.Name = StringTable.LocalizedText.GetString(1080);
             this.Welcome.ProceedText = "";
             this.Welcome.Size = new System.Drawing.Size(411, 282);
-            this.Welcome.Text = StringTable.LocalizedText.ol99ukmDA(1098);
+            this.Welcome.Text = StringTable.LocalizedText.GetString(1098);
             // 
             // chkCot
             // 
             this.chkCot.Location = new System.Drawing.Point(201, 77);
-            this.chkCot.Name = StringTable.LocalizedText.ol99ukmDA(1142);
-            this.chkCot.Properties.Caption = StringTable.LocalizedText.ol99ukmDA(1158);
+            this.chkCot.Name = StringTable.LocalizedText.GetString(1142);
+            this.chkCot.Properties.Caption = StringTable.LocalizedText.GetString(1158);
             this.chkCot.Size = new System.Drawing.Size(123, 19);
             this.chkCot.TabIndex = 4;
             // 
             // chkDongTieuDe
             // 
             this.chkDongTieuDe.Location = new System.Drawing.Point(12, 129);
-            this.chkDongTieuDe.Name = StringTable.LocalizedText.ol99ukmDA(1202);
-            this.chkDongTieuDe.Properties.Caption = StringTable.LocalizedText.ol99ukmDA(1232);
+            this.chkDongTieuDe.Name = StringTable.LocalizedText.GetString(1202);
+            this.chkDongTieuDe.Properties.Caption = StringTable.LocalizedText.GetString(1232);
             this.chkDongTieuDe.Size = new System.Drawing.Size(92, 19);
             this.chkDongTieuDe.TabIndex = 4;
             // 
@@ -418,7 +418,7 @@ namespace DORMERIX.TOT.Excel
             this.Loading.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.Loading.EditValue = Properties.Resources.ajax_loader;
             this.Loading.Location = new System.Drawing.Point(383, 26);
-            this.Loading.Name = StringTable.LocalizedText.ol99ukmDA(1262);
+            this.Loading.Name = StringTable.LocalizedText.GetString(1262);
             this.Loading.Properties.AllowFocused = false;
             this.Loading.Properties.AllowScrollViaMouseDrag = false;
             this.Loading.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
@@ -432,33 +432,33 @@ namespace DORMERIX.TOT.Excel
             // labelControl3
             // 
             this.labelControl3.Location = new System.Drawing.Point(14, 79);
-            this.labelControl3.Name = StringTable.LocalizedText.ol99ukmDA(1280);
+            this.labelControl3.Name = StringTable.LocalizedText.GetString(1280);
             this.labelControl3.Size = new System.Drawing.Size(124, 13);
             this.labelControl3.TabIndex = 1;
-            this.labelControl3.Text = StringTable.LocalizedText.ol99ukmDA(1310);
+            this.labelControl3.Text = StringTable.LocalizedText.GetString(1310);
             // 
             // labelControl2
             // 
             this.labelControl2.Location = new System.Drawing.Point(14, 105);
-            this.labelControl2.Name = StringTable.LocalizedText.ol99ukmDA(1364);
+            this.labelControl2.Name = StringTable.LocalizedText.GetString(1364);
             this.labelControl2.Size = new System.Drawing.Size(116, 13);
             this.labelControl2.TabIndex = 1;
-            this.labelControl2.Text = StringTable.LocalizedText.ol99ukmDA(1394);
+            this.labelControl2.Text = StringTable.LocalizedText.GetString(1394);
             // 
             // labelControl1
             // 
             this.labelControl1.Location = new System.Drawing.Point(14, 53);
-            this.labelControl1.Name = StringTable.LocalizedText.ol99ukmDA(1446);
+            this.labelControl1.Name = StringTable.LocalizedText.GetString(1446);
             this.labelControl1.Size = new System.Drawing.Size(87, 13);
             this.labelControl1.TabIndex = 1;
-            this.labelControl1.Text = StringTable.LocalizedText.ol99ukmDA(1476);
+            this.labelControl1.Text = StringTable.LocalizedText.GetString(1476);
             // 
             // FilePath
             // 
             this.FilePath.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.FilePath.Location = new System.Drawing.Point(14, 27);
-            this.FilePath.Name = StringTable.LocalizedText.ol99ukmDA(1516);
+            this.FilePath.Name = StringTable.LocalizedText.GetString(1516);
             this.FilePath.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.FilePath.Size = new System.Drawing.Size(366, 20);
@@ -472,11 +472,11 @@ namespace DORMERIX.TOT.Excel
             0,
             0});
             this.SMaxColumn.Location = new System.Drawing.Point(330, 76);
-            this.SMaxColumn.Name = StringTable.LocalizedText.ol99ukmDA(1536);
+            this.SMaxColumn.Name = StringTable.LocalizedText.GetString(1536);
             this.SMaxColumn.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.SMaxColumn.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
-            this.SMaxColumn.Properties.Mask.EditMask = StringTable.LocalizedText.ol99ukmDA(1560);
+            this.SMaxColumn.Properties.Mask.EditMask = StringTable.LocalizedText.GetString(1560);
             this.SMaxColumn.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.SMaxColumn.Properties.MaxLength = 100;
             this.SMaxColumn.Properties.ReadOnly = true;
@@ -491,11 +491,11 @@ namespace DORMERIX.TOT.Excel
             0,
             0});
             this.SColumn.Location = new System.Drawing.Point(144, 102);
-            this.SColumn.Name = StringTable.LocalizedText.ol99ukmDA(1568);
+            this.SColumn.Name = StringTable.LocalizedText.GetString(1568);
             this.SColumn.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.SColumn.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
-            this.SColumn.Properties.Mask.EditMask = StringTable.LocalizedText.ol99ukmDA(1560);
+            this.SColumn.Properties.Mask.EditMask = StringTable.LocalizedText.GetString(1560);
             this.SColumn.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.SColumn.Properties.MaxValue = new decimal(new int[] {
             100,
@@ -513,11 +513,11 @@ namespace DORMERIX.TOT.Excel
             0,
             0});
             this.SCaption.Location = new System.Drawing.Point(144, 128);
-            this.SCaption.Name = StringTable.LocalizedText.ol99ukmDA(1586);
+            this.SCaption.Name = StringTable.LocalizedText.GetString(1586);
             this.SCaption.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.SCaption.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
-            this.SCaption.Properties.Mask.EditMask = StringTable.LocalizedText.ol99ukmDA(1560);
+            this.SCaption.Properties.Mask.EditMask = StringTable.LocalizedText.GetString(1560);
             this.SCaption.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.SCaption.Properties.MaxLength = 100;
             this.SCaption.Properties.ReadOnly = true;
@@ -532,11 +532,11 @@ namespace DORMERIX.TOT.Excel
             0,
             0});
             this.SRow.Location = new System.Drawing.Point(144, 76);
-            this.SRow.Name = StringTable.LocalizedText.ol99ukmDA(1606);
+            this.SRow.Name = StringTable.LocalizedText.GetString(1606);
             this.SRow.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.SRow.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
-            this.SRow.Properties.Mask.EditMask = StringTable.LocalizedText.ol99ukmDA(1560);
+            this.SRow.Properties.Mask.EditMask = StringTable.LocalizedText.GetString(1560);
             this.SRow.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.SRow.Properties.MaxValue = new decimal(new int[] {
             100,
@@ -554,11 +554,11 @@ namespace DORMERIX.TOT.Excel
             0,
             0});
             this.Sheet.Location = new System.Drawing.Point(144, 50);
-            this.Sheet.Name = StringTable.LocalizedText.ol99ukmDA(1618);
+            this.Sheet.Name = StringTable.LocalizedText.GetString(1618);
             this.Sheet.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.Sheet.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
-            this.Sheet.Properties.Mask.EditMask = StringTable.LocalizedText.ol99ukmDA(1560);
+            this.Sheet.Properties.Mask.EditMask = StringTable.LocalizedText.GetString(1560);
             this.Sheet.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.Sheet.Properties.MaxValue = new decimal(new int[] {
             100,
@@ -572,27 +572,27 @@ namespace DORMERIX.TOT.Excel
             // 
             this.Wiz1.Controls.Add(this.MainGrid);
             this.Wiz1.Controls.Add(this.panelControl1);
-            this.Wiz1.DescriptionText = StringTable.LocalizedText.ol99ukmDA(1632);
-            this.Wiz1.Name = StringTable.LocalizedText.ol99ukmDA(1694);
+            this.Wiz1.DescriptionText = StringTable.LocalizedText.GetString(1632);
+            this.Wiz1.Name = StringTable.LocalizedText.GetString(1694);
             this.Wiz1.Size = new System.Drawing.Size(596, 271);
-            this.Wiz1.Text = StringTable.LocalizedText.ol99ukmDA(1706);
+            this.Wiz1.Text = StringTable.LocalizedText.GetString(1706);
             // 
             // MainGrid
             // 
             this.MainGrid.CheckEditAll = false;
-            this.MainGrid.DefaultValueForAddRow = ((System.Collections.Generic.Dictionary<string, object>)(resources.GetObject(StringTable.LocalizedText.ol99ukmDA(1750))));
+            this.MainGrid.DefaultValueForAddRow = ((System.Collections.Generic.Dictionary<string, object>)(resources.GetObject(StringTable.LocalizedText.GetString(1750))));
             this.MainGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.MainGrid.FieldNameInVisible = null;
             this.MainGrid.Location = new System.Drawing.Point(0, 0);
             this.MainGrid.MainView = this.grview;
-            this.MainGrid.Name = StringTable.LocalizedText.ol99ukmDA(1814);
+            this.MainGrid.Name = StringTable.LocalizedText.GetString(1814);
             this.MainGrid.NotAllowCopy = true;
             this.MainGrid.NotAutoCaption = false;
             this.MainGrid.Size = new System.Drawing.Size(596, 214);
             this.MainGrid.TabIndex = 0;
             this.MainGrid.TSProperties.AllowAutoDeleteRow = true;
             this.MainGrid.TSProperties.AllowAutoNewRow = true;
-            this.MainGrid.TSProperties.PropertyError = StringTable.LocalizedText.ol99ukmDA(1834);
+            this.MainGrid.TSProperties.PropertyError = StringTable.LocalizedText.GetString(1834);
             this.MainGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.grview});
             // 
@@ -603,49 +603,49 @@ namespace DORMERIX.TOT.Excel
             this.ColSource,
             this.ColPrimary});
             this.grview.GridControl = this.MainGrid;
-            this.grview.Name = StringTable.LocalizedText.ol99ukmDA(1848);
+            this.grview.Name = StringTable.LocalizedText.GetString(1848);
             this.grview.OptionsFind.AlwaysVisible = true;
             this.grview.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CellSelect;
             this.grview.OptionsView.ShowGroupPanel = false;
             // 
             // ColTarget
             // 
-            this.ColTarget.AppearanceHeader.Font = new System.Drawing.Font(StringTable.LocalizedText.ol99ukmDA(1864), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ColTarget.AppearanceHeader.Font = new System.Drawing.Font(StringTable.LocalizedText.GetString(1864), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ColTarget.AppearanceHeader.Options.UseFont = true;
             this.ColTarget.AppearanceHeader.Options.UseTextOptions = true;
             this.ColTarget.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.ColTarget.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.ColTarget.Caption = StringTable.LocalizedText.ol99ukmDA(1880);
-            this.ColTarget.FieldName = StringTable.LocalizedText.ol99ukmDA(1916);
-            this.ColTarget.Name = StringTable.LocalizedText.ol99ukmDA(1956);
+            this.ColTarget.Caption = StringTable.LocalizedText.GetString(1880);
+            this.ColTarget.FieldName = StringTable.LocalizedText.GetString(1916);
+            this.ColTarget.Name = StringTable.LocalizedText.GetString(1956);
             this.ColTarget.Visible = true;
             this.ColTarget.VisibleIndex = 0;
             this.ColTarget.Width = 276;
             // 
             // ColSource
             // 
-            this.ColSource.AppearanceHeader.Font = new System.Drawing.Font(StringTable.LocalizedText.ol99ukmDA(1864), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ColSource.AppearanceHeader.Font = new System.Drawing.Font(StringTable.LocalizedText.GetString(1864), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ColSource.AppearanceHeader.Options.UseFont = true;
             this.ColSource.AppearanceHeader.Options.UseTextOptions = true;
             this.ColSource.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.ColSource.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.ColSource.Caption = StringTable.LocalizedText.ol99ukmDA(1978);
-            this.ColSource.FieldName = StringTable.LocalizedText.ol99ukmDA(2000);
-            this.ColSource.Name = StringTable.LocalizedText.ol99ukmDA(2026);
+            this.ColSource.Caption = StringTable.LocalizedText.GetString(1978);
+            this.ColSource.FieldName = StringTable.LocalizedText.GetString(2000);
+            this.ColSource.Name = StringTable.LocalizedText.GetString(2026);
             this.ColSource.Visible = true;
             this.ColSource.VisibleIndex = 1;
             this.ColSource.Width = 375;
             // 
             // ColPrimary
             // 
-            this.ColPrimary.AppearanceHeader.Font = new System.Drawing.Font(StringTable.LocalizedText.ol99ukmDA(1864), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ColPrimary.AppearanceHeader.Font = new System.Drawing.Font(StringTable.LocalizedText.GetString(1864), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ColPrimary.AppearanceHeader.Options.UseFont = true;
             this.ColPrimary.AppearanceHeader.Options.UseTextOptions = true;
             this.ColPrimary.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.ColPrimary.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.ColPrimary.Caption = StringTable.LocalizedText.ol99ukmDA(2048);
-            this.ColPrimary.FieldName = StringTable.LocalizedText.ol99ukmDA(2072);
-            this.ColPrimary.Name = StringTable.LocalizedText.ol99ukmDA(2090);
+            this.ColPrimary.Caption = StringTable.LocalizedText.GetString(2048);
+            this.ColPrimary.FieldName = StringTable.LocalizedText.GetString(2072);
+            this.ColPrimary.Name = StringTable.LocalizedText.GetString(2090);
             this.ColPrimary.Visible = true;
             this.ColPrimary.VisibleIndex = 2;
             this.ColPrimary.Width = 80;
@@ -658,7 +658,7 @@ namespace DORMERIX.TOT.Excel
             this.panelControl1.Controls.Add(this.DeleteAll);
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelControl1.Location = new System.Drawing.Point(0, 214);
-            this.panelControl1.Name = StringTable.LocalizedText.ol99ukmDA(2114);
+            this.panelControl1.Name = StringTable.LocalizedText.GetString(2114);
             this.panelControl1.Size = new System.Drawing.Size(596, 57);
             this.panelControl1.TabIndex = 1;
             // 
@@ -666,9 +666,9 @@ namespace DORMERIX.TOT.Excel
             // 
             this.lnkPreview.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lnkPreview.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lnkPreview.EditValue = StringTable.LocalizedText.ol99ukmDA(2144);
+            this.lnkPreview.EditValue = StringTable.LocalizedText.GetString(2144);
             this.lnkPreview.Location = new System.Drawing.Point(533, 2);
-            this.lnkPreview.Name = StringTable.LocalizedText.ol99ukmDA(2170);
+            this.lnkPreview.Name = StringTable.LocalizedText.GetString(2170);
             this.lnkPreview.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
             this.lnkPreview.Properties.Appearance.Options.UseBackColor = true;
             this.lnkPreview.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
@@ -679,8 +679,8 @@ namespace DORMERIX.TOT.Excel
             // 
             this.Append.EditValue = true;
             this.Append.Location = new System.Drawing.Point(25, 28);
-            this.Append.Name = StringTable.LocalizedText.ol99ukmDA(2194);
-            this.Append.Properties.Caption = StringTable.LocalizedText.ol99ukmDA(2210);
+            this.Append.Name = StringTable.LocalizedText.GetString(2194);
+            this.Append.Properties.Caption = StringTable.LocalizedText.GetString(2210);
             this.Append.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Radio;
             this.Append.Properties.RadioGroupIndex = 0;
             this.Append.Size = new System.Drawing.Size(152, 19);
@@ -689,8 +689,8 @@ namespace DORMERIX.TOT.Excel
             // DeleteAll
             // 
             this.DeleteAll.Location = new System.Drawing.Point(25, 3);
-            this.DeleteAll.Name = StringTable.LocalizedText.ol99ukmDA(2262);
-            this.DeleteAll.Properties.Caption = StringTable.LocalizedText.ol99ukmDA(2284);
+            this.DeleteAll.Name = StringTable.LocalizedText.GetString(2262);
+            this.DeleteAll.Properties.Caption = StringTable.LocalizedText.GetString(2284);
             this.DeleteAll.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Radio;
             this.DeleteAll.Properties.RadioGroupIndex = 0;
             this.DeleteAll.Size = new System.Drawing.Size(263, 19);
@@ -706,7 +706,7 @@ namespace DORMERIX.TOT.Excel
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = StringTable.LocalizedText.ol99ukmDA(2384);
+            this.Name = StringTable.LocalizedText.GetString(2384);
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

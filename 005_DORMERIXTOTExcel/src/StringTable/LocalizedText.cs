@@ -5,11 +5,6 @@ namespace StringTable
 {
     public static class LocalizedText
     {
-        public static string ol99ukmDA(int key)
-        {
-            return key.ToString();
-        }
-
         public static string GetString(int key)
         {
             return key.ToString();
