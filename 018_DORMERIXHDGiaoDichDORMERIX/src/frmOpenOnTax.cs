@@ -187,19 +187,19 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 			switch (LoaiTKhai)
 			{
 			case TypeTKy.THKE:
-				return Strings.Jb5xqY1JrS(7012);
+				return Strings.Get(7012);
 			case TypeTKy.Thue:
-				return Strings.Jb5xqY1JrS(7024);
+				return Strings.Get(7024);
 			case TypeTKy.Oblatix:
-				return Strings.Jb5xqY1JrS(7036);
+				return Strings.Get(7036);
 			case TypeTKy.JALRERO:
-				return Strings.Jb5xqY1JrS(7048);
+				return Strings.Get(7048);
 			case TypeTKy.BCLD:
-				return Strings.Jb5xqY1JrS(7060);
+				return Strings.Get(7060);
 			case TypeTKy.Nopthue:
-				return Strings.Jb5xqY1JrS(7072);
+				return Strings.Get(7072);
 			case TypeTKy.CSM24:
-				return Strings.Jb5xqY1JrS(7084);
+				return Strings.Get(7084);
 			default:
 				return null;
 			}
@@ -279,7 +279,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 		{
 			try
 			{
-				Common.WaitDialog(Strings.Jb5xqY1JrS(7096));
+				Common.WaitDialog(Strings.Get(7096));
 				// Each load creates its own worker. The wait dialog opened above is closed in the
 				// completed handler, or in the catch block if starting the worker throws.
 				BackgroundWorker backgroundWorker = new BackgroundWorker
@@ -323,14 +323,14 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 			if (danhSach == null || danhSach.Length == 0)
 			{
 				gridControl1.DataSource = null;
-				Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, Strings.Jb5xqY1JrS(9148));
+				Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, Strings.Get(9148));
 				return;
 			}
 			List<TDSTrinhKy> list = danhSach.Where(IsMatchingExtension).ToList();
 			if (list.Count() == 0)
 			{
 				gridControl1.DataSource = null;
-				Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, Strings.Jb5xqY1JrS(9148));
+				Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, Strings.Get(9148));
 				return;
 			}
 			object[] items = list.ToArray();
@@ -356,13 +356,13 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 			// A missing or empty list means nothing has been loaded yet.
 			if (!(gridControl1.DataSource is List<TDSTrinhKyViewer> source) || source.Count == 0)
 			{
-				Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, Strings.Jb5xqY1JrS(7150));
+				Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, Strings.Get(7150));
 				return;
 			}
 			IEnumerable<TDSTrinhKyViewer> source2 = source.Where(x => x.Chon);
 			if (source2.Count() == 0)
 			{
-				Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, Strings.Jb5xqY1JrS(7206));
+				Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, Strings.Get(7206));
 				return;
 			}
 			List<TDSTrinhKyViewer> selected = source2.ToList();
@@ -374,7 +374,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 			// Only one download can run at a time, because the form owns a single worker.
 			if (downloadWorker.IsBusy)
 			{
-				Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, Strings.Jb5xqY1JrS(7268));
+				Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, Strings.Get(7268));
 				return;
 			}
 			// The bar is reset and its maximum set to the number of selected items before the
@@ -444,7 +444,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 				// means nothing was received. Either case shows a message and keeps the form open.
 				if (!(e.Result is List<string> list) || list.Count <= 0)
 				{
-					Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, Strings.Jb5xqY1JrS(7372));
+					Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, Strings.Get(7372));
 				}
 				else
 				{
@@ -461,7 +461,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 			// and Cancel closes it without recording anything.
 			if (downloadWorker.IsBusy)
 			{
-				if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, Strings.Jb5xqY1JrS(7568)) == DialogResult.No)
+				if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, Strings.Get(7568)) == DialogResult.No)
 				{
 					return;
 				}
@@ -561,10 +561,10 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 			((ISupportInitialize)pictureLogo).BeginInit();
 			SuspendLayout();
 			btnLoad.Location = new Point(213, 7);
-			btnLoad.Name = Strings.Jb5xqY1JrS(8086);
+			btnLoad.Name = Strings.Get(8086);
 			btnLoad.Size = new Size(179, 23);
 			btnLoad.TabIndex = 1;
-			btnLoad.Text = Strings.Jb5xqY1JrS(8116);
+			btnLoad.Text = Strings.Get(8116);
 			btnLoad.Click += new EventHandler(btnLoad_Click);
 			panelMain.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			panelMain.Controls.Add(gridControl1);
@@ -572,13 +572,13 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 			panelMain.Controls.Add(lblList);
 			panelMain.Controls.Add(panelFilter);
 			panelMain.Location = new Point(12, 45);
-			panelMain.Name = Strings.Jb5xqY1JrS(8174);
+			panelMain.Name = Strings.Get(8174);
 			panelMain.Size = new Size(887, 594);
 			panelMain.TabIndex = 0;
 			gridControl1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			gridControl1.Location = new Point(11, 102);
 			gridControl1.MainView = gridView1;
-			gridControl1.Name = Strings.Jb5xqY1JrS(4966);
+			gridControl1.Name = Strings.Get(4966);
 			gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { repositoryItemCheckEdit, repositoryItemTextEdit, repositoryItemMemoEdit });
 			gridControl1.Size = new Size(871, 476);
 			gridControl1.TabIndex = 0;
@@ -586,18 +586,18 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 			gridView1.ColumnPanelRowHeight = 50;
 			gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colHidden, colContent, colType, colDate, colSelect });
 			gridView1.GridControl = gridControl1;
-			gridView1.Name = Strings.Jb5xqY1JrS(8190);
+			gridView1.Name = Strings.Get(8190);
 			gridView1.OptionsView.RowAutoHeight = true;
 			gridView1.OptionsView.ShowGroupPanel = false;
-			colHidden.AppearanceHeader.Font = new Font(Strings.Jb5xqY1JrS(1282), 8.25f, FontStyle.Bold);
+			colHidden.AppearanceHeader.Font = new Font(Strings.Get(1282), 8.25f, FontStyle.Bold);
 			colHidden.AppearanceHeader.Options.UseFont = true;
 			colHidden.AppearanceHeader.Options.UseTextOptions = true;
 			colHidden.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			colHidden.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-			colHidden.Caption = Strings.Jb5xqY1JrS(5640);
-			colHidden.FieldName = Strings.Jb5xqY1JrS(8206);
+			colHidden.Caption = Strings.Get(5640);
+			colHidden.FieldName = Strings.Get(8206);
 			colHidden.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
-			colHidden.Name = Strings.Jb5xqY1JrS(8224);
+			colHidden.Name = Strings.Get(8224);
 			colHidden.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			colHidden.OptionsColumn.ReadOnly = true;
 			colHidden.OptionsColumn.ShowInCustomizationForm = false;
@@ -605,15 +605,15 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 			colContent.AppearanceCell.Options.UseTextOptions = true;
 			colContent.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
 			colContent.AppearanceCell.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-			colContent.AppearanceHeader.Font = new Font(Strings.Jb5xqY1JrS(1282), 8.25f, FontStyle.Bold);
+			colContent.AppearanceHeader.Font = new Font(Strings.Get(1282), 8.25f, FontStyle.Bold);
 			colContent.AppearanceHeader.Options.UseFont = true;
 			colContent.AppearanceHeader.Options.UseTextOptions = true;
 			colContent.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			colContent.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-			colContent.Caption = Strings.Jb5xqY1JrS(8250);
+			colContent.Caption = Strings.Get(8250);
 			colContent.ColumnEdit = repositoryItemMemoEdit;
-			colContent.FieldName = Strings.Jb5xqY1JrS(8294);
-			colContent.Name = Strings.Jb5xqY1JrS(8316);
+			colContent.FieldName = Strings.Get(8294);
+			colContent.Name = Strings.Get(8316);
 			colContent.Visible = true;
 			colContent.VisibleIndex = 0;
 			colContent.Width = 205;
@@ -621,66 +621,66 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 			repositoryItemMemoEdit.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
 			repositoryItemMemoEdit.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
 			repositoryItemMemoEdit.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-			repositoryItemMemoEdit.Name = Strings.Jb5xqY1JrS(8342);
-			colType.AppearanceHeader.Font = new Font(Strings.Jb5xqY1JrS(1282), 8.25f, FontStyle.Bold);
+			repositoryItemMemoEdit.Name = Strings.Get(8342);
+			colType.AppearanceHeader.Font = new Font(Strings.Get(1282), 8.25f, FontStyle.Bold);
 			colType.AppearanceHeader.Options.UseFont = true;
 			colType.AppearanceHeader.Options.UseTextOptions = true;
 			colType.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			colType.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-			colType.Caption = Strings.Jb5xqY1JrS(8362);
-			colType.FieldName = Strings.Jb5xqY1JrS(8382);
-			colType.Name = Strings.Jb5xqY1JrS(8408);
+			colType.Caption = Strings.Get(8362);
+			colType.FieldName = Strings.Get(8382);
+			colType.Name = Strings.Get(8408);
 			colType.OptionsColumn.AllowEdit = false;
 			colType.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			colType.OptionsColumn.ReadOnly = true;
 			colType.Visible = true;
 			colType.VisibleIndex = 1;
 			colType.Width = 70;
-			colDate.AppearanceHeader.Font = new Font(Strings.Jb5xqY1JrS(1282), 8.25f, FontStyle.Bold);
+			colDate.AppearanceHeader.Font = new Font(Strings.Get(1282), 8.25f, FontStyle.Bold);
 			colDate.AppearanceHeader.Options.UseFont = true;
 			colDate.AppearanceHeader.Options.UseTextOptions = true;
 			colDate.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-			colDate.Caption = Strings.Jb5xqY1JrS(5784);
-			colDate.FieldName = Strings.Jb5xqY1JrS(8434);
-			colDate.Name = Strings.Jb5xqY1JrS(8464);
+			colDate.Caption = Strings.Get(5784);
+			colDate.FieldName = Strings.Get(8434);
+			colDate.Name = Strings.Get(8464);
 			colDate.Visible = true;
 			colDate.VisibleIndex = 2;
-			colSelect.AppearanceHeader.Font = new Font(Strings.Jb5xqY1JrS(1282), 8.25f, FontStyle.Bold);
+			colSelect.AppearanceHeader.Font = new Font(Strings.Get(1282), 8.25f, FontStyle.Bold);
 			colSelect.AppearanceHeader.Options.UseFont = true;
 			colSelect.AppearanceHeader.Options.UseTextOptions = true;
 			colSelect.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			colSelect.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-			colSelect.Caption = Strings.Jb5xqY1JrS(6382);
-			colSelect.FieldName = Strings.Jb5xqY1JrS(6416);
+			colSelect.Caption = Strings.Get(6382);
+			colSelect.FieldName = Strings.Get(6416);
 			colSelect.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Right;
-			colSelect.Name = Strings.Jb5xqY1JrS(8492);
+			colSelect.Name = Strings.Get(8492);
 			colSelect.OptionsColumn.AllowMove = false;
 			colSelect.OptionsColumn.AllowSize = false;
 			colSelect.Visible = true;
 			colSelect.VisibleIndex = 3;
 			colSelect.Width = 48;
 			repositoryItemCheckEdit.AutoHeight = false;
-			repositoryItemCheckEdit.Name = Strings.Jb5xqY1JrS(8518);
-			repositoryItemCheckEdit.ValueChecked = Strings.Jb5xqY1JrS(6860);
-			repositoryItemCheckEdit.ValueUnchecked = Strings.Jb5xqY1JrS(8540);
+			repositoryItemCheckEdit.Name = Strings.Get(8518);
+			repositoryItemCheckEdit.ValueChecked = Strings.Get(6860);
+			repositoryItemCheckEdit.ValueUnchecked = Strings.Get(8540);
 			repositoryItemTextEdit.AutoHeight = false;
-			repositoryItemTextEdit.DisplayFormat.FormatString = Strings.Jb5xqY1JrS(8546);
+			repositoryItemTextEdit.DisplayFormat.FormatString = Strings.Get(8546);
 			repositoryItemTextEdit.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			repositoryItemTextEdit.EditFormat.FormatString = Strings.Jb5xqY1JrS(8546);
+			repositoryItemTextEdit.EditFormat.FormatString = Strings.Get(8546);
 			repositoryItemTextEdit.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-			repositoryItemTextEdit.Mask.EditMask = Strings.Jb5xqY1JrS(8546);
+			repositoryItemTextEdit.Mask.EditMask = Strings.Get(8546);
 			repositoryItemTextEdit.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-			repositoryItemTextEdit.Name = Strings.Jb5xqY1JrS(8554);
+			repositoryItemTextEdit.Name = Strings.Get(8554);
 			lblFilter.Location = new Point(12, 6);
-			lblFilter.Name = Strings.Jb5xqY1JrS(684);
+			lblFilter.Name = Strings.Get(684);
 			lblFilter.Size = new Size(60, 13);
 			lblFilter.TabIndex = 0;
-			lblFilter.Text = Strings.Jb5xqY1JrS(8604);
+			lblFilter.Text = Strings.Get(8604);
 			lblList.Location = new Point(12, 83);
-			lblList.Name = Strings.Jb5xqY1JrS(1760);
+			lblList.Name = Strings.Get(1760);
 			lblList.Size = new Size(70, 13);
 			lblList.TabIndex = 0;
-			lblList.Text = Strings.Jb5xqY1JrS(8634);
+			lblList.Text = Strings.Get(8634);
 			panelFilter.Controls.Add(linkFolder);
 			panelFilter.Controls.Add(spinMonth);
 			panelFilter.Controls.Add(lblYear);
@@ -689,12 +689,12 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 			panelFilter.Controls.Add(btnLoad);
 			panelFilter.Controls.Add(spinYear);
 			panelFilter.Location = new Point(11, 23);
-			panelFilter.Name = Strings.Jb5xqY1JrS(2166);
+			panelFilter.Name = Strings.Get(2166);
 			panelFilter.Size = new Size(871, 55);
 			panelFilter.TabIndex = 3;
-			linkFolder.EditValue = Strings.Jb5xqY1JrS(8668);
+			linkFolder.EditValue = Strings.Get(8668);
 			linkFolder.Location = new Point(114, 34);
-			linkFolder.Name = Strings.Jb5xqY1JrS(8684);
+			linkFolder.Name = Strings.Get(8684);
 			linkFolder.Properties.Appearance.BackColor = Color.Transparent;
 			linkFolder.Properties.Appearance.Options.UseBackColor = true;
 			linkFolder.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
@@ -703,42 +703,42 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 			linkFolder.OpenLink += new DevExpress.XtraEditors.Controls.OpenLinkEventHandler(linkFolder_OpenLink);
 			spinMonth.EditValue = new decimal(new int[] { 1, 0, 0, 0 });
 			spinMonth.Location = new Point(62, 10);
-			spinMonth.Name = Strings.Jb5xqY1JrS(8710);
+			spinMonth.Name = Strings.Get(8710);
 			spinMonth.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton() });
-			spinMonth.Properties.EditFormat.FormatString = Strings.Jb5xqY1JrS(8736);
+			spinMonth.Properties.EditFormat.FormatString = Strings.Get(8736);
 			spinMonth.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			spinMonth.Properties.EditValueChangedDelay = 1;
 			spinMonth.Properties.IsFloatValue = false;
-			spinMonth.Properties.Mask.EditMask = Strings.Jb5xqY1JrS(8736);
+			spinMonth.Properties.Mask.EditMask = Strings.Get(8736);
 			spinMonth.Properties.MaxLength = 2;
 			spinMonth.Properties.MaxValue = new decimal(new int[] { 12, 0, 0, 0 });
 			spinMonth.Properties.MinValue = new decimal(new int[] { 1, 0, 0, 0 });
 			spinMonth.Size = new Size(33, 20);
 			spinMonth.TabIndex = 2;
 			lblYear.Location = new Point(114, 12);
-			lblYear.Name = Strings.Jb5xqY1JrS(546);
+			lblYear.Name = Strings.Get(546);
 			lblYear.Size = new Size(25, 13);
 			lblYear.TabIndex = 0;
-			lblYear.Text = Strings.Jb5xqY1JrS(8742);
+			lblYear.Text = Strings.Get(8742);
 			lblFolder.Location = new Point(5, 36);
-			lblFolder.Name = Strings.Jb5xqY1JrS(424);
+			lblFolder.Name = Strings.Get(424);
 			lblFolder.Size = new Size(90, 13);
 			lblFolder.TabIndex = 0;
-			lblFolder.Text = Strings.Jb5xqY1JrS(8754);
+			lblFolder.Text = Strings.Get(8754);
 			lblMonth.Location = new Point(22, 12);
-			lblMonth.Name = Strings.Jb5xqY1JrS(1432);
+			lblMonth.Name = Strings.Get(1432);
 			lblMonth.Size = new Size(34, 13);
 			lblMonth.TabIndex = 0;
-			lblMonth.Text = Strings.Jb5xqY1JrS(8804);
+			lblMonth.Text = Strings.Get(8804);
 			spinYear.EditValue = new decimal(new int[] { 2010, 0, 0, 0 });
 			spinYear.Location = new Point(145, 10);
-			spinYear.Name = Strings.Jb5xqY1JrS(8820);
+			spinYear.Name = Strings.Get(8820);
 			spinYear.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton() });
 			spinYear.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			spinYear.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 			spinYear.Properties.EditValueChangedDelay = 1;
 			spinYear.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Buffered;
-			spinYear.Properties.Mask.EditMask = Strings.Jb5xqY1JrS(8736);
+			spinYear.Properties.Mask.EditMask = Strings.Get(8736);
 			spinYear.Properties.Mask.UseMaskAsDisplayFormat = true;
 			spinYear.Properties.MaxValue = new decimal(new int[] { 2020, 0, 0, 0 });
 			spinYear.Properties.MinValue = new decimal(new int[] { 2010, 0, 0, 0 });
@@ -746,17 +746,17 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 			spinYear.TabIndex = 1;
 			btnClose.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			btnClose.Location = new Point(839, 658);
-			btnClose.Name = Strings.Jb5xqY1JrS(8844);
+			btnClose.Name = Strings.Get(8844);
 			btnClose.Size = new Size(60, 23);
 			btnClose.TabIndex = 1;
-			btnClose.Text = Strings.Jb5xqY1JrS(8864);
+			btnClose.Text = Strings.Get(8864);
 			btnClose.Click += new EventHandler(btnClose_Click);
 			btnDownload.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			btnDownload.Location = new Point(743, 658);
-			btnDownload.Name = Strings.Jb5xqY1JrS(8876);
+			btnDownload.Name = Strings.Get(8876);
 			btnDownload.Size = new Size(90, 23);
 			btnDownload.TabIndex = 1;
-			btnDownload.Text = Strings.Jb5xqY1JrS(8894);
+			btnDownload.Text = Strings.Get(8894);
 			btnDownload.Click += new EventHandler(btnDownload_Click);
 			downloadWorker.WorkerReportsProgress = true;
 			downloadWorker.WorkerSupportsCancellation = true;
@@ -765,31 +765,31 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 			downloadWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(downloadWorker_RunWorkerCompleted);
 			progressBar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			progressBar.Location = new Point(12, 661);
-			progressBar.Name = Strings.Jb5xqY1JrS(8930);
+			progressBar.Name = Strings.Get(8930);
 			progressBar.Size = new Size(725, 18);
 			progressBar.TabIndex = 4;
 			progressBar.Visible = false;
 			lblProgress.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
 			lblProgress.Location = new Point(12, 645);
-			lblProgress.Name = Strings.Jb5xqY1JrS(8954);
+			lblProgress.Name = Strings.Get(8954);
 			lblProgress.Size = new Size(58, 13);
 			lblProgress.TabIndex = 5;
-			lblProgress.Text = Strings.Jb5xqY1JrS(8980);
+			lblProgress.Text = Strings.Get(8980);
 			lblProgress.Visible = false;
 			pictureLogo.BackColor = Color.Transparent;
-			pictureLogo.Image = (Image)resources.GetObject(Strings.Jb5xqY1JrS(9010));
+			pictureLogo.Image = (Image)resources.GetObject(Strings.Get(9010));
 			pictureLogo.ImeMode = ImeMode.NoControl;
 			pictureLogo.Location = new Point(12, 7);
-			pictureLogo.Name = Strings.Jb5xqY1JrS(4700);
+			pictureLogo.Name = Strings.Get(4700);
 			pictureLogo.Size = new Size(54, 32);
 			pictureLogo.SizeMode = PictureBoxSizeMode.StretchImage;
 			pictureLogo.TabIndex = 204;
 			pictureLogo.TabStop = false;
 			lblTitle.Location = new Point(72, 18);
-			lblTitle.Name = Strings.Jb5xqY1JrS(1656);
+			lblTitle.Name = Strings.Get(1656);
 			lblTitle.Size = new Size(173, 13);
 			lblTitle.TabIndex = 0;
-			lblTitle.Text = Strings.Jb5xqY1JrS(9048);
+			lblTitle.Text = Strings.Get(9048);
 			AutoScaleDimensions = new SizeF(6f, 13f);
 			AutoScaleMode = AutoScaleMode.Font;
 			AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -804,7 +804,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 			FormBorderStyle = FormBorderStyle.FixedToolWindow;
 			MaximizeBox = false;
 			MinimizeBox = false;
-			Name = Strings.Jb5xqY1JrS(9120);
+			Name = Strings.Get(9120);
 			ShowIcon = false;
 			ShowInTaskbar = false;
 			StartPosition = FormStartPosition.CenterScreen;

@@ -64,11 +64,11 @@ namespace DORMERIX.HDGiaoDichDORMERIX.DB
 				// Column definitions come from an embedded resource and are passed to the schema
 				// updater; any exception, including a missing resource, is logged and reported as
 				// false.
-				ColumnUpdate[] columnForUpdate = GetColumnForUpdate(LocalizedText.Strings.Jb5xqY1JrS(10544));
+				ColumnUpdate[] columnForUpdate = GetColumnForUpdate(LocalizedText.Strings.Get(10544));
 				DBManagerment dBManagerment = new DBManagerment();
 				// Progress from the schema update is forwarded to this class's own subscribers.
 				dBManagerment.EventProccessChanged += OnProgressChanged;
-				return dBManagerment.UpdateDatabase(LocalizedText.Strings.Jb5xqY1JrS(10568), columnForUpdate, false);
+				return dBManagerment.UpdateDatabase(LocalizedText.Strings.Get(10568), columnForUpdate, false);
 			}
 			catch (Exception exception)
 			{
@@ -84,7 +84,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX.DB
 			{
 				// The resource name is a fixed prefix plus FileName, so FileName must match an
 				// embedded resource name exactly, including case.
-				string name = LocalizedText.Strings.Jb5xqY1JrS(10580) + FileName;
+				string name = LocalizedText.Strings.Get(10580) + FileName;
 				Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(name);
 				DataSet dataSet = new DataSet();
 				dataSet.ReadXml(manifestResourceStream);
@@ -107,7 +107,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX.DB
 			List<ColumnUpdate> list = new List<ColumnUpdate>();
 			// Unlike GetDataAssemblyMySQL, nothing is caught here; a missing resource or malformed
 			// XML throws to the caller.
-			string name = LocalizedText.Strings.Jb5xqY1JrS(10620) + FileName;
+			string name = LocalizedText.Strings.Get(10620) + FileName;
 			Stream manifestResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(name);
 			XmlDocument xmlDocument = new XmlDocument();
 			// External entities and DTDs are not resolved while loading the embedded definition.
@@ -116,7 +116,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX.DB
 			{
 				xmlDocument.Load(manifestResourceStream);
 			}
-			XmlNodeList xmlNodeList = xmlDocument.SelectNodes(LocalizedText.Strings.Jb5xqY1JrS(10670));
+			XmlNodeList xmlNodeList = xmlDocument.SelectNodes(LocalizedText.Strings.Get(10670));
 			foreach (XmlNode item in xmlNodeList)
 			{
 				ColumnUpdate columnUpdate = new ColumnUpdate();

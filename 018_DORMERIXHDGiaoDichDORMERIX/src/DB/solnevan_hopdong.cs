@@ -66,11 +66,11 @@ namespace DORMERIX.HDGiaoDichDORMERIX.DB
 		{
 			// The table name must be set before any command runs, since the base class builds its
 			// SQL from it.
-			base.TableName = LocalizedText.Strings.Jb5xqY1JrS(10690);
+			base.TableName = LocalizedText.Strings.Get(10690);
 			base.Command = new MySQLUtilities();
 			// The database name follows the application title and falls back to a fixed name when
 			// the title is null, so each launched title works against its own database.
-			base.Command.ConInfo.DBName = ((Program.GetAppTitle() != null) ? Program.GetAppTitle() : LocalizedText.Strings.Jb5xqY1JrS(10728));
+			base.Command.ConInfo.DBName = ((Program.GetAppTitle() != null) ? Program.GetAppTitle() : LocalizedText.Strings.Get(10728));
 		}
 
 		public string SoHopDong

@@ -4,11 +4,6 @@ namespace LocalizedText
 {
     internal static class Strings
     {
-        internal static string Jb5xqY1JrS(int key)
-        {
-            return key.ToString();
-        }
-
         internal static string Get(int key)
         {
             return key.ToString();

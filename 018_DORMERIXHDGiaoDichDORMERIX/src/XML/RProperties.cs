@@ -115,7 +115,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX.XML
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return NgayTao.ToString(LocalizedText.Strings.Jb5xqY1JrS(9622));
+				return NgayTao.ToString(LocalizedText.Strings.Get(9622));
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -130,7 +130,7 @@ namespace DORMERIX.HDGiaoDichDORMERIX.XML
 				// the whole record; NgayTao then keeps its previous value.
 				try
 				{
-					NgayTao = Common.ConvertDatetime(value, LocalizedText.Strings.Jb5xqY1JrS(9622));
+					NgayTao = Common.ConvertDatetime(value, LocalizedText.Strings.Get(9622));
 				}
 				catch
 				{
