@@ -940,7 +940,7 @@ namespace DORMERIX.PririVex.SOLNEVAN
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public ThongTinCongTy() => GQDo1JHu0SZaSVZYoH.y9QxMPcmpsyFBxX5WF.rytv1U6zJKR2b();
+        public ThongTinCongTy() => HiddenStrings.RuntimeStartup.Initialize();
     }
     
     

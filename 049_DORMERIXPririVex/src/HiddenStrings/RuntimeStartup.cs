@@ -1,10 +1,10 @@
 // Stand-in for the start-up hook that the original build's protection ran in each constructor
 // (not in the first commit). It does nothing.
-namespace GQDo1JHu0SZaSVZYoH
+namespace HiddenStrings
 {
-    internal class y9QxMPcmpsyFBxX5WF
+    internal class RuntimeStartup
     {
-        internal static void rytv1U6zJKR2b()
+        internal static void Initialize()
         {
         }
     }
