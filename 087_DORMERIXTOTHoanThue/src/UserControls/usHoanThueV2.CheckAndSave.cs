@@ -299,81 +299,81 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                     bool batBuocSdlhd = UtilCommon.fncGetBatBuotNhapDADT(cTQQPST8Wg.Checked, txtTo.Text);
                     if (batBuocSdlhd)
                     {
-                        if (String.IsNullOrEmpty(Q9N9PNdSue.Text))
+                        if (String.IsNullOrEmpty(txtDuAnID.Text))
                         {
                             // StrMessage (project code must not be empty) is reused for every
                             // empty field in this block, including the date fields.
-                            dxError.SetError(Q9N9PNdSue, StrMessage);
+                            dxError.SetError(txtDuAnID, StrMessage);
                             bRes = false;
                         }
                         else
                         {
-                            if (CheckExisMaHSDADT(Q9N9PNdSue.Text))
+                            if (CheckExisMaHSDADT(txtDuAnID.Text))
                             {
-                                dxError.SetError(Q9N9PNdSue, "Mã hồ sơ ĐADT " + Q9N9PNdSue.Text + " đã được kê khai tại mục Thông tin chung đánh dấu Là hồ sơ ĐADT hoàn thuế");
+                                dxError.SetError(txtDuAnID, "Mã hồ sơ ĐADT " + txtDuAnID.Text + " đã được kê khai tại mục Thông tin chung đánh dấu Là hồ sơ ĐADT hoàn thuế");
                                 bRes = false;
                             }
                             else
-                                dxError.SetError(Q9N9PNdSue, null);
+                                dxError.SetError(txtDuAnID, null);
                         }
                         //maHSDADT
 
-                        if (String.IsNullOrEmpty(BK7ojoLmo8.Text))
+                        if (String.IsNullOrEmpty(txtMaThueDA.Text))
                         {
-                            dxError.SetError(BK7ojoLmo8, StrMessage);
+                            dxError.SetError(txtMaThueDA, StrMessage);
                             bRes = false;
                         }
                         else
                         {
-                            if (!Common.CheckTaxID(BK7ojoLmo8.Text))
+                            if (!Common.CheckTaxID(txtMaThueDA.Text))
                             {
-                                dxError.SetError(BK7ojoLmo8, "Thông tin Mã số thuế phải kê khai từ 10 ký tự trở lên");
+                                dxError.SetError(txtMaThueDA, "Thông tin Mã số thuế phải kê khai từ 10 ký tự trở lên");
                                 bRes = false;
                             }else
-                                dxError.SetError(BK7ojoLmo8, null);
+                                dxError.SetError(txtMaThueDA, null);
                         }
 
                         //dateTaxCode'
 
-                        if (String.IsNullOrEmpty(dRZ9nq30I8.Text))
+                        if (String.IsNullOrEmpty(txtTenDA.Text))
                         {
-                            dxError.SetError(dRZ9nq30I8, StrMessage);
+                            dxError.SetError(txtTenDA, StrMessage);
                             bRes = false;
                         } else
-                            dxError.SetError(dRZ9nq30I8, null);
+                            dxError.SetError(txtTenDA, null);
                         //date_MaNHA
-                        if (String.IsNullOrEmpty(JZE9big7vh.Text))
+                        if (String.IsNullOrEmpty(txtDiaChiDA.Text))
                         {
-                            dxError.SetError(JZE9big7vh, StrMessage);
+                            dxError.SetError(txtDiaChiDA, StrMessage);
                             bRes = false;
                         }
                         else
-                            dxError.SetError(JZE9big7vh, null);
+                            dxError.SetError(txtDiaChiDA, null);
                         // date_MaHSDATT
 
-                        if (String.IsNullOrEmpty(vhn94a4OX6.Text))
+                        if (String.IsNullOrEmpty(txtTenChuDA.Text))
                         {
-                            dxError.SetError(vhn94a4OX6, StrMessage);
+                            dxError.SetError(txtTenChuDA, StrMessage);
                             bRes = false;
                         }
                         else
-                            dxError.SetError(vhn94a4OX6, null);
+                            dxError.SetError(txtTenChuDA, null);
                         //date_MaTU_KHDT
-                        if (String.IsNullOrEmpty(enyoHpyDa8.Text))
+                        if (String.IsNullOrEmpty(txtSoVBPD.Text))
                         {
-                            dxError.SetError(enyoHpyDa8, StrMessage);
+                            dxError.SetError(txtSoVBPD, StrMessage);
                             bRes = false;
                         }
                         else
-                            dxError.SetError(enyoHpyDa8, null);
+                            dxError.SetError(txtSoVBPD, null);
                         //date_MaDEN_KHDT
-                        if (String.IsNullOrEmpty(Fpb9IjMRhk.Text))
+                        if (String.IsNullOrEmpty(txtCQCapPDDA.Text))
                         {
-                            dxError.SetError(Fpb9IjMRhk, StrMessage);
+                            dxError.SetError(txtCQCapPDDA, StrMessage);
                             bRes = false;
                         }
                         else
-                            dxError.SetError(Fpb9IjMRhk, null);
+                            dxError.SetError(txtCQCapPDDA, null);
 
                         if (String.IsNullOrEmpty(date_NgayVBPD.Text))
                         {
@@ -385,67 +385,67 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                         //date_NgayVBPD
                     }
                 }
-                if (String.IsNullOrEmpty(FsPQRh4WYw.Text))
+                if (String.IsNullOrEmpty(txtSo.Text))
                 {
-                    dxError.SetError(FsPQRh4WYw, "Số to khai bồ sung không được để trống");
+                    dxError.SetError(txtSo, "Số to khai bồ sung không được để trống");
                     bRes = false;
                 }
                 else
-                    dxError.SetError(FsPQRh4WYw, null);
+                    dxError.SetError(txtSo, null);
 
-                if (h2aJ2GboIt.Checked)
+                if (ckbChuyenKhoan.Checked)
                 {
-                    if (g3jJ7CwBDY.Text.Length == 0)
+                    if (txtTenChuTaiKhoan.Text.Length == 0)
                     {
-                        dxError.SetError(g3jJ7CwBDY, "Ngày sinh không được trống");
+                        dxError.SetError(txtTenChuTaiKhoan, "Ngày sinh không được trống");
                         bRes = false;
                     }
                     else
-                        dxError.SetError(g3jJ7CwBDY, null);
+                        dxError.SetError(txtTenChuTaiKhoan, null);
 
-                    if (ab7JQjZGAd.Text.Length == 0)
+                    if (txtTkS.Text.Length == 0)
                     {
-                        dxError.SetError(ab7JQjZGAd, "Nơi sinh không được trống");
+                        dxError.SetError(txtTkS, "Nơi sinh không được trống");
                         bRes = false;
                     }
                     else
-                        dxError.SetError(ab7JQjZGAd, null);
+                        dxError.SetError(txtTkS, null);
 
-                    if ((qRaoGQ9aV6.EditValue == null) ||(String.IsNullOrEmpty(qRaoGQ9aV6.Text)))
+                    if ((cbNganHangTien.EditValue == null) ||(String.IsNullOrEmpty(cbNganHangTien.Text)))
                     {
-                        dxError.SetError(qRaoGQ9aV6, "Loại giấy tờ tùy thân không được trống");
+                        dxError.SetError(cbNganHangTien, "Loại giấy tờ tùy thân không được trống");
                         bRes = false;
                     }
                     else
-                        dxError.SetError(qRaoGQ9aV6, null);
+                        dxError.SetError(cbNganHangTien, null);
                 }
 
                 // The contract date is compared against the end of Tmr70DJtOY's day (23:59:59), so
                 // any time on that same day is allowed.
-                if (TFPoLi6lvW.DateTime > new DateTime(Tmr70DJtOY.Year, Tmr70DJtOY.Month, Tmr70DJtOY.Day, 23, 59, 59))
+                if (date_NgayKy.DateTime > new DateTime(Tmr70DJtOY.Year, Tmr70DJtOY.Month, Tmr70DJtOY.Day, 23, 59, 59))
                 {
-                    dxError.SetError(TFPoLi6lvW, "Ngày ký hợp đồng lao động không được lớn hơn ngày hiện tại.");
+                    dxError.SetError(date_NgayKy, "Ngày ký hợp đồng lao động không được lớn hơn ngày hiện tại.");
                     bRes = false;
                 }
                 else
-                    dxError.SetError(TFPoLi6lvW, null);
+                    dxError.SetError(date_NgayKy, null);
                 // 
                 d8W7clAGDa = new Dictionary<string, string>();
                 Source = new DORMERIX_01DNHTView()
                 {
                     TenDKLimit = TenDKLimit
                 };
-                Source.KhoanThu = te3QaLcSN9.DataSource as List<DORMERIX_01DNHT_TTKTView>;
-                Source.BuTru = aLcQiwDXBZ.DataSource as List<DORMERIX_01DNHT_HTDNHView>;
-                Source.DinhKem = H37Jo5KEXD.DataSource as List<DinhKemView>;
+                Source.KhoanThu = grdKhoanThu.DataSource as List<DORMERIX_01DNHT_TTKTView>;
+                Source.BuTru = grdBuTru.DataSource as List<DORMERIX_01DNHT_HTDNHView>;
+                Source.DinhKem = grdDinhKem.DataSource as List<DinhKemView>;
                 Source.NamHoanThue = this.NamTinhThue;
                 // Source is rebuilt from the current grids on every check, and OnSaveData uses
                 // that Source later, so this check must run before a save.
                 Source.CheckValidSource(Source, ref d8W7clAGDa, NgayKy);
 
-                nwYQSc6YiJ.Focus();
-                FOQJ9gq84U.Focus();
-                RrGQClJA09.Focus();
+                bgvBuTru.Focus();
+                gridView3.Focus();
+                bgvKhoanThu.Focus();
                 // Kiem tra
                 if (d8W7clAGDa.Count > 0)
                 {

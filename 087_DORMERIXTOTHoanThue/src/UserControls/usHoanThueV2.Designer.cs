@@ -234,34 +234,34 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             this.jBsogOwhFc = new RepositoryItemSearchLookUpEdit();
             this.FuEQB7AYEP = new RepositoryItemSearchLookUpEdit();
             this.dDy7TfTBSk = new RepositoryItemTextEdit();
-            this.BK7ojoLmo8 = new TextEdit();
-            this.Fpb9IjMRhk = new TextEdit();
-            this.FsPQRh4WYw = new TextEdit();
-            this.JZE9big7vh = new TextEdit();
-            this.Q9N9PNdSue = new TextEdit();
-            this.ab7JQjZGAd = new TextEdit();
-            this.dRZ9nq30I8 = new TextEdit();
-            this.enyoHpyDa8 = new TextEdit();
-            this.g3jJ7CwBDY = new TextEdit();
-            this.vhn94a4OX6 = new TextEdit();
-            this.U2WoXlt1YW = new TextEdit();
-            this.byqJnSHgtk = new TextEdit();
-            this.VfbQ9Xx3KX = new DateEdit();
-            this.ct9QgIl3kW = new TextEdit();
-            this.wWqQ7WWn2g = new TextEdit();
-            this.Q3jJgxEoc7 = new TextEdit();
+            this.txtMaThueDA = new TextEdit();
+            this.txtCQCapPDDA = new TextEdit();
+            this.txtSo = new TextEdit();
+            this.txtDiaChiDA = new TextEdit();
+            this.txtDuAnID = new TextEdit();
+            this.txtTkS = new TextEdit();
+            this.txtTenDA = new TextEdit();
+            this.txtSoVBPD = new TextEdit();
+            this.txtTenChuTaiKhoan = new TextEdit();
+            this.txtTenChuDA = new TextEdit();
+            this.txtBangChu = new TextEdit();
+            this.txtBangChuTh = new TextEdit();
+            this.date_NgayCapCMND = new DateEdit();
+            this.txtNCapCMND = new TextEdit();
+            this.txtCMND = new TextEdit();
+            this.txtSoTienHoanTra = new TextEdit();
             this.cTQQPST8Wg = new CheckEdit();
-            this.egAJR7ENXh = new CheckEdit();
-            this.gNdQWKH9pD = new CheckEdit();
-            this.h2aJ2GboIt = new CheckEdit();
-            this.v1yQ6cxt64 = new CheckEdit();
+            this.ckbTienMat = new CheckEdit();
+            this.ckbSau = new CheckEdit();
+            this.ckbChuyenKhoan = new CheckEdit();
+            this.ckbTruoc = new CheckEdit();
             this.rdDayFile = new CheckEdit();
             this.AeDoKyhf6U = new SimpleButton();
             this.J1HQnYNY10 = new LabelControl();
             this.VPcQbBvL90 = new LabelControl();
             this.cbKBNhan = new ComboBoxEdit();
-            this.qRaoGQ9aV6 = new ComboBoxEdit();
-            this.TFPoLi6lvW = new DateEdit();
+            this.cbNganHangTien = new ComboBoxEdit();
+            this.date_NgayKy = new DateEdit();
             this.SuspendLayout();
             this.grdKhoanThu.MainView = this.bgvKhoanThu;
             this.grdBuTru.MainView = this.bgvBuTru;
@@ -286,13 +286,13 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 this.labelControl29, this.labelControl30, this.labelControl31, this.labelControl32, this.labelControl33,
                 this.labelControl34, this.labelControl35, this.textEdit9, this.textEdit10, this.labelControl36,
                 this.textEdit11, this.textEdit12, this.textEdit13, this.textEdit14, this.labelControl37,
-                this.textEdit15, this.qrzCQT, this.date_NgayVBPD, this.BK7ojoLmo8, this.Fpb9IjMRhk,
-                this.FsPQRh4WYw, this.JZE9big7vh, this.Q9N9PNdSue, this.ab7JQjZGAd, this.dRZ9nq30I8,
-                this.enyoHpyDa8, this.g3jJ7CwBDY, this.vhn94a4OX6, this.U2WoXlt1YW, this.byqJnSHgtk,
-                this.VfbQ9Xx3KX, this.ct9QgIl3kW, this.wWqQ7WWn2g, this.Q3jJgxEoc7, this.cTQQPST8Wg,
-                this.egAJR7ENXh, this.gNdQWKH9pD, this.h2aJ2GboIt, this.v1yQ6cxt64, this.rdDayFile,
-                this.AeDoKyhf6U, this.J1HQnYNY10, this.VPcQbBvL90, this.cbKBNhan, this.qRaoGQ9aV6,
-                this.TFPoLi6lvW,
+                this.textEdit15, this.qrzCQT, this.date_NgayVBPD, this.txtMaThueDA, this.txtCQCapPDDA,
+                this.txtSo, this.txtDiaChiDA, this.txtDuAnID, this.txtTkS, this.txtTenDA,
+                this.txtSoVBPD, this.txtTenChuTaiKhoan, this.txtTenChuDA, this.txtBangChu, this.txtBangChuTh,
+                this.date_NgayCapCMND, this.txtNCapCMND, this.txtCMND, this.txtSoTienHoanTra, this.cTQQPST8Wg,
+                this.ckbTienMat, this.ckbSau, this.ckbChuyenKhoan, this.ckbTruoc, this.rdDayFile,
+                this.AeDoKyhf6U, this.J1HQnYNY10, this.VPcQbBvL90, this.cbKBNhan, this.cbNganHangTien,
+                this.date_NgayKy,
             };
             foreach (Control c in laidOut)
             {

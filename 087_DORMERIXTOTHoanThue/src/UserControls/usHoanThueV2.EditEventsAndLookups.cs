@@ -32,7 +32,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
 
             var row =
             (
-                nwYQSc6YiJ.GetRow(e.RowHandle) as DORMERIX_01DNHT_HTDNHView
+                bgvBuTru.GetRow(e.RowHandle) as DORMERIX_01DNHT_HTDNHView
             );
             // Changing the occurrence value clears the row's LoaiKTT, so a period type chosen
             // under the previous occurrence does not stay on the row.
@@ -41,10 +41,10 @@ namespace DORMERIX.TOT.HoanThue.UserControls
 
             // The view and data source are refreshed before summing so the list read next holds
             // the value just entered.
-            nwYQSc6YiJ.RefreshData();
+            bgvBuTru.RefreshData();
 
-            aLcQiwDXBZ.RefreshDataSource();
-            var lstHDBD = aLcQiwDXBZ.DataSource as List<DORMERIX_01DNHT_HTDNHView>;
+            grdBuTru.RefreshDataSource();
+            var lstHDBD = grdBuTru.DataSource as List<DORMERIX_01DNHT_HTDNHView>;
             if (lstHDBD != null)
             {
                 // The first grid's total is kept in a field because the second grid's handler
@@ -55,7 +55,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 // falls back to minus the first grid's total instead of aborting the update.
                 try
                 {
-                    var lstTTK = te3QaLcSN9.DataSource as List<DORMERIX_01DNHT_TTKTView>;
+                    var lstTTK = grdKhoanThu.DataSource as List<DORMERIX_01DNHT_TTKTView>;
                     if (lstTTK != null) tongTTK = lstTTK.Sum(m => m.SoTienPsPhiNopChamHienHanh);
                 }
                 catch (Exception)
@@ -65,15 +65,15 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 // - 400,000 = 1,100,000; it is negative when the first grid is larger.
                 Ho07prLI4o = tongTTK - wgR7uZ7jlW;
 
-                Q3jJgxEoc7.EditValue = Ho07prLI4o;
+                txtSoTienHoanTra.EditValue = Ho07prLI4o;
                 var docSoTong = UtilCommon.DocSo(Ho07prLI4o);
                 // Only the first letter of the words is raised to upper case; a null or empty
                 // result from DocSo gives an empty label instead of throwing on First().
-                U2WoXlt1YW.Text = (docSoTong ?? "").Length > 0
+                txtBangChu.Text = (docSoTong ?? "").Length > 0
                                 ? char.ToUpper(docSoTong.First()) + docSoTong.Substring(1)
                                 : "";
                 var docSoHDBD = UtilCommon.DocSo(wgR7uZ7jlW);
-                byqJnSHgtk.Text = (docSoHDBD ?? "").Length > 0 ?
+                txtBangChuTh.Text = (docSoHDBD ?? "").Length > 0 ?
                                  char.ToUpper(docSoHDBD.First()) + docSoHDBD.Substring(1) : "";
             }
         }
@@ -81,7 +81,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void gridViewTTK_CellValueChanged(object d, CellValueChangedEventArgs e)
         {
-            var lstTTK = te3QaLcSN9.DataSource as List<DORMERIX_01DNHT_TTKTView>;
+            var lstTTK = grdKhoanThu.DataSource as List<DORMERIX_01DNHT_TTKTView>;
             if (lstTTK != null)
             {
                 // Mirrors the first grid's handler but only refreshes the difference and its
@@ -90,7 +90,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 double tongHDBD = 0;
                 try
                 {
-                    var lstHDBD = aLcQiwDXBZ.DataSource as List<DORMERIX_01DNHT_HTDNHView>;
+                    var lstHDBD = grdBuTru.DataSource as List<DORMERIX_01DNHT_HTDNHView>;
                     if (lstHDBD != null) tongHDBD = lstHDBD.Sum(m => m.SoTienPhiNopChamHienHanh);
                 }
                 catch (Exception)
@@ -100,9 +100,9 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 // total.
                 Ho07prLI4o -= tongHDBD;
 
-                Q3jJgxEoc7.EditValue = Ho07prLI4o;
+                txtSoTienHoanTra.EditValue = Ho07prLI4o;
                 var docSoTong = UtilCommon.DocSo(Ho07prLI4o);
-                U2WoXlt1YW.Text = (docSoTong ?? "").Length > 0 ?
+                txtBangChu.Text = (docSoTong ?? "").Length > 0 ?
                     char.ToUpper(docSoTong.First()) + docSoTong.Substring(1) : "";
             }
         }
@@ -117,13 +117,13 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         {
             try
             {
-                var _lstTTK = te3QaLcSN9.DataSource as List<DORMERIX_01DNHT_TTKTView>;
+                var _lstTTK = grdKhoanThu.DataSource as List<DORMERIX_01DNHT_TTKTView>;
                 // Only the first row of the second grid takes the period start; a data source that
                 // is not a list makes _lstTTK null, and the exception is caught and logged below.
                 if (_lstTTK.Count != 0) _lstTTK[0].TuKy = txtFrom.Text;
 
-                te3QaLcSN9.RefreshDataSource();
-                te3QaLcSN9.Refresh();
+                grdKhoanThu.RefreshDataSource();
+                grdKhoanThu.Refresh();
             }
             catch (Exception ex)
             {
@@ -136,14 +136,14 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         {
             try
             {
-                var _lstTTK = te3QaLcSN9.DataSource as List<DORMERIX_01DNHT_TTKTView>;
+                var _lstTTK = grdKhoanThu.DataSource as List<DORMERIX_01DNHT_TTKTView>;
                 if (_lstTTK.Count != 0) _lstTTK[0].DenKy = txtTo.Text;
 
                 // Unlike the start-period handler, this also calls SWm7ghei9m before the grid is
                 // refreshed.
                 SWm7ghei9m();
-                te3QaLcSN9.RefreshDataSource();
-                te3QaLcSN9.Refresh();
+                grdKhoanThu.RefreshDataSource();
+                grdKhoanThu.Refresh();
             }
             catch (Exception ex)
             {
@@ -335,7 +335,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void gridViewHDBD_CustomRowCellEdit(object d, CustomRowCellEditEventArgs e)
         {
-            var row = nwYQSc6YiJ.GetRow(e.RowHandle) as DORMERIX_01DNHT_HTDNHView;
+            var row = bgvBuTru.GetRow(e.RowHandle) as DORMERIX_01DNHT_HTDNHView;
             if (row == null)
                 return;
 

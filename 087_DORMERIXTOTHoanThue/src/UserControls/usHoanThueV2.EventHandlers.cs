@@ -59,7 +59,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             openfile.Filter = "Excel Files (*.xlsx)|*.xlsx|All Files (*.*)|*.*";
             if (openfile.ShowDialog() == DialogResult.OK)
             {
-                DinhKemView dk = FOQJ9gq84U.GetFocusedRow() as DinhKemView;
+                DinhKemView dk = gridView3.GetFocusedRow() as DinhKemView;
                 if (dk != null)
                 {
                     var path = Path.Combine(Application.StartupPath, Path.GetFileName(openfile.FileName));
@@ -67,7 +67,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                     // file, so opening the attachment later uses that returned path.
                     dk.PathDK = this.CopyFileDK(openfile.FileName, "TaiLieuNopHoSo", "\\In\\");
                     // Redraws only the focused row so the new path and its icon show at once.
-                    this.FOQJ9gq84U.RefreshRow(this.FOQJ9gq84U.FocusedRowHandle);
+                    this.gridView3.RefreshRow(this.gridView3.FocusedRowHandle);
                 }
             }
             }
@@ -80,7 +80,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void mJi7kjkZxw(object d, CustomRowCellEditEventArgs e)
         {
-            var row = this.FOQJ9gq84U.GetRow(e.RowHandle) as DinhKemView;
+            var row = this.gridView3.GetRow(e.RowHandle) as DinhKemView;
             string fieldName = e.Column.FieldName;
             if (row == null)
                 return;
@@ -129,10 +129,10 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MtI7YAhiin(object d, System.EventArgs e)
         {
-            string fieldName = this.FOQJ9gq84U.FocusedColumn.FieldName;
+            string fieldName = this.gridView3.FocusedColumn.FieldName;
             if (fieldName != "PathDK")
                 return;
-            DinhKemView dk = FOQJ9gq84U.GetFocusedRow() as DinhKemView;
+            DinhKemView dk = gridView3.GetFocusedRow() as DinhKemView;
             if (dk != null)
             {
                 // Process.Start opens the file with the program the system associates with its
@@ -162,14 +162,14 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 string lyDoHoan = cbLyDoHoan.Text != null ? cbLyDoHoan.Text.ToString() : "";
                 if (lyDoHoan != "")
                 {
-                    List<DORMERIX_01DNHT_TTKTView> ttkt = te3QaLcSN9.DataSource as List<DORMERIX_01DNHT_TTKTView>;
+                    List<DORMERIX_01DNHT_TTKTView> ttkt = grdKhoanThu.DataSource as List<DORMERIX_01DNHT_TTKTView>;
                     if (ttkt != null && ttkt.Count > 0)
                     {
                         // Only the first row receives the reason. Any other rows are left as they
                         // are.
                         ttkt[0].LyDoDeNghiHoan = lyDoHoan;
-                        te3QaLcSN9.RefreshDataSource();
-                        this.te3QaLcSN9.Refresh();
+                        grdKhoanThu.RefreshDataSource();
+                        this.grdKhoanThu.Refresh();
                     }
                 }
             }
@@ -195,7 +195,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         void IxD7S5Z2Z5(DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc.dm_nhang dm_nhang)
         {
             if (!string.IsNullOrEmpty(dm_nhang.TEN_NGANHANG))
-                qRaoGQ9aV6.Properties.Items.Add(dm_nhang.TEN_NGANHANG);
+                cbNganHangTien.Properties.Items.Add(dm_nhang.TEN_NGANHANG);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

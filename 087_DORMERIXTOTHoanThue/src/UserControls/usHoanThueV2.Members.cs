@@ -73,7 +73,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         private void RefreshControls()
         {
             groupControl1.Enabled = cbLoaiHoanThue.EditValue != null && cbLoaiHoanThue.EditValue.ToString() == "DADT";
-            qRaoGQ9aV6.Enabled = ab7JQjZGAd.Enabled = g3jJ7CwBDY.Enabled = h2aJ2GboIt.Checked;
+            cbNganHangTien.Enabled = txtTkS.Enabled = txtTenChuTaiKhoan.Enabled = ckbChuyenKhoan.Checked;
         }
 
         /// <summary>The label of the period's start: "Từ ngày" or "Năm".</summary>

@@ -28,7 +28,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             // The new row goes after the focused row. A negative handle, such as the new-item row,
             // is treated as 0, so the new row lands second. The one exception is an empty list,
             // where position 0 is not less than Count, so the row is simply added.
-            var dataSource = aLcQiwDXBZ.DataSource as List<DORMERIX_01DNHT_HTDNHView>;
+            var dataSource = grdBuTru.DataSource as List<DORMERIX_01DNHT_HTDNHView>;
             var row = new DORMERIX_01DNHT_HTDNHView();
             row.Init();
             // When isload is true, the grid's current rows are discarded and the list starts
@@ -39,9 +39,9 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             }
             // This commits any pending cell edit first. If the commit fails, no row is added and
             // the list is left untouched.
-            if (nwYQSc6YiJ.UpdateCurrentRow())
+            if (bgvBuTru.UpdateCurrentRow())
             {
-                var postion = isload || nwYQSc6YiJ.FocusedRowHandle <= 0 ? 0 : nwYQSc6YiJ.FocusedRowHandle;
+                var postion = isload || bgvBuTru.FocusedRowHandle <= 0 ? 0 : bgvBuTru.FocusedRowHandle;
                 // This only inserts or adds when the position is within the list, or when the list
                 // is empty with position 0. Any other position leaves the list unchanged.
                 if (postion < dataSource.Count)
@@ -49,8 +49,8 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 else if (postion == 0)
                     dataSource.Add(row);
                 // Reassigning and refreshing makes the grid show the list after the change.
-                aLcQiwDXBZ.DataSource = dataSource;
-                aLcQiwDXBZ.RefreshDataSource();
+                grdBuTru.DataSource = dataSource;
+                grdBuTru.RefreshDataSource();
             }
         }
 
@@ -58,22 +58,22 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         public void RowsAddDinhkem(bool isload)
         {
             // Same insertion rules as RowsAddBuTru, applied to the attachment grid.
-            var dataSource = H37Jo5KEXD.DataSource as List<DinhKemView>;
+            var dataSource = grdDinhKem.DataSource as List<DinhKemView>;
             var row = new DinhKemView();
             row.Init();
             if (isload)
             {
                 dataSource = new List<DinhKemView>();
             }
-            if (FOQJ9gq84U.UpdateCurrentRow())
+            if (gridView3.UpdateCurrentRow())
             {
-                var postion = isload || FOQJ9gq84U.FocusedRowHandle <= 0 ? 0 : FOQJ9gq84U.FocusedRowHandle;
+                var postion = isload || gridView3.FocusedRowHandle <= 0 ? 0 : gridView3.FocusedRowHandle;
                 if (postion < dataSource.Count)
                     dataSource.Insert(postion + 1, row);
                 else if (postion == 0)
                     dataSource.Add(row);
-                H37Jo5KEXD.DataSource = dataSource;
-                H37Jo5KEXD.RefreshDataSource();
+                grdDinhKem.DataSource = dataSource;
+                grdDinhKem.RefreshDataSource();
             }
         }
 
@@ -82,14 +82,14 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         {
             try
             {
-                var dataSource = H37Jo5KEXD.DataSource as List<DinhKemView>;
-                var row = FOQJ9gq84U.GetFocusedRow() as DinhKemView;
+                var dataSource = grdDinhKem.DataSource as List<DinhKemView>;
+                var row = gridView3.GetFocusedRow() as DinhKemView;
                 // Rows are matched by reference. If the focused row is not in the list, for
                 // example with no focus, IndexOf gives -1 and nothing is removed.
                 var index = dataSource.IndexOf(row);
                 if (index < 0) return;
                 dataSource.RemoveAt(index);
-                FOQJ9gq84U.RefreshData();
+                gridView3.RefreshData();
             }
             catch (Exception ex)
             {
@@ -103,13 +103,13 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         {
             try
             {
-                var dataSource = aLcQiwDXBZ.DataSource as List<DORMERIX_01DNHT_HTDNHView>;
-                var row = nwYQSc6YiJ.GetFocusedRow() as DORMERIX_01DNHT_HTDNHView;
+                var dataSource = grdBuTru.DataSource as List<DORMERIX_01DNHT_HTDNHView>;
+                var row = bgvBuTru.GetFocusedRow() as DORMERIX_01DNHT_HTDNHView;
                 // Same reference lookup as RowsDeleteDinhKem, applied to the offset grid.
                 var index = dataSource.IndexOf(row);
                 if (index < 0) return;
                 dataSource.RemoveAt(index);
-                nwYQSc6YiJ.RefreshData();
+                bgvBuTru.RefreshData();
             }
             catch (Exception ex)
             {
@@ -123,17 +123,17 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             // The key is still passed to the base handler afterwards.
             if (keyData == Keys.F11)
             {
-                if (H37Jo5KEXD.IsFocused)
+                if (grdDinhKem.IsFocused)
                     RowsDeleteDinhKem();
-                else if (aLcQiwDXBZ.IsFocused)
+                else if (grdBuTru.IsFocused)
                     RowsDeleteBuTru();
             }
 
             if (keyData == Keys.Insert)
             {
-                if (aLcQiwDXBZ.IsFocused)
+                if (grdBuTru.IsFocused)
                     RowsAddBuTru(false);
-                else if (H37Jo5KEXD.IsFocused)
+                else if (grdDinhKem.IsFocused)
                     RowsAddDinhkem(false);
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -235,9 +235,9 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         public string NgayKy
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return TFPoLi6lvW.DateTime.ToString("dd/MM/yyyy"); }
+            get { return date_NgayKy.DateTime.ToString("dd/MM/yyyy"); }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set { TFPoLi6lvW.DateTime = UtilCommon.ConvertDatetime(value); }
+            set { date_NgayKy.DateTime = UtilCommon.ConvertDatetime(value); }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         DB.DORMERIX_01DNHT_TTC Get_ThongTinChung_DB()
@@ -247,7 +247,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             var db = new DB.DORMERIX_01DNHT_TTC();
             try
             {
-                db.So = FsPQRh4WYw.Text;
+                db.So = txtSo.Text;
                 db.MaCongTy = MaCongTy;
                 // The period type is stored as "THÁNG" or "QUY", the same strings
                 // ValidateGiaTriTuKyToKy and VisibleTuKyDenKy test for.
@@ -256,20 +256,20 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 db.DenKy = txtTo.Text;
                 db.MaCQThue = CQThue;
                 db.TenCQThue = TenCQThue;
-                db.NganHang = qRaoGQ9aV6.EditValue != null ? qRaoGQ9aV6.EditValue.ToString() : "";
+                db.NganHang = cbNganHangTien.EditValue != null ? cbNganHangTien.EditValue.ToString() : "";
                 // Flags are stored as "1" when checked and "2" when not.
-                db.ChuyenKhoan = h2aJ2GboIt.Checked ? "1" : "2";
-                db.TienMat = egAJR7ENXh.Checked ? "1" : "2";
-                db.SoTienHoanTra = Common.ConvertDouble(Q3jJgxEoc7.Text);
-                db.SoTienHoanTra_BangChu = U2WoXlt1YW.Text;
-                db.TongTienNopNSNN_BangChu = byqJnSHgtk.Text;
-                db.TaiKhoanSo = ab7JQjZGAd.Text;
-                db.HoanThueTruoc = v1yQ6cxt64.Checked ? "1" : "2";
-                db.HoanThueSau = gNdQWKH9pD.Checked ? "1" : "2";
-                db.CMND = wWqQ7WWn2g.Text;
-                db.NgayCap = VfbQ9Xx3KX.Text;
-                db.NoiCap = ct9QgIl3kW.Text;
-                db.ChuTaiKhoan = !string.IsNullOrEmpty(g3jJ7CwBDY.Text) ? g3jJ7CwBDY.Text : "";
+                db.ChuyenKhoan = ckbChuyenKhoan.Checked ? "1" : "2";
+                db.TienMat = ckbTienMat.Checked ? "1" : "2";
+                db.SoTienHoanTra = Common.ConvertDouble(txtSoTienHoanTra.Text);
+                db.SoTienHoanTra_BangChu = txtBangChu.Text;
+                db.TongTienNopNSNN_BangChu = txtBangChuTh.Text;
+                db.TaiKhoanSo = txtTkS.Text;
+                db.HoanThueTruoc = ckbTruoc.Checked ? "1" : "2";
+                db.HoanThueSau = ckbSau.Checked ? "1" : "2";
+                db.CMND = txtCMND.Text;
+                db.NgayCap = date_NgayCapCMND.Text;
+                db.NoiCap = txtNCapCMND.Text;
+                db.ChuTaiKhoan = !string.IsNullOrEmpty(txtTenChuTaiKhoan.Text) ? txtTenChuTaiKhoan.Text : "";
                 var maQuocTich = cbQuocTich.EditValue != null ? cbQuocTich.EditValue.ToString() : "";
                 // The nationality name is looked up by code in the country list. The code is only
                 // stored when that list loads.
@@ -291,14 +291,14 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 }
                 db.LyDoHoan = cbLyDoHoan.EditValue != null ? cbLyDoHoan.EditValue.ToString() : "";
                 db.NgayKy = NgayKy;
-                db.MaHSDADT = Q9N9PNdSue.Text;
-                db.TenDADT = dRZ9nq30I8.Text;
-                db.DiaChiDADT = JZE9big7vh.Text;
-                db.TenChuDADT = vhn94a4OX6.Text;
-                db.MstChuDADT = BK7ojoLmo8.Text;
-                db.SoVBPD = enyoHpyDa8.Text;
+                db.MaHSDADT = txtDuAnID.Text;
+                db.TenDADT = txtTenDA.Text;
+                db.DiaChiDADT = txtDiaChiDA.Text;
+                db.TenChuDADT = txtTenChuDA.Text;
+                db.MstChuDADT = txtMaThueDA.Text;
+                db.SoVBPD = txtSoVBPD.Text;
                 db.NgayVBPD = date_NgayVBPD.Text;
-                db.CqbhVBPD = Fpb9IjMRhk.Text;
+                db.CqbhVBPD = txtCQCapPDDA.Text;
             }
             catch (Exception e)
             {
@@ -376,13 +376,13 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                     string lydohoan = cbLyDoHoan.Text != null ? cbLyDoHoan.Text.ToString() : "";
                     if (lydohoan != "")
                     {
-                        var dataSource = te3QaLcSN9.DataSource as List<DORMERIX_01DNHT_TTKTView>;
+                        var dataSource = grdKhoanThu.DataSource as List<DORMERIX_01DNHT_TTKTView>;
                         if (dataSource != null && dataSource.Count != 0)
                         {
                             dataSource[0].LyDoDeNghiHoan = lydohoan;
                             dataSource[0].LoaiThue = "ĐNHT";
-                            te3QaLcSN9.RefreshDataSource();
-                            te3QaLcSN9.Refresh();
+                            grdKhoanThu.RefreshDataSource();
+                            grdKhoanThu.Refresh();
                         }
                     }
                 }
@@ -395,7 +395,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             string FieldName = "";
             // FieldName stays empty unless the tax grid has focus, so edits in other grids match
             // no case.
-            if (te3QaLcSN9.IsFocused) FieldName = RrGQClJA09.FocusedColumn.FieldName;
+            if (grdKhoanThu.IsFocused) FieldName = bgvKhoanThu.FocusedColumn.FieldName;
             switch (FieldName)
             {
                 case DORMERIX_01DNHT_TTKT.NameOf_ColumnDauNam:
@@ -413,7 +413,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         {
             string FieldName = "";
             // Values containing '~' are refused in the end-of-year column of the focused grid.
-            if (te3QaLcSN9.IsFocused) FieldName = RrGQClJA09.FocusedColumn.FieldName; else if (aLcQiwDXBZ.IsFocused) FieldName = nwYQSc6YiJ.FocusedColumn.FieldName;
+            if (grdKhoanThu.IsFocused) FieldName = bgvKhoanThu.FocusedColumn.FieldName; else if (grdBuTru.IsFocused) FieldName = bgvBuTru.FocusedColumn.FieldName;
             switch (FieldName)
             {
                 case DORMERIX_01DNHT_TTKT.NameOf_ColumnCuoiNam:

@@ -26,11 +26,11 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         {
             try
             {
-                if (e.SelectedControl != te3QaLcSN9)
+                if (e.SelectedControl != grdKhoanThu)
                     return;
 
                 ToolTipControlInfo ttcinfo = null;
-                GridView gridView = te3QaLcSN9.GetViewAt(e.ControlMousePosition) as GridView;
+                GridView gridView = grdKhoanThu.GetViewAt(e.ControlMousePosition) as GridView;
                 if (gridView == null)
                     return;
 
@@ -79,11 +79,11 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         {
             try
             {
-                if (e.SelectedControl != aLcQiwDXBZ)
+                if (e.SelectedControl != grdBuTru)
                     return;
 
                 ToolTipControlInfo ttcinfo = null;
-                GridView gridView = aLcQiwDXBZ.GetViewAt(e.ControlMousePosition) as GridView;
+                GridView gridView = grdBuTru.GetViewAt(e.ControlMousePosition) as GridView;
                 if (gridView == null)
                     return;
 
@@ -135,7 +135,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         {
             if (e.Column.FieldName != "MaTinhThue")
                 return;
-            var view = nwYQSc6YiJ.GetRow(e.RowHandle) as DORMERIX_01DNHT_HTDNHView;
+            var view = bgvBuTru.GetRow(e.RowHandle) as DORMERIX_01DNHT_HTDNHView;
             if (view == null)
                 return;
             var maTinh = LayMaTinhThue(view.CQThue);
@@ -164,10 +164,10 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void HTDNH_TableView_ShowingEditor(object sender, CancelEventArgs e)
         {
-            var row = nwYQSc6YiJ.GetFocusedRow() as DORMERIX_01DNHT_HTDNHView;
+            var row = bgvBuTru.GetFocusedRow() as DORMERIX_01DNHT_HTDNHView;
             if (row == null)
                 return;
-            string fieldName = nwYQSc6YiJ.FocusedColumn.FieldName;
+            string fieldName = bgvBuTru.FocusedColumn.FieldName;
             // Editing this column is refused while the row has no LanPS value; any other column is
             // never cancelled here.
             if (fieldName == "FIELD_PLACEHOLDER")
@@ -260,11 +260,11 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         {
             try
             {
-                if (e.SelectedControl != H37Jo5KEXD)
+                if (e.SelectedControl != grdDinhKem)
                     return;
 
                 ToolTipControlInfo ttcinfo = null;
-                GridView gridView = H37Jo5KEXD.GetViewAt(e.ControlMousePosition) as GridView;
+                GridView gridView = grdDinhKem.GetViewAt(e.ControlMousePosition) as GridView;
                 if (gridView == null)
                     return;
 
@@ -299,11 +299,11 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-            // brc7jmyvna is released only on an explicit dispose, then the base class disposes the
+            // components is released only on an explicit dispose, then the base class disposes the
             // rest of the control.
-            if (disposing && (brc7jmyvna != null))
+            if (disposing && (components != null))
             {
-                brc7jmyvna.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
