@@ -13,7 +13,7 @@ namespace DORMERIX.iData.Business
         public string SuDung { get; set; }
         public static List<Product> GetAssembly()
         {
-            string sResourceName = Resources.Strings.s14jgVuUw3(4508);
+            string sResourceName = Resources.Strings.Get(4508);
             var assembly = Assembly.GetExecutingAssembly();
             var sr = assembly.GetManifestResourceStream(sResourceName);
             var dt = ((Stream)sr).AssemblyToClass<Product>();

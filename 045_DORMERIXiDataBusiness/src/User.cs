@@ -14,7 +14,7 @@ namespace DORMERIX.iData.Business
         {
             get
             {
-                if (string.IsNullOrEmpty(_userName) && !string.IsNullOrEmpty(TaiKhoanEmail) && TaiKhoanEmail.Contains(Resources.Strings.s14jgVuUw3(4606)))
+                if (string.IsNullOrEmpty(_userName) && !string.IsNullOrEmpty(TaiKhoanEmail) && TaiKhoanEmail.Contains(Resources.Strings.Get(4606)))
                 {
                     var r = clsUserID.GetIdUserbyEmail(TaiKhoanEmail);
                     if (r != null && r.objResponse != null && !string.IsNullOrEmpty(r.objResponse.iduser))
@@ -28,7 +28,7 @@ namespace DORMERIX.iData.Business
             set
             {
                 this._userName = value;
-                if (string.IsNullOrEmpty(_userName) && !string.IsNullOrEmpty(TaiKhoanEmail) && TaiKhoanEmail.Contains(Resources.Strings.s14jgVuUw3(4606)))
+                if (string.IsNullOrEmpty(_userName) && !string.IsNullOrEmpty(TaiKhoanEmail) && TaiKhoanEmail.Contains(Resources.Strings.Get(4606)))
                 {
                     var r = clsUserID.GetIdUserbyEmail(TaiKhoanEmail);
                     if (r != null && r.objResponse != null && !string.IsNullOrEmpty(r.objResponse.iduser))
@@ -52,8 +52,8 @@ namespace DORMERIX.iData.Business
         private void Initialize()
         {
             base.Command = new MySQLUtilities();
-            TableName = Resources.Strings.s14jgVuUw3(4582);
-            base.Command.ConInfo.DBName = Resources.Strings.s14jgVuUw3(980);
+            TableName = Resources.Strings.Get(4582);
+            base.Command.ConInfo.DBName = Resources.Strings.Get(980);
         }
         private static string EscapeSql(string value)
         {
@@ -63,11 +63,11 @@ namespace DORMERIX.iData.Business
         }
         public override string ToString()
         {
-            return HoVaTen + Resources.Strings.s14jgVuUw3(4596) + UserName;
+            return HoVaTen + Resources.Strings.Get(4596) + UserName;
         }
         public User CheckLogin(string user, string pass)
         {
-            string strSQL = Resources.Strings.s14jgVuUw3(4612) + EscapeSql(user) + Resources.Strings.s14jgVuUw3(4688) + EscapeSql(pass) + Resources.Strings.s14jgVuUw3(166);
+            string strSQL = Resources.Strings.Get(4612) + EscapeSql(user) + Resources.Strings.Get(4688) + EscapeSql(pass) + Resources.Strings.Get(166);
             var dt = base.Command.OnLoadDataTable(strSQL);
             if (dt == null || dt.Rows.Count == 0)
                 return null;
@@ -87,14 +87,14 @@ namespace DORMERIX.iData.Business
         }
         public int DeleteAccount()
         {
-            string strSQL = Resources.Strings.s14jgVuUw3(4716) + EscapeSql(UserName) + Resources.Strings.s14jgVuUw3(166);
+            string strSQL = Resources.Strings.Get(4716) + EscapeSql(UserName) + Resources.Strings.Get(166);
             return base.Command.SaveDeleteAnd(TableName, strSQL);
         }
         public bool Check_Exist(string sUsername)
         {
             try
             {
-                string sqlQuery = Resources.Strings.s14jgVuUw3(4746) + EscapeSql(sUsername) + Resources.Strings.s14jgVuUw3(166);
+                string sqlQuery = Resources.Strings.Get(4746) + EscapeSql(sUsername) + Resources.Strings.Get(166);
                 DataTable dt = base.Command.OnLoadDataTable(sqlQuery);
                 if (dt != null && dt.Rows.Count > 0) return true;
                 return false;
@@ -107,7 +107,7 @@ namespace DORMERIX.iData.Business
         }
         public int ChangePassword(string user, string pwd)
         {
-            string strSQL = Resources.Strings.s14jgVuUw3(4824) + EscapeSql(pwd) + Resources.Strings.s14jgVuUw3(4878) + EscapeSql(user) + Resources.Strings.s14jgVuUw3(166);
+            string strSQL = Resources.Strings.Get(4824) + EscapeSql(pwd) + Resources.Strings.Get(4878) + EscapeSql(user) + Resources.Strings.Get(166);
             return base.Command.ExecuteNonQuery(strSQL);
             
         }
@@ -119,7 +119,7 @@ namespace DORMERIX.iData.Business
                 var chk = dbm.CheckDatabase(base.Command.ConInfo.DBName);
                 if (chk == false)
                 {
-                    Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, Resources.Strings.s14jgVuUw3(4922));
+                    Log.WriteLog(this, System.Reflection.MethodBase.GetCurrentMethod().Name, Resources.Strings.Get(4922));
                     return false;
                 }
             }
@@ -135,20 +135,20 @@ namespace DORMERIX.iData.Business
         {
             try
             {
-                string sqlQuery = Resources.Strings.s14jgVuUw3(4972);
+                string sqlQuery = Resources.Strings.Get(4972);
                 DataTable dt = base.Command.OnLoadDataTable(sqlQuery);
                 if (dt != null && dt.Rows.Count > 0)
                 {
                     foreach (DataRow r in dt.Rows)
                     {
-                        string userID = r[Resources.Strings.s14jgVuUw3(1110)].ToString();
-                        var r2 = clsUserID.GetIdUserbyEmail(r[Resources.Strings.s14jgVuUw3(1110)].ToString());
+                        string userID = r[Resources.Strings.Get(1110)].ToString();
+                        var r2 = clsUserID.GetIdUserbyEmail(r[Resources.Strings.Get(1110)].ToString());
                         if (r2 != null && r2.objResponse != null && !string.IsNullOrEmpty(r2.objResponse.iduser))
                         {
                             userID = r2.objResponse.iduser;
 
                         }
-                        sqlQuery = Resources.Strings.s14jgVuUw3(5066) + EscapeSql(r[Resources.Strings.s14jgVuUw3(1110)].ToString()) + Resources.Strings.s14jgVuUw3(1200) + EscapeSql(userID) + Resources.Strings.s14jgVuUw3(1232) + EscapeSql(r[Resources.Strings.s14jgVuUw3(46)].ToString()) + Resources.Strings.s14jgVuUw3(166);
+                        sqlQuery = Resources.Strings.Get(5066) + EscapeSql(r[Resources.Strings.Get(1110)].ToString()) + Resources.Strings.Get(1200) + EscapeSql(userID) + Resources.Strings.Get(1232) + EscapeSql(r[Resources.Strings.Get(46)].ToString()) + Resources.Strings.Get(166);
                         base.Command.ExecuteNonQuery(sqlQuery);
                     }
                     return true;

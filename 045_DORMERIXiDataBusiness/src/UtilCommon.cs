@@ -41,7 +41,7 @@ namespace DORMERIX.iData.Business
                 prps = type.GetProperties();
                 foreach (var prop in prps)
                 {
-                    if (prop.Name.ToLower() == Resources.Strings.s14jgVuUw3(5136))
+                    if (prop.Name.ToLower() == Resources.Strings.Get(5136))
                     {
                         continue;
                     }
@@ -49,13 +49,13 @@ namespace DORMERIX.iData.Business
                     string strName = prop.Name.Trim().ToUpper();
                     if (objValue != null && objValue.ToString() != "" && IsNotListed(strName, notGet))
                     {
-                        sbField.Append(strName + Resources.Strings.s14jgVuUw3(5160));
-                        sbValue.Append(Resources.Strings.s14jgVuUw3(166) + EscapeSql(objValue) + Resources.Strings.s14jgVuUw3(3864));
+                        sbField.Append(strName + Resources.Strings.Get(5160));
+                        sbValue.Append(Resources.Strings.Get(166) + EscapeSql(objValue) + Resources.Strings.Get(3864));
                         bt = true;
                     }
                 }
                 if (bt)
-                    return Resources.Strings.s14jgVuUw3(5166) + tbName.ToString() + Resources.Strings.s14jgVuUw3(5194) + sbField.ToString().Substring(0, sbField.Length - 1) + Resources.Strings.s14jgVuUw3(5200) + sbValue.ToString().Substring(0, sbValue.Length - 1) + Resources.Strings.s14jgVuUw3(5224);
+                    return Resources.Strings.Get(5166) + tbName.ToString() + Resources.Strings.Get(5194) + sbField.ToString().Substring(0, sbField.Length - 1) + Resources.Strings.Get(5200) + sbValue.ToString().Substring(0, sbValue.Length - 1) + Resources.Strings.Get(5224);
                 return null;
             }
             catch (System.Exception)
@@ -78,7 +78,7 @@ namespace DORMERIX.iData.Business
                 prps = type.GetProperties();
                 foreach (var prop in prps)
                 {
-                    if (prop.Name.ToLower() == Resources.Strings.s14jgVuUw3(5136))
+                    if (prop.Name.ToLower() == Resources.Strings.Get(5136))
                     {
                         continue;
                     }
@@ -86,15 +86,15 @@ namespace DORMERIX.iData.Business
                     string strName = prop.Name.Trim().ToUpper();
                     if (objValue != null && objValue.ToString() != "" && IsNotListed(strName, sCondition))
                     {
-                        sbWhere.Append(strName + Resources.Strings.s14jgVuUw3(3852) + EscapeSql(objValue) + Resources.Strings.s14jgVuUw3(3864));
+                        sbWhere.Append(strName + Resources.Strings.Get(3852) + EscapeSql(objValue) + Resources.Strings.Get(3864));
                         bt = true;
                     }
                     if (!IsNotListed(strName, sCondition))
                         if (objValue != null && objValue.ToString().Trim() != "")
-                            sbField.Append(Resources.Strings.s14jgVuUw3(5230) + strName + Resources.Strings.s14jgVuUw3(3852) + EscapeSql(objValue) + Resources.Strings.s14jgVuUw3(5236));
+                            sbField.Append(Resources.Strings.Get(5230) + strName + Resources.Strings.Get(3852) + EscapeSql(objValue) + Resources.Strings.Get(5236));
                 }
                 if (bt)
-                    return Resources.Strings.s14jgVuUw3(5250) + tbName.ToString() + Resources.Strings.s14jgVuUw3(5268) + sbWhere.ToString().Substring(0, sbWhere.Length - 1) + Resources.Strings.s14jgVuUw3(5282) + sbField.ToString().Substring(0, sbField.Length - 3);
+                    return Resources.Strings.Get(5250) + tbName.ToString() + Resources.Strings.Get(5268) + sbWhere.ToString().Substring(0, sbWhere.Length - 1) + Resources.Strings.Get(5282) + sbField.ToString().Substring(0, sbField.Length - 3);
                 return null;
             }
             catch (System.Exception)
@@ -115,7 +115,7 @@ namespace DORMERIX.iData.Business
                 prps = type.GetProperties();
                 foreach (var prop in prps)
                 {
-                    if (prop.Name.ToLower() == Resources.Strings.s14jgVuUw3(5136))
+                    if (prop.Name.ToLower() == Resources.Strings.Get(5136))
                     {
                         continue;
                     }
@@ -124,12 +124,12 @@ namespace DORMERIX.iData.Business
                     if (!IsNotListed(strName, sCondition))
                         if (objValue != null && objValue.ToString().Trim() != "")
                         {
-                            sbWhere.Append(Resources.Strings.s14jgVuUw3(5230) + strName + Resources.Strings.s14jgVuUw3(3852) + EscapeSql(objValue) + Resources.Strings.s14jgVuUw3(5302));
+                            sbWhere.Append(Resources.Strings.Get(5230) + strName + Resources.Strings.Get(3852) + EscapeSql(objValue) + Resources.Strings.Get(5302));
                             bt = true;
                         }
                 }
                 if (bt)
-                    return Resources.Strings.s14jgVuUw3(5318) + tbName.ToString() + Resources.Strings.s14jgVuUw3(5282) + sbWhere.ToString().Substring(0, sbWhere.Length - 4);
+                    return Resources.Strings.Get(5318) + tbName.ToString() + Resources.Strings.Get(5282) + sbWhere.ToString().Substring(0, sbWhere.Length - 4);
                 return null;
             }
             catch (System.Exception)
@@ -157,7 +157,7 @@ namespace DORMERIX.iData.Business
         public static DateTime ConvertDatetime(object strDate)
         {
             System.Globalization.DateTimeFormatInfo DTFI = new System.Globalization.DateTimeFormatInfo();
-            string[] strFomat = { Resources.Strings.s14jgVuUw3(5346), Resources.Strings.s14jgVuUw3(5370), Resources.Strings.s14jgVuUw3(5394), Resources.Strings.s14jgVuUw3(5418), Resources.Strings.s14jgVuUw3(5442), Resources.Strings.s14jgVuUw3(5466) };
+            string[] strFomat = { Resources.Strings.Get(5346), Resources.Strings.Get(5370), Resources.Strings.Get(5394), Resources.Strings.Get(5418), Resources.Strings.Get(5442), Resources.Strings.Get(5466) };
             DateTime dt = new DateTime();
             foreach (string pattern in strFomat)
             {
@@ -190,7 +190,7 @@ namespace DORMERIX.iData.Business
                 prps = type.GetProperties();
                 foreach (var prop in prps)
                 {
-                    if (prop.Name.ToLower() == Resources.Strings.s14jgVuUw3(5136))
+                    if (prop.Name.ToLower() == Resources.Strings.Get(5136))
                     {
                         continue;
                     }
@@ -198,12 +198,12 @@ namespace DORMERIX.iData.Business
                     string strName = prop.Name.Trim().ToUpper();
                     if (objValue != null && !string.IsNullOrEmpty(objValue.ToString()) && !IsNotListed(strName, sCondition))
                     {
-                        sbWhere.Append(Resources.Strings.s14jgVuUw3(5230) + strName + Resources.Strings.s14jgVuUw3(3852) + EscapeSql(objValue) + Resources.Strings.s14jgVuUw3(5236));
+                        sbWhere.Append(Resources.Strings.Get(5230) + strName + Resources.Strings.Get(3852) + EscapeSql(objValue) + Resources.Strings.Get(5236));
                         bt = true;
                     }
                 }
                 if (bt)
-                    return Resources.Strings.s14jgVuUw3(5490) + sbWhere.ToString().Substring(0, sbWhere.Length - 3);
+                    return Resources.Strings.Get(5490) + sbWhere.ToString().Substring(0, sbWhere.Length - 3);
                 return null;
             }
             catch (System.Exception)
