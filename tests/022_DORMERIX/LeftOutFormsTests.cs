@@ -5,8 +5,8 @@ using Xunit;
 
 namespace Tests.P022_DORMERIX
 {
-    // The login and restore forms of src/Services (built under DORMERIX.*): the checks each makes on
-    // what was typed or chosen before it goes to the database or the backup.
+    // The login and restore forms (Server/Forms/FrmLogin, BackupAndRestore/Forms/frmRestore): the
+    // checks each makes on what was typed or chosen before it goes to the database or the backup.
     public class LeftOutFormsTests
     {
         private static T Field<T>(object owner, string name)
