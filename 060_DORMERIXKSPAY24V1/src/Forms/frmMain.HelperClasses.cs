@@ -76,7 +76,7 @@ namespace DORMERIX.KS.PAY24V1.Forms
                     TTinGDich_Viewer gd = result.BaseFile.ObjectSign as TTinGDich_Viewer;
                     if (gd != null)
                     {
-                        gd.tinhTrang = Strings.ANKjmTRKwj(14128);
+                        gd.tinhTrang = Strings.Get(14128);
                         gd.DaKyTCong();
                     }
                 }
@@ -113,14 +113,14 @@ namespace DORMERIX.KS.PAY24V1.Forms
                 // Walks up from the parent of the folder path until it reaches a directory with
                 // the given name; dir ends up null if no ancestor has that name, and then nothing
                 // is restored.
-                while (dir != null && dir.Name != Strings.ANKjmTRKwj(14134))
+                while (dir != null && dir.Name != Strings.Get(14134))
                     dir = Directory.GetParent(dir.FullName);
 
                 if (dir != null)
                 {
                     // Searches the whole tree under that directory once, and every transaction is
                     // matched against this same list.
-                    string[] files = Directory.GetFiles(dir.FullName, Strings.ANKjmTRKwj(14160), SearchOption.AllDirectories);
+                    string[] files = Directory.GetFiles(dir.FullName, Strings.Get(14160), SearchOption.AllDirectories);
                     if (files != null && files.Length != 0)
                     {
                         foreach (TTinGDich_Viewer gd in Transactions)
@@ -165,13 +165,13 @@ namespace DORMERIX.KS.PAY24V1.Forms
                     TTinGDich obj = gd.ToTTinGDich();
                     // soGNT is taken from the transaction's file before submitting, so a missing
                     // or changed file affects what is sent.
-                    obj.soGNT = Form.fncGetValueFromTagXML(gd.FileDuongDan, Strings.ANKjmTRKwj(5912));
+                    obj.soGNT = Form.fncGetValueFromTagXML(gd.FileDuongDan, Strings.Get(5912));
 
                     string result = string.Empty;
                     string tranCode = obj.tranCode;
                     // When tranCode matches neither value, no call is made and result stays empty,
                     // but the transaction is still logged and recorded below.
-                    if (tranCode == Strings.ANKjmTRKwj(6040))
+                    if (tranCode == Strings.Get(6040))
                     {
                         // The TT84 submission is used only when both the reference code and the
                         // currency code are present; otherwise the plain submission is used.
@@ -179,38 +179,38 @@ namespace DORMERIX.KS.PAY24V1.Forms
                             ? Form.nopThueService.NopThueTT84(obj)
                             : Form.nopThueService.NopThue(obj);
                     }
-                    else if (tranCode == Strings.ANKjmTRKwj(6054))
+                    else if (tranCode == Strings.Get(6054))
                     {
                         // The query needs soTS, which is also read from the transaction's file.
-                        obj.soTS = Form.fncGetValueFromTagXML(gd.FileDuongDan, Strings.ANKjmTRKwj(14220));
+                        obj.soTS = Form.fncGetValueFromTagXML(gd.FileDuongDan, Strings.Get(14220));
                         result = Form.nopThueService.TraSoatNTDT(obj);
                     }
 
                     lstResult.Add(result);
-                    DORMERIX.TO.Commons.Log.WriteLog(Form, Strings.ANKjmTRKwj(14234), string.Concat(new string[]
+                    DORMERIX.TO.Commons.Log.WriteLog(Form, Strings.Get(14234), string.Concat(new string[]
                     {
-                        Strings.ANKjmTRKwj(14286), obj.maGdich, Environment.NewLine,
-                        Strings.ANKjmTRKwj(14318), obj.mstNnop, Environment.NewLine,
-                        Strings.ANKjmTRKwj(14356), obj.mstNnthay, Environment.NewLine,
-                        Strings.ANKjmTRKwj(14392), obj.soGNT, Environment.NewLine,
-                        Strings.ANKjmTRKwj(14416), result,
-                        Strings.ANKjmTRKwj(14448), Form.nopThueService.MoTaTraVe
+                        Strings.Get(14286), obj.maGdich, Environment.NewLine,
+                        Strings.Get(14318), obj.mstNnop, Environment.NewLine,
+                        Strings.Get(14356), obj.mstNnthay, Environment.NewLine,
+                        Strings.Get(14392), obj.soGNT, Environment.NewLine,
+                        Strings.Get(14416), result,
+                        Strings.Get(14448), Form.nopThueService.MoTaTraVe
                     }));
 
                     KetQuaViewer ketQua = new KetQuaViewer();
                     ketQua.ToKhai = string.Concat(new string[]
                     {
-                        Strings.ANKjmTRKwj(14458), gd.maGdich, Environment.NewLine,
-                        Strings.ANKjmTRKwj(14476), gd.tenNhang, Environment.NewLine,
-                        Strings.ANKjmTRKwj(14496), gd.tkhoanNh, Environment.NewLine,
-                        Strings.ANKjmTRKwj(14514), Common.FormatVNRpt(gd.tongTien)
+                        Strings.Get(14458), gd.maGdich, Environment.NewLine,
+                        Strings.Get(14476), gd.tenNhang, Environment.NewLine,
+                        Strings.Get(14496), gd.tkhoanNh, Environment.NewLine,
+                        Strings.Get(14514), Common.FormatVNRpt(gd.tongTien)
                     });
                     ketQua.TinhTrangSo = result;
                     // Any result other than that single value gets the second status, and this
                     // includes an empty result.
-                    ketQua.TinhTrang = result == Strings.ANKjmTRKwj(2418) ? Strings.ANKjmTRKwj(8320) : Strings.ANKjmTRKwj(8344);
+                    ketQua.TinhTrang = result == Strings.Get(2418) ? Strings.Get(8320) : Strings.Get(8344);
                     // When the service returns no description, a fixed text is shown instead.
-                    ketQua.MoTa = !string.IsNullOrEmpty(Form.nopThueService.MoTaTraVe) ? Form.nopThueService.MoTaTraVe : Strings.ANKjmTRKwj(2778);
+                    ketQua.MoTa = !string.IsNullOrEmpty(Form.nopThueService.MoTaTraVe) ? Form.nopThueService.MoTaTraVe : Strings.Get(2778);
                     // One result viewer is added per transaction, in the same order as
                     // Transactions.
                     Form.resultViewers.Add(ketQua);
@@ -235,10 +235,10 @@ namespace DORMERIX.KS.PAY24V1.Forms
                 List<string> lstResult = e.Result as List<string>;
                 // Message starts as the success value and ends as the last result that differs
                 // from it, so one failed item is enough to change the overall message.
-                Message = Strings.ANKjmTRKwj(2418);
+                Message = Strings.Get(2418);
                 foreach (string s in lstResult)
                 {
-                    if (s != Strings.ANKjmTRKwj(2418))
+                    if (s != Strings.Get(2418))
                         Message = s;
                 }
             }
