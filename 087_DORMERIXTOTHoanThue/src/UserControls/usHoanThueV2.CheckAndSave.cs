@@ -420,9 +420,9 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                         dxError.SetError(cbNganHangTien, null);
                 }
 
-                // The contract date is compared against the end of Tmr70DJtOY's day (23:59:59), so
+                // The contract date is compared against the end of currentDate's day (23:59:59), so
                 // any time on that same day is allowed.
-                if (date_NgayKy.DateTime > new DateTime(Tmr70DJtOY.Year, Tmr70DJtOY.Month, Tmr70DJtOY.Day, 23, 59, 59))
+                if (date_NgayKy.DateTime > new DateTime(currentDate.Year, currentDate.Month, currentDate.Day, 23, 59, 59))
                 {
                     dxError.SetError(date_NgayKy, "Ngày ký hợp đồng lao động không được lớn hơn ngày hiện tại.");
                     bRes = false;

@@ -28,7 +28,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         private RepositoryItemSearchLookUpEdit rm3oC53Hu2;
         private RepositoryItemSearchLookUpEdit jBsogOwhFc;
         private RepositoryItemSearchLookUpEdit FuEQB7AYEP;
-        private RepositoryItemTextEdit dDy7TfTBSk;
+        private RepositoryItemTextEdit attachmentTextEdit;
 
         // The request's text boxes: taxpayer, project and bank details, amounts in words.
         private TextEdit txtMaThueDA;
@@ -57,7 +57,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         private CheckEdit rdDayFile;
         private SimpleButton AeDoKyhf6U;
 
-        private LabelControl J1HQnYNY10;
+        private LabelControl lblTuKy;
         private LabelControl VPcQbBvL90;
         private ComboBoxEdit cbKBNhan;
         private ComboBoxEdit cbNganHangTien;
@@ -65,7 +65,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
 
         // Values kept between the pieces: today's date, the editors made per filing round, the
         // check results, the cities, and the totals of the late-payment amounts.
-        private DateTime Tmr70DJtOY = DateTime.Now;
+        private DateTime currentDate = DateTime.Now;
         private Dictionary<object, RepositoryItemTextEdit> Lp57H4RpjL;
         private Dictionary<string, string> d8W7clAGDa;
         private Dictionary<string, string> dicThanhPho;

@@ -233,7 +233,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             this.rm3oC53Hu2 = new RepositoryItemSearchLookUpEdit();
             this.jBsogOwhFc = new RepositoryItemSearchLookUpEdit();
             this.FuEQB7AYEP = new RepositoryItemSearchLookUpEdit();
-            this.dDy7TfTBSk = new RepositoryItemTextEdit();
+            this.attachmentTextEdit = new RepositoryItemTextEdit();
             this.txtMaThueDA = new TextEdit();
             this.txtCQCapPDDA = new TextEdit();
             this.txtSo = new TextEdit();
@@ -257,7 +257,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             this.ckbTruoc = new CheckEdit();
             this.rdDayFile = new CheckEdit();
             this.AeDoKyhf6U = new SimpleButton();
-            this.J1HQnYNY10 = new LabelControl();
+            this.lblTuKy = new LabelControl();
             this.VPcQbBvL90 = new LabelControl();
             this.cbKBNhan = new ComboBoxEdit();
             this.cbNganHangTien = new ComboBoxEdit();
@@ -291,7 +291,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 this.txtSoVBPD, this.txtTenChuTaiKhoan, this.txtTenChuDA, this.txtBangChu, this.txtBangChuTh,
                 this.date_NgayCapCMND, this.txtNCapCMND, this.txtCMND, this.txtSoTienHoanTra, this.cTQQPST8Wg,
                 this.ckbTienMat, this.ckbSau, this.ckbChuyenKhoan, this.ckbTruoc, this.rdDayFile,
-                this.AeDoKyhf6U, this.J1HQnYNY10, this.VPcQbBvL90, this.cbKBNhan, this.cbNganHangTien,
+                this.AeDoKyhf6U, this.lblTuKy, this.VPcQbBvL90, this.cbKBNhan, this.cbNganHangTien,
                 this.date_NgayKy,
             };
             foreach (Control c in laidOut)

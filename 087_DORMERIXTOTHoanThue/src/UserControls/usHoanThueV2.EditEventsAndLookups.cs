@@ -139,9 +139,9 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                 var _lstTTK = grdKhoanThu.DataSource as List<DORMERIX_01DNHT_TTKTView>;
                 if (_lstTTK.Count != 0) _lstTTK[0].DenKy = txtTo.Text;
 
-                // Unlike the start-period handler, this also calls SWm7ghei9m before the grid is
+                // Unlike the start-period handler, this also calls RefreshForLoaiHoanThue before the grid is
                 // refreshed.
-                SWm7ghei9m();
+                RefreshForLoaiHoanThue();
                 grdKhoanThu.RefreshDataSource();
                 grdKhoanThu.Refresh();
             }
@@ -187,8 +187,8 @@ namespace DORMERIX.TOT.HoanThue.UserControls
             // keeps whatever list was bound before.
             if (dsKhoanPhat != null && dsKhoanPhat.Count > 0)
             {
-                // Kmp7e9F6Du filters which penalty items are offered.
-                dsKhoanPhat = dsKhoanPhat.Where(Kmp7e9F6Du).ToList();
+                // IsOfferedKhoanPhat filters which penalty items are offered.
+                dsKhoanPhat = dsKhoanPhat.Where(IsOfferedKhoanPhat).ToList();
                 MCYoZxCBxa.DataSource = dsKhoanPhat;
             }
         }

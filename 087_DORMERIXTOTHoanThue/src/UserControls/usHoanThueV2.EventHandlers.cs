@@ -41,9 +41,9 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         #region Event allowable
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void sbF7G3Iscs(object d, System.EventArgs e)
+        private void OnPanelLoad(object d, System.EventArgs e)
         {
-            this.Mcy7PLZ3V1();
+            this.LoadLookupsAndRefresh();
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         /// focused.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void WGm7XftEun(object d, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        private void OnAttachmentButtonClick(object d, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             using (OpenFileDialog openfile = new OpenFileDialog())
             {
@@ -78,7 +78,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         /// its own icon.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void mJi7kjkZxw(object d, CustomRowCellEditEventArgs e)
+        private void OnAttachmentCustomRowCellEdit(object d, CustomRowCellEditEventArgs e)
         {
             var row = this.gridView3.GetRow(e.RowHandle) as DinhKemView;
             string fieldName = e.Column.FieldName;
@@ -118,8 +118,8 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                     };
                     this.iconsItem.Add((object)key, (object)itemHyperLinkEdit);
                 }
-                // Falls back to dDy7TfTBSk when there is no cached editor for the key.
-                e.RepositoryItem = this.iconsItem == null || !this.iconsItem.ContainsKey((object)key) ? (RepositoryItem)dDy7TfTBSk : (RepositoryItem)this.iconsItem[(object)key];
+                // Falls back to attachmentTextEdit when there is no cached editor for the key.
+                e.RepositoryItem = this.iconsItem == null || !this.iconsItem.ContainsKey((object)key) ? (RepositoryItem)attachmentTextEdit : (RepositoryItem)this.iconsItem[(object)key];
             }
         }
 
@@ -127,7 +127,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         /// Opens the focused row's attachment, but only when the path column is focused.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void MtI7YAhiin(object d, System.EventArgs e)
+        private void OnAttachmentDoubleClick(object d, System.EventArgs e)
         {
             string fieldName = this.gridView3.FocusedColumn.FieldName;
             if (fieldName != "PathDK")
@@ -145,9 +145,9 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void x3H7LIeh6a(object d, System.EventArgs e)
+        private void OnLoaiHoanThueChanged(object d, System.EventArgs e)
         {
-            this.SWm7ghei9m();
+            this.RefreshForLoaiHoanThue();
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         /// selection leaves the row unchanged.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void yqS7sUVbvk(object d, System.EventArgs e)
+        private void OnLyDoHoanChanged(object d, System.EventArgs e)
         {
             try
             {
@@ -183,23 +183,23 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         #endregion
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        bool K9n78g0fMs(DanhMucHoanThue d) => d.Ma == Source.TTC.MaLoaiHoanThue;
+        bool IsChosenLoaiHoanThue(DanhMucHoanThue d) => d.Ma == Source.TTC.MaLoaiHoanThue;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        bool bxC7mUgGwb(DanhMucHoanThue d) => d.LyDo.Equals(Source.TTC.LyDoHoan);
+        bool IsChosenLyDoHoan(DanhMucHoanThue d) => d.LyDo.Equals(Source.TTC.LyDoHoan);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        bool oet7iSIOWs(QuocGia d) => d.MAQG == this.Source.TTC.MaQuocTich;
+        bool IsChosenQuocTich(QuocGia d) => d.MAQG == this.Source.TTC.MaQuocTich;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void IxD7S5Z2Z5(DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc.dm_nhang dm_nhang)
+        void AddNganHangItem(DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc.dm_nhang dm_nhang)
         {
             if (!string.IsNullOrEmpty(dm_nhang.TEN_NGANHANG))
                 cbNganHangTien.Properties.Items.Add(dm_nhang.TEN_NGANHANG);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        bool Kmp7e9F6Du(DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc.dm_nd_kte e) => !_ArrInvi.Contains(e.MA_NGANH);
+        bool IsOfferedKhoanPhat(DORMERIX.TO.ServerUtil.NTDT.CT.DanhMuc.dm_nd_kte e) => !_ArrInvi.Contains(e.MA_NGANH);
 
     }
 }

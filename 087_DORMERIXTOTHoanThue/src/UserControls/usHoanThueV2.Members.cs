@@ -16,25 +16,25 @@ namespace DORMERIX.TOT.HoanThue.UserControls
     /// </summary>
     public partial class usHoanThueV2
     {
-        private void usHoanThueV2_Load(object sender, EventArgs e) { sbF7G3Iscs(sender, e); }
+        private void usHoanThueV2_Load(object sender, EventArgs e) { OnPanelLoad(sender, e); }
 
-        private void repositoryItemButtonEdit2_ButtonClick(object sender, ButtonPressedEventArgs e) { WGm7XftEun(sender, e); }
+        private void repositoryItemButtonEdit2_ButtonClick(object sender, ButtonPressedEventArgs e) { OnAttachmentButtonClick(sender, e); }
 
-        private void gridView3_CustomRowCellEdit(object sender, CustomRowCellEditEventArgs e) { mJi7kjkZxw(sender, e); }
+        private void gridView3_CustomRowCellEdit(object sender, CustomRowCellEditEventArgs e) { OnAttachmentCustomRowCellEdit(sender, e); }
 
-        private void gridView3_DoubleClick(object sender, EventArgs e) { MtI7YAhiin(sender, e); }
+        private void gridView3_DoubleClick(object sender, EventArgs e) { OnAttachmentDoubleClick(sender, e); }
 
-        private void cbLoaiHoanThue_EditValueChanged(object sender, EventArgs e) { x3H7LIeh6a(sender, e); }
+        private void cbLoaiHoanThue_EditValueChanged(object sender, EventArgs e) { OnLoaiHoanThueChanged(sender, e); }
 
-        private void cbLyDoHoan_EditValueChanged(object sender, EventArgs e) { yqS7sUVbvk(sender, e); }
+        private void cbLyDoHoan_EditValueChanged(object sender, EventArgs e) { OnLyDoHoanChanged(sender, e); }
 
-        private bool MatchLoaiHoanThue(DanhMucHoanThue d) { return K9n78g0fMs(d); }
+        private bool MatchLoaiHoanThue(DanhMucHoanThue d) { return IsChosenLoaiHoanThue(d); }
 
-        private bool MatchLyDoDeNghiHoan(DanhMucHoanThue d) { return bxC7mUgGwb(d); }
+        private bool MatchLyDoDeNghiHoan(DanhMucHoanThue d) { return IsChosenLyDoHoan(d); }
 
-        private bool MatchQuocTich(QuocGia d) { return oet7iSIOWs(d); }
+        private bool MatchQuocTich(QuocGia d) { return IsChosenQuocTich(d); }
 
-        private void AddNganHang(dm_nhang d) { IxD7S5Z2Z5(d); }
+        private void AddNganHang(dm_nhang d) { AddNganHangItem(d); }
 
         private DORMERIX_01DNHT_TTC GetDataFromControl() { return Get_ThongTinChung_DB(); }
 
@@ -61,10 +61,10 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         }
 
         /// <summary>On load: the lookups are filled from the catalogues and the controls follow the chosen type.</summary>
-        private void Mcy7PLZ3V1() { FillCombobox(); RefreshControls(); }
+        private void LoadLookupsAndRefresh() { FillCombobox(); RefreshControls(); }
 
         /// <summary>When the refund type or the period's end changes: the reasons follow the type.</summary>
-        private void SWm7ghei9m() { CheckVisibileLayoutDoAnhDoanhNghiepNhoKeKhai(); RefreshControls(); }
+        private void RefreshForLoaiHoanThue() { CheckVisibileLayoutDoAnhDoanhNghiepNhoKeKhai(); RefreshControls(); }
 
         /// <summary>
         /// The investment-project group is open only for that refund type (DADT), the bank fields
@@ -77,7 +77,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         }
 
         /// <summary>The label of the period's start: "Từ ngày" or "Năm".</summary>
-        private void SetKyLabel(string label) { J1HQnYNY10.Text = label; }
+        private void SetKyLabel(string label) { lblTuKy.Text = label; }
 
         /// <summary>Marks the fields that fail the panel's checks (the Validating handler's marks).</summary>
         private void ValidShow() { usHoanThueV2_Validating(this, new CancelEventArgs()); }

@@ -204,7 +204,7 @@ namespace DORMERIX.TOT.HoanThue.UserControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         void VisibleTuKyDenKy(string kyTinh)
         {
-            J1HQnYNY10.Text = kyTinh.Equals("THÁNG") ? "Từ tháng" : "Từ quý";
+            lblTuKy.Text = kyTinh.Equals("THÁNG") ? "Từ tháng" : "Từ quý";
             VPcQbBvL90.Text = kyTinh.Equals("THÁNG") ? "Đến tháng" : "Đến quý";
             // Both fields are cleared because text valid under the old mask may not fit the new
             // one.
