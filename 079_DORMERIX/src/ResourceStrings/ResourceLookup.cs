@@ -8,10 +8,5 @@ namespace ResourceStrings
         {
             return key.ToString();
         }
-
-        internal static string Bvv57SVX6E(int key)
-        {
-            return key.ToString();
-        }
     }
 }

@@ -21,13 +21,13 @@ namespace DORMERIX.SOLNEVAN.HopDong
                 // Init returns null when the file cannot be read as a contract package.
                 if (o == null)
                 {
-                    Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ResourceStrings.ResourceLookup.Bvv57SVX6E(6408));
+                    Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ResourceStrings.ResourceLookup.GetString(6408));
                     return;
                 }
                 // A package addressed to any other account is rejected before anything is written.
                 if (o.Properties.TaiKhoanNhan != NGUOITHUCHIEN)
                 {
-                    Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ResourceStrings.ResourceLookup.Bvv57SVX6E(6460));
+                    Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ResourceStrings.ResourceLookup.GetString(6460));
                     return;
                 }
                 bool replaceall = false;
@@ -129,7 +129,7 @@ namespace DORMERIX.SOLNEVAN.HopDong
                 }
                 else
                 {
-                    Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ResourceStrings.ResourceLookup.Bvv57SVX6E(6552));
+                    Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ResourceStrings.ResourceLookup.GetString(6552));
                 }
             }
         }
