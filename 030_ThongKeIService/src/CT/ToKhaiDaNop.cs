@@ -25,7 +25,7 @@ namespace ThongKe.IService.CT
                 }
                 // Sets a custom short date pattern so the service's date text is parsed with that
                 // pattern, not the machine culture.
-                string format = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(0x2fa);
+                string format = HiddenStrings.StringTable.Get(0x2fa);
                 DateTimeFormatInfo provider = new DateTimeFormatInfo {
                     ShortDatePattern = format
                 };
@@ -39,7 +39,7 @@ namespace ThongKe.IService.CT
         {
             get
             {
-                return btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(0x376);
+                return HiddenStrings.StringTable.Get(0x376);
             }
         }
 
@@ -51,20 +51,20 @@ namespace ThongKe.IService.CT
                 if (!string.IsNullOrEmpty(this.maketquagiaodich))
                 {
                     // Any non-empty result code other than this one takes the second text.
-                    if (this.maketquagiaodich == btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(0x312))
+                    if (this.maketquagiaodich == HiddenStrings.StringTable.Get(0x312))
                     {
-                        str = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(0x31a);
+                        str = HiddenStrings.StringTable.Get(0x31a);
                     }
                     else
                     {
-                        str = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(0x342);
+                        str = HiddenStrings.StringTable.Get(0x342);
                     }
                 }
                 if (!string.IsNullOrEmpty(str))
                 {
-                    return string.Format(btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(0x348), str, this.motaloigiaodich);
+                    return string.Format(HiddenStrings.StringTable.Get(0x348), str, this.motaloigiaodich);
                 }
-                return btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(0x366);
+                return HiddenStrings.StringTable.Get(0x366);
             }
         }
        
