@@ -355,7 +355,7 @@ namespace DORMERIX.TOT.ETax.DB
 		{
 			// The table name is not written out here but comes from a lookup call; it must keep
 			// giving the same value for stored records to be found.
-			TableName = F7vcqNiHi1MFWnu69W.dItjdfIK9dGWtLjhmW.rgCQk8D0B4(3160);
+			TableName = HiddenStrings.StringTable.Get(3160);
 			base.Command = new MySQLUtilities();
 		}
 	}

@@ -51,7 +51,7 @@ namespace DORMERIX.TOT.ETax.Properties
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				object @object = ResourceManager.GetObject(F7vcqNiHi1MFWnu69W.dItjdfIK9dGWtLjhmW.rgCQk8D0B4(3134), resourceCulture);
+				object @object = ResourceManager.GetObject(HiddenStrings.StringTable.Get(3134), resourceCulture);
 				return (Bitmap)@object;
 			}
 		}
