@@ -245,7 +245,7 @@ namespace DORMERIX.KS.iHaiQuan
             {
                 if (this.txtReceivedEmail.Text == "")
                 {
-                    DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(0));
+                    DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, HiddenStrings.StringTable.Get(0));
                 }
                 else
                 {
@@ -258,27 +258,27 @@ namespace DORMERIX.KS.iHaiQuan
                     {
                         if (!DORMERIX.TO.Commons.Common.IsValidEmail(str))
                         {
-                            DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(50));
+                            DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, HiddenStrings.StringTable.Get(50));
                             return;
                         }
                     }
                     Email email = new Email();
                     // The presence of the first configured key selects configured settings over
                     // built-in defaults; the other keys are read only inside this branch.
-                    if (UtilData.ReadConfig(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(106)) != null)
+                    if (UtilData.ReadConfig(HiddenStrings.StringTable.Get(106)) != null)
                     {
                         // If any later key is missing, ToString throws; the exception is logged
                         // and passed on, so nothing is sent.
                         try
                         {
-                            email.From = UtilData.ReadConfig(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(106)).ToString();
-                            email.Host = UtilData.ReadConfig(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(120)).ToString();
-                            email.User = UtilData.ReadConfig(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(132)).ToString();
-                            email.Pass = UtilData.ReadConfig(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(146)).ToString();
+                            email.From = UtilData.ReadConfig(HiddenStrings.StringTable.Get(106)).ToString();
+                            email.Host = UtilData.ReadConfig(HiddenStrings.StringTable.Get(120)).ToString();
+                            email.User = UtilData.ReadConfig(HiddenStrings.StringTable.Get(132)).ToString();
+                            email.Pass = UtilData.ReadConfig(HiddenStrings.StringTable.Get(146)).ToString();
                             // SSL is on only when the configured value equals one exact string;
                             // any other value turns it off.
-                            string str2 = UtilData.ReadConfig(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(166)).ToString();
-                            if (str2 == job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(176))
+                            string str2 = UtilData.ReadConfig(HiddenStrings.StringTable.Get(166)).ToString();
+                            if (str2 == HiddenStrings.StringTable.Get(176))
                             {
                                 email.EnableSsl = true;
                             }
@@ -295,10 +295,10 @@ namespace DORMERIX.KS.iHaiQuan
                     }
                     else
                     {
-                        email.From = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(182);
-                        email.Host = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(236);
-                        email.User = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(282);
-                        email.Pass = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(0x148);
+                        email.From = HiddenStrings.StringTable.Get(182);
+                        email.Host = HiddenStrings.StringTable.Get(236);
+                        email.User = HiddenStrings.StringTable.Get(282);
+                        email.Pass = HiddenStrings.StringTable.Get(0x148);
                         email.EnableSsl = false;
                         // The default path sets the port to 25 (0x19); the configured path never
                         // sets Port, so Email keeps its own default there.
@@ -318,21 +318,21 @@ namespace DORMERIX.KS.iHaiQuan
                         email.To = str3;
                         if (!email.Send())
                         {
-                            DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(350) + str3);
+                            DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, HiddenStrings.StringTable.Get(350) + str3);
                             flag = true;
                         }
                     }
                     // The success message appears only when every address succeeded.
                     if (!flag)
                     {
-                        DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Asterisk, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(0x1a2) + this.txtReceivedEmail.Text);
+                        DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Asterisk, HiddenStrings.StringTable.Get(0x1a2) + this.txtReceivedEmail.Text);
                     }
                 }
             }
             catch
             {
                 // Any exception, including one from Send, shows the failure message.
-                DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(350) + this.txtReceivedEmail.Text);
+                DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, HiddenStrings.StringTable.Get(350) + this.txtReceivedEmail.Text);
             }
         }
     }

@@ -236,7 +236,7 @@ namespace DORMERIX.KS.iHaiQuan
 				// A fresh culture is built with user overrides off, so parsing does not depend on
 				// the machine's regional settings; both date patterns are replaced with the
 				// caller's pattern.
-				DateTimeFormatInfo dateTimeFormatInfo = new CultureInfo(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4588), false).DateTimeFormat;
+				DateTimeFormatInfo dateTimeFormatInfo = new CultureInfo(HiddenStrings.StringTable.Get(4588), false).DateTimeFormat;
 				dateTimeFormatInfo.ShortDatePattern = s;
 				dateTimeFormatInfo.LongDatePattern = s;
 				result = Convert.ToDateTime(o, dateTimeFormatInfo);
@@ -257,13 +257,13 @@ namespace DORMERIX.KS.iHaiQuan
 				// With no month chosen the working folder falls back to the current month and
 				// year, so it is always created under the system drive root, tax code and a
 				// period.
-				this.PathWorking = (Path.GetPathRoot(Environment.SystemDirectory) + job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4602) + this.MaSoThue) + job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4630) + DateTime.Now.ToString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4636)) + DateTime.Now.ToString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4644)) + job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4656);
+				this.PathWorking = (Path.GetPathRoot(Environment.SystemDirectory) + HiddenStrings.StringTable.Get(4602) + this.MaSoThue) + HiddenStrings.StringTable.Get(4630) + DateTime.Now.ToString(HiddenStrings.StringTable.Get(4636)) + DateTime.Now.ToString(HiddenStrings.StringTable.Get(4644)) + HiddenStrings.StringTable.Get(4656);
 			}
 			else
 			{
 				// Month is left-padded to two digits before the year, so month 3 of 2024 yields
 				// the period segment "032024", matching the folder built from the current date.
-				this.PathWorking = (((((Path.GetPathRoot(Environment.SystemDirectory) + job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4602)) + this.MaSoThue) + job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4630)) + this.cboThang.Text.PadLeft(2, '0')) + this.cboNam.Text) + job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4656);
+				this.PathWorking = (((((Path.GetPathRoot(Environment.SystemDirectory) + HiddenStrings.StringTable.Get(4602)) + this.MaSoThue) + HiddenStrings.StringTable.Get(4630)) + this.cboThang.Text.PadLeft(2, '0')) + this.cboNam.Text) + HiddenStrings.StringTable.Get(4656);
 			}
 			// Directory.CreateDirectory also creates missing parent folders; the check only skips
 			// the call when the period folder already exists.
@@ -322,7 +322,7 @@ namespace DORMERIX.KS.iHaiQuan
 					foreach (object obj in o.Rows)
 					{
 						DataRow dataRow = (DataRow)obj;
-						if ((dataRow[job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4678)] == DBNull.Value) || (dataRow[job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4678)].ToString() == ""))
+						if ((dataRow[HiddenStrings.StringTable.Get(4678)] == DBNull.Value) || (dataRow[HiddenStrings.StringTable.Get(4678)].ToString() == ""))
 						{
 							list.Add(dataRow);
 						}
@@ -330,10 +330,10 @@ namespace DORMERIX.KS.iHaiQuan
 					DataTable dataTable = o.Clone();
 					foreach (DataRow row in list)
 					{
-						string value = row[job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4708)].ToString();
+						string value = row[HiddenStrings.StringTable.Get(4708)].ToString();
 						// The key is concatenated into the filter expression unescaped, so a value
 						// containing a quote makes Select throw and the whole method returns null.
-						DataRow[] array = o.Select(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4728) + value + job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4762));
+						DataRow[] array = o.Select(HiddenStrings.StringTable.Get(4728) + value + HiddenStrings.StringTable.Get(4762));
 						// The parent is imported before its children so each group keeps
 						// parent-first order; rows reached by no parent are dropped from the
 						// result.
@@ -369,36 +369,36 @@ namespace DORMERIX.KS.iHaiQuan
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private string BuildMessage(string o, string s)
 		{
-			string text = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4768) + s;
-			if (o == job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4796))
+			string text = HiddenStrings.StringTable.Get(4768) + s;
+			if (o == HiddenStrings.StringTable.Get(4796))
 			{
-				return job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4880) + text;
+				return HiddenStrings.StringTable.Get(4880) + text;
 			}
-			if (o == job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4808))
+			if (o == HiddenStrings.StringTable.Get(4808))
 			{
-				return job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4962) + text;
+				return HiddenStrings.StringTable.Get(4962) + text;
 			}
-			if (o == job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4820))
+			if (o == HiddenStrings.StringTable.Get(4820))
 			{
-				return job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5042) + text;
+				return HiddenStrings.StringTable.Get(5042) + text;
 			}
-			if (o == job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4832))
+			if (o == HiddenStrings.StringTable.Get(4832))
 			{
-				return job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5194) + text;
+				return HiddenStrings.StringTable.Get(5194) + text;
 			}
-			if (o == job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4844))
+			if (o == HiddenStrings.StringTable.Get(4844))
 			{
-				return job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5256) + text;
+				return HiddenStrings.StringTable.Get(5256) + text;
 			}
-			if (o == job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4856))
+			if (o == HiddenStrings.StringTable.Get(4856))
 			{
-				return job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5370) + text;
+				return HiddenStrings.StringTable.Get(5370) + text;
 			}
-			if (o == job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4868))
+			if (o == HiddenStrings.StringTable.Get(4868))
 			{
-				return job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5474);
+				return HiddenStrings.StringTable.Get(5474);
 			}
-			return job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5574);
+			return HiddenStrings.StringTable.Get(5574);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -411,22 +411,22 @@ namespace DORMERIX.KS.iHaiQuan
 				{
 					// Selects the rows marked for action; an empty selection only shows a message
 					// and saves nothing.
-					DataRow[] array = dataSource.Select(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5596));
+					DataRow[] array = dataSource.Select(HiddenStrings.StringTable.Get(5596));
 					if (array.Length == 0)
 					{
-						Common.CallMsgBox(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5628));
+						Common.CallMsgBox(HiddenStrings.StringTable.Get(5628));
 					}
 					else
 					{
 						// Any answer other than No, including Cancel, proceeds with the save.
-						if (Common.CallMsgBox(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5642)) != DialogResult.No)
+						if (Common.CallMsgBox(HiddenStrings.StringTable.Get(5642)) != DialogResult.No)
 						{
 							// The list is reloaded and success reported only when SaveDocs returns
 							// true; status 1 is passed through as given.
 							if (this.SaveDocs(array, 1))
 							{
 								this.OnloadData();
-								Common.CallMsgBox(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5656));
+								Common.CallMsgBox(HiddenStrings.StringTable.Get(5656));
 							}
 						}
 					}
@@ -477,18 +477,18 @@ namespace DORMERIX.KS.iHaiQuan
 				// The presence of the first key decides the branch: if it exists the other keys
 				// are read too, and a missing one makes ToString throw, leaving the email partly
 				// filled but still returned.
-				if (UtilData.ReadConfig(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(106)) != null)
+				if (UtilData.ReadConfig(HiddenStrings.StringTable.Get(106)) != null)
 				{
 					try
 					{
-						email.From = UtilData.ReadConfig(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(106)).ToString();
-						email.Host = UtilData.ReadConfig(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(120)).ToString();
-						email.User = UtilData.ReadConfig(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(132)).ToString();
-						email.Pass = UtilData.ReadConfig(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(146)).ToString();
-						string ssl = UtilData.ReadConfig(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(166)).ToString();
+						email.From = UtilData.ReadConfig(HiddenStrings.StringTable.Get(106)).ToString();
+						email.Host = UtilData.ReadConfig(HiddenStrings.StringTable.Get(120)).ToString();
+						email.User = UtilData.ReadConfig(HiddenStrings.StringTable.Get(132)).ToString();
+						email.Pass = UtilData.ReadConfig(HiddenStrings.StringTable.Get(146)).ToString();
+						string ssl = UtilData.ReadConfig(HiddenStrings.StringTable.Get(166)).ToString();
 						// SSL is on only when the stored text equals this exact value; any other
 						// value, including different case, turns it off.
-						if (ssl == job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(176))
+						if (ssl == HiddenStrings.StringTable.Get(176))
 						{
 							email.EnableSsl = true;
 						}
@@ -505,10 +505,10 @@ namespace DORMERIX.KS.iHaiQuan
 				else
 				{
 					// Without stored settings, built-in defaults are used with SSL always on.
-					email.From = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(182);
-					email.Host = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(236);
-					email.User = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(282);
-					email.Pass = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(328);
+					email.From = HiddenStrings.StringTable.Get(182);
+					email.Host = HiddenStrings.StringTable.Get(236);
+					email.User = HiddenStrings.StringTable.Get(282);
+					email.Pass = HiddenStrings.StringTable.Get(328);
 					email.EnableSsl = true;
 				}
 				result = email;
@@ -537,9 +537,9 @@ namespace DORMERIX.KS.iHaiQuan
 		{
 			if (o == null || o.Length == 0) return false;
 			if (o.Length == 1) return true;
-			string value = o[0][job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5670)].ToString().Trim().ToUpper();
+			string value = o[0][HiddenStrings.StringTable.Get(5670)].ToString().Trim().ToUpper();
 			for (int i = 1; i < o.Length; i++)
-				if (o[i][job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5670)].ToString().Trim().ToUpper() != value)
+				if (o[i][HiddenStrings.StringTable.Get(5670)].ToString().Trim().ToUpper() != value)
 					return false;
 			return true;
 		}
@@ -552,7 +552,7 @@ namespace DORMERIX.KS.iHaiQuan
 			{
 				// The current date in the output format is the fallback for empty input and for
 				// any parse failure.
-				string text = DateTime.Now.ToString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5692));
+				string text = DateTime.Now.ToString(HiddenStrings.StringTable.Get(5692));
 				if (o == null || o.Trim() == "")
 				{
 					result = text;
@@ -561,12 +561,12 @@ namespace DORMERIX.KS.iHaiQuan
 				{
 					// ParseDate itself catches errors and returns DateTime.Now, so a bad input
 					// string yields today's date rather than reaching the outer catch.
-					result = this.ParseDate(o, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5708)).ToString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5692));
+					result = this.ParseDate(o, HiddenStrings.StringTable.Get(5708)).ToString(HiddenStrings.StringTable.Get(5692));
 				}
 			}
 			catch (Exception)
 			{
-				result = DateTime.Now.ToString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5692));
+				result = DateTime.Now.ToString(HiddenStrings.StringTable.Get(5692));
 			}
 			return result;
 		}
@@ -609,11 +609,11 @@ namespace DORMERIX.KS.iHaiQuan
 					// message is not shown.
 					if (!this.IsLoaded)
 					{
-						Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Asterisk, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5732));
+						Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Asterisk, HiddenStrings.StringTable.Get(5732));
 					}
 					break;
 				case ResultType.Thanhcong:
-					Common.CallMsgBox(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5786));
+					Common.CallMsgBox(HiddenStrings.StringTable.Get(5786));
 					break;
 				default:
 					// Any result other than Cancel or Success is shown with its Error text.
@@ -736,16 +736,16 @@ namespace DORMERIX.KS.iHaiQuan
 			});
 			this.dockManager1.TopZIndexControls.AddRange(new string[]
 			{
-				job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5800),
-				job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5872),
-				job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(5936),
-				job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6024)
+				HiddenStrings.StringTable.Get(5800),
+				HiddenStrings.StringTable.Get(5872),
+				HiddenStrings.StringTable.Get(5936),
+				HiddenStrings.StringTable.Get(6024)
 			});
 			this.dockPanel1.Controls.Add(this.dockPanel1_Container);
 			this.dockPanel1.Dock = DockingStyle.Left;
-			this.dockPanel1.ID = new Guid(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6108));
-			componentResourceManager.ApplyResources(this.dockPanel1, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6184));
-			this.dockPanel1.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6184);
+			this.dockPanel1.ID = new Guid(HiddenStrings.StringTable.Get(6108));
+			componentResourceManager.ApplyResources(this.dockPanel1, HiddenStrings.StringTable.Get(6184));
+			this.dockPanel1.Name = HiddenStrings.StringTable.Get(6184);
 			this.dockPanel1.Options.AllowDockBottom = false;
 			this.dockPanel1.Options.AllowDockFill = false;
 			this.dockPanel1.Options.AllowDockRight = false;
@@ -756,11 +756,11 @@ namespace DORMERIX.KS.iHaiQuan
 			this.dockPanel1.OriginalSize = new Size(200, 200);
 			this.dockPanel1_Container.Controls.Add(this.pnelTTin);
 			this.dockPanel1_Container.Controls.Add(this.pnlFilter);
-			componentResourceManager.ApplyResources(this.dockPanel1_Container, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6208));
-			this.dockPanel1_Container.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6208);
-			componentResourceManager.ApplyResources(this.pnelTTin, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6252));
+			componentResourceManager.ApplyResources(this.dockPanel1_Container, HiddenStrings.StringTable.Get(6208));
+			this.dockPanel1_Container.Name = HiddenStrings.StringTable.Get(6208);
+			componentResourceManager.ApplyResources(this.pnelTTin, HiddenStrings.StringTable.Get(6252));
 			this.pnelTTin.BorderStyle = BorderStyles.NoBorder;
-			this.pnelTTin.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6252);
+			this.pnelTTin.Name = HiddenStrings.StringTable.Get(6252);
 			this.pnlFilter.Controls.Add(this.lblNote);
 			this.pnlFilter.Controls.Add(this.btnLoad);
 			this.pnlFilter.Controls.Add(this.pnlStatus);
@@ -769,84 +769,84 @@ namespace DORMERIX.KS.iHaiQuan
 			this.pnlFilter.Controls.Add(this.labelControl1);
 			this.pnlFilter.Controls.Add(this.labelControl2);
 			this.pnlFilter.Controls.Add(this.labelControl3);
-			componentResourceManager.ApplyResources(this.pnlFilter, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6272));
-			this.pnlFilter.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6272);
-			componentResourceManager.ApplyResources(this.lblNote, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(982));
-			this.lblNote.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(982);
-			componentResourceManager.ApplyResources(this.btnLoad, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6296));
-			this.btnLoad.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6296);
+			componentResourceManager.ApplyResources(this.pnlFilter, HiddenStrings.StringTable.Get(6272));
+			this.pnlFilter.Name = HiddenStrings.StringTable.Get(6272);
+			componentResourceManager.ApplyResources(this.lblNote, HiddenStrings.StringTable.Get(982));
+			this.lblNote.Name = HiddenStrings.StringTable.Get(982);
+			componentResourceManager.ApplyResources(this.btnLoad, HiddenStrings.StringTable.Get(6296));
+			this.btnLoad.Name = HiddenStrings.StringTable.Get(6296);
 			this.btnLoad.Click += this.btnLoad_Click;
 			this.pnlStatus.Controls.Add(this.rdgStatus);
-			componentResourceManager.ApplyResources(this.pnlStatus, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6312));
-			this.pnlStatus.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6312);
-			componentResourceManager.ApplyResources(this.rdgStatus, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6342));
-			this.rdgStatus.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6342);
-			this.rdgStatus.Properties.Appearance.BackColor = ((Color)componentResourceManager.GetObject(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6370)));
+			componentResourceManager.ApplyResources(this.pnlStatus, HiddenStrings.StringTable.Get(6312));
+			this.pnlStatus.Name = HiddenStrings.StringTable.Get(6312);
+			componentResourceManager.ApplyResources(this.rdgStatus, HiddenStrings.StringTable.Get(6342));
+			this.rdgStatus.Name = HiddenStrings.StringTable.Get(6342);
+			this.rdgStatus.Properties.Appearance.BackColor = ((Color)componentResourceManager.GetObject(HiddenStrings.StringTable.Get(6370)));
 			this.rdgStatus.Properties.Appearance.Options.UseBackColor = true;
 			this.rdgStatus.Properties.BorderStyle = BorderStyles.NoBorder;
 			this.rdgStatus.Properties.Items.AddRange(new RadioGroupItem[]
 			{
-				new RadioGroupItem(componentResourceManager.GetObject(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6462)), componentResourceManager.GetString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6524))),
-				new RadioGroupItem(componentResourceManager.GetObject(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6588)), componentResourceManager.GetString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6652))),
-				new RadioGroupItem(componentResourceManager.GetObject(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6716)), componentResourceManager.GetString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6780)))
+				new RadioGroupItem(componentResourceManager.GetObject(HiddenStrings.StringTable.Get(6462)), componentResourceManager.GetString(HiddenStrings.StringTable.Get(6524))),
+				new RadioGroupItem(componentResourceManager.GetObject(HiddenStrings.StringTable.Get(6588)), componentResourceManager.GetString(HiddenStrings.StringTable.Get(6652))),
+				new RadioGroupItem(componentResourceManager.GetObject(HiddenStrings.StringTable.Get(6716)), componentResourceManager.GetString(HiddenStrings.StringTable.Get(6780)))
 			});
-			componentResourceManager.ApplyResources(this.cboThang, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6844));
-			this.cboThang.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6844);
+			componentResourceManager.ApplyResources(this.cboThang, HiddenStrings.StringTable.Get(6844));
+			this.cboThang.Name = HiddenStrings.StringTable.Get(6844);
 			this.cboThang.Properties.Appearance.Options.UseTextOptions = true;
 			this.cboThang.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
-			this.cboThang.Properties.AutoHeight = ((bool)componentResourceManager.GetObject(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6864)));
+			this.cboThang.Properties.AutoHeight = ((bool)componentResourceManager.GetObject(HiddenStrings.StringTable.Get(6864)));
 			this.cboThang.Properties.Buttons.AddRange(new EditorButton[]
 			{
-				new EditorButton((ButtonPredefines)componentResourceManager.GetObject(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6928)))
+				new EditorButton((ButtonPredefines)componentResourceManager.GetObject(HiddenStrings.StringTable.Get(6928)))
 			});
 			this.cboThang.Properties.Items.AddRange(new object[]
 			{
-				componentResourceManager.GetString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(6986)),
-				componentResourceManager.GetString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7040)),
-				componentResourceManager.GetString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7096)),
-				componentResourceManager.GetString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7152)),
-				componentResourceManager.GetString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7208)),
-				componentResourceManager.GetString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7264)),
-				componentResourceManager.GetString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7320)),
-				componentResourceManager.GetString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7376)),
-				componentResourceManager.GetString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7432)),
-				componentResourceManager.GetString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7488)),
-				componentResourceManager.GetString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7544)),
-				componentResourceManager.GetString(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7602))
+				componentResourceManager.GetString(HiddenStrings.StringTable.Get(6986)),
+				componentResourceManager.GetString(HiddenStrings.StringTable.Get(7040)),
+				componentResourceManager.GetString(HiddenStrings.StringTable.Get(7096)),
+				componentResourceManager.GetString(HiddenStrings.StringTable.Get(7152)),
+				componentResourceManager.GetString(HiddenStrings.StringTable.Get(7208)),
+				componentResourceManager.GetString(HiddenStrings.StringTable.Get(7264)),
+				componentResourceManager.GetString(HiddenStrings.StringTable.Get(7320)),
+				componentResourceManager.GetString(HiddenStrings.StringTable.Get(7376)),
+				componentResourceManager.GetString(HiddenStrings.StringTable.Get(7432)),
+				componentResourceManager.GetString(HiddenStrings.StringTable.Get(7488)),
+				componentResourceManager.GetString(HiddenStrings.StringTable.Get(7544)),
+				componentResourceManager.GetString(HiddenStrings.StringTable.Get(7602))
 			});
 			this.cboThang.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
-			componentResourceManager.ApplyResources(this.cboNam, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7660));
-			this.cboNam.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7660);
+			componentResourceManager.ApplyResources(this.cboNam, HiddenStrings.StringTable.Get(7660));
+			this.cboNam.Name = HiddenStrings.StringTable.Get(7660);
 			this.cboNam.Properties.Appearance.Options.UseTextOptions = true;
 			this.cboNam.Properties.Appearance.TextOptions.HAlignment = HorzAlignment.Center;
-			this.cboNam.Properties.AutoHeight = ((bool)componentResourceManager.GetObject(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7676)));
+			this.cboNam.Properties.AutoHeight = ((bool)componentResourceManager.GetObject(HiddenStrings.StringTable.Get(7676)));
 			this.cboNam.Properties.Buttons.AddRange(new EditorButton[]
 			{
-				new EditorButton((ButtonPredefines)componentResourceManager.GetObject(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7736)))
+				new EditorButton((ButtonPredefines)componentResourceManager.GetObject(HiddenStrings.StringTable.Get(7736)))
 			});
 			this.cboNam.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
-			componentResourceManager.ApplyResources(this.labelControl1, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7790));
-			this.labelControl1.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7790);
-			componentResourceManager.ApplyResources(this.labelControl2, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7822));
-			this.labelControl2.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7822);
-			componentResourceManager.ApplyResources(this.labelControl3, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7840));
-			this.labelControl3.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7840);
-			componentResourceManager.ApplyResources(this.pnlHeader, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4426));
+			componentResourceManager.ApplyResources(this.labelControl1, HiddenStrings.StringTable.Get(7790));
+			this.labelControl1.Name = HiddenStrings.StringTable.Get(7790);
+			componentResourceManager.ApplyResources(this.labelControl2, HiddenStrings.StringTable.Get(7822));
+			this.labelControl2.Name = HiddenStrings.StringTable.Get(7822);
+			componentResourceManager.ApplyResources(this.labelControl3, HiddenStrings.StringTable.Get(7840));
+			this.labelControl3.Name = HiddenStrings.StringTable.Get(7840);
+			componentResourceManager.ApplyResources(this.pnlHeader, HiddenStrings.StringTable.Get(4426));
 			this.pnlHeader.Controls.Add(this.pictureBox1);
 			this.pnlHeader.Controls.Add(this.lblTitle);
-			this.pnlHeader.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4426);
+			this.pnlHeader.Name = HiddenStrings.StringTable.Get(4426);
 			this.pictureBox1.BackColor = Color.Transparent;
 			this.pictureBox1.Image = DORMERIX.KS.iHaiQuan.Properties.Resources.ks_70;
-			componentResourceManager.ApplyResources(this.pictureBox1, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4494));
-			this.pictureBox1.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(4494);
+			componentResourceManager.ApplyResources(this.pictureBox1, HiddenStrings.StringTable.Get(4494));
+			this.pictureBox1.Name = HiddenStrings.StringTable.Get(4494);
 			this.pictureBox1.TabStop = false;
-			this.lblTitle.Appearance.Font = ((Font)componentResourceManager.GetObject(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7860)));
-			componentResourceManager.ApplyResources(this.lblTitle, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(3724));
-			this.lblTitle.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(3724);
-			componentResourceManager.ApplyResources(this.btnOption, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7922));
-			this.btnOption.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7922);
+			this.lblTitle.Appearance.Font = ((Font)componentResourceManager.GetObject(HiddenStrings.StringTable.Get(7860)));
+			componentResourceManager.ApplyResources(this.lblTitle, HiddenStrings.StringTable.Get(3724));
+			this.lblTitle.Name = HiddenStrings.StringTable.Get(3724);
+			componentResourceManager.ApplyResources(this.btnOption, HiddenStrings.StringTable.Get(7922));
+			this.btnOption.Name = HiddenStrings.StringTable.Get(7922);
 			this.btnOption.Click += this.Button_Click;
-			componentResourceManager.ApplyResources(this.pnlButtons, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7946));
+			componentResourceManager.ApplyResources(this.pnlButtons, HiddenStrings.StringTable.Get(7946));
 			this.pnlButtons.Controls.Add(this.btnNop);
 			this.pnlButtons.Controls.Add(this.lblPath);
 			this.pnlButtons.Controls.Add(this.btnOption);
@@ -855,51 +855,51 @@ namespace DORMERIX.KS.iHaiQuan
 			this.pnlButtons.Controls.Add(this.lblSeparator);
 			this.pnlButtons.Controls.Add(this.btnClose);
 			this.pnlButtons.Controls.Add(this.btnSignSend);
-			this.pnlButtons.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7946);
-			componentResourceManager.ApplyResources(this.btnNop, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7966));
-			this.btnNop.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7966);
+			this.pnlButtons.Name = HiddenStrings.StringTable.Get(7946);
+			componentResourceManager.ApplyResources(this.btnNop, HiddenStrings.StringTable.Get(7966));
+			this.btnNop.Name = HiddenStrings.StringTable.Get(7966);
 			this.btnNop.Click += this.btnNop_Click;
-			this.lblPath.Appearance.Font = ((Font)componentResourceManager.GetObject(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(828)));
-			this.lblPath.Appearance.ForeColor = ((Color)componentResourceManager.GetObject(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(7982)));
-			componentResourceManager.ApplyResources(this.lblPath, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(890));
-			this.lblPath.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(890);
-			componentResourceManager.ApplyResources(this.lnkPath, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(618));
-			this.lnkPath.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(618);
-			this.lnkPath.Properties.Appearance.BackColor = ((Color)componentResourceManager.GetObject(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(642)));
-			this.lnkPath.Properties.Appearance.Font = ((Font)componentResourceManager.GetObject(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(730)));
+			this.lblPath.Appearance.Font = ((Font)componentResourceManager.GetObject(HiddenStrings.StringTable.Get(828)));
+			this.lblPath.Appearance.ForeColor = ((Color)componentResourceManager.GetObject(HiddenStrings.StringTable.Get(7982)));
+			componentResourceManager.ApplyResources(this.lblPath, HiddenStrings.StringTable.Get(890));
+			this.lblPath.Name = HiddenStrings.StringTable.Get(890);
+			componentResourceManager.ApplyResources(this.lnkPath, HiddenStrings.StringTable.Get(618));
+			this.lnkPath.Name = HiddenStrings.StringTable.Get(618);
+			this.lnkPath.Properties.Appearance.BackColor = ((Color)componentResourceManager.GetObject(HiddenStrings.StringTable.Get(642)));
+			this.lnkPath.Properties.Appearance.Font = ((Font)componentResourceManager.GetObject(HiddenStrings.StringTable.Get(730)));
 			this.lnkPath.Properties.Appearance.Options.UseBackColor = true;
 			this.lnkPath.Properties.Appearance.Options.UseFont = true;
 			this.lnkPath.Properties.BorderStyle = BorderStyles.NoBorder;
-			componentResourceManager.ApplyResources(this.btnSign, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(8054));
-			this.btnSign.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(8054);
+			componentResourceManager.ApplyResources(this.btnSign, HiddenStrings.StringTable.Get(8054));
+			this.btnSign.Name = HiddenStrings.StringTable.Get(8054);
 			this.btnSign.Click += this.Button_Click;
-			this.lblSeparator.Appearance.BackColor = ((Color)componentResourceManager.GetObject(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(8080)));
-			this.lblSeparator.Appearance.ForeColor = ((Color)componentResourceManager.GetObject(job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(8156)));
-			componentResourceManager.ApplyResources(this.lblSeparator, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(8232));
-			this.lblSeparator.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(8232);
-			componentResourceManager.ApplyResources(this.btnClose, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(8266));
-			this.btnClose.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(8266);
+			this.lblSeparator.Appearance.BackColor = ((Color)componentResourceManager.GetObject(HiddenStrings.StringTable.Get(8080)));
+			this.lblSeparator.Appearance.ForeColor = ((Color)componentResourceManager.GetObject(HiddenStrings.StringTable.Get(8156)));
+			componentResourceManager.ApplyResources(this.lblSeparator, HiddenStrings.StringTable.Get(8232));
+			this.lblSeparator.Name = HiddenStrings.StringTable.Get(8232);
+			componentResourceManager.ApplyResources(this.btnClose, HiddenStrings.StringTable.Get(8266));
+			this.btnClose.Name = HiddenStrings.StringTable.Get(8266);
 			this.btnClose.Click += this.Button_Click;
-			componentResourceManager.ApplyResources(this.btnSignSend, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(8284));
-			this.btnSignSend.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(8284);
+			componentResourceManager.ApplyResources(this.btnSignSend, HiddenStrings.StringTable.Get(8284));
+			this.btnSignSend.Name = HiddenStrings.StringTable.Get(8284);
 			this.btnSignSend.Click += this.Button_Click;
-			componentResourceManager.ApplyResources(this.ucDanhsach, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(8298));
+			componentResourceManager.ApplyResources(this.ucDanhsach, HiddenStrings.StringTable.Get(8298));
 			this.ucDanhsach.DataSource = null;
 			this.ucDanhsach.KyTat = false;
 			this.ucDanhsach.LocationReport = null;
-			this.ucDanhsach.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(8298);
+			this.ucDanhsach.Name = HiddenStrings.StringTable.Get(8298);
 			this.ucDanhsach.TypeKS = usDanhsach.KySoType.None;
 			this.pnlMain.Controls.Add(this.pnlHeader);
 			this.pnlMain.Controls.Add(this.pnlButtons);
 			this.pnlMain.Controls.Add(this.ucDanhsach);
-			componentResourceManager.ApplyResources(this.pnlMain, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(8310));
-			this.pnlMain.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(8310);
-			componentResourceManager.ApplyResources(this, job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(1244));
+			componentResourceManager.ApplyResources(this.pnlMain, HiddenStrings.StringTable.Get(8310));
+			this.pnlMain.Name = HiddenStrings.StringTable.Get(8310);
+			componentResourceManager.ApplyResources(this, HiddenStrings.StringTable.Get(1244));
 			base.AutoScaleMode = AutoScaleMode.Font;
 			base.Controls.Add(this.pnlMain);
 			base.Controls.Add(this.dockPanel1);
 			base.FormBorderStyle = FormBorderStyle.SizableToolWindow;
-			base.Name = job04X5mr4aBdUMnSm.Wg46eg8NT71270qIBb.SWLQpa7Axo(8340);
+			base.Name = HiddenStrings.StringTable.Get(8340);
 			this.FormClosed += this.FrmMain_FormClosed;
 			base.Load += this.FrmMain_Load;
 			((ISupportInitialize)this.dockManager1).EndInit();

@@ -3,11 +3,11 @@
 // replaced: a lookup returns the key's number as text.
 namespace DORMERIX.KS.iHaiQuan
 {
-    internal static class job04X5mr4aBdUMnSm
+    internal static class HiddenStrings
     {
-        internal static class Wg46eg8NT71270qIBb
+        internal static class StringTable
         {
-            internal static string SWLQpa7Axo(int key)
+            internal static string Get(int key)
             {
                 return key.ToString();
             }
