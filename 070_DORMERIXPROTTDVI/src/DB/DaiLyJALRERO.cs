@@ -1,4 +1,4 @@
-using jM3P47kSSlT5SXpghZm;
+using HiddenStrings;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using DORMERIX.MySQLLib;
@@ -291,12 +291,12 @@ namespace DORMERIX.PRO.TTDVI.DB
 		{
 			// Table name must be set before any base-class query runs, because the inherited data
 			// methods read TableName to build their SQL.
-			base.TableName = vNTpbYkIln5tG59of9x.w3xhPUHfWi(77582);
+			base.TableName = StringLookup.Get(77582);
 			base.Command = new MySQLUtilities();
 			// The database name is changed on the ConInfo created by the line above; reordering
 			// these two lines would write to the previous connection object or fail on a null
 			// Command.
-			base.Command.ConInfo.DBName = vNTpbYkIln5tG59of9x.w3xhPUHfWi(5698);
+			base.Command.ConInfo.DBName = StringLookup.Get(5698);
 		}
 	}
 }

@@ -1,5 +1,5 @@
 using DORMERIX.TO.Commons;
-using jM3P47kSSlT5SXpghZm;
+using HiddenStrings;
 using System;
 using System.Diagnostics;
 using System.Reflection;
@@ -162,7 +162,7 @@ namespace DORMERIX.PRO.TTDVI.DB
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public DonViCapTren(string serverdata = null)
 		{
-			base.TableName = vNTpbYkIln5tG59of9x.w3xhPUHfWi(77742);
+			base.TableName = StringLookup.Get(77742);
 			base.Command = new MySQLUtilities();
 			base.Command.ConInfo = UtilCommons.GetConnectParam();
 			if (!string.IsNullOrEmpty(serverdata))
@@ -182,11 +182,11 @@ namespace DORMERIX.PRO.TTDVI.DB
 			try
 			{
 				// Accounts carrying this marker are left untouched and reported as success.
-				if (taikhoanIDUser.Contains(vNTpbYkIln5tG59of9x.w3xhPUHfWi(47118)))
+				if (taikhoanIDUser.Contains(StringLookup.Get(47118)))
 				{
 					return true;
 				}
-				string arg = vNTpbYkIln5tG59of9x.w3xhPUHfWi(77624);
+				string arg = StringLookup.Get(77624);
 				object[] args = new string[3]
 				{
 					base.TableName,

@@ -1,5 +1,5 @@
 using DORMERIX.TO.Commons;
-using jM3P47kSSlT5SXpghZm;
+using HiddenStrings;
 using System;
 using System.Diagnostics;
 using System.Reflection;
@@ -186,7 +186,7 @@ namespace DORMERIX.PRO.TTDVI.DB
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public DonViCon(string serverdata = null)
 		{
-			base.TableName = vNTpbYkIln5tG59of9x.w3xhPUHfWi(77604);
+			base.TableName = StringLookup.Get(77604);
 			base.Command = new MySQLUtilities();
 			// Connection settings are replaced before the host override so the override lands on
 			// the object actually used.
@@ -210,11 +210,11 @@ namespace DORMERIX.PRO.TTDVI.DB
 			{
 				// Accounts containing this marker are treated as already linked: nothing is
 				// written and the call reports success.
-				if (taikhoanIDUser.Contains(vNTpbYkIln5tG59of9x.w3xhPUHfWi(47118)))
+				if (taikhoanIDUser.Contains(StringLookup.Get(47118)))
 				{
 					return true;
 				}
-				string arg = vNTpbYkIln5tG59of9x.w3xhPUHfWi(77624);
+				string arg = StringLookup.Get(77624);
 				// Placeholder order in the format string is table, new account, old login; both
 				// values are escaped before being spliced in.
 				object[] args = new string[3]

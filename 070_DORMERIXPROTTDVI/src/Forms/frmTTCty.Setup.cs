@@ -183,20 +183,20 @@ namespace DORMERIX.PRO.TTDVI.Forms
                 List<dm_nhang> banks = dm_nhang.Init();
                 // The value member and the first column use the same field name, so the selected
                 // value matches the visible code column.
-                SO3XVuCTWL.Properties.ValueMember = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23530);
-                SO3XVuCTWL.Properties.DisplayMember = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23556);
+                SO3XVuCTWL.Properties.ValueMember = HiddenStrings.StringLookup.Get(23530);
+                SO3XVuCTWL.Properties.DisplayMember = HiddenStrings.StringLookup.Get(23556);
                 // Existing columns are cleared first so reloading does not add duplicate columns.
                 SO3XVuCTWL.Properties.View.Columns.Clear();
                 SO3XVuCTWL.Properties.View.Columns.Add(new GridColumn
                 {
-                    FieldName = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23530),
-                    Caption = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23584),
+                    FieldName = HiddenStrings.StringLookup.Get(23530),
+                    Caption = HiddenStrings.StringLookup.Get(23584),
                     Visible = true
                 });
                 SO3XVuCTWL.Properties.View.Columns.Add(new GridColumn
                 {
-                    FieldName = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23556),
-                    Caption = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23598),
+                    FieldName = HiddenStrings.StringLookup.Get(23556),
+                    Caption = HiddenStrings.StringLookup.Get(23598),
                     Visible = true
                 });
                 // The data source is set after the columns so the view binds to the configured
@@ -215,8 +215,8 @@ namespace DORMERIX.PRO.TTDVI.Forms
             {
                 nbProxy.MaSoThue = cty.MaSoThue;
                 nbDICHVUKYSO.MaSoThue = cty.MaSoThue;
-                nbDICHVUKYSO.MSTTS24 = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23614);
-                nbDICHVUKYSO.DefaultPath = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(23638);
+                nbDICHVUKYSO.MSTTS24 = HiddenStrings.StringLookup.Get(23614);
+                nbDICHVUKYSO.DefaultPath = HiddenStrings.StringLookup.Get(23638);
                 // The default path is created up front so LoadData can rely on the folder being
                 // there.
                 if (!Directory.Exists(nbDICHVUKYSO.DefaultPath)) Directory.CreateDirectory(nbDICHVUKYSO.DefaultPath);

@@ -39,9 +39,9 @@ namespace DORMERIX.PRO.TTDVI.V2016
 
                     // The lookup overwrites fields the user may have typed, so it runs only after
                     // the user agrees; answering No leaves the form untouched.
-                    if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(20366)) == DialogResult.No) return;
+                    if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, HiddenStrings.StringLookup.Get(20366)) == DialogResult.No) return;
 
-                    Common.WaitDialog(jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(20448));
+                    Common.WaitDialog(HiddenStrings.StringLookup.Get(20448));
 
                     DORMERIX.TO.ServerUtil.DRALAVOUtilities service = new DORMERIX.TO.ServerUtil.DRALAVOUtilities();
 
@@ -69,7 +69,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
                         // Codes longer than ten characters get a separator inserted after the
                         // tenth character before the lookup; codes of ten or fewer characters are
                         // sent unchanged.
-                        string text = qmL1kPomSp.Text.Length > 10 ? qmL1kPomSp.Text.Insert(10, jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(6726)) : qmL1kPomSp.Text;
+                        string text = qmL1kPomSp.Text.Length > 10 ? qmL1kPomSp.Text.Insert(10, HiddenStrings.StringLookup.Get(6726)) : qmL1kPomSp.Text;
                         DORMERIX.TO.ServerUtil.DRALAVOThongTinCTy info = service.ThongTinDKy(text);
                         // The registry result is used only when confirm is true; otherwise, or
                         // when nothing is found, the provider lookup below runs instead.
@@ -78,7 +78,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
                             // The wait dialog is closed before the second prompt so the question
                             // is not hidden behind it.
                             Common.CloseWaitDialog();
-                            if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(20526)) == DialogResult.No) return;
+                            if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, HiddenStrings.StringLookup.Get(20526)) == DialogResult.No) return;
 
                             // Registry fields fill the form only when non-empty, so blanks from
                             // the registry keep what is already on screen.
@@ -109,7 +109,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
                         else
                         {
                             Common.CloseWaitDialog();
-                            Common.WaitDialog(jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(20704));
+                            Common.WaitDialog(HiddenStrings.StringLookup.Get(20704));
                             DORMERIX.TO.ServerUtil.TinCs utTin = new DORMERIX.TO.ServerUtil.TinCs();
                             DORMERIX.TO.ServerUtil.ThongTinCtyTvan cObj = utTin.CtyTvan(qmL1kPomSp.Text);
                             if (cObj != null)
@@ -131,7 +131,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
                                 // Districts are matched by prefix after trimming and removing a
                                 // separator, and the first match wins, so a short provider value
                                 // can pick a different district that shares the prefix.
-                                var matches = ALL.Where(x => x.QUANHUYEN.StartsWith(cObj.quanHuyen.Trim().Replace(jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(18), "")));
+                                var matches = ALL.Where(x => x.QUANHUYEN.StartsWith(cObj.quanHuyen.Trim().Replace(HiddenStrings.StringLookup.Get(18), "")));
                                 if (matches.Count() > 0)
                                 {
                                     Snjp5OrWFX.Text = matches.First().QUANHUYEN;
@@ -183,14 +183,14 @@ namespace DORMERIX.PRO.TTDVI.V2016
                     {
                         // The comparison ignores case, and the first matching row wins when
                         // several share a name.
-                        if (item[jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(20792)].ToString().ToUpper() == tenCoQuan.ToUpper())
+                        if (item[HiddenStrings.StringLookup.Get(20792)].ToString().ToUpper() == tenCoQuan.ToUpper())
                         {
                             // With capTren true the row's parent code is looked up in the same
                             // table, and null is returned when that parent row is missing.
-                            if (!capTren) return item[jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(2898)].ToString();
-                            string ma = item[jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(2726)].ToString();
-                            DataRow[] rows = table.Select(jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(2766) + ma + jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(20822));
-                            if (rows != null && rows.Length > 0) return rows[0][jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(2898)].ToString();
+                            if (!capTren) return item[HiddenStrings.StringLookup.Get(2898)].ToString();
+                            string ma = item[HiddenStrings.StringLookup.Get(2726)].ToString();
+                            DataRow[] rows = table.Select(HiddenStrings.StringLookup.Get(2766) + ma + HiddenStrings.StringLookup.Get(20822));
+                            if (rows != null && rows.Length > 0) return rows[0][HiddenStrings.StringLookup.Get(2898)].ToString();
                         }
                     }
                 }
@@ -263,7 +263,7 @@ namespace DORMERIX.PRO.TTDVI.V2016
                 {
                     foreach (RuleItem item in cty.PhanQuyen)
                     {
-                        if (item.ID == jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(20916) || item.ID == jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(20966) || item.ID == jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(21020))
+                        if (item.ID == HiddenStrings.StringLookup.Get(20916) || item.ID == HiddenStrings.StringLookup.Get(20966) || item.ID == HiddenStrings.StringLookup.Get(21020))
                         {
                             Npm1TmEcI3.Visible = DjRa2NWwmU.Visible = lE6a6t64vm.Visible = qoAaEWUkEy.Visible = yNwa03kpss.Visible = false;
                         }
@@ -284,11 +284,11 @@ namespace DORMERIX.PRO.TTDVI.V2016
             get
             {
                 List<String> list = new List<String>();
-                list.Add(jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(20858));
-                list.Add(jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(20872));
-                list.Add(jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(20882));
-                list.Add(jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(20894));
-                list.Add(jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(20904));
+                list.Add(HiddenStrings.StringLookup.Get(20858));
+                list.Add(HiddenStrings.StringLookup.Get(20872));
+                list.Add(HiddenStrings.StringLookup.Get(20882));
+                list.Add(HiddenStrings.StringLookup.Get(20894));
+                list.Add(HiddenStrings.StringLookup.Get(20904));
                 return list;
             }
         }
@@ -306,32 +306,32 @@ namespace DORMERIX.PRO.TTDVI.V2016
                     switch (Hega9I6sB5)
                     {
                         case AppType.IHMR:
-                            QMNTenNgDung = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(21116);
-                            QMNMaDVu = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(19836);
+                            QMNTenNgDung = HiddenStrings.StringLookup.Get(21116);
+                            QMNMaDVu = HiddenStrings.StringLookup.Get(19836);
                             break;
                         case AppType.THUE:
-                            QMNTenNgDung = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(21116);
-                            QMNMaDVu = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(18);
+                            QMNTenNgDung = HiddenStrings.StringLookup.Get(21116);
+                            QMNMaDVu = HiddenStrings.StringLookup.Get(18);
                             break;
                         case AppType.THKE:
-                            QMNTenNgDung = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(21162);
-                            QMNMaDVu = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(6470);
+                            QMNTenNgDung = HiddenStrings.StringLookup.Get(21162);
+                            QMNMaDVu = HiddenStrings.StringLookup.Get(6470);
                             break;
                         case AppType.KYSO:
-                            QMNTenNgDung = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(21116);
-                            QMNMaDVu = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(21202);
+                            QMNTenNgDung = HiddenStrings.StringLookup.Get(21116);
+                            QMNMaDVu = HiddenStrings.StringLookup.Get(21202);
                             break;
                         case AppType.XHDO:
-                            QMNTenNgDung = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(21214);
-                            QMNMaDVu = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(21252);
+                            QMNTenNgDung = HiddenStrings.StringLookup.Get(21214);
+                            QMNMaDVu = HiddenStrings.StringLookup.Get(21252);
                             break;
                         case AppType.KETO:
-                            QMNTenNgDung = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(21116);
-                            QMNMaDVu = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(21276);
+                            QMNTenNgDung = HiddenStrings.StringLookup.Get(21116);
+                            QMNMaDVu = HiddenStrings.StringLookup.Get(21276);
                             break;
                         case AppType.SOLNEVAN:
-                            QMNTenNgDung = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(21294);
-                            QMNMaDVu = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(9000);
+                            QMNTenNgDung = HiddenStrings.StringLookup.Get(21294);
+                            QMNMaDVu = HiddenStrings.StringLookup.Get(9000);
                             break;
                         case AppType.PA24:
                             // PA24 sends empty service and user names to the permission query.
@@ -339,8 +339,8 @@ namespace DORMERIX.PRO.TTDVI.V2016
                             QMNMaDVu = "";
                             break;
                         case AppType.JALRERO:
-                            QMNTenNgDung = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(21066);
-                            QMNMaDVu = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x.w3xhPUHfWi(21102);
+                            QMNTenNgDung = HiddenStrings.StringLookup.Get(21066);
+                            QMNMaDVu = HiddenStrings.StringLookup.Get(21102);
                             break;
                         default:
                             break;

@@ -1,7 +1,7 @@
 using System;
 using DORMERIX.TO.Commons;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.Account;
-using A = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x;
+using HiddenStrings;
 namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
 {
     public class TaiKhoanView : DORMERIX.TO.ServerUtil.TaiKhoan
@@ -47,22 +47,22 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
                 string programS = null;
                 foreach (var item in programId.Split(','))
                 {
-                    if (!string.IsNullOrEmpty(programS)) programS += A.w3xhPUHfWi(6874);
-                    if (item == A.w3xhPUHfWi(8916)) programS += A.w3xhPUHfWi(13256);
-                    else if (item == A.w3xhPUHfWi(454)) programS += A.w3xhPUHfWi(13280);
-                    else if (item == A.w3xhPUHfWi(8928)) programS += A.w3xhPUHfWi(13334);
-                    else if (item == A.w3xhPUHfWi(9012)) programS += A.w3xhPUHfWi(76404);
-                    else if (item == A.w3xhPUHfWi(8988)) programS += A.w3xhPUHfWi(13312);
-                    else if (item == A.w3xhPUHfWi(8964)) programS += A.w3xhPUHfWi(76420);
-                    else if (item == A.w3xhPUHfWi(8940)) programS += A.w3xhPUHfWi(76440);
-                    else if (item == A.w3xhPUHfWi(70850)) programS += A.w3xhPUHfWi(76454);
-                    else if (item == A.w3xhPUHfWi(6916)) programS += A.w3xhPUHfWi(76470);
+                    if (!string.IsNullOrEmpty(programS)) programS += StringLookup.Get(6874);
+                    if (item == StringLookup.Get(8916)) programS += StringLookup.Get(13256);
+                    else if (item == StringLookup.Get(454)) programS += StringLookup.Get(13280);
+                    else if (item == StringLookup.Get(8928)) programS += StringLookup.Get(13334);
+                    else if (item == StringLookup.Get(9012)) programS += StringLookup.Get(76404);
+                    else if (item == StringLookup.Get(8988)) programS += StringLookup.Get(13312);
+                    else if (item == StringLookup.Get(8964)) programS += StringLookup.Get(76420);
+                    else if (item == StringLookup.Get(8940)) programS += StringLookup.Get(76440);
+                    else if (item == StringLookup.Get(70850)) programS += StringLookup.Get(76454);
+                    else if (item == StringLookup.Get(6916)) programS += StringLookup.Get(76470);
                 }
                 return programS;
             }
         }
         public bool Chon { get; set; }
-        public string LayLaiMK { get => A.w3xhPUHfWi(76372); }
-        public string CapNhat { get => A.w3xhPUHfWi(10960); }
+        public string LayLaiMK { get => StringLookup.Get(76372); }
+        public string CapNhat { get => StringLookup.Get(10960); }
     }
 }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DORMERIX.TO.ServerUtil;
 using DORMERIX.TO.ServerUtil.DORMERIX.Server.Account;
-using A = jM3P47kSSlT5SXpghZm.vNTpbYkIln5tG59of9x;
+using HiddenStrings;
 
 namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
 {
@@ -93,18 +93,18 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
             groupControl1.Controls.Add(lbtenDangNhapTitle);
             groupControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             groupControl1.Location = new System.Drawing.Point(0, 0);
-            groupControl1.Name = A.w3xhPUHfWi(76522);
+            groupControl1.Name = StringLookup.Get(76522);
             groupControl1.ShowCaption = false;
             groupControl1.Size = new System.Drawing.Size(458, 147);
             groupControl1.TabIndex = 1;
-            groupControl1.Text = A.w3xhPUHfWi(76548);
+            groupControl1.Text = StringLookup.Get(76548);
             // 
             // HlinkEdit
             // 
             HlinkEdit.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            HlinkEdit.EditValue = A.w3xhPUHfWi(76312);
+            HlinkEdit.EditValue = StringLookup.Get(76312);
             HlinkEdit.Location = new System.Drawing.Point(307, 102);
-            HlinkEdit.Name = A.w3xhPUHfWi(76606);
+            HlinkEdit.Name = StringLookup.Get(76606);
             HlinkEdit.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
             HlinkEdit.Properties.Appearance.Options.UseBackColor = true;
             HlinkEdit.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
@@ -115,73 +115,73 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
             // lbnhd
             // 
             lbnhd.Location = new System.Drawing.Point(135, 100);
-            lbnhd.Name = A.w3xhPUHfWi(76634);
+            lbnhd.Name = StringLookup.Get(76634);
             lbnhd.Size = new System.Drawing.Size(8, 13);
             lbnhd.TabIndex = 0;
-            lbnhd.Text = A.w3xhPUHfWi(76662);
+            lbnhd.Text = StringLookup.Get(76662);
             // 
             // lbnhdTitle
             // 
             lbnhdTitle.Location = new System.Drawing.Point(34, 100);
-            lbnhdTitle.Name = A.w3xhPUHfWi(76670);
+            lbnhdTitle.Name = StringLookup.Get(76670);
             lbnhdTitle.Size = new System.Drawing.Size(87, 13);
             lbnhdTitle.TabIndex = 0;
-            lbnhdTitle.Text = A.w3xhPUHfWi(76702);
+            lbnhdTitle.Text = StringLookup.Get(76702);
             // 
             // lbupdate
             // 
             lbupdate.Location = new System.Drawing.Point(135, 71);
-            lbupdate.Name = A.w3xhPUHfWi(76740);
+            lbupdate.Name = StringLookup.Get(76740);
             lbupdate.Size = new System.Drawing.Size(8, 13);
             lbupdate.TabIndex = 0;
-            lbupdate.Text = A.w3xhPUHfWi(76662);
+            lbupdate.Text = StringLookup.Get(76662);
             // 
             // lbupdateTitle
             // 
             lbupdateTitle.Location = new System.Drawing.Point(33, 71);
-            lbupdateTitle.Name = A.w3xhPUHfWi(76766);
+            lbupdateTitle.Name = StringLookup.Get(76766);
             lbupdateTitle.Size = new System.Drawing.Size(88, 13);
             lbupdateTitle.TabIndex = 0;
-            lbupdateTitle.Text = A.w3xhPUHfWi(76798);
+            lbupdateTitle.Text = StringLookup.Get(76798);
             // 
             // lbhoTen
             // 
             lbhoTen.Location = new System.Drawing.Point(135, 43);
-            lbhoTen.Name = A.w3xhPUHfWi(76836);
+            lbhoTen.Name = StringLookup.Get(76836);
             lbhoTen.Size = new System.Drawing.Size(8, 13);
             lbhoTen.TabIndex = 0;
-            lbhoTen.Text = A.w3xhPUHfWi(76662);
+            lbhoTen.Text = StringLookup.Get(76662);
             // 
             // lbhoTenTitle
             // 
             lbhoTenTitle.Location = new System.Drawing.Point(32, 43);
-            lbhoTenTitle.Name = A.w3xhPUHfWi(76856);
+            lbhoTenTitle.Name = StringLookup.Get(76856);
             lbhoTenTitle.Size = new System.Drawing.Size(89, 13);
             lbhoTenTitle.TabIndex = 0;
-            lbhoTenTitle.Text = A.w3xhPUHfWi(76888);
+            lbhoTenTitle.Text = StringLookup.Get(76888);
             // 
             // lbtenDangNhap
             // 
             lbtenDangNhap.Location = new System.Drawing.Point(135, 15);
-            lbtenDangNhap.Name = A.w3xhPUHfWi(76928);
+            lbtenDangNhap.Name = StringLookup.Get(76928);
             lbtenDangNhap.Size = new System.Drawing.Size(8, 13);
             lbtenDangNhap.TabIndex = 0;
-            lbtenDangNhap.Text = A.w3xhPUHfWi(76662);
+            lbtenDangNhap.Text = StringLookup.Get(76662);
             // 
             // lbtenDangNhapTitle
             // 
             lbtenDangNhapTitle.Location = new System.Drawing.Point(45, 15);
-            lbtenDangNhapTitle.Name = A.w3xhPUHfWi(76948);
+            lbtenDangNhapTitle.Name = StringLookup.Get(76948);
             lbtenDangNhapTitle.Size = new System.Drawing.Size(76, 13);
             lbtenDangNhapTitle.TabIndex = 0;
-            lbtenDangNhapTitle.Text = A.w3xhPUHfWi(14188);
+            lbtenDangNhapTitle.Text = StringLookup.Get(14188);
             // 
             // UThongTinTKhoan
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             Controls.Add(groupControl1);
-            Name = A.w3xhPUHfWi(76980);
+            Name = StringLookup.Get(76980);
             Size = new System.Drawing.Size(458, 147);
             ((System.ComponentModel.ISupportInitialize)groupControl1).EndInit();
             groupControl1.ResumeLayout(false);
