@@ -38,7 +38,7 @@ namespace DORMERIX.KS.iHaiQuan
         {
             // This call runs before InitializeComponent so that it comes ahead of any control
             // creation.
-            Qvv6L03y6q4wMpdCxG.LYBwTZU99q9LV71fVO.QAgZ85czAhZ9N();
+            HiddenStringsStartup.StringTable.Initialize();
             this.InitializeComponent();
         }
 

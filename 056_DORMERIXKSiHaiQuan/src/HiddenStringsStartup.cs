@@ -3,11 +3,11 @@
 // stand-in has nothing to prepare and does nothing.
 namespace DORMERIX.KS.iHaiQuan
 {
-    internal static class Qvv6L03y6q4wMpdCxG
+    internal static class HiddenStringsStartup
     {
-        internal static class LYBwTZU99q9LV71fVO
+        internal static class StringTable
         {
-            internal static void QAgZ85czAhZ9N()
+            internal static void Initialize()
             {
             }
         }
