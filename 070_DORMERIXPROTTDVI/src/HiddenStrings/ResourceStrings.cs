@@ -1,5 +1,5 @@
 // Stand-in for the hidden string tables that this part reads by number (ResourceStrings.Get and
-// ResourceStrings.StringTable.GetString / lm7jvRSsQ); the tables are not in the first commit and are
+// ResourceStrings.StringTable.GetString); the tables are not in the first commit and are
 // not decoded here: each lookup returns the key's number as text.
 namespace DORMERIX.PRO.TTDVI
 {
@@ -13,11 +13,6 @@ namespace DORMERIX.PRO.TTDVI
         internal static class StringTable
         {
             public static string GetString(int id)
-            {
-                return id.ToString();
-            }
-
-            public static string lm7jvRSsQ(int id)
             {
                 return id.ToString();
             }

@@ -78,7 +78,7 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
             {
                 if (keyData == Keys.Return)
                 {
-                    SendKeys.Send(ResourceStrings.StringTable.lm7jvRSsQ(50446));
+                    SendKeys.Send(ResourceStrings.StringTable.GetString(50446));
                 }
             }
             return base.ProcessCmdKey(ref msg, keyData);
@@ -91,9 +91,9 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
         {
             try
             {
-                if (this.TKhoan != null && this.TKhoan.maDichVu == ResourceStrings.StringTable.lm7jvRSsQ(50556))
+                if (this.TKhoan != null && this.TKhoan.maDichVu == ResourceStrings.StringTable.GetString(50556))
                 {
-                    DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ResourceStrings.StringTable.lm7jvRSsQ(50586));
+                    DORMERIX.TO.Commons.Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ResourceStrings.StringTable.GetString(50586));
                     return;
                 }
                 if (!this.KiemTraDuLieu())
@@ -104,23 +104,23 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
                 {
                     DORMERIX.TOT.SynciData.Command command = new DORMERIX.TOT.SynciData.Command();
                     string str3 = command.ChangePwdUser(this.TenDangNhap, DORMERIX.TO.Security.Security.EncrypMD5(this.txtMatKhauCu.Text), DORMERIX.TO.Security.Security.EncrypMD5(this.txtMatKhauMoi.Text));
-                    if (str3 == ResourceStrings.StringTable.lm7jvRSsQ(50728))
+                    if (str3 == ResourceStrings.StringTable.GetString(50728))
                     {
                         if (this.EventChangePassComplete != null)
                         {
                             this.EventChangePassComplete(this.txtMatKhauMoi.Text);
                         }
-                        DORMERIX.TO.Commons.Common.CallMsgBox(MessageBoxButtons.OK, ResourceStrings.StringTable.lm7jvRSsQ(50746));
+                        DORMERIX.TO.Commons.Common.CallMsgBox(MessageBoxButtons.OK, ResourceStrings.StringTable.GetString(50746));
                     }
                     else
                     {
-                        DORMERIX.TO.Commons.Common.ShowMsgBox(this, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ResourceStrings.StringTable.lm7jvRSsQ(50760));
+                        DORMERIX.TO.Commons.Common.ShowMsgBox(this, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, ResourceStrings.StringTable.GetString(50760));
                     }
                 }
                 else
                 {
                     int num;
-                    DORMERIX.TO.Commons.Common.WaitDialog(ResourceStrings.StringTable.lm7jvRSsQ(50878));
+                    DORMERIX.TO.Commons.Common.WaitDialog(ResourceStrings.StringTable.GetString(50878));
                     try
                     {
                     DORMERIX.TO.ServerUtil.Account account = new DORMERIX.TO.ServerUtil.Account();
@@ -128,23 +128,23 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
                     switch (num)
                     {
                         case -4:
-                            DORMERIX.TO.Commons.Common.CallMsgBox(MessageBoxButtons.OK, ResourceStrings.StringTable.lm7jvRSsQ(51000));
+                            DORMERIX.TO.Commons.Common.CallMsgBox(MessageBoxButtons.OK, ResourceStrings.StringTable.GetString(51000));
                             break;
                         case -3:
-                            DORMERIX.TO.Commons.Common.CallMsgBox(MessageBoxButtons.OK, ResourceStrings.StringTable.lm7jvRSsQ(50986));
+                            DORMERIX.TO.Commons.Common.CallMsgBox(MessageBoxButtons.OK, ResourceStrings.StringTable.GetString(50986));
                             break;
                         case -2:
-                            DORMERIX.TO.Commons.Common.CallMsgBox(MessageBoxButtons.OK, ResourceStrings.StringTable.lm7jvRSsQ(50972));
+                            DORMERIX.TO.Commons.Common.CallMsgBox(MessageBoxButtons.OK, ResourceStrings.StringTable.GetString(50972));
                             break;
                         case -1:
-                            DORMERIX.TO.Commons.Common.CallMsgBox(MessageBoxButtons.OK, ResourceStrings.StringTable.lm7jvRSsQ(50960));
+                            DORMERIX.TO.Commons.Common.CallMsgBox(MessageBoxButtons.OK, ResourceStrings.StringTable.GetString(50960));
                             break;
                         case 1:
                             if (this.EventChangePassComplete != null)
                             {
                                 this.EventChangePassComplete(this.txtMatKhauMoi.Text);
                             }
-                            DORMERIX.TO.Commons.Common.CallMsgBox(MessageBoxButtons.OK, ResourceStrings.StringTable.lm7jvRSsQ(51014));
+                            DORMERIX.TO.Commons.Common.CallMsgBox(MessageBoxButtons.OK, ResourceStrings.StringTable.GetString(51014));
                             break;
                     }
                     }
@@ -224,28 +224,28 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
             this.PanelBotton.Controls.Add(this.groupControl1);
             this.PanelBotton.Controls.Add(this.label4);
             this.PanelBotton.Location = new Point(6, 0x33);
-            this.PanelBotton.Name = ResourceStrings.StringTable.lm7jvRSsQ(51028);
+            this.PanelBotton.Name = ResourceStrings.StringTable.GetString(51028);
             this.PanelBotton.Size = new Size(430, 0xdd);
             this.PanelBotton.TabIndex = 0;
             this.btnXoa.Location = new Point(0xfe, 0xbf);
-            this.btnXoa.Name = ResourceStrings.StringTable.lm7jvRSsQ(51058);
+            this.btnXoa.Name = ResourceStrings.StringTable.GetString(51058);
             this.btnXoa.Size = new Size(80, 0x19);
             this.btnXoa.TabIndex = 2;
-            this.btnXoa.Text = ResourceStrings.StringTable.lm7jvRSsQ(51078);
+            this.btnXoa.Text = ResourceStrings.StringTable.GetString(51078);
             this.btnXoa.Click += new EventHandler(this.Button_Click);
             this.btnThoi.Location = new Point(0x157, 0xbf);
-            this.btnThoi.Name = ResourceStrings.StringTable.lm7jvRSsQ(51110);
+            this.btnThoi.Name = ResourceStrings.StringTable.GetString(51110);
             this.btnThoi.Size = new Size(80, 0x19);
             this.btnThoi.TabIndex = 3;
-            this.btnThoi.Text = ResourceStrings.StringTable.lm7jvRSsQ(51130);
+            this.btnThoi.Text = ResourceStrings.StringTable.GetString(51130);
             this.btnThoi.Click += new EventHandler(this.Button_Click);
             this.btnDongY.Location = new Point(0xa6, 0xbf);
-            this.btnDongY.Name = ResourceStrings.StringTable.lm7jvRSsQ(51144);
+            this.btnDongY.Name = ResourceStrings.StringTable.GetString(51144);
             this.btnDongY.Size = new Size(80, 0x19);
             this.btnDongY.TabIndex = 1;
-            this.btnDongY.Text = ResourceStrings.StringTable.lm7jvRSsQ(51162);
+            this.btnDongY.Text = ResourceStrings.StringTable.GetString(51162);
             this.btnDongY.Click += new EventHandler(this.Button_Click);
-            this.groupControl1.AppearanceCaption.Font = new Font(ResourceStrings.StringTable.lm7jvRSsQ(51182), 8.25f, FontStyle.Bold);
+            this.groupControl1.AppearanceCaption.Font = new Font(ResourceStrings.StringTable.GetString(51182), 8.25f, FontStyle.Bold);
             this.groupControl1.AppearanceCaption.Options.UseFont = true;
             this.groupControl1.Controls.Add(this.chkLuaChon2);
             this.groupControl1.Controls.Add(this.chkNhoMatKhauM);
@@ -262,13 +262,13 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
             this.groupControl1.Controls.Add(this.labelControl8);
             this.groupControl1.Controls.Add(this.txtMatKhauMoi);
             this.groupControl1.Location = new Point(6, 20);
-            this.groupControl1.Name = ResourceStrings.StringTable.lm7jvRSsQ(51198);
+            this.groupControl1.Name = ResourceStrings.StringTable.GetString(51198);
             this.groupControl1.Size = new Size(0x1a1, 0xa5);
             this.groupControl1.TabIndex = 0;
-            this.groupControl1.Text = ResourceStrings.StringTable.lm7jvRSsQ(51228);
+            this.groupControl1.Text = ResourceStrings.StringTable.GetString(51228);
             this.chkLuaChon2.Location = new Point(0xef, 0x86);
-            this.chkLuaChon2.Name = ResourceStrings.StringTable.lm7jvRSsQ(51268);
-            this.chkLuaChon2.Properties.Caption = ResourceStrings.StringTable.lm7jvRSsQ(51288);
+            this.chkLuaChon2.Name = ResourceStrings.StringTable.GetString(51268);
+            this.chkLuaChon2.Properties.Caption = ResourceStrings.StringTable.GetString(51288);
             this.chkLuaChon2.Properties.CheckStyle = CheckStyles.Radio;
             this.chkLuaChon2.Properties.RadioGroupIndex = 0;
             this.chkLuaChon2.Size = new Size(0x55, 0x13);
@@ -276,76 +276,76 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
             this.chkLuaChon2.TabStop = false;
             this.chkNhoMatKhauM.EditValue = true;
             this.chkNhoMatKhauM.Location = new Point(0xb1, 0x86);
-            this.chkNhoMatKhauM.Name = ResourceStrings.StringTable.lm7jvRSsQ(51314);
-            this.chkNhoMatKhauM.Properties.Caption = ResourceStrings.StringTable.lm7jvRSsQ(51336);
+            this.chkNhoMatKhauM.Name = ResourceStrings.StringTable.GetString(51314);
+            this.chkNhoMatKhauM.Properties.Caption = ResourceStrings.StringTable.GetString(51336);
             this.chkNhoMatKhauM.Properties.CheckStyle = CheckStyles.Radio;
             this.chkNhoMatKhauM.Properties.RadioGroupIndex = 0;
             this.chkNhoMatKhauM.Size = new Size(0x38, 0x13);
             this.chkNhoMatKhauM.TabIndex = 220;
             this.labelControl1.Location = new Point(0x67, 0x89);
-            this.labelControl1.Name = ResourceStrings.StringTable.lm7jvRSsQ(51348);
+            this.labelControl1.Name = ResourceStrings.StringTable.GetString(51348);
             this.labelControl1.Size = new Size(70, 13);
             this.labelControl1.TabIndex = 0xdb;
-            this.labelControl1.Text = ResourceStrings.StringTable.lm7jvRSsQ(51380);
+            this.labelControl1.Text = ResourceStrings.StringTable.GetString(51380);
             this.txtMatKhauCu.Location = new Point(180, 0x32);
-            this.txtMatKhauCu.Name = ResourceStrings.StringTable.lm7jvRSsQ(51414);
+            this.txtMatKhauCu.Name = ResourceStrings.StringTable.GetString(51414);
             this.txtMatKhauCu.Properties.MaxLength = 30;
             this.txtMatKhauCu.Properties.PasswordChar = '*';
             this.txtMatKhauCu.Size = new Size(0xa7, 20);
             this.txtMatKhauCu.TabIndex = 0;
             this.label7.AutoSize = true;
-            this.label7.Font = new Font(ResourceStrings.StringTable.lm7jvRSsQ(51438), 8.25f);
+            this.label7.Font = new Font(ResourceStrings.StringTable.GetString(51438), 8.25f);
             this.label7.ForeColor = Color.Red;
             this.label7.Location = new Point(0xa5, 110);
-            this.label7.Name = ResourceStrings.StringTable.lm7jvRSsQ(51454);
+            this.label7.Name = ResourceStrings.StringTable.GetString(51454);
             this.label7.Size = new Size(13, 13);
             this.label7.TabIndex = 1;
-            this.label7.Text = ResourceStrings.StringTable.lm7jvRSsQ(51470);
+            this.label7.Text = ResourceStrings.StringTable.GetString(51470);
             this.label6.AutoSize = true;
-            this.label6.Font = new Font(ResourceStrings.StringTable.lm7jvRSsQ(51476), 8.25f);
+            this.label6.Font = new Font(ResourceStrings.StringTable.GetString(51476), 8.25f);
             this.label6.ForeColor = Color.Red;
             this.label6.Location = new Point(0xa5, 82);
-            this.label6.Name = ResourceStrings.StringTable.lm7jvRSsQ(51492);
+            this.label6.Name = ResourceStrings.StringTable.GetString(51492);
             this.label6.Size = new Size(13, 13);
             this.label6.TabIndex = 1;
-            this.label6.Text = ResourceStrings.StringTable.lm7jvRSsQ(51508);
+            this.label6.Text = ResourceStrings.StringTable.GetString(51508);
             this.label5.AutoSize = true;
-            this.label5.Font = new Font(ResourceStrings.StringTable.lm7jvRSsQ(51514), 8.25f);
+            this.label5.Font = new Font(ResourceStrings.StringTable.GetString(51514), 8.25f);
             this.label5.ForeColor = Color.Red;
             this.label5.Location = new Point(0xa4, 0x35);
-            this.label5.Name = ResourceStrings.StringTable.lm7jvRSsQ(51530);
+            this.label5.Name = ResourceStrings.StringTable.GetString(51530);
             this.label5.Size = new Size(13, 13);
             this.label5.TabIndex = 1;
-            this.label5.Text = ResourceStrings.StringTable.lm7jvRSsQ(51546);
+            this.label5.Text = ResourceStrings.StringTable.GetString(51546);
             this.labelControl7.Appearance.ForeColor = Color.Black;
             this.labelControl7.Location = new Point(0xb3, 0x18);
-            this.labelControl7.Name = ResourceStrings.StringTable.lm7jvRSsQ(51552);
+            this.labelControl7.Name = ResourceStrings.StringTable.GetString(51552);
             this.labelControl7.Size = new Size(72, 13);
             this.labelControl7.TabIndex = 0x21;
-            this.labelControl7.Text = ResourceStrings.StringTable.lm7jvRSsQ(51584);
+            this.labelControl7.Text = ResourceStrings.StringTable.GetString(51584);
             this.labelControl2.Appearance.ForeColor = Color.Black;
             this.labelControl2.Location = new Point(88, 0x17);
-            this.labelControl2.Name = ResourceStrings.StringTable.lm7jvRSsQ(51614);
+            this.labelControl2.Name = ResourceStrings.StringTable.GetString(51614);
             this.labelControl2.Size = new Size(76, 13);
             this.labelControl2.TabIndex = 0x21;
-            this.labelControl2.Text = ResourceStrings.StringTable.lm7jvRSsQ(51644);
+            this.labelControl2.Text = ResourceStrings.StringTable.GetString(51644);
             this.labelControl5.Appearance.ForeColor = Color.Black;
             this.labelControl5.Location = new Point(0x74, 0x35);
-            this.labelControl5.Name = ResourceStrings.StringTable.lm7jvRSsQ(51676);
+            this.labelControl5.Name = ResourceStrings.StringTable.GetString(51676);
             this.labelControl5.Size = new Size(0x30, 13);
             this.labelControl5.TabIndex = 0x21;
-            this.labelControl5.Text = ResourceStrings.StringTable.lm7jvRSsQ(51706);
+            this.labelControl5.Text = ResourceStrings.StringTable.GetString(51706);
             this.labelControl6.Appearance.ForeColor = Color.Black;
             this.labelControl6.Location = new Point(0x61, 0x52);
-            this.labelControl6.Name = ResourceStrings.StringTable.lm7jvRSsQ(51728);
+            this.labelControl6.Name = ResourceStrings.StringTable.GetString(51728);
             this.labelControl6.Size = new Size(0x43, 13);
             this.labelControl6.TabIndex = 0x22;
-            this.labelControl6.Text = ResourceStrings.StringTable.lm7jvRSsQ(51758);
+            this.labelControl6.Text = ResourceStrings.StringTable.GetString(51758);
             this.txtNhapLaiMatKhauMoi.Location = new Point(180, 0x68);
-            this.txtNhapLaiMatKhauMoi.Name = ResourceStrings.StringTable.lm7jvRSsQ(51788);
-            this.txtNhapLaiMatKhauMoi.Properties.DisplayFormat.FormatString = ResourceStrings.StringTable.lm7jvRSsQ(51816);
+            this.txtNhapLaiMatKhauMoi.Name = ResourceStrings.StringTable.GetString(51788);
+            this.txtNhapLaiMatKhauMoi.Properties.DisplayFormat.FormatString = ResourceStrings.StringTable.GetString(51816);
             this.txtNhapLaiMatKhauMoi.Properties.DisplayFormat.FormatType = FormatType.Numeric;
-            this.txtNhapLaiMatKhauMoi.Properties.EditFormat.FormatString = ResourceStrings.StringTable.lm7jvRSsQ(51824);
+            this.txtNhapLaiMatKhauMoi.Properties.EditFormat.FormatString = ResourceStrings.StringTable.GetString(51824);
             this.txtNhapLaiMatKhauMoi.Properties.EditFormat.FormatType = FormatType.Numeric;
             this.txtNhapLaiMatKhauMoi.Properties.MaxLength = 30;
             this.txtNhapLaiMatKhauMoi.Properties.PasswordChar = '*';
@@ -353,45 +353,45 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
             this.txtNhapLaiMatKhauMoi.TabIndex = 2;
             this.labelControl8.Appearance.ForeColor = Color.Black;
             this.labelControl8.Location = new Point(0x38, 0x6e);
-            this.labelControl8.Name = ResourceStrings.StringTable.lm7jvRSsQ(51832);
+            this.labelControl8.Name = ResourceStrings.StringTable.GetString(51832);
             this.labelControl8.Size = new Size(0x6c, 13);
             this.labelControl8.TabIndex = 0x1d;
-            this.labelControl8.Text = ResourceStrings.StringTable.lm7jvRSsQ(51862);
+            this.labelControl8.Text = ResourceStrings.StringTable.GetString(51862);
             this.txtMatKhauMoi.Location = new Point(180, 0x4f);
-            this.txtMatKhauMoi.Name = ResourceStrings.StringTable.lm7jvRSsQ(51910);
-            this.txtMatKhauMoi.Properties.DisplayFormat.FormatString = ResourceStrings.StringTable.lm7jvRSsQ(51934);
+            this.txtMatKhauMoi.Name = ResourceStrings.StringTable.GetString(51910);
+            this.txtMatKhauMoi.Properties.DisplayFormat.FormatString = ResourceStrings.StringTable.GetString(51934);
             this.txtMatKhauMoi.Properties.DisplayFormat.FormatType = FormatType.Numeric;
-            this.txtMatKhauMoi.Properties.EditFormat.FormatString = ResourceStrings.StringTable.lm7jvRSsQ(51942);
+            this.txtMatKhauMoi.Properties.EditFormat.FormatString = ResourceStrings.StringTable.GetString(51942);
             this.txtMatKhauMoi.Properties.EditFormat.FormatType = FormatType.Numeric;
             this.txtMatKhauMoi.Properties.MaxLength = 30;
             this.txtMatKhauMoi.Properties.PasswordChar = '*';
             this.txtMatKhauMoi.Size = new Size(0xa7, 20);
             this.txtMatKhauMoi.TabIndex = 1;
             this.label4.AutoSize = true;
-            this.label4.Font = new Font(ResourceStrings.StringTable.lm7jvRSsQ(51950), 8.25f, FontStyle.Italic);
+            this.label4.Font = new Font(ResourceStrings.StringTable.GetString(51950), 8.25f, FontStyle.Italic);
             this.label4.ForeColor = Color.Red;
             this.label4.Location = new Point(0xfd, 3);
-            this.label4.Name = ResourceStrings.StringTable.lm7jvRSsQ(51966);
+            this.label4.Name = ResourceStrings.StringTable.GetString(51966);
             this.label4.Size = new Size(160, 13);
             this.label4.TabIndex = 1;
-            this.label4.Text = ResourceStrings.StringTable.lm7jvRSsQ(51984);
+            this.label4.Text = ResourceStrings.StringTable.GetString(51984);
             this.panelControl3.Controls.Add(this.labelControl9);
             this.panelControl3.Controls.Add(this.picImage);
             this.panelControl3.Dock = DockStyle.Top;
             this.panelControl3.Location = new Point(0, 0);
-            this.panelControl3.Name = ResourceStrings.StringTable.lm7jvRSsQ(52052);
+            this.panelControl3.Name = ResourceStrings.StringTable.GetString(52052);
             this.panelControl3.Size = new Size(0x1bd, 0x2f);
             this.panelControl3.TabIndex = 5;
-            this.labelControl9.Appearance.Font = new Font(ResourceStrings.StringTable.lm7jvRSsQ(52082), 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.labelControl9.Appearance.Font = new Font(ResourceStrings.StringTable.GetString(52082), 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.labelControl9.Appearance.ForeColor = Color.Black;
             this.labelControl9.Location = new Point(0x40, 14);
-            this.labelControl9.Name = ResourceStrings.StringTable.lm7jvRSsQ(52098);
+            this.labelControl9.Name = ResourceStrings.StringTable.GetString(52098);
             this.labelControl9.Size = new Size(0x98, 0x13);
             this.labelControl9.TabIndex = 0;
-            this.labelControl9.Text = ResourceStrings.StringTable.lm7jvRSsQ(52118);
-            this.picImage.Image = (Image)manager.GetObject(ResourceStrings.StringTable.lm7jvRSsQ(52156));
+            this.labelControl9.Text = ResourceStrings.StringTable.GetString(52118);
+            this.picImage.Image = (Image)manager.GetObject(ResourceStrings.StringTable.GetString(52156));
             this.picImage.Location = new Point(18, 7);
-            this.picImage.Name = ResourceStrings.StringTable.lm7jvRSsQ(52194);
+            this.picImage.Name = ResourceStrings.StringTable.GetString(52194);
             this.picImage.Size = new Size(0x20, 0x20);
             this.picImage.SizeMode = PictureBoxSizeMode.StretchImage;
             this.picImage.TabIndex = 0xcf;
@@ -406,7 +406,7 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
             base.FormBorderStyle = FormBorderStyle.FixedToolWindow;
             base.MaximizeBox = false;
             base.MinimizeBox = false;
-            base.Name = ResourceStrings.StringTable.lm7jvRSsQ(52220);
+            base.Name = ResourceStrings.StringTable.GetString(52220);
             base.ShowIcon = false;
             base.ShowInTaskbar = false;
             base.StartPosition = FormStartPosition.CenterScreen;
@@ -461,28 +461,28 @@ namespace DORMERIX.PRO.TTDVI.Forms.TKhoan
         {
             if (this.txtMatKhauCu.Text.Trim() == "")
             {
-                this.errorProvider1.SetError(this.txtMatKhauCu, DORMERIX.TO.Commons.Common.GetErrMessage(ResourceStrings.StringTable.lm7jvRSsQ(50460)), ErrorType.Critical);
+                this.errorProvider1.SetError(this.txtMatKhauCu, DORMERIX.TO.Commons.Common.GetErrMessage(ResourceStrings.StringTable.GetString(50460)), ErrorType.Critical);
                 this.txtMatKhauCu.Focus();
                 return false;
             }
             this.errorProvider1.SetError(this.txtMatKhauCu, "");
             if (this.txtMatKhauMoi.Text.Trim() == "")
             {
-                this.errorProvider1.SetError(this.txtMatKhauMoi, DORMERIX.TO.Commons.Common.GetErrMessage(ResourceStrings.StringTable.lm7jvRSsQ(50472)), ErrorType.Critical);
+                this.errorProvider1.SetError(this.txtMatKhauMoi, DORMERIX.TO.Commons.Common.GetErrMessage(ResourceStrings.StringTable.GetString(50472)), ErrorType.Critical);
                 this.txtMatKhauMoi.Focus();
                 return false;
             }
             this.errorProvider1.SetError(this.txtMatKhauMoi, "");
             if (this.txtNhapLaiMatKhauMoi.Text.Trim() == "")
             {
-                this.errorProvider1.SetError(this.txtNhapLaiMatKhauMoi, DORMERIX.TO.Commons.Common.GetErrMessage(ResourceStrings.StringTable.lm7jvRSsQ(50484)), ErrorType.Critical);
+                this.errorProvider1.SetError(this.txtNhapLaiMatKhauMoi, DORMERIX.TO.Commons.Common.GetErrMessage(ResourceStrings.StringTable.GetString(50484)), ErrorType.Critical);
                 this.txtNhapLaiMatKhauMoi.Focus();
                 return false;
             }
             this.errorProvider1.SetError(this.txtNhapLaiMatKhauMoi, "");
             if (this.txtNhapLaiMatKhauMoi.Text != this.txtMatKhauMoi.Text)
             {
-                this.errorProvider1.SetError(this.txtNhapLaiMatKhauMoi, ResourceStrings.StringTable.lm7jvRSsQ(50496));
+                this.errorProvider1.SetError(this.txtNhapLaiMatKhauMoi, ResourceStrings.StringTable.GetString(50496));
                 this.txtNhapLaiMatKhauMoi.Focus();
                 return false;
             }
