@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace App.Launcher
 {
-    static class Launcher2
+    static class Program
     {
         /// <summary>
         /// Windows Forms needs a single-threaded apartment on the UI thread.
