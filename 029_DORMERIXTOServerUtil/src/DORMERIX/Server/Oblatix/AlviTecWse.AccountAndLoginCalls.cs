@@ -15,7 +15,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             // The operation name comes from a runtime lookup by numeric key, not a literal. Invoke
             // uses it to find this method's SOAP metadata, so it must resolve to the name of this
             // proxy method.
-            object[] results = this.Invoke(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(34652), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(34652), new object[] {
                         MST,
                         LogUser,
                         LogPass});
@@ -42,7 +42,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             }
             // The arguments must stay in the same order as in the synchronous call, because the
             // serializer maps them by position onto the request parameters.
-            this.InvokeAsync(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(34684), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(34684), new object[] {
                         MST,
                         LogUser,
                         LogPass}, this.esTIGE6kSD, userState);
@@ -69,7 +69,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         public int thayDoiThongTinOblatix([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] wThongtincongty thongTinFile, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The company details object is serialized as an unqualified element. Each field of
             // wThongtincongty is sent as that type's XML attributes define it.
-            object[] results = this.Invoke(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(34716), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(34716), new object[] {
                         thongTinFile,
                         LogUser,
                         LogPass});
@@ -92,7 +92,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             }
             // The argument order matches the synchronous overload: details, then LogUser, then
             // LogPass.
-            this.InvokeAsync(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(34760), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(34760), new object[] {
                         thongTinFile,
                         LogUser,
                         LogPass}, this.IQXInes6jk, userState);
@@ -117,7 +117,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         public int createAccLoginOblatix([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] wAccount AccountLoginOblatix, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // LogUser and LogPass authenticate this request. They are separate from the
             // credentials inside the account being created.
-            object[] results = this.Invoke(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(34804), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(34804), new object[] {
                         AccountLoginOblatix,
                         LogUser,
                         LogPass});
@@ -138,7 +138,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
                 this.yttI3HijPO = new System.Threading.SendOrPostCallback(this.OncreateAccLoginPay24OperationCompleted);
             }
             // The argument order must match the synchronous call.
-            this.InvokeAsync(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(34846), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(34846), new object[] {
                         AccountLoginOblatix,
                         LogUser,
                         LogPass}, this.yttI3HijPO, userState);
@@ -160,7 +160,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string getMaTPBankFromMaNH([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MaNH, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The bank code goes first, followed by the caller's credentials.
-            object[] results = this.Invoke(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(34888), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(34888), new object[] {
                         MaNH,
                         LogUser,
                         LogPass});
@@ -182,7 +182,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
                 this.sl = new System.Threading.SendOrPostCallback(this.OngetMaTPBankFromMaNHOperationCompleted);
             }
             // The parameter order matches the synchronous call.
-            this.InvokeAsync(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(34930), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(34930), new object[] {
                         MaNH,
                         LogUser,
                         LogPass}, this.sl, userState);
@@ -204,7 +204,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wCoQuanThue[] getListCQ([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // This operation takes only credentials, so the array holds just two elements.
-            object[] results = this.Invoke(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(34972), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(34972), new object[] {
                         LogUser,
                         LogPass});
             // A null result means the response had no "return" elements.
@@ -224,7 +224,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
                 this.a7cIl8eGRZ = new System.Threading.SendOrPostCallback(this.OngetListCQOperationCompleted);
             }
             // The two-element argument array must match the synchronous call.
-            this.InvokeAsync(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(34994), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(34994), new object[] {
                         LogUser,
                         LogPass}, this.a7cIl8eGRZ, userState);
         }
@@ -245,7 +245,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wThongtinBank[] getAllBankFormMaTP([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaTP, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The province code goes first, followed by credentials.
-            object[] results = this.Invoke(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(35016), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(35016), new object[] {
                         sMaTP,
                         LogUser,
                         LogPass});
@@ -266,7 +266,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
                 this.B4lImbWEBJ = new System.Threading.SendOrPostCallback(this.OngetAllBankFormMaTPOperationCompleted);
             }
             // The argument order matches the synchronous call.
-            this.InvokeAsync(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(35056), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(35056), new object[] {
                         sMaTP,
                         LogUser,
                         LogPass}, this.B4lImbWEBJ, userState);
@@ -289,7 +289,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         public wThongtincongty[] getThongTinAccountById([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int IdAccount, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // IdAccount is an int, so it is boxed into the argument array and serialized as an XML
             // integer.
-            object[] results = this.Invoke(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(35096), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(35096), new object[] {
                         IdAccount,
                         LogUser,
                         LogPass});
@@ -311,7 +311,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
                 this.rAXINsLrPp = new System.Threading.SendOrPostCallback(this.OngetThongTinAccountByIdOperationCompleted);
             }
             // The int id is boxed here in the same position as in the synchronous call.
-            this.InvokeAsync(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(35144), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(35144), new object[] {
                         IdAccount,
                         LogUser,
                         LogPass}, this.rAXINsLrPp, userState);
@@ -335,7 +335,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             // There are five arguments: first the account whose password changes, with its old and
             // new passwords, and then the caller's own credentials. All five are sent as plain
             // SOAP elements in this order.
-            object[] results = this.Invoke(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(35192), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(35192), new object[] {
                         UserName,
                         OldPass,
                         NewPass,
@@ -359,7 +359,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             }
             // The five arguments must keep the synchronous order, or the old and new passwords
             // would end up in the wrong parameters.
-            this.InvokeAsync(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(35224), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(35224), new object[] {
                         UserName,
                         OldPass,
                         NewPass,
@@ -385,7 +385,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         public int nopUyNhiemChiOblatix([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] thongTinHoSoWs thongTinHoSo, [System.Xml.Serialization.XmlElementAttribute("hoSoNopNSnnWs", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] hoSoNopNSnnWs[] hoSoNopNSnnWs, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The array goes in as one argument. Each item is written as a repeated
             // "hoSoNopNSnnWs" element, and an empty array writes no elements.
-            object[] results = this.Invoke(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(35256), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(35256), new object[] {
                         thongTinHoSo,
                         hoSoNopNSnnWs,
                         LogUser,
@@ -407,7 +407,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
                 this.JjQIfNfWbv = new System.Threading.SendOrPostCallback(this.OnnopUyNhiemChiPay24OperationCompleted);
             }
             // The argument order must match the synchronous call: header, items, then credentials.
-            this.InvokeAsync(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(35296), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(35296), new object[] {
                         thongTinHoSo,
                         hoSoNopNSnnWs,
                         LogUser,
@@ -430,7 +430,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public wProvince[] getProvinceList([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int iTinhTrang, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // iTinhTrang is boxed as an int and sent as the first element.
-            object[] results = this.Invoke(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(35336), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(35336), new object[] {
                         iTinhTrang,
                         LogUser,
                         LogPass});
@@ -451,7 +451,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
                 this.PBrIW8EQ5g = new System.Threading.SendOrPostCallback(this.OngetProvinceListOperationCompleted);
             }
             // The argument order matches the synchronous call.
-            this.InvokeAsync(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(35370), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(35370), new object[] {
                         iTinhTrang,
                         LogUser,
                         LogPass}, this.PBrIW8EQ5g, userState);

@@ -24,7 +24,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             // The string passed to InvokeAsync must name the web method exactly. The index must
             // point to the entry that matches this operation. A wrong index fails at run time, not
             // at compile time.
-            string t = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(36990);
+            string t = HiddenStrings.StringTable.Get(36990);
             // The array order must match the order of the method's parameters. With wrapped
             // literal binding, the elements are written in that order.
             object[] e = new object[3];
@@ -71,7 +71,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // The synchronous form blocks until the response arrives. A SOAP fault or transport
             // error surfaces as an exception here instead of as a return value.
-            string v = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37032);
+            string v = HiddenStrings.StringTable.Get(37032);
             // The account number and login pair are sent as plain elements in the SOAP body. The
             // element order is the parameter order.
             object[] b = this.Invoke(v, new object[] {
@@ -100,7 +100,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             if (!b) {
                 bEpIXFxVJM = new System.Threading.SendOrPostCallback(OngetDetailThongTinTaiKhoanBySoTKOperationCompleted);
             }
-            string t = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37098);
+            string t = HiddenStrings.StringTable.Get(37098);
             object[] e = new object[3];
             e[0] = SoTK;
             e[1] = LogUser;
@@ -127,7 +127,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         public wNganhang[] getAllNganhang([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Takes only the login pair, so the bank list depends on the caller's credentials and
             // on no other filter.
-            string v = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37164);
+            string v = HiddenStrings.StringTable.Get(37164);
             object[] b = this.Invoke(v, new object[] {
                         LogUser,
                         LogPass});
@@ -149,7 +149,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             if (!b) {
                 bVPIAD3QTX = new System.Threading.SendOrPostCallback(OngetAllNganhangOperationCompleted);
             }
-            string t = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37196);
+            string t = HiddenStrings.StringTable.Get(37196);
             object[] e = new object[2];
             e[0] = LogUser;
             e[1] = LogPass;
@@ -179,7 +179,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string sMaNganHang, 
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, 
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            string v = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37228);
+            string v = HiddenStrings.StringTable.Get(37228);
             object[] b = this.Invoke(v, new object[] {
                         sMaSoThue,
                         sSoTaiKhoan,
@@ -203,7 +203,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             if (!b) {
                 xjQI7GnWER = new System.Threading.SendOrPostCallback(OngetHoSoPay24ByMstSotkOperationCompleted);
             }
-            string t = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37274);
+            string t = HiddenStrings.StringTable.Get(37274);
             // Five slots, one for each parameter of the synchronous form, in the same order.
             object[] e = new object[5];
             e[0] = sMaSoThue;
@@ -234,7 +234,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // Looks up records by the province or city code passed first. The credentials follow
             // it.
-            string v = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37320);
+            string v = HiddenStrings.StringTable.Get(37320);
             object[] b = this.Invoke(v, new object[] {
                         maTinhTP,
                         LogUser,
@@ -256,7 +256,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             if (!b) {
                 sr = new System.Threading.SendOrPostCallback(OngetAllKhobacNNByMatinhOperationCompleted);
             }
-            string t = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37368);
+            string t = HiddenStrings.StringTable.Get(37368);
             object[] e = new object[3];
             e[0] = maTinhTP;
             e[1] = LogUser;
@@ -289,7 +289,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // A server fault throws here, and the update's effect on the server side is then
             // unknown to the caller.
-            string v = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37416);
+            string v = HiddenStrings.StringTable.Get(37416);
             object[] b = this.Invoke(v, new object[] {
                         thongTinFile,
                         accountBankWS,
@@ -313,7 +313,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             if (!b) {
                 U4AIBAvFPi = new System.Threading.SendOrPostCallback(OnthayDoiThongTinPay24DangKyOperationCompleted);
             }
-            string t = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37472);
+            string t = HiddenStrings.StringTable.Get(37472);
             // Four slots, in the order of the synchronous parameters.
             object[] e = new object[4];
             e[0] = thongTinFile;
@@ -345,7 +345,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MaCQ, 
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, 
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            string v = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37528);
+            string v = HiddenStrings.StringTable.Get(37528);
             object[] b = this.Invoke(v, new object[] {
                         MaCQ,
                         LogUser,
@@ -367,7 +367,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             if (!b) {
                 uT9IDNMbIa = new System.Threading.SendOrPostCallback(OngetListChiCucThue_OperationCompleted);
             }
-            string t = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37568);
+            string t = HiddenStrings.StringTable.Get(37568);
             object[] e = new object[3];
             e[0] = MaCQ;
             e[1] = LogUser;
@@ -397,7 +397,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] thongTinHoSoWs thongTinHoSo, 
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, 
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            string v = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37608);
+            string v = HiddenStrings.StringTable.Get(37608);
             object[] b = this.Invoke(v, new object[] {
                         thongTinHoSo,
                         LogUser,
@@ -419,7 +419,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             if (!b) {
                 GBFI8wu2wB = new System.Threading.SendOrPostCallback(OngetTinhTrangGDichPay24OperationCompleted);
             }
-            string t = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37656);
+            string t = HiddenStrings.StringTable.Get(37656);
             object[] e = new object[3];
             e[0] = thongTinHoSo;
             e[1] = LogUser;
@@ -458,7 +458,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
             // IdAccount is a value-type int, so it is always sent, and 0 is sent as a real value.
             // The string filters can instead be null, which omits their elements.
-            string v = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37704);
+            string v = HiddenStrings.StringTable.Get(37704);
             object[] b = this.Invoke(v, new object[] {
                         sSoTaiKhoan,
                         sMaNH,
@@ -508,7 +508,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             if (!b) {
                 xnoIMfWYgO = new System.Threading.SendOrPostCallback(OngetAllDSachHistoryOperationCompleted);
             }
-            string t = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37744);
+            string t = HiddenStrings.StringTable.Get(37744);
 
             // Ten slots. Index 6 holds the boxed IdAccount, and the order must match the
             // synchronous signature exactly.
@@ -549,7 +549,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string MST, 
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, 
                     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            string v = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37784);
+            string v = HiddenStrings.StringTable.Get(37784);
             object[] b = this.Invoke(v, new object[] {
                         MST,
                         LogUser,
@@ -571,7 +571,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
             if (!b) {
                 qOZIrT01TK = new System.Threading.SendOrPostCallback(oninvokegetThongTinAccountCompleted);
             }
-            string t = bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(37824);
+            string t = HiddenStrings.StringTable.Get(37824);
             // Three slots, in the order of the synchronous parameters.
             object[] e = new object[3];
             e[0] = MST;

@@ -42,7 +42,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.iHaiQuanHistory {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ToKhai() {
-b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
+HiddenStrings.RuntimeStartup.Initialize();
             this.Url = global::DORMERIX.TO.ServerUtil.Properties.Settings.Default.DORMERIX_TO_ServerUtil_DORMERIX_Server_iHaiQuanHistory_ToKhai;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
@@ -190,7 +190,7 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int delete([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] toKhai obj, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(0), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(0), new object[] {
                         obj,
                         LogUser,
                         LogPass});
@@ -207,7 +207,7 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
             if ((this.deleteOperationCompleted == null)) {
                 this.deleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OndeleteOperationCompleted);
             }
-            this.InvokeAsync(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(16), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(16), new object[] {
                         obj,
                         LogUser,
                         LogPass}, this.deleteOperationCompleted, userState);
@@ -224,7 +224,7 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public toKhai getThongTin([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string maXNK, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int idToKhai, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string loaiToKhai, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(32), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(32), new object[] {
                         maXNK,
                         idToKhai,
                         loaiToKhai,
@@ -243,7 +243,7 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
             if ((this.getThongTinOperationCompleted == null)) {
                 this.getThongTinOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetThongTinOperationCompleted);
             }
-            this.InvokeAsync(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(58), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(58), new object[] {
                         maXNK,
                         idToKhai,
                         loaiToKhai,
@@ -262,7 +262,7 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public toKhai[] getAllToKhaiSearch([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string loaiToKhai, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string loaiHinh, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int idToKhai, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int tinhTrang, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string tuNgay, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string denNgay, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(84), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(84), new object[] {
                         loaiToKhai,
                         loaiHinh,
                         idToKhai,
@@ -284,7 +284,7 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
             if ((this.getAllToKhaiSearchOperationCompleted == null)) {
                 this.getAllToKhaiSearchOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetAllToKhaiSearchOperationCompleted);
             }
-            this.InvokeAsync(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(124), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(124), new object[] {
                         loaiToKhai,
                         loaiHinh,
                         idToKhai,
@@ -306,7 +306,7 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public toKhai save([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] toKhai obj, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(164), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(164), new object[] {
                         obj,
                         LogUser,
                         LogPass});
@@ -323,7 +323,7 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
             if ((this.saveOperationCompleted == null)) {
                 this.saveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsaveOperationCompleted);
             }
-            this.InvokeAsync(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(176), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(176), new object[] {
                         obj,
                         LogUser,
                         LogPass}, this.saveOperationCompleted, userState);
@@ -340,7 +340,7 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, RequestNamespace="http://factory.ws.vn.com.SolbeVel/", ResponseNamespace="http://factory.ws.vn.com.SolbeVel/", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public toKhai getThongTinTinhTrang([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] int tinhTrang, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass) {
-            object[] results = this.Invoke(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(188), new object[] {
+            object[] results = this.Invoke(HiddenStrings.StringTable.Get(188), new object[] {
                         tinhTrang,
                         LogUser,
                         LogPass});
@@ -356,7 +356,7 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
             if ((this.getThongTinTinhTrangOperationCompleted == null)) {
                 this.getThongTinTinhTrangOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetThongTinTinhTrangOperationCompleted);
             }
-            this.InvokeAsync(bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(232), new object[] {
+            this.InvokeAsync(HiddenStrings.StringTable.Get(232), new object[] {
                         tinhTrang,
                         LogUser,
                         LogPass}, this.getThongTinTinhTrangOperationCompleted, userState);
@@ -381,7 +381,7 @@ b5sd1Cejha5JfdamUF.pvBQ7ir5uChLfmOOgl.tVgu8Uq51JFWm();
             }
             System.Uri wsUri = new System.Uri(url);
             if (((wsUri.Port >= 1024) 
-                        && (string.Compare(wsUri.Host, bYecAZyhpok1DtEKjk.adcPo82Iwe0iC9AXUr.DdAIF9vUb(276), System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                        && (string.Compare(wsUri.Host, HiddenStrings.StringTable.Get(276), System.StringComparison.OrdinalIgnoreCase) == 0))) {
                 return true;
             }
             return false;
