@@ -30,7 +30,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
             // The key passed here names the SOAP operation and must be the same one the async
             // overload at 51 passes. Invoke returns the decoded response parts in order, so b[0]
             // is the single "return" element.
-            object[] b = this.Invoke(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8298), new object[] { LogUser, LogPass });
+            object[] b = this.Invoke(HiddenStrings.StringTable.Get(8298), new object[] { LogUser, LogPass });
             // A missing or empty list in the response can come back as null rather than an empty
             // array, so callers should check before iterating.
             return ((danhmucbuudien[])(b[0]));
@@ -57,7 +57,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
             // Operation key and argument order must match the sync method exactly (LogUser before
             // LogPass). The request is built from the parameter list of the attributed sync
             // method, not from this overload.
-            this.InvokeAsync(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8298), new object[] { LogUser, LogPass }, this.getListCountryPostOperationCompleted, userState);
+            this.InvokeAsync(HiddenStrings.StringTable.Get(8298), new object[] { LogUser, LogPass }, this.getListCountryPostOperationCompleted, userState);
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -79,7 +79,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         {
             // The sobithu object is serialized as an unqualified child element of the wrapped
             // request. Renaming its public members changes the XML the service receives.
-            object[] b = this.Invoke(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8338), new object[] { objSobithu, LogUser, LogPass });
+            object[] b = this.Invoke(HiddenStrings.StringTable.Get(8338), new object[] { objSobithu, LogUser, LogPass });
             // The string result is returned as sent. An absent element yields null, not an empty
             // string.
             return ((string)(b[0]));
@@ -102,7 +102,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
             }
             // The same operation key as 69 is used. Changing one without the other makes the sync
             // and async paths call different operations.
-            this.InvokeAsync(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8338), new object[] { objSobithu, LogUser, LogPass }, this.activeKeySoBiThuOperationCompleted, userState);
+            this.InvokeAsync(HiddenStrings.StringTable.Get(8338), new object[] { objSobithu, LogUser, LogPass }, this.activeKeySoBiThuOperationCompleted, userState);
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -120,7 +120,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [SoapDocumentMethod("", RequestNamespace = "http://factory.ws.vn.com.SolbeVel/", ResponseNamespace = "http://factory.ws.vn.com.SolbeVel/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int goiBuuDien([System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] objThongtinhoso thongTinHoSo, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogUser, [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] string LogPass)
         {
-            object[] b = this.Invoke(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8374), new object[] { thongTinHoSo, LogUser, LogPass });
+            object[] b = this.Invoke(HiddenStrings.StringTable.Get(8374), new object[] { thongTinHoSo, LogUser, LogPass });
             // Unboxing to int throws if the service returns no value (b[0] is null). The numeric
             // result is passed through unchanged and not interpreted here.
             return ((int)(b[0]));
@@ -141,7 +141,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
             }
             // Completion arrives through goiBuuDienCompleted. The int result is read from the
             // event args, not returned here.
-            this.InvokeAsync(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8374), new object[] { thongTinHoSo, LogUser, LogPass }, this.goiBuuDienOperationCompleted, userState);
+            this.InvokeAsync(HiddenStrings.StringTable.Get(8374), new object[] { thongTinHoSo, LogUser, LogPass }, this.goiBuuDienOperationCompleted, userState);
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -162,7 +162,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
             // The seven arguments are positional and must stay in the order the method signature
             // declares. Swapping two string parameters would still compile but send the values
             // under the wrong element names.
-            object[] b = this.Invoke(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8398), new object[] { thongTinGiaoDich, sohoso, loaihoso, tinhtranghoso, ghichu, LogUser, LogPass });
+            object[] b = this.Invoke(HiddenStrings.StringTable.Get(8398), new object[] { thongTinGiaoDich, sohoso, loaihoso, tinhtranghoso, ghichu, LogUser, LogPass });
             return ((int)(b[0]));
         }
 
@@ -181,7 +181,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
             }
             // The argument order here must mirror 139 exactly, since the array is matched to the
             // sync method's parameters by position.
-            this.InvokeAsync(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8398), new object[] { thongTinGiaoDich, sohoso, loaihoso, tinhtranghoso, ghichu, LogUser, LogPass }, this.capNhatThongTinXuLyOperationCompleted, userState);
+            this.InvokeAsync(HiddenStrings.StringTable.Get(8398), new object[] { thongTinGiaoDich, sohoso, loaihoso, tinhtranghoso, ghichu, LogUser, LogPass }, this.capNhatThongTinXuLyOperationCompleted, userState);
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -202,7 +202,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
             // ListThongTinHoSo is written as repeated "ListThongTinHoSo" elements with no wrapper,
             // as its XmlElement attribute declares. A null or empty array therefore sends no
             // elements at all, and the service cannot tell the two apart.
-            object[] b = this.Invoke(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8440), new object[] { MaBiThu, ListThongTinHoSo, LogUser, LogPass });
+            object[] b = this.Invoke(HiddenStrings.StringTable.Get(8440), new object[] { MaBiThu, ListThongTinHoSo, LogUser, LogPass });
             return ((int)(b[0]));
         }
 
@@ -223,7 +223,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
             }
             // The array reference is serialized when the request is sent, not at this call.
             // Changing the array before completion may alter what is sent.
-            this.InvokeAsync(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8440), new object[] { MaBiThu, ListThongTinHoSo, LogUser, LogPass }, this.goiBuuDienListHSOperationCompleted, userState);
+            this.InvokeAsync(HiddenStrings.StringTable.Get(8440), new object[] { MaBiThu, ListThongTinHoSo, LogUser, LogPass }, this.goiBuuDienListHSOperationCompleted, userState);
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -243,7 +243,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         {
             // The company object is sent as one unqualified element. Null members are omitted from
             // the XML, not sent as empty values.
-            object[] b = this.Invoke(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8476), new object[] { objTTCty, LogUser, LogPass });
+            object[] b = this.Invoke(HiddenStrings.StringTable.Get(8476), new object[] { objTTCty, LogUser, LogPass });
             return ((int)(b[0]));
         }
 
@@ -260,7 +260,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
             {
                 this.saveTTCtyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsaveTTCtyOperationCompleted);
             }
-            this.InvokeAsync(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8476), new object[] { objTTCty, LogUser, LogPass }, this.saveTTCtyOperationCompleted, userState);
+            this.InvokeAsync(HiddenStrings.StringTable.Get(8476), new object[] { objTTCty, LogUser, LogPass }, this.saveTTCtyOperationCompleted, userState);
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -280,7 +280,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         {
             // TuNgay and DenNgay are plain strings. No date format is checked or applied before
             // sending, so callers must pass whatever form the service expects.
-            object[] b = this.Invoke(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8498), new object[] { TuNgay, DenNgay, MaCoQuan, LogUser, LogPass });
+            object[] b = this.Invoke(HiddenStrings.StringTable.Get(8498), new object[] { TuNgay, DenNgay, MaCoQuan, LogUser, LogPass });
             return ((int)(b[0]));
         }
 
@@ -297,7 +297,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
             {
                 this.tongBiThuDaNhanTuBDOperationCompleted = new System.Threading.SendOrPostCallback(this.OntongBiThuDaNhanTuBDOperationCompleted);
             }
-            this.InvokeAsync(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8498), new object[] { TuNgay, DenNgay, MaCoQuan, LogUser, LogPass }, this.tongBiThuDaNhanTuBDOperationCompleted, userState);
+            this.InvokeAsync(HiddenStrings.StringTable.Get(8498), new object[] { TuNgay, DenNgay, MaCoQuan, LogUser, LogPass }, this.tongBiThuDaNhanTuBDOperationCompleted, userState);
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -317,7 +317,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         {
             // This has the same shape as capNhatThongTinXuLy at 139 but a different operation key.
             // loaiGN and diachi take the positions of tinhtranghoso and ghichu.
-            object[] b = this.Invoke(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8540), new object[] { thongTinGiaoDich, sohoso, loaihoso, loaiGN, diachi, LogUser, LogPass });
+            object[] b = this.Invoke(HiddenStrings.StringTable.Get(8540), new object[] { thongTinGiaoDich, sohoso, loaihoso, loaiGN, diachi, LogUser, LogPass });
             return ((int)(b[0]));
         }
 
@@ -334,7 +334,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
             {
                 this.capNhatDiaChiOperationCompleted = new System.Threading.SendOrPostCallback(this.OncapNhatDiaChiOperationCompleted);
             }
-            this.InvokeAsync(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8540), new object[] { thongTinGiaoDich, sohoso, loaihoso, loaiGN, diachi, LogUser, LogPass }, this.capNhatDiaChiOperationCompleted, userState);
+            this.InvokeAsync(HiddenStrings.StringTable.Get(8540), new object[] { thongTinGiaoDich, sohoso, loaihoso, loaiGN, diachi, LogUser, LogPass }, this.capNhatDiaChiOperationCompleted, userState);
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -354,7 +354,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         {
             // A dossier that is not found may come back as null. The cast does not throw for a
             // null reference, so callers must check the result.
-            object[] b = this.Invoke(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8570), new object[] { sohoso, loaihoso, LogUser, LogPass });
+            object[] b = this.Invoke(HiddenStrings.StringTable.Get(8570), new object[] { sohoso, loaihoso, LogUser, LogPass });
             return ((thongtinhosoview)(b[0]));
         }
 
@@ -371,7 +371,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
             {
                 this.layThongTinHoSoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnlayThongTinHoSoOperationCompleted);
             }
-            this.InvokeAsync(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8570), new object[] { sohoso, loaihoso, LogUser, LogPass }, this.layThongTinHoSoOperationCompleted, userState);
+            this.InvokeAsync(HiddenStrings.StringTable.Get(8570), new object[] { sohoso, loaihoso, LogUser, LogPass }, this.layThongTinHoSoOperationCompleted, userState);
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -391,7 +391,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         {
             // maQT filters the categories on the service side. An unmatched code can yield null or
             // an empty array.
-            object[] b = this.Invoke(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8604), new object[] { maQT, LogUser, LogPass });
+            object[] b = this.Invoke(HiddenStrings.StringTable.Get(8604), new object[] { maQT, LogUser, LogPass });
             return ((danhmucquytrinh[])(b[0]));
         }
 
@@ -410,7 +410,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
             }
             // The async list result arrives via listDanhMucTheoMaQTCompleted. The same null-array
             // caution as at 349 applies to Result.
-            this.InvokeAsync(Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(8604), new object[] { maQT, LogUser, LogPass }, this.listDanhMucTheoMaQTOperationCompleted, userState);
+            this.InvokeAsync(HiddenStrings.StringTable.Get(8604), new object[] { maQT, LogUser, LogPass }, this.listDanhMucTheoMaQTOperationCompleted, userState);
         }
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

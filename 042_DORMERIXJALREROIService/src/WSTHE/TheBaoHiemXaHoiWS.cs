@@ -1436,7 +1436,7 @@ namespace DORMERIX.JALRERO.IService.WSTHE {
             }
             System.Uri wsUri = new System.Uri(url);
             if (((wsUri.Port >= 1024) 
-                        && (string.Compare(wsUri.Host, Mqn1iCaeVhoHMKm2q9.DOpYvNAjaIMo6rvlHx.hnUvtseDTC(5494), System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                        && (string.Compare(wsUri.Host, HiddenStrings.StringTable.Get(5494), System.StringComparison.OrdinalIgnoreCase) == 0))) {
                 return true;
             }
             return false;

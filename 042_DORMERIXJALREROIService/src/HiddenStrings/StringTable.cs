@@ -1,10 +1,10 @@
 // Stand-in for the part's hidden string table (not in the first commit): the proxies look their
 // operation names up by number; this returns the number as text and decodes nothing.
-namespace Mqn1iCaeVhoHMKm2q9
+namespace HiddenStrings
 {
-    internal static class DOpYvNAjaIMo6rvlHx
+    internal static class StringTable
     {
-        public static string hnUvtseDTC(int id)
+        public static string Get(int id)
         {
             return id.ToString();
         }
