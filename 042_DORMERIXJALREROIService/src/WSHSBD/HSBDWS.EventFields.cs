@@ -2,7 +2,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
 
     public partial class HSBDWS {
 
-        // The handler lists behind the events that HSBDWS.2.cs declares with add and remove accessors
+        // The handler lists behind the events that HSBDWS.CompletedEvents.cs declares with add and remove accessors
         // (the fields were not in the first commit).
         private deleteKeySoBiThuCompletedEventHandler DiZCN8xNFl;
 
@@ -96,7 +96,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
 
         private getSoBiThuCompletedEventHandler ogR0pkG6f3;
 
-        // The callbacks that the asynchronous calls of HSBDWS.4.cs keep (not in the first commit).
+        // The callbacks that the asynchronous calls of HSBDWS.BiThuCountsAndSearchCalls.cs keep (not in the first commit).
         private System.Threading.SendOrPostCallback DobCPY5ov5;
 
         private System.Threading.SendOrPostCallback FEDClEprAN;

@@ -1,4 +1,4 @@
-// Generated from the proxy WSHSBD/HSBDWS.2.cs,WSHSBD/HSBDWS.3.cs,WSHSBD/HSBDWS.4.cs,WSHSBD/HSBDWS.5.cs,WSHSBD/HSBDWS.6.cs,WSHSBD/HSBDWS.7.cs,WSHSBD/HSBDWS.8.cs,WSHSBD/HSBDWS.cs,WSHSBD/WSChuyenHSBD.cs as wsdl.exe writes them: completion delegates and event arguments of its asynchronous calls.
+// Generated from the proxy WSHSBD/HSBDWS*.cs,WSHSBD/WSChuyenHSBD.cs as wsdl.exe writes them: completion delegates and event arguments of its asynchronous calls.
 namespace DORMERIX.JALRERO.IService.WSHSBD {
 
 
