@@ -49,14 +49,14 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnupdateTinhTrangDKPay24OperationCompleted(object arg) {
-            // When no handler is attached to V7cyL7eLt2 the completion is dropped, so results and
+            // When no handler is attached to updateTinhTrangDKPay24CompletedEvent the completion is dropped, so results and
             // errors from the asynchronous call are never seen.
-            if ((this.V7cyL7eLt2 != null)) {
+            if ((this.updateTinhTrangDKPay24CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through as received; a failed
                 // or cancelled call still raises the handler, so it should check Error and
                 // Cancelled before reading the result.
-                this.V7cyL7eLt2(this, new updateTinhTrangDKPay24CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTinhTrangDKPay24CompletedEvent(this, new updateTinhTrangDKPay24CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,10 +96,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetAllBranchInfoOperationCompleted(object arg) {
-            // With no handler on LMxyYweN0E the result of the branch lookup is discarded.
-            if ((this.LMxyYweN0E != null)) {
+            // With no handler on getAllBranchInfoCompletedEvent the result of the branch lookup is discarded.
+            if ((this.getAllBranchInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LMxyYweN0E(this, new getAllBranchInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllBranchInfoCompletedEvent(this, new getAllBranchInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,10 +185,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnupdateInfoDaNopDKPay24OperationCompleted(object arg) {
-            // With no handler on rH2y1MHb0E the completion and any error are dropped.
-            if ((this.rH2y1MHb0E != null)) {
+            // With no handler on updateInfoDaNopDKPay24CompletedEvent the completion and any error are dropped.
+            if ((this.updateInfoDaNopDKPay24CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rH2y1MHb0E(this, new updateInfoDaNopDKPay24CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateInfoDaNopDKPay24CompletedEvent(this, new updateInfoDaNopDKPay24CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,10 +234,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetFileGDichPay24OperationCompleted(object arg) {
-            // With no handler on vWtyGoTNjD the downloaded bytes are discarded.
-            if ((this.vWtyGoTNjD != null)) {
+            // With no handler on getFileGDichPay24CompletedEvent the downloaded bytes are discarded.
+            if ((this.getFileGDichPay24CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vWtyGoTNjD(this, new getFileGDichPay24CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileGDichPay24CompletedEvent(this, new getFileGDichPay24CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -52,15 +52,15 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetAllDSachPay24OperationCompleted(object arg) {
-            // When no handler is attached in NI32pW8Z0w, the completion is dropped, including any
+            // When no handler is attached in getAllDSachPay24CompletedEvent, the completion is dropped, including any
             // exception carried in Error. A failed call then goes unnoticed.
-            if ((this.NI32pW8Z0w != null)) {
+            if ((this.getAllDSachPay24CompletedEvent != null)) {
                 // This cast holds because InvokeAsync always completes with an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and the caller's userState are passed through
                 // unchanged, so the handler can tell concurrent calls apart by userState.
-                this.NI32pW8Z0w(this, new getAllDSachPay24CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDSachPay24CompletedEvent(this, new getAllDSachPay24CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,10 +107,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetFileGDichPay24ByMaGDichOperationCompleted(object arg) {
-            // With no handler in hbj2XyymCQ, the downloaded bytes and any error are discarded.
-            if ((this.hbj2XyymCQ != null)) {
+            // With no handler in getFileGDichPay24ByMaGDichCompletedEvent, the downloaded bytes and any error are discarded.
+            if ((this.getFileGDichPay24ByMaGDichCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hbj2XyymCQ(this, new getFileGDichPay24ByMaGDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileGDichPay24ByMaGDichCompletedEvent(this, new getFileGDichPay24ByMaGDichCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,10 +151,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetAllBankInfoOperationCompleted(object arg) {
-            // Completions are lost when no handler is attached in ySU2AaBwTf.
-            if ((this.ySU2AaBwTf != null)) {
+            // Completions are lost when no handler is attached in getAllBankInfoCompletedEvent.
+            if ((this.getAllBankInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ySU2AaBwTf(this, new getAllBankInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllBankInfoCompletedEvent(this, new getAllBankInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,10 +194,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetNameBankFromMaNHOperationCompleted(object arg) {
-            // Without a handler in uPC27Goaeq, the result and any error are dropped.
-            if ((this.uPC27Goaeq != null)) {
+            // Without a handler in getNameBankFromMaNHCompletedEvent, the result and any error are dropped.
+            if ((this.getNameBankFromMaNHCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uPC27Goaeq(this, new getNameBankFromMaNHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNameBankFromMaNHCompletedEvent(this, new getNameBankFromMaNHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,11 +239,11 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnngungSuDungPay24OperationCompleted(object arg) {
-            // With no handler in lGZ261BF83, the outcome of the stop request never reaches the
+            // With no handler in ngungSuDungPay24CompletedEvent, the outcome of the stop request never reaches the
             // caller, even though the server may already have acted on it.
-            if ((this.lGZ261BF83 != null)) {
+            if ((this.ngungSuDungPay24CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lGZ261BF83(this, new ngungSuDungPay24CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ngungSuDungPay24CompletedEvent(this, new ngungSuDungPay24CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,10 +372,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetFileKetQuaGDichPay24OperationCompleted(object arg) {
-            // With no handler in IHH28RWCvT, the result file and any error are discarded.
-            if ((this.IHH28RWCvT != null)) {
+            // With no handler in getFileKetQuaGDichPay24CompletedEvent, the result file and any error are discarded.
+            if ((this.getFileKetQuaGDichPay24CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IHH28RWCvT(this, new getFileKetQuaGDichPay24CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileKetQuaGDichPay24CompletedEvent(this, new getFileKetQuaGDichPay24CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -417,10 +417,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetThongTinAccountIdOperationCompleted(object arg) {
-            // Completions are lost when no handler is attached in vCD2MxNcqD.
-            if ((this.vCD2MxNcqD != null)) {
+            // Completions are lost when no handler is attached in getThongTinAccountIdCompletedEvent.
+            if ((this.getThongTinAccountIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vCD2MxNcqD(this, new getThongTinAccountIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getThongTinAccountIdCompletedEvent(this, new getThongTinAccountIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,10 +460,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetAllProvinceInfoOperationCompleted(object arg) {
-            // With no handler in MuS2rNbwGn, the list and any error are dropped.
-            if ((this.MuS2rNbwGn != null)) {
+            // With no handler in getAllProvinceInfoCompletedEvent, the list and any error are dropped.
+            if ((this.getAllProvinceInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MuS2rNbwGn(this, new getAllProvinceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllProvinceInfoCompletedEvent(this, new getAllProvinceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

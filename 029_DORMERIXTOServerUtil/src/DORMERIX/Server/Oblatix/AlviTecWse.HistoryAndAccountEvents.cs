@@ -56,12 +56,12 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             add {
                 // For example, after two subscribers A and B are added and A is removed, the field
                 // holds only B. After B is also removed, the field is null again.
-                kYW2oOJXkS = ((getAllKhobacNNByMatinhCompletedEventHandler)(System.Delegate.Combine(kYW2oOJXkS, value)));
+                getAllKhobacNNByMatinhCompletedEvent = ((getAllKhobacNNByMatinhCompletedEventHandler)(System.Delegate.Combine(getAllKhobacNNByMatinhCompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                kYW2oOJXkS = ((getAllKhobacNNByMatinhCompletedEventHandler)(System.Delegate.Remove(kYW2oOJXkS, value)));
+                getAllKhobacNNByMatinhCompletedEvent = ((getAllKhobacNNByMatinhCompletedEventHandler)(System.Delegate.Remove(getAllKhobacNNByMatinhCompletedEvent, value)));
             }
         }
         
@@ -73,12 +73,12 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                lyg2Rk9AsY = ((thayDoiThongTinPay24DangKyCompletedEventHandler)(System.Delegate.Combine(lyg2Rk9AsY, value)));
+                thayDoiThongTinPay24DangKyCompletedEvent = ((thayDoiThongTinPay24DangKyCompletedEventHandler)(System.Delegate.Combine(thayDoiThongTinPay24DangKyCompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                lyg2Rk9AsY = ((thayDoiThongTinPay24DangKyCompletedEventHandler)(System.Delegate.Remove(lyg2Rk9AsY, value)));
+                thayDoiThongTinPay24DangKyCompletedEvent = ((thayDoiThongTinPay24DangKyCompletedEventHandler)(System.Delegate.Remove(thayDoiThongTinPay24DangKyCompletedEvent, value)));
             }
         }
         
@@ -90,12 +90,12 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                dgk2HDnkI7 = ((getListChiCucThue_CompletedEventHandler)(System.Delegate.Combine(dgk2HDnkI7, value)));
+                getListChiCucThue_CompletedEvent = ((getListChiCucThue_CompletedEventHandler)(System.Delegate.Combine(getListChiCucThue_CompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                dgk2HDnkI7 = ((getListChiCucThue_CompletedEventHandler)(System.Delegate.Remove(dgk2HDnkI7, value)));
+                getListChiCucThue_CompletedEvent = ((getListChiCucThue_CompletedEventHandler)(System.Delegate.Remove(getListChiCucThue_CompletedEvent, value)));
             }
         }
         
@@ -103,12 +103,12 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                jbZ2Fr5BZZ = ((getTinhTrangGDichPay24CompletedEventHandler)(System.Delegate.Combine(jbZ2Fr5BZZ, value)));
+                getTinhTrangGDichPay24CompletedEvent = ((getTinhTrangGDichPay24CompletedEventHandler)(System.Delegate.Combine(getTinhTrangGDichPay24CompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                jbZ2Fr5BZZ = ((getTinhTrangGDichPay24CompletedEventHandler)(System.Delegate.Remove(jbZ2Fr5BZZ, value)));
+                getTinhTrangGDichPay24CompletedEvent = ((getTinhTrangGDichPay24CompletedEventHandler)(System.Delegate.Remove(getTinhTrangGDichPay24CompletedEvent, value)));
             }
         }
         
@@ -133,12 +133,12 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                INa2zFLXMI = ((getThongTinAccountCompletedEventHandler)(System.Delegate.Combine(INa2zFLXMI, value)));
+                getThongTinAccountCompletedEvent = ((getThongTinAccountCompletedEventHandler)(System.Delegate.Combine(getThongTinAccountCompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                INa2zFLXMI = ((getThongTinAccountCompletedEventHandler)(System.Delegate.Remove(INa2zFLXMI, value)));
+                getThongTinAccountCompletedEvent = ((getThongTinAccountCompletedEventHandler)(System.Delegate.Remove(getThongTinAccountCompletedEvent, value)));
             }
         }
         
@@ -146,12 +146,12 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                n9FyOkNDJw = ((getAllThongTinTaiKhoanByMSTCompletedEventHandler)(System.Delegate.Combine(n9FyOkNDJw, value)));
+                getAllThongTinTaiKhoanByMSTCompletedEvent = ((getAllThongTinTaiKhoanByMSTCompletedEventHandler)(System.Delegate.Combine(getAllThongTinTaiKhoanByMSTCompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                n9FyOkNDJw = ((getAllThongTinTaiKhoanByMSTCompletedEventHandler)(System.Delegate.Remove(n9FyOkNDJw, value)));
+                getAllThongTinTaiKhoanByMSTCompletedEvent = ((getAllThongTinTaiKhoanByMSTCompletedEventHandler)(System.Delegate.Remove(getAllThongTinTaiKhoanByMSTCompletedEvent, value)));
             }
         }
         
@@ -159,12 +159,12 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                gZYyIoFETF = ((getTenChiNhanhNHCompletedEventHandler)(System.Delegate.Combine(gZYyIoFETF, value)));
+                getTenChiNhanhNHCompletedEvent = ((getTenChiNhanhNHCompletedEventHandler)(System.Delegate.Combine(getTenChiNhanhNHCompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                gZYyIoFETF = ((getTenChiNhanhNHCompletedEventHandler)(System.Delegate.Remove(gZYyIoFETF, value)));
+                getTenChiNhanhNHCompletedEvent = ((getTenChiNhanhNHCompletedEventHandler)(System.Delegate.Remove(getTenChiNhanhNHCompletedEvent, value)));
             }
         }
         
@@ -176,12 +176,12 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                RgNy2mxEqs = ((UpdateAccountBankPay24StatusCompletedEventHandler)(System.Delegate.Combine(RgNy2mxEqs, value)));
+                UpdateAccountBankPay24StatusCompletedEvent = ((UpdateAccountBankPay24StatusCompletedEventHandler)(System.Delegate.Combine(UpdateAccountBankPay24StatusCompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                RgNy2mxEqs = ((UpdateAccountBankPay24StatusCompletedEventHandler)(System.Delegate.Remove(RgNy2mxEqs, value)));
+                UpdateAccountBankPay24StatusCompletedEvent = ((UpdateAccountBankPay24StatusCompletedEventHandler)(System.Delegate.Remove(UpdateAccountBankPay24StatusCompletedEvent, value)));
             }
         }
         
@@ -189,12 +189,12 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                bpZyyh5xMK = ((getAllTinhthanhphoCompletedEventHandler)(System.Delegate.Combine(bpZyyh5xMK, value)));
+                getAllTinhthanhphoCompletedEvent = ((getAllTinhthanhphoCompletedEventHandler)(System.Delegate.Combine(getAllTinhthanhphoCompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                bpZyyh5xMK = ((getAllTinhthanhphoCompletedEventHandler)(System.Delegate.Remove(bpZyyh5xMK, value)));
+                getAllTinhthanhphoCompletedEvent = ((getAllTinhthanhphoCompletedEventHandler)(System.Delegate.Remove(getAllTinhthanhphoCompletedEvent, value)));
             }
         }
         
@@ -206,12 +206,12 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                XdMyxgsPVK = ((checkLoginCompletedEventHandler)(System.Delegate.Combine(XdMyxgsPVK, value)));
+                checkLoginCompletedEvent = ((checkLoginCompletedEventHandler)(System.Delegate.Combine(checkLoginCompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                XdMyxgsPVK = ((checkLoginCompletedEventHandler)(System.Delegate.Remove(XdMyxgsPVK, value)));
+                checkLoginCompletedEvent = ((checkLoginCompletedEventHandler)(System.Delegate.Remove(checkLoginCompletedEvent, value)));
             }
         }
         
@@ -219,12 +219,12 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                IUaybN4Au2 = ((getAllTinhthanhphoByManganhangCompletedEventHandler)(System.Delegate.Combine(IUaybN4Au2, value)));
+                getAllTinhthanhphoByManganhangCompletedEvent = ((getAllTinhthanhphoByManganhangCompletedEventHandler)(System.Delegate.Combine(getAllTinhthanhphoByManganhangCompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                IUaybN4Au2 = ((getAllTinhthanhphoByManganhangCompletedEventHandler)(System.Delegate.Remove(IUaybN4Au2, value)));
+                getAllTinhthanhphoByManganhangCompletedEvent = ((getAllTinhthanhphoByManganhangCompletedEventHandler)(System.Delegate.Remove(getAllTinhthanhphoByManganhangCompletedEvent, value)));
             }
         }
         
@@ -248,12 +248,12 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                AfCyPvWhpD = ((checkInfoTkKBNNCompletedEventHandler)(System.Delegate.Combine(AfCyPvWhpD, value)));
+                checkInfoTkKBNNCompletedEvent = ((checkInfoTkKBNNCompletedEventHandler)(System.Delegate.Combine(checkInfoTkKBNNCompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                AfCyPvWhpD = ((checkInfoTkKBNNCompletedEventHandler)(System.Delegate.Remove(AfCyPvWhpD, value)));
+                checkInfoTkKBNNCompletedEvent = ((checkInfoTkKBNNCompletedEventHandler)(System.Delegate.Remove(checkInfoTkKBNNCompletedEvent, value)));
             }
         }
         
@@ -277,12 +277,12 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                V7cyL7eLt2 = ((updateTinhTrangDKPay24CompletedEventHandler)(System.Delegate.Combine(V7cyL7eLt2, value)));
+                updateTinhTrangDKPay24CompletedEvent = ((updateTinhTrangDKPay24CompletedEventHandler)(System.Delegate.Combine(updateTinhTrangDKPay24CompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                V7cyL7eLt2 = ((updateTinhTrangDKPay24CompletedEventHandler)(System.Delegate.Remove(V7cyL7eLt2, value)));
+                updateTinhTrangDKPay24CompletedEvent = ((updateTinhTrangDKPay24CompletedEventHandler)(System.Delegate.Remove(updateTinhTrangDKPay24CompletedEvent, value)));
             }
         }
         
@@ -290,12 +290,12 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                LMxyYweN0E = ((getAllBranchInfoCompletedEventHandler)(System.Delegate.Combine(LMxyYweN0E, value)));
+                getAllBranchInfoCompletedEvent = ((getAllBranchInfoCompletedEventHandler)(System.Delegate.Combine(getAllBranchInfoCompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                LMxyYweN0E = ((getAllBranchInfoCompletedEventHandler)(System.Delegate.Remove(LMxyYweN0E, value)));
+                getAllBranchInfoCompletedEvent = ((getAllBranchInfoCompletedEventHandler)(System.Delegate.Remove(getAllBranchInfoCompletedEvent, value)));
             }
         }
         
@@ -319,12 +319,12 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                rH2y1MHb0E = ((updateInfoDaNopDKPay24CompletedEventHandler)(System.Delegate.Combine(rH2y1MHb0E, value)));
+                updateInfoDaNopDKPay24CompletedEvent = ((updateInfoDaNopDKPay24CompletedEventHandler)(System.Delegate.Combine(updateInfoDaNopDKPay24CompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                rH2y1MHb0E = ((updateInfoDaNopDKPay24CompletedEventHandler)(System.Delegate.Remove(rH2y1MHb0E, value)));
+                updateInfoDaNopDKPay24CompletedEvent = ((updateInfoDaNopDKPay24CompletedEventHandler)(System.Delegate.Remove(updateInfoDaNopDKPay24CompletedEvent, value)));
             }
         }
 
@@ -341,7 +341,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
                 // Combine requires both delegates to be of the same type. The cast back to the
                 // handler type is valid because only values of that type are ever stored in this
                 // field.
-                vWtyGoTNjD = ((getFileGDichPay24CompletedEventHandler)(System.Delegate.Combine(vWtyGoTNjD, value)));
+                getFileGDichPay24CompletedEvent = ((getFileGDichPay24CompletedEventHandler)(System.Delegate.Combine(getFileGDichPay24CompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -349,7 +349,7 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
             {
                 // After the last handler is removed, the field is null, so any completion that
                 // arrives afterwards must be ignored by the raising code rather than invoked.
-                vWtyGoTNjD = ((getFileGDichPay24CompletedEventHandler)(System.Delegate.Remove(vWtyGoTNjD, value)));
+                getFileGDichPay24CompletedEvent = ((getFileGDichPay24CompletedEventHandler)(System.Delegate.Remove(getFileGDichPay24CompletedEvent, value)));
             }
         }
     }

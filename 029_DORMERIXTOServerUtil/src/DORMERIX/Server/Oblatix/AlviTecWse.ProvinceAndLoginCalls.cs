@@ -16,13 +16,13 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void oninvokegetThongTinAccountCompleted(object arg) {
-            if ((this.INa2zFLXMI != null)) {
+            if ((this.getThongTinAccountCompletedEvent != null)) {
                 // The cast holds because the protocol base class always hands these callbacks an
                 // InvokeCompletedEventArgs. Results is null when Error is set or the call was
                 // cancelled, so the typed result property must not be read before checking Error
                 // and Cancelled.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.INa2zFLXMI(this, new getThongTinAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getThongTinAccountCompletedEvent(this, new getThongTinAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -71,9 +71,9 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetAllThongTinTaiKhoanByMSTOperationCompleted(object arg) {
-            if ((this.n9FyOkNDJw != null)) {
+            if ((this.getAllThongTinTaiKhoanByMSTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n9FyOkNDJw(this, new getAllThongTinTaiKhoanByMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllThongTinTaiKhoanByMSTCompletedEvent(this, new getAllThongTinTaiKhoanByMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -111,9 +111,9 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetTenChiNhanhNHOperationCompleted(object arg) {
-            if ((this.gZYyIoFETF != null)) {
+            if ((this.getTenChiNhanhNHCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gZYyIoFETF(this, new getTenChiNhanhNHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTenChiNhanhNHCompletedEvent(this, new getTenChiNhanhNHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnUpdateAccountBankPay24StatusOperationCompleted(object arg) {
-            if ((this.RgNy2mxEqs != null)) {
+            if ((this.UpdateAccountBankPay24StatusCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RgNy2mxEqs(this, new UpdateAccountBankPay24StatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateAccountBankPay24StatusCompletedEvent(this, new UpdateAccountBankPay24StatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -195,9 +195,9 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetAllTinhthanhphoOperationCompleted(object arg) {
-            if ((this.bpZyyh5xMK != null)) {
+            if ((this.getAllTinhthanhphoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bpZyyh5xMK(this, new getAllTinhthanhphoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllTinhthanhphoCompletedEvent(this, new getAllTinhthanhphoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,9 +239,9 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OncheckLoginOperationCompleted(object arg) {
-            if ((this.XdMyxgsPVK != null)) {
+            if ((this.checkLoginCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.XdMyxgsPVK(this, new checkLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkLoginCompletedEvent(this, new checkLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -274,9 +274,9 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetAllTinhthanhphoByManganhangOperationCompleted(object arg) {
-            if ((this.IUaybN4Au2 != null)) {
+            if ((this.getAllTinhthanhphoByManganhangCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IUaybN4Au2(this, new getAllTinhthanhphoByManganhangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllTinhthanhphoByManganhangCompletedEvent(this, new getAllTinhthanhphoByManganhangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -371,9 +371,9 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OncheckInfoTkKBNNOperationCompleted(object arg) {
-            if ((this.AfCyPvWhpD != null)) {
+            if ((this.checkInfoTkKBNNCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AfCyPvWhpD(this, new checkInfoTkKBNNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkInfoTkKBNNCompletedEvent(this, new checkInfoTkKBNNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

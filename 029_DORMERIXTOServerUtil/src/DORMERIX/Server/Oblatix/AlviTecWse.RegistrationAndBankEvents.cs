@@ -10,18 +10,18 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         public event deleteDKPay24CompletedEventHandler deleteDKPay24Completed {
             // The event has no storage of its own; subscribers are combined into this backing
             // delegate field, which the completion path for deleteDKOblatix has to invoke.
-            add { this.TGk2jLNbia += value; }
+            add { this.deleteDKPay24CompletedEvent += value; }
             // Removing a handler that was never added leaves the delegate unchanged and throws
             // nothing; if the same handler was added twice, one copy stays.
-            remove { this.TGk2jLNbia -= value; }
+            remove { this.deleteDKPay24CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event dangKyOblatix_CompletedEventHandler dangKyOblatix_Completed {
             // These accessors are not locked, so adding and removing handlers from several threads
             // at once can lose a subscription.
-            add { this.BgU2QK2slV += value; }
-            remove { this.BgU2QK2slV -= value; }
+            add { this.dangKyOblatix_CompletedEvent += value; }
+            remove { this.dangKyOblatix_CompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -34,8 +34,8 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         /// <remarks/>
         public event updateTrangThaiDKPay24CompletedEventHandler updateTrangThaiDKPay24Completed {
-            add { this.l1f2S5qNMf += value; }
-            remove { this.l1f2S5qNMf -= value; }
+            add { this.updateTrangThaiDKPay24CompletedEvent += value; }
+            remove { this.updateTrangThaiDKPay24CompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -48,50 +48,50 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         public event getAccountBankStatusCompletedEventHandler getAccountBankStatusCompleted {
             // Subscribe before starting the asynchronous call; a handler added after the call
             // completes is not invoked for that call.
-            add { this.M5a2wBCHA2 += value; }
-            remove { this.M5a2wBCHA2 -= value; }
+            add { this.getAccountBankStatusCompletedEvent += value; }
+            remove { this.getAccountBankStatusCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getTenTPFromMaNHCompletedEventHandler getTenTPFromMaNHCompleted {
-            add { this.fqD2VpBltc += value; }
-            remove { this.fqD2VpBltc -= value; }
+            add { this.getTenTPFromMaNHCompletedEvent += value; }
+            remove { this.getTenTPFromMaNHCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAllKhobacInfoCompletedEventHandler getAllKhobacInfoCompleted {
-            add { this.XHe2dtFfWj += value; }
-            remove { this.XHe2dtFfWj -= value; }
+            add { this.getAllKhobacInfoCompletedEvent += value; }
+            remove { this.getAllKhobacInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAllDSachPay24CompletedEventHandler getAllDSachPay24Completed {
-            add { this.NI32pW8Z0w += value; }
-            remove { this.NI32pW8Z0w -= value; }
+            add { this.getAllDSachPay24CompletedEvent += value; }
+            remove { this.getAllDSachPay24CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getFileGDichPay24ByMaGDichCompletedEventHandler getFileGDichPay24ByMaGDichCompleted {
-            add { this.hbj2XyymCQ += value; }
-            remove { this.hbj2XyymCQ -= value; }
+            add { this.getFileGDichPay24ByMaGDichCompletedEvent += value; }
+            remove { this.getFileGDichPay24ByMaGDichCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAllBankInfoCompletedEventHandler getAllBankInfoCompleted {
-            add { this.ySU2AaBwTf += value; }
-            remove { this.ySU2AaBwTf -= value; }
+            add { this.getAllBankInfoCompletedEvent += value; }
+            remove { this.getAllBankInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getNameBankFromMaNHCompletedEventHandler getNameBankFromMaNHCompleted {
-            add { this.uPC27Goaeq += value; }
-            remove { this.uPC27Goaeq -= value; }
+            add { this.getNameBankFromMaNHCompletedEvent += value; }
+            remove { this.getNameBankFromMaNHCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event ngungSuDungPay24CompletedEventHandler ngungSuDungPay24Completed {
-            add { this.lGZ261BF83 += value; }
-            remove { this.lGZ261BF83 -= value; }
+            add { this.ngungSuDungPay24CompletedEvent += value; }
+            remove { this.ngungSuDungPay24CompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -110,20 +110,20 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         
         /// <remarks/>
         public event getFileKetQuaGDichPay24CompletedEventHandler getFileKetQuaGDichPay24Completed {
-            add { this.IHH28RWCvT += value; }
-            remove { this.IHH28RWCvT -= value; }
+            add { this.getFileKetQuaGDichPay24CompletedEvent += value; }
+            remove { this.getFileKetQuaGDichPay24CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getThongTinAccountIdCompletedEventHandler getThongTinAccountIdCompleted {
-            add { this.vCD2MxNcqD += value; }
-            remove { this.vCD2MxNcqD -= value; }
+            add { this.getThongTinAccountIdCompletedEvent += value; }
+            remove { this.getThongTinAccountIdCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAllProvinceInfoCompletedEventHandler getAllProvinceInfoCompleted {
-            add { this.MuS2rNbwGn += value; }
-            remove { this.MuS2rNbwGn -= value; }
+            add { this.getAllProvinceInfoCompletedEvent += value; }
+            remove { this.getAllProvinceInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>

@@ -109,10 +109,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
 
 		private void OndeleteDKPay24OperationCompleted(object arg)
 		{
-			if (TGk2jLNbia != null)
+			if (deleteDKPay24CompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-				TGk2jLNbia(this, new deleteDKPay24CompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+				deleteDKPay24CompletedEvent(this, new deleteDKPay24CompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
 			}
 		}
 
@@ -156,10 +156,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
 
 		private void OndangKyOblatix_OperationCompleted(object arg)
 		{
-			if (BgU2QK2slV != null)
+			if (dangKyOblatix_CompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-				BgU2QK2slV(this, new dangKyOblatix_CompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+				dangKyOblatix_CompletedEvent(this, new dangKyOblatix_CompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
 			}
 		}
 
@@ -249,10 +249,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
 
 		private void OnupdateTrangThaiDKPay24OperationCompleted(object arg)
 		{
-			if (l1f2S5qNMf != null)
+			if (updateTrangThaiDKPay24CompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-				l1f2S5qNMf(this, new updateTrangThaiDKPay24CompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+				updateTrangThaiDKPay24CompletedEvent(this, new updateTrangThaiDKPay24CompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
 			}
 		}
 
@@ -341,10 +341,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
 
 		private void OngetAccountBankStatusOperationCompleted(object arg)
 		{
-			if (M5a2wBCHA2 != null)
+			if (getAccountBankStatusCompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-				M5a2wBCHA2(this, new getAccountBankStatusCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+				getAccountBankStatusCompletedEvent(this, new getAccountBankStatusCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
 			}
 		}
 
@@ -384,10 +384,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
 
 		private void OngetTenTPFromMaNHOperationCompleted(object arg)
 		{
-			if (fqD2VpBltc != null)
+			if (getTenTPFromMaNHCompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-				fqD2VpBltc(this, new getTenTPFromMaNHCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+				getTenTPFromMaNHCompletedEvent(this, new getTenTPFromMaNHCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
 			}
 		}
 
@@ -429,10 +429,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix
 
 		private void OngetAllKhobacInfoOperationCompleted(object arg)
 		{
-			if (XHe2dtFfWj != null)
+			if (getAllKhobacInfoCompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)arg;
-				XHe2dtFfWj(this, new getAllKhobacInfoCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+				getAllKhobacInfoCompletedEvent(this, new getAllKhobacInfoCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
 			}
 		}
 

@@ -268,10 +268,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         private void OngetAllKhobacNNByMatinhOperationCompleted(object b) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs e;
             // Without a handler, the outcome is lost.
-            bool f = kYW2oOJXkS == null;
+            bool f = getAllKhobacNNByMatinhCompletedEvent == null;
             if (!f) {
                 e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                kYW2oOJXkS(this, new getAllKhobacNNByMatinhCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                getAllKhobacNNByMatinhCompletedEvent(this, new getAllKhobacNNByMatinhCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -327,10 +327,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         private void OnthayDoiThongTinPay24DangKyOperationCompleted(object b) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs e;
             // Without a handler, the integer result and any error from the update are dropped.
-            bool f = lyg2Rk9AsY == null;
+            bool f = thayDoiThongTinPay24DangKyCompletedEvent == null;
             if (!f) {
                 e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                lyg2Rk9AsY(this, new thayDoiThongTinPay24DangKyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                thayDoiThongTinPay24DangKyCompletedEvent(this, new thayDoiThongTinPay24DangKyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -379,10 +379,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         private void OngetListChiCucThue_OperationCompleted(object b) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs e;
             // Without a handler, the outcome is lost.
-            bool f = dgk2HDnkI7 == null;
+            bool f = getListChiCucThue_CompletedEvent == null;
             if (!f) {
                 e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                dgk2HDnkI7(this, new getListChiCucThue_CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                getListChiCucThue_CompletedEvent(this, new getListChiCucThue_CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -431,10 +431,10 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         private void OngetTinhTrangGDichPay24OperationCompleted(object b) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs e;
             // Without a handler, the status and any error are dropped.
-            bool f = jbZ2Fr5BZZ == null;
+            bool f = getTinhTrangGDichPay24CompletedEvent == null;
             if (!f) {
                 e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                jbZ2Fr5BZZ(this, new getTinhTrangGDichPay24CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                getTinhTrangGDichPay24CompletedEvent(this, new getTinhTrangGDichPay24CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

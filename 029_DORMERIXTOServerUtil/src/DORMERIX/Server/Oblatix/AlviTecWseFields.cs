@@ -7,9 +7,9 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
     /// </summary>
     public partial class AlviTecWse {
 
-        private checkInfoTkKBNNCompletedEventHandler AfCyPvWhpD;
+        private checkInfoTkKBNNCompletedEventHandler checkInfoTkKBNNCompletedEvent;
         private System.Threading.SendOrPostCallback B4lImbWEBJ;
-        private dangKyOblatix_CompletedEventHandler BgU2QK2slV;
+        private dangKyOblatix_CompletedEventHandler dangKyOblatix_CompletedEvent;
         private System.Threading.SendOrPostCallback C5PIHwLS3c;
         private System.Threading.SendOrPostCallback Ew3IcWJIim;
         private System.Threading.SendOrPostCallback F2X2bcm5cg;
@@ -18,11 +18,11 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         private getListCQCompletedEventHandler Gnt24p2sca { get { return this.getListCQCompleted; } }
         private thayDoiThongTinPay24CompletedEventHandler HCI2ZF3Cuk { get { return this.thayDoiThongTinPay24Completed; } }
         private System.Threading.SendOrPostCallback HvmICpgLoT;
-        private getFileKetQuaGDichPay24CompletedEventHandler IHH28RWCvT;
-        private getThongTinAccountCompletedEventHandler INa2zFLXMI;
+        private getFileKetQuaGDichPay24CompletedEventHandler getFileKetQuaGDichPay24CompletedEvent;
+        private getThongTinAccountCompletedEventHandler getThongTinAccountCompletedEvent;
         private System.Threading.SendOrPostCallback IQXInes6jk;
         private updateDaNopDKPay24CompletedEventHandler IQmycAshcR { get { return this.updateDaNopDKPay24Completed; } }
-        private getAllTinhthanhphoByManganhangCompletedEventHandler IUaybN4Au2;
+        private getAllTinhthanhphoByManganhangCompletedEventHandler getAllTinhthanhphoByManganhangCompletedEvent;
         private System.Threading.SendOrPostCallback IUf2lPwN6P;
         private getThongTinUserCompletedEventHandler Igiymhpb1e { get { return this.getThongTinUserCompleted; } }
         private System.Threading.SendOrPostCallback IiKItjafMt;
@@ -31,13 +31,13 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         private System.Threading.SendOrPostCallback Jx2Iv4TKLW;
         private System.Threading.SendOrPostCallback K8x2yQNSV3;
         private System.Threading.SendOrPostCallback KaII9Oe3pd;
-        private getAllBranchInfoCompletedEventHandler LMxyYweN0E;
+        private getAllBranchInfoCompletedEventHandler getAllBranchInfoCompletedEvent;
         private getAllNganhangByMaTPCompletedEventHandler LUtyU8WrNx { get { return this.getAllNganhangByMaTPCompleted; } }
-        private getAccountBankStatusCompletedEventHandler M5a2wBCHA2;
+        private getAccountBankStatusCompletedEventHandler getAccountBankStatusCompletedEvent;
         private getFileKetQuaGDichPay24ByMaGDichCompletedEventHandler MHOyN0C9Sp { get { return this.getFileKetQuaGDichPay24ByMaGDichCompleted; } }
         private getMaTPBankFromMaNHCompletedEventHandler MYr2criIyv { get { return this.getMaTPBankFromMaNHCompleted; } }
-        private getAllProvinceInfoCompletedEventHandler MuS2rNbwGn;
-        private getAllDSachPay24CompletedEventHandler NI32pW8Z0w;
+        private getAllProvinceInfoCompletedEventHandler getAllProvinceInfoCompletedEvent;
+        private getAllDSachPay24CompletedEventHandler getAllDSachPay24CompletedEvent;
         private updateInfoDuyetDKPay24CompletedEventHandler NSey4PM1jJ { get { return this.updateInfoDuyetDKPay24Completed; } }
         private getInfoPay24BankChargeCompletedEventHandler NVayCovyNy { get { return this.getInfoPay24BankChargeCompleted; } }
         private System.Threading.SendOrPostCallback OYbIEIro0Z;
@@ -47,25 +47,25 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         private System.Threading.SendOrPostCallback PY3IuE4Ev9;
         private System.Threading.SendOrPostCallback PltIgTNARx;
         private dangKyPay24CompletedEventHandler QDvyf7ZfSi { get { return this.dangKyPay24Completed; } }
-        private UpdateAccountBankPay24StatusCompletedEventHandler RgNy2mxEqs;
+        private UpdateAccountBankPay24StatusCompletedEventHandler UpdateAccountBankPay24StatusCompletedEvent;
         private System.Threading.SendOrPostCallback S97IUZYyUh;
         private updateTaiKhoanDKPay24CompletedEventHandler T1u2tnwmbn;
-        private deleteDKPay24CompletedEventHandler TGk2jLNbia;
+        private deleteDKPay24CompletedEventHandler deleteDKPay24CompletedEvent;
         private checkActiveStatusCompletedEventHandler TuA2slwqi4 { get { return this.checkActiveStatusCompleted; } }
         private System.Threading.SendOrPostCallback U4AIBAvFPi;
         private System.Threading.SendOrPostCallback UF52LjWnKV;
         private System.Threading.SendOrPostCallback UQDIwilRvl;
-        private updateTinhTrangDKPay24CompletedEventHandler V7cyL7eLt2;
+        private updateTinhTrangDKPay24CompletedEventHandler updateTinhTrangDKPay24CompletedEvent;
         private System.Threading.SendOrPostCallback VKa2Y1gOSW;
         private System.Threading.SendOrPostCallback Vct2OGCdbv;
         private getDetailThongTinCtyByNHCompletedEventHandler W5Oye9nmvZ { get { return this.getDetailThongTinCtyByNHCompleted; } }
         private checkDangKyPay24CompletedEventHandler WPEyJHaeIN { get { return this.checkDangKyPay24Completed; } }
         private SaveBankPay24CompletedEventHandler Webya7PXQ4;
         private System.Threading.SendOrPostCallback X7aI4fgQO3;
-        private getAllKhobacInfoCompletedEventHandler XHe2dtFfWj;
+        private getAllKhobacInfoCompletedEventHandler getAllKhobacInfoCompletedEvent;
         private System.Threading.SendOrPostCallback XJw22tmRGF;
         private System.Threading.SendOrPostCallback XJx20YF7yp;
-        private checkLoginCompletedEventHandler XdMyxgsPVK;
+        private checkLoginCompletedEventHandler checkLoginCompletedEvent;
         private System.Threading.SendOrPostCallback YELIZkNbuZ;
         private System.Threading.SendOrPostCallback ZJa2G2iK43;
         private System.Threading.SendOrPostCallback ZXu2JGJGH5;
@@ -73,9 +73,9 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         private System.Threading.SendOrPostCallback a7cIl8eGRZ;
         private System.Threading.SendOrPostCallback bEpIXFxVJM;
         private System.Threading.SendOrPostCallback bVPIAD3QTX;
-        private getAllTinhthanhphoCompletedEventHandler bpZyyh5xMK;
+        private getAllTinhthanhphoCompletedEventHandler getAllTinhthanhphoCompletedEvent;
         private System.Threading.SendOrPostCallback dF2IdDxLI2;
-        private getListChiCucThue_CompletedEventHandler dgk2HDnkI7;
+        private getListChiCucThue_CompletedEventHandler getListChiCucThue_CompletedEvent;
         private System.Threading.SendOrPostCallback drtIjkDfXb;
         private System.Threading.SendOrPostCallback edHIpb2IHk;
         private System.Threading.SendOrPostCallback esTIGE6kSD;
@@ -83,28 +83,28 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         private System.Threading.SendOrPostCallback evxISQuCGY;
         private trinhKyPay24CompletedEventHandler f9MyZVbBRZ { get { return this.trinhKyPay24Completed; } }
         private System.Threading.SendOrPostCallback fRD2aA8NeM;
-        private getTenTPFromMaNHCompletedEventHandler fqD2VpBltc;
-        private getTenChiNhanhNHCompletedEventHandler gZYyIoFETF;
+        private getTenTPFromMaNHCompletedEventHandler getTenTPFromMaNHCompletedEvent;
+        private getTenChiNhanhNHCompletedEventHandler getTenChiNhanhNHCompletedEvent;
         private System.Threading.SendOrPostCallback giaIFPp2wt;
         private System.Threading.SendOrPostCallback hKWIqvfPHg;
-        private getFileGDichPay24ByMaGDichCompletedEventHandler hbj2XyymCQ;
-        private getTinhTrangGDichPay24CompletedEventHandler jbZ2Fr5BZZ;
+        private getFileGDichPay24ByMaGDichCompletedEventHandler getFileGDichPay24ByMaGDichCompletedEvent;
+        private getTinhTrangGDichPay24CompletedEventHandler getTinhTrangGDichPay24CompletedEvent;
         private System.Threading.SendOrPostCallback jiE2njpDxd;
-        private getAllKhobacNNByMatinhCompletedEventHandler kYW2oOJXkS;
+        private getAllKhobacNNByMatinhCompletedEventHandler getAllKhobacNNByMatinhCompletedEvent;
         private System.Threading.SendOrPostCallback km0I5VutMj;
-        private updateTrangThaiDKPay24CompletedEventHandler l1f2S5qNMf;
-        private ngungSuDungPay24CompletedEventHandler lGZ261BF83;
+        private updateTrangThaiDKPay24CompletedEventHandler updateTrangThaiDKPay24CompletedEvent;
+        private ngungSuDungPay24CompletedEventHandler ngungSuDungPay24CompletedEvent;
         private getAccountBankCompletedEventHandler lkZ2E4eEfL { get { return this.getAccountBankCompleted; } }
-        private thayDoiThongTinPay24DangKyCompletedEventHandler lyg2Rk9AsY;
+        private thayDoiThongTinPay24DangKyCompletedEventHandler thayDoiThongTinPay24DangKyCompletedEvent;
         private changePwdPay24CompletedEventHandler m3C2i5L5L0 { get { return this.changePwdPay24Completed; } }
-        private getAllThongTinTaiKhoanByMSTCompletedEventHandler n9FyOkNDJw;
+        private getAllThongTinTaiKhoanByMSTCompletedEventHandler getAllThongTinTaiKhoanByMSTCompletedEvent;
         private System.Threading.SendOrPostCallback ncvIh4fhjA;
         private System.Threading.SendOrPostCallback oqo23eG91a;
         private System.Threading.SendOrPostCallback qOZIrT01TK;
         private System.Threading.SendOrPostCallback ql72Ij9U8o;
         private System.Threading.SendOrPostCallback r3a21dNuH1;
         private System.Threading.SendOrPostCallback rAXINsLrPp;
-        private updateInfoDaNopDKPay24CompletedEventHandler rH2y1MHb0E;
+        private updateInfoDaNopDKPay24CompletedEventHandler updateInfoDaNopDKPay24CompletedEvent;
         private System.Threading.SendOrPostCallback rwfIQUV3xp;
         private System.Threading.SendOrPostCallback sl;
         private System.Threading.SendOrPostCallback sm;
@@ -132,18 +132,18 @@ namespace DORMERIX.TO.ServerUtil.DORMERIX.Server.Oblatix {
         private getMaTPFromChiNhanhBankCompletedEventHandler ti { get { return this.getMaTPFromChiNhanhBankCompleted; } }
         private getAllInfoKhobacCompletedEventHandler tpSynCrxQN { get { return this.getAllInfoKhobacCompleted; } }
         private nopUyNhiemChiPay24CompletedEventHandler tw82uR76pk { get { return this.nopUyNhiemChiPay24Completed; } }
-        private getNameBankFromMaNHCompletedEventHandler uPC27Goaeq;
+        private getNameBankFromMaNHCompletedEventHandler getNameBankFromMaNHCompletedEvent;
         private System.Threading.SendOrPostCallback uT9IDNMbIa;
         private UpdateAccountBankPay24CompletedEventHandler uVlylyMOp2 { get { return this.UpdateAccountBankPay24Completed; } }
-        private getThongTinAccountIdCompletedEventHandler vCD2MxNcqD;
+        private getThongTinAccountIdCompletedEventHandler getThongTinAccountIdCompletedEvent;
         private getAccInfoCompletedEventHandler vTuy3lQ9Ff { get { return this.getAccInfoCompleted; } }
-        private getFileGDichPay24CompletedEventHandler vWtyGoTNjD;
+        private getFileGDichPay24CompletedEventHandler getFileGDichPay24CompletedEvent;
         private createAccLoginPay24CompletedEventHandler wio2ekpIkt { get { return this.createAccLoginPay24Completed; } }
         private System.Threading.SendOrPostCallback xUtIivYXwC;
         private getHoSoPay24ByMstSotkCompletedEventHandler xj52gubvft;
         private System.Threading.SendOrPostCallback xjQI7GnWER;
         private System.Threading.SendOrPostCallback xnoIMfWYgO;
-        private getAllBankInfoCompletedEventHandler ySU2AaBwTf;
+        private getAllBankInfoCompletedEventHandler getAllBankInfoCompletedEvent;
         private System.Threading.SendOrPostCallback yttI3HijPO;
 
     }
