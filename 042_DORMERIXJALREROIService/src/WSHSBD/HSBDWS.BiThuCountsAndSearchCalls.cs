@@ -2,22 +2,22 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
     public partial class HSBDWS : JALREROProtocol {
         
         /// <summary>
-        /// The event has no storage of its own. Adding or removing a handler changes ent0dCo2eS, so
+        /// The event has no storage of its own. Adding or removing a handler changes layReportThongTinBiThuCompletedEvent, so
         /// any code that raises or clears that field affects every subscriber.
         /// </summary>
         public event layReportThongTinBiThuCompletedEventHandler layReportThongTinBiThuCompleted {
-            add { this.ent0dCo2eS += value; }
-            remove { this.ent0dCo2eS -= value; }
+            add { this.layReportThongTinBiThuCompletedEvent += value; }
+            remove { this.layReportThongTinBiThuCompletedEvent -= value; }
         }
         
         public event listDanhMucQTGroupCompletedEventHandler listDanhMucQTGroupCompleted {
-            add { this.rYC0wItCIj += value; }
-            remove { this.rYC0wItCIj -= value; }
+            add { this.listDanhMucQTGroupCompletedEvent += value; }
+            remove { this.listDanhMucQTGroupCompletedEvent -= value; }
         }
         
         public event capNhatNgayHenCompletedEventHandler capNhatNgayHenCompleted {
-            add { this.fwM02yprUX += value; }
-            remove { this.fwM02yprUX -= value; }
+            add { this.capNhatNgayHenCompletedEvent += value; }
+            remove { this.capNhatNgayHenCompletedEvent -= value; }
         }
         
         public event layDanhSachThongTinHSBDCompletedEventHandler layDanhSachThongTinHSBDCompleted {
@@ -26,23 +26,23 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         public event tongBiThuTuiJALREROCompletedEventHandler tongBiThuTuiJALREROCompleted {
-            add { this.zkO0HERxxc += value; }
-            remove { this.zkO0HERxxc -= value; }
+            add { this.tongBiThuTuiJALREROCompletedEvent += value; }
+            remove { this.tongBiThuTuiJALREROCompletedEvent -= value; }
         }
         
         public event capNhatThongTinSoHoSoJALREROCompletedEventHandler capNhatThongTinSoHoSoJALREROCompleted {
-            add { this.bGk06c6B8P += value; }
-            remove { this.bGk06c6B8P -= value; }
+            add { this.capNhatThongTinSoHoSoJALREROCompletedEvent += value; }
+            remove { this.capNhatThongTinSoHoSoJALREROCompletedEvent -= value; }
         }
         
         public event getListDepCodeByMaCenterCompletedEventHandler getListDepCodeByMaCenterCompleted {
-            add { this.VD00kRXMKB += value; }
-            remove { this.VD00kRXMKB -= value; }
+            add { this.getListDepCodeByMaCenterCompletedEvent += value; }
+            remove { this.getListDepCodeByMaCenterCompletedEvent -= value; }
         }
         
         public event getSoBiThuCompletedEventHandler getSoBiThuCompleted {
-            add { this.ogR0pkG6f3 += value; }
-            remove { this.ogR0pkG6f3 -= value; }
+            add { this.getSoBiThuCompletedEvent += value; }
+            remove { this.getSoBiThuCompletedEvent -= value; }
         }
         
         /// <remarks/>

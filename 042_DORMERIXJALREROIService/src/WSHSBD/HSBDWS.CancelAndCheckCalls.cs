@@ -33,9 +33,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnhuyBiThuOperationCompleted(object arg) {
-            if ((this.duBCeJ4H0A != null)) {
+            if ((this.huyBiThuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.duBCeJ4H0A(this, new huyBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.huyBiThuCompletedEvent(this, new huyBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -68,9 +68,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OntongBiThuTuiJALREROChuaChuyenBDOperationCompleted(object arg) {
-            if ((this.X6ACOmquN2 != null)) {
+            if ((this.tongBiThuTuiJALREROChuaChuyenBDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.X6ACOmquN2(this, new tongBiThuTuiJALREROChuaChuyenBDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tongBiThuTuiJALREROChuaChuyenBDCompletedEvent(this, new tongBiThuTuiJALREROChuaChuyenBDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -105,9 +105,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnkiemTraGoiBiThuOperationCompleted(object arg) {
-            if ((this.LkoCIbc9j3 != null)) {
+            if ((this.kiemTraGoiBiThuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LkoCIbc9j3(this, new kiemTraGoiBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kiemTraGoiBiThuCompletedEvent(this, new kiemTraGoiBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnlayThongTinHSByIdOperationCompleted(object arg) {
-            if ((this.PSACoELmp0 != null)) {
+            if ((this.layThongTinHSByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PSACoELmp0(this, new layThongTinHSByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layThongTinHSByIdCompletedEvent(this, new layThongTinHSByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,9 +167,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OngetDanhMucBaoHiemOperationCompleted(object arg) {
-            if ((this.jrBCZ2mJUH != null)) {
+            if ((this.getDanhMucBaoHiemCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jrBCZ2mJUH(this, new getDanhMucBaoHiemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDanhMucBaoHiemCompletedEvent(this, new getDanhMucBaoHiemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -198,9 +198,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OngetListCenterCodeBuuDienByTinhOperationCompleted(object arg) {
-            if ((this.eIKCYo0ppY != null)) {
+            if ((this.getListCenterCodeBuuDienByTinhCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eIKCYo0ppY(this, new getListCenterCodeBuuDienByTinhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getListCenterCodeBuuDienByTinhCompletedEvent(this, new getListCenterCodeBuuDienByTinhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,9 +231,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnlayDanhSachLichSuGiaoDichHSOperationCompleted(object arg) {
-            if ((this.QiXCvx7IXA != null)) {
+            if ((this.layDanhSachLichSuGiaoDichHSCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.QiXCvx7IXA(this, new layDanhSachLichSuGiaoDichHSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layDanhSachLichSuGiaoDichHSCompletedEvent(this, new layDanhSachLichSuGiaoDichHSCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,9 +266,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnhuyHoSoOperationCompleted(object arg) {
-            if ((this.J3oCzIebN1 != null)) {
+            if ((this.huyHoSoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.J3oCzIebN1(this, new huyHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.huyHoSoCompletedEvent(this, new huyHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OngetListCoJALREROOperationCompleted(object arg) {
-            if ((this.ECH0iSbeOc != null)) {
+            if ((this.getListCoJALREROCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ECH0iSbeOc(this, new getListCoJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getListCoJALREROCompletedEvent(this, new getListCoJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnlayReportThongTinBiThuOperationCompleted(object arg) {
-            if ((this.ent0dCo2eS != null)) {
+            if ((this.layReportThongTinBiThuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ent0dCo2eS(this, new layReportThongTinBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layReportThongTinBiThuCompletedEvent(this, new layReportThongTinBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -83,9 +83,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OndeleteKeySoBiThuOperationCompleted(object arg) {
-            if ((this.DiZCN8xNFl != null)) {
+            if ((this.deleteKeySoBiThuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DiZCN8xNFl(this, new deleteKeySoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteKeySoBiThuCompletedEvent(this, new deleteKeySoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -112,9 +112,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OngetMySqlDateCurOperationCompleted(object arg) {
-            if ((this.tIyCXeqRXa != null)) {
+            if ((this.getMySqlDateCurCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tIyCXeqRXa(this, new getMySqlDateCurCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMySqlDateCurCompletedEvent(this, new getMySqlDateCurCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -182,9 +182,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnlayTinhTrangXuLyOperationCompleted(object arg) {
-            if ((this.RGDCQooTAx != null)) {
+            if ((this.layTinhTrangXuLyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RGDCQooTAx(this, new layTinhTrangXuLyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layTinhTrangXuLyCompletedEvent(this, new layTinhTrangXuLyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +213,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OngetThongTinBiThuByBiThuOperationCompleted(object arg) {
-            if ((this.L6wCnRM0jc != null)) {
+            if ((this.getThongTinBiThuByBiThuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.L6wCnRM0jc(this, new getThongTinBiThuByBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getThongTinBiThuByBiThuCompletedEvent(this, new getThongTinBiThuByBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OngetListDepCodeByTinhOperationCompleted(object arg) {
-            if ((this.bBTCf9RNLi != null)) {
+            if ((this.getListDepCodeByTinhCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bBTCf9RNLi(this, new getListDepCodeByTinhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getListDepCodeByTinhCompletedEvent(this, new getListDepCodeByTinhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -275,9 +275,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnupdateSoBiThuOperationCompleted(object arg) {
-            if ((this.NEBCEDlGnP != null)) {
+            if ((this.updateSoBiThuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NEBCEDlGnP(this, new updateSoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateSoBiThuCompletedEvent(this, new updateSoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -306,9 +306,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OndeleteHosoWebOperationCompleted(object arg) {
-            if ((this.vnPCyh8VLy != null)) {
+            if ((this.deleteHosoWebCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vnPCyh8VLy(this, new deleteHosoWebCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteHosoWebCompletedEvent(this, new deleteHosoWebCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,9 +339,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnhuyBiThu_BHOperationCompleted(object arg) {
-            if ((this.Bf2CMkUYiI != null)) {
+            if ((this.huyBiThu_BHCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Bf2CMkUYiI(this, new huyBiThu_BHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.huyBiThu_BHCompletedEvent(this, new huyBiThu_BHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -12,8 +12,8 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         /// the list unchanged.
         /// </summary>
         public event deleteKeySoBiThuCompletedEventHandler deleteKeySoBiThuCompleted {
-            add { DiZCN8xNFl += value; }
-            remove { DiZCN8xNFl -= value; }
+            add { deleteKeySoBiThuCompletedEvent += value; }
+            remove { deleteKeySoBiThuCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -21,8 +21,8 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         /// only its last occurrence.
         /// </summary>
         public event getMySqlDateCurCompletedEventHandler getMySqlDateCurCompleted {
-            add { tIyCXeqRXa += value; }
-            remove { tIyCXeqRXa -= value; }
+            add { getMySqlDateCurCompletedEvent += value; }
+            remove { getMySqlDateCurCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -38,23 +38,23 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         /// null before invoking it.
         /// </summary>
         public event layTinhTrangXuLyCompletedEventHandler layTinhTrangXuLyCompleted {
-            add { RGDCQooTAx += value; }
-            remove { RGDCQooTAx -= value; }
+            add { layTinhTrangXuLyCompletedEvent += value; }
+            remove { layTinhTrangXuLyCompletedEvent -= value; }
         }
         
         public event getThongTinBiThuByBiThuCompletedEventHandler getThongTinBiThuByBiThuCompleted {
-            add { L6wCnRM0jc += value; }
-            remove { L6wCnRM0jc -= value; }
+            add { getThongTinBiThuByBiThuCompletedEvent += value; }
+            remove { getThongTinBiThuByBiThuCompletedEvent -= value; }
         }
         
         public event getListDepCodeByTinhCompletedEventHandler getListDepCodeByTinhCompleted {
-            add { bBTCf9RNLi += value; }
-            remove { bBTCf9RNLi -= value; }
+            add { getListDepCodeByTinhCompletedEvent += value; }
+            remove { getListDepCodeByTinhCompletedEvent -= value; }
         }
         
         public event updateSoBiThuCompletedEventHandler updateSoBiThuCompleted {
-            add { NEBCEDlGnP += value; }
-            remove { NEBCEDlGnP -= value; }
+            add { updateSoBiThuCompletedEvent += value; }
+            remove { updateSoBiThuCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -62,53 +62,53 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         /// made at the same moment from different threads can overwrite each other.
         /// </summary>
         public event deleteHosoWebCompletedEventHandler deleteHosoWebCompleted {
-            add { vnPCyh8VLy += value; }
-            remove { vnPCyh8VLy -= value; }
+            add { deleteHosoWebCompletedEvent += value; }
+            remove { deleteHosoWebCompletedEvent -= value; }
         }
         
         public event huyBiThu_BHCompletedEventHandler huyBiThu_BHCompleted {
-            add { Bf2CMkUYiI += value; }
-            remove { Bf2CMkUYiI -= value; }
+            add { huyBiThu_BHCompletedEvent += value; }
+            remove { huyBiThu_BHCompletedEvent -= value; }
         }
         
         public event getCQBHByMCQCompletedEventHandler getCQBHByMCQCompleted {
-            add { mSNCxIxREh += value; }
-            remove { mSNCxIxREh -= value; }
+            add { getCQBHByMCQCompletedEvent += value; }
+            remove { getCQBHByMCQCompletedEvent -= value; }
         }
         
         public event layDanhSachChiTietSoHoSoCompletedEventHandler layDanhSachChiTietSoHoSoCompleted {
-            add { xcUCSMg2Lm += value; }
-            remove { xcUCSMg2Lm -= value; }
+            add { layDanhSachChiTietSoHoSoCompletedEvent += value; }
+            remove { layDanhSachChiTietSoHoSoCompletedEvent -= value; }
         }
         
         public event stopKeySoBiThuCompletedEventHandler stopKeySoBiThuCompleted {
-            add { CpRC4i8fqH += value; }
-            remove { CpRC4i8fqH -= value; }
+            add { stopKeySoBiThuCompletedEvent += value; }
+            remove { stopKeySoBiThuCompletedEvent -= value; }
         }
         
         public event capNhatMaBiThuCompletedEventHandler capNhatMaBiThuCompleted {
-            add { gdICgeJNgh += value; }
-            remove { gdICgeJNgh -= value; }
+            add { capNhatMaBiThuCompletedEvent += value; }
+            remove { capNhatMaBiThuCompletedEvent -= value; }
         }
         
         public event getListBuuDienByTinhCompletedEventHandler getListBuuDienByTinhCompleted {
-            add { sYxCjmblOZ += value; }
-            remove { sYxCjmblOZ -= value; }
+            add { getListBuuDienByTinhCompletedEvent += value; }
+            remove { getListBuuDienByTinhCompletedEvent -= value; }
         }
         
         public event tongBiThuTuBDDaNhanTuiJALREROCompletedEventHandler tongBiThuTuBDDaNhanTuiJALREROCompleted {
-            add { zLXCqUsL6l += value; }
-            remove { zLXCqUsL6l -= value; }
+            add { tongBiThuTuBDDaNhanTuiJALREROCompletedEvent += value; }
+            remove { tongBiThuTuBDDaNhanTuiJALREROCompletedEvent -= value; }
         }
         
         public event goiBuuDienBHCompletedEventHandler goiBuuDienBHCompleted {
-            add { MmPCrY4DbV += value; }
-            remove { MmPCrY4DbV -= value; }
+            add { goiBuuDienBHCompletedEvent += value; }
+            remove { goiBuuDienBHCompletedEvent -= value; }
         }
         
         public event getTTCtyByIdGoogleCompletedEventHandler getTTCtyByIdGoogleCompleted {
-            add { GGvCGj7BTX += value; }
-            remove { GGvCGj7BTX -= value; }
+            add { getTTCtyByIdGoogleCompletedEvent += value; }
+            remove { getTTCtyByIdGoogleCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -116,13 +116,13 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         /// alive for as long as the proxy is alive.
         /// </summary>
         public event createSoBiThuCompletedEventHandler createSoBiThuCompleted {
-            add { XnVCRVRdlF += value; }
-            remove { XnVCRVRdlF -= value; }
+            add { createSoBiThuCompletedEvent += value; }
+            remove { createSoBiThuCompletedEvent -= value; }
         }
         
         public event layDanhSachThongTinHSBDWebCompletedEventHandler layDanhSachThongTinHSBDWebCompleted {
-            add { SPjCcUxfhK += value; }
-            remove { SPjCcUxfhK -= value; }
+            add { layDanhSachThongTinHSBDWebCompletedEvent += value; }
+            remove { layDanhSachThongTinHSBDWebCompletedEvent -= value; }
         }
     }
 }

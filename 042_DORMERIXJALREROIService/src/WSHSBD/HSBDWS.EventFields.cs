@@ -4,97 +4,97 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
 
         // The handler lists behind the events that HSBDWS.CompletedEvents.cs declares with add and remove accessors
         // (the fields were not in the first commit).
-        private deleteKeySoBiThuCompletedEventHandler DiZCN8xNFl;
+        private deleteKeySoBiThuCompletedEventHandler deleteKeySoBiThuCompletedEvent;
 
-        private getMySqlDateCurCompletedEventHandler tIyCXeqRXa;
+        private getMySqlDateCurCompletedEventHandler getMySqlDateCurCompletedEvent;
 
         private capNhatSoGiaoDichCompletedEventHandler tdhCuvdduW;
 
-        private layTinhTrangXuLyCompletedEventHandler RGDCQooTAx;
+        private layTinhTrangXuLyCompletedEventHandler layTinhTrangXuLyCompletedEvent;
 
-        private getThongTinBiThuByBiThuCompletedEventHandler L6wCnRM0jc;
+        private getThongTinBiThuByBiThuCompletedEventHandler getThongTinBiThuByBiThuCompletedEvent;
 
-        private getListDepCodeByTinhCompletedEventHandler bBTCf9RNLi;
+        private getListDepCodeByTinhCompletedEventHandler getListDepCodeByTinhCompletedEvent;
 
-        private updateSoBiThuCompletedEventHandler NEBCEDlGnP;
+        private updateSoBiThuCompletedEventHandler updateSoBiThuCompletedEvent;
 
-        private deleteHosoWebCompletedEventHandler vnPCyh8VLy;
+        private deleteHosoWebCompletedEventHandler deleteHosoWebCompletedEvent;
 
-        private huyBiThu_BHCompletedEventHandler Bf2CMkUYiI;
+        private huyBiThu_BHCompletedEventHandler huyBiThu_BHCompletedEvent;
 
-        private getCQBHByMCQCompletedEventHandler mSNCxIxREh;
+        private getCQBHByMCQCompletedEventHandler getCQBHByMCQCompletedEvent;
 
-        private layDanhSachChiTietSoHoSoCompletedEventHandler xcUCSMg2Lm;
+        private layDanhSachChiTietSoHoSoCompletedEventHandler layDanhSachChiTietSoHoSoCompletedEvent;
 
-        private stopKeySoBiThuCompletedEventHandler CpRC4i8fqH;
+        private stopKeySoBiThuCompletedEventHandler stopKeySoBiThuCompletedEvent;
 
-        private capNhatMaBiThuCompletedEventHandler gdICgeJNgh;
+        private capNhatMaBiThuCompletedEventHandler capNhatMaBiThuCompletedEvent;
 
-        private getListBuuDienByTinhCompletedEventHandler sYxCjmblOZ;
+        private getListBuuDienByTinhCompletedEventHandler getListBuuDienByTinhCompletedEvent;
 
-        private tongBiThuTuBDDaNhanTuiJALREROCompletedEventHandler zLXCqUsL6l;
+        private tongBiThuTuBDDaNhanTuiJALREROCompletedEventHandler tongBiThuTuBDDaNhanTuiJALREROCompletedEvent;
 
-        private goiBuuDienBHCompletedEventHandler MmPCrY4DbV;
+        private goiBuuDienBHCompletedEventHandler goiBuuDienBHCompletedEvent;
 
-        private getTTCtyByIdGoogleCompletedEventHandler GGvCGj7BTX;
+        private getTTCtyByIdGoogleCompletedEventHandler getTTCtyByIdGoogleCompletedEvent;
 
-        private createSoBiThuCompletedEventHandler XnVCRVRdlF;
+        private createSoBiThuCompletedEventHandler createSoBiThuCompletedEvent;
 
-        private layDanhSachThongTinHSBDWebCompletedEventHandler SPjCcUxfhK;
+        private layDanhSachThongTinHSBDWebCompletedEventHandler layDanhSachThongTinHSBDWebCompletedEvent;
 
-        private getListCountryPostCompletedEventHandler HvHC76vey7;
+        private getListCountryPostCompletedEventHandler getListCountryPostCompletedEvent;
 
-        private activeKeySoBiThuCompletedEventHandler WbwCbubVGs;
+        private activeKeySoBiThuCompletedEventHandler activeKeySoBiThuCompletedEvent;
 
         private goiBuuDienCompletedEventHandler PXTC1v08sv;
 
-        private capNhatThongTinXuLyCompletedEventHandler yICCDXHAyb;
+        private capNhatThongTinXuLyCompletedEventHandler capNhatThongTinXuLyCompletedEvent;
 
-        private goiBuuDienListHSCompletedEventHandler DpLCWvajkr;
+        private goiBuuDienListHSCompletedEventHandler goiBuuDienListHSCompletedEvent;
 
-        private saveTTCtyCompletedEventHandler yGfC3XdLOl;
+        private saveTTCtyCompletedEventHandler saveTTCtyCompletedEvent;
 
-        private tongBiThuDaNhanTuBDCompletedEventHandler zftC9nNZnw;
+        private tongBiThuDaNhanTuBDCompletedEventHandler tongBiThuDaNhanTuBDCompletedEvent;
 
-        private capNhatDiaChiCompletedEventHandler wTbCVKLnHq;
+        private capNhatDiaChiCompletedEventHandler capNhatDiaChiCompletedEvent;
 
-        private layThongTinHoSoCompletedEventHandler IcICLIhq0O;
+        private layThongTinHoSoCompletedEventHandler layThongTinHoSoCompletedEvent;
 
-        private listDanhMucTheoMaQTCompletedEventHandler T6VCsXETSX;
+        private listDanhMucTheoMaQTCompletedEventHandler listDanhMucTheoMaQTCompletedEvent;
 
-        private huyBiThuCompletedEventHandler duBCeJ4H0A;
+        private huyBiThuCompletedEventHandler huyBiThuCompletedEvent;
 
-        private tongBiThuTuiJALREROChuaChuyenBDCompletedEventHandler X6ACOmquN2;
+        private tongBiThuTuiJALREROChuaChuyenBDCompletedEventHandler tongBiThuTuiJALREROChuaChuyenBDCompletedEvent;
 
-        private kiemTraGoiBiThuCompletedEventHandler LkoCIbc9j3;
+        private kiemTraGoiBiThuCompletedEventHandler kiemTraGoiBiThuCompletedEvent;
 
-        private layThongTinHSByIdCompletedEventHandler PSACoELmp0;
+        private layThongTinHSByIdCompletedEventHandler layThongTinHSByIdCompletedEvent;
 
-        private getDanhMucBaoHiemCompletedEventHandler jrBCZ2mJUH;
+        private getDanhMucBaoHiemCompletedEventHandler getDanhMucBaoHiemCompletedEvent;
 
-        private getListCenterCodeBuuDienByTinhCompletedEventHandler eIKCYo0ppY;
+        private getListCenterCodeBuuDienByTinhCompletedEventHandler getListCenterCodeBuuDienByTinhCompletedEvent;
 
-        private layDanhSachLichSuGiaoDichHSCompletedEventHandler QiXCvx7IXA;
+        private layDanhSachLichSuGiaoDichHSCompletedEventHandler layDanhSachLichSuGiaoDichHSCompletedEvent;
 
-        private huyHoSoCompletedEventHandler J3oCzIebN1;
+        private huyHoSoCompletedEventHandler huyHoSoCompletedEvent;
 
-        private getListCoJALREROCompletedEventHandler ECH0iSbeOc;
+        private getListCoJALREROCompletedEventHandler getListCoJALREROCompletedEvent;
 
-        private layReportThongTinBiThuCompletedEventHandler ent0dCo2eS;
+        private layReportThongTinBiThuCompletedEventHandler layReportThongTinBiThuCompletedEvent;
 
-        private listDanhMucQTGroupCompletedEventHandler rYC0wItCIj;
+        private listDanhMucQTGroupCompletedEventHandler listDanhMucQTGroupCompletedEvent;
 
-        private capNhatNgayHenCompletedEventHandler fwM02yprUX;
+        private capNhatNgayHenCompletedEventHandler capNhatNgayHenCompletedEvent;
 
         private layDanhSachThongTinHSBDCompletedEventHandler Qwx0Brfa5b;
 
-        private tongBiThuTuiJALREROCompletedEventHandler zkO0HERxxc;
+        private tongBiThuTuiJALREROCompletedEventHandler tongBiThuTuiJALREROCompletedEvent;
 
-        private capNhatThongTinSoHoSoJALREROCompletedEventHandler bGk06c6B8P;
+        private capNhatThongTinSoHoSoJALREROCompletedEventHandler capNhatThongTinSoHoSoJALREROCompletedEvent;
 
-        private getListDepCodeByMaCenterCompletedEventHandler VD00kRXMKB;
+        private getListDepCodeByMaCenterCompletedEventHandler getListDepCodeByMaCenterCompletedEvent;
 
-        private getSoBiThuCompletedEventHandler ogR0pkG6f3;
+        private getSoBiThuCompletedEventHandler getSoBiThuCompletedEvent;
 
         // The callbacks that the asynchronous calls of HSBDWS.BiThuCountsAndSearchCalls.cs keep (not in the first commit).
         private System.Threading.SendOrPostCallback DobCPY5ov5;

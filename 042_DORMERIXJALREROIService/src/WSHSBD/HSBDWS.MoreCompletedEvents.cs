@@ -20,7 +20,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
                 // thread that already read the old value still invokes the old list. When the
                 // backing field is null, Combine returns value itself, so the first subscriber
                 // needs no special case.
-                this.HvHC76vey7 = (getListCountryPostCompletedEventHandler)System.Delegate.Combine(this.HvHC76vey7, value);
+                this.getListCountryPostCompletedEvent = (getListCountryPostCompletedEventHandler)System.Delegate.Combine(this.getListCountryPostCompletedEvent, value);
             }
             // Remove takes the same per-instance lock as add, so the read of the backing field and
             // the write back happen as one step.
@@ -30,7 +30,7 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
                 // stays subscribed once after one removal. Removing a handler that was never added
                 // leaves the field unchanged. Removing the last handler sets the field to null, so
                 // any raiser must check for null before invoking.
-                this.HvHC76vey7 = (getListCountryPostCompletedEventHandler)System.Delegate.Remove(this.HvHC76vey7, value);
+                this.getListCountryPostCompletedEvent = (getListCountryPostCompletedEventHandler)System.Delegate.Remove(this.getListCountryPostCompletedEvent, value);
             }
         }
         
@@ -41,14 +41,14 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
                 // The cast back to the specific handler type is required because Combine is typed
                 // as Delegate. Both operands share one delegate type here, so the cast cannot
                 // fail.
-                this.WbwCbubVGs = (activeKeySoBiThuCompletedEventHandler)System.Delegate.Combine(this.WbwCbubVGs, value);
+                this.activeKeySoBiThuCompletedEvent = (activeKeySoBiThuCompletedEventHandler)System.Delegate.Combine(this.activeKeySoBiThuCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
                 // Every event in this class follows the same lock-then-swap rule. If an accessor
                 // is edited, keep the attribute on both add and remove. Dropping it from one side
                 // would let that side race the other.
-                this.WbwCbubVGs = (activeKeySoBiThuCompletedEventHandler)System.Delegate.Remove(this.WbwCbubVGs, value);
+                this.activeKeySoBiThuCompletedEvent = (activeKeySoBiThuCompletedEventHandler)System.Delegate.Remove(this.activeKeySoBiThuCompletedEvent, value);
             }
         }
         
@@ -72,11 +72,11 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
             add {
                 // Passing null as value is harmless here: Combine with a null second operand
                 // returns the existing list unchanged.
-                this.yICCDXHAyb = (capNhatThongTinXuLyCompletedEventHandler)System.Delegate.Combine(this.yICCDXHAyb, value);
+                this.capNhatThongTinXuLyCompletedEvent = (capNhatThongTinXuLyCompletedEventHandler)System.Delegate.Combine(this.capNhatThongTinXuLyCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.yICCDXHAyb = (capNhatThongTinXuLyCompletedEventHandler)System.Delegate.Remove(this.yICCDXHAyb, value);
+                this.capNhatThongTinXuLyCompletedEvent = (capNhatThongTinXuLyCompletedEventHandler)System.Delegate.Remove(this.capNhatThongTinXuLyCompletedEvent, value);
             }
         }
         
@@ -86,11 +86,11 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
             add {
                 // Each event has its own backing field. Subscribing to this event has no effect on
                 // the single-record dispatch event above, even though their names are alike.
-                this.DpLCWvajkr = (goiBuuDienListHSCompletedEventHandler)System.Delegate.Combine(this.DpLCWvajkr, value);
+                this.goiBuuDienListHSCompletedEvent = (goiBuuDienListHSCompletedEventHandler)System.Delegate.Combine(this.goiBuuDienListHSCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.DpLCWvajkr = (goiBuuDienListHSCompletedEventHandler)System.Delegate.Remove(this.DpLCWvajkr, value);
+                this.goiBuuDienListHSCompletedEvent = (goiBuuDienListHSCompletedEventHandler)System.Delegate.Remove(this.goiBuuDienListHSCompletedEvent, value);
             }
         }
         
@@ -98,13 +98,13 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         public event saveTTCtyCompletedEventHandler saveTTCtyCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.yGfC3XdLOl = (saveTTCtyCompletedEventHandler)System.Delegate.Combine(this.yGfC3XdLOl, value);
+                this.saveTTCtyCompletedEvent = (saveTTCtyCompletedEventHandler)System.Delegate.Combine(this.saveTTCtyCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
                 // The field is only reassigned, never mutated, so a snapshot taken by a raiser
                 // stays a consistent list.
-                this.yGfC3XdLOl = (saveTTCtyCompletedEventHandler)System.Delegate.Remove(this.yGfC3XdLOl, value);
+                this.saveTTCtyCompletedEvent = (saveTTCtyCompletedEventHandler)System.Delegate.Remove(this.saveTTCtyCompletedEvent, value);
             }
         }
         
@@ -112,11 +112,11 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         public event tongBiThuDaNhanTuBDCompletedEventHandler tongBiThuDaNhanTuBDCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.zftC9nNZnw = (tongBiThuDaNhanTuBDCompletedEventHandler)System.Delegate.Combine(this.zftC9nNZnw, value);
+                this.tongBiThuDaNhanTuBDCompletedEvent = (tongBiThuDaNhanTuBDCompletedEventHandler)System.Delegate.Combine(this.tongBiThuDaNhanTuBDCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.zftC9nNZnw = (tongBiThuDaNhanTuBDCompletedEventHandler)System.Delegate.Remove(this.zftC9nNZnw, value);
+                this.tongBiThuDaNhanTuBDCompletedEvent = (tongBiThuDaNhanTuBDCompletedEventHandler)System.Delegate.Remove(this.tongBiThuDaNhanTuBDCompletedEvent, value);
             }
         }
         
@@ -126,11 +126,11 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
             add {
                 // The combined list runs handlers in subscription order. If one handler throws,
                 // the later ones in the same list do not run for that invocation.
-                this.wTbCVKLnHq = (capNhatDiaChiCompletedEventHandler)System.Delegate.Combine(this.wTbCVKLnHq, value);
+                this.capNhatDiaChiCompletedEvent = (capNhatDiaChiCompletedEventHandler)System.Delegate.Combine(this.capNhatDiaChiCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.wTbCVKLnHq = (capNhatDiaChiCompletedEventHandler)System.Delegate.Remove(this.wTbCVKLnHq, value);
+                this.capNhatDiaChiCompletedEvent = (capNhatDiaChiCompletedEventHandler)System.Delegate.Remove(this.capNhatDiaChiCompletedEvent, value);
             }
         }
         
@@ -138,13 +138,13 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         public event layThongTinHoSoCompletedEventHandler layThongTinHoSoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.IcICLIhq0O = (layThongTinHoSoCompletedEventHandler)System.Delegate.Combine(this.IcICLIhq0O, value);
+                this.layThongTinHoSoCompletedEvent = (layThongTinHoSoCompletedEventHandler)System.Delegate.Combine(this.layThongTinHoSoCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
                 // Unsubscribing from another thread while a completion is being raised does not
                 // stop a handler from running. The raiser may already hold the earlier list.
-                this.IcICLIhq0O = (layThongTinHoSoCompletedEventHandler)System.Delegate.Remove(this.IcICLIhq0O, value);
+                this.layThongTinHoSoCompletedEvent = (layThongTinHoSoCompletedEventHandler)System.Delegate.Remove(this.layThongTinHoSoCompletedEvent, value);
             }
         }
         
@@ -152,11 +152,11 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         public event listDanhMucTheoMaQTCompletedEventHandler listDanhMucTheoMaQTCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.T6VCsXETSX = (listDanhMucTheoMaQTCompletedEventHandler)System.Delegate.Combine(this.T6VCsXETSX, value);
+                this.listDanhMucTheoMaQTCompletedEvent = (listDanhMucTheoMaQTCompletedEventHandler)System.Delegate.Combine(this.listDanhMucTheoMaQTCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.T6VCsXETSX = (listDanhMucTheoMaQTCompletedEventHandler)System.Delegate.Remove(this.T6VCsXETSX, value);
+                this.listDanhMucTheoMaQTCompletedEvent = (listDanhMucTheoMaQTCompletedEventHandler)System.Delegate.Remove(this.listDanhMucTheoMaQTCompletedEvent, value);
             }
         }
         
@@ -166,11 +166,11 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
             add {
                 // Handlers stay reachable through this field until they are removed. A subscriber
                 // that outlives its use should unsubscribe, or the client keeps it alive.
-                this.duBCeJ4H0A = (huyBiThuCompletedEventHandler)System.Delegate.Combine(this.duBCeJ4H0A, value);
+                this.huyBiThuCompletedEvent = (huyBiThuCompletedEventHandler)System.Delegate.Combine(this.huyBiThuCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.duBCeJ4H0A = (huyBiThuCompletedEventHandler)System.Delegate.Remove(this.duBCeJ4H0A, value);
+                this.huyBiThuCompletedEvent = (huyBiThuCompletedEventHandler)System.Delegate.Remove(this.huyBiThuCompletedEvent, value);
             }
         }
         
@@ -178,14 +178,14 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         public event tongBiThuTuiJALREROChuaChuyenBDCompletedEventHandler tongBiThuTuiJALREROChuaChuyenBDCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.X6ACOmquN2 = (tongBiThuTuiJALREROChuaChuyenBDCompletedEventHandler)System.Delegate.Combine(this.X6ACOmquN2, value);
+                this.tongBiThuTuiJALREROChuaChuyenBDCompletedEvent = (tongBiThuTuiJALREROChuaChuyenBDCompletedEventHandler)System.Delegate.Combine(this.tongBiThuTuiJALREROChuaChuyenBDCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
                 // Because Remove matches by method and target, a lambda written inline cannot be
                 // unsubscribed with a second identical-looking lambda. Keep the delegate instance
                 // to remove it later.
-                this.X6ACOmquN2 = (tongBiThuTuiJALREROChuaChuyenBDCompletedEventHandler)System.Delegate.Remove(this.X6ACOmquN2, value);
+                this.tongBiThuTuiJALREROChuaChuyenBDCompletedEvent = (tongBiThuTuiJALREROChuaChuyenBDCompletedEventHandler)System.Delegate.Remove(this.tongBiThuTuiJALREROChuaChuyenBDCompletedEvent, value);
             }
         }
         
@@ -193,11 +193,11 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         public event kiemTraGoiBiThuCompletedEventHandler kiemTraGoiBiThuCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.LkoCIbc9j3 = (kiemTraGoiBiThuCompletedEventHandler)System.Delegate.Combine(this.LkoCIbc9j3, value);
+                this.kiemTraGoiBiThuCompletedEvent = (kiemTraGoiBiThuCompletedEventHandler)System.Delegate.Combine(this.kiemTraGoiBiThuCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.LkoCIbc9j3 = (kiemTraGoiBiThuCompletedEventHandler)System.Delegate.Remove(this.LkoCIbc9j3, value);
+                this.kiemTraGoiBiThuCompletedEvent = (kiemTraGoiBiThuCompletedEventHandler)System.Delegate.Remove(this.kiemTraGoiBiThuCompletedEvent, value);
             }
         }
         
@@ -208,11 +208,11 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
                 // The lock is held only for the Combine and the assignment, never while handlers
                 // run, so a handler may subscribe or unsubscribe without deadlocking on these
                 // accessors.
-                this.PSACoELmp0 = (layThongTinHSByIdCompletedEventHandler)System.Delegate.Combine(this.PSACoELmp0, value);
+                this.layThongTinHSByIdCompletedEvent = (layThongTinHSByIdCompletedEventHandler)System.Delegate.Combine(this.layThongTinHSByIdCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.PSACoELmp0 = (layThongTinHSByIdCompletedEventHandler)System.Delegate.Remove(this.PSACoELmp0, value);
+                this.layThongTinHSByIdCompletedEvent = (layThongTinHSByIdCompletedEventHandler)System.Delegate.Remove(this.layThongTinHSByIdCompletedEvent, value);
             }
         }
         
@@ -220,11 +220,11 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         public event getDanhMucBaoHiemCompletedEventHandler getDanhMucBaoHiemCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.jrBCZ2mJUH = (getDanhMucBaoHiemCompletedEventHandler)System.Delegate.Combine(this.jrBCZ2mJUH, value);
+                this.getDanhMucBaoHiemCompletedEvent = (getDanhMucBaoHiemCompletedEventHandler)System.Delegate.Combine(this.getDanhMucBaoHiemCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.jrBCZ2mJUH = (getDanhMucBaoHiemCompletedEventHandler)System.Delegate.Remove(this.jrBCZ2mJUH, value);
+                this.getDanhMucBaoHiemCompletedEvent = (getDanhMucBaoHiemCompletedEventHandler)System.Delegate.Remove(this.getDanhMucBaoHiemCompletedEvent, value);
             }
         }
         
@@ -232,13 +232,13 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         public event getListCenterCodeBuuDienByTinhCompletedEventHandler getListCenterCodeBuuDienByTinhCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.eIKCYo0ppY = (getListCenterCodeBuuDienByTinhCompletedEventHandler)System.Delegate.Combine(this.eIKCYo0ppY, value);
+                this.getListCenterCodeBuuDienByTinhCompletedEvent = (getListCenterCodeBuuDienByTinhCompletedEventHandler)System.Delegate.Combine(this.getListCenterCodeBuuDienByTinhCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
                 // Removal from a multicast list containing this handler several times removes the
                 // occurrence nearest the end. Earlier copies keep their position.
-                this.eIKCYo0ppY = (getListCenterCodeBuuDienByTinhCompletedEventHandler)System.Delegate.Remove(this.eIKCYo0ppY, value);
+                this.getListCenterCodeBuuDienByTinhCompletedEvent = (getListCenterCodeBuuDienByTinhCompletedEventHandler)System.Delegate.Remove(this.getListCenterCodeBuuDienByTinhCompletedEvent, value);
             }
         }
         
@@ -246,13 +246,13 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         public event layDanhSachLichSuGiaoDichHSCompletedEventHandler layDanhSachLichSuGiaoDichHSCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.QiXCvx7IXA = (layDanhSachLichSuGiaoDichHSCompletedEventHandler)System.Delegate.Combine(this.QiXCvx7IXA, value);
+                this.layDanhSachLichSuGiaoDichHSCompletedEvent = (layDanhSachLichSuGiaoDichHSCompletedEventHandler)System.Delegate.Combine(this.layDanhSachLichSuGiaoDichHSCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
                 // Nothing in these accessors raises the event. The backing field only collects
                 // subscribers for whichever completion path invokes it.
-                this.QiXCvx7IXA = (layDanhSachLichSuGiaoDichHSCompletedEventHandler)System.Delegate.Remove(this.QiXCvx7IXA, value);
+                this.layDanhSachLichSuGiaoDichHSCompletedEvent = (layDanhSachLichSuGiaoDichHSCompletedEventHandler)System.Delegate.Remove(this.layDanhSachLichSuGiaoDichHSCompletedEvent, value);
             }
         }
         
@@ -260,11 +260,11 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         public event huyHoSoCompletedEventHandler huyHoSoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.J3oCzIebN1 = (huyHoSoCompletedEventHandler)System.Delegate.Combine(this.J3oCzIebN1, value);
+                this.huyHoSoCompletedEvent = (huyHoSoCompletedEventHandler)System.Delegate.Combine(this.huyHoSoCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.J3oCzIebN1 = (huyHoSoCompletedEventHandler)System.Delegate.Remove(this.J3oCzIebN1, value);
+                this.huyHoSoCompletedEvent = (huyHoSoCompletedEventHandler)System.Delegate.Remove(this.huyHoSoCompletedEvent, value);
             }
         }
         
@@ -272,14 +272,14 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         public event getListCoJALREROCompletedEventHandler getListCoJALREROCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ECH0iSbeOc = (getListCoJALREROCompletedEventHandler)System.Delegate.Combine(this.ECH0iSbeOc, value);
+                this.getListCoJALREROCompletedEvent = (getListCoJALREROCompletedEventHandler)System.Delegate.Combine(this.getListCoJALREROCompletedEvent, value);
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
                 // This is the last event in the class. It shares the same instance lock as all the
                 // others, so heavy subscription churn on one event briefly blocks subscription to
                 // every other event on the same client.
-                this.ECH0iSbeOc = (getListCoJALREROCompletedEventHandler)System.Delegate.Remove(this.ECH0iSbeOc, value);
+                this.getListCoJALREROCompletedEvent = (getListCoJALREROCompletedEventHandler)System.Delegate.Remove(this.getListCoJALREROCompletedEvent, value);
             }
         }
     }

@@ -49,11 +49,11 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         private void OngetCQBHByMCQOperationCompleted(object arg) {
             // With no subscriber the result is discarded, so an async call made before a handler
             // is attached loses both its result and its error.
-            if ((this.mSNCxIxREh != null)) {
+            if ((this.getCQBHByMCQCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled pass through unchanged; callers must check them before
                 // reading the result, because reading it after a failure rethrows the error.
-                this.mSNCxIxREh(this, new getCQBHByMCQCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCQBHByMCQCompletedEvent(this, new getCQBHByMCQCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -85,9 +85,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OnlayDanhSachChiTietSoHoSoOperationCompleted(object arg) {
-            if ((this.xcUCSMg2Lm != null)) {
+            if ((this.layDanhSachChiTietSoHoSoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xcUCSMg2Lm(this, new layDanhSachChiTietSoHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layDanhSachChiTietSoHoSoCompletedEvent(this, new layDanhSachChiTietSoHoSoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -122,9 +122,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OnstopKeySoBiThuOperationCompleted(object arg) {
-            if ((this.CpRC4i8fqH != null)) {
+            if ((this.stopKeySoBiThuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CpRC4i8fqH(this, new stopKeySoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.stopKeySoBiThuCompletedEvent(this, new stopKeySoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -174,9 +174,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OncapNhatMaBiThuOperationCompleted(object arg) {
-            if ((this.gdICgeJNgh != null)) {
+            if ((this.capNhatMaBiThuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gdICgeJNgh(this, new capNhatMaBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.capNhatMaBiThuCompletedEvent(this, new capNhatMaBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -207,9 +207,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OngetListBuuDienByTinhOperationCompleted(object arg) {
-            if ((this.sYxCjmblOZ != null)) {
+            if ((this.getListBuuDienByTinhCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sYxCjmblOZ(this, new getListBuuDienByTinhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getListBuuDienByTinhCompletedEvent(this, new getListBuuDienByTinhCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -248,9 +248,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OntongBiThuTuBDDaNhanTuiJALREROOperationCompleted(object arg) {
-            if ((this.zLXCqUsL6l != null)) {
+            if ((this.tongBiThuTuBDDaNhanTuiJALREROCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zLXCqUsL6l(this, new tongBiThuTuBDDaNhanTuiJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tongBiThuTuBDDaNhanTuiJALREROCompletedEvent(this, new tongBiThuTuBDDaNhanTuiJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -288,9 +288,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OngoiBuuDienBHOperationCompleted(object arg) {
-            if ((this.MmPCrY4DbV != null)) {
+            if ((this.goiBuuDienBHCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MmPCrY4DbV(this, new goiBuuDienBHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.goiBuuDienBHCompletedEvent(this, new goiBuuDienBHCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -323,9 +323,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OngetTTCtyByIdGoogleOperationCompleted(object arg) {
-            if ((this.GGvCGj7BTX != null)) {
+            if ((this.getTTCtyByIdGoogleCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GGvCGj7BTX(this, new getTTCtyByIdGoogleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTTCtyByIdGoogleCompletedEvent(this, new getTTCtyByIdGoogleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -358,9 +358,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
 
         private void OncreateSoBiThuOperationCompleted(object arg) {
-            if ((this.XnVCRVRdlF != null)) {
+            if ((this.createSoBiThuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.XnVCRVRdlF(this, new createSoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createSoBiThuCompletedEvent(this, new createSoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -13,12 +13,12 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         {
             // With no subscriber, the completed result is dropped here, including any Error it
             // carries, so failures of a fire-and-forget async call go unseen.
-            if ((this.SPjCcUxfhK != null))
+            if ((this.layDanhSachThongTinHSBDWebCompletedEvent != null))
             {
                 // InvokeAsync always hands its callback an InvokeCompletedEventArgs, so this cast
                 // holds. Results is null when Error is set or the call was cancelled.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.SPjCcUxfhK(this, new layDanhSachThongTinHSBDWebCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.layDanhSachThongTinHSBDWebCompletedEvent(this, new layDanhSachThongTinHSBDWebCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -65,10 +65,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         {
             // Handlers see only the event args built here. Reading Result on them rethrows a
             // stored Error, or throws if the call was cancelled.
-            if ((this.HvHC76vey7 != null))
+            if ((this.getListCountryPostCompletedEvent != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.HvHC76vey7(this, new getListCountryPostCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getListCountryPostCompletedEvent(this, new getListCountryPostCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -108,10 +108,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnactiveKeySoBiThuOperationCompleted(object b)
         {
-            if ((this.WbwCbubVGs != null))
+            if ((this.activeKeySoBiThuCompletedEvent != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.WbwCbubVGs(this, new activeKeySoBiThuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.activeKeySoBiThuCompletedEvent(this, new activeKeySoBiThuCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -187,10 +187,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OncapNhatThongTinXuLyOperationCompleted(object b)
         {
-            if ((this.yICCDXHAyb != null))
+            if ((this.capNhatThongTinXuLyCompletedEvent != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.yICCDXHAyb(this, new capNhatThongTinXuLyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.capNhatThongTinXuLyCompletedEvent(this, new capNhatThongTinXuLyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -229,10 +229,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngoiBuuDienListHSOperationCompleted(object b)
         {
-            if ((this.DpLCWvajkr != null))
+            if ((this.goiBuuDienListHSCompletedEvent != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.DpLCWvajkr(this, new goiBuuDienListHSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.goiBuuDienListHSCompletedEvent(this, new goiBuuDienListHSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -266,10 +266,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnsaveTTCtyOperationCompleted(object b)
         {
-            if ((this.yGfC3XdLOl != null))
+            if ((this.saveTTCtyCompletedEvent != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.yGfC3XdLOl(this, new saveTTCtyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.saveTTCtyCompletedEvent(this, new saveTTCtyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -303,10 +303,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OntongBiThuDaNhanTuBDOperationCompleted(object b)
         {
-            if ((this.zftC9nNZnw != null))
+            if ((this.tongBiThuDaNhanTuBDCompletedEvent != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.zftC9nNZnw(this, new tongBiThuDaNhanTuBDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.tongBiThuDaNhanTuBDCompletedEvent(this, new tongBiThuDaNhanTuBDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -340,10 +340,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OncapNhatDiaChiOperationCompleted(object b)
         {
-            if ((this.wTbCVKLnHq != null))
+            if ((this.capNhatDiaChiCompletedEvent != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.wTbCVKLnHq(this, new capNhatDiaChiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.capNhatDiaChiCompletedEvent(this, new capNhatDiaChiCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -377,10 +377,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnlayThongTinHoSoOperationCompleted(object b)
         {
-            if ((this.IcICLIhq0O != null))
+            if ((this.layThongTinHoSoCompletedEvent != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.IcICLIhq0O(this, new layThongTinHoSoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.layThongTinHoSoCompletedEvent(this, new layThongTinHoSoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -416,10 +416,10 @@ namespace DORMERIX.JALRERO.IService.WSHSBD
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnlistDanhMucTheoMaQTOperationCompleted(object b)
         {
-            if ((this.T6VCsXETSX != null))
+            if ((this.listDanhMucTheoMaQTCompletedEvent != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(b));
-                this.T6VCsXETSX(this, new listDanhMucTheoMaQTCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.listDanhMucTheoMaQTCompletedEvent(this, new listDanhMucTheoMaQTCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

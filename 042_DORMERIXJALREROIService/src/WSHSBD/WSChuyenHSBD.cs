@@ -36,9 +36,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OnlistDanhMucQTGroupOperationCompleted(object arg) {
-            if ((this.rYC0wItCIj != null)) {
+            if ((this.listDanhMucQTGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rYC0wItCIj(this, new listDanhMucQTGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.listDanhMucQTGroupCompletedEvent(this, new listDanhMucQTGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -74,9 +74,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OncapNhatNgayHenOperationCompleted(object arg) {
-            if ((this.fwM02yprUX != null)) {
+            if ((this.capNhatNgayHenCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fwM02yprUX(this, new capNhatNgayHenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.capNhatNgayHenCompletedEvent(this, new capNhatNgayHenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,9 +146,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OntongBiThuTuiJALREROOperationCompleted(object arg) {
-            if ((this.zkO0HERxxc != null)) {
+            if ((this.tongBiThuTuiJALREROCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zkO0HERxxc(this, new tongBiThuTuiJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tongBiThuTuiJALREROCompletedEvent(this, new tongBiThuTuiJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -186,9 +186,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OncapNhatThongTinSoHoSoJALREROOperationCompleted(object arg) {
-            if ((this.bGk06c6B8P != null)) {
+            if ((this.capNhatThongTinSoHoSoJALREROCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bGk06c6B8P(this, new capNhatThongTinSoHoSoJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.capNhatThongTinSoHoSoJALREROCompletedEvent(this, new capNhatThongTinSoHoSoJALREROCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -220,9 +220,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OngetListDepCodeByMaCenterOperationCompleted(object arg) {
-            if ((this.VD00kRXMKB != null)) {
+            if ((this.getListDepCodeByMaCenterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VD00kRXMKB(this, new getListDepCodeByMaCenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getListDepCodeByMaCenterCompletedEvent(this, new getListDepCodeByMaCenterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -254,9 +254,9 @@ namespace DORMERIX.JALRERO.IService.WSHSBD {
         }
         
         private void OngetSoBiThuOperationCompleted(object arg) {
-            if ((this.ogR0pkG6f3 != null)) {
+            if ((this.getSoBiThuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ogR0pkG6f3(this, new getSoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSoBiThuCompletedEvent(this, new getSoBiThuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
