@@ -168,9 +168,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// Packs the completion into kichHoatTaiKhoanCNCompletedEventArgs for any subscribers.
         /// </summary>
         private void OnkichHoatTaiKhoanCNOperationCompleted(object arg) {
-            if ((this.HbZNuVMPdF != null)) {
+            if ((this.kichHoatTaiKhoanCNCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HbZNuVMPdF(this, new kichHoatTaiKhoanCNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kichHoatTaiKhoanCNCompletedEvent(this, new kichHoatTaiKhoanCNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

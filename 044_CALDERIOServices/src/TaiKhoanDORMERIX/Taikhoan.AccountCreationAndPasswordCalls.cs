@@ -17,9 +17,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetGoiByTDNOperationCompleted(object arg) {
-            if ((this.ceGBdfnHyb != null)) {
+            if ((this.GetGoiByTDNCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ceGBdfnHyb(this, new GetGoiByTDNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetGoiByTDNCompletedEvent(this, new GetGoiByTDNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +241,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnchangeMatKhauHQuanOperationCompleted(object arg) {
-            if ((this.TouNlspLOt != null)) {
+            if ((this.changeMatKhauHQuanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.TouNlspLOt(this, new changeMatKhauHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.changeMatKhauHQuanCompletedEvent(this, new changeMatKhauHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -354,9 +354,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnkichHoatTaiKhoanOperationCompleted(object arg) {
-            if ((this.DmTNAlAlbJ != null)) {
+            if ((this.kichHoatTaiKhoanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DmTNAlAlbJ(this, new kichHoatTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kichHoatTaiKhoanCompletedEvent(this, new kichHoatTaiKhoanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -31,8 +31,8 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         /// <remarks/>
         public event saveNguoiDungHQuanCompletedEventHandler saveNguoiDungHQuanCompleted {
-            add { GmpBwFIMXA += value; }
-            remove { GmpBwFIMXA -= value; }
+            add { saveNguoiDungHQuanCompletedEvent += value; }
+            remove { saveNguoiDungHQuanCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -51,8 +51,8 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         /// <remarks/>
         public event GetGoiByTDNCompletedEventHandler GetGoiByTDNCompleted {
-            add { ceGBdfnHyb += value; }
-            remove { ceGBdfnHyb -= value; }
+            add { GetGoiByTDNCompletedEvent += value; }
+            remove { GetGoiByTDNCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -89,8 +89,8 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         /// <remarks/>
         public event changeMatKhauHQuanCompletedEventHandler changeMatKhauHQuanCompleted {
-            add { TouNlspLOt += value; }
-            remove { TouNlspLOt -= value; }
+            add { changeMatKhauHQuanCompletedEvent += value; }
+            remove { changeMatKhauHQuanCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -109,28 +109,28 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         /// <remarks/>
         public event kichHoatTaiKhoanCompletedEventHandler kichHoatTaiKhoanCompleted {
-            add { DmTNAlAlbJ += value; }
-            remove { DmTNAlAlbJ -= value; }
+            add { kichHoatTaiKhoanCompletedEvent += value; }
+            remove { kichHoatTaiKhoanCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getDSDigiAccountByMSTCompletedEventHandler getDSDigiAccountByMSTCompleted {
-            add { wwMNqOUiVy += value; }
-            remove { wwMNqOUiVy -= value; }
+            add { getDSDigiAccountByMSTCompletedEvent += value; }
+            remove { getDSDigiAccountByMSTCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event LoginToDSBySolbeVelAccountCompletedEventHandler LoginToDSBySolbeVelAccountCompleted {
-            add { HQmNWKWiXr += value; }
-            remove { HQmNWKWiXr -= value; }
+            add { LoginToDSBySolbeVelAccountCompletedEvent += value; }
+            remove { LoginToDSBySolbeVelAccountCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DSSendEmailDigiSignCreatedCompletedEventHandler DSSendEmailDigiSignCreatedCompleted {
             // Once the last handler is removed the field holds no delegate, so code that raises
             // this event must check for null first.
-            add { fJLNTJAys9 += value; }
-            remove { fJLNTJAys9 -= value; }
+            add { DSSendEmailDigiSignCreatedCompletedEvent += value; }
+            remove { DSSendEmailDigiSignCreatedCompletedEvent -= value; }
         }
     }
 }

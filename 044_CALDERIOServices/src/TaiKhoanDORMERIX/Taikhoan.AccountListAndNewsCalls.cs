@@ -413,9 +413,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         /// When no handler is attached, the saved account that the service returns is discarded.
         /// </summary>
         private void OnsaveNguoiDungHQuanOperationCompleted(object arg) {
-            if ((this.GmpBwFIMXA != null)) {
+            if ((this.saveNguoiDungHQuanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GmpBwFIMXA(this, new saveNguoiDungHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveNguoiDungHQuanCompletedEvent(this, new saveNguoiDungHQuanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -23,8 +23,8 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         /// <remarks/>
         public event kichHoatTaiKhoanCNCompletedEventHandler kichHoatTaiKhoanCNCompleted {
-            add { this.HbZNuVMPdF += value; }
-            remove { this.HbZNuVMPdF -= value; }
+            add { this.kichHoatTaiKhoanCNCompletedEvent += value; }
+            remove { this.kichHoatTaiKhoanCNCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -71,8 +71,8 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         /// <remarks/>
         public event TWSCheckActiveUserroductCompletedEventHandler TWSCheckActiveUserroductCompleted {
-            add { this.uWONcFVfrh += value; }
-            remove { this.uWONcFVfrh -= value; }
+            add { this.TWSCheckActiveUserroductCompletedEvent += value; }
+            remove { this.TWSCheckActiveUserroductCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -89,8 +89,8 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         
         /// <remarks/>
         public event getListTS24ProgramCompletedEventHandler getListTS24ProgramCompleted {
-            add { this.OjuNGuDjBl += value; }
-            remove { this.OjuNGuDjBl -= value; }
+            add { this.getListTS24ProgramCompletedEvent += value; }
+            remove { this.getListTS24ProgramCompletedEvent -= value; }
         }
         
         /// <remarks/>

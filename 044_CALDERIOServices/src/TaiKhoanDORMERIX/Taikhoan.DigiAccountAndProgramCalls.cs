@@ -68,9 +68,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnTWSCheckActiveUserroductOperationCompleted(object arg) {
             // No handler attached means the result of the activation check is dropped.
-            if ((this.uWONcFVfrh != null)) {
+            if ((this.TWSCheckActiveUserroductCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uWONcFVfrh(this, new TWSCheckActiveUserroductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TWSCheckActiveUserroductCompletedEvent(this, new TWSCheckActiveUserroductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -193,9 +193,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OngetListTS24ProgramOperationCompleted(object arg) {
             // Without a handler the program list is dropped.
-            if ((this.OjuNGuDjBl != null)) {
+            if ((this.getListTS24ProgramCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.OjuNGuDjBl(this, new getListTS24ProgramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getListTS24ProgramCompletedEvent(this, new getListTS24ProgramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -9,9 +9,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
     public partial class Taikhoan : Microsoft.Web.Services3.WebServicesClientProtocol {
         
         private void OngetDSDigiAccountByMSTOperationCompleted(object arg) {
-            if ((this.wwMNqOUiVy != null)) {
+            if ((this.getDSDigiAccountByMSTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wwMNqOUiVy(this, new getDSDigiAccountByMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDSDigiAccountByMSTCompletedEvent(this, new getDSDigiAccountByMSTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -45,9 +45,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         }
         
         private void OnLoginToDSBySolbeVelAccountOperationCompleted(object arg) {
-            if ((this.HQmNWKWiXr != null)) {
+            if ((this.LoginToDSBySolbeVelAccountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.HQmNWKWiXr(this, new LoginToDSBySolbeVelAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoginToDSBySolbeVelAccountCompletedEvent(this, new LoginToDSBySolbeVelAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -83,9 +83,9 @@ namespace CALDERIO.Services.TaiKhoanDORMERIX {
         }
         
         private void OnDSSendEmailDigiSignCreatedOperationCompleted(object arg) {
-            if ((this.fJLNTJAys9 != null)) {
+            if ((this.DSSendEmailDigiSignCreatedCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fJLNTJAys9(this, new DSSendEmailDigiSignCreatedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DSSendEmailDigiSignCreatedCompletedEvent(this, new DSSendEmailDigiSignCreatedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

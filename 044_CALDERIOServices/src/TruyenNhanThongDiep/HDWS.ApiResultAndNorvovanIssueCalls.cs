@@ -71,10 +71,10 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnlayDanhSachTraCuuKetQuaHoaDon_apiOperationCompleted(object c)
 		{
-			if (MaLpKfgAnY6 != null)
+			if (layDanhSachTraCuuKetQuaHoaDon_apiCompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeCompletedEventArgs = (InvokeCompletedEventArgs)c;
-				MaLpKfgAnY6(this, new layDanhSachTraCuuKetQuaHoaDon_apiCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
+				layDanhSachTraCuuKetQuaHoaDon_apiCompletedEvent(this, new layDanhSachTraCuuKetQuaHoaDon_apiCompletedEventArgs(invokeCompletedEventArgs.Results, invokeCompletedEventArgs.Error, invokeCompletedEventArgs.Cancelled, invokeCompletedEventArgs.UserState));
 			}
 		}
 

@@ -100,9 +100,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         }
 
         private void OndangKyDanhSachXuatHoaDon_group_dralavo_list_autoOperationCompleted(object arg) {
-            if ((this.JXEpKgVZxLp != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_group_dralavo_list_autoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JXEpKgVZxLp(this, new dangKyDanhSachXuatHoaDon_group_dralavo_list_autoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dangKyDanhSachXuatHoaDon_group_dralavo_list_autoCompletedEvent(this, new dangKyDanhSachXuatHoaDon_group_dralavo_list_autoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
@@ -119,9 +119,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         }
 
         private void OndangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiOperationCompleted(object c) {
-            if ((this.VuqpKrYqh32 != null)) {
+            if ((this.dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs o = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-                this.VuqpKrYqh32(this, new dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
+                this.dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiCompletedEvent(this, new dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiCompletedEventArgs(o.Results, o.Error, o.Cancelled, o.UserState));
             }
         }
     }

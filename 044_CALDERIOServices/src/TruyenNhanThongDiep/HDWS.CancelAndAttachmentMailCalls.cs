@@ -36,21 +36,21 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
                 layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEventHandler c;
-                layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEventHandler p = this.ljcpKtCfSNm;
+                layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEventHandler p = this.layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEvent;
                 do {
                     c = p;
                     layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEventHandler o = (layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEventHandler)(System.Delegate.Combine(c, value));
-                    p = System.Threading.Interlocked.CompareExchange(ref this.ljcpKtCfSNm, o, c);
+                    p = System.Threading.Interlocked.CompareExchange(ref this.layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEvent, o, c);
                 } while ((p != c));
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
                 layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEventHandler c;
-                layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEventHandler p = this.ljcpKtCfSNm;
+                layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEventHandler p = this.layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEvent;
                 do {
                     c = p;
                     layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEventHandler o = (layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEventHandler)(System.Delegate.Remove(c, value));
-                    p = System.Threading.Interlocked.CompareExchange(ref this.ljcpKtCfSNm, o, c);
+                    p = System.Threading.Interlocked.CompareExchange(ref this.layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEvent, o, c);
                 } while ((p != c));
             }
         }

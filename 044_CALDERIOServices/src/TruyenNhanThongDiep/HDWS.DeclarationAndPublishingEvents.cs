@@ -39,8 +39,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
 
         /// <remarks/>
         public event dongBoKetQuaDangKy_dralavoCompletedEventHandler dongBoKetQuaDangKy_dralavoCompleted {
-            add { OuZpFXfHoHU += value; }
-            remove { OuZpFXfHoHU -= value; }
+            add { dongBoKetQuaDangKy_dralavoCompletedEvent += value; }
+            remove { dongBoKetQuaDangKy_dralavoCompletedEvent -= value; }
         }
 
         /// <remarks/>

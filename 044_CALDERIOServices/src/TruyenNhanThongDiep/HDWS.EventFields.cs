@@ -2,7 +2,7 @@
 // (their add/remove accessors and the On...Completed callbacks name them; the first commit does not declare them).
 namespace CALDERIO.Services.TruyenNhanThongDiep {
     public partial class HDWS {
-        private capNhatTinhTrangFileBienBanById_dralavoCompletedEventHandler JtupFZvBjKW;
+        private capNhatTinhTrangFileBienBanById_dralavoCompletedEventHandler capNhatTinhTrangFileBienBanById_dralavoCompletedEvent;
         private capNhatTinhTrangFileByIdCompletedEventHandler OgypFgxyLvl;
         private capNhatTinhTrangFileHoaDonByIdCompletedEventHandler capNhatTinhTrangFileHoaDonByIdCompletedEvent;
         private capNhatTinhTrangFileHoaDonVaFileBBCompletedEventHandler capNhatTinhTrangFileHoaDonVaFileBBCompletedEvent;
@@ -10,18 +10,18 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         private checkMailALL_BounceListCompletedEventHandler checkMailALL_BounceListCompletedEvent;
         private dangKyDanhSachXuatHoaDon_NORVOVANCompletedEventHandler dangKyDanhSachXuatHoaDon_NORVOVANCompletedEvent;
         private dangKyDanhSachXuatHoaDon_group_AIO365CompletedEventHandler dangKyDanhSachXuatHoaDon_group_AIO365CompletedEvent;
-        private dangKyDanhSachXuatHoaDon_group_dralavo_api_TestCompletedEventHandler pwXpFbWAtdv;
+        private dangKyDanhSachXuatHoaDon_group_dralavo_api_TestCompletedEventHandler dangKyDanhSachXuatHoaDon_group_dralavo_api_TestCompletedEvent;
         private dangKyDanhSachXuatHoaDon_group_dralavo_autoCompletedEventHandler dangKyDanhSachXuatHoaDon_group_dralavo_autoCompletedEvent;
-        private dangKyDanhSachXuatHoaDon_group_dralavo_list_autoCompletedEventHandler JXEpKgVZxLp;
-        private dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiCompletedEventHandler VuqpKrYqh32;
+        private dangKyDanhSachXuatHoaDon_group_dralavo_list_autoCompletedEventHandler dangKyDanhSachXuatHoaDon_group_dralavo_list_autoCompletedEvent;
+        private dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiCompletedEventHandler dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiCompletedEvent;
         private dangKyHoaDonBanNhanCompletedEventHandler dangKyHoaDonBanNhanCompletedEvent;
         private dangKyToKhaiNghiepVu_group_dralavoCompletedEventHandler dangKyToKhaiNghiepVu_group_dralavoCompletedEvent;
         private dangKyToKhai_group_dralavoCompletedEventHandler dangKyToKhai_group_dralavoCompletedEvent;
         private dangKyToKhai_group_dralavo_103CompletedEventHandler dangKyToKhai_group_dralavo_103CompletedEvent;
         private dangKyTraCuuHoaDonCompletedEventHandler dangKyTraCuuHoaDonCompletedEvent;
         private danhSachHoaDonBanNhanCompletedEventHandler danhSachHoaDonBanNhanCompletedEvent;
-        private dkThongBaoPhatHanhNewCompletedEventHandler woKpFRBmHo0;
-        private dongBoKetQuaDangKy_dralavoCompletedEventHandler OuZpFXfHoHU;
+        private dkThongBaoPhatHanhNewCompletedEventHandler dkThongBaoPhatHanhNewCompletedEvent;
+        private dongBoKetQuaDangKy_dralavoCompletedEventHandler dongBoKetQuaDangKy_dralavoCompletedEvent;
         private getCompanyInfo_hddtCompletedEventHandler getCompanyInfo_hddtCompletedEvent;
         private getMauHoaDonTuyChonCompletedEventHandler getMauHoaDonTuyChonCompletedEvent;
         private getThongTinMauPhatHanhCompletedEventHandler getThongTinMauPhatHanhCompletedEvent;
@@ -35,12 +35,12 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         private layDSachFileHoaDonLicensekeyCompletedEventHandler clRpFBCjXkr;
         private layDanhSachThongTinCaiDatHoaDonCompletedEventHandler layDanhSachThongTinCaiDatHoaDonCompletedEvent;
         private layDanhSachThongTinTraCuuDangKyCompletedEventHandler layDanhSachThongTinTraCuuDangKyCompletedEvent;
-        private layDanhSachThongTinTraCuuHoaDonCompletedEventHandler VtNpFMMwYUo;
+        private layDanhSachThongTinTraCuuHoaDonCompletedEventHandler layDanhSachThongTinTraCuuHoaDonCompletedEvent;
         private layDanhSachThongTinTraCuuNghiepVuCompletedEventHandler layDanhSachThongTinTraCuuNghiepVuCompletedEvent;
-        private layDanhSachTraCuuKetQuaHoaDonCompletedEventHandler XakpFuoQYtT;
-        private layDanhSachTraCuuKetQuaHoaDon_apiCompletedEventHandler MaLpKfgAnY6;
+        private layDanhSachTraCuuKetQuaHoaDonCompletedEventHandler layDanhSachTraCuuKetQuaHoaDonCompletedEvent;
+        private layDanhSachTraCuuKetQuaHoaDon_apiCompletedEventHandler layDanhSachTraCuuKetQuaHoaDon_apiCompletedEvent;
         private layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEventHandler layDanhSachTraCuuKetQuaHoaDon_apitt78CompletedEvent;
-        private layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEventHandler ljcpKtCfSNm;
+        private layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEventHandler layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEvent;
         private searchBienBanCompletedEventHandler searchBienBanCompletedEvent;
         private searchInvoiceCompletedEventHandler hQFpFIalnl5;
         private searchListInvoiceCompletedEventHandler searchListInvoiceCompletedEvent;

@@ -64,9 +64,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnlayDanhSachThongTinTraCuuHoaDonOperationCompleted(object c) {
-          if ((this.VtNpFMMwYUo != null)) {
+          if ((this.layDanhSachThongTinTraCuuHoaDonCompletedEvent != null)) {
               global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(c));
-              this.VtNpFMMwYUo(this, new layDanhSachThongTinTraCuuHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+              this.layDanhSachThongTinTraCuuHoaDonCompletedEvent(this, new layDanhSachThongTinTraCuuHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
           }
         }
 

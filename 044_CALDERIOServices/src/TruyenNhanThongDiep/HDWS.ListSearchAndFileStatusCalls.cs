@@ -87,9 +87,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         }
         
         private void onlayDanhSachTraCuuKetQuaHoaDon_tracuuOperationCompleted(object arg) {
-            if ((this.ljcpKtCfSNm != null)) {
+            if ((this.layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ljcpKtCfSNm(this, new layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEvent(this, new layDanhSachTraCuuKetQuaHoaDon_tracuuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -18,7 +18,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                 // Combine with a null backing field returns the new handler, so the first
                 // subscription needs no setup. Adding the same handler twice stores it twice, and
                 // it is then invoked twice per completion.
-                this.XakpFuoQYtT = ((layDanhSachTraCuuKetQuaHoaDonCompletedEventHandler)(System.Delegate.Combine(this.XakpFuoQYtT, value)));
+                this.layDanhSachTraCuuKetQuaHoaDonCompletedEvent = ((layDanhSachTraCuuKetQuaHoaDonCompletedEventHandler)(System.Delegate.Combine(this.layDanhSachTraCuuKetQuaHoaDonCompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -26,7 +26,7 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
                 // Remove takes out the last matching occurrence only. Removing a handler that was
                 // never added leaves the list unchanged. Removing the final handler sets the field
                 // back to null, so code raising the event must check for null first.
-                this.XakpFuoQYtT = ((layDanhSachTraCuuKetQuaHoaDonCompletedEventHandler)(System.Delegate.Remove(this.XakpFuoQYtT, value)));
+                this.layDanhSachTraCuuKetQuaHoaDonCompletedEvent = ((layDanhSachTraCuuKetQuaHoaDonCompletedEventHandler)(System.Delegate.Remove(this.layDanhSachTraCuuKetQuaHoaDonCompletedEvent, value)));
             }
         }
         
@@ -37,13 +37,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
             add {
                 // Same combine rules as the lookup event. This field is independent, so
                 // subscribing here never affects the other completion events.
-                this.pwXpFbWAtdv = ((dangKyDanhSachXuatHoaDon_group_dralavo_api_TestCompletedEventHandler)(System.Delegate.Combine(this.pwXpFbWAtdv, value)));
+                this.dangKyDanhSachXuatHoaDon_group_dralavo_api_TestCompletedEvent = ((dangKyDanhSachXuatHoaDon_group_dralavo_api_TestCompletedEventHandler)(System.Delegate.Combine(this.dangKyDanhSachXuatHoaDon_group_dralavo_api_TestCompletedEvent, value)));
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
                 // Same removal rules: last occurrence only, and null once empty.
-                this.pwXpFbWAtdv = ((dangKyDanhSachXuatHoaDon_group_dralavo_api_TestCompletedEventHandler)(System.Delegate.Remove(this.pwXpFbWAtdv, value)));
+                this.dangKyDanhSachXuatHoaDon_group_dralavo_api_TestCompletedEvent = ((dangKyDanhSachXuatHoaDon_group_dralavo_api_TestCompletedEventHandler)(System.Delegate.Remove(this.dangKyDanhSachXuatHoaDon_group_dralavo_api_TestCompletedEvent, value)));
             }
         }
         

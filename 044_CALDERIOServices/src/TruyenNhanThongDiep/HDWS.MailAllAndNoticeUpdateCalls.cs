@@ -107,10 +107,10 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
         
         private void OncapNhatTinhTrangFileBienBanById_dralavoOperationCompleted(object arg)
         {
-            if ((this.JtupFZvBjKW != null))
+            if ((this.capNhatTinhTrangFileBienBanById_dralavoCompletedEvent != null))
             {
                 InvokeCompletedEventArgs invokeArgs = ((InvokeCompletedEventArgs)(arg));
-                this.JtupFZvBjKW(this, new capNhatTinhTrangFileBienBanById_dralavoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.capNhatTinhTrangFileBienBanById_dralavoCompletedEvent(this, new capNhatTinhTrangFileBienBanById_dralavoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

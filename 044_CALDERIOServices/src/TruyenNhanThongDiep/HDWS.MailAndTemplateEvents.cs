@@ -26,10 +26,10 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         
         public event dkThongBaoPhatHanhNewCompletedEventHandler dkThongBaoPhatHanhNewCompleted {
             add {
-                this.woKpFRBmHo0 += value;
+                this.dkThongBaoPhatHanhNewCompletedEvent += value;
             }
             remove {
-                this.woKpFRBmHo0 -= value;
+                this.dkThongBaoPhatHanhNewCompletedEvent -= value;
             }
         }
         
@@ -66,10 +66,10 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// </summary>
         public event capNhatTinhTrangFileBienBanById_dralavoCompletedEventHandler capNhatTinhTrangFileBienBanById_dralavoCompleted {
             add {
-                this.JtupFZvBjKW += value;
+                this.capNhatTinhTrangFileBienBanById_dralavoCompletedEvent += value;
             }
             remove {
-                this.JtupFZvBjKW -= value;
+                this.capNhatTinhTrangFileBienBanById_dralavoCompletedEvent -= value;
             }
         }
     }

@@ -59,13 +59,13 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         
         private void OndkThongBaoPhatHanhNewOperationCompleted(object arg) {
             // With no handler subscribed, the result and any error are dropped without notice.
-            if ((this.woKpFRBmHo0 != null)) {
+            if ((this.dkThongBaoPhatHanhNewCompletedEvent != null)) {
                 // InvokeAsync always passes InvokeCompletedEventArgs to this callback, so the cast
                 // holds for anything registered above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed unread. Reading the typed result from the event args when
                 // Error is set or the call was cancelled will throw.
-                this.woKpFRBmHo0(this, new dkThongBaoPhatHanhNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dkThongBaoPhatHanhNewCompletedEvent(this, new dkThongBaoPhatHanhNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

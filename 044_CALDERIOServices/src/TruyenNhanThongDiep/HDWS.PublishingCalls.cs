@@ -115,9 +115,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OndongBoKetQuaDangKy_dralavoOperationCompleted(object arg) {
-            if ((this.OuZpFXfHoHU != null)) {
+            if ((this.dongBoKetQuaDangKy_dralavoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.OuZpFXfHoHU(this, new dongBoKetQuaDangKy_dralavoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dongBoKetQuaDangKy_dralavoCompletedEvent(this, new dongBoKetQuaDangKy_dralavoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -38,8 +38,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         }
         
         public event layDanhSachTraCuuKetQuaHoaDon_apiCompletedEventHandler layDanhSachTraCuuKetQuaHoaDon_apiCompleted {
-            add { MaLpKfgAnY6 += value; }
-            remove { MaLpKfgAnY6 -= value; }
+            add { layDanhSachTraCuuKetQuaHoaDon_apiCompletedEvent += value; }
+            remove { layDanhSachTraCuuKetQuaHoaDon_apiCompletedEvent -= value; }
         }
     }
 }

@@ -26,8 +26,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
         public event dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiCompletedEventHandler dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiCompleted {
             // Delegate += and -= are not atomic here, so concurrent subscription can lose a
             // handler.
-            add { VuqpKrYqh32 += value; }
-            remove { VuqpKrYqh32 -= value; }
+            add { dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiCompletedEvent += value; }
+            remove { dangKyDanhSachXuatHoaDon_group_dralavo_xuatlai_apiCompletedEvent -= value; }
         }
 
         /// <remarks/>
@@ -38,8 +38,8 @@ namespace CALDERIO.Services.TruyenNhanThongDiep {
 
         /// <remarks/>
         public event dangKyDanhSachXuatHoaDon_group_dralavo_list_autoCompletedEventHandler dangKyDanhSachXuatHoaDon_group_dralavo_list_autoCompleted {
-            add { JXEpKgVZxLp += value; }
-            remove { JXEpKgVZxLp -= value; }
+            add { dangKyDanhSachXuatHoaDon_group_dralavo_list_autoCompletedEvent += value; }
+            remove { dangKyDanhSachXuatHoaDon_group_dralavo_list_autoCompletedEvent -= value; }
         }
     }
 }

@@ -95,9 +95,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void OnlayDanhSachTraCuuKetQuaHoaDonOperationCompleted(object arg) {
 			// Without a subscribed handler the lookup result is discarded.
-			if ((this.XakpFuoQYtT != null)) {
+			if ((this.layDanhSachTraCuuKetQuaHoaDonCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.XakpFuoQYtT(this, new layDanhSachTraCuuKetQuaHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.layDanhSachTraCuuKetQuaHoaDonCompletedEvent(this, new layDanhSachTraCuuKetQuaHoaDonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -154,9 +154,9 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
 		private void OndangKyDanhSachXuatHoaDon_group_dralavo_api_TestOperationCompleted(object arg) {
 			// Results, Error and Cancelled are copied into the typed event arguments; reading the
 			// result there rethrows any stored error.
-			if ((this.pwXpFbWAtdv != null)) {
+			if ((this.dangKyDanhSachXuatHoaDon_group_dralavo_api_TestCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.pwXpFbWAtdv(this, new dangKyDanhSachXuatHoaDon_group_dralavo_api_TestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.dangKyDanhSachXuatHoaDon_group_dralavo_api_TestCompletedEvent(this, new dangKyDanhSachXuatHoaDon_group_dralavo_api_TestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 	}

@@ -60,23 +60,23 @@ namespace CALDERIO.Services.TruyenNhanThongDiep
             add
             {
                 layDanhSachThongTinTraCuuHoaDonCompletedEventHandler layDanhSachThongTinTraCuuHoaDonCompleted2;
-                layDanhSachThongTinTraCuuHoaDonCompletedEventHandler layDanhSachThongTinTraCuuHoaDonCompleted3 = this.VtNpFMMwYUo;
+                layDanhSachThongTinTraCuuHoaDonCompletedEventHandler layDanhSachThongTinTraCuuHoaDonCompleted3 = this.layDanhSachThongTinTraCuuHoaDonCompletedEvent;
                 do
                 {
                     layDanhSachThongTinTraCuuHoaDonCompleted2 = layDanhSachThongTinTraCuuHoaDonCompleted3;
                     // The loop ends only when the swap found exactly the snapshot it combined
                     // from, so no handler added at the same moment is lost.
-                    layDanhSachThongTinTraCuuHoaDonCompleted3 = System.Threading.Interlocked.CompareExchange<layDanhSachThongTinTraCuuHoaDonCompletedEventHandler>(ref this.VtNpFMMwYUo, (layDanhSachThongTinTraCuuHoaDonCompletedEventHandler)System.Delegate.Combine(layDanhSachThongTinTraCuuHoaDonCompleted2, value), layDanhSachThongTinTraCuuHoaDonCompleted2);
+                    layDanhSachThongTinTraCuuHoaDonCompleted3 = System.Threading.Interlocked.CompareExchange<layDanhSachThongTinTraCuuHoaDonCompletedEventHandler>(ref this.layDanhSachThongTinTraCuuHoaDonCompletedEvent, (layDanhSachThongTinTraCuuHoaDonCompletedEventHandler)System.Delegate.Combine(layDanhSachThongTinTraCuuHoaDonCompleted2, value), layDanhSachThongTinTraCuuHoaDonCompleted2);
                 } while (layDanhSachThongTinTraCuuHoaDonCompleted3 != layDanhSachThongTinTraCuuHoaDonCompleted2);
             }
             remove
             {
                 layDanhSachThongTinTraCuuHoaDonCompletedEventHandler layDanhSachThongTinTraCuuHoaDonCompleted2;
-                layDanhSachThongTinTraCuuHoaDonCompletedEventHandler layDanhSachThongTinTraCuuHoaDonCompleted3 = this.VtNpFMMwYUo;
+                layDanhSachThongTinTraCuuHoaDonCompletedEventHandler layDanhSachThongTinTraCuuHoaDonCompleted3 = this.layDanhSachThongTinTraCuuHoaDonCompletedEvent;
                 do
                 {
                     layDanhSachThongTinTraCuuHoaDonCompleted2 = layDanhSachThongTinTraCuuHoaDonCompleted3;
-                    layDanhSachThongTinTraCuuHoaDonCompleted3 = System.Threading.Interlocked.CompareExchange<layDanhSachThongTinTraCuuHoaDonCompletedEventHandler>(ref this.VtNpFMMwYUo, (layDanhSachThongTinTraCuuHoaDonCompletedEventHandler)System.Delegate.Remove(layDanhSachThongTinTraCuuHoaDonCompleted2, value), layDanhSachThongTinTraCuuHoaDonCompleted2);
+                    layDanhSachThongTinTraCuuHoaDonCompleted3 = System.Threading.Interlocked.CompareExchange<layDanhSachThongTinTraCuuHoaDonCompletedEventHandler>(ref this.layDanhSachThongTinTraCuuHoaDonCompletedEvent, (layDanhSachThongTinTraCuuHoaDonCompletedEventHandler)System.Delegate.Remove(layDanhSachThongTinTraCuuHoaDonCompleted2, value), layDanhSachThongTinTraCuuHoaDonCompleted2);
                 } while (layDanhSachThongTinTraCuuHoaDonCompleted3 != layDanhSachThongTinTraCuuHoaDonCompleted2);
             }
         }
