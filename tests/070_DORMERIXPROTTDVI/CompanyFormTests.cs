@@ -82,8 +82,8 @@ namespace Tests.P070_DORMERIXPROTTDVI
                 form.KhongSuDungTKhoan = true;
                 form.Show();
                 Application.DoEvents();
-                CheckEdit first = Find<CheckEdit>(form, "Q9eXp0ZYpF");
-                CheckEdit second = Find<CheckEdit>(form, "w2HXstCqef");
+                CheckEdit first = Find<CheckEdit>(form, "chkPhuongPhapTinhThue2");
+                CheckEdit second = Find<CheckEdit>(form, "chkPhuongPhapTinhThue1");
                 first.Checked = true;
                 second.Checked = true;
                 Assert.False(first.Checked);
@@ -129,7 +129,7 @@ namespace Tests.P070_DORMERIXPROTTDVI
                 form.Show();
                 Application.DoEvents();
                 var company = (TTinCongTyViewer)typeof(frmTTCty).GetField("cty", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
-                var ward = Find<Control>(form, "lTj7p4EHEo") as ComboBoxEdit;
+                var ward = Find<Control>(form, "cboXaPhuong") as ComboBoxEdit;
                 ward.Properties.Tag = new System.Collections.Generic.List<DORMERIX.TO.ServerUtil.PhuongXa> { new DORMERIX.TO.ServerUtil.PhuongXa { MA = "00001", TEN = "Phuong A" } };
                 var changed = typeof(frmTTCty).GetMethod("cboXaPhuong_SelectedValueChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 ward.Text = "Phuong A";

@@ -39,7 +39,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
         private bool FilterMethodByIDTree(DB.ThongTinCongTy c) { return c.ID != cty.ID; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private bool IsSelectedQuanHuyen(TO.ServerUtil.QuanHuyen c) { return c.MAQH == cTf7g1ZikZ.EditValue as string; }
+        private bool IsSelectedQuanHuyen(TO.ServerUtil.QuanHuyen c) { return c.MAQH == luCoQuanThue.EditValue as string; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void CopyTaiKhoanKhoat(TO.ServerUtil.TaiKhoan c)
@@ -79,7 +79,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             if (IsLoading) return;
             try
             {
-                object r = SphYT9fQv4.GetDataRecordByNode(e.Node);
+                object r = trlCompany.GetDataRecordByNode(e.Node);
                 if (r == null) return;
                 TTinCongTyViewer ttinViewer = r as TTinCongTyViewer;
                 // A record that is not a TTinCongTyViewer reaches OnLoad as null.
@@ -96,7 +96,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
           object sender,
           System.EventArgs a)
         {
-            object r = SphYT9fQv4.GetDataRecordByNode(SphYT9fQv4.FocusedNode);
+            object r = trlCompany.GetDataRecordByNode(trlCompany.FocusedNode);
             if (r == null) return;
             // Throws if the focused record is not a TTinCongTyViewer, since the cast result is
             // used without a check.
@@ -106,16 +106,16 @@ namespace DORMERIX.PRO.TTDVI.Forms
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void cboXaPhuong_SelectedValueChanged(object sender, EventArgs e)
         {
-            List<PhuongXa> cties = lTj7p4EHEo.Properties.Tag as List<PhuongXa>;
+            List<PhuongXa> cties = cboXaPhuong.Properties.Tag as List<PhuongXa>;
             if (cties != null && cties.Count > 0)
             {
-                cty.TenPhuongXa = lTj7p4EHEo.Text;
+                cty.TenPhuongXa = cboXaPhuong.Text;
                 // Matching is by display text, so if two wards share a name the first one's code
                 // wins; if none matches, the typed name is kept and MaPhuongXa and the editor's
                 // Tag are cleared, so no earlier ward's code stays with it.
-                var t = cties.Where(c => c.TEN == lTj7p4EHEo.Text);
-                if (t.Count() > 0) lTj7p4EHEo.Tag = cty.MaPhuongXa = t.First().MA;
-                else lTj7p4EHEo.Tag = cty.MaPhuongXa = null;
+                var t = cties.Where(c => c.TEN == cboXaPhuong.Text);
+                if (t.Count() > 0) cboXaPhuong.Tag = cty.MaPhuongXa = t.First().MA;
+                else cboXaPhuong.Tag = cty.MaPhuongXa = null;
             }
         }
 
@@ -139,7 +139,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             // Copying the province text into both fields before reloading keeps the
             // insurance-agency and tax-office combos filtered by the same province; the old branch
             // code is then cleared so a code from the previous province is not saved.
-            PFp79RtwtC.Text = i4D7iNtPhr.Text = RPL7sCeKie.Text;
+            cboTinhBHXH.Text = i4D7iNtPhr.Text = cboTinh.Text;
             LoadComboCoQuanJALRERO();
             InitCoQuanThue();
             cty.MaChiCuc = null;
@@ -151,7 +151,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             if (IsReadOnly) return;
             if (IsLoading) return;
             // A closed popup with nothing picked leaves the district state alone.
-            if (cTf7g1ZikZ.EditValue != null)
+            if (luCoQuanThue.EditValue != null)
             {
                 cbeQuanHQ_EditValueChanged();
             }
@@ -178,16 +178,16 @@ namespace DORMERIX.PRO.TTDVI.Forms
         private void cboLoaiUyNhiem_EditValueChanged(object sender, EventArgs e)
         {
             if (IsReadOnly) return;
-            if (gLq7EQGHn3.EditValue is RadioGroupItem)
+            if (rdgCanHanDaiLy.EditValue is RadioGroupItem)
             {
-                var kdCanHanMoi = gLq7EQGHn3.EditValue as RadioGroupItem;
+                var kdCanHanMoi = rdgCanHanDaiLy.EditValue as RadioGroupItem;
 
-                List<Canhandaily> cheDoBanHangs = gLq7EQGHn3.Tag as List<Canhandaily>;
+                List<Canhandaily> cheDoBanHangs = rdgCanHanDaiLy.Tag as List<Canhandaily>;
                 if (cheDoBanHangs == null) return;
                 // First() throws when no agent in the Tag list has the chosen radio item's ID, so
                 // the list in Tag must always hold every option shown in the group.
                 Canhandaily item = cheDoBanHangs.Where(c => c.ID == kdCanHanMoi.Value.ToString()).First();
-                hfw72oODFD.Text = item.CHUNGCHIHNGHE;
+                txtChungChiHanhNghe.Text = item.CHUNGCHIHNGHE;
             }
         }
 
@@ -265,7 +265,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             if (IsLoading) return;
             // Index 0 selects the form for the circular; any other index selects the
             // customer-service form, so adding entries puts them on the second branch.
-            if (LnXXYNesq4.SelectedIndex == 0)
+            if (cboLoaiDNghiUT.SelectedIndex == 0)
             {
                 XWCY6LiAMT.Text = "UV theo thông tư 173/TT-BTC";
                 qomY2EkGGY.Text = "UQ-TBTC";
@@ -284,7 +284,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             if (IsLoading) return;
             // Both period fields are editable only while the allocation box is ticked, and are
             // left alone if that box itself is read-only.
-            if (!dcy7rCLasd.Properties.ReadOnly) aI17yLwe51.Properties.ReadOnly = wU97WShuIL.Properties.ReadOnly = !dcy7rCLasd.Checked;
+            if (!chkPhanBoTheoKy.Properties.ReadOnly) aI17yLwe51.Properties.ReadOnly = wU97WShuIL.Properties.ReadOnly = !chkPhanBoTheoKy.Checked;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -293,14 +293,14 @@ namespace DORMERIX.PRO.TTDVI.Forms
             if (IsReadOnly) return;
             // The two tax methods exclude each other: ticking one clears the other, and the other
             // handler then makes no further change because its condition is false.
-            if (Q9eXp0ZYpF.Checked && w2HXstCqef.Checked) w2HXstCqef.Checked = false;
+            if (chkPhuongPhapTinhThue2.Checked && chkPhuongPhapTinhThue1.Checked) chkPhuongPhapTinhThue1.Checked = false;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void chkPhuongPhapTinhThue1_CheckedChanged(object sender, EventArgs e)
         {
             if (IsReadOnly) return;
-            if (w2HXstCqef.Checked && Q9eXp0ZYpF.Checked) Q9eXp0ZYpF.Checked = false;
+            if (chkPhuongPhapTinhThue1.Checked && chkPhuongPhapTinhThue2.Checked) chkPhuongPhapTinhThue2.Checked = false;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -312,7 +312,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
             {
                 frmMdvi f = new frmMdvi();
                 // An empty insurance-agency combo passes an empty string.
-                f.MaCoQuanJALRERO = Convert.ToString(f807feHgeE.EditValue);
+                f.MaCoQuanJALRERO = Convert.ToString(sleCoQuanJALRERO.EditValue);
                 f.MST = FjJXZLLhhR.Text;
                 f.FormClosing += frmMdvi_FormClosing;
                 f.ShowDialog();

@@ -10,25 +10,25 @@ namespace DORMERIX.PRO.TTDVI.Forms
         /// CheckedChanged handlers (not in the first commit): the flag says the user, not the code,
         /// changed the box; a change from the code leaves it false.
         /// </summary>
-        private sealed class tJG10TgyWapRhx8m2Q
+        private sealed class JalreroCheckState
         {
-            public frmTTCty RrVVN0mRpS;
+            public frmTTCty owner;
 
-            public bool zvbVSvQK0k;
+            public bool changedByUser;
 
-            public void eC0V18Fnvr(object sender, EventArgs e)
+            public void OnClick(object sender, EventArgs e)
             {
-                zvbVSvQK0k = true;
+                changedByUser = true;
             }
 
-            public void StZV4ixcRB(object sender, KeyPressEventArgs e)
+            public void OnKeyPress(object sender, KeyPressEventArgs e)
             {
-                zvbVSvQK0k = true;
+                changedByUser = true;
             }
 
-            public void jjpVI6h0bZ(object sender, EventArgs e)
+            public void OnCheckedChanged(object sender, EventArgs e)
             {
-                zvbVSvQK0k = false;
+                changedByUser = false;
             }
         }
     }

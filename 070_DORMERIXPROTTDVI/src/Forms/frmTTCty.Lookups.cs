@@ -48,14 +48,14 @@ namespace DORMERIX.PRO.TTDVI.Forms
             // On a null list the existing items stay as they are.
             if (list == null) return;
 
-            gLq7EQGHn3.Properties.Items.Clear();
+            rdgCanHanDaiLy.Properties.Items.Clear();
             // The full list is kept in Tag so a selected ID can be mapped back to its record. Only
             // the ID and name are copied into the radio items.
-            gLq7EQGHn3.Tag = list;
+            rdgCanHanDaiLy.Tag = list;
             foreach (var o in list)
             {
                 var item = new RadioGroupItem(o.ID, o.TENNHANVIEN);
-                gLq7EQGHn3.Properties.Items.Add(item);
+                rdgCanHanDaiLy.Properties.Items.Add(item);
             }
 
         }
@@ -135,15 +135,15 @@ namespace DORMERIX.PRO.TTDVI.Forms
         private void InitCoQuanThue()
         {
             var data = AllCoQuanThue;
-            FuQ70Qjdfi.Properties.DisplayMember = "COQUANTHUE";
-            FuQ70Qjdfi.Properties.ValueMember = "MAHQ";
-            FuQ70Qjdfi.Properties.DataSource = data;
+            luChiCucThue.Properties.DisplayMember = "COQUANTHUE";
+            luChiCucThue.Properties.ValueMember = "MAHQ";
+            luChiCucThue.Properties.DataSource = data;
 
-            cTf7g1ZikZ.Properties.DisplayMember = "TENHIENTHI";
-            cTf7g1ZikZ.Properties.ValueMember = "MAHQ";
+            luCoQuanThue.Properties.DisplayMember = "TENHIENTHI";
+            luCoQuanThue.Properties.ValueMember = "MAHQ";
             // Tax offices without a display name are left out of this second lookup. Both lookups
             // share the same cached list.
-            cTf7g1ZikZ.Properties.DataSource = data.Where(r=>!string.IsNullOrEmpty(r.TenCoQuanThue)).ToList();
+            luCoQuanThue.Properties.DataSource = data.Where(r=>!string.IsNullOrEmpty(r.TenCoQuanThue)).ToList();
         }
 
         public void ReadTinh()
@@ -151,12 +151,12 @@ namespace DORMERIX.PRO.TTDVI.Forms
             try
             {
                 qlXyMM2Gns.InitData();
-                RPL7sCeKie.InitData();
-                PFp79RtwtC.InitData();
+                cboTinh.InitData();
+                cboTinhBHXH.InitData();
                 i4D7iNtPhr.InitData();
-                f807feHgeE.InitData();
-                hQF7Vb4hZ6.InitData();
-                kIX7xmTJqQ.InitData();
+                sleCoQuanJALRERO.InitData();
+                sleCoQuanThongKe.InitData();
+                sleCoQuanLDTBXH.InitData();
             }
             catch (Exception ex)
             {
@@ -168,13 +168,13 @@ namespace DORMERIX.PRO.TTDVI.Forms
         {
             try
             {
-                var q = RPL7sCeKie.Tinh();
+                var q = cboTinh.Tinh();
                 if (q != null)
                 {
-                    cTf7g1ZikZ.EditValue = q.MAQH;
+                    luCoQuanThue.EditValue = q.MAQH;
                     cty.MaCoQuan = q.MAQH;
                     cty.TinhTPBHXH = q.QUANHUYEN;
-                    PFp79RtwtC.EditValue = q.QUANHUYEN;
+                    cboTinhBHXH.EditValue = q.QUANHUYEN;
                 }
             }
             catch (Exception ex)
@@ -188,16 +188,16 @@ namespace DORMERIX.PRO.TTDVI.Forms
         {
             try
             {
-                var q = AEW71Do0QD.QuanHuyen();
+                var q = cboQuanHuyen.QuanHuyen();
                 if (q != null)
                 {
-                    FuQ70Qjdfi.EditValue = q.MAQH;
+                    luChiCucThue.EditValue = q.MAQH;
                     cty.MaChiCuc = q.MAQH;
                     // The authority code is the province code padded on the right with zeros to
                     // five characters, so "01" becomes "01000". The same code is pushed to the
                     // tax-office lookup so both stay in step.
                     cty.MaCoQuan = q.MATINH.PadRight(5, '0'); 
-                    cTf7g1ZikZ.EditValue = cty.MaCoQuan;
+                    luCoQuanThue.EditValue = cty.MaCoQuan;
                 }
             }
             catch (Exception ex)
@@ -221,10 +221,10 @@ namespace DORMERIX.PRO.TTDVI.Forms
             try
 
             {
-                var q = AEW71Do0QD.QuanHuyen();
+                var q = cboQuanHuyen.QuanHuyen();
                 if (q != null)
                 {
-                    hQF7Vb4hZ6.EditValue = q.MAQHTK;
+                    sleCoQuanThongKe.EditValue = q.MAQHTK;
                     cty.MaCQTHKE = q.MAQHTK;
                 }
             }
@@ -238,10 +238,10 @@ namespace DORMERIX.PRO.TTDVI.Forms
             try
             {
                 var lst = new ChiCucHaiQuan().GetAllInfo();
-                s7aXkGJ6Vy.Properties.DisplayMember = "CCUCHAIQUAN";
-                s7aXkGJ6Vy.Properties.ValueMember = "BOPHAN";
+                luChiCucHaiQuan.Properties.DisplayMember = "CCUCHAIQUAN";
+                luChiCucHaiQuan.Properties.ValueMember = "BOPHAN";
 
-                s7aXkGJ6Vy.Properties.DataSource = lst.Where(r => !string.IsNullOrEmpty(r.DOANHNGHIEPXUATNHAPKHAU)).ToList();
+                luChiCucHaiQuan.Properties.DataSource = lst.Where(r => !string.IsNullOrEmpty(r.DOANHNGHIEPXUATNHAPKHAU)).ToList();
             }
             catch
             {
@@ -262,7 +262,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                     // it.
                     empty.MaSoThue = empty.TenCongTy = empty.ID = "";
                     list.Add(empty);
-                    CnHXiVwVGE.Properties.DataSource = list.Where(FilterMethodByIDTree).ToList();
+                    sleDonViCapTren.Properties.DataSource = list.Where(FilterMethodByIDTree).ToList();
                 }
             }
             catch
@@ -273,36 +273,36 @@ namespace DORMERIX.PRO.TTDVI.Forms
 
         void CleanData()
         {
-            eGO7HYSvci.Text = FjJXZLLhhR.Text = Q3p73muu0t.Text = KdT7IowyGh.Text = RPL7sCeKie.Text
-                            = FGZ7FXjwwX.Text = Vjy7NYag4l.Text = SO3XVuCTWL.Text = OKG7O0IUCF.Text
-                            = EGX7d57BC9.Text = AEW71Do0QD.Text = "";
-            f807feHgeE.Text = "";
-            kIX7xmTJqQ.Text = "";
-            lTj7p4EHEo.Text = "";
-            hQF7Vb4hZ6.Text = "";
+            eGO7HYSvci.Text = FjJXZLLhhR.Text = Q3p73muu0t.Text = KdT7IowyGh.Text = cboTinh.Text
+                            = FGZ7FXjwwX.Text = Vjy7NYag4l.Text = glueNganHang.Text = OKG7O0IUCF.Text
+                            = EGX7d57BC9.Text = cboQuanHuyen.Text = "";
+            sleCoQuanJALRERO.Text = "";
+            sleCoQuanLDTBXH.Text = "";
+            cboXaPhuong.Text = "";
+            sleCoQuanThongKe.Text = "";
             Lf77aA3Z8L.Text = "";
-            gLq7EQGHn3.Text = "";
-            hfw72oODFD.Text = mLm76EXm1N.Text = "";
+            rdgCanHanDaiLy.Text = "";
+            txtChungChiHanhNghe.Text = mLm76EXm1N.Text = "";
             Yrg74Eb84Z.SelectedIndex = -1;
             // -1 clears the selection of the lookup rather than matching a real MAHQ value.
-            cTf7g1ZikZ.EditValue = -1;
+            luCoQuanThue.EditValue = -1;
             SKVX3Frg7n.Text = dfdXCkdg7Q.Text = jZMXll1Sb2.Text = BFJXefPwQf.Text = dxYX5P2vgy.Text
                 = lqDXmlXQmV.Text = eKEXNcvjNr.Text = SAoXSQotVs.Text = kRnXICh76D.Text = mQ6X1MoxeO.Text = "";
-            Q9eXp0ZYpF.Checked = w2HXstCqef.Checked = false;
-            sebYIORjL1.SetError(eGO7HYSvci, "");
-            sebYIORjL1.SetError(FjJXZLLhhR, "");
-            sebYIORjL1.SetError(KdT7IowyGh, "");
-            sebYIORjL1.SetError(RPL7sCeKie, "");
-            sebYIORjL1.SetError(AEW71Do0QD, "");
+            chkPhuongPhapTinhThue2.Checked = chkPhuongPhapTinhThue1.Checked = false;
+            errorProvider.SetError(eGO7HYSvci, "");
+            errorProvider.SetError(FjJXZLLhhR, "");
+            errorProvider.SetError(KdT7IowyGh, "");
+            errorProvider.SetError(cboTinh, "");
+            errorProvider.SetError(cboQuanHuyen, "");
             Jg878wp1i1.Checked = false;
-            MLD7vBpUx1.Checked = false;
+            chkKyNgayJALRERO.Checked = false;
             // "00000" is the reset authority code and has the same five-character shape as the
             // padded codes set on district change.
             cty.MaCoQuan = "00000";
             cty.MaChiCuc = null;
-            MLD7vBpUx1.Checked = false;
-            gLq7EQGHn3.EditValue = null;
-            hfw72oODFD.EditValue = mLm76EXm1N.EditValue = "";
+            chkKyNgayJALRERO.Checked = false;
+            rdgCanHanDaiLy.EditValue = null;
+            txtChungChiHanhNghe.EditValue = mLm76EXm1N.EditValue = "";
             EJwXtJwkUi.EditValue = DateTime.Now;
             SKVX3Frg7n.EditValue = jZMXll1Sb2.EditValue = dfdXCkdg7Q.EditValue = "";
             cty.ChiCucHQ = null;

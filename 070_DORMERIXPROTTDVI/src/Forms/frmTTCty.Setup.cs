@@ -49,33 +49,33 @@ namespace DORMERIX.PRO.TTDVI.Forms
 
         private void RegisterTreeEvents()
         {
-            SphYT9fQv4.FocusedNodeChanged += trlCompany_FocusedNodeChanged;
-            SphYT9fQv4.DoubleClick += trlCompany_DoubleClick;
+            trlCompany.FocusedNodeChanged += trlCompany_FocusedNodeChanged;
+            trlCompany.DoubleClick += trlCompany_DoubleClick;
         }
 
         private void RegisterAddressEvents()
         {
-            lTj7p4EHEo.Validated += cboXaPhuong_SelectedValueChanged;
-            AEW71Do0QD.SelectedIndexChanged += (s, e) => cbeQuanHQ_SelectedIndexChanged();
-            RPL7sCeKie.SelectedIndexChanged += cboTinh_SelectedValueChanged;
+            cboXaPhuong.Validated += cboXaPhuong_SelectedValueChanged;
+            cboQuanHuyen.SelectedIndexChanged += (s, e) => cbeQuanHQ_SelectedIndexChanged();
+            cboTinh.SelectedIndexChanged += cboTinh_SelectedValueChanged;
         }
 
         private void RegisterLookupEvents()
         {
-            FuQ70Qjdfi.QueryPopUp += cboQuanhuyen_ClosePopup;
-            cTf7g1ZikZ.EditValueChanged += cboChiCucThue_SelectedIndexChanged;
+            luChiCucThue.QueryPopUp += cboQuanhuyen_ClosePopup;
+            luCoQuanThue.EditValueChanged += cboChiCucThue_SelectedIndexChanged;
         }
 
         private void RegisterOptionEvents()
         {
-            MLD7vBpUx1.CheckedChanged += chk_KyNgayJALRERO_CheckedChanged;
-            gLq7EQGHn3.EditValueChanged += cboLoaiUyNhiem_EditValueChanged;
-            bOk7UnboUb.OpenLink += txtChonDaiLyThue_OpenLink;
+            chkKyNgayJALRERO.CheckedChanged += chk_KyNgayJALRERO_CheckedChanged;
+            rdgCanHanDaiLy.EditValueChanged += cboLoaiUyNhiem_EditValueChanged;
+            txtChonDaiLyThue.OpenLink += txtChonDaiLyThue_OpenLink;
         }
 
         private void RegisterProvinceEvents()
         {
-            PFp79RtwtC.EditValueChanged += cboChiNhanhNhanUTEmail_SelectedIndexChanged;
+            cboTinhBHXH.EditValueChanged += cboChiNhanhNhanUTEmail_SelectedIndexChanged;
             i4D7iNtPhr.SelectedIndexChanged += cboTinhSpayByDRALAVO_SelectedIndexChanged;
             i4D7iNtPhr.EditValueChanged += chk_NopThayTienMuaBHXNDuChung_CheckedChanged;
         }
@@ -84,19 +84,19 @@ namespace DORMERIX.PRO.TTDVI.Forms
         {
             chckTaiKhoanKyKho.CheckedChanged += (s, e) => chckTaiKhoanKyKho_CheckedChanged();
             chuakynopThue.CheckedChanged += (s, e) => chuakynopThue_CheckedChanged();
-            zqA7lsvFl5.OpenLink += txtDviCapTren_OpenLink;
+            txtDviCapTren.OpenLink += txtDviCapTren_OpenLink;
         }
 
         private void RegisterComboEvents()
         {
-            LnXXYNesq4.EditValueChanged += cboLoaiDNghiUT_SelectedIndexChanged;
-            dcy7rCLasd.CheckedChanged += chk_PhanBoTheoKy_CheckedChanged;
+            cboLoaiDNghiUT.EditValueChanged += cboLoaiDNghiUT_SelectedIndexChanged;
+            chkPhanBoTheoKy.CheckedChanged += chk_PhanBoTheoKy_CheckedChanged;
         }
 
         private void RegisterOptionCheckEvents()
         {
-            Q9eXp0ZYpF.CheckedChanged += chkPhuongPhapTinhThue2_CheckedChanged;
-            w2HXstCqef.CheckedChanged += chkPhuongPhapTinhThue1_CheckedChanged;
+            chkPhuongPhapTinhThue2.CheckedChanged += chkPhuongPhapTinhThue2_CheckedChanged;
+            chkPhuongPhapTinhThue1.CheckedChanged += chkPhuongPhapTinhThue1_CheckedChanged;
         }
 
         private void RegisterButtonEvents()
@@ -114,7 +114,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
 
         private void RegisterLinkEvents()
         {
-            TqSyGoDioq.OpenLink += txtHTPT_OpenLink;
+            txtHTPT.OpenLink += txtHTPT_OpenLink;
         }
 
         #endregion
@@ -164,16 +164,16 @@ namespace DORMERIX.PRO.TTDVI.Forms
         {
             // Per-check state is kept in its own object so the Click, KeyPress and CheckedChanged
             // handlers share one flag.
-            var state = new tJG10TgyWapRhx8m2Q();
-            state.RrVVN0mRpS = this;
+            var state = new JalreroCheckState();
+            state.owner = this;
             // The check box is shown only for the JALRERO and SOLNEVAN program types.
-            if (ProgramType == AppType.JALRERO || ProgramType == AppType.SOLNEVAN) J5NXWnjUOR.Visible = true;
-            else J5NXWnjUOR.Visible = false;
+            if (ProgramType == AppType.JALRERO || ProgramType == AppType.SOLNEVAN) chkJALRERO.Visible = true;
+            else chkJALRERO.Visible = false;
             // The shared flag starts false before any handler is attached.
-            state.zvbVSvQK0k = false;
-            J5NXWnjUOR.Click += state.eC0V18Fnvr;
-            J5NXWnjUOR.KeyPress += state.StZV4ixcRB;
-            J5NXWnjUOR.CheckedChanged += state.jjpVI6h0bZ;
+            state.changedByUser = false;
+            chkJALRERO.Click += state.OnClick;
+            chkJALRERO.KeyPress += state.OnKeyPress;
+            chkJALRERO.CheckedChanged += state.OnCheckedChanged;
         }
 
         private void LoadBanks()
@@ -183,17 +183,17 @@ namespace DORMERIX.PRO.TTDVI.Forms
                 List<dm_nhang> banks = dm_nhang.Init();
                 // The value member and the first column use the same field name, so the selected
                 // value matches the visible code column.
-                SO3XVuCTWL.Properties.ValueMember = HiddenStrings.StringLookup.Get(23530);
-                SO3XVuCTWL.Properties.DisplayMember = HiddenStrings.StringLookup.Get(23556);
+                glueNganHang.Properties.ValueMember = HiddenStrings.StringLookup.Get(23530);
+                glueNganHang.Properties.DisplayMember = HiddenStrings.StringLookup.Get(23556);
                 // Existing columns are cleared first so reloading does not add duplicate columns.
-                SO3XVuCTWL.Properties.View.Columns.Clear();
-                SO3XVuCTWL.Properties.View.Columns.Add(new GridColumn
+                glueNganHang.Properties.View.Columns.Clear();
+                glueNganHang.Properties.View.Columns.Add(new GridColumn
                 {
                     FieldName = HiddenStrings.StringLookup.Get(23530),
                     Caption = HiddenStrings.StringLookup.Get(23584),
                     Visible = true
                 });
-                SO3XVuCTWL.Properties.View.Columns.Add(new GridColumn
+                glueNganHang.Properties.View.Columns.Add(new GridColumn
                 {
                     FieldName = HiddenStrings.StringLookup.Get(23556),
                     Caption = HiddenStrings.StringLookup.Get(23598),
@@ -201,7 +201,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                 });
                 // The data source is set after the columns so the view binds to the configured
                 // columns.
-                SO3XVuCTWL.Properties.DataSource = banks;
+                glueNganHang.Properties.DataSource = banks;
             }
             catch (Exception ex)
             {
@@ -246,9 +246,9 @@ namespace DORMERIX.PRO.TTDVI.Forms
             // Clearing the static instance first makes the next GetInstance call build a new
             // window instead of handing back a disposed one.
             xmAY3KM04q = null;
-            if (disposing && MkeYFOdZ0y != null)
+            if (disposing && components != null)
             {
-                MkeYFOdZ0y.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

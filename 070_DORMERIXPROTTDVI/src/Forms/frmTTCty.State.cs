@@ -49,7 +49,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
         {
             dxErrorProvider.ClearErrors();
             dXValProv.ClearErrors();
-            sebYIORjL1.ClearErrors();
+            errorProvider.ClearErrors();
         }
 
         private void SetTextLblError(Control control, string message)
@@ -177,18 +177,18 @@ namespace DORMERIX.PRO.TTDVI.Forms
 
         private void XoaDSCoQuanTHueJALRERO()
         {
-            f807feHgeE.EditValue = null;
+            sleCoQuanJALRERO.EditValue = null;
             cty.CQBHXH = null;
         }
 
         private void LoadComboQuanHuyen()
         {
-            AEW71Do0QD.InitData();
+            cboQuanHuyen.InitData();
         }
 
         private void LoadComboPhuongXa()
         {
-            lTj7p4EHEo.InitData();
+            cboXaPhuong.InitData();
         }
 
         private void LoadComboChiCucThue()
@@ -198,12 +198,12 @@ namespace DORMERIX.PRO.TTDVI.Forms
 
         private void LoadComboChiCucThueNop()
         {
-            kIX7xmTJqQ.InitData();
+            sleCoQuanLDTBXH.InitData();
         }
 
         private void LoadComboCoQuanJALRERO()
         {
-            f807feHgeE.InitData();
+            sleCoQuanJALRERO.InitData();
         }
 
         /// <summary>The tax offices the program adds to the server's list: none are known, so the list is returned as it is.</summary>
