@@ -22,8 +22,8 @@ namespace DORMERIX.PRO.TTDVI.Forms
             {
                 // The list is loaded once and cached. A failed load leaves it null, so the next
                 // access tries again.
-                if (MpKY8q5KEb == null) MpKY8q5KEb = GetAllCoQuanThue();
-                return MpKY8q5KEb;
+                if (allCoQuanThue == null) allCoQuanThue = GetAllCoQuanThue();
+                return allCoQuanThue;
             }
         }
 

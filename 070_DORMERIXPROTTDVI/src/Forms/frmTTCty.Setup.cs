@@ -245,7 +245,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
         {
             // Clearing the static instance first makes the next GetInstance call build a new
             // window instead of handing back a disposed one.
-            xmAY3KM04q = null;
+            instance = null;
             if (disposing && components != null)
             {
                 components.Dispose();
@@ -261,16 +261,16 @@ namespace DORMERIX.PRO.TTDVI.Forms
         {
             // This overload does not check IsDisposed, so it can return a disposed window if the
             // static field is set but the window was disposed.
-            if (xmAY3KM04q == null) xmAY3KM04q = new frmTTCty();
-            return xmAY3KM04q;
+            if (instance == null) instance = new frmTTCty();
+            return instance;
         }
 
         public static frmTTCty GetInstance(AppType app)
         {
             // A new window is built only when none exists or the stored one is disposed; otherwise
             // the existing window is returned and app is ignored.
-            if (xmAY3KM04q == null || xmAY3KM04q.IsDisposed) xmAY3KM04q = new frmTTCty(app);
-            return xmAY3KM04q;
+            if (instance == null || instance.IsDisposed) instance = new frmTTCty(app);
+            return instance;
         }
 
         #endregion

@@ -15,9 +15,9 @@ namespace DORMERIX.PRO.TTDVI.Forms
     /// </summary>
     public partial class frmTTCty
     {
-        private static frmTTCty xmAY3KM04q;
+        private static frmTTCty instance;
 
-        private List<CoQuanThue> MpKY8q5KEb;
+        private List<CoQuanThue> allCoQuanThue;
 
         /// <summary>
         /// The company shown (set by OnSetValueControl), which the form reads and saves. It starts as
