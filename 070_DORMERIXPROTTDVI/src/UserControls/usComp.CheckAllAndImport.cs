@@ -22,7 +22,7 @@ namespace DORMERIX.PRO.TTDVI.UserControls
     public partial class usComp : DevExpress.XtraEditors.XtraUserControl
     {
         /// <summary>
-        /// Sets every company's Chon flag to the state of yRbe34Z1vO, then redraws. Does nothing if
+        /// Sets every company's Chon flag to the state of chkCheckAll, then redraws. Does nothing if
         /// the grid source is not a List&lt;TTinCongTyViewerV2&gt;.
         /// </summary>
         void chkCheckAll_Click(object sender, EventArgs e)
@@ -33,7 +33,7 @@ namespace DORMERIX.PRO.TTDVI.UserControls
                 if (l != null && l.Count > 0)
                     l.ForEach(delegate(TTinCongTyViewerV2 s)
                     {
-                        s.Chon = yRbe34Z1vO.Checked;
+                        s.Chon = chkCheckAll.Checked;
                     });
                 RefreshData();
             }

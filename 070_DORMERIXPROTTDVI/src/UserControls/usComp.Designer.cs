@@ -293,9 +293,9 @@ namespace DORMERIX.PRO.TTDVI.UserControls
                 repositoryItemTextEdit2.Mask.MaskType = MaskType.DateTime;
                 repositoryItemTextEdit2.Mask.EditMask = "dd/MM/yyyy";
                 repositoryItemTextEdit2.Mask.UseMaskAsDisplayFormat = true;
-                for (int i = 0; i < this.JPw5PsCcp4.Columns.Count; i++)
+                for (int i = 0; i < this.bandedGridView1.Columns.Count; i++)
                 {
-                    BandedGridColumn band = JPw5PsCcp4.Columns[i];
+                    BandedGridColumn band = bandedGridView1.Columns[i];
                     if (band.Tag != null && band.Tag.ToString() == "CheckEdit")
                         band.ColumnEdit = repositoryItemCheckEdit1;
                     if (band.Tag != null && band.Tag.ToString() == "PasswordChar")
@@ -307,9 +307,9 @@ namespace DORMERIX.PRO.TTDVI.UserControls
                         band.Caption = "DN " + (i + 1) + " (Bang 5 - Muc 5.2)";
                 }
 
-                foreach (var item in DictionaryMargin().Keys)
+                foreach (var item in GetNoidungtkhaiDict().Keys)
                 {
-                    item.FieldName = DictionaryMargin()[item];
+                    item.FieldName = GetNoidungtkhaiDict()[item];
                 }
                 this.MainGrid.SetCaptColumnIndexAndCenterCaptBand();
             }
@@ -319,9 +319,9 @@ namespace DORMERIX.PRO.TTDVI.UserControls
 
         private void RepositoryItemCheckEdit1_CheckedChanged(object sender, EventArgs e)
         {
-            string fieldName = JPw5PsCcp4.FocusedColumn.FieldName;
+            string fieldName = bandedGridView1.FocusedColumn.FieldName;
             CheckEdit checkEdit = (CheckEdit)sender;
-            TTinCongTyViewerV2 viewer = JPw5PsCcp4.GetRow(JPw5PsCcp4.FocusedRowHandle) as TTinCongTyViewerV2;
+            TTinCongTyViewerV2 viewer = bandedGridView1.GetRow(bandedGridView1.FocusedRowHandle) as TTinCongTyViewerV2;
             if (viewer == null)
                 return;
             switch (fieldName)
@@ -344,7 +344,7 @@ namespace DORMERIX.PRO.TTDVI.UserControls
 
         private void gridBandedView1_CustomRowCellEdit(object sender, CustomRowCellEditEventArgs e)
         {
-            TTinCongTyViewerV2 viewer = JPw5PsCcp4.GetRow(e.RowHandle) as TTinCongTyViewerV2;
+            TTinCongTyViewerV2 viewer = bandedGridView1.GetRow(e.RowHandle) as TTinCongTyViewerV2;
             if (viewer == null)
                 return;
             if(e.Column.FieldName =="LDDKTMaQH")

@@ -17,13 +17,13 @@ namespace DORMERIX.PRO.TTDVI.UserControls
 {
     public partial class usComp : XtraUserControl
     {
-        public AppType ProgramType { get => CBK5lxdluK; set => CBK5lxdluK = value; }
+        public AppType ProgramType { get => AppType; set => AppType = value; }
 
         private void CustomDrawCell(object sender, RowCellCustomDrawEventArgs e)
         {
             // Runs for every painted cell, so it must stay cheap; rows that are not
             // TTinCongTyViewerV2 keep the default look.
-            var comp=JPw5PsCcp4.GetRow(e.RowHandle) as TTinCongTyViewerV2;
+            var comp=bandedGridView1.GetRow(e.RowHandle) as TTinCongTyViewerV2;
             if (comp==null) return;
 
             switch (e.Column.FieldName)
@@ -56,10 +56,10 @@ namespace DORMERIX.PRO.TTDVI.UserControls
         /// </summary>
         private void ValidatingRepository(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            var comp = JPw5PsCcp4.GetRow(JPw5PsCcp4.FocusedRowHandle) as TTinCongTyViewerV2;
+            var comp = bandedGridView1.GetRow(bandedGridView1.FocusedRowHandle) as TTinCongTyViewerV2;
             if (comp==null) return;
 
-            switch (JPw5PsCcp4.FocusedColumn.FieldName)
+            switch (bandedGridView1.FocusedColumn.FieldName)
             {
                 case "Password":
                 case "PasswordHoaDon":
@@ -82,7 +82,7 @@ namespace DORMERIX.PRO.TTDVI.UserControls
 
         public void ExportEXCEL()
         {
-            JPw5PsCcp4.ExportToXlsx("Mẫu thu thập TTDVi mức độ 3 (22122018 - v2.0).xlsx");
+            bandedGridView1.ExportToXlsx("Mẫu thu thập TTDVi mức độ 3 (22122018 - v2.0).xlsx");
         }
 
         private void EmptyToolTipInfo(object c, ToolTipControllerGetActiveObjectInfoEventArgs e)
@@ -93,7 +93,7 @@ namespace DORMERIX.PRO.TTDVI.UserControls
         {
             // A direct cast, so a focused row of another type throws here instead of being
             // skipped.
-            var comp = (TTinCongTyViewerV2)JPw5PsCcp4.GetRow(JPw5PsCcp4.FocusedRowHandle);
+            var comp = (TTinCongTyViewerV2)bandedGridView1.GetRow(bandedGridView1.FocusedRowHandle);
             if (comp == null) return;
             var checkedit = (DevExpress.XtraEditors.CheckEdit)c;
             comp.IsMangNoiBo = checkedit.Checked;
@@ -264,9 +264,9 @@ namespace DORMERIX.PRO.TTDVI.UserControls
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && aOA5CCofaS != null)
+            if (disposing && components != null)
             {
-                aOA5CCofaS.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
