@@ -76,6 +76,31 @@ namespace Tests.P088_DORMERIXTOTSTTNThue
         }
 
         [Fact]
+        public void KiemTraDangKySendsTheServiceAccountThatTheSettingsName()
+        {
+            var settings = (System.Configuration.ApplicationSettingsBase)typeof(WSTraCuuSoThue).Assembly
+                .GetType("DORMERIX.TOT.STTNThue.Properties.Settings").GetProperty("Default").GetValue(null, null);
+            object user = settings["TraCuuUser"], pass = settings["TraCuuPass"];
+            using (var server = new LocalSoapServer(r => Answer("searchTKDK_PQTraCuu", "<objTKDK/>")))
+            {
+                PointLookupServiceAt(server.Url);
+                settings["TraCuuUser"] = "other";
+                settings["TraCuuPass"] = "secret";
+                try
+                {
+                    new WSTraCuuSoThue().KiemTraDangKy("0101234567");
+                    Assert.Equal("other", LocalSoapServer.Element(server.LastRequest, "arg1"));
+                    Assert.Equal("secret", LocalSoapServer.Element(server.LastRequest, "arg2"));
+                }
+                finally
+                {
+                    settings["TraCuuUser"] = user;
+                    settings["TraCuuPass"] = pass;
+                }
+            }
+        }
+
+        [Fact]
         public void LayDuLieuTuCoQuanThueFetchesTheLedgerOfARegisteredAccountIntoTheGrid()
         {
             using (var server = new LocalSoapServer(r => r.Contains("searchTKDK_PQTraCuu")

@@ -21,5 +21,23 @@ namespace DORMERIX.TOT.STTNThue.Properties
                 return ((string)(this["DORMERIX_TOT_STTNThue_WSTraCuu_TAXSEARCHWS"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("PQTraCuu")]
+        public string TraCuuUser {
+            get {
+                return ((string)(this["TraCuuUser"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("pqtracuu@123")]
+        public string TraCuuPass {
+            get {
+                return ((string)(this["TraCuuPass"]));
+            }
+        }
     }
 }

@@ -10,8 +10,8 @@ namespace DORMERIX.TOT.STTNThue.WS
         public const string KQDangKyTCong = "QLST_3333";
         public const string DaDangKy = "QLST_0033";
         private WSTraCuu.TAXSEARCHWS TraCuuSTWS;
-        private string user { get { return "PQTraCuu"; } }
-        private string pass { get { return "pqtracuu@123"; } }
+        private string user { get { return DORMERIX.TOT.STTNThue.Properties.Settings.Default.TraCuuUser; } }
+        private string pass { get { return DORMERIX.TOT.STTNThue.Properties.Settings.Default.TraCuuPass; } }
         public WSTraCuuSoThue()
         {
             // Timeout is in milliseconds, so 10000000 allows about 2.8 hours per call. MTOM must
