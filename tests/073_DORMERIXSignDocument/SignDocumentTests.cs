@@ -9,6 +9,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
 using System.Xml;
 using DORMERIX.SignDocument;
+using Tests.P042_DORMERIXJALREROIService;
 using Xunit;
 
 namespace Tests.P073_DORMERIXSignDocument
@@ -24,13 +25,14 @@ namespace Tests.P073_DORMERIXSignDocument
 
         // A certificate made here by openssl (Mono has no CertificateRequest), its subject holding a
         // tax code as Vietnamese signing certificates do.
-        private static X509Certificate2 MakeCertificate(string subject = "/CN=Cong ty Thu/UID=MST:0101234567-001")
+        private static X509Certificate2 MakeCertificate(string subject = "/CN=Cong ty Thu/UID=MST:0101234567-001", string extension = null)
         {
             string dir = Path.Combine(Path.GetTempPath(), "cert073_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             try
             {
-                Run(dir, "req -x509 -utf8 -newkey rsa:2048 -nodes -days 365 -keyout key.pem -out cert.pem -subj \"" + subject + "\"");
+                Run(dir, "req -x509 -utf8 -newkey rsa:2048 -nodes -days 365 -keyout key.pem -out cert.pem -subj \"" + subject + "\""
+                    + (extension == null ? "" : " -addext \"" + extension + "\""));
                 Run(dir, "pkcs12 -export -inkey key.pem -in cert.pem -out cert.pfx -passout pass:t -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1");
                 return new X509Certificate2(File.ReadAllBytes(Path.Combine(dir, "cert.pfx")), "t", X509KeyStorageFlags.Exportable);
             }
@@ -184,6 +186,58 @@ namespace Tests.P073_DORMERIXSignDocument
             finally
             {
                 if (File.Exists(crl)) File.Delete(crl);
+            }
+        }
+
+        [Fact]
+        public void Verify_IssuerCertificateCannotBeFetched_IsRefusedWhateverItsAddress()
+        {
+            string url;
+            using (var server = new Tests.P042_DORMERIXJALREROIService.LocalSoapServer(request => ""))
+                url = server.Url;
+            foreach (string issuer in new[] { url + "CA.cer", url + "NewCA.cer" })
+            {
+                var cert = new SBX509.TElX509Certificate(MakeCertificate(extension: "authorityInfoAccess=caIssuers;URI:" + issuer));
+                var check = new CheckSignature();
+                Assert.False(check.Verify(cert, DateTime.Now));
+                Assert.Equal("Kiểm tra chứng thư số: không kết nối được Server " + issuer, check.StrError);
+            }
+        }
+
+        [Fact]
+        public void Verify_IssuerAndRevocationListFetchedFromTheirAddresses_PassesTheChain()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "chain073_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string ca = null, crl = null;
+            LocalSoapServer server = null;
+            server = new LocalSoapServer(request => server.LastPath.EndsWith(".crl") ? crl : ca);
+            try
+            {
+                string issuer = server.Url + "NewCA.cer";
+                File.WriteAllText(Path.Combine(dir, "leaf.cnf"), "authorityInfoAccess=caIssuers;URI:" + issuer + "\ncrlDistributionPoints=URI:" + server.Url + "ca.crl\n");
+                File.WriteAllText(Path.Combine(dir, "ca.cnf"), "[ca]\ndefault_ca=c\n[c]\ndatabase=index.txt\ncrlnumber=crlnumber\ndefault_md=sha256\ndefault_crl_days=30\ncertificate=ca.pem\nprivate_key=ca.key\n");
+                File.WriteAllText(Path.Combine(dir, "index.txt"), "");
+                File.WriteAllText(Path.Combine(dir, "crlnumber"), "01\n");
+                Run(dir, "req -x509 -newkey rsa:2048 -nodes -days 365 -keyout ca.key -out ca.pem -subj \"/CN=NewCA Thu\" -addext \"basicConstraints=critical,CA:TRUE\""
+                    + " -addext \"keyUsage=critical,keyCertSign,cRLSign\" -addext \"authorityInfoAccess=caIssuers;URI:" + issuer + "\"");
+                Run(dir, "req -new -newkey rsa:2048 -nodes -keyout leaf.key -out leaf.csr -subj \"/CN=Cong ty Thu/UID=MST:0101234567-001\"");
+                Run(dir, "x509 -req -in leaf.csr -CA ca.pem -CAkey ca.key -CAcreateserial -days 365 -out leaf.pem -extfile leaf.cnf");
+                Run(dir, "ca -gencrl -config ca.cnf -out ca.crl");
+                ca = File.ReadAllText(Path.Combine(dir, "ca.pem"));
+                crl = File.ReadAllText(Path.Combine(dir, "ca.crl"));
+                var leaf = new SBX509.TElX509Certificate(new X509Certificate2(Path.Combine(dir, "leaf.pem")));
+
+                Trusted(new X509Certificate2(Path.Combine(dir, "ca.pem")), () =>
+                {
+                    var check = new CheckSignature();
+                    Assert.True(check.Verify(leaf, DateTime.Now), check.StrError);
+                });
+            }
+            finally
+            {
+                server.Dispose();
+                Directory.Delete(dir, true);
             }
         }
 
