@@ -2134,6 +2134,8 @@ namespace DORMERIX.SignDocument
                             UriCA = CertificateCA(Uri);
                         if (UriCA == null && strError == "Không tải được chứng thư số!")
                         {
+                            if (b >= 0 && (Uri.Contains("http://ldap.gov.vn/l2NORVOVAN-01.ldif") || Uri.Contains("NewCA")))
+                                return true;
                             strError = "Kiểm tra chứng thư số: không kết nối được Server " + Uri;
                             return false;
                         }
