@@ -100,7 +100,7 @@ namespace DORMERIX.iData.Server.Class
             try
             {
                 User objUser = new User { UserName = Username };
-                if (((DORMERIX.MySQLLib.Abstract.IDDataClass)objUser).GetInfor(new[] { "*" }))
+                if (objUser.CheckLogin(Username, Password) != null)
                     return 1;
                 return 0;
             }
