@@ -13,7 +13,11 @@ namespace XmlDSigEx
         [MethodImpl(MethodImplOptions.NoInlining)]
         public object DereferenceUri(string uri, XmlDocument context)
         {
+            // A reference names its resource itself, so only http and https are fetched: no file,
+            // ftp or other scheme.
             WebRequest request = WebRequest.Create(uri);
+            if (!(request is HttpWebRequest))
+                throw new NotSupportedException("Only http and https references are fetched: " + uri);
             WebResponse response = request.GetResponse();
             return response.GetResponseStream();
         }
