@@ -1435,6 +1435,8 @@ namespace DORMERIX.iData.Server.Class
         public string ChangePwdUser(string _user, string _oldpwd, string _newpwd)
         {
             User objUser = new User();
+            if (objUser.CheckLogin(_user, _oldpwd) == null)
+                return "FALSE";
             if (objUser.ChangePassword(_user, _newpwd) > 0)
             {
                 return "TRUE";
