@@ -51,6 +51,19 @@ namespace Tests.P092_XmlDSigEx
         }
 
         [Fact]
+        public void ASignedDocumentPassesAndOneWithAnAlteredSignatureValueFails()
+        {
+            XmlDocument doc = Signed();
+            Verify(doc);
+
+            XmlElement value = (XmlElement)doc.GetElementsByTagName("SignatureValue", XmlSigner.NS_XMLDSIG)[0];
+            byte[] bytes = Convert.FromBase64String(value.InnerText);
+            bytes[bytes.Length / 2] ^= 1;
+            value.InnerText = Convert.ToBase64String(bytes);
+            Assert.Equal("The signed content does not match its signature.", Assert.Throws<CryptographicException>(() => Verify(doc)).Message);
+        }
+
+        [Fact]
         public void AReferenceToALocalFileIsNotRead()
         {
             string file = Path.Combine(Path.GetTempPath(), "ref092_" + Guid.NewGuid().ToString("N") + ".xml");
