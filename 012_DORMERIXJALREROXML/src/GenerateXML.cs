@@ -11,6 +11,7 @@ namespace DORMERIX.JALRERO.XML
     public class GenerateXML
     {
         private string _errorMsg;
+        private bool _valid;
 
         /// <summary>
         /// PathXML is passed by ref but never reassigned here.
@@ -178,7 +179,7 @@ namespace DORMERIX.JALRERO.XML
 
         public bool ValidateXml(Stream xmlStream, string XsdStream)
         {
-            bool result = true;
+            bool result = _valid = true;
             XmlReader reader = null;
             try
             {
@@ -201,8 +202,8 @@ namespace DORMERIX.JALRERO.XML
                 // reading the document.
                 tr.XmlResolver = null;
                 XmlReader r = XmlReader.Create(tr, settings);
-                // Reading to the end is what runs validation; problems are reported through
-                // ValidationEventHandler, not by the return value.
+                // Reading to the end is what runs validation; ValidationEventHandler clears _valid
+                // for each problem, which makes the result false.
                 while (r.Read())
                 {
                 }
@@ -211,8 +212,6 @@ namespace DORMERIX.JALRERO.XML
             }
             catch (Exception ex)
             {
-                // Only exceptions, such as malformed XML or an unreadable schema, make the result
-                // false.
                 result = false;
             }
             finally
@@ -222,13 +221,13 @@ namespace DORMERIX.JALRERO.XML
                     reader.Close();
                 }
             }
-            return result;
+            return result && _valid;
         }
 
         // Kiem Tra Hop Le Schema
         public bool ValidateXml(string xmlStream, string XsdStream)
         {
-            bool result = true;
+            bool result = _valid = true;
             XmlReader reader = null;
             XmlTextReader tr = null;
             try
@@ -270,12 +269,12 @@ namespace DORMERIX.JALRERO.XML
                     reader.Close();
                 }
             }
-            return result;
+            return result && _valid;
         }
 
         public bool ValidateXml(Stream xmlStream, Stream XsdStream)
         {
-            bool result = true;
+            bool result = _valid = true;
             try
             {
                 XmlReader reader = new XmlTextReader(XsdStream);
@@ -303,7 +302,7 @@ namespace DORMERIX.JALRERO.XML
             {
                 result = false;
             }
-            return result;
+            return result && _valid;
         }
 
         public bool ValidateXml(string xmlPath, Stream streamxsd)
@@ -327,12 +326,11 @@ namespace DORMERIX.JALRERO.XML
 
         private void ValidationEventHandler(object sender, ValidationEventArgs args)
         {
-            Boolean valid = true;
             if (args.Severity == XmlSeverityType.Error || args.Severity == XmlSeverityType.Warning)
             {
                 // Only the last message survives; earlier errors or warnings are overwritten.
                 _errorMsg = args.Message;
-                valid = false;
+                _valid = false;
             }
         }
 

@@ -174,6 +174,23 @@ namespace Tests.P012_DORMERIXJALREROXML
         }
 
         [Fact]
+        public void GenerateXmlValidateXmlRefusesAWellFormedFileThatBreaksTheSchema()
+        {
+            string xsd = "<xs:schema xmlns:xs='http://www.w3.org/2001/XMLSchema'><xs:element name='HoSo'><xs:complexType><xs:sequence>"
+                + "<xs:element name='SoLuong' type='xs:int'/></xs:sequence></xs:complexType></xs:element></xs:schema>";
+            string bad = TempFile("<HoSo><SoLuong>muoi hai</SoLuong></HoSo>");
+            try
+            {
+                Assert.False(new GenerateXML().ValidateXml(bad, new MemoryStream(Encoding.UTF8.GetBytes(xsd))));
+                Assert.True(new GenerateXML().ValidateXml(new MemoryStream(Encoding.UTF8.GetBytes("<HoSo><SoLuong>12</SoLuong></HoSo>")), new MemoryStream(Encoding.UTF8.GetBytes(xsd))));
+            }
+            finally
+            {
+                File.Delete(bad);
+            }
+        }
+
+        [Fact]
         public void VerifyXmlAcceptsAFileWhoseOnlyFindingsAreWarnings()
         {
             // The lax wildcard admits an element the schema does not describe, as a signature is
