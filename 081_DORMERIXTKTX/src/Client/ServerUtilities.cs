@@ -52,7 +52,7 @@ namespace DORMERIX.TKTX.Client
                 BinaryClientFormatterSinkProvider clientProvider = new BinaryClientFormatterSinkProvider();
                 BinaryServerFormatterSinkProvider serverProvider = new BinaryServerFormatterSinkProvider();
 
-                serverProvider.TypeFilterLevel = TypeFilterLevel.Full;
+                serverProvider.TypeFilterLevel = TypeFilterLevel.Low;
 
                 _eventProxy = new EventProxy();
                 _eventProxy.RequestSync -= MyDelegate;
