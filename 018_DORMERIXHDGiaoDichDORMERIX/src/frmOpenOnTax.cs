@@ -319,6 +319,12 @@ namespace DORMERIX.HDGiaoDichDORMERIX
 		private void loadWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			Common.CloseWaitDialog();
+			if (e.Error != null)
+			{
+				gridControl1.DataSource = null;
+				Common.ShowMsgBox(MessageBoxButtons.OK, MessageBoxIcon.Warning, e.Error.Message);
+				return;
+			}
 			TDSTrinhKy[] danhSach = e.Result as TDSTrinhKy[];
 			if (danhSach == null || danhSach.Length == 0)
 			{

@@ -40,5 +40,25 @@ namespace Tests.P018_DORMERIXHDGiaoDichDORMERIX
             Assert.NotNull(shown);
             Assert.Equal("0123456789", shown.TaiKhoan);
         }
+
+        // A lookup that fails in the load worker (say the network is down) ends with a message,
+        // not with a second exception from reading the result on the window's thread.
+        [Fact]
+        public void Load_ShowsAMessageWhenTheLookupFails()
+        {
+            bool told = false;
+            using (var form = new frmOpenOnTax())
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (o, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) { told = true; f.Close(); }
+                };
+                timer.Start();
+                typeof(frmOpenOnTax).GetMethod("loadWorker_RunWorkerCompleted", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { null, new System.ComponentModel.RunWorkerCompletedEventArgs(null, new System.Net.WebException("no network"), false) });
+            }
+            Assert.True(told);
+        }
     }
 }
