@@ -79,9 +79,8 @@ namespace DORMERIX.GDichDORMERIX
                         }
                     }
                 }
-                // The suffix ".3.yyyyMMdd.xml.xml" is added as literal text. No date is put into
-                // it here.
-                cls.PLucHDong_SoPLuc = str + ".3.yyyyMMdd.xml.xml";
+                // The suffix is ".3.", today's date as yyyyMMdd and ".xml".
+                cls.PLucHDong_SoPLuc = str + ".3." + DateTime.Now.ToString("yyyyMMdd") + ".xml";
                 cls.PLucHDong_SoHDong = cls.SoHopDong;
                 List<GoiDVCKS> goiDVCKSs = cls.PROPhuLucHD.GoiDVCKSs;
                 // With no package list, or an empty one, DMu5MVRW6C keeps its current visibility.
