@@ -18,12 +18,14 @@ namespace CALDERIO.Services
     {
         public string tenDangNhap { get; set; }
         public string masoThue { get; set; }
+        /// <summary>Host (and port) of the e-invoice API server; each call goes to http://diaChiServer/method path.</summary>
+        public string diaChiServer { get; set; }
 
         private HttpWebRequest CreateRequest(string c)
         {
             try
             {
-                c += "WebAPIGateway.asmx";
+                c = diaChiServer + "/" + c;
                 string s = null;
                 if (!c.Contains("WebAPIGateway.asmx"))
                 {

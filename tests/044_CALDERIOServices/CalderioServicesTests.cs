@@ -53,6 +53,22 @@ namespace Tests.P044_CALDERIOServices
             }
         }
 
+        [Fact]
+        public void TransferKeyUpdateIsPostedToTheApiServerAndItsAnswerRead()
+        {
+            // The server-time call (body "null") gets a time; the update call gets its result.
+            using (var server = new LocalSoapServer(body => body == "null" ? "2024-05-01 08:00:00" : "{\"maKetQua\":\"00\",\"moTaKetQua\":\"OK\"}"))
+            {
+                var api = new TruyenNhanHoaDon { diaChiServer = new System.Uri(server.Url).Authority };
+
+                objKetQua r = api.capNhatKeyTruyenNhan(new einvoice_transobject { masothue = "0101234567", keytrans = "K1" });
+
+                Assert.Equal("00", r?.maKetQua);
+                Assert.StartsWith("/einvoiceapi/edoc_createupdatetrans/", server.LastPath);
+                Assert.Contains("\"keytrans\":\"K1\"", server.LastRequest);
+            }
+        }
+
         public class HangHoa
         {
             public int? SoLuong { get; set; }
