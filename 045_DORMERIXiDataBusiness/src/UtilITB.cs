@@ -163,7 +163,7 @@ namespace DORMERIX.iData.Business
         {
             try
             {
-                string[] arrStopField = { "DocBang", "strSql" };
+                string[] arrStopField = { "ID" };
                 strSql = UtilCommon.fncAddQueryUpdate(this, UtilCommon.TableName.iHQ_Thongtinky, arrStopField);
                 if (mysql.ExecuteNonQuery(strSql) > 0)
                     return true;

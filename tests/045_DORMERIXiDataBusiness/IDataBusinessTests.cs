@@ -89,6 +89,19 @@ namespace Tests.P045_DORMERIXiDataBusiness
         }
 
         [Fact]
+        public void ThongTinKyUpdateBuildsItsStatementWithTheIDAsItsCondition()
+        {
+            // The part's string table is a stand-in here (a lookup gives back its number), so the
+            // statement is read rather than run: before, no condition was named and none was built.
+            var ky = new iHQ_ThongTinKy { ID = 1, USERNAME = "ky_a", GHICHU = "moi" };
+            ky.Update();
+
+            string sql = (string)typeof(iHQ_ThongTinKy).GetField("strSql", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ky);
+            Assert.NotNull(sql);
+            Assert.Contains("ID", sql);
+        }
+
+        [Fact]
         public void BackupLogDeletesTheEntryOfItsIDOnly()
         {
             Run("DROP TABLE IF EXISTS Backup_Log",
