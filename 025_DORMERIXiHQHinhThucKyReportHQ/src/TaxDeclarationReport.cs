@@ -349,7 +349,7 @@ namespace DORMERIX.iHQ.HinhThucKy.ReportHQ
             // xrTableCell276
             // 
             this.xrTableCell276.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CHI_TIET_HIENTHI.CHITIET_XL_Hang_Toso")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CHI_TIET_HIENTHI.CHITIET_XL_Hang_Hoagio")});
             this.xrTableCell276.Font = new System.Drawing.Font("Times New Roman", 8F);
             this.xrTableCell276.Name = "xrTableCell276";
             this.xrTableCell276.StylePriority.UseFont = false;
@@ -365,7 +365,7 @@ namespace DORMERIX.iHQ.HinhThucKy.ReportHQ
             // xrTableCell278
             // 
             this.xrTableCell278.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CHI_TIET_HIENTHI.CHITIET_XL_Hang_Hoagio")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CHI_TIET_HIENTHI.CHITIET_XL_Hang_Hoanv")});
             this.xrTableCell278.Font = new System.Drawing.Font("Times New Roman", 8F);
             this.xrTableCell278.Name = "xrTableCell278";
             this.xrTableCell278.StylePriority.UseFont = false;
@@ -381,7 +381,7 @@ namespace DORMERIX.iHQ.HinhThucKy.ReportHQ
             // xrTableCell275
             // 
             this.xrTableCell275.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CHI_TIET_HIENTHI.CHITIET_XL_Hang_Hoanv")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CHI_TIET_HIENTHI.CHITIET_XL_Hang_Toso")});
             this.xrTableCell275.Font = new System.Drawing.Font("Times New Roman", 8F);
             this.xrTableCell275.Name = "xrTableCell275";
             this.xrTableCell275.StylePriority.UseFont = false;

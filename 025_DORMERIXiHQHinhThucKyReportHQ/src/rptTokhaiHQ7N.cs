@@ -182,12 +182,13 @@ namespace DORMERIX.iHQ.HinhThucKy.ReportHQ
             }
             dsHaiQuan1.kd_vanbanphapquy.AcceptChanges();
 
-            // The first six attached-document slots are always set to empty text, whatever data
-            // exists.
-            for (int k = 0; k < 6; k++)
+            // Each attached document fills its type and number cells, 1-based; an entry holds no
+            // issue date, so that cell is left empty.
+            for (int k = 0; k < lstChungTuDinhKem.Count; k++)
             {
-                this.SetValue("Loaichitu" + (k + 1), "");
-                this.SetValue("Sochungtu" + (k + 1), "");
+                ChungTuDinhKem item = lstChungTuDinhKem[k];
+                this.SetValue("Loaichitu" + (k + 1), item.Phanloaidinhkem);
+                this.SetValue("Sochungtu" + (k + 1), item.Sodinhkem);
                 this.SetValue("Ngaycap" + (k + 1), "");
             }
 

@@ -67,6 +67,31 @@ namespace Tests.P025_DORMERIXiHQHinhThucKyReportHQ
         }
 
         [Fact]
+        public void ImportDeclarationFillsTheAttachedDocumentCells()
+        {
+            var report = new rptTokhaiHQ7N
+            {
+                toKhai = new ToKhaiImport { Maloaihinh = "A11" },
+                lstHang = new List<HangImport>(), itemHoaDon = new HoaDon(), itemCO = new CO(), itemPP = new PP(),
+                lstVTD = new List<VanTaiDon>(), lstGiayPhep = new List<GiayPhep>(), lstPPChitiet = new List<PPChiTiet>(),
+                lstChiThiHaiQuan = new List<ChiThiHaiQuan>(), lstCOChitiet = new List<COChiTiet>(), lstVanBanPhapQuy = new List<VanBanPhapQuy>(),
+                lstChungTuDinhKem = new List<ChungTuDinhKem> { new ChungTuDinhKem { Phanloaidinhkem = "ETC", Sodinhkem = "12345" } },
+            };
+            // The slots the loader fills by name, in a table of their own.
+            XRTableCell type = new XRTableCell { Name = "Loaichitu1" }, number = new XRTableCell { Name = "Sochungtu1" };
+            var row = new XRTableRow();
+            row.Cells.AddRange(new[] { type, number });
+            var table = new XRTable();
+            table.Rows.Add(row);
+            report.Bands.OfType<DetailBand>().Single().Controls.Add(table);
+
+            report.LoadDataReport();
+
+            Assert.Equal("ETC", type.Text);
+            Assert.Equal("12345", number.Text);
+        }
+
+        [Fact]
         public void ImportDeclarationWithoutDeclarationLoadsNothing()
         {
             var report = new rptTokhaiHQ7N();
@@ -116,6 +141,21 @@ namespace Tests.P025_DORMERIXiHQHinhThucKyReportHQ
             Assert.Equal("M9", data.kd_hanghoaxuatkhauchitiet.Rows[0]["mahang"]);
             // The goods page's table has 28 rows: one line each.
             Assert.Equal(28, Export(report).Length);
+        }
+
+        [Fact]
+        public void TaxDeclarationPrintsProcessingHourAndStaffUnderTheirLabels()
+        {
+            var data = new DataSet();
+            DataTable t = data.Tables.Add("CHI_TIET_HIENTHI");
+            foreach (string c in new[] { "Hoaso", "Hoangay", "Toso", "Hoagio", "Hoanv" })
+                t.Columns.Add("CHITIET_XL_Hang_" + c);
+            t.Rows.Add("S1", "N1", "T1", "G1", "V1");
+            using (var report = new TaxDeclarationReport { DataSource = data, DataMember = "CHI_TIET_HIENTHI" })
+            {
+                // The row reads: Số, -In-, -Lúc- (hour), NV- (staff), -Với lý do-.
+                Assert.Matches("S1.*N1.*G1.*V1.*T1", Export(report).Single(l => l.Contains("S1")));
+            }
         }
 
         [Theory]
