@@ -146,7 +146,7 @@ namespace DORMERIX.iData.Business
         {
             try
             {
-                string[] arrStopField = { "DocBang", "strSql" };
+                string[] arrStopField = { "ID" };
                 strSql = UtilCommon.fncAddQueryDelete(this, UtilCommon.TableName.iHQ_Thongtinky, arrStopField);
                 if (mysql.ExecuteNonQuery(strSql) > 0)
                     return true;
@@ -275,7 +275,7 @@ namespace DORMERIX.iData.Business
         {
             try
             {
-                string[] arrStopField = { "DocBang", "strSql" };
+                string[] arrStopField = { "ID" };
                 strSql = UtilCommon.fncAddQueryDelete(this, UtilCommon.TableName.iHQ_Tokhaihaiquan, arrStopField);
                 if (mysql.ExecuteNonQuery(strSql) > 0)
                     return true;
@@ -292,7 +292,7 @@ namespace DORMERIX.iData.Business
         {
             try
             {
-                string[] arrStopField = { "DocBang", "strSql" };
+                string[] arrStopField = { "ID" };
                 strSql = UtilCommon.fncAddQueryUpdate(this, UtilCommon.TableName.iHQ_Tokhaihaiquan, arrStopField);
                 if (mysql.ExecuteNonQuery(strSql) > 0)
                     return true;

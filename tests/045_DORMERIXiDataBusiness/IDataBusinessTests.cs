@@ -89,16 +89,21 @@ namespace Tests.P045_DORMERIXiDataBusiness
         }
 
         [Fact]
-        public void ThongTinKyUpdateBuildsItsStatementWithTheIDAsItsCondition()
+        public void ThongTinKyAndToKhaiHaiQuanUpdateAndDeleteBuildTheirStatementsWithTheIDAsTheirCondition()
         {
-            // The part's string table is a stand-in here (a lookup gives back its number), so the
+            // The part's string table is a stand-in here (a lookup gives back its number), so each
             // statement is read rather than run: before, no condition was named and none was built.
             var ky = new iHQ_ThongTinKy { ID = 1, USERNAME = "ky_a", GHICHU = "moi" };
-            ky.Update();
-
-            string sql = (string)typeof(iHQ_ThongTinKy).GetField("strSql", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(ky);
-            Assert.NotNull(sql);
-            Assert.Contains("ID", sql);
+            var tk = new iHQ_ToKhaiHaiQuan { ID = 1, USERNAME = "ky_a", GHICHU = "moi" };
+            object[] rows = { ky, ky, tk, tk };
+            Func<bool>[] calls = { ky.Update, ky.Delete, tk.Update, tk.Delete };
+            for (int i = 0; i < calls.Length; i++)
+            {
+                calls[i]();
+                string sql = (string)rows[i].GetType().GetField("strSql", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(rows[i]);
+                Assert.NotNull(sql);
+                Assert.Contains("ID", sql);
+            }
         }
 
         [Fact]
