@@ -95,12 +95,10 @@ namespace Tests.P045_DORMERIXiDataBusiness
             // statement is read rather than run: before, no condition was named and none was built.
             var ky = new iHQ_ThongTinKy { ID = 1, USERNAME = "ky_a", GHICHU = "moi" };
             var tk = new iHQ_ToKhaiHaiQuan { ID = 1, USERNAME = "ky_a", GHICHU = "moi" };
-            object[] rows = { ky, ky, tk, tk };
-            Func<bool>[] calls = { ky.Update, ky.Delete, tk.Update, tk.Delete };
-            for (int i = 0; i < calls.Length; i++)
+            foreach (Func<bool> call in new Func<bool>[] { ky.Update, ky.Delete, tk.Update, tk.Delete })
             {
-                calls[i]();
-                string sql = (string)rows[i].GetType().GetField("strSql", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(rows[i]);
+                call();
+                string sql = (string)call.Target.GetType().GetField("strSql", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(call.Target);
                 Assert.NotNull(sql);
                 Assert.Contains("ID", sql);
             }
