@@ -142,5 +142,35 @@ namespace Tests.P070_DORMERIXPROTTDVI
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AfterADistrictWithNoWardsTheWardPickerFindsNoWardOfTheEarlierDistrict()
+        {
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            using (var province = new DORMERIX.PRO.TTDVI.Ctr.ComboBoxTinhTp())
+            using (var district = new DORMERIX.PRO.TTDVI.Ctr.ComboBoxQuan { ControlTinh = province })
+            using (var ward = new DORMERIX.PRO.TTDVI.Ctr.ComboBoxXaPhuong { ControlQuanHuyen = district })
+            {
+                typeof(DORMERIX.PRO.TTDVI.Ctr.ComboBoxTinhTp).GetField("QuanHuyens", flags).SetValue(province, new System.Collections.Generic.List<DORMERIX.TO.ServerUtil.QuanHuyen>
+                {
+                    new DORMERIX.TO.ServerUtil.QuanHuyen { TINH = "Tinh A", MAQH = "00101", QUANHUYEN = "Quan Mot", LOAI = "HUYEN" },
+                    new DORMERIX.TO.ServerUtil.QuanHuyen { TINH = "Tinh A", MAQH = "00102", QUANHUYEN = "Quan Hai", LOAI = "HUYEN" },
+                });
+                ward.PhuongXas = new System.Collections.Generic.List<DORMERIX.TO.ServerUtil.PhuongXa> { new DORMERIX.TO.ServerUtil.PhuongXa { MA = "0010101", TEN = "Phuong A" } };
+                var popup = typeof(DORMERIX.PRO.TTDVI.Ctr.ComboBoxXaPhuong).GetMethod("evComboBoxXaPhuong_QueryPopUp", flags);
+                province.Text = "Tinh A";
+                district.Text = "Quan Mot";
+                popup.Invoke(ward, new object[] { ward, new System.ComponentModel.CancelEventArgs() });
+                ward.Text = "Phuong A";
+                Assert.Equal("0010101", ward.PhuongXa().MA);
+
+                // Quan Hai has no wards: its list is empty and the old text names no ward of it.
+                district.Text = "Quan Hai";
+                popup.Invoke(ward, new object[] { ward, new System.ComponentModel.CancelEventArgs() });
+                ward.Text = "Phuong A";
+                Assert.Empty(ward.Properties.Items);
+                Assert.Null(ward.PhuongXa());
+            }
+        }
     }
 }

@@ -83,13 +83,13 @@ namespace DORMERIX.PRO.TTDVI.Ctr
                         // A null district code matches nothing, and a code shorter than five
                         // characters throws, which the catch below swallows.
                         IEnumerable<PhuongXa> qcs = PhuongXass.Where(c => c.MA.Substring(0, 5) == MaQuanHuyen);
+                        // Tag always holds the wards of the district chosen now (an empty list when
+                        // none match), so PhuongXa() finds no ward of an earlier district.
+                        Properties.Tag = qcs.ToList();
                         if (qcs.Count() > 0)
                         {
                             foreach (var c in qcs)
                                 Properties.Items.Add(c.TEN);
-                            // Tag is only replaced when some ward matches. With no match the items
-                            // are cleared, but the earlier Tag stays.
-                            Properties.Tag = qcs.ToList();
                         }
                     }
                 }
