@@ -21,9 +21,9 @@ namespace DORMERIX.PRO.TTDVI.Forms
             get
             {
                 // The list is loaded once and cached. A failed load leaves it null, so the next
-                // access tries again.
+                // access tries again; the callers get an empty list meanwhile.
                 if (allCoQuanThue == null) allCoQuanThue = GetAllCoQuanThue();
-                return allCoQuanThue;
+                return allCoQuanThue ?? new List<CoQuanThue>();
             }
         }
 
