@@ -409,20 +409,19 @@ namespace DORMERIX.PRO.TTDVI.Forms
             {
                 cty.SuDungVALRINOR = chuakynopThue.Checked ? "1" : "0";
                 System.Data.DataTable dt = cty.GetData();
-                // Looks for other companies with the same flag value; the ID is inserted unquoted,
-                // so it must be numeric text.
-                System.Data.DataRow[] dr = dt.Select("ID <> " + cty.ID + " and SuDungVALRINOR = " + cty.SuDungVALRINOR + ";");
+                // Looks for other companies with the same flag value (IDs and flags are text).
+                System.Data.DataRow[] dr = dt.Select("ID <> '" + cty.ID + "' and SuDungVALRINOR = '" + cty.SuDungVALRINOR + "'");
                 if (dr != null && dr.Length > 0)
                 {
-                    // On Yes the flag is set to "0" on the current record once per conflicting
-                    // row; on No the box is unticked.
+                    // On Yes each of those companies gets its flag set to "0", so only the current
+                    // record keeps it; on No the box is unticked.
                     if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Warning,
                             "Đã tồn tại thông tin doanh nghiệp khác sử dụng xác thực cho sổ danh bạ xóa hóa đơn.\n Bạn có muốn ghi đè không?") == DialogResult.Yes)
                     {
                         foreach (DataRow r in dr)
                         {
-                            cty.SuDungVALRINOR = "0";
-                            cty.OnSave<ThongTinCongTy>();
+                            ThongTinCongTy other = new ThongTinCongTy { ID = r["ID"].ToString(), SuDungVALRINOR = "0" };
+                            other.OnUpdate<ThongTinCongTy>("ID", new string[] { "SuDungVALRINOR" });
                         }
                     }
                     else
