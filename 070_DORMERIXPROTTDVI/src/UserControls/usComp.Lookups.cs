@@ -200,9 +200,10 @@ namespace DORMERIX.PRO.TTDVI.UserControls
 
             luCoQuanQLy1.DisplayMember = "QUANHUYEN";
             luCoQuanQLy1.ValueMember = "MACQT";
-            // An empty selection turns into "" through the concatenation, so the list filters on
-            // an empty MAQH instead of throwing.
-            luCoQuanQLy1.DataSource = cqthue.Where(x=>x.MAQH== cbTINH.EditValue+"").ToList();
+            // cbTINH shows province names (ReadTinh): the offices are matched on the code of the
+            // province row shown under that name; a name that no row shows gives an empty list.
+            var tinh = AllQuanHuyen.FirstOrDefault(x => x.QUANHUYEN.Replace("TP HỒ CHÍ MINH", "") == cbTINH.EditValue + "");
+            luCoQuanQLy1.DataSource = cqthue.Where(x => tinh != null && x.MAQH == tinh.MAQH).ToList();
         }
           public void ReadTinh()
         {
