@@ -492,7 +492,7 @@ namespace DORMERIX.PRO.TTDVI.Forms
                     System.Data.DataTable dt = ut.AllQuanHuyenDT();
                     // This needs a statistics agency selected; a null value throws and the catch
                     // returns false.
-                    DataRow[] dr = dt.Select("ID = " + cmMACQTHKE.EditValue.ToString() + ";");
+                    DataRow[] dr = dt.Select("ID = '" + cmMACQTHKE.EditValue.ToString() + "'");
                     if (dr == null) ok = false;
                     else
                     {
