@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DORMERIX.KS.PAY24V1;
 using DORMERIX.KS.PAY24V1.Class;
@@ -80,6 +83,48 @@ namespace Tests.P060_DORMERIXKSPAY24V1
             finally
             {
                 Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void MailListWhoseSendingThrowsEndsWithTheFailureMessage()
+        {
+            SynchronizationContext kept = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            Exception thrown = null;
+            ThreadExceptionEventHandler onError = (o, e) => thrown = e.Exception;
+            Application.ThreadException += onError;
+            var shown = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (o, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    shown.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                // No recipient: the background work throws on it.
+                var mail = new EmailBC { ParamEmails = new List<EmailParameter> { new EmailParameter { MailReceived = null } } };
+                mail.SendEmail();
+                DateTime end = DateTime.Now.AddSeconds(15);
+                while (shown.Count == 0 && thrown == null && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+                Assert.Null(thrown);
+                // The message of a list that was not sent (its number, as the string table stand-in gives it).
+                Assert.Equal(new[] { "13776" }, shown);
+            }
+            finally
+            {
+                timer.Dispose();
+                Application.ThreadException -= onError;
+                SynchronizationContext.SetSynchronizationContext(kept);
             }
         }
     }

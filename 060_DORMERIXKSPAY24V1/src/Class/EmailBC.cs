@@ -190,16 +190,17 @@ namespace DORMERIX.KS.PAY24V1.Class
         {
             // The last list skips the continue prompt and shows the final message. Only an exact
             // sum of 1 counts as success, so a list with several recipients always gets the other
-            // message.
+            // message. A list whose work threw (e.Result would rethrow it) counts as -3, as an
+            // exception inside a send does.
+            object workResult = e.Error == null ? e.Result : -3;
             if (_currentEmailSend >= ParamEmails.Count - 1)
             {
-                // If DoWork threw, reading e.Result throws here on the UI thread.
-                int result = Convert.ToInt32(e.Result);
+                int result = Convert.ToInt32(workResult);
                 if (RunWorkerCompleted != null)
                     RunWorkerCompleted(sender, e);
-                // e.Result is null only if no result was set, such as after a worker exception,
-                // and in that case no message is shown.
-                if (e.Result != null)
+                // workResult is null only if no result was set, and in that case no message is
+                // shown.
+                if (workResult != null)
                 {
                     switch (result)
                     {
@@ -215,11 +216,11 @@ namespace DORMERIX.KS.PAY24V1.Class
                 }
                 return;
             }
-            if (e.Result != null)
+            if (workResult != null)
             {
                 var infoMail = ParamEmails[_currentEmailSend];
 
-                int result = Convert.ToInt32(e.Result);
+                int result = Convert.ToInt32(workResult);
                 switch (result)
                 {
                     case -3:
