@@ -27,14 +27,14 @@ namespace DORMERIX.Notices
             string appPath = Application.StartupPath.ToUpper();
 
             // Order matters because matching is by substring: "KEKHAISOLIEUPHIEUKETOANCOVAN"
-            // contains "KEKHAISOLIEUPHIEUKETOAN", so the earlier branch catches it first.
+            // contains "KEKHAISOLIEUPHIEUKETOAN", so the earlier branch leaves the longer name out.
             if (appPath.Contains("TTDVI"))
                 ProgamType = AppType.QLThues;
             else if (appPath.Contains("BANGIAO"))
                 ProgamType = AppType.BanGiao;
             else if (appPath.Contains("BGBHXH"))
                 ProgamType = AppType.BGBHXH;
-            else if (appPath.Contains("KEKHAISOLIEUPHIEUKETOAN"))
+            else if (appPath.Contains("KEKHAISOLIEUPHIEUKETOAN") && !appPath.Contains("KEKHAISOLIEUPHIEUKETOANCOVAN"))
                 ProgamType = AppType.KeKhaiSoLieuKetoan;
             else if (appPath.Contains("KEKHAITTNPT".ToUpper()))
                 ProgamType = AppType.KeKhaiThongTinNguoiPhuThuoc;

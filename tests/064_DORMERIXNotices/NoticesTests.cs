@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -88,6 +89,35 @@ namespace Tests.P064_DORMERIXNotices
             {
                 frm.Close();
                 frm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Program_in_the_advisers_declaration_folder_is_given_the_advisers_type()
+        {
+            // The type is read from the program's own folder, so a small program started from that
+            // folder reports it.
+            string dir = Path.Combine(Path.GetTempPath(), "notices_" + Guid.NewGuid().ToString("N"), "KeKhaiSoLieuPhieuKeToanCoVan");
+            Directory.CreateDirectory(dir);
+            try
+            {
+                string lib = typeof(UtilCommon).Assembly.Location;
+                var options = new System.CodeDom.Compiler.CompilerParameters(new[] { lib, "System.Windows.Forms.dll" }, Path.Combine(dir, "start.exe"), false) { GenerateExecutable = true };
+                var built = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(options,
+                    "class P { static void Main() { DORMERIX.Notices.UtilCommon.fncSetProgamType(); System.Console.Write(DORMERIX.Notices.UtilCommon.ProgamType); } }");
+                Assert.False(built.Errors.HasErrors);
+                var start = new System.Diagnostics.ProcessStartInfo("mono", "\"" + options.OutputAssembly + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
+                start.EnvironmentVariables["MONO_PATH"] = Path.GetDirectoryName(lib);
+                using (var p = System.Diagnostics.Process.Start(start))
+                {
+                    string type = p.StandardOutput.ReadToEnd();
+                    p.WaitForExit();
+                    Assert.Equal(AppType.KeKhaiSoLieuKetoanCV.ToString(), type);
+                }
+            }
+            finally
+            {
+                Directory.Delete(Path.GetDirectoryName(dir), true);
             }
         }
     }
