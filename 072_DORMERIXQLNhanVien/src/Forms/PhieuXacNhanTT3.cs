@@ -241,7 +241,7 @@ namespace DORMERIX.QLNhanVien.Forms
                                 // closes it, on success, on a false return and on an exception.
                                 Common.WaitDialog(LOAD_DATA);
                                 // The lookups must run before GetDataAssembly and OnLoadData,
-                                // because OnLoadData binds rows whose LoaiHD, TinhTP and DanToc
+                                // because OnLoadData binds rows whose LoaiHD, QuocTich and DanToc
                                 // values rely on these editors to display.
                                 InitProvinceLookup();
                                 LoadCountryLookup();
@@ -391,7 +391,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 }
 
                 /// <summary>
-                /// The country list is attached to the column whose field is TinhTP, so that column
+                /// The country list is attached to the column whose field is QuocTich, so that column
                 /// edits and shows country codes. Changing the field name here changes which column
                 /// gets this editor.
                 /// </summary>
@@ -414,7 +414,7 @@ namespace DORMERIX.QLNhanVien.Forms
                                 // OnNationalityChanged fires on each change of the editor value
                                 // while editing, before the value is posted to the row.
                                 repo.EditValueChanged += OnNationalityChanged;
-                                var column = bandedGridView.Columns.ColumnByFieldName("TinhTP");
+                                var column = bandedGridView.Columns.ColumnByFieldName("QuocTich");
                                 if (column != null) column.ColumnEdit = repo;
                         }
                         catch (Exception ex)
