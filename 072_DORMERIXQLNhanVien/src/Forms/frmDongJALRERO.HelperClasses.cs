@@ -25,8 +25,9 @@ namespace DORMERIX.QLNhanVien.Forms
 					Thang = Form.ThangKeKhai,
 					Nam = Form.DeclarationYear
 				};
-				// Existing rows for this tax code, year and month are deleted before the loop, so
-				// a save that stops part way leaves only the rows written so far.
+				// Existing rows for this tax code, year and month are deleted before the loop, in
+				// one transaction with the saves, so a save that stops part way keeps the old rows.
+				var trans = DB.BeginTrans();
 				DB.DeleteBy(new string[] { "MaSoThueDVi", "Nam", "Thang" });
 				// The grid source must be a List<DongJALREROViewer>; any other source type makes the
 				// cast yield null and the loop throws.
@@ -56,7 +57,7 @@ namespace DORMERIX.QLNhanVien.Forms
 					item.TTienTuCQBHXH = Form.insuranceSummary.TongTienTuCQBHXH;
 					// The loop stops at the first row whose save returns zero, and the worker
 					// result reflects only that last attempt; an empty list yields false.
-					saved = item.OnSave(null) > 0;
+					saved = item.OnSave<DongJALRERO>(trans) > 0;
 					if (!saved)
 					{
 						break;
@@ -65,6 +66,7 @@ namespace DORMERIX.QLNhanVien.Forms
 					int processPercentage = num * 100 / list.Count;
 					Worker.ReportProgress(processPercentage);
 				}
+				if (saved) DB.TransCommit(); else DB.TransRollBack();
 				e.Result = saved;
 			}
 		}
