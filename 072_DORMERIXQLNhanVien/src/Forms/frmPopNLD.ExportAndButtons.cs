@@ -198,9 +198,9 @@ namespace DORMERIX.QLNhanVien.Forms
                     row[16] = (object)exportDataRow.CMND;
                     row[17] = (object)exportDataRow.NgayCapCMND;
                     row[18] = (object)exportDataRow.NoiCapCMND;
-                    // Column 19 is filled only when Nu equals "NU", written with the Vietnamese
-                    // spelling. Otherwise it stays empty.
-                    if (exportDataRow.Nu == "NU")
+                    // Column 19 is filled only when Nu is "1" (female), written with the
+                    // Vietnamese spelling. Otherwise it stays empty.
+                    if (exportDataRow.Nu == "1")
                         row[19] = (object)"NỮ";
                     row[20] = (object)exportDataRow.QuocTich;
                     row[21] = (object)exportDataRow.DanToc;
@@ -290,7 +290,7 @@ namespace DORMERIX.QLNhanVien.Forms
                     row[16] = (object)exportDataRow.CMND;
                     row[17] = (object)exportDataRow.NgayCapCMND;
                     row[18] = (object)exportDataRow.NoiCapCMND;
-                    if (exportDataRow.Nu == "NU")
+                    if (exportDataRow.Nu == "1")
                         row[19] = (object)"NỮ";
                     row[20] = (object)exportDataRow.QuocTich;
                     row[21] = (object)exportDataRow.DanToc;
@@ -304,10 +304,10 @@ namespace DORMERIX.QLNhanVien.Forms
                     row[29] = (object)exportDataRow.LHTinhTP;
                     row[30] = (object)exportDataRow.DienThoai;
                     row[31] = (object)exportDataRow.Email;
-                    // Column 32 is filled according to the HeSo flag, and is an empty string when
-                    // the flag is false.
+                    // Column 32 is filled according to the HeSo flag (its marker text, as HeSoT
+                    // shows it), and is an empty string when the flag is false.
                     if (exportDataRow.HeSo)
-                        row[32] = (object)"NỮ";
+                        row[32] = (object)exportDataRow.HeSoT;
                     else
                         row[32] = (object)"";
                     // MucLuongCB can be -1.0 here if the coefficient editor held a value that
