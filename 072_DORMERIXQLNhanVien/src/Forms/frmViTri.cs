@@ -396,17 +396,22 @@ namespace DORMERIX.QLNhanVien.Forms
                                     continue;
                                 }
                                 ViTriCongViec viTriCongViec = viTri.ToBase();
+                                // The delete and the save share one transaction, so a failed
+                                // save keeps the stored record.
+                                var trans = viTri.BeginTrans();
                                 viTri.SaveDelete();
                                 viTriCongViec.MaSoThueDVi = this.MaSoThueDVi;
 
-                                int resultQN = viTriCongViec.OnSave();
+                                int resultQN = viTriCongViec.OnSave<ViTriCongViec>(trans);
                                 // The first failed row ends the loop. Rows saved before it stay
                                 // saved.
                                 if (resultQN <= 0)
                                 {
+                                    viTri.TransRollBack();
                                     saveOk = false;
                                     break;
                                 }
+                                viTri.TransCommit();
                                 progressCount.Add(1);
                             }
                         }
