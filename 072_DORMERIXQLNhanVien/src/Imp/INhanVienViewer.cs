@@ -124,15 +124,17 @@ namespace DORMERIX.QLNhanVien.Imp
 							if (string.IsNullOrEmpty(data.MANV)) data.MANV = data.MaSoThue;
 						}
 
+						// Applied before the lookup, so an empty code gets the default and is then
+						// named like a given one; an unknown country code is kept as given.
+						if (string.IsNullOrEmpty(data.QuocTich)) data.QuocTich = "237";
+						// The domestic code is noted before the lookup replaces it by the name.
+						bool quocTichVN = data.QuocTich == "237";
+
 						if (!string.IsNullOrEmpty(data.QuocTich))
 						{
-							var q = IVanUtil.qgias.Where(e => e.CountryCode == data.QuocTich);
+							var q = IVanUtil.qgias?.Where(e => e.CountryCode == data.QuocTich);
 							if (q != null && q.Count() > 0) data.QuocTich = q.FirstOrDefault().TENQG;
 						}
-
-						// Applied after lookup, so an unknown country code is kept as given and
-						// only an empty one gets the default.
-						if (string.IsNullOrEmpty(data.QuocTich)) data.QuocTich = "237";
 
 						if (!string.IsNullOrEmpty(data.DanToc))
 						{
@@ -205,7 +207,7 @@ namespace DORMERIX.QLNhanVien.Imp
 						}
 
 
-						if (data.QuocTich == "237" && string.IsNullOrEmpty(data.DanToc)) data.DanToc = "2";
+						if (quocTichVN && string.IsNullOrEmpty(data.DanToc)) data.DanToc = "2";
 
 						if (!string.IsNullOrEmpty(data.NgaySinh)) data.NgaySinh = Common.ConvertToDateTimeString(data.NgaySinh);
 
