@@ -138,13 +138,14 @@ namespace DORMERIX.SignDocument
                         RedirectStandardOutput = false
                     };
 
-                    // Blocks until the helper exits. In this branch the method returns true once
-                    // the helper has exited.
+                    // Blocks until the helper exits. The helper's exit code is 0 when it has signed
+                    // the file.
                     var process = Process.Start(processStartInfo);
                     process.WaitForExit();
+                    bool signed = process.ExitCode == 0;
                     process.Close();
 
-                    return true;
+                    return signed;
                 }
 
                 // The certificate and clock check applies to the VALRINOR profile only.
@@ -390,7 +391,6 @@ namespace DORMERIX.SignDocument
                     // distinct object Ids. With a null id the Id is just "QualifyingProperties".
                     var strInnerIdTag = "QualifyingProperties" + id;
                     signedTimeParentTagObject.Id = strInnerIdTag;
-                    signedTimeParentTagObject.Data = QualifyingProperties.SelectNodes("SignedProperties");
                     signedXml.AddObject(signedTimeParentTagObject);
                     Reference referenceSignedProperties = new Reference();
                     referenceSignedProperties.Uri = "#" + strInnerIdTag;
@@ -416,6 +416,8 @@ namespace DORMERIX.SignDocument
                     var SigningTimeTag = documenttimestamp.CreateElement("SigningTime", "http://uri.etsi.org/01903/v1.3.2#");
                     SigningTimeTag.InnerText = strTimeStampServer;
                     SignedPropertiesTag.AppendChild(SigningTimeTag);
+                    // The object holds SignedProperties, taken once it is built and in its namespace.
+                    signedTimeParentTagObject.Data = QualifyingProperties.GetElementsByTagName("SignedProperties", "http://uri.etsi.org/01903/v1.3.2#");
                 }
                 else
                 {
@@ -873,9 +875,9 @@ namespace DORMERIX.SignDocument
             }
             catch (Exception ex)
             {
-                // A signing failure is logged only. The unsigned document is still saved, and the
-                // method still returns true.
+                // A signing failure is logged, and the document is left as it was.
                 DORMERIX.TO.Commons.Log.WriteLog(this, MethodBase.GetCurrentMethod().Name, ex.Message);
+                return false;
             }
             var xml = this.GetMsXmlDocument(xmlDoc);
             xml.Save(profile.SignedFile);

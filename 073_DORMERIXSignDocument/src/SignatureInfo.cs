@@ -166,14 +166,14 @@ namespace DORMERIX.SignDocument
             // Find unexpired certificates.
             X509Certificate2Collection currentCerts = certCollection.Find(X509FindType.FindByTimeValid, DateTime.Now, false);
 
-            // The selection dialog lists only time-valid certificates; the selection is only
-            // counted, and the loop below goes over every certificate in the store.
+            // The selection dialog lists only time-valid certificates; the loop below describes
+            // the ones selected.
             X509Certificate2Collection scollection = X509Certificate2UI.SelectFromCollection(currentCerts,"Verify Certificates","Select your certificates for document verification",X509SelectionFlag.MultiSelection);
             Console.WriteLine("Number of certificates: {0}{1}",scollection.Count,Environment.NewLine);
 
 
             var sb = new StringBuilder();
-            foreach (X509Certificate2 x509 in certCollection)
+            foreach (X509Certificate2 x509 in scollection)
             {
                 try
                 {

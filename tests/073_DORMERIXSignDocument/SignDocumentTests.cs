@@ -114,6 +114,36 @@ namespace Tests.P073_DORMERIXSignDocument
         }
 
         [Fact]
+        public void SignXmlFile_InvoiceIntoHdsd_CarriesTheSignedSigningTime()
+        {
+            X509Certificate2 cert = MakeCertificate();
+            string time = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss");
+            File.WriteAllText(file, "<HDon><DLHDon Id=\"D1\"><SHDon>1</SHDon></DLHDon><DSCKS><HDSD></HDSD></DSCKS></HDon>");
+            var signer = new SignXML { ProSign = ProSignType.VALRINOR };
+            var profile = new SignXML.ProfileXML { FileName = file, ProSign = ProSignType.VALRINOR, rootxml = "DLHDon", nodeaddsignature = "HDSD",
+                SignID = "seller", TimestampServer = time };
+            Assert.True(signer.SignXmlFile(profile, cert), signer.Error);
+
+            var doc = new XmlDocument { PreserveWhitespace = true };
+            doc.Load(file);
+            var ns = new XmlNamespaceManager(doc.NameTable);
+            ns.AddNamespace("ds", SignedXml.XmlDsigNamespaceUrl);
+            ns.AddNamespace("xa", "http://uri.etsi.org/01903/v1.3.2#");
+            XmlNode signingTime = doc.SelectSingleNode("//HDSD/ds:Signature/ds:Object[@Id='QualifyingPropertiesD1']/xa:SignedProperties[@Target='#seller']/xa:SigningTime", ns);
+            Assert.NotNull(signingTime);
+            Assert.Equal(time, signingTime.InnerText);
+
+            Trusted(cert, () =>
+            {
+                Assert.True(new VerifySignXML().VerifyXmlFile(file));
+                Assert.True(new CheckSignature().IsSignedAndVerify(file));
+                // the signing time is signed: another time breaks the signature
+                File.WriteAllText(file, File.ReadAllText(file).Replace(time, DateTime.Now.AddDays(-1).ToString("yyyy-MM-ddTHH:mm:ss")));
+                Assert.False(new VerifySignXML().VerifyXmlFile(file));
+            });
+        }
+
+        [Fact]
         public void VerifyXmlFile_ContentChangedAfterSigning_IsNotVerified()
         {
             X509Certificate2 cert = MakeCertificate();
@@ -375,6 +405,34 @@ namespace Tests.P073_DORMERIXSignDocument
                 foreach (string kept in Directory.GetFiles(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), ".mono", "keypairs")))
                     if (File.ReadAllText(kept).Contains(modulus)) File.Delete(kept);
             }
+        }
+
+        [Fact]
+        public void SignMultiStruct_SigningProgramFindsNoCertificate_IsNotReportedSigned()
+        {
+            // a certificate from a file, not in the store where the signing program looks for it
+            X509Certificate2 cert = MakeCertificate();
+            string xml = "<ReplyForm><DLieu Id=\"D1\"><SoTien>1000</SoTien></DLieu></ReplyForm>";
+            File.WriteAllText(file, xml);
+            var results = new List<Result>();
+            var signer = new SignDocuments { Cert = new SBX509.TElX509Certificate(cert) };
+            signer.Eventsign += results.Add;
+            signer.SignMultiStruct(new List<ProfileSignature> { new ProfileSignature { PathFile = file, ProgamCallSign = ProSignType.NTDT,
+                NodeAddSignature = "HopThuDienTu", RootXml = "ReplyForm", OverideOwnerFile = true } });
+
+            Assert.Equal(ResultType.Loikhac, Assert.Single(results).ResType);
+            Assert.Equal(xml, File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void XadesSign_CertificateWithoutPrivateKey_IsNotReportedSigned()
+        {
+            string xml = "<HSoKhaiThue><DLieu Id=\"D1\"><SoTien>1000</SoTien></DLieu><DSCKS></DSCKS></HSoKhaiThue>";
+            File.WriteAllText(file, xml);
+            var profile = new SignXML.ProfileXML { FileName = file, ProSign = ProSignType.Tax, rootxml = "DLieu" };
+
+            Assert.False(new SignXML().XadesSign(profile, new SBX509.TElX509Certificate(new X509Certificate2(MakeCertificate().RawData))));
+            Assert.Equal(xml, File.ReadAllText(file));
         }
 
         [Fact]
