@@ -133,6 +133,16 @@ namespace Tests.ProXml
         }
 
         [Fact]
+        public void DeclarationIsShownWithTheStylesheetItsLayoutNames()
+        {
+            var generator = new XMLGenerate();
+            generator.AllStyle = new System.Collections.Generic.List<StyleMan> { new StyleMan { DeclarationCode = "01/GTGT", PageType = "A4", StyleSheet = "ToKhai.xsl" } };
+            var views = generator.GenerateView("<HSoThueDTu><TTinChung><maTKhai>01/GTGT</maTKhai><tenNNT>Cong ty L</tenNNT></TTinChung></HSoThueDTu>", false);
+
+            Assert.Contains("<td>Cong ty L</td>", File.ReadAllText(Assert.Single(views).HtmlContent));
+        }
+
+        [Fact]
         public void SettlementWithVatPartIsShownAsTwoDeclarations()
         {
             string xml = "<HSoThueDTu><maThongDiep>2</maThongDiep><BoHoSoKhaiQuyetToanThue2><TNCN>Thu nhap</TNCN>" +

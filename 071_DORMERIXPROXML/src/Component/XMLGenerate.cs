@@ -222,7 +222,8 @@ namespace DORMERIX.PRO.XML.Component
                 DocumentView view = new DocumentView();
                 view.Name = "Tờ khai thuế";
                 //Tra cứu thành công và có dữ liệu trả về
-                view.HtmlContent = GenerateXML(doc, "", true, signs);
+                // A declaration with no layout in the catalogue is shown with the plain stylesheet.
+                view.HtmlContent = GenerateXML(doc, stylelayout != null ? stylelayout.StyleSheet : "StyleXSL.ToKhai.xsl", true, signs);
                 view.DocumentId = "Viewer";
                 if (string.IsNullOrEmpty(view.HtmlContent))
                     return null;
@@ -238,7 +239,6 @@ namespace DORMERIX.PRO.XML.Component
         {
             try
             {
-                xsl = "";
                 string tempName = GetFileName();
                 xmldoc = RemoveXmlns(xmldoc);
 
