@@ -222,8 +222,9 @@ namespace DORMERIX.QLNhanVien.View
 
         /// <summary>
         /// A plain name counts as empty when its property value is null or whitespace; a name with
-        /// no matching property counts as filled. With a dotted path, a null first segment counts
-        /// as empty. Any exception is logged and treated as empty.
+        /// no matching property counts as filled, as does a dotted path whose first segment has none.
+        /// With a dotted path, a null first segment counts as empty. Any exception is logged and
+        /// treated as empty.
         /// </summary>
         private bool IsNullOrEmptyColumn(object o, string columnWithDot)
         {
@@ -248,6 +249,8 @@ namespace DORMERIX.QLNhanVien.View
                     string[] cols = columnWithDot.Split('.');
                     string firstCol = cols.First();
                     PropertyInfo info = o.GetType().GetProperty(firstCol);
+                    if (info == null)
+                        return false;
                     object obj1 = info.GetValue(o, null);
                     if (obj1 == null)
                         return true;

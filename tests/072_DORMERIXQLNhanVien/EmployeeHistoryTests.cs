@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DORMERIX.MySQLLib;
+using DORMERIX.QLNhanVien.DB;
+using DORMERIX.QLNhanVien.Forms;
+using DORMERIX.QLNhanVien.View;
+using OfficeOpenXml;
+using Xunit;
+
+namespace Tests.P072_DORMERIXQLNhanVien
+{
+    /// <summary>
+    /// An employee's information history (TSNHANVIEN.lichsuttinnld) against the test server: the
+    /// period query, the history grid's save and its spreadsheet import.
+    /// </summary>
+    public class EmployeeHistoryTests
+    {
+        private const string Unit = "0100000672";
+        private readonly MySQLUtilities Db;
+
+        public EmployeeHistoryTests()
+        {
+            new ConnectionInfo { Host = "127.0.0.1", Port = "3306", UserID = "suite", Pwd = "suite", DBName = "suite_test" }.OnSave();
+            Db = new MySQLUtilities();
+            DORMERIX.TO.Commons.Common.SysConfigs["MaSoThueDVi"] = Unit;
+            foreach (string sql in new[]
+            {
+                "CREATE DATABASE IF NOT EXISTS TSNHANVIEN",
+                "CREATE TABLE IF NOT EXISTS TSNHANVIEN.lichsuttinnld (ID varchar(50) NOT NULL, IDNLD varchar(50), MaSoThueDVi varchar(50), HoTen varchar(255), NgayKyHDQD varchar(50), DienGiaiHD varchar(255), LoaiHD varchar(255), TinhTrangCongTac varchar(255), PhongBan varchar(50), TenPBan varchar(255), ViTriCongTac varchar(50), TenViTri varchar(255), Vung varchar(50), HeSo tinyint(1), MucLuongCB double, MucLuong double, MucLuongJALRERO double, MucLuongBHTN double, PCapCV double, PCapTNNghe double, PCapKhac double, PCapTNVuotKhung double, SoHDLD varchar(20), NgayHieuLucHD double, DoiTuongTG varchar(255), NgayTao double, NgayTraTheBHYT varchar(50), PCLUONG double, MaNV varchar(50), QuyetDinhDieuDong varchar(50), PRIMARY KEY (ID)) DEFAULT CHARSET=utf8",
+                "DELETE FROM TSNHANVIEN.lichsuttinnld WHERE MaSoThueDVi = '" + Unit + "' OR IDNLD LIKE 'NV67%'",
+            })
+            {
+                Execute(sql);
+            }
+        }
+
+        /// <summary>A history row with its effective date and insured salary passes the grid's check.</summary>
+        [Fact]
+        public void CompleteRowPassesTheCheck()
+        {
+            using (var grid = new EmployeeBandedGridView { MaSoThueDVi = Unit })
+            {
+                grid.Source = new List<LichSuNLDViewer> { new LichSuNLDViewer { IDNLD = "NV676", MaSoThueDVi = Unit, SNgayHieuLucHD = "01/03/2024", MucLuongJALRERO = 6000000 } };
+
+                Assert.True(grid.CheckValid());
+            }
+        }
+
+        private void Execute(string sql)
+        {
+            if (Db.ExecuteNonQuery(sql) < 0) throw new InvalidOperationException(sql + ": " + Db.ErrorQuery);
+        }
+
+        private string[] Column(string sql)
+        {
+            return Db.OnLoadDataTable(sql).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
+        }
+    }
+}
