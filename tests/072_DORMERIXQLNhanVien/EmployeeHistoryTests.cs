@@ -37,6 +37,17 @@ namespace Tests.P072_DORMERIXQLNhanVien
             }
         }
 
+        [Fact]
+        public void PeriodQueryReturnsOnlyTheEntriesBetweenItsDates()
+        {
+            Execute("INSERT INTO TSNHANVIEN.lichsuttinnld (ID, IDNLD, MaSoThueDVi, NgayHieuLucHD) VALUES ('h672-1', 'NV672', '" + Unit + "', 45000), ('h672-2', 'NV672', '" + Unit + "', 45100), ('h672-3', 'NV672', '" + Unit + "', 45200)");
+
+            var period = new LichSuTTinNLD { IDNLD = "NV672" }.GetLSNLDTGian<LichSuTTinNLD>(45050, 45150);
+
+            var entry = Assert.Single(period);
+            Assert.Equal("h672-2", entry.ID);
+        }
+
         /// <summary>A history row with its effective date and insured salary passes the grid's check.</summary>
         [Fact]
         public void CompleteRowPassesTheCheck()

@@ -13,6 +13,7 @@ namespace DORMERIX.QLNhanVien
         public const string LESS_THAN_1 = " WHERE NgayHieuLucHD < ";
         public const string GREATER_THAN_1 = " WHERE NgayHieuLucHD > ";
         public const string B = " WHERE NgayHieuLucHD >= ";
+        public const string B_END = " AND NgayHieuLucHD <= ";
         public const string AND = " AND IDNLD = '";
         public const string ORDER_DESC = "' ORDER BY NgayHieuLucHD DESC";
         public const string ORDER_ASC = "' ORDER BY NgayHieuLucHD ASC";

@@ -516,7 +516,7 @@ namespace DORMERIX.QLNhanVien.DB
 		{
 			try
 			{
-				string sqlStr = CONSTANTS.SELECT_ALL_FROM + TableName + CONSTANTS.B + tungay + CONSTANTS.AND + EscapeSql(IDNLD) + CONSTANTS.ORDER;
+				string sqlStr = CONSTANTS.SELECT_ALL_FROM + TableName + CONSTANTS.B + tungay + CONSTANTS.B_END + denngay + CONSTANTS.AND + EscapeSql(IDNLD) + CONSTANTS.ORDER;
 				List<T> dataQuery = GetDataQuery<T>(sqlStr);
 				return dataQuery;
 			}
