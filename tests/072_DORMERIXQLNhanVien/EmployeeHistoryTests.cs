@@ -60,6 +60,29 @@ namespace Tests.P072_DORMERIXQLNhanVien
             }
         }
 
+        /// <summary>
+        /// The second row's contract number does not fit its column, so its insert fails: the save
+        /// reports failure and the history saved before stays as it was.
+        /// </summary>
+        [Fact]
+        public void FailedRowKeepsTheSavedHistory()
+        {
+            Execute("INSERT INTO TSNHANVIEN.lichsuttinnld (ID, IDNLD, MaSoThueDVi, SoHDLD, NgayHieuLucHD, MucLuongJALRERO) VALUES ('h673-1', 'NV673', '" + Unit + "', 'HD-01', 45000, 5000000), ('h673-2', 'NV673', '" + Unit + "', 'HD-02', 45100, 5500000)");
+
+            using (var grid = new EmployeeBandedGridView { MaSoThueDVi = Unit })
+            {
+                grid.Source = new List<LichSuNLDViewer>
+                {
+                    new LichSuNLDViewer { IDNLD = "NV673", MaSoThueDVi = Unit, SoHDLD = "HD-03", SNgayHieuLucHD = "01/03/2024", MucLuongJALRERO = 6000000 },
+                    new LichSuNLDViewer { IDNLD = "NV673", MaSoThueDVi = Unit, SoHDLD = "HD-2024-0004/HDLD-KETOAN", SNgayHieuLucHD = "01/04/2024", MucLuongJALRERO = 6500000 },
+                };
+
+                Assert.False(grid.OnSave());
+            }
+
+            Assert.Equal(new[] { "HD-01", "HD-02" }, Column("SELECT SoHDLD FROM TSNHANVIEN.lichsuttinnld WHERE IDNLD = 'NV673' ORDER BY SoHDLD"));
+        }
+
         private void Execute(string sql)
         {
             if (Db.ExecuteNonQuery(sql) < 0) throw new InvalidOperationException(sql + ": " + Db.ErrorQuery);

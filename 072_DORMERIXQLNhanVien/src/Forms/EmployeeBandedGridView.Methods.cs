@@ -300,6 +300,9 @@ namespace DORMERIX.QLNhanVien.Forms
                 _lichSu.MaSoThueDVi = MaSoThueDVi;
                 _lichSu.IDNLD = _IDNLD;
                 // Xóa tất cả những gì có cũ, nếu lưu thì là MỚI HOÀN TOÀN.
+                // The delete and the inserts run in one transaction, so the old history is kept
+                // when a row cannot be written.
+                var trans = _lichSu.Cmd.OnConnected() ? _lichSu.BeginTrans() : null;
                 _lichSu.DeleteBy(new string[] { LichSuTTinNLD._.MaSoThueDonVi, LichSuTTinNLD._.IDNLD });
                 foreach (LichSuNLDViewer item in lstChange)
                 {
@@ -307,7 +310,7 @@ namespace DORMERIX.QLNhanVien.Forms
                     LichSuTTinNLD _DanhSach = item.ToBase();
                    
                     if (_DanhSach != null)
-                        result = _DanhSach.SaveInsert() > 0;
+                        result = _DanhSach.OnSave<LichSuTTinNLD>(trans) > 0;
                     
                     // The loop stops at the first failed insert and returns false. If ToBase gives
                     // null for a row, result keeps its previous value; when that is the first row,
@@ -317,6 +320,9 @@ namespace DORMERIX.QLNhanVien.Forms
                         break;
                     }
                 }
+                // A failed row rolls back the delete and the rows written before it.
+                if (result) _lichSu.TransCommit();
+                else _lichSu.TransRollBack();
                
                 ResetGridSorting();
                 return result;
