@@ -83,6 +83,28 @@ namespace Tests.P072_DORMERIXQLNhanVien
             Assert.Equal(new[] { "HD-01", "HD-02" }, Column("SELECT SoHDLD FROM TSNHANVIEN.lichsuttinnld WHERE IDNLD = 'NV673' ORDER BY SoHDLD"));
         }
 
+        /// <summary>
+        /// A row added for a new employee has no IDNLD, only the staff code the employee form
+        /// gives every row: the save replaces that employee's history, not the unit's.
+        /// </summary>
+        [Fact]
+        public void NewRowReplacesOnlyItsEmployeesHistory()
+        {
+            Execute("INSERT INTO TSNHANVIEN.lichsuttinnld (ID, IDNLD, MaSoThueDVi, SoHDLD, NgayHieuLucHD, MucLuongJALRERO) VALUES ('h674-1', 'NV674', '" + Unit + "', 'HD-01', 45000, 5000000), ('h675-1', 'NV675', '" + Unit + "', 'HD-09', 45000, 5000000)");
+
+            using (var grid = new EmployeeBandedGridView { MaSoThueDVi = Unit })
+            {
+                grid.Source = new List<LichSuNLDViewer>
+                {
+                    new LichSuNLDViewer { MaNV = "NV674", MaSoThueDVi = Unit, SoHDLD = "HD-02", SNgayHieuLucHD = "01/03/2024", MucLuongJALRERO = 6000000 },
+                };
+
+                grid.OnSave();
+            }
+
+            Assert.Equal(new[] { "NV674 HD-02", "NV675 HD-09" }, Column("SELECT CONCAT(IDNLD, ' ', SoHDLD) FROM TSNHANVIEN.lichsuttinnld WHERE MaSoThueDVi = '" + Unit + "' ORDER BY IDNLD"));
+        }
+
         private void Execute(string sql)
         {
             if (Db.ExecuteNonQuery(sql) < 0) throw new InvalidOperationException(sql + ": " + Db.ErrorQuery);

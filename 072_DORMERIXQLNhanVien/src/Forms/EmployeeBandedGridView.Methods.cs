@@ -293,6 +293,9 @@ namespace DORMERIX.QLNhanVien.Forms
                     return false;
 
                 bool result = false;
+                // Rows added in the grid or imported have no IDNLD yet; the employee form gives
+                // every row the employee's code (MaNV), the IDNLD the history is kept under.
+                lstChange.ForEach(p => { if (string.IsNullOrEmpty(p.IDNLD)) p.IDNLD = p.MaNV; });
                 // All rows are saved under the IDNLD of the first row, so the grid is expected to
                 // hold the history of one employee only.
                 string _IDNLD = lstChange.First().IDNLD;
