@@ -105,6 +105,45 @@ namespace Tests.P072_DORMERIXQLNhanVien
             Assert.Equal(new[] { "NV674 HD-02", "NV675 HD-09" }, Column("SELECT CONCAT(IDNLD, ' ', SoHDLD) FROM TSNHANVIEN.lichsuttinnld WHERE MaSoThueDVi = '" + Unit + "' ORDER BY IDNLD"));
         }
 
+        /// <summary>The rows of the file's LSNLD sheet (data from its eighth row) fill the grid.</summary>
+        [Fact]
+        public void ImportedRowsFillTheGrid()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "history672.xlsx");
+            using (var package = new ExcelPackage())
+            {
+                var sheet = package.Workbook.Worksheets.Add("LSNLD");
+                object[] values = { "01/03/2024", "", "Kế toán viên", "Phòng kế toán", TinhTrangCongTac.Init()[1].TenLoai, "HD-05", "28/02/2024", LoaiHDong.Init()[0].TenLoai, "Ký mới", LoaiDTuong.Init()[0].TenLoai, 5000000d, 5200000d, 0d, 0d, 0d, 0d, 0d, "" };
+                for (int i = 0; i < values.Length; i++) sheet.Cells[8, i + 1].Value = values[i];
+                package.SaveAs(new FileInfo(path));
+            }
+
+            var messages = new List<string>();
+            using (var grid = new EmployeeBandedGridView { MaSoThueDVi = Unit })
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (o, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        var options = f as frmImpOptNLD;
+                        if (options != null) options.FilePath = path;
+                        else messages.Add(f.GetType().Name);
+                        f.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+
+                Assert.True(grid.OnImport_QuaTrinhThayDoiThongTin());
+
+                Assert.Empty(messages);
+                var row = Assert.Single(grid.Source);
+                Assert.Equal(new DateTime(2024, 3, 1).ToOADate(), row.NgayHieuLucHD);
+                Assert.Equal("HD-05", row.SoHDLD);
+                Assert.Equal(5200000d, row.MucLuongJALRERO);
+            }
+        }
+
         private void Execute(string sql)
         {
             if (Db.ExecuteNonQuery(sql) < 0) throw new InvalidOperationException(sql + ": " + Db.ErrorQuery);

@@ -95,6 +95,8 @@ namespace DORMERIX.QLNhanVien.Forms
                                 }
                             }
                         }
+                        // The imported rows replace the grid's history, as the insurance import does.
+                        if (lstNguoi.Count > 0) Source = lstNguoi;
                     }
                     catch (Exception err)
                     {
