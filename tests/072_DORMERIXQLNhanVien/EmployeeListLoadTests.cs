@@ -4,8 +4,11 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.BandedGrid;
 using DORMERIX.MySQLLib;
 using DORMERIX.QLNhanVien.Forms;
+using DORMERIX.QLNhanVien.Model;
 using DORMERIX.QLNhanVien.View;
 using Xunit;
 
@@ -107,6 +110,43 @@ namespace Tests.P072_DORMERIXQLNhanVien
 
                 var shown = Assert.IsType<List<NhanVienViewer>>(list.MainGrid.DataSource);
                 Assert.Equal(new[] { "NV076", "NV075" }, shown.Select(n => n.MANV));
+            }
+        }
+
+        /// <summary>
+        /// The department column gets the department lookup and list, and keeps them when the
+        /// positions load after it, as OnLoad runs them. The build names the grid's columns by
+        /// hidden strings, so the department and position columns are added under their names.
+        /// </summary>
+        [Fact]
+        public void DepartmentColumnKeepsItsListWhenThePositionsLoad()
+        {
+            var db = new MySQLUtilities();
+            foreach (string sql in new[]
+            {
+                "CREATE DATABASE IF NOT EXISTS tsvitri",
+                "CREATE TABLE IF NOT EXISTS tsvitri.PhongBan (ID varchar(40) primary key, MaSoThueDVi varchar(20), MaPhongBan varchar(20), TenPhongBan varchar(50), DienThoai varchar(20), GhiChu varchar(50), TinhTrang varchar(5), Xoa varchar(5), SortID int)",
+                "DELETE FROM tsvitri.PhongBan WHERE ID = 'P073'",
+                "INSERT INTO tsvitri.PhongBan (ID, MaSoThueDVi, MaPhongBan, TenPhongBan, SortID) VALUES ('P073', '" + Unit + "', 'KT073', 'Ke toan', 1)",
+            })
+            {
+                if (db.ExecuteNonQuery(sql) < 0) throw new InvalidOperationException(sql + ": " + db.ErrorQuery);
+            }
+
+            using (var list = new EmployeeListControl { MaSoThueDVi = Unit })
+            {
+                var view = (BandedGridView)list.MainGrid.MainView;
+                var department = new BandedGridColumn { FieldName = NhanVienModel.FIELD_TENPHONGBAN, Visible = true };
+                var position = new BandedGridColumn { FieldName = NhanVienModel.FIELD_KHAC_VTCVIEC, Visible = true };
+                view.Columns.Add(department);
+                view.Columns.Add(position);
+
+                list.LoadPhongBanGrid();
+                list.LoadViTri();
+
+                var departments = Assert.IsType<List<PhongBanViewer>>(department.Tag);
+                Assert.Contains(departments, d => d.MaPhongBan == "KT073");
+                Assert.Same(departments, ((RepositoryItemSearchLookUpEdit)department.ColumnEdit).DataSource);
             }
         }
 

@@ -181,10 +181,8 @@ namespace DORMERIX.QLNhanVien.Forms
 				// The handler object, not this control, receives the change event. It holds the
 				// department list and a back reference through Form.
 				repositoryItemSearchLookUpEdit.EditValueChanged += departmentSelectionHandler.OnDepartmentChanged;
-				// Looks up the column by the field "Ma", the same field LoadViTri uses. Whichever
-				// of the two runs later replaces this editor and Tag; OnLoad runs LoadViTri after
-				// this method.
-				BandedGridColumn bandedGridColumn = BandedView.Columns.ColumnByFieldName("Ma");
+				// The department column (its Tag is the list the staff import reads).
+				BandedGridColumn bandedGridColumn = BandedView.Columns.ColumnByFieldName(Model.NhanVienModel.FIELD_TENPHONGBAN);
 				if (bandedGridColumn != null)
 				{
 					bandedGridColumn.ColumnEdit = repositoryItemSearchLookUpEdit;
@@ -277,8 +275,7 @@ namespace DORMERIX.QLNhanVien.Forms
 				if (bandedGridColumn != null)
 				{
 					bandedGridColumn.ColumnEdit = repositoryItemSearchLookUpEdit;
-					// Shares the "Ma" column with LoadPhongBanGrid. Because this method runs later
-					// in OnLoad, this editor and this Tag are the ones that stay.
+					// The position list is kept in the column's Tag for the staff import.
 					bandedGridColumn.Tag = positionSelectionHandler.Positions;
 				}
 			}
@@ -450,8 +447,6 @@ namespace DORMERIX.QLNhanVien.Forms
 			try
 			{
 				Common.WaitDialog("Đang tải dữ liệu...");
-				// Order matters here: LoadViTri must run after LoadPhongBanGrid, because both bind
-				// the "Ma" column and the last call wins.
 				LoadPhongBanGrid();
 				LoadDanhMucViTri();
 				LoadViTri();
