@@ -340,14 +340,7 @@ namespace DORMERIX.QLNhanVien.Forms
                 else if (h.Column.FieldName == StringResources.StringLookup.GetString(7716))
                 {
                     checkEdit = new RepositoryItemCheckEdit();
-                    if (Convert.ToBoolean(checkEdit.ValueChecked))
-                    {
-                        NhanVienViewer row = BandedView.GetRow(h.RowHandle) as NhanVienViewer;
-                        if (row != null)
-                        {
-                            row.Chon = false;
-                        }
-                    }
+                    h.RepositoryItem = checkEdit;
                 }
             }
             catch (Exception)
