@@ -26,12 +26,11 @@ namespace Tests.P072_DORMERIXQLNhanVien
             new ConnectionInfo { Host = "127.0.0.1", Port = "3306", UserID = "suite", Pwd = "suite", DBName = "suite_test" }.OnSave();
             Db = new MySQLUtilities();
             DORMERIX.TO.Commons.Common.SysConfigs["MaSoThueDVi"] = Unit;
-            foreach (string sql in new[]
-            {
-                "CREATE DATABASE IF NOT EXISTS TSNHANVIEN",
-                "CREATE TABLE IF NOT EXISTS TSNHANVIEN.lichsuttinnld (ID varchar(50) NOT NULL, IDNLD varchar(50), MaSoThueDVi varchar(50), HoTen varchar(255), NgayKyHDQD varchar(50), DienGiaiHD varchar(255), LoaiHD varchar(255), TinhTrangCongTac varchar(255), PhongBan varchar(50), TenPBan varchar(255), ViTriCongTac varchar(50), TenViTri varchar(255), Vung varchar(50), HeSo tinyint(1), MucLuongCB double, MucLuong double, MucLuongJALRERO double, MucLuongBHTN double, PCapCV double, PCapTNNghe double, PCapKhac double, PCapTNVuotKhung double, SoHDLD varchar(20), NgayHieuLucHD double, DoiTuongTG varchar(255), NgayTao double, NgayTraTheBHYT varchar(50), PCLUONG double, MaNV varchar(50), QuyetDinhDieuDong varchar(50), PRIMARY KEY (ID)) DEFAULT CHARSET=utf8",
-                "DELETE FROM TSNHANVIEN.lichsuttinnld WHERE MaSoThueDVi = '" + Unit + "' OR IDNLD LIKE 'NV67%'",
-            })
+            var dir = new DirectoryInfo(AppContext.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "072_DORMERIXQLNhanVien", "src", "Schema", "TSNHANVIEN.sql"))) dir = dir.Parent;
+            string schema = File.ReadAllText(Path.Combine(dir.FullName, "072_DORMERIXQLNhanVien", "src", "Schema", "TSNHANVIEN.sql"));
+            foreach (string sql in schema.Split(';').Select(s => string.Join("\n", s.Split('\n').Where(l => !l.TrimStart().StartsWith("--")))).Where(s => s.Trim().Length > 0)
+                .Concat(new[] { "DELETE FROM TSNHANVIEN.lichsuttinnld WHERE MaSoThueDVi = '" + Unit + "' OR IDNLD LIKE 'NV67%'" }))
             {
                 Execute(sql);
             }
@@ -99,7 +98,7 @@ namespace Tests.P072_DORMERIXQLNhanVien
                     new LichSuNLDViewer { MaNV = "NV674", MaSoThueDVi = Unit, SoHDLD = "HD-02", SNgayHieuLucHD = "01/03/2024", MucLuongJALRERO = 6000000 },
                 };
 
-                grid.OnSave();
+                Assert.True(grid.OnSave());
             }
 
             Assert.Equal(new[] { "NV674 HD-02", "NV675 HD-09" }, Column("SELECT CONCAT(IDNLD, ' ', SoHDLD) FROM TSNHANVIEN.lichsuttinnld WHERE MaSoThueDVi = '" + Unit + "' ORDER BY IDNLD"));

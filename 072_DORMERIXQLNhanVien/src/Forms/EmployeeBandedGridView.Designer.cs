@@ -963,7 +963,7 @@ namespace DORMERIX.QLNhanVien.Forms
 			this.reasonColumn.Name = StringLookup.Get(31764);
 			this.reasonColumn.Visible = true;
 			this.sortColumn.Caption = "STTSAPXEP";
-			this.sortColumn.FieldName = "STTSAPXEP";
+			this.sortColumn.FieldName = "Sort";
 			this.sortColumn.Name = "STTSAPXEP";
 			this.pictureEditRepository.Name = "HinhThuc";
 			this.pictureEditRepository.SizeMode = PictureSizeMode.Stretch;

@@ -1,6 +1,7 @@
 -- Schema of the staff list (072): the employees table the staff list reads and saves
 -- (database TSNHANVIEN, table nhanvien, one column per property of DB.NhanVien, and the
--- isDelete flag and NgayPhatSinh date that the list filters and orders by).
+-- isDelete flag and NgayPhatSinh date that the list filters and orders by), and the
+-- employees' information history (table lichsuttinnld, which the history grid saves and reads).
 CREATE DATABASE IF NOT EXISTS TSNHANVIEN;
 CREATE TABLE IF NOT EXISTS TSNHANVIEN.nhanvien (
   ID varchar(50) NOT NULL,
@@ -77,5 +78,38 @@ CREATE TABLE IF NOT EXISTS TSNHANVIEN.nhanvien (
   MaChungTu varchar(255),
   isDelete tinyint(1) DEFAULT 0,
   NgayPhatSinh datetime DEFAULT CURRENT_TIMESTAMP,
+  PRIMARY KEY (ID)
+);
+CREATE TABLE IF NOT EXISTS TSNHANVIEN.lichsuttinnld (
+  ID varchar(50) NOT NULL,
+  IDNLD varchar(50),
+  MaSoThueDVi varchar(50),
+  HoTen varchar(255),
+  NgayKyHDQD varchar(50),
+  DienGiaiHD varchar(255),
+  LoaiHD varchar(255),
+  TinhTrangCongTac varchar(255),
+  PhongBan varchar(50),
+  TenPBan varchar(255),
+  ViTriCongTac varchar(50),
+  TenViTri varchar(255),
+  Vung varchar(50),
+  HeSo tinyint(1),
+  MucLuongCB double,
+  MucLuong double,
+  MucLuongJALRERO double,
+  MucLuongBHTN double,
+  PCapCV double,
+  PCapTNNghe double,
+  PCapKhac double,
+  PCapTNVuotKhung double,
+  SoHDLD varchar(20),
+  NgayHieuLucHD double,
+  DoiTuongTG varchar(255),
+  NgayTao double,
+  NgayTraTheBHYT varchar(50),
+  PCLUONG double,
+  MaNV varchar(50),
+  QuyetDinhDieuDong varchar(50),
   PRIMARY KEY (ID)
 );
