@@ -27,7 +27,7 @@ namespace DORMERIX.QLNhanVien.Forms
 				};
 				// Existing rows for this tax code, year and month are deleted before the loop, in
 				// one transaction with the saves, so a save that stops part way keeps the old rows.
-				var trans = DB.BeginTrans();
+				var trans = DB.Cmd.OnConnected() ? DB.BeginTrans() : null;
 				DB.DeleteBy(new string[] { "MaSoThueDVi", "Nam", "Thang" });
 				// The grid source must be a List<DongJALREROViewer>; any other source type makes the
 				// cast yield null and the loop throws.

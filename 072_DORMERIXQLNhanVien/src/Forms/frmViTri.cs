@@ -398,7 +398,7 @@ namespace DORMERIX.QLNhanVien.Forms
                                 ViTriCongViec viTriCongViec = viTri.ToBase();
                                 // The delete and the save share one transaction, so a failed
                                 // save keeps the stored record.
-                                var trans = viTri.BeginTrans();
+                                var trans = viTri.Cmd.OnConnected() ? viTri.BeginTrans() : null;
                                 viTri.SaveDelete();
                                 viTriCongViec.MaSoThueDVi = this.MaSoThueDVi;
 
