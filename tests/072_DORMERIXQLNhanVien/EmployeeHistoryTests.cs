@@ -26,10 +26,7 @@ namespace Tests.P072_DORMERIXQLNhanVien
             new ConnectionInfo { Host = "127.0.0.1", Port = "3306", UserID = "suite", Pwd = "suite", DBName = "suite_test" }.OnSave();
             Db = new MySQLUtilities();
             DORMERIX.TO.Commons.Common.SysConfigs["MaSoThueDVi"] = Unit;
-            var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (!File.Exists(Path.Combine(dir.FullName, "072_DORMERIXQLNhanVien", "src", "Schema", "TSNHANVIEN.sql"))) dir = dir.Parent;
-            string schema = File.ReadAllText(Path.Combine(dir.FullName, "072_DORMERIXQLNhanVien", "src", "Schema", "TSNHANVIEN.sql"));
-            foreach (string sql in schema.Split(';').Select(s => string.Join("\n", s.Split('\n').Where(l => !l.TrimStart().StartsWith("--")))).Where(s => s.Trim().Length > 0)
+            foreach (string sql in StaffSchema.Statements()
                 .Concat(new[] { "DELETE FROM TSNHANVIEN.lichsuttinnld WHERE MaSoThueDVi = '" + Unit + "' OR IDNLD LIKE 'NV67%'" }))
             {
                 Execute(sql);

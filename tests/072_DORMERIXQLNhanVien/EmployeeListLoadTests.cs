@@ -25,12 +25,9 @@ namespace Tests.P072_DORMERIXQLNhanVien
         public EmployeeListLoadTests()
         {
             new ConnectionInfo { Host = "127.0.0.1", Port = "3306", UserID = "suite", Pwd = "suite", DBName = "suite_test" }.OnSave();
-            var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (!File.Exists(Path.Combine(dir.FullName, "072_DORMERIXQLNhanVien", "src", "Schema", "TSNHANVIEN.sql"))) dir = dir.Parent;
-            string schema = File.ReadAllText(Path.Combine(dir.FullName, "072_DORMERIXQLNhanVien", "src", "Schema", "TSNHANVIEN.sql"));
             var db = new MySQLUtilities();
             foreach (string sql in new[] { "DROP TABLE IF EXISTS TSNHANVIEN.nhanvien" }
-                .Concat(schema.Split(';').Select(s => string.Join("\n", s.Split('\n').Where(l => !l.TrimStart().StartsWith("--")))).Where(s => s.Trim().Length > 0)))
+                .Concat(StaffSchema.Statements()))
             {
                 if (db.ExecuteNonQuery(sql) < 0) throw new InvalidOperationException(sql + ": " + db.ErrorQuery);
             }

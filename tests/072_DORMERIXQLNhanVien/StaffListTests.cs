@@ -19,11 +19,8 @@ namespace Tests.P072_DORMERIXQLNhanVien
         public StaffListTests()
         {
             new ConnectionInfo { Host = "127.0.0.1", Port = "3306", UserID = "suite", Pwd = "suite", DBName = "suite_test" }.OnSave();
-            var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (!File.Exists(Path.Combine(dir.FullName, "072_DORMERIXQLNhanVien", "src", "Schema", "TSNHANVIEN.sql"))) dir = dir.Parent;
-            string schema = File.ReadAllText(Path.Combine(dir.FullName, "072_DORMERIXQLNhanVien", "src", "Schema", "TSNHANVIEN.sql"));
             var db = new MySQLUtilities();
-            foreach (string sql in schema.Split(';').Select(s => string.Join("\n", s.Split('\n').Where(l => !l.TrimStart().StartsWith("--")))).Where(s => s.Trim().Length > 0)
+            foreach (string sql in StaffSchema.Statements()
                 .Concat(new[] { "DELETE FROM TSNHANVIEN.nhanvien WHERE MaSoThueDVi = '" + Unit + "'" }))
             {
                 if (db.ExecuteNonQuery(sql) < 0) throw new InvalidOperationException(sql + ": " + db.ErrorQuery);
