@@ -112,7 +112,7 @@ namespace DORMERIX.iData.Server.Class
             //Get the reference
             SBXMLSec.TElXMLReference @ref = new SBXMLSec.TElXMLReference();
 
-            @ref.DigestMethod = AP.CanonicalizationMethod;
+            @ref.DigestMethod = 1; // SHA-1, the digest of the RSA-SHA1 signature (AP.SigMethod 2)
             if (doc != null)
             {
                 // n was just created and attached below doc.FirstChild, so it has no ID and its
