@@ -311,9 +311,8 @@ namespace DORMERIX.iHQ.HinhThucKy.Class
             {
                 if (store != null) store.Close();
             }
-            // This path is also reached when no matching certificate exists, so the result is true
-            // in that case as well.
-            return true;
+            // This path is reached when no matching certificate exists, which is a failure.
+            return false;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
