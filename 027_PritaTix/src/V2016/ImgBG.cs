@@ -161,7 +161,7 @@ namespace PritaTix.V2016
          {
             string DownloadURI = DownloadUrl;
             var m_Request = (HttpWebRequest)IWebRequest.Create(DownloadURI);
-            m_Request.Timeout = 300;
+            m_Request.Timeout = 60000;
             m_Request.Method = "HEAD";
             HttpWebResponse retrieveResponse = (HttpWebResponse)m_Request.GetResponse();
             Int32 FileSize = (int)retrieveResponse.ContentLength;
