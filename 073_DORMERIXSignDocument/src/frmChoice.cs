@@ -284,8 +284,8 @@ namespace DORMERIX.SignDocument
         private void btnSign_Click(object sender, EventArgs e)
         {
             var ErrText = string.Empty;
-            // These checks are about input only. CheckSignValid still runs afterwards and reads
-            // CertSelect from the store list for every mode, including File and test mode.
+            // These checks are about input only. CheckSignValid then runs in Token mode alone: it
+            // reads CertSelect from the store list, which File and test mode do not sign with.
             if (this.LoaiKy == Ky.File)
             {
                 if (string.IsNullOrEmpty(this.txtCert.Text) || string.IsNullOrEmpty(this.txtCertPassword.Text))
@@ -317,7 +317,7 @@ namespace DORMERIX.SignDocument
                 }
             }
 
-            if (!CheckSignValid(ref ErrText))
+            if (this.LoaiKy == Ky.Token && !CheckSignValid(ref ErrText))
             {
                 // The message is shown, and the dialog stays open, only when there is error text
                 // and PhanMem is empty. Otherwise the dialog closes with Cancel and LoiKKQuaMang

@@ -369,6 +369,48 @@ namespace Tests.P073_DORMERIXSignDocument
         }
 
         [Fact]
+        public void SignMultiStruct_ChoiceDialogAnsweredWithACertificateFile_SignsWithIt()
+        {
+            X509Certificate2 cert = MakeCertificate();
+            File.WriteAllText(file, "<HSoKhaiThue><DLieu Id=\"D1\"><SoTien>1000</SoTien></DLieu></HSoKhaiThue>");
+            string pfx = file + ".pfx";
+            File.WriteAllBytes(pfx, cert.Export(X509ContentType.Pkcs12, "t"));
+            // The user picks file mode, gives the file and its password, picks nothing in the store list, and clicks Ký.
+            System.EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms)
+                    if (f is frmChoice choice)
+                    {
+                        System.Windows.Forms.Application.Idle -= idle;
+                        Func<string, object> field = name => typeof(frmChoice).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(choice);
+                        ((DevExpress.XtraEditors.CheckEdit)field("chkFile")).Checked = true;
+                        ((DevExpress.XtraEditors.TextEdit)field("txtCert")).Text = pfx;
+                        ((DevExpress.XtraEditors.TextEdit)field("txtCertPassword")).Text = "t";
+                        typeof(frmChoice).GetMethod("btnSign_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(choice, new object[] { choice, EventArgs.Empty });
+                        return;
+                    }
+            };
+            System.Windows.Forms.Application.Idle += idle;
+            try
+            {
+                var results = new List<Result>();
+                var signer = new SignDocuments();
+                signer.Eventsign += results.Add;
+                signer.SignMultiStruct(new List<ProfileSignature> { new ProfileSignature { PathFile = file, OverideOwnerFile = true, MaSoThue = "0101234567-001", KiemTraMST = true, ProgamCallSign = ProSignType.JALRERO } });
+
+                Assert.Equal(ResultType.Thanhcong, Assert.Single(results).ResType);
+                Assert.Equal(cert.Thumbprint, signer.Cert.ToX509Certificate2().Thumbprint);
+                Trusted(cert, () => Assert.True(new VerifySignXML().VerifyXmlFile(file)));
+            }
+            finally
+            {
+                System.Windows.Forms.Application.Idle -= idle;
+                File.Delete(pfx);
+            }
+        }
+
+        [Fact]
         public void SignMultiStruct_HandsAnRsaNtdtProfileToTheSigningProgram_WhoseSignatureVerifies()
         {
             X509Certificate2 cert = MakeCertificate();
