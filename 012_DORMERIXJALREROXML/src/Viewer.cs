@@ -95,13 +95,19 @@ namespace DORMERIX.JALRERO.XML
                 store.Open(OpenFlags.ReadOnly);
                 try
                 {
-                    // Lấy chứng thư số số thứ tự (3) đại diện test chữ ký
-                    certificate = store.Certificates[3];
+                    // Người dùng chọn chứng thư số để ký trong kho
+                    X509Certificate2Collection chosen = X509Certificate2UI.SelectFromCollection(store.Certificates, "Ký", "Chọn chứng thư số để ký", X509SelectionFlag.SingleSelection);
+                    if (chosen.Count == 0) return;
+                    certificate = chosen[0];
 
                     // The output is written to the same folder, with "_signed.xml" replacing the
                     // extension of the chosen file name.
                     string result = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(open.FileName), System.IO.Path.GetFileNameWithoutExtension(open.FileName) + "_signed.xml");
                     SignXML.SignXmlFile(open.FileName, result, certificate);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
                 }
                 finally
                 {

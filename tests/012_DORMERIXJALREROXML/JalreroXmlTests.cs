@@ -154,6 +154,31 @@ namespace Tests.P012_DORMERIXJALREROXML
         }
 
         [Fact]
+        public void SignXmlFileThatCannotSignReportsTheFailureAndWritesNothing()
+        {
+            X509Certificate2 cert = MakeCertificate();
+            string missing = TempFile();
+            string source = TempFile("<HoSo><TenDV>Cong ty A</TenDV></HoSo>");
+            string signedFile = TempFile();
+            try
+            {
+                // an input file that isn't there
+                Assert.ThrowsAny<Exception>(() => SignXML.SignXmlFile(missing, signedFile, cert));
+                // a certificate without its private key
+                Assert.ThrowsAny<Exception>(() => SignXML.SignXmlFile(source, signedFile, new X509Certificate2(cert.RawData)));
+                // an output folder that isn't there
+                string unwritable = Path.Combine(Path.GetTempPath(), "t012_" + Guid.NewGuid().ToString("N"), "signed.xml");
+                Assert.ThrowsAny<Exception>(() => SignXML.SignXmlFile(source, unwritable, cert));
+                Assert.False(File.Exists(signedFile));
+            }
+            finally
+            {
+                File.Delete(source);
+                File.Delete(signedFile);
+            }
+        }
+
+        [Fact]
         public void VerifyXmlChecksAFileAgainstItsSchema()
         {
             string xsd = TempFile("<xs:schema xmlns:xs='http://www.w3.org/2001/XMLSchema'><xs:element name='HoSo'><xs:complexType><xs:sequence>"

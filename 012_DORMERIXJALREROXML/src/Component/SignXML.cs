@@ -68,6 +68,7 @@ namespace DORMERIX.JALRERO.XML.Component
             }
             catch
             {
+                throw;
             }
         }
 
