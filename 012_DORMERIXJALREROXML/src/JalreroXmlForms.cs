@@ -87,12 +87,12 @@ namespace DORMERIX.JALRERO.XML
 
             /// <summary>
             /// Entries are property names in output order and must match the properties exactly.
-            /// CQBH is defined above but has no entry here.
             /// </summary>
             public List<string> Indexs                         {
                 get                         {
                     return new List<string>
                     {
+                        "CQBH",
                         "DonVi",
                         "BoPhan",
                         "So",
