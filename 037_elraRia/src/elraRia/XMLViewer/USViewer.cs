@@ -357,14 +357,19 @@ namespace elraRia.XMLViewer
                 s.Open(OpenFlags.ReadOnly);
                 try
                 {
-                    // Takes the fourth certificate by position. The index throws if the store holds
-                    // fewer than four.
-                    cert = s.Certificates[3];
+                    // Người dùng chọn chứng thư số để ký trong kho
+                    X509Certificate2Collection chosen = X509Certificate2UI.SelectFromCollection(s.Certificates, "Ký", "Chọn chứng thư số để ký", X509SelectionFlag.SingleSelection);
+                    if (chosen.Count == 0) return;
+                    cert = chosen[0];
 
                     // The extension of the chosen file is changed, so C:\a\inv.xml is saved as
                     // C:\a\inv.dxml next to the source.
                     string PathSave = System.IO.Path.ChangeExtension(op.FileName, ".dxml");
                     DORMERIX.JALRERO.XML.Component.SignXML.SignXmlFile(op.FileName, PathSave, cert);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
                 }
                 finally
                 {
