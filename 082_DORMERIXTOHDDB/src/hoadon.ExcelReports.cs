@@ -20,7 +20,7 @@ namespace DORMERIX.TO.HDDB
                 string sQuery = "SELECT hd.*FROM hoadon AS hd";
 
                 string sCondition = Util.GetStrCondition(this, true);
-                sQuery += sCondition + (string.IsNullOrEmpty(sCondition) ? "" : " AND ");
+                sQuery += " WHERE " + sCondition + (string.IsNullOrEmpty(sCondition) ? "" : " AND ");
                 sQuery += " hd.guid_PhatHanh = '" + BaseParam.ActiveID + "'";
 
                 string sNgayDauKy = sBeginD.Substring(6, 4) + "-"
@@ -33,9 +33,9 @@ namespace DORMERIX.TO.HDDB
                 if (chkDate)
                 {
                     if (!sQuery.Equals(""))
-                        sQuery += " AND DAY( hd.Ngay_BH ) >= ( " + DateTerm(sNgayDauKy) + " ) " + "AND DAY( hd.Ngay_BH ) <=( " + DateTerm(sNgayCuoiKy) + " )";
+                        sQuery += " AND DATE( hd.Ngay_BH ) >= ( '" + DateTerm(sNgayDauKy) + "' ) " + "AND DATE( hd.Ngay_BH ) <=( '" + DateTerm(sNgayCuoiKy) + "' )";
                     else
-                        sQuery += " WHERE DAY( hd.Ngay_BH ) >= ( " + DateTerm(sNgayDauKy) + " ) " + "AND DAY( hd.Ngay_BH ) <=( " + DateTerm(sNgayCuoiKy) + " )";
+                        sQuery += " WHERE DATE( hd.Ngay_BH ) >= ( '" + DateTerm(sNgayDauKy) + "' ) " + "AND DATE( hd.Ngay_BH ) <=( '" + DateTerm(sNgayCuoiKy) + "' )";
                 }
 
                 if (grThueSuat)
@@ -71,7 +71,7 @@ namespace DORMERIX.TO.HDDB
                     sQuery = @"SELECT * FROM hoadon AS hd";
                 }
                 string sCondition = Util.GetStrCondition(this, true);
-                sQuery += sCondition + (string.IsNullOrEmpty(sCondition) ? "" : " AND ");
+                sQuery += " WHERE " + sCondition + (string.IsNullOrEmpty(sCondition) ? "" : " AND ");
                 sQuery += " hd.guid_PhatHanh = '" + BaseParam.ActiveID + "'";
 
                 string sNgayDauKy = sBeginD.Substring(6, 4) + "-"
@@ -84,9 +84,9 @@ namespace DORMERIX.TO.HDDB
                 if (chkDate)
                 {
                     if (!sQuery.Equals(""))
-                        sQuery += " AND DAY( hd.Ngay_BH ) >= ( " + DateTerm(sNgayDauKy) + " ) " + "AND DAY( hd.Ngay_BH ) <=( " + DateTerm(sNgayCuoiKy) + " )";
+                        sQuery += " AND DATE( hd.Ngay_BH ) >= ( '" + DateTerm(sNgayDauKy) + "' ) " + "AND DATE( hd.Ngay_BH ) <=( '" + DateTerm(sNgayCuoiKy) + "' )";
                     else
-                        sQuery += " WHERE DAY( hd.Ngay_BH ) >= ( " + DateTerm(sNgayDauKy) + " ) " + "AND DAY( hd.Ngay_BH ) <=( " + DateTerm(sNgayCuoiKy) + " )";
+                        sQuery += " WHERE DATE( hd.Ngay_BH ) >= ( '" + DateTerm(sNgayDauKy) + "' ) " + "AND DATE( hd.Ngay_BH ) <=( '" + DateTerm(sNgayCuoiKy) + "' )";
                 }
 
 
@@ -138,7 +138,7 @@ namespace DORMERIX.TO.HDDB
                     sQuery = @"SELECT * FROM hoadon AS hd";
                 }
                 string sCondition = Util.GetStrCondition(this, true);
-                sQuery += sCondition + (string.IsNullOrEmpty(sCondition) ? "" : " AND ");
+                sQuery += " WHERE " + sCondition + (string.IsNullOrEmpty(sCondition) ? "" : " AND ");
                 sQuery += " hd.guid_PhatHanh = '" + BaseParam.ActiveID + "'";
 
                 string sNgayDauKy = sBeginD.Substring(6, 4) + "-"
@@ -151,9 +151,9 @@ namespace DORMERIX.TO.HDDB
                 if (chkDate)
                 {
                     if (!sQuery.Equals(""))
-                        sQuery += " AND DAY( hd.Ngay_BH ) >= ( " + DateTerm(sNgayDauKy) + " ) " + "AND DAY( hd.Ngay_BH ) <=( " + DateTerm(sNgayCuoiKy) + " )";
+                        sQuery += " AND DATE( hd.Ngay_BH ) >= ( '" + DateTerm(sNgayDauKy) + "' ) " + "AND DATE( hd.Ngay_BH ) <=( '" + DateTerm(sNgayCuoiKy) + "' )";
                     else
-                        sQuery += " WHERE DAY( hd.Ngay_BH ) >= ( " + DateTerm(sNgayDauKy) + " ) " + "AND DAY( hd.Ngay_BH ) <=( " + DateTerm(sNgayCuoiKy) + " )";
+                        sQuery += " WHERE DATE( hd.Ngay_BH ) >= ( '" + DateTerm(sNgayDauKy) + "' ) " + "AND DATE( hd.Ngay_BH ) <=( '" + DateTerm(sNgayCuoiKy) + "' )";
                 }
 
 
@@ -214,9 +214,9 @@ namespace DORMERIX.TO.HDDB
                 if (chkDate)
                 {
                     if (!sQuery.Equals(""))
-                        sQuery += " AND DAY( hd.Ngay_BH ) >= ( " + DateTerm(sNgayDauKy) + " ) " + "AND DAY( hd.Ngay_BH ) <=( " + DateTerm(sNgayCuoiKy) + " )";
+                        sQuery += " AND DATE( hd.Ngay_BH ) >= ( '" + DateTerm(sNgayDauKy) + "' ) " + "AND DATE( hd.Ngay_BH ) <=( '" + DateTerm(sNgayCuoiKy) + "' )";
                     else
-                        sQuery += " WHERE DAY( hd.Ngay_BH ) >= ( " + DateTerm(sNgayDauKy) + " ) " + "AND DAY( hd.Ngay_BH ) <=( " + DateTerm(sNgayCuoiKy) + " )";
+                        sQuery += " WHERE DATE( hd.Ngay_BH ) >= ( '" + DateTerm(sNgayDauKy) + "' ) " + "AND DATE( hd.Ngay_BH ) <=( '" + DateTerm(sNgayCuoiKy) + "' )";
                 }
 
                 if (grThueSuat)
@@ -259,9 +259,9 @@ namespace DORMERIX.TO.HDDB
                 if (chkDate)
                 {
                     if (!sQuery.Equals(""))
-                        sQuery += " AND DAY( hd.Ngay_BH ) >= ( " + DateTerm(sNgayDauKy) + " ) " + "AND DAY( hd.Ngay_BH ) <=( " + DateTerm(sNgayCuoiKy) + " )";
+                        sQuery += " AND DATE( hd.Ngay_BH ) >= ( '" + DateTerm(sNgayDauKy) + "' ) " + "AND DATE( hd.Ngay_BH ) <=( '" + DateTerm(sNgayCuoiKy) + "' )";
                     else
-                        sQuery += " WHERE DAY( hd.Ngay_BH ) >= ( " + DateTerm(sNgayDauKy) + " ) " + "AND DAY( hd.Ngay_BH ) <=( " + DateTerm(sNgayCuoiKy) + " )";
+                        sQuery += " WHERE DATE( hd.Ngay_BH ) >= ( '" + DateTerm(sNgayDauKy) + "' ) " + "AND DATE( hd.Ngay_BH ) <=( '" + DateTerm(sNgayCuoiKy) + "' )";
                 }
                 sQuery = sQuery.Replace("_GroupByA_", "AND hd.SellerDC = st.DSC AND IFNULL(hd.MKHang, '') = IFNULL(st.Tax_Percent, '')");
                 sQuery += @" GROUP BY hd.guid_hoadon, st.DSC )t )k";

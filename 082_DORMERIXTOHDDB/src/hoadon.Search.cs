@@ -413,9 +413,7 @@ namespace DORMERIX.TO.HDDB
                 // GetStrCondition supplies the prefix, and the date clause is appended to it with
                 // no separator.
                 string Condition = DORMERIX.MySQLLib.Util.GetStrCondition(this, true);
-                // The first argument is the upper bound and the second is the lower bound, despite
-                // their names. If sBegin is earlier than sEnd, no rows match.
-                Condition = Condition + "NGYPHATHANH <= '" + SqlText(sBegin) + "' AND NGYPHATHANH >= '" + SqlText(sEnd) + "'";
+                Condition = Condition + "NGYPHATHANH >= '" + SqlText(sBegin) + "' AND NGYPHATHANH <= '" + SqlText(sEnd) + "'";
                 DataTable dt = Command.getDataAnd(TableName, Condition);
                 return dt;
             }

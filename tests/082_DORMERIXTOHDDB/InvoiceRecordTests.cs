@@ -63,6 +63,33 @@ namespace Tests.P082_DORMERIXTOHDDB
         }
 
         [Fact]
+        public void IssueDateSearchTakesTheInvoicesFromTheBeginToTheEndDate()
+        {
+            InvoiceDatabase.Prepare();
+            var db = new MySQLUtilities();
+            db.ExecuteNonQuery("INSERT INTO hoadon (ID, NGYPHATHANH) VALUES ('1','2023-12-31'),('2','2024-01-01'),('3','2024-01-15'),('4','2024-01-31'),('5','2024-02-01')");
+
+            var found = new hoadon().GetDaTaAnd_TinhTrang("2024-01-01", "2024-01-31");
+            Assert.Equal(new[] { "2", "3", "4" }, found.Rows.Cast<System.Data.DataRow>().Select(r => r["ID"].ToString()).OrderBy(o => o));
+        }
+
+        [Fact]
+        public void ExcelReportsTakeTheInvoicesOfTheChosenDates()
+        {
+            InvoiceDatabase.Prepare();
+            var db = new MySQLUtilities();
+            db.ExecuteNonQuery("INSERT INTO hoadon (ID, Ngay_BH, guid_PhatHanh, guid_hoadon, TONG) VALUES ('1','2024-01-09 23:00:00','CTY-A','G1',100),('2','2024-01-10 08:00:00','CTY-A','G2',200),('3','2024-01-20 17:30:00','CTY-A','G3',300),('4','2024-01-21 00:00:00','CTY-A','G4',400),('5','2024-01-15 10:00:00','CTY-B','G5',500)");
+            db.ExecuteNonQuery("INSERT INTO salestype VALUES ('G1','Hang','10'),('G2','Hang','10'),('G3','Hang','10'),('G4','Hang','10')");
+            BaseParam.ActiveID = "CTY-A";
+
+            // Dates are given month first (MM/dd/yyyy); both ends are included.
+            var report = new hoadon().GetDataBaoCaoExcelTT68("01/10/2024", "01/20/2024", true, false);
+            Assert.Equal(new[] { "3", "2" }, report.Rows.Cast<System.Data.DataRow>().Select(r => r["ID"].ToString()));
+            var sales = new hoadon().GetDataAndSalesType("01/10/2024", "01/20/2024", true, "");
+            Assert.Equal(new[] { "G2", "G3" }, sales.Rows.Cast<System.Data.DataRow>().Select(r => r["guid_hoadon"].ToString()).OrderBy(o => o));
+        }
+
+        [Fact]
         public void InvoiceCheckRefusesOverlongFieldsWithTheirMessage()
         {
             var invoice = new hoadon { EmailKhachHang = "khach@congty.vn" };
