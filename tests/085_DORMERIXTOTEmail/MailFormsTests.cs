@@ -76,6 +76,21 @@ namespace Tests.P085_DORMERIXTOTEmail
             Assert.Equal(0, ReportHelper.ExecuteQueryTable("select * from VanBanNhan where IDEMAIL = 'other" + id + "'").Rows.Count);
         }
 
+        [Fact]
+        public void OnloadData_AFailedLoadKeepsTheGridsTable()
+        {
+            using (frmMain form = new frmMain())
+            {
+                DataTable shown = new DataTable();
+                shown.Columns.Add("ISCHECK");
+                shown.Rows.Add("True");
+                form.DataSoure = shown;
+                // "0_0" is the tag the form starts with; its group is neither of the two known ones, so the load fails.
+                form.OnloadData("0_0");
+                Assert.Same(shown, form.DataSoure);
+            }
+        }
+
         private static string Mail(string subject, string id)
         {
             return "From: cqt@example.com\r\nTo: dn@example.com\r\nSubject: " + subject + "\r\nMessage-ID: <" + id + ">\r\n"

@@ -318,11 +318,15 @@ namespace DORMERIX.TOT.Email.Form
             {
                 // The tag is split on '_' into group and document type, as in "0301100261_T_T".
                 // Everything after the first '_' is the type, so a three-part tag yields type "T_T". A tag
-                // without '_' throws; the empty catch leaves the grid showing the previous data.
+                // without '_' throws; the empty catch leaves the grid showing the previous data,
+                // as it does when the load fails (fncLoadData gives null).
                 string _sNhom = sTAG.Split('_')[0].ToUpper();
                 string _sLOAI = sTAG.Split(new char[] { '_' }, 2)[1].ToUpper();
 
-                dataSource = fncLoadData(_sNhom, _sLOAI);
+                DataTable loaded = fncLoadData(_sNhom, _sLOAI);
+                if (loaded == null)
+                    throw new InvalidOperationException();
+                dataSource = loaded;
                 ReportHelper.SetIndicatorWidth(ref documentGrid2, dataSource);
 
                 RefreshGrid();
