@@ -63,25 +63,27 @@ namespace DORMERIX.SOLNEVAN.Commons
         public static string TwoNumber(string bienso)
         {
             // bienso needs at least two characters; only the first two are read.
-            string sothanhchu = "linh ";
+            string sothanhchu = "mười ";
             // hai số đầu
             if (bienso.Substring(1, 1) == "0" && bienso.Substring(0, 1) != "1") sothanhchu = OneNumber(bienso.Substring(0, 1)) + " mươi ";
             if (bienso.Substring(1, 1) != "0")
                 switch (bienso.Substring(1, 1))
                 {
                     case "5":
-                        if (bienso.Substring(0, 1) == "1") sothanhchu = "linh năm";
+                        if (bienso.Substring(0, 1) == "1") sothanhchu = "mười lăm";
                         else sothanhchu = OneNumber(bienso.Substring(0, 1)) + " mươi lăm";
                         break;
                     case "1":
-                        if (bienso.Substring(0, 1) == "1") sothanhchu = "";
-                        else sothanhchu = OneNumber(bienso.Substring(0, 1)) + " mươi";
+                        if (bienso.Substring(0, 1) == "1") sothanhchu = "mười một";
+                        else sothanhchu = OneNumber(bienso.Substring(0, 1)) + " mươi mốt";
                         break;
                     default:
-                        if (bienso.Substring(0, 1) == "1") sothanhchu = "linh " + OneNumber(bienso.Substring(1, 1));
+                        if (bienso.Substring(0, 1) == "1") sothanhchu = "mười " + OneNumber(bienso.Substring(1, 1));
                         else sothanhchu = OneNumber(bienso.Substring(0, 1)) + " mươi " + OneNumber(bienso.Substring(1, 1));
                         break;
                 }
+            // A zero tens digit reads "linh" and the units digit, or nothing for "00".
+            if (bienso.Substring(0, 1) == "0") sothanhchu = bienso.Substring(1, 1) == "0" ? "" : "linh " + OneNumber(bienso.Substring(1, 1));
 
             return sothanhchu;
         }

@@ -29,6 +29,22 @@ namespace Tests.P075_DORMERIXSOLNEVANCommons
         }
 
         [Fact]
+        public void GroupsWithATensDigitOfOneOrZeroAreReadInWords()
+        {
+            Assert.Equal("mười lăm", Common.TwoNumber("15"));
+            Assert.Equal("mười một", Common.TwoNumber("11"));
+            Assert.Equal("mười bốn", Common.TwoNumber("14"));
+            Assert.Equal("mười", Common.TwoNumber("10").Trim());
+            Assert.Equal("hai mươi mốt", Common.TwoNumber("21"));
+            Assert.Equal("hai mươi lăm", Common.TwoNumber("25"));
+            Assert.Equal("linh năm", Common.TwoNumber("05"));
+            Assert.Equal("", Common.TwoNumber("00"));
+            Assert.Equal("hai trăm mười lăm", Common.ThreeNumber("215"));
+            Assert.Equal("hai trăm lẻ năm", Common.ThreeNumber("205"));
+            Assert.Equal("mười hai nghìn ba trăm mười một", System.Text.RegularExpressions.Regex.Replace(Common.ReadNumber("12311"), " +", " "));
+        }
+
+        [Fact]
         public void AnEditorTaggedForQuantityAndPriceGetsThePriceDecimals()
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
