@@ -89,9 +89,8 @@ namespace DORMERIX.SOLNEVAN.DBClass
             string[] keyFields = new string[1] { "ID" };
             sddk_hanghoa sddk_hanghoa = new sddk_hanghoa();
             Common.TranferProperiesEx(obj, sddk_hanghoa);
-            // ID is taken from obj.ID, which is the product ID as the list loaders fill it, not
-            // ID1.
-            sddk_hanghoa.ID = obj.ID;
+            // ID is the stock row's own ID1; obj.ID is the product ID as the list loaders fill it.
+            sddk_hanghoa.ID = obj.ID1.ToString();
             sddk_hanghoa.GUID = obj.GUID1;
             sddk_hanghoa.GUID_CONGTY = obj.GUID_CONGTY1;
             sddk_hanghoa.NGAYTHUCHIEN = obj.NGAYTHUCHIEN1;
@@ -100,7 +99,7 @@ namespace DORMERIX.SOLNEVAN.DBClass
             sddk_hanghoa.TINHTRANGSD = obj.TINHTRANGSD1;
             sddk_hanghoa.HANSUDUNG = obj.HANSUDUNG1;
             // Returns obj.ID on success and "" when the update reports failure.
-            if (DBFunctions.Update(obj, DBFunctions.TableName.sddk_hanghoa, keyFields))
+            if (DBFunctions.Update(sddk_hanghoa, DBFunctions.TableName.sddk_hanghoa, keyFields))
             {
                 return obj.ID;
             }

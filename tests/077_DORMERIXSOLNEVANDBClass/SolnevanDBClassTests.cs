@@ -145,6 +145,20 @@ namespace Tests.P077_DORMERIXSOLNEVANDBClass
         }
 
         [Fact]
+        public void EditingAnOpeningStockLineUpdatesItsOwnRow()
+        {
+            CreateTableOf<sddk_hanghoa>("sddk_hanghoa");
+            DBFunctions.ExecuteNoneQuery("INSERT INTO sddk_hanghoa (ID, GUID, GUID_HANGHOA, GUID_KHO, SOLUONG) VALUES ('7', 'S7', 'P1', 'K1', 10)");
+            var line = new dm_hanghoachitiet { ID = "P1", GUID = "GP1", TEN = "Gạo", ID1 = 7, GUID1 = "S7", GUID_HANGHOA = "P1", GUID_KHO = "K1", SOLUONG = 25 };
+
+            Assert.Equal("P1", clsDm_hanghoachitiet.InsertorUpdate(line, true));
+            var row = clsSddk_hanghoa.GetById("7");
+            Assert.Equal(25.0, row.SOLUONG);
+            Assert.Equal("S7", row.GUID);
+            Assert.Equal("K1", row.GUID_KHO);
+        }
+
+        [Fact]
         public void PriceChangeIsFoundByTheKeyInsertReturned()
         {
             CreateTableOf<hh_biendonggia>("hh_biendonggia");
