@@ -137,6 +137,25 @@ namespace Tests.P079_DORMERIX
         }
 
         [Fact]
+        public void DeleteButtonDeletesTheTickedContracts()
+        {
+            Store("hd-1", "HD001", "operator01");
+            Store("hd-2", "HD002", "operator01");
+            Store("hd-3", "HD003", "operator01");
+            using (ContractSignForm form = Open())
+            {
+                foreach (Ism24_hopdong hd in form.DataSource.Where(h => h.ID != "hd-2")) hd.Chon = true;
+
+                List<string> dialogs = Answering(form, DialogResult.Yes, () => Field<SimpleButton>(form, "deleteButton").PerformClick());
+
+                Assert.Single(dialogs);
+                Assert.Equal("hd-2", form.DataSource.Single().ID);
+                DataTable stored = new MySQLUtilities().OnLoadDataTable("SELECT * FROM ism24_hopdong");
+                Assert.Equal("hd-2", (string)stored.Rows.Cast<DataRow>().Single()["ID"]);
+            }
+        }
+
+        [Fact]
         public void SignatureImageButtonOpensTheFileChoice()
         {
             using (ContractSignForm form = Open())

@@ -265,7 +265,10 @@ namespace DORMERIX.SOLNEVAN.HopDong
             if (DataSource == null) return;
             List<Ism24_hopdong> lstHopdong = DataSource.Where(o => o.OChecked).ToList();
             if (lstHopdong.Count == 0) return;
-            SignContracts(lstHopdong);
+            if (Common.ShowMsgBox(MessageBoxButtons.YesNo, MessageBoxIcon.Question, "Bạn có chắc chắn muốn xóa các hợp đồng đã chọn không ?") != DialogResult.Yes) return;
+            // Each ticked contract leaves the grid once its row is deleted from the store.
+            foreach (Ism24_hopdong hd in lstHopdong)
+                if (hd.SaveDelete() > 0) DataSource.Remove(hd);
             RefreshGrid();
         }
 
