@@ -193,10 +193,10 @@ namespace DORMERIX.TOT.HoanThue.Class
                 // The sync-service submission runs first. CardSign_Click is only evaluated when
                 // IsiData is set, because && short-circuits. When that is the only channel chosen,
                 // the declarations are saved here and the method returns without starting the
-                // worker.
+                // worker; with the online signing system also chosen, the worker still runs.
                 if (IsiData && CardSign_Click(lstTKSend))
                 {
-                    if (!IsSkyDrive && !IsSendMail)
+                    if (!IsSkyDrive && !IsSendMail && !IsDormerix)
                     {
                         int re = SaveTKHThueApproved(lstTKSend);
                          if (re > 0)
