@@ -765,13 +765,13 @@ namespace DORMERIX.TOT.HoanThue.Class
                         if (!IsUpgraderJob)
                         {
                             bool rs = true;
-                            // rs keeps only the last channel's result: a drive failure is masked
-                            // when the online signing system then succeeds. When e-mail is chosen,
-                            // no success or failure box is shown.
+                            // rs is true only when every chosen channel succeeded: the online
+                            // signing system is still sent after a drive failure, but the failure
+                            // is kept. When e-mail is chosen, no success or failure box is shown.
                             if (IsSkyDrive)
                                 rs = SenSkydrive(SkyUser, opt[0].Listtds[0]);
                             if (IsDormerix)
-                                rs = SendDORMERIX(opt[0].Listtds[0], lstTKSend);
+                                rs = SendDORMERIX(opt[0].Listtds[0], lstTKSend) && rs;
                             if (IsSendMail)
                                 SendEmail(opt);
                             else if (rs)
