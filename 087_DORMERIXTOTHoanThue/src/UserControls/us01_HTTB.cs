@@ -227,6 +227,17 @@ namespace DORMERIX.TOT.HoanThue.UserControls
                         // loaded row, or the indexer throws and the whole load returns false.
                         control.Text = row[control.Name.Replace("Tag", "")].ToString();
                     }
+                    // The fields are filled from the columns SaveData writes them to.
+                    this.tmSoDau.Text = row["SoDau"].ToString();
+                    this.tmSoDuoi.Text = row["SoDuoi"].ToString();
+                    this.tmSoGiayDNHT.Text = row["soGiayDNHT"].ToString();
+                    this.tmNgayGiayDNHT.Text = row["ngayGiayDNHT"].ToString();
+                    this.tmNgayNhanHSoHoan.Text = row["ngayNhanHSoHoan"].ToString();
+                    this.tmNgayTBaoChuaDuTTuc.Text = row["ngayTBaoChuaDuTTuc"].ToString();
+                    this.tmNgayNhanDuHSo.Text = row["ngayNhanDuHSo"].ToString();
+                    this.tmLyDo.Text = row["lyDo"].ToString();
+                    this.tmSoDienThoai.Text = row["soDienThoai"].ToString();
+                    this.tmDiaChi.Text = row["diaChi"].ToString();
                     this.dtNgayKy.DateTime = UtilCommon.ConvertDatetime(row["NgayKy"]);
                     flag = true;
                 }
