@@ -11,32 +11,24 @@ namespace ChapterResources
 
         public string ID { get; set; }
 
-        public string GetChapterName()
+        public string ChapterName
         {
-            return chapterName;
-        }
-
-        public void SetChapterName(string value)
-        {
-            chapterName = value;
+            get { return chapterName; }
+            set { chapterName = value; }
         }
 
         public string MaChuong { get; set; }
 
-        public string GetChapterTitle()
+        public string ChapterTitle
         {
-            return chapterTitle;
-        }
-
-        public void SetChapterTitle(string value)
-        {
-            chapterTitle = value;
+            get { return chapterTitle; }
+            set { chapterTitle = value; }
         }
 
         /// <summary>
         /// Shows code and title together, e.g. "012 - Title"; an unset title leaves just "012 - ".
         /// </summary>
-        public string TenChuongFull { get { return this.MaChuong + " - " + this.GetChapterTitle(); } }
+        public string TenChuongFull { get { return this.MaChuong + " - " + this.ChapterTitle; } }
 
         public static List<ChapterInfo> LoadChapters()
         {
