@@ -101,12 +101,12 @@ namespace DORMERIX.TOT.STTNThue.Viewer
         /// </summary>
         /// <param name="notcopy">mảng tên các thuộc tính không chuyển đổi.</param>
         /// <returns></returns>
-        public STCTNopThueTuNguoiNopViewer Copy(string[] notcopy = null)
+        public STCTNopThueCQThueViewer Copy(string[] notcopy = null)
         {
             // If the property transfer fails, this returns null instead of throwing.
             try
             {
-                var model = new STCTNopThueTuNguoiNopViewer();
+                var model = new STCTNopThueCQThueViewer();
                 Common.TranferProperies(this, model, notcopy, true);
                 return model;
             }
@@ -120,11 +120,11 @@ namespace DORMERIX.TOT.STTNThue.Viewer
         /// hàm chuyển đổi sang đối tượng cơ sở dữ liệu gốc.
         /// </summary>
         /// <returns></returns>
-        public STCTNopThueTuNguoiNopViewer ToBase()
+        public STCTNopThueCQThueViewer ToBase()
         {
             // The properties are transferred without an exclusion list, so every matching property
             // is copied.
-            var model = new STCTNopThueTuNguoiNopViewer();
+            var model = new STCTNopThueCQThueViewer();
             Common.TranferProperies(this, model);
             return model;
         }
