@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using DORMERIX.TOT.STTNThue.DB;
 using DORMERIX.TOT.STTNThue.TienThue;
 using DORMERIX.TOT.STTNThue.Viewer;
 using DORMERIX.TOT.STTNThue.WS;
@@ -58,6 +59,52 @@ namespace Tests.P088_DORMERIXTOTSTTNThue
                 Assert.Equal("1701", row.TieuMuc);
                 Assert.Equal("0101234567-001", row.MaSoThueDVi);
                 form.Close();
+            }
+        }
+
+        [Fact]
+        public void ATaxpayerRowTheTaxOfficeLacksKeepsItsOwnFigures()
+        {
+            using (var form = new Form())
+            {
+                var payer = new STCTNopThueTuNguoiNopViewer { TieuMuc = "1701", KyLapBo = new DateTime(2020, 3, 1), DKSConPN = 200, PSKPhaiNop = 1000 };
+                var control = new SCTTChenhLech
+                {
+                    MaSoThueDVi = "0101234567",
+                    SourceNguoiNopThue = new List<STCTNopThueTuNguoiNopViewer> { payer },
+                    SourceCoQuanThue = new List<STCTNopThueCQThueViewer>()
+                };
+                form.Controls.Add(control);
+                control.Init();
+                form.Show();
+
+                control.OnLoad();
+                WaitFor(() => control.Source != null && control.Source.Count > 0);
+
+                var row = Assert.Single(control.Source);
+                Assert.Equal("1701", row.TieuMuc);
+                Assert.Equal(new DateTime(2020, 3, 1), row.KyLapBo);
+                Assert.Equal(200d, row.DKSConPN);
+                Assert.Equal(1000d, row.PSKPhaiNop);
+                Assert.Equal(1200d, row.CKSConPhaiNop);
+                Assert.Equal(0, row.IDCQ);
+                Assert.Equal(0d, row.CQCKSConPhaiNop);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ATaxOfficeRowConvertsToATaxOfficeRecord()
+        {
+            var office = new STCTNopThueCQThueViewer { IDCQ = 9, TieuMuc = "1701", CKSConPhaiNop = 500, tinhtrang = 1 };
+
+            foreach (object copy in new object[] { office.ToBase(), office.Copy() })
+            {
+                var record = Assert.IsAssignableFrom<ChiTietNopThueCQThue>(copy);
+                Assert.Equal(9, record.IDCQ);
+                Assert.Equal("1701", record.TieuMuc);
+                Assert.Equal(500d, record.CKSConPhaiNop);
+                Assert.Equal(1, record.tinhtrang);
             }
         }
 
