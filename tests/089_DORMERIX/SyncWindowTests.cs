@@ -77,6 +77,69 @@ namespace Tests.P089_DORMERIX
         }
 
         [Fact]
+        public void AYesToTheKeyUpdatePromptLetsTheUpdateGoOn()
+        {
+            int asked = 0;
+            using (var sync = new DataSync())
+            using (var answer = new Timer { Interval = 100 })
+            {
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) { asked++; f.DialogResult = DialogResult.Yes; }
+                };
+                answer.Start();
+                object goOn = typeof(DataSync).GetMethod("ContinueInsertKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(sync, null);
+                answer.Stop();
+                Assert.Equal(1, asked);
+                Assert.Equal(true, goOn);
+            }
+        }
+
+        [Fact]
+        public void AnUpdateDateAfterTheSaleDateIsRefused()
+        {
+            using (var sync = new DataSync())
+            {
+                sync.Show();
+                Application.DoEvents();
+                var grid = Find<GridControl>(sync, "grc_Tables");
+                DataRow row = ((DataTable)grid.DataSource).Rows[0];
+                row["flag"] = "1";
+                row["upTableBas"] = "1";
+                row["saleDate"] = "10/05/2024";
+                grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "updatedDate");
+                // The grid's own check runs only for a dirty cell, which this grid never reports
+                // here, so the view's check is called as the grid calls it.
+                var typed = new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs("11/05/2024");
+                typeof(DataSync).GetMethod("grv_Tables_ValidatingEditor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(sync, new object[] { null, typed });
+                var same = new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs("10/05/2024");
+                typeof(DataSync).GetMethod("grv_Tables_ValidatingEditor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(sync, new object[] { null, same });
+                sync.Close();
+                Assert.False(typed.Valid);
+                Assert.Equal("Ngày trên máy lớn hơn ngày bán.", typed.ErrorText);
+                Assert.Equal("11/05/2024", typed.Value);
+                Assert.True(same.Valid);
+            }
+        }
+
+        [Fact]
+        public void TheEncryptButtonPutsThePasswordsHashInThePasswordBox()
+        {
+            string expected;
+            using (var md5 = System.Security.Cryptography.MD5.Create())
+                expected = string.Concat(md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes("matkhau123")).Select(b => b.ToString("x2")));
+            using (var main = new MainSynciData())
+            {
+                main.Show();
+                Find<TextEdit>(main, "txtPass").Text = "matkhau123";
+                Find<SimpleButton>(main, "btnMaHoaMatKhau").PerformClick();
+                string shown = Find<TextEdit>(main, "txtPass").Text;
+                main.Close();
+                Assert.Equal(expected, shown);
+            }
+        }
+
+        [Fact]
         public void TheSyncButtonReachesTheSavedServer()
         {
             var free = new TcpListener(IPAddress.Loopback, 0);

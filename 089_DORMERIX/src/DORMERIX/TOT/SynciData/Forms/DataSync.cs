@@ -47,7 +47,7 @@ namespace DORMERIX.TOT.SynciData.Forms
             {
                 return false;
             }
-            return false;
+            return true;
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace DORMERIX.TOT.SynciData.Forms
                         if (Convert.ToDateTime(saleDate, dateInfo) < Convert.ToDateTime(e.Value, dateInfo))
                         {
                             e.ErrorText = Resources.Error_Client_Date_Bigger_Sale_Date;
-                            e.Value = false;
+                            e.Valid = false;
                         }
                     }
                     break;
@@ -185,7 +185,7 @@ namespace DORMERIX.TOT.SynciData.Forms
                         if (Convert.ToDateTime(e.Value, dateInfo) < Convert.ToDateTime(productiveDate, dateInfo))
                         {
                             e.ErrorText = Resources.Error_Client_Date_Bigger_Produce_Date;
-                            e.Value = false;
+                            e.Valid = false;
                         }
                     }
                     break;

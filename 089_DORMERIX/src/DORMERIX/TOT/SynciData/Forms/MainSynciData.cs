@@ -97,8 +97,8 @@ namespace DORMERIX.TOT.SynciData.Forms
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void btnMaHoaMatKhau_Click(object o, EventArgs s)
         {
-            // The hash is kept only in a local, so nothing on the form changes after the click.
-            string f = Common.EncrypMD5(txtPass.Text);
+            // The password box is replaced by the password's hash (lowercase MD5 hex).
+            txtPass.Text = Common.EncrypMD5(txtPass.Text);
         }
     }
 }
