@@ -245,6 +245,7 @@ namespace DORMERIX.TOT.Excel.Asp
                 catch (Exception ex)
                 {
                     Log.WriteLog(this, System.Reflection.MethodInfo.GetCurrentMethod().Name, ex.Message);
+                    xlApp.Quit();
                     return false;
                 }
                 finally
