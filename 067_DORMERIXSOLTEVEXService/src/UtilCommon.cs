@@ -84,7 +84,7 @@ namespace DORMERIX.SOLTEVEX.Service
                 }
                 catch (Exception)
                 {
-                    value = DateTime.Now;
+                    value = DateTime.MinValue;
                     continue;
                 }
                 break;

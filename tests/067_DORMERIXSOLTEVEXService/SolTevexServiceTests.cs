@@ -18,6 +18,14 @@ namespace Tests.P067_DORMERIXSOLTEVEXService
         }
 
         [Fact]
+        public void ADateInNoListedFormatGivesNoDateRatherThanToday()
+        {
+            Assert.Equal(new System.DateTime(2024, 3, 5), UtilCommon.ConvertDatetime("05/03/2024"));
+            Assert.Equal(System.DateTime.MinValue, UtilCommon.ConvertDatetime("khong phai ngay"));
+            Assert.Equal(System.DateTime.MinValue, UtilCommon.ConvertDatetime(""));
+        }
+
+        [Fact]
         public void ServiceResultsBecomeViewObjectsByPropertyName()
         {
             var fromService = new[] { new ntdtKetquaDralavo { maGdich = "GD01", guid = "g-1" }, new ntdtKetquaDralavo { maGdich = "GD02" } };
