@@ -63,6 +63,8 @@ namespace DORMERIX.SOLNEVAN.Commons
         public static string TwoNumber(string bienso)
         {
             // bienso needs at least two characters; only the first two are read.
+            // A zero tens digit reads "linh" and the units digit, or nothing for "00".
+            if (bienso.Substring(0, 1) == "0") return bienso.Substring(1, 1) == "0" ? "" : "linh " + OneNumber(bienso.Substring(1, 1));
             string sothanhchu = "mười ";
             // hai số đầu
             if (bienso.Substring(1, 1) == "0" && bienso.Substring(0, 1) != "1") sothanhchu = OneNumber(bienso.Substring(0, 1)) + " mươi ";
@@ -82,9 +84,6 @@ namespace DORMERIX.SOLNEVAN.Commons
                         else sothanhchu = OneNumber(bienso.Substring(0, 1)) + " mươi " + OneNumber(bienso.Substring(1, 1));
                         break;
                 }
-            // A zero tens digit reads "linh" and the units digit, or nothing for "00".
-            if (bienso.Substring(0, 1) == "0") sothanhchu = bienso.Substring(1, 1) == "0" ? "" : "linh " + OneNumber(bienso.Substring(1, 1));
-
             return sothanhchu;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -318,14 +318,14 @@ namespace DORMERIX.TOT.Email.Form
             {
                 // The tag is split on '_' into group and document type, as in "0301100261_T_T".
                 // Everything after the first '_' is the type, so a three-part tag yields type "T_T". A tag
-                // without '_' throws; the empty catch leaves the grid showing the previous data,
-                // as it does when the load fails (fncLoadData gives null).
+                // without '_' throws; the empty catch leaves the grid showing the previous data, as
+                // a failed load (fncLoadData gives null) does.
                 string _sNhom = sTAG.Split('_')[0].ToUpper();
                 string _sLOAI = sTAG.Split(new char[] { '_' }, 2)[1].ToUpper();
 
                 DataTable loaded = fncLoadData(_sNhom, _sLOAI);
                 if (loaded == null)
-                    throw new InvalidOperationException();
+                    return;
                 dataSource = loaded;
                 ReportHelper.SetIndicatorWidth(ref documentGrid2, dataSource);
 
