@@ -35,62 +35,48 @@ namespace Tests.P088_DORMERIXTOTSTTNThue
             }
         }
 
-        [Fact]
-        public void TheDifferenceViewListsTheTaxOfficesRowsTheTaxpayerLacks()
+        /// <summary>The difference view's rows for these ledgers, as its load shows them.</summary>
+        private static List<STCTNopThueChenhLechViewer> Differences(string taxCode, List<STCTNopThueTuNguoiNopViewer> payers, List<STCTNopThueCQThueViewer> offices)
         {
             using (var form = new Form())
             {
-                var office = new STCTNopThueCQThueViewer { IDCQ = 9, TieuMuc = "1701", KyLapBo = new DateTime(2020, 3, 1) };
-                var control = new SCTTChenhLech
-                {
-                    MaSoThueDVi = "0101234567001",
-                    SourceNguoiNopThue = new List<STCTNopThueTuNguoiNopViewer>(),
-                    SourceCoQuanThue = new List<STCTNopThueCQThueViewer> { office }
-                };
+                var control = new SCTTChenhLech { MaSoThueDVi = taxCode, SourceNguoiNopThue = payers, SourceCoQuanThue = offices };
                 form.Controls.Add(control);
                 control.Init();
                 form.Show();
 
                 control.OnLoad();
                 WaitFor(() => control.Source != null && control.Source.Count > 0);
-
-                var row = Assert.Single(control.Source);
-                Assert.Equal(9, row.IDCQ);
-                Assert.Equal("1701", row.TieuMuc);
-                Assert.Equal("0101234567-001", row.MaSoThueDVi);
+                List<STCTNopThueChenhLechViewer> rows = control.Source;
                 form.Close();
+                return rows;
             }
+        }
+
+        [Fact]
+        public void TheDifferenceViewListsTheTaxOfficesRowsTheTaxpayerLacks()
+        {
+            var office = new STCTNopThueCQThueViewer { IDCQ = 9, TieuMuc = "1701", KyLapBo = new DateTime(2020, 3, 1) };
+
+            var row = Assert.Single(Differences("0101234567001", new List<STCTNopThueTuNguoiNopViewer>(), new List<STCTNopThueCQThueViewer> { office }));
+            Assert.Equal(9, row.IDCQ);
+            Assert.Equal("1701", row.TieuMuc);
+            Assert.Equal("0101234567-001", row.MaSoThueDVi);
         }
 
         [Fact]
         public void ATaxpayerRowTheTaxOfficeLacksKeepsItsOwnFigures()
         {
-            using (var form = new Form())
-            {
-                var payer = new STCTNopThueTuNguoiNopViewer { TieuMuc = "1701", KyLapBo = new DateTime(2020, 3, 1), DKSConPN = 200, PSKPhaiNop = 1000 };
-                var control = new SCTTChenhLech
-                {
-                    MaSoThueDVi = "0101234567",
-                    SourceNguoiNopThue = new List<STCTNopThueTuNguoiNopViewer> { payer },
-                    SourceCoQuanThue = new List<STCTNopThueCQThueViewer>()
-                };
-                form.Controls.Add(control);
-                control.Init();
-                form.Show();
+            var payer = new STCTNopThueTuNguoiNopViewer { TieuMuc = "1701", KyLapBo = new DateTime(2020, 3, 1), DKSConPN = 200, PSKPhaiNop = 1000 };
 
-                control.OnLoad();
-                WaitFor(() => control.Source != null && control.Source.Count > 0);
-
-                var row = Assert.Single(control.Source);
-                Assert.Equal("1701", row.TieuMuc);
-                Assert.Equal(new DateTime(2020, 3, 1), row.KyLapBo);
-                Assert.Equal(200d, row.DKSConPN);
-                Assert.Equal(1000d, row.PSKPhaiNop);
-                Assert.Equal(1200d, row.CKSConPhaiNop);
-                Assert.Equal(0, row.IDCQ);
-                Assert.Equal(0d, row.CQCKSConPhaiNop);
-                form.Close();
-            }
+            var row = Assert.Single(Differences("0101234567", new List<STCTNopThueTuNguoiNopViewer> { payer }, new List<STCTNopThueCQThueViewer>()));
+            Assert.Equal("1701", row.TieuMuc);
+            Assert.Equal(new DateTime(2020, 3, 1), row.KyLapBo);
+            Assert.Equal(200d, row.DKSConPN);
+            Assert.Equal(1000d, row.PSKPhaiNop);
+            Assert.Equal(1200d, row.CKSConPhaiNop);
+            Assert.Equal(0, row.IDCQ);
+            Assert.Equal(0d, row.CQCKSConPhaiNop);
         }
 
         [Fact]

@@ -110,10 +110,11 @@ namespace Tests.P089_DORMERIX
                 grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "updatedDate");
                 // The grid's own check runs only for a dirty cell, which this grid never reports
                 // here, so the view's check is called as the grid calls it.
+                var validate = typeof(DataSync).GetMethod("grv_Tables_ValidatingEditor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 var typed = new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs("11/05/2024");
-                typeof(DataSync).GetMethod("grv_Tables_ValidatingEditor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(sync, new object[] { null, typed });
+                validate.Invoke(sync, new object[] { null, typed });
                 var same = new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs("10/05/2024");
-                typeof(DataSync).GetMethod("grv_Tables_ValidatingEditor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(sync, new object[] { null, same });
+                validate.Invoke(sync, new object[] { null, same });
                 sync.Close();
                 Assert.False(typed.Valid);
                 Assert.Equal("Ngày trên máy lớn hơn ngày bán.", typed.ErrorText);
